@@ -1,0 +1,83 @@
+using System;
+using ZenbeFen.Components.CoDIA.DeviceModel;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure;
+using DevActDataObject = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using DataObject = CoDIA.Extension.Frameworks.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+    /// <summary>
+    /// Recomputes applicability, unit, range, visibility, writability and print state of a float
+    /// batch quantity from six arguments; arguments four and five are read but never used here.
+    /// </summary>
+    public class BATCHP_BatchQuantity_6_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            var dataObject_0 = this.DataObject as DevActDataObject.EDDFloatDataObject;
+            var argument_1 = _arguments[0] as DevActDataObject.EDDU32DataObject;
+            var argument_2 = _arguments[1] as DevActDataObject.EDDEnumerated16DataObject;
+            var argument_3 = _arguments[2] as DevActDataObject.EDDEnumerated16DataObject;
+            var argument_4 = _arguments[3];
+            var argument_5 = _arguments[4];
+            var argument_6 = _arguments[5] as DevActDataObject.EDDBitEnumerated32DataObject;
+            calcInfo.CheckArgument(argument_1);
+            // The parameter applies only when the first argument is at least 6; below that only
+            // IsNotApplicable is set and every other attribute keeps its previous state.
+            if (argument_1.Value >= (System.UInt32)6) {
+                dataObject_0.IsNotApplicable = false;
+                Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+                calcInfo.CheckArgument(argument_3);
+                EnumListItem listItem_3 = argument_3.GetCurrentItem();
+                // With no current unit item the previous Unit text stays in place and only an
+                // error is logged, so the range and notifications below still run.
+                if (listItem_3 != null) {
+                    dataObject_0.Unit = listItem_3.Description;
+                }
+                else {
+                    Log.Error(this, "Current item is null! DataObject: " + argument_3.Tag);
+                }
+                // A fixed symmetric range of plus and minus 3e38, just inside the float limit of
+                // about 3.4e38.
+                dataObject_0.Min = -3e+38f;
+                dataObject_0.Max = 3e+38f;
+                calcInfo.CheckAttribute(dataObject_0, "Unit");
+                calcInfo.CheckAttribute(dataObject_0, "Range");
+                calcInfo.CheckAttribute(dataObject_0, "Default");
+                Log.Debug(this, "IsVisible Dependency: IsBatchInputSelectorNotOff");
+                calcInfo.CheckArgument(argument_2);
+                calcInfo.CheckArgument(argument_6);
+                // Both conditions must hold: the selector is not 33004 and bit 13 (8192) of the
+                // option mask is set. For example, a mask of 0x2001 passes, while 0x0001 hides the
+                // quantity.
+                if (argument_2.Value != 33004 && (argument_6.Value & 8192) == 8192) {
+                    dataObject_0.IsVisible = true;
+                    dataObject_0.IsPrintable = true;
+                }
+                else {
+                    dataObject_0.IsVisible = false;
+                    dataObject_0.IsPrintable = false;
+                }
+                calcInfo.CheckAttribute(dataObject_0, "Validity");
+                Log.Debug(this, "Parameter: BATCHP_BatchQuantity_6 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
+                calcInfo.CheckArgument(argument_2);
+                calcInfo.CheckArgument(argument_6);
+                // Writability uses the same condition as visibility, so a hidden quantity is never
+                // device writable.
+                if (argument_2.Value != 33004 && (argument_6.Value & 8192) == 8192) {
+                    dataObject_0.IsDeviceWritable = true;
+                }
+                else {
+                    dataObject_0.IsDeviceWritable = false;
+                }
+                calcInfo.CheckAttribute(dataObject_0, "Handling");
+            }
+            else {
+                dataObject_0.IsNotApplicable = true;
+            }
+        }
+    }
+}

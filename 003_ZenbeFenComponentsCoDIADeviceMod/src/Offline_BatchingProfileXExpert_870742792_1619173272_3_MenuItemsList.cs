@@ -1,0 +1,19 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+    /// <summary>
+    /// Offline expert menu for batching profile 3. It wraps the expert submenu whose name ends in
+    /// _3.
+    /// </summary>
+    internal class Offline_BatchingProfileXExpert_870742792_1619173272_3_MenuItemsList: IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList(){
+            return new MenuListItem[1]{
+                new MenuMenuListItem("Offline_BatchingProfileExpert_1548778712_870742792_3")
+                    {
+                    }
+                };
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using CoDIA.Extension.EDDDataTypes.ParameterValues;
+using CoDIA.Extension.EDDDataTypes.ParameterView;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes.Path;
+using EDDSchema = CoDIA.Extension.EDDDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+    /// <summary>
+    /// Lists the pulse/frequency output settings for instance 1.
+    /// </summary>
+    class Offline_CommonPFSPageExpert_681381843_1292735780_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public EDDSchema.ListItem.MenuListItem[] GetList()
+        {
+            // Names end in "_1"; the instance 2 provider repeats this list with "_2", and both
+            // should change together.
+            EDDSchema.ListItem.MenuListItem[] _menuItemList = new EDDSchema.ListItem.MenuListItem[2];
+            _menuItemList[0] = new ParameterMenuListItem("PFS_OperatingMode_1");
+            _menuItemList[1] = new ParameterMenuListItem("PFS_PulseFreqOutputRedundancy_1");
+            return _menuItemList;
+        }
+        #endregion
+    }
+}

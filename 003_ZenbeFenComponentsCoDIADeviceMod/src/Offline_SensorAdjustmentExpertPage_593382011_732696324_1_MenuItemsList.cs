@@ -1,0 +1,28 @@
+using CoDIA.Extension.EDDDataTypes.ParameterValues;
+using CoDIA.Extension.EDDDataTypes.ParameterView;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes.Path;
+using EDDSchema = CoDIA.Extension.EDDDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+    /// <summary>
+    /// Lists the one parameter on the sensor adjustment expert page.
+    /// </summary>
+    class Offline_SensorAdjustmentExpertPage_593382011_732696324_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public EDDSchema.ListItem.MenuListItem[] GetList()
+        {
+            // The same parameter is also listed by the sensor adjustment page provider, so it
+            // appears on both pages.
+            EDDSchema.ListItem.MenuListItem[] _menuItemList = new EDDSchema.ListItem.MenuListItem[1];
+            _menuItemList[0] = new ParameterMenuListItem("FLOW_InstallationDirection_1");
+            return _menuItemList;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using CoDIA.Extension.EDDDataTypes.ListItem;
+	/// <summary>
+	/// Same layout as the other totalizer menus, with every parameter suffixed _3.
+	/// </summary>
+	class TotalInventoryCounter_Menu_Instance_3_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Seven slots, matching indices 0 to 6 below.
+			MenuListItem[] menuListItem = new MenuListItem[7];
+			menuListItem[0] = new ParameterMenuListItem("TIC_MassUnit_3");
+			menuListItem[1] = new ParameterMenuListItem("TIC_FailsafeMode_3");
+			menuListItem[2] = new ParameterMenuListItem("TIC_SumMode_3");
+			menuListItem[3] = new ParameterMenuListItem("TIC_VolumeUnit_3");
+			menuListItem[4] = new ParameterMenuListItem("TIC_PresetQuantity_3");
+			menuListItem[5] = new ParameterMenuListItem("TIC_Control_3");
+			menuListItem[6] = new ParameterMenuListItem("TIC_Channel_3");
+			return menuListItem;
+		}
+	}
+}

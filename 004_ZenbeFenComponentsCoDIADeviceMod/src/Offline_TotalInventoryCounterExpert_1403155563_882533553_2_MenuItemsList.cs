@@ -1,0 +1,21 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+    /// <summary>
+    /// Instance 2 points to page instance 2. The final index of the class and the page must match.
+    /// </summary>
+    internal class Offline_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList ()
+        {
+            return new MenuListItem[]
+            {
+                    new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2")
+            };
+
+        }
+
+
+    }
+}

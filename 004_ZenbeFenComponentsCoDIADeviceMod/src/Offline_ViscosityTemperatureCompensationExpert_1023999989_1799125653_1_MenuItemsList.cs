@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+	using System.Diagnostics.CodeAnalysis;
+
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+	/// <summary>
+	/// Lists the viscosity temperature compensation parameters of this page. The mode comes first,
+	/// then the reference temperature, then the two coefficients.
+	/// </summary>
+	[SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses", Justification = "Reviewed.")]
+	[SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification = "Reviewed.")]
+	internal class Offline_ViscosityTemperatureCompensationExpert_1023999989_1799125653_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Parameter names are plain strings and the compiler does not check them. A misspelled
+			// or renamed parameter is caught only when the menu is resolved.
+			MenuListItem[] result =
+			{
+				 new ParameterMenuListItem("C4W_TemperatureCompensationMode_1")
+				,new ParameterMenuListItem("C4W_ViscosityReferenceTemperature_1")
+				,new ParameterMenuListItem("C4W_X1_1")
+				,new ParameterMenuListItem("C4W_X2_1")
+			};
+
+			return result;
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+	/// <summary>
+	/// Lists the converter parameters in display order. All five are plain scalars with no index,
+	/// and there is no nested menu.
+	/// </summary>
+	internal class Online_ADC_436049837_1064126728_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] items = new MenuListItem[]
+			{
+				new ParameterMenuListItem("C4W_ADCRRef_1"),
+				new ParameterMenuListItem("C4W_kADC_1"),
+				new ParameterMenuListItem("C4W_SamplingRate_1"),
+				new ParameterMenuListItem("C4W_kDAC_1"),
+				new ParameterMenuListItem("C4W_GlobalGroupDelay_1")
+			};
+			return items;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+internal class Online_Heartbeat_1278170632_862378087_1_MenuItemsList:IEDDMenuItemsListProvider
+{
+public MenuListItem[] GetList()
+{
+// Three sub-menus only, in the order perform, verification result and monitoring result.
+return new MenuListItem[3]
+{
+new MenuMenuListItem("Online_HeartbeatPerformVerification_1842120153_1278170632_1")
+,new MenuMenuListItem("Online_HeartbeatVerificationResult_821744891_1278170632_1")
+,new MenuMenuListItem("Online_HeartbeatMonitoringResult_668291252_1278170632_1")
+};
+}
+}
+}

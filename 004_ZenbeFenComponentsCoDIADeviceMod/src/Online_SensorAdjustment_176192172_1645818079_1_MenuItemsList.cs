@@ -1,0 +1,20 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+    /// <summary>
+    /// Provides the sensor adjustment menu as two submenu entries, shown in the order assigned.
+    /// </summary>
+    class Online_SensorAdjustment_176192172_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList ( )
+        {
+            var listItems = new MenuListItem[2];
+            listItems [ 0 ] = new MenuMenuListItem ( "Online_SensorAdjustmentPage_753900842_176192172_1" );
+            listItems [ 1 ] = new MenuMenuListItem ( "Online_ZeroPointAdjustmentSelection_1118408978_176192172_1" );
+            return listItems;
+    }
+    }
+}

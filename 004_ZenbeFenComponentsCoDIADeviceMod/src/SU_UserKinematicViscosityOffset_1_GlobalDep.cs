@@ -1,0 +1,65 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+    /// <summary>
+    /// Offset counterpart of the kinematic factor: visible only for unit code 32991 and locked when
+    /// bit 8 or 9 is set.
+    /// </summary>
+    public class SU_UserKinematicViscosityOffset_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject SU_UserKinematicVolumeUnit = _arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject SU_ScalingVariableTransmitterAvailable = _arguments[1] as EDDBitEnumerated16DataObject;
+
+
+
+            Log.Debug(this, "IsVisible Dependency: IsArbitraryKinematicViscosityUnit");
+            // The unit argument is checked before its Value is read for the visibility test.
+            calcInfo.CheckArgument(SU_UserKinematicVolumeUnit);
+
+            // Must match the code used by the kinematic text and factor dependencies, so all three
+            // appear together.
+            if (SU_UserKinematicVolumeUnit.Value == 32991)
+            {
+
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+
+            calcInfo.CheckAttribute(dataObject, "Validity");
+
+            Log.Debug(this, "Parameter: SU_UserKinematicViscosityOffset_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(SU_ScalingVariableTransmitterAvailable);
+            // Both bits 8 and 9 must be clear to write; for example, a flag value of 0x0300 locks
+            // the offset.
+            if (((SU_ScalingVariableTransmitterAvailable.Value & (1 << 8)) != (1 << 8))
+            && ((SU_ScalingVariableTransmitterAvailable.Value & (1 << 9)) != (1 << 9)))
+            {
+
+                dataObject.IsDeviceWritable = true;
+
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(dataObject, "Handling");
+
+        }
+    }
+
+}

@@ -1,0 +1,31 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+  /// <summary>
+  /// Settings of totalizer 3; every identifier ends in 3 and the order matches the totalizer 1
+  /// page.
+  /// </summary>
+  class Online_TotalInventoryCounterExpertPage_2007123041_1403155563_3_MenuItemsList : 
+  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+  {
+    ///<summary>Gets the MenuItemsList
+    ///</summary>
+    public MenuListItem[] GetList()
+    {
+      // Eight slots, in the same order as the other totalizer pages, so the three pages stay
+      // aligned.
+      MenuListItem[] returnList = new MenuListItem[8];
+      returnList[0] = new ParameterMenuListItem("TIC_Channel_3");
+      returnList[1] = new ParameterMenuListItem("TIC_MassUnit_3");
+      returnList[2] = new ParameterMenuListItem("TIC_VolumeUnit_3");
+      returnList[3] = new ParameterMenuListItem("TIC_CorrectedVolumeUnit_3");
+      returnList[4] = new ParameterMenuListItem("TIC_SumMode_3");
+      returnList[5] = new ParameterMenuListItem("TIC_Control_3");
+      returnList[6] = new ParameterMenuListItem("TIC_PresetQuantity_3");
+      returnList[7] = new ParameterMenuListItem("TIC_FailsafeMode_3");
+      return returnList;
+    }
+  }
+}

@@ -1,0 +1,69 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Misc;
+using CoDIA.Extension.Frameworks.Misc;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.Misc.EDDPlugIn;
+using CoDIA.Extension.Frameworks.Misc.EDDPlugIn.Managers;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables.UserManagementRelated;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables.BatchRelated;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Used to calculate the visibility of the DataObject.
+    /// For this DataObject MenuDataObject is used. IsPrintable is set accordingly 
+    /// to the calculated Visibilty to hide the GUI printing as well.
+    /// </summary>
+    public class M_INTERNAL_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    {
+        #region Protected Methods
+
+        /// <summary>
+        /// Determines the visibility of the DataObject
+        /// </summary>
+        protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        {
+            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            
+            // Hidden unconditionally, so this menu and its printout are always hidden.
+            return EnVisibility.vs_Hide;
+        }
+        #endregion Protected Methods
+
+        #region Public Methods
+
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            EDDMenuDataObject m_DataObject = this.DataObject as EDDMenuDataObject;
+            DataObjectBase name___DataObject = this.DataObject as DataObjectBase;
+
+            Log.Debug(this, "M_INTERNAL / Visibility");
+
+            switch (GetVisibility(m_DataObject))
+            {
+                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = true;
+                    break;
+                // Menus have no read-only state; Disabled hides as Hide does.
+                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
+                    break;
+                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
+                    // Printing is tied to the visibility just set, and this must come after the
+                    // switch.
+                    break;
+            }
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsPrintable = ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible;
+        }
+        #endregion Public Methods
+    }
+}

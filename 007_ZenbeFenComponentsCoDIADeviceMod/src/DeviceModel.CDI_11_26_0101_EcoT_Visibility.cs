@@ -1,0 +1,89 @@
+using System.Diagnostics;
+using System.Windows.Forms;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDSimpleTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.List.DddLists;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EGDDataTypes;
+using CoDIA.Extension.EGDDataTypes.EGDClasses;
+using CoDIA.Extension.Frameworks.DataObjects.Communication;
+using CoDIA.Extension.Frameworks.DataObjects.Device;
+using CoDIA.Extension.Frameworks.DataObjects.DeviceCommands;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Recipe;
+using CoDIA.Extension.Frameworks.DataObjects.Recipe.RecipeElements;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.UI;
+using CoDIA.Extension.Frameworks.DataObjects.UI.TableTemplateElements;
+using CoDIA.Extension.Frameworks.DataObjects.UI.UIPages;
+using CoDIA.Extension.Frameworks.DataObjects.Undo;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsCommands;
+using CoDIA.Extension.Frameworks.EDDDataObjects.UI;
+using CoDIA.Extension.Frameworks.EDDDataObjects.UI.UIPages;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Undo;
+using CoDIA.Extension.UI.WindowsUI;
+using CoDIA.Frameworks.Extension.UI.WindowsUI;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+
+using FormulaEditor.DataObjects.SpecialFunctionalBlock;
+using CoDIA.Services;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataAccess.Statistic;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataAccess;
+using EH.DeviceModel.DataAccess;
+using FormulaEditor;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    //-------------------------------------------------------------------
+    // Class name:   P_GP_KIND1_ChoiceVisibility (Dependency)
+    // Description:  ChoiceVisibility for P_GP_KIND1
+    //-------------------------------------------------------------------
+    public class P_GP_KIND1_ChoiceVisibility : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Decides whether one choice of the target may be selected, given the current value of the
+        /// selector argument; the rule itself lives in the shared gs helper, so every kind uses the
+        /// same mapping.
+        /// </summary>
+        protected EnVisibility GetItemVisibility(int value, DataObjectBase target, EDDEnumerated8DataObject BV_GP_VAL1)
+        {
+            return gs.GP_KINDx_ChoiceVisibility(BV_GP_VAL1.Value, value);
+        }
+
+        /// <summary>
+        /// Recomputes which choices of P_GP_KIND1 are selectable whenever the dependency is
+        /// evaluated.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            int i;
+            EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((object)DataObject as EDDEnumerated8DataObject);
+            DataObjectBase dataObject = DataObject;
+            EDDEnumerated8DataObject bV_GP_VAL1 = (EDDEnumerated8DataObject)((object)_arguments[0] as EDDEnumerated8DataObject);
+            // Unlike the visibility rules, this one does not return when calcInfo.available is
+            // false, so the validity array is still rebuilt from whatever value the argument
+            // holds.
+            calcInfo.CheckArgument(bV_GP_VAL1);
+            Log.Debug(this, "P_GP_KIND1 / ChoiceVisibility");
+            EnumItemsList enumItemsList = new EnumItemsList(target.EnumList.GetCompleteList());
+            // One flag per entry of the complete list, not only the currently valid ones, so an
+            // index here matches the same index in enumItemsList.
+            bool[] itemValidity = new bool[target.EnumList.GlobalCount];
+            for (i = 0; i < target.EnumList.GlobalCount; i++)
+            {
+                // Only vs_Enabled makes a choice selectable; vs_Disabled and vs_Hide both map to
+                // false.
+                itemValidity[i] = (GetItemVisibility((int)enumItemsList[i].Value, target, bV_GP_VAL1) == EnVisibility.vs_Enabled);
+            }
+            target.SetItemValidity(itemValidity);
+        }
+    }
+}

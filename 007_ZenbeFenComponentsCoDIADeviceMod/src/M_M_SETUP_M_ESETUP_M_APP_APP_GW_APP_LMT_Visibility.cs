@@ -1,0 +1,41 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	public class M_M_SETUP_M_ESETUP_M_APP_APP_GW_APP_LMT_Visibility : DeviceAttributeDependency
+	{
+		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+			// On device 38 only the first 30 limit menus are shown, at instance numbers 0 to 29.
+			// From instance 30 on they are hidden and are not printed.
+			if (gs.IsDevice(38u) && target.LocalInstanceNumber >= 30u)
+			{
+				return ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility.vs_Hide;
+			}
+			return ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility.vs_Enabled;
+		}
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject target = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			_ = this.DataObject;
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "M_M_SETUP_M_ESETUP_M_APP_APP_GW_APP_LMT / Visibility");
+			// No argument check and no IsDevice2 test come first here, so this runs on every
+			// calculation.
+			switch (GetVisibility(target))
+			{
+			case ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility.vs_Enabled:
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsVisible = true;
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsPrintable = true;
+				break;
+			case ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility.vs_Disabled:
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsVisible = false;
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsPrintable = true;
+				break;
+			case ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility.vs_Hide:
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsVisible = false;
+				((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).IsPrintable = false;
+				break;
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml.XPath;
+using CoDIA.Infrastructure.IndexedObjectCollection;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using ZenbeFen.Components.CoDIA.DeviceModel;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{   
+    /// <summary>
+    /// Rule attached to a parameter; each time its value changes, it rewrites that parameter's
+    /// displayed label from label template 3.
+    /// </summary>
+    public class P_ABWGMM03_DynamicLabel : DeviceAttributeDependency
+    {
+ 		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel setlabel = new FormatLabel();
+			// Template number 3 selects which of the numbered label templates applies; the sibling
+			// rules differ only in this number.
+			setlabel.ReplaceParamLabel(target,3);
+		}
+		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// The base calculation runs first, and the label is rewritten afterwards.
+			base.DoCalculate(calcInfo);
+			// The as-cast yields null if the data object is not an EDDEnumerated8DataObject.
+			EDDEnumerated8DataObject obj = this.DataObject as EDDEnumerated8DataObject;
+			DataObjectBase target = DataObject;
+			SetLabel(obj);
+		}
+
+    }
+}

@@ -1,0 +1,34 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataAccess;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Rule that replaces this parameter's label at run time through FormatLabel with index 4; it
+    /// differs from the index 2 and 3 rules only in that number.
+    /// </summary>
+    public class P_ABWRUB04_DynamicLabel : DeviceAttributeDependency
+    {
+        protected void SetLabel(DataObjectBase target)
+        {
+            FormatLabel label = new FormatLabel();
+            label.ReplaceParamLabel(target, 4);
+        }
+
+        /// <summary>
+        /// The data object is cast to EDDEnumerated8DataObject, so for any other type a null target
+        /// is handed on to ReplaceParamLabel.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            var target = this.DataObject as EDDEnumerated8DataObject;
+            var item = this.DataObject;
+            SetLabel(target);
+          
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DomainModel.Core;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Replaces the parameter label placeholder of this object with index 1.
+  /// </summary>
+  public class P_APP_SK1_DynamicLabel : DeviceAttributeDependency
+  {
+
+    #region Business Logic
+    protected void SetLabel(DataObjectBase target)
+    {
+      FormatLabel gsl = new FormatLabel();
+      // Index 1 matches the softkey number in this class name; the SK2 and SK3 label classes pass
+      // 2 and 3.
+      gsl.ReplaceParamLabel(target, 1);
+    }
+    #endregion
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      base.DoCalculate(calcInfo);
+
+      EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
+      DataObjectBase source = this.DataObject;
+      
+
+      SetLabel(target);
+    }
+  }
+}

@@ -1,0 +1,137 @@
+using CoDIA.Infrastructure.EventManagement;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.Utilities;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Exception;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule.Services;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule.CoDIA;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule;
+using CoDIA.Extension.BasicDataTypes.DisplayHint;
+using CoDIA.Extension.Frameworks.DataObjects.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.ServerCommunication;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DocumentationTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Visitor;
+using CoDIA.Extension.Frameworks.DataObjects.Dictionary;
+using CoDIA.Extension.Frameworks.DataObjects.Visitor.Arguments;
+using CoDIA.Extension.Frameworks.DataObjects.EDD;
+using CoDIA.Extension.Frameworks.DataObjects.DataSelection;
+using CoDIA.Extension.Frameworks.DataObjects.Handler.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ServerCommunication.EDDContainer;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Device;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Protocol;
+using CoDIA.Extension.DataTypes.Dictionary;
+using CoDIA.Extension.DataTypes.Dictionary.Item.Container;
+using CoDIA.Extension.DataTypes.Visitor;
+using CoDIA.Extension.DataTypes.Visitor.Arguments;
+using CoDIA.Extension.EDDDataTypes.Dictionary;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.TypePicklist;
+using CoDIA.Extension.EDDDataTypes.Value.TypeContainer;
+using CoDIA.Extension.EDDDataTypes.VariableContainer;
+using CoDIA.Extension.EDDDataTypes.PivRevision;
+using CoDIA.Extension.EDDDataTypes.GeneralEDDType;
+using CoDIA.Extension.EDDDataTypes.DDSpecialTypes;
+using CoDIA.Extension.EDDDataTypes.DDSpecialTypes.ValueRangeDefinition;
+using CoDIA.Extension.EDDDataTypes.WhiteSpace;
+using CoDIA.Extension.EDDDataTypes.Labels;
+using CoDIA.Extension.EDDDataTypes.TableContainer;
+using CoDIA.Extension.EDDDataTypes.PICKLIST_TYPE;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.ColorDefinitions;
+using CoDIA.Extension.EDDDataTypes.FormulaContainer;
+using CoDIA.Extension.EDDDataTypes.QualifierDefinition;
+using CoDIA.Extension.EDDDataTypes.DelayedReference;
+using FormulaEditor.FormulaEditor.Data.Functions;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Dictionary.Item.Container;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Protocol;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.QualifierDefinition;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Value.TypeContainer;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services;
+using EH.DeviceModel.DataAccess;
+using ZenbeFen.Common;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.Encoding;
+using CoDIA.Extension.DataTypes.Visitor.InformationReading;
+using CoDIA.Services.StandardFunctions;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
+using static CoDIA.Extension.DataTypes.CONST_DDI_Definitions;
+using CWCommon;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Extensions;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Shows the relay settings only for channel functions that switch the output: control input,
+	/// on/off message and message with operating time. Every other function hides them.
+	/// </summary>
+	public class P_D_RELAY_Visibility : DeviceAttributeDependency
+	{
+
+		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
+		{
+			FormatLabel voa = new FormatLabel();
+			// The raw byte is cast to the function enum. A value with no named member falls
+			// through to default and is hidden, so a new function code stays hidden until it is
+			// added here.
+			switch((EN_DigFunction_List.Items)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_D_SIGNAL).Value)
+			{
+			case EN_DigFunction_List.Items.dfct_ControlInput:
+			case EN_DigFunction_List.Items.dfct_OnOffMessage:
+			case EN_DigFunction_List.Items.dfct_MsgOpTime:
+				return EnVisibility.vs_Enabled;
+
+			case EN_DigFunction_List.Items.dfct_Off:
+			default:
+				return EnVisibility.vs_Hide;
+
+			}
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// The base calculation runs first, so the argument list is filled before index 0 is
+			// read.
+			base.DoCalculate(calcInfo);
+			DataObjectBase target  = this.DataObject as DataObjectBase;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			// Argument 0 must be the channel function selector. If it has another type, the `as`
+			// cast yields null and CheckArgument has to catch it.
+			EDDEnumerated8DataObject BV_D_SIGNAL  = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(BV_D_SIGNAL);
+			// If the selector value is not available yet, the target keeps its current visibility
+			// rather than being hidden.
+			if(!calcInfo.available)
+				return ;
+			Log.Debug(this, "P_D_RELAY / Visibility");
+			EnVisibility figure = GetVisibility(calcInfo,target, BV_D_SIGNAL);
+			switch(figure)
+			{
+			case EnVisibility.vs_Enabled:
+				target.IsVisible = true;
+				// Enabled clears the user-level lock, so the framework's own access rules decide
+				// whether the field can be edited.
+				target.IsUserLevelHandlingFalse = false;
+				break;
+			case EnVisibility.vs_Disabled:
+				target.IsVisible = true;
+				target.IsUserLevelHandlingFalse = true;
+				break;
+			// Hide changes only IsVisible and leaves the user-level flag as it was. A later
+			// Enabled or Disabled result sets that flag again.
+			case EnVisibility.vs_Hide:
+				target.IsVisible = false;
+				break;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,124 @@
+using CoDIA.Infrastructure.EventManagement;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.Utilities;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Exception;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule.Services;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule.CoDIA;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModule;
+using CoDIA.Extension.BasicDataTypes.DisplayHint;
+using CoDIA.Extension.Frameworks.DataObjects.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.ServerCommunication;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DocumentationTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Visitor;
+using CoDIA.Extension.Frameworks.DataObjects.Dictionary;
+using CoDIA.Extension.Frameworks.DataObjects.Visitor.Arguments;
+using CoDIA.Extension.Frameworks.DataObjects.EDD;
+using CoDIA.Extension.Frameworks.DataObjects.DataSelection;
+using CoDIA.Extension.Frameworks.DataObjects.Handler.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ServerCommunication.EDDContainer;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Device;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Protocol;
+using CoDIA.Extension.DataTypes.Dictionary;
+using CoDIA.Extension.DataTypes.Dictionary.Item.Container;
+using CoDIA.Extension.DataTypes.Visitor;
+using CoDIA.Extension.DataTypes.Visitor.Arguments;
+using CoDIA.Extension.EDDDataTypes.Dictionary;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.TypePicklist;
+using CoDIA.Extension.EDDDataTypes.Value.TypeContainer;
+using CoDIA.Extension.EDDDataTypes.VariableContainer;
+using CoDIA.Extension.EDDDataTypes.PivRevision;
+using CoDIA.Extension.EDDDataTypes.GeneralEDDType;
+using CoDIA.Extension.EDDDataTypes.DDSpecialTypes;
+using CoDIA.Extension.EDDDataTypes.DDSpecialTypes.ValueRangeDefinition;
+using CoDIA.Extension.EDDDataTypes.WhiteSpace;
+using CoDIA.Extension.EDDDataTypes.Labels;
+using CoDIA.Extension.EDDDataTypes.TableContainer;
+using CoDIA.Extension.EDDDataTypes.PICKLIST_TYPE;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.ColorDefinitions;
+using CoDIA.Extension.EDDDataTypes.FormulaContainer;
+using CoDIA.Extension.EDDDataTypes.QualifierDefinition;
+using CoDIA.Extension.EDDDataTypes.DelayedReference;
+using FormulaEditor.FormulaEditor.Data.Functions;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Dictionary.Item.Container;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Protocol;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.QualifierDefinition;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Value.TypeContainer;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services;
+using EH.DeviceModel.DataAccess;
+using ZenbeFen.Common;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.Encoding;
+using CoDIA.Extension.DataTypes.Visitor.InformationReading;
+using CoDIA.Services.StandardFunctions;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
+using static CoDIA.Extension.DataTypes.CONST_DDI_Definitions;
+using CWCommon;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Extensions;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Rejects channel function values this device does not accept as a signal choice. The raw
+	/// value is checked, so a value written without going through the choice list is still caught.
+	/// </summary>
+	public class P_D_SIGNAL_Check : DeviceValueConstraintBase
+	{
+
+		public override bool DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			EDDEnumerated8DataObject self  = this.DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject target  = this.DataObject as EDDEnumerated8DataObject;
+			Log.Debug(this, "P_D_SIGNAL / Check");
+			// An empty string means valid. Any other text is an error id that is passed to
+			// SetErrorTextById.
+			string message = Check(target);
+			// A failed check stores the error text on the object itself and returns false, so the
+			// value is flagged as invalid.
+			if(message.Length > 0)
+			{
+				gs.SetErrorTextById(self, message);
+				return false;
+			}
+			return true;
+		}
+
+		protected string Check(EDDEnumerated8DataObject target)
+		{
+			// Only the seven listed functions pass. Profibus, Modbus master and every unlisted
+			// code, including plain Modbus, return ERR_INVALID_VALUE.
+			switch((EN_DigFunction_List.Items)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)target).Value)
+			{
+			case EN_DigFunction_List.Items.dfct_Off:
+			case EN_DigFunction_List.Items.dfct_ControlInput:
+			case EN_DigFunction_List.Items.dfct_OnOffMessage:
+			case EN_DigFunction_List.Items.dfct_Counter:
+			case EN_DigFunction_List.Items.dfct_OpTime:
+			case EN_DigFunction_List.Items.dfct_MsgOpTime:
+			case EN_DigFunction_List.Items.dfct_QuantityFromTime:
+				return "";
+
+			// This list must be kept in step with P_D_SIGNAL_ChoiceVisibility. An option shown
+			// there but rejected here could be picked and then refused.
+			case EN_DigFunction_List.Items.dfct_Profibus:
+			case EN_DigFunction_List.Items.dfct_ModbusMaster:
+			default:
+				return "ERR_INVALID_VALUE";
+
+			}
+		}
+	}
+
+}

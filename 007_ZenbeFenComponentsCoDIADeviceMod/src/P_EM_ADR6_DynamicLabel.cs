@@ -1,0 +1,46 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Param;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes.BT;
+using CoDIA.BasicDataTypes.ST;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Exception;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Backend;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Fills placeholder 6 in the label of address field ADR6 with the current text, so the caption
+	/// follows the field's number.
+	/// </summary>
+	public class P_EM_ADR6_DynamicLabel : DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+        {
+            FormatLabel fl = new FormatLabel();
+            // The 6 picks the placeholder and must match the field number in the class name.
+            fl.ReplaceParamLabel(target, 6);
+        }
+		
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+			
+			EDDStringEUCDataObject BV_EM_ADR6 = this.DataObject as EDDStringEUCDataObject;
+			DataObjectBase dob = this.DataObject;
+			
+			// The target is only read here, so the label is filled even while a value is loaded or
+			// restored.
+			SetLabel(BV_EM_ADR6);		
+        }
+        
+                
+        
+    }
+}

@@ -1,0 +1,54 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Param;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes.BT;
+using CoDIA.BasicDataTypes.ST;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Exception;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Backend;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Runs after an edit of address field ADR7 and passes the new address on as recipient slot 6,
+    /// one below the field number.
+    /// </summary>
+    public class P_EM_ADR7_PostEditAction : DeviceFarValueDependency
+    {
+        protected bool isSet = false;
+
+        
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+			
+        
+		
+			DataObjectBase dob = this.DataObject as DataObjectBase;
+			EDDStringEUCDataObject BV_EM_ADR7 = this.DataObject as EDDStringEUCDataObject;
+			
+			// Skipped while decorating, uploading, downloading or restoring, so only a user's edit
+			// reaches the notification setup.
+			if (dob.Decorating || IsUpOrDownloadActive() || IsRestoreActive()) {
+				return;
+			}
+			
+            Log.Debug(this,  "P_EM_ADR7 / PostEditAction" );
+			// Slot 6 belongs to field ADR7 and matches to_Email_6 in the recipient list.
+			gs.EmailPostEditAction(6, BV_EM_ADR7.Value);
+            
+            
+        }
+
+
+
+                	
+	}
+}

@@ -1,0 +1,69 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+
+
+/*<P_GP_MIN_Visibility>*/
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Summary description for P_GP_MIN_Visibility.
+    /// </summary>
+	public class P_GP_MIN_Visibility: DeviceAttributeDependency
+	{
+		/// <summary>
+		/// This setting is shown only in mode 0 of BV_GP_RAST; every other mode hides it.
+		/// </summary>
+		protected EnVisibility GetVisibility(
+			CalcInfo calcInfo, DataObjectBase target, 
+			EDDEnumerated8DataObject BV_GP_RAST)
+		{
+			FormatLabel fl = new FormatLabel();
+
+			/*<P_GP_MIN_Visibility_Set>*/
+			if (BV_GP_RAST.Value == 0) 
+			{
+				//Rasta-Mode
+				return EnVisibility.vs_Enabled;
+			}
+			else
+			{
+				return EnVisibility.vs_Hide;
+			}
+			/*</P_GP_MIN_Visibility_Set>*/
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			DataObjectBase target = this.DataObject as DataObjectBase;
+			EDDEnumerated8DataObject targetT = this.DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_GP_RAST = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(BV_GP_RAST);
+			if (!calcInfo.available) return;
+			
+			Log.Debug(this, "P_GP_MIN / Visibility");
+
+			switch (GetVisibility(calcInfo, target, 
+				BV_GP_RAST))
+			{
+			case EnVisibility.vs_Enabled:
+				target.IsVisible = true;
+				target.IsUserLevelHandlingFalse = false;
+				break;
+			case EnVisibility.vs_Disabled:
+				target.IsVisible = true;
+				target.IsUserLevelHandlingFalse = true;
+				break;
+			case EnVisibility.vs_Hide:
+				target.IsVisible = false;
+				break;
+			}
+		}
+	}
+}
+/*</P_GP_MIN_Visibility>*/

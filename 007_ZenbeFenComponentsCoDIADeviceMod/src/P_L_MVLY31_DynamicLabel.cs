@@ -1,0 +1,29 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Sets the label of this table point from the fixed index 31. The other label rules differ
+	/// only in this index, so a copy must change it.
+	/// </summary>
+	public class P_L_MVLY31_DynamicLabel: DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel fl = new FormatLabel();
+			// Only the index separates this rule from its siblings. Passing 31 here ties the label
+			// to table point 31.
+			fl.ReplaceParamLabel(target, 31);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			var dataObject = DataObject as KFloat32DataObject;
+
+			SetLabel(dataObject);
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Sets the label of this table point from the fixed index 3. The other label rules differ only
+	/// in this index.
+	/// </summary>
+	public class P_L_VALX03_DynamicLabel: DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel fl = new FormatLabel();
+			fl.ReplaceParamLabel(target, 3);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			var dataObject = DataObject as KFloat32DataObject;
+
+			SetLabel(dataObject);
+		}
+	}
+}

@@ -1,0 +1,68 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using ZenbeFen.Components.CoDIA.DeviceModel;
+    using System.Collections.Generic;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.Foundation;
+    using global::CoDIA.Services.Interfaces;
+    using global::CoDIA.Services.DataAccessLayer.Interfaces;
+    using global::CoDIA.Infrastructure.Interfaces.Communication;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.BasicDataTypes;
+
+    /// <summary>
+    /// Rejects a lower zoom limit equal to the upper limit. This mirrors P_L_ZOOM_H_Check, and the
+    /// two must keep the same rule and error id.
+    /// </summary>
+    public class P_L_ZOOM_L_Check : DeviceValueConstraintBase
+	{		
+		protected string Check(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject BV_L_ZOOM_H)
+		{
+            // This is an exact float comparison, so only identical values are refused and nearly
+            // equal ones pass.
+            if (target.Value.Value == BV_L_ZOOM_H.Value.Value)
+            {
+                return "ERR_NOT_EQUAL";//設定値が前の値と等しいです。 / Wert ist gleich voriger Wert.
+            }
+
+			return "";
+		}
+
+		public override bool DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject dataobject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject KFloat32 = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject KFloat32_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+            calcInfo.CheckArgument(KFloat32_1);
+            // When the upper limit is not available, the value is refused without running the
+            // check and no error text is set.
+            if (calcInfo.available == false)
+            {
+                return false;
+            }
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_L_ZOOM_L / Check");
+
+            string result = Check(KFloat32, KFloat32_1);
+
+            // A non-empty id is shown on the edited parameter, and returning false refuses the
+            // value.
+            if (result.Length > 0)
+            {
+                gs.SetErrorTextById(dataobject, result);
+                return false;
+            }
+            return true;
+        }
+
+		public P_L_ZOOM_L_Check():base()
+		{
+		}
+		
+		
+	}
+}

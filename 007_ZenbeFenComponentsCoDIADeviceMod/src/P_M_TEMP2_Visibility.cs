@@ -1,0 +1,83 @@
+using CoDIA.Extension.DataTypes.Values;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Datatypes.Values;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{ 
+	/// <summary>
+	/// P_M_TEMP2 / Visibility
+	/// </summary>
+	public class P_M_TEMP2_Visibility : DeviceAttributeDependency
+	{
+		/// <summary>
+		/// The second temperature input is needed only for difference-style applications. Steam
+		/// heat quantity is hidden here, while P_M_TEMP1 stays shown for it.
+		/// </summary>
+		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP, EDDEnumerated8DataObject BV_M_FCTN)
+		{
+			FormatLabel u = new FormatLabel();
+
+			// Uses the same BV_M_FCTN threshold as P_M_TEMP1, so the two inputs switch on and off
+			// together.
+			if (((U8DataObject)BV_M_FCTN).Value >= 2)
+			{
+				switch ((EN_AppEnergy_List.Items)((U8DataObject)BV_M_ENAPP).Value)
+				{
+					case EN_AppEnergy_List.Items.eapp_Water_HeatDiff:
+					case EN_AppEnergy_List.Items.eapp_Steam_HeatDiff:
+					case EN_AppEnergy_List.Items.eapp_WaterGlykol:
+
+						return EnVisibility.vs_Enabled;
+
+					case EN_AppEnergy_List.Items.eapp_Steam_HeatQuantity:
+					default:
+
+						return EnVisibility.vs_Hide;
+				}
+			}
+
+			return EnVisibility.vs_Hide;
+		}
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+
+			DataObjectBase DataObject1 = DataObject as DataObjectBase;
+			EDDEnumerated8DataObject BV_M_ENAPP = arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_FCTN = arguments[1] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(BV_M_ENAPP);
+			// An unavailable argument leaves the current visibility as it is.
+			if (!calcInfo.available) return;
+			calcInfo.CheckArgument(BV_M_FCTN);
+			if (!calcInfo.available) return;
+			Log.Debug(this, "P_M_TEMP2 / Visibility");
+			switch (GetVisibility(calcInfo, DataObject1, BV_M_ENAPP, BV_M_FCTN))
+			{
+				// The mapping matches the other visibility rules: Disabled keeps the parameter
+				// visible and sets IsUserLevelHandlingFalse.
+				case EnVisibility.vs_Enabled:
+					DataObject1.IsVisible = true;
+					DataObject1.IsUserLevelHandlingFalse = false;
+					break;
+
+				case EnVisibility.vs_Disabled:
+					DataObject1.IsVisible = true;
+					DataObject1.IsUserLevelHandlingFalse = true;
+					break;
+
+				case EnVisibility.vs_Hide:
+					DataObject1.IsVisible = false;
+					break;
+
+				default:
+					break;
+			}
+		}
+	}
+}

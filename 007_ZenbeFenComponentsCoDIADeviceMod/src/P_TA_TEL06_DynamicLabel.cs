@@ -1,0 +1,33 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Description of P_TA_TEL06_DynamicLabel.
+    /// </summary>
+    public class P_TA_TEL06_DynamicLabel : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Puts field number 6 into the label. This must match the TEL06 field and stay one above
+        /// its post-edit index.
+        /// </summary>
+        protected void SetLabel(DataObjectBase target)
+        {
+            var fl = new FormatLabel();
+            fl.ReplaceParamLabel(target, 6);
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+
+            EDDStringEUCDataObject telNr_Target = this.DataObject as EDDStringEUCDataObject;
+            DataObjectBase target = this.DataObject;
+
+            // Runs on every calculation without any availability or state check.
+            SetLabel(telNr_Target);
+        }
+    }
+}

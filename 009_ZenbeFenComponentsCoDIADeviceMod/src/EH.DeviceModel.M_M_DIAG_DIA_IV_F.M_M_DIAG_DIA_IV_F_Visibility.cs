@@ -1,0 +1,83 @@
+using System.Runtime;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.BasicDataTypes;
+using CoDIA.Services;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Buildin;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Resolving;
+using CoDIA.Extension.EDDDataTypes;
+using EH.DeviceModel.DataAccess;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Dependency definition: M_M_DIAG_DIA_IV_F_Visibility.
+	/// </summary>
+	public class M_M_DIAG_DIA_IV_F_Visibility : DeviceAttributeDependency
+	{
+		
+		#region Constructor
+
+		/// <summary>
+		/// Generated constructor.
+		/// </summary>
+		public M_M_DIAG_DIA_IV_F_Visibility()
+		{
+
+		}
+
+		#endregion
+		
+		#region Calculations
+
+		/// <summary>
+		/// Calculates visibility for M_M_DIAG_DIA_IV_F.
+		/// </summary>
+		public EnVisibility GetVisibility(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
+		{
+			FormatLabel fl = new FormatLabel(calcInfo);
+	
+			// No device setting is checked, so this menu is always reported as enabled.
+			return EnVisibility.vs_Enabled;
+		}
+		
+		/// <summary>
+		/// Defines the frame of the calculations.
+		/// </summary>
+		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
+			var enumValue = this.DataObject;
+			Log.Debug(this, "M_M_DIAG_DIA_IV_F / Visibility");
+		
+
+			EnVisibility visibility = GetVisibility(calcInfo, dataObject);
+			switch (visibility)
+			{
+				// The entry is visible but never printable, because every case below sets
+				// IsPrintable to false.
+				case EnVisibility.vs_Enabled:
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = false;
+					break;
+				case EnVisibility.vs_Disabled:
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+					break;
+				case EnVisibility.vs_Hide:
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+					break;
+			}
+		}
+		#endregion// Calculations
+	}
+}

@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Rejects an end value that equals the start value, because a range of zero width has no span to
+  /// scale across.
+  /// </summary>
+  public class P_AO_END_Check: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceValueConstraintBase
+  {
+    protected string Check (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target)
+    {
+      // This is an exact float comparison, so 20.0 against 20.000001 passes.
+      if ((target.Value.Value == gs.GetValueKFloat32 ("P_AO_START", (ushort)target.LocalInstanceNumber).Value))
+      {
+        return "ERR_NOT_EQUAL";
+      }
+      return "";
+    }
+
+    /// <summary>
+    /// Returns false and sets the error text ID whenever Check gives a non-empty code.
+    /// </summary>
+    public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+      base.DoCalculate(calcInfo);
+
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject obj = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+
+      string temp;
+
+      global::CoDIA.Infrastructure.Logging.Log.Debug (this, "P_AO_END / Check");
+
+      if ((temp = Check(target)).Length > 0) {
+        gs.SetErrorTextById (obj, temp);
+        return false;
+      }
+      return true;
+    }
+  }
+}

@@ -1,0 +1,71 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Utility;
+using System.Diagnostics;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Lower error limit counterpart of P_AX_ERR_H_Visibility. It uses the same conditions and must
+    /// stay in step with it.
+    /// </summary>
+    public class P_AX_ERR_L_Visibility : DeviceAttributeDependency
+    {
+
+
+        public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+        {
+            FormatLabel fl = new FormatLabel(calcInfo);
+
+            EN_SignalAnalog_List.Items range = (EN_SignalAnalog_List.Items)gs.GetValueEnum8("P_AX_SIGRG", (ushort)target.LocalInstanceNumber);
+            if (range == EN_SignalAnalog_List.Items.aix_4_20mA || range == EN_SignalAnalog_List.Items.aix_4_20mA_Square)
+            {
+                // NE43 set to NA_Yes hides the field even on a 4-20 mA range.
+                if (gs.GetValueEnum8("P_AX_NE43", (ushort)target.LocalInstanceNumber) == (ushort)EN_NamurNE43.NA_Yes)
+                {
+                    return EnVisibility.vs_Hide;
+                }
+
+                return EnVisibility.vs_Enabled;
+                
+            }
+            
+            // Ranges other than the two 4-20 mA variants never show the lower limit.
+            return EnVisibility.vs_Hide;
+        }
+
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+
+            DataObjectBase target = this.DataObject as DataObjectBase;
+            DataObjectBase iQueryInstance = this.DataObject as DataObjectBase;
+
+            Log.Debug(this, "P_AX_ERR_L / Visibility");
+
+            switch (GetVisibility(calcInfo, target))
+            {
+                case EnVisibility.vs_Enabled:
+                    target.IsVisible = true;
+                    target.IsPrintable = true;
+                    target.IsUserLevelHandlingFalse = false;
+                    break;
+                case EnVisibility.vs_Disabled:
+                    target.IsVisible = true;
+                    target.IsPrintable = true;
+                    target.IsUserLevelHandlingFalse = true;
+                    break;
+                case EnVisibility.vs_Hide:
+                    target.IsVisible = false;
+                    target.IsPrintable = false;
+                    break;
+            }
+
+        }
+
+    }
+
+}

@@ -1,0 +1,70 @@
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+
+using ZenbeFen.Components.CoDIA.Base.Library;
+using CoDIA.Infrastructure.Resources;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shows the signal type only when the channel's function is Profibus, Modbus, EtherNet/IP or
+    /// Profinet. Modbus master is not in the list, so it stays hidden for that function.
+    /// </summary>
+    public class P_D_SIGNAL_Visibility :  DeviceAttributeDependency
+    {
+
+
+        public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+        {
+            FormatLabel labelFormatter = new FormatLabel(calcInfo);
+            // Visibility follows P_D_FCTN at this object's instance number, while the value being
+            // shown is the channel's P_D_SIGNAL.
+            short cf = (short)gs.GetValueEnum8("P_D_FCTN", (ushort)target.LocalInstanceNumber);
+            EN_DigFunction_List.Items valueKind = (EN_DigFunction_List.Items)cf;
+            switch (valueKind)
+            {
+                case EN_DigFunction_List.Items.dfct_Profibus:
+                case EN_DigFunction_List.Items.dfct_Modbus:
+                case EN_DigFunction_List.Items.dfct_EtherNetIP:
+                case EN_DigFunction_List.Items.dfct_Profinet:
+                    return EnVisibility.vs_Enabled;
+            }
+            return EnVisibility.vs_Hide;
+        }
+
+        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+
+            DataObjectBase x = DataObject as DataObjectBase;
+
+            DataObjectBase dataObject = this.DataObject;
+            Log.Debug(this, "P_D_SIGNAL / Visibility");
+            EnVisibility result = this.GetVisibility(calcInfo, x);
+            switch (result)
+            {
+                case EnVisibility.vs_Enabled:
+                    x.IsVisible = true;
+                    x.IsPrintable = true;
+                    x.IsUserLevelHandlingFalse = false;
+                    break;
+                case EnVisibility.vs_Disabled:
+                    x.IsVisible = true;
+                    x.IsPrintable = true;
+                    x.IsUserLevelHandlingFalse = true;
+                    break;
+                case EnVisibility.vs_Hide:
+                    x.IsVisible = false;
+                    x.IsPrintable = false;
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.Windows.Forms;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes.Health;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Artifact;
+using CoDIA.Infrastructure.Artifact.DevDescription;
+using CoDIA.Infrastructure.ComponentModel;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.Framework;
+using DeviceModel.DataAccess;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shows this parameter for every instance but always locks it against user edits.
+    /// </summary>
+    public class P_EDT_ID_Visibility : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Always returns disabled, whatever the instance or device value.
+        /// </summary>
+        public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+        {
+            FormatLabel _fa = new FormatLabel(calcInfo);
+
+            {
+                return EnVisibility.vs_Disabled;
+            }
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            DataObjectBase _dOb = DataObject as DataObjectBase;
+
+            // Offline parameters are hidden; online ones are always shown read-only.
+            if (!(calcInfo).IsParameterOnline(_dOb))
+            {
+                _dOb.IsVisible = false;
+                _dOb.IsPrintable = false;
+                return;
+            }
+
+            Log.Debug(this, "P_EDT_ID / Visibility");
+            switch (GetVisibility(calcInfo, _dOb))
+            {
+                case EnVisibility.vs_Enabled:
+                {
+                    _dOb.IsVisible = true;
+                    _dOb.IsPrintable = true;
+                    _dOb.IsUserLevelHandlingFalse = false;
+                    break;
+                }
+                // The only branch taken, so the user-level lock flag is always set while online.
+                case EnVisibility.vs_Disabled:
+                {
+                    _dOb.IsVisible = true;
+                    _dOb.IsPrintable = true;
+                    _dOb.IsUserLevelHandlingFalse = true;
+                    break;
+                }
+                case EnVisibility.vs_Hide:
+                {
+                    _dOb.IsVisible = false;
+                    _dOb.IsPrintable = false;
+                    break;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System.Diagnostics;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.AbstractModel;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjectGroup;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Device;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Scripting;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Host;
+using System.Windows.Forms;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MethodsAndPanels.ButtonActions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.MethodsAndPanels.ButtonActions;
+using CoDIA.Extension.Frameworks.ApplicationInterfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Abstract;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Implementation of GP_VAL2 PostEditAction
+    /// </summary>
+    public class P_GP_VAL2_PostEditAction : DeviceFarValueDependency
+    {
+        /// <summary>
+        /// Applies default group display values after the P_GP_VAL2 channel of one group instance
+        /// is edited.
+        /// </summary>
+        protected bool isSet = false;
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+            base.DoCalculate(calcInfo);
+
+            DataObjectBase Dobj = DataObject as DataObjectBase;
+
+            // Nothing is applied while the object is decorating or while an upload, download or
+            // restore is running. Defaults are therefore applied only for edits made outside those
+            // operations.
+            if (Dobj.Decorating || IsUpOrDownloadActive() || IsRestoreActive()) return;
+
+            Log.Debug(this, "P_GP_VAL2 / PostEditAction");
+
+            // The same local instance number selects both P_GP_VAL2 and P_GP_KIND2, so the value
+            // and the kind come from the same group.
+            ushort instNum = (ushort)(Dobj.LocalInstanceNumber);
+
+            gs.SetDefaultGroupDispValue(
+                value: gs.GetValueEnum8("P_GP_VAL2", instNum),
+                kindVarName: "P_GP_KIND2",
+                kind: gs.GetValueEnum8("P_GP_KIND2", instNum),
+                index: instNum);
+        }
+    }
+}

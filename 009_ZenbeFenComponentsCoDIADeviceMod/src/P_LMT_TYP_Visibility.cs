@@ -1,0 +1,84 @@
+using System;
+
+using CoDIA.Services.Interfaces.IEDDService;
+
+using CoDIA.Extension.Inspectors.Displays;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModule;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Processing;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.BasicDataTypes;
+using CoDIA.Extension.Computation;
+using CoDIA.Extension.Computation.EDD;
+using CoDIA.Extension.Interfaces.Frameworks.Inspector;
+using CoDIA.Infrastructure.Localization;
+using EH.DeviceModel.DataAccess;
+using ECoDMS.Domain.Devices.Definition.Types;
+
+using ZenbeFen.Components.CoDIA.DeviceModel;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// The limit type is offered only once a channel is assigned to this limit instance.
+    /// </summary>
+    [Serializable]
+    public class P_LMT_TYP_Visibility : DeviceAttributeDependency
+    {
+        public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        {
+            FormatLabel format = new FormatLabel(calcInfo);
+
+            // Channel value 0 means no channel; any other value shows the type for editing.
+            if (gs.GetValueEnum8("P_LMT_CH", (ushort)target.LocalInstanceNumber) == 0)
+            {
+                return EnVisibility.vs_Hide;
+            }
+            else
+            {
+                return EnVisibility.vs_Enabled;
+            }
+        }
+
+        /// <summary>
+        /// Log text names the parameter so traces can tell the rules apart.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            DataObjectBase displayob = this.DataObject as DataObjectBase;
+            EDDVariableDataObject target = this.DataObject;
+
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_LMT_TYP / Visibility");
+
+            EnVisibility state = GetVisibility(calcInfo, displayob);
+
+            switch (state)
+            {
+                case EnVisibility.vs_Enabled:
+                    displayob.IsVisible = true;
+                    displayob.IsPrintable = true;
+                    displayob.IsUserLevelHandlingFalse = false;
+                    break;
+                case EnVisibility.vs_Disabled:
+                    displayob.IsVisible = true;
+                    displayob.IsPrintable = true;
+                    displayob.IsUserLevelHandlingFalse = true;
+                    break;
+                case EnVisibility.vs_Hide:
+                    displayob.IsVisible = false;
+                    displayob.IsPrintable = false;
+                    break;
+                default:
+                    break;
+            }
+
+        }
+    }
+}

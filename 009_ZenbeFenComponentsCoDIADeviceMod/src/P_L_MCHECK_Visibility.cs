@@ -1,0 +1,99 @@
+using System;
+using CoDIA.Extension.ConstantTargets.EDD;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+    /// Attribute Dependency Class for "P_L_MCHECK_Visibility"
+	/// </summary>
+	public class P_L_MCHECK_Visibility : DeviceAttributeDependency
+	{
+	  /// <summary>
+	  /// Unlike P_L_CHECK, this one follows P_L_MLIN; it is shown only while that is 1 for this
+	  /// instance.
+	  /// </summary>
+	  public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+        {
+            FormatLabel fmt = new FormatLabel(calcInfo);
+                 switch (gs.GetValueEnum8("P_L_MLIN", (ushort)target.LocalInstanceNumber))
+            {
+                case 1:
+                    return EnVisibility.vs_Enabled;
+                default: return EnVisibility.vs_Hide;
+            }
+        }
+
+		public override void DoCalculate( CalcInfo calcInfo )
+		{
+			base.DoCalculate( calcInfo );
+							
+			DataObjectBase dataObject = DataObject as DataObjectBase;
+			DataObjectManager dataManager = DataObject as DataObjectManager;
+			
+			// Log Info
+			Log.Debug( this, "P_L_MCHECK" + " / " + "Visibility" );
+
+			
+		EnVisibility ld = GetVisibility( calcInfo, dataObject );
+            switch ( ld )
+            {
+				case  EnVisibility.vs_Enabled:
+    				dataObject.IsVisible = true;
+    				// Never printed.
+    				dataObject.IsPrintable = false;
+    				dataObject.IsUserLevelHandlingFalse = false;
+    				break;
+    			case  EnVisibility.vs_Disabled:
+    				dataObject.IsVisible = true;
+    				dataObject.IsPrintable = false;
+    				dataObject.IsUserLevelHandlingFalse = true;
+    				break;
+    			case  EnVisibility.vs_Hide:
+    				dataObject.IsVisible = false;
+    				dataObject.IsPrintable = false;
+    				break;
+			}
+		} // DoCalculate
+
+	} // P_L_MCHECK_Visibility
+
+
+	/// <summary>
+	/// PostEditAction Class for "P_L_MCHECK_PostEditAction"
+	/// <para>Description is not used but as placeholder</para>
+	/// </summary>
+	public class P_L_MCHECK_PostEditAction : DeviceFarValueDependency
+	{
+		protected bool isSet = false;
+
+
+		public override void DoCalculate( CalcInfo calcInfo )
+		{
+			base.DoCalculate( calcInfo );
+						
+			DataObjectBase dataObject = DataObject as DataObjectBase;
+			DataObjectManager dataManager = DataObject as DataObjectManager;
+			
+			// Skipped during decoration, upload, download and restore, so only user edits reach
+			// the log line.
+			if( dataObject.Decorating || IsUpOrDownloadActive() || IsRestoreActive() )
+			{
+				return;
+			}
+			
+			// Log Info
+			Log.Debug( this, "P_L_MCHECK" + " / " + "PostEditAction" );
+
+
+		} // DoCalculate
+
+	} // P_L_MCHECK_PostEditAction
+
+
+}

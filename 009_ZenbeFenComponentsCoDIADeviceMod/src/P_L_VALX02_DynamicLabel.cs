@@ -1,0 +1,42 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using ZenbeFen.Infrastructure.CoDIA.Rules.Messages;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Services.DataObjectChangeHandling;
+using ZenbeFen.CoDIA.BasicDataTypes;
+using ZenbeFen.CoDIA.EDDDataTypes;
+using ZenbeFen.CoDIA.Services;
+using System.Windows.Forms;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Labels table point 2. It does not depend on visibility, so the label is set on a hidden
+	/// entry too.
+	/// </summary>
+	public class P_L_VALX02_DynamicLabel: DeviceAttributeDependency
+	{
+
+		protected void SetLabel (CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+		{
+            FormatLabel fmtLabel = new FormatLabel (calcInfo);
+
+			// Point index 2, matching this class. A wrong number labels the entry as another
+			// point.
+			fmtLabel.ReplaceParamLabel (target, 2)	;
+
+		}
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+            base.DoCalculate(calcInfo);
+            KFloat32DataObject awareTarget;
+            awareTarget = this.DataObject as KFloat32DataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+			SetLabel (calcInfo, awareTarget)	;
+		}
+
+	}
+}

@@ -1,0 +1,41 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using ZenbeFen.Infrastructure.CoDIA.Rules.Messages;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Services.DataObjectChangeHandling;
+using ZenbeFen.CoDIA.BasicDataTypes;
+using ZenbeFen.CoDIA.EDDDataTypes;
+using ZenbeFen.CoDIA.Services;
+using System.Windows.Forms;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Labels table point 9. It does not look at P_L_COUNT, so the label is set on a hidden entry
+	/// as well.
+	/// </summary>
+	public class P_L_VALX09_DynamicLabel: DeviceAttributeDependency
+	{
+
+		protected void SetLabel (CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+		{
+            FormatLabel fmtLabel = new FormatLabel (calcInfo);
+
+			// The index has to equal this entry's point number, 9.
+			fmtLabel.ReplaceParamLabel (target, 9)	;
+
+		}
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+            base.DoCalculate(calcInfo);
+            KFloat32DataObject awareTarget;
+            awareTarget = this.DataObject as KFloat32DataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+			SetLabel (calcInfo, awareTarget)	;
+		}
+
+	}
+}

@@ -1,0 +1,55 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.EDDLanguage;
+using CoDIA.Extension.Interfaces.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shows this parameter only when P_MI_MODE of the same instance is 1.
+    /// </summary>
+    public class P_MI_SCHW_Visibility : ZenbeFen.Components.CoDIA. DeviceModel.DeviceAttributeDependency
+    {
+        public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+        {
+            FormatLabel labelFormater = new FormatLabel(calcInfo);
+            // Any other mode value, including 0, hides it.
+            if (gs.GetValueEnum8("P_MI_MODE", (ushort)target.LocalInstanceNumber) == 1)
+                {
+                    return EnVisibility.vs_Enabled;
+                }
+                return EnVisibility.vs_Hide;
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            var local_DataObject = DataObject as DataObjectBase;
+            Log.Debug(this, "P_MI_SCHW / Visibility");
+            switch (GetVisibility(calcInfo, local_DataObject))
+            {
+                case EnVisibility.vs_Enabled:
+                    local_DataObject.IsVisible = true;
+                    local_DataObject.IsPrintable = true;
+                    local_DataObject.IsUserLevelHandlingFalse = false;
+                    break;
+                case EnVisibility.vs_Disabled:
+                    local_DataObject.IsVisible = true;
+                    local_DataObject.IsPrintable = true;
+                    local_DataObject.IsUserLevelHandlingFalse = true;
+                    break;
+                // Hiding does not touch IsUserLevelHandlingFalse, which keeps whatever value it
+                // had before.
+                case EnVisibility.vs_Hide:
+                    local_DataObject.IsVisible = false;
+                    local_DataObject.IsPrintable = false;
+                    break;
+                // For any other state the object is left unchanged.
+                default:
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+
+using CoDIA.Extension;
+using CoDIA.Extension.Frameworks;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Feedback;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.List;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ListItem;
+
+using EH.EDD.EDD.ProxyDialogClient;
+using EH.EDD.Library.InteropAddIns.EFISearch;
+using EH.EDD.Library.InteropAddIns.NavigationTree;
+using EH.EDD.Library.InteropAddIns.ProposedFDicts;
+using EH.EDD.Library.InteropServices.DataAccess;
+using EH.DCM.Library.InteropServices.DataAccess;
+using EH.EDD.Library.InteropCoDIA.FDICLib;
+using EH.DeviceModel.DataAccess;
+
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.SettingsProvider;
+using CoDIA.BasicDataTypes.BasicValues;
+using CoDIA.Frameworks.DeviceApplicationModules.BaseModules;
+
+using FormulaEditor;
+using FormulaEditor.EditMask.Controls;
+using FormulaEditor.EditMask.Tables;
+using FormulaEditor.EditMask.Manager;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel {
+	/// <summary>
+	// ### UPID_CDI_AO / P_MSG_CFRM / VariableDependency / Visibility
+	/// Discription of P_MSG_CFRM / Visibility
+	/// </summary>
+	public class P_MSG_CFRM_Visibility : DeviceAttributeDependency {
+      
+	/// <summary>
+	/// Function GetVisibility
+	/// </summary>
+    public EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target) {
+
+       // ### Temp Label
+       new FormatLabel(calcInfo);
+
+		// With software write protection set to Protected, the setting stays visible and printable
+		// but becomes read only through the vs_Disabled branch; it is never hidden.
+		if (gs.GetValueEnum8("P_SC_GUARD") == (int)EN_SoftwareWriteProtection.Protected)
+		{
+			return(EnVisibility.vs_Disabled);
+		}
+		
+		return(EnVisibility.vs_Enabled);
+    }
+
+
+	/// <summary>
+	// ### UPID_CDI_AO / P_MSG_CFRM / VariableDependency / Visibility
+	/// </summary>
+    public override void DoCalculate(CalcInfo calcInfo) {
+       // The base calculation runs before the visibility attributes are written, so the values set
+       // below are the ones left in place.
+       base.DoCalculate(calcInfo);
+
+       // #####################################
+       // ### DataObject Identify :
+       // #####################################
+       DataObjectBase dataObject = this.DataObject as DataObjectBase;
+       DataObjectBase target = this.DataObject as DataObjectBase;
+
+       // -------------------------------------
+       // --- Write Log::Debug [ This / P_MSG_CFRM / Visibility ]
+       // -------------------------------------
+       Log.Debug(this, "P_MSG_CFRM / Visibility");
+
+       switch (this.GetVisibility(calcInfo, dataObject)) {
+          case EnVisibility.vs_Enabled : {
+             // ## Attribute 'Visibility'
+             dataObject.IsVisible = true; // For DD/EDD-Code-Package
+             dataObject.IsPrintable = true;
+             dataObject.IsUserLevelHandlingFalse = false;
+             break;
+          }
+          case EnVisibility.vs_Disabled : {
+             // ## Attribute 'Visibility'
+             dataObject.IsVisible = true; // For DD/EDD-Code-Package
+             dataObject.IsPrintable = true;
+             // Setting IsUserLevelHandlingFalse is what makes the value read only while it stays
+             // shown.
+             dataObject.IsUserLevelHandlingFalse = true;
+             break;
+          }
+          case EnVisibility.vs_Hide : {
+             // ## Attribute 'Visibility'
+             dataObject.IsVisible = false; // For DD/EDD-Code-Package
+             dataObject.IsPrintable = false;
+             break;
+          }
+          default : {
+          	break;
+          }
+       }
+
+    }
+  }
+}

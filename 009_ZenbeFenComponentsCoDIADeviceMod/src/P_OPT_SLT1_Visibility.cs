@@ -1,0 +1,52 @@
+using Dependencies = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{ 
+  /*P_OPT_SLT1 Visibility start*/        public class P_OPT_SLT1_Visibility : DeviceAttributeDependency
+        {
+            /// <summary>
+            /// Slot 1 is never hidden. It is only locked while the parameter is online.
+            /// </summary>
+            public EnVisibility GetVisibility(Dependencies.CalcInfo calcInfo, DataObjectBase target)
+            {
+                FormatLabel FormatLabelV = new FormatLabel(calcInfo);
+                if (calcInfo.IsParameterOnline(target))
+                    return EnVisibility.vs_Disabled;
+                return EnVisibility.vs_Enabled;
+            }
+            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            {
+                base.DoCalculate(calcInfo);
+                DataObjectBase o = this.DataObject as DataObjectBase;
+                DataObjectBase asddo = base.DataObject;
+                Log.Debug(this, "P_OPT_SLT1 / Visibility");
+                DataObjectBase s = o;
+                // Hide would leave IsUserLevelHandlingFalse unchanged.
+                switch (GetVisibility(calcInfo, s))
+                {
+                    case EnVisibility.vs_Enabled:
+                        o.IsVisible = true;
+                        o.IsPrintable = true;
+                        o.IsUserLevelHandlingFalse = false;
+                        break;
+                    case EnVisibility.vs_Disabled:
+                        o.IsVisible = true;
+                        o.IsPrintable = true;
+                        o.IsUserLevelHandlingFalse = true;
+                        break;
+                    case EnVisibility.vs_Hide:
+                        o.IsVisible = false;
+                        o.IsPrintable = false;
+                        break;
+                    default:
+                        break;
+                }
+            }
+        }
+        /*P_OPT_SLT1 Visibility end*/
+}

@@ -1,0 +1,57 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Limits the card types offered for the third slot; same rules as the first two slots.
+    /// </summary>
+    public class P_OPT_SLT3_ChoiceVisibility : DeviceAttributeDependency
+    {
+        protected EnVisibility GetItemVisibility(int value, DataObjectBase target)
+        {
+            var enumValue = (EN_OptCard_List.Items)value;
+            switch (enumValue)
+            {
+
+                case EN_OptCard_List.Items.card_AI:
+                case EN_OptCard_List.Items.card_None:
+                    return EnVisibility.vs_Enabled;
+                case EN_OptCard_List.Items.card_Hart:
+                    // On the variant checked by IsDevice(0x26), a HART card is hidden; other
+                    // variants offer it.
+                    var isBasic = gs.IsDevice(0x26);
+                    return isBasic ? EnVisibility.vs_Hide : EnVisibility.vs_Enabled;
+                case EN_OptCard_List.Items.card_DI:
+                    return EnVisibility.vs_Hide;
+                default:
+                    // Unlisted card types are hidden until added to this switch.
+                    return EnVisibility.vs_Hide;
+            }
+
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+
+            var dataObject = this.DataObject as EDDEnumerated8DataObject;
+            var dataObjectT = this.DataObject as EDDEnumerated8DataObject;
+            Log.Debug(this, "P_OPT_SLT3 / ChoiceVisibility");
+            var enumEntries = new EnumItemsList(dataObject.EnumList.GetCompleteList());
+            // One flag per complete-list entry in list order; true only when the entry is
+            // vs_Enabled.
+            var itemValidity = new bool[((EDDListType)dataObject.EnumList).GlobalCount];
+            for (var i = 0; i < ((EDDListType)dataObject.EnumList).GlobalCount; i++)
+            {
+                itemValidity[i] = this.GetItemVisibility((int)enumEntries[i].Value, dataObject) == EnVisibility.vs_Enabled;
+            }
+
+            dataObject.SetItemValidity(itemValidity);
+        }
+    }
+}

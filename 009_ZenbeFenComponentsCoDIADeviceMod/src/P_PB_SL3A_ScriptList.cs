@@ -1,0 +1,138 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	using System.Collections.Generic;
+	using System.Windows.Forms;
+
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.BusinessObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Enumerations;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Ranges;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Interfaces;
+	using global::CoDIA.Services.Validation;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+
+	/// <summary>
+	/// Shows the third slot's extra-information and alarm parameter only in the three- and
+	/// four-analog modes, and only while P_PB_SL3 is non-zero.
+	/// </summary>
+	public class P_PB_SL3A_Visibility : DeviceAttributeDependency
+	{
+
+		public EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+		{
+			FormatLabel label = new FormatLabel(calcInfo);
+
+			EN_DPMasterInOut_List.Items iInOut = (EN_DPMasterInOut_List.Items)gs.GetValueEnum8("P_PB_INOUT", (ushort)target.LocalInstanceNumber);
+			switch (iInOut)
+			{
+				case EN_DPMasterInOut_List.Items.mio_3AIPA:
+				case EN_DPMasterInOut_List.Items.mio_4AIPA:
+				case EN_DPMasterInOut_List.Items.mio_3AOPA:
+				case EN_DPMasterInOut_List.Items.mio_4AOPA:
+					//zusätzliche Information & Alarm im Pro-Bit-Betrieb
+					if (gs.GetValueEnum8("P_PB_SL3", (ushort)target.LocalInstanceNumber) != 0)
+						return EnVisibility.vs_Enabled;
+					break;
+			}
+			return EnVisibility.vs_Hide;
+		}
+
+		// --- calculation method ---
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+
+			DataObjectBase e = DataObject as DataObjectBase;
+			DataType value = DataObject as DataType;
+			Log.Debug(this, "P_PB_SL3A / Visibility");
+
+			EnVisibility iVisibility = GetVisibility(calcInfo, e);
+			switch (iVisibility)
+			{
+				case EnVisibility.vs_Enabled:
+					e.IsVisible = true;
+					e.IsPrintable = true;
+					e.IsUserLevelHandlingFalse = false;
+					break;
+				case EnVisibility.vs_Disabled:
+					e.IsVisible = true;
+					e.IsPrintable = true;
+					e.IsUserLevelHandlingFalse = true;
+					break;
+				case EnVisibility.vs_Hide:
+					e.IsVisible = false;
+					e.IsPrintable = false;
+					break;
+			}
+
+		}
+	}
+
+	/// <summary>
+	/// Accepts every value, because Check returns an empty text.
+	/// </summary>
+	public class P_PB_SL3A_Check : DeviceValueConstraintBase
+	{
+		protected string Check(EDDEnumerated8DataObject target)
+		{
+			return "";
+		}
+
+		public override bool DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+
+			EDDEnumerated8DataObject eS = DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
+			Log.Debug(this, "P_PB_SL3A / Check");
+
+			string iErrorDescription = Check(target);
+			// A non-empty text becomes the error and makes the check fail.
+			if (iErrorDescription.Length > 0)
+			{
+				gs.SetErrorTextById(eS, iErrorDescription);
+				return false;
+			}
+			return true;
+		}
+	}
+
+	/// <summary>
+	/// Table index 2 in the xA choice table matches the third slot.
+	/// </summary>
+	public class P_PB_SL3A_ChoiceVisibility : DeviceAttributeDependency
+	{
+		protected EnVisibility GetItemVisibility(int value, DataObjectBase target)
+		{
+			return gs.PB_SLxA_ChoiceVisible(target.LocalInstanceNumber, 2u, value);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+
+			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
+			DataType value = this.DataObject as DataType;
+			Log.Debug(this, "P_PB_SL3A / ChoiceVisibility");
+
+			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());
+
+			// The array covers the complete list so that positions line up with item indices.
+			bool[] valid = new bool[eS.EnumList.GlobalCount];
+			for (int i = 0; i < eS.EnumList.GlobalCount; i++)
+			{
+				valid[i] = (GetItemVisibility((int)l[i].Value, eS) == EnVisibility.vs_Enabled);
+			}
+			eS.SetItemValidity(valid);
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
+using CoDIA.Extension.DataTypes.Frameworks.Units;
+using CoDIA.Extension.DataTypes.Common.SiUnits;
+using CoDIA.Misc.Utilities;
+using CoDIA.Extension.EDDBuiltInFunctions;
+using CoDIA.Extension.EDDDataTypes.Commands;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.BuiltinFunctions;
+using CoDIA.Extension.DataTypes.Common.Formatting;
+using CoDIA.Extension.DeviceApplicationModules.GSetAccess;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// <para>DependencyName </para>
+	/// <para>----------------------------------</para>
+	/// <para>P_PB_SL5_ChoiceText </para>
+	/// </summary>
+	public class P_PB_SL5_ChoiceText : DeviceAttributeDependency
+	{
+	    /// <summary>
+	    /// Value bands select the name table. 1 to 20 use P_AX_NAME, 21 to 40 P_AV_NAME, 41 to 60
+	    /// P_D_NAME, 61 to 72 P_M_NAME and 72 to 172 P_LMT_NAME. From 173 up to the channel count
+	    /// the text is formatted. Value 0 or anything beyond gets no text.
+	    /// </summary>
+	    protected LocalizedString GetItemText(CalcInfo calcInfo, int value,  int index, EnumListItem item, DataObjectBase target)
+	    {
+	        var edd = target as EDDEnumerated8DataObject;
+
+	        if (value == 0)
+	            return null;
+	        if (value < 21)
+	        {
+	            // The table entry is taken from the list position, not the value, so the list
+	            // order must follow the value bands. For example, position 25 gives P_AV_NAME
+	            // entry 4.
+	            ushort index_root = (ushort) ((int) index - 1);
+	            return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", index_root));
+	        }
+            if (value < 41)
+            {
+                ushort index_root = (ushort)((int)index - 21);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", index_root));
+            }
+            if (value < 61)
+            {
+                ushort index_root = (ushort)((int)index - 41);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", index_root));
+            }
+            if (value < 73)
+            {
+                ushort index_root = (ushort)((int)index - 61);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", index_root));
+            }
+            if (value < 173)
+            {
+                ushort index_root = (ushort)((int)index - 73);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", index_root));
+            }
+            if (value < (int)EN_AppChannels_List.Count)
+            {
+                // This band counts from 1. Position 173 gives 1 and position 175 gives 3.
+                ushort index_root = (ushort)((int)index - 173 + 1);
+                return gs.GetFormatChoiceText(edd, item, index_root);
+            }
+
+                return null;
+        }
+
+
+		/// <summary>
+		/// Performs the dependency calculation.
+		/// </summary>
+		/// <param name="calcInfo">All information relevant for the calculation of the dependency.</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+                       
+			var dataObject = DataObject as EDDEnumerated8DataObject;
+            var metadata = DataObject;
+		    
+            var label = new FormatLabel(calcInfo);
+            var enumItemsList = new EnumItemsList(dataObject.EnumList.GetCompleteList());
+            // Entries left null keep no new text, for example value 0 and values past the channel
+            // count.
+            var descriptionToSet = new LocalizedString[enumItemsList.GlobalCount];
+            for(int i=0; i<enumItemsList.GlobalCount; i++)
+            {
+                // The loop position i is passed as the index, so the table lookups depend on it.
+                var itemText = GetItemText(
+                            calcInfo,
+                            (int) enumItemsList[i].Value,
+                            i,
+                            enumItemsList[i],
+                            dataObject);
+                if (itemText != null)
+                {
+                    descriptionToSet[i] = itemText;
+                }
+            }
+
+            dataObject.SetItemDescription(descriptionToSet);
+		}
+	}
+}

@@ -1,0 +1,109 @@
+using System;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
+using CoDIA.Extension.DataTypes.Frameworks.Units;
+using CoDIA.Extension.DataTypes.Common.SiUnits;
+using CoDIA.Misc.Utilities;
+using CoDIA.Extension.EDDBuiltInFunctions;
+using CoDIA.Extension.EDDDataTypes.Commands;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.BuiltinFunctions;
+using CoDIA.Extension.DataTypes.Common.Formatting;
+using CoDIA.Extension.DeviceApplicationModules.GSetAccess;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// <para>DependencyName </para>
+	/// <para>----------------------------------</para>
+	/// <para>P_PB_SL7_ChoiceText </para>
+	/// </summary>
+	public class P_PB_SL7_ChoiceText : DeviceAttributeDependency
+	{
+	    /// <summary>
+	    /// Same value bands as the other slots: P_AX_NAME, P_AV_NAME, P_D_NAME, P_M_NAME and
+	    /// P_LMT_NAME up to 172, then formatted text below the channel count. Value 0 and values
+	    /// beyond get null.
+	    /// </summary>
+	    protected LocalizedString GetItemText(CalcInfo calcInfo, int value,  int index, EnumListItem item, DataObjectBase target)
+	    {
+	        var edd = target as EDDEnumerated8DataObject;
+
+	        if (value == 0)
+	            return null;
+	        if (value < 21)
+	        {
+	            ushort index_root = (ushort) ((int) index - 1);
+	            return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", index_root));
+	        }
+            if (value < 41)
+            {
+                // The offset is taken from the list position. Position 21 gives P_AV_NAME entry 0.
+                ushort index_root = (ushort)((int)index - 21);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", index_root));
+            }
+            if (value < 61)
+            {
+                ushort index_root = (ushort)((int)index - 41);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", index_root));
+            }
+            if (value < 73)
+            {
+                ushort index_root = (ushort)((int)index - 61);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", index_root));
+            }
+            if (value < 173)
+            {
+                ushort index_root = (ushort)((int)index - 73);
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", index_root));
+            }
+            if (value < (int)EN_AppChannels_List.Count)
+            {
+                // This band is one-based. Position 174 gives 2.
+                ushort index_root = (ushort)((int)index - 173 + 1);
+                return gs.GetFormatChoiceText(edd, item, index_root);
+            }
+
+                return null;
+        }
+
+
+		/// <summary>
+		/// Performs the dependency calculation.
+		/// </summary>
+		/// <param name="calcInfo">All information relevant for the calculation of the dependency.</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+                       
+			var dataObject = DataObject as EDDEnumerated8DataObject;
+            var metadata = DataObject;
+		    
+            var label = new FormatLabel(calcInfo);
+            var enumItemsList = new EnumItemsList(dataObject.EnumList.GetCompleteList());
+            // Entries that stay null get no new text.
+            var descriptionToSet = new LocalizedString[enumItemsList.GlobalCount];
+            for(int i=0; i<enumItemsList.GlobalCount; i++)
+            {
+                // The loop position is passed as the index used for the table lookups.
+                var itemText = GetItemText(
+                            calcInfo,
+                            (int) enumItemsList[i].Value,
+                            i,
+                            enumItemsList[i],
+                            dataObject);
+                if (itemText != null)
+                {
+                    descriptionToSet[i] = itemText;
+                }
+            }
+
+            dataObject.SetItemDescription(descriptionToSet);
+		}
+	}
+}

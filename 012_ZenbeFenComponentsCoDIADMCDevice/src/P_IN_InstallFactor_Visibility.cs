@@ -1,0 +1,74 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Help.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+using EDD.Framework.Services.Rules;
+using ZenbeFen.Components.CoDIA.DMC.DeviceModel;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+// -------------------------------------------------------------------
+//  Dependency         : P_IN_InstallFactor_Visibility
+//  Generation date    : 28.01.26 09:52:23
+//  Generation tool    : CdItS Version 2.9.4
+// -------------------------------------------------------------------
+
+public class P_IN_InstallFactor_Visibility: DeviceAttributeDependency
+{
+	// -------------------------------------------------------------------
+	//  CODING SECTION
+	// -------------------------------------------------------------------
+	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
+	{
+		// Proposal: Get access to all elements in your device with the following calculation
+		// Element Name of the Variable = new FormatLabel();
+		FormatLabel P_MiR_PpulsMode = new FormatLabel();
+		// The result is constant, so the install factor is always shown and editable.
+		return EnVisibility.vs_Enabled;
+	}
+
+	// -------------------------------------------------------------------
+	//  CALCULATION SECTION
+	// -------------------------------------------------------------------
+	/// <summary>
+	///  Calculation of Visibility
+	///
+	///  Generation date    : 28.01.26 09:52:23
+	///  Generation tool    : CdItS Version 2.9.4
+	/// </summary>
+	public override void DoCalculate(CalcInfo calcInfo)
+	{
+		// Target and source both resolve to the attached data object, so source is the same object
+		// here.
+		DataObjectBase target = DataObject as DataObjectBase;		  //The variable/item dependencies is attach to
+		DataObjectBase source = DataObject as DataObjectBase;					  //The variable/item that has triggered the dependency
+
+		// Base calculation runs before the visibility flags are set, so these flags take the final
+		// word.
+		base.DoCalculate(calcInfo);
+
+		Log.Debug(this, "P_IN_InstallFactor / Visibility");
+
+		// Disabled keeps the factor visible but sets IsUserLevelHandlingFalse; Hide only clears
+		// IsVisible.
+		switch (GetVisibility(calcInfo, target))
+		{
+			case EnVisibility.vs_Enabled:
+				target.IsVisible = true;
+				target.IsUserLevelHandlingFalse = false;
+				break;
+			case EnVisibility.vs_Disabled:
+				target.IsVisible = true;
+				target.IsUserLevelHandlingFalse = true;
+				break;
+			case EnVisibility.vs_Hide:
+				target.IsVisible = false;
+				break;
+
+		}
+	}
+
+}
+}

@@ -1,0 +1,582 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using MenuUsageType = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.MenuUsageType;
+using InVariableType = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.InVariableType;
+using ReferenceConnectionType = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.ReferenceConnectionType;
+using RequestType = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.RequestType;
+using ObjectCategory = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.ObjectCategory;
+using ReferenceableObjectType = CoDIA.Extension.DataTypes.ApplicationObjectModel.ExtendedCoDiaEnums.ReferenceableObjectType;
+using PropertyClass = CoDIA.Extension.DataTypes.ApplicationObjectModel.ApplicationObjectModelData.PropertyClass;
+using ValueDisplayFormat = CoDIA.Extension.DataTypes.ApplicationObjectModel.ApplicationObjectModelEnums.ValueDisplayFormat;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Services.DataImportServices;
+using CoDIA.Frameworks.DataAccess;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
+using CoDIA.Extension.BasicDataTypes.SystemModel;
+using CoDIA.Extension.DataTypes.Meta;
+using ApplicationObjectModel = CoDIA.Extension.DataTypes.Meta.MetaDataEntities;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.DDExceptions;
+using CoDIA.Extension.AsyncInterface;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FoundationFieldbus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ResourceContainers;
+using CoDIA.Extension.Frameworks.DataObjects.Communication.CommunicationObjects;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profinet;
+using DiagnosisMode = CoDIA.Extension.DataTypes.ApplicationObjectModel.DiagnosisMode;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// The DatasetMeasuredValuesMenuContainer contains and initializes al generated
+    /// DataObjects. The generated DataObjects represent the corresponding data
+    /// model.
+    /// See also the Container pattern.
+    /// </summary>
+    public partial class DatasetMeasuredValuesMenuContainer : ProfibusOnlineSessionBase
+    {
+        
+        /// <summary>
+        /// Every field here is built by an instance field initializer, so all of these objects
+        /// exist before the constructor body runs. The initializers run in the order they appear in
+        /// this file. Each attribute set passed in must be static or constant, because an instance
+        /// field initializer cannot read another instance member of the class.
+        /// </summary>
+        public EDDImageDataObject Root_Image = new EDDImageDataObject(new AttributesProvider(Root_Image_Attrs));
+        
+        /// <summary>
+        /// The left and right area images are image objects, not menus. They are built the same
+        /// way, from their own attribute sets, and need no values from the device to be created.
+        /// </summary>
+        public EDDImageDataObject AreaMenuImageLeft_Device_Image = new EDDImageDataObject(new AttributesProvider(AreaMenuImageLeft_Device_Image_Attrs));
+        
+        public EDDImageDataObject AreaMenuImageRight_Logo_Image = new EDDImageDataObject(new AttributesProvider(AreaMenuImageRight_Logo_Image_Attrs));
+        
+        /// <summary>
+        /// The identification area objects are plain fields with no references between them here.
+        /// Any link from a menu to its image or parameter menus comes only from the attribute sets,
+        /// not from the order of these lines.
+        /// </summary>
+        public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaMenu_Attrs));
+        
+        /// <summary>
+        /// The fields are public and not readonly, so outside code can replace any of them after
+        /// construction. A replaced object is not rebuilt from its attribute set by this class.
+        /// </summary>
+        public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaParameters_Attrs));
+        
+        public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
+        
+        public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
+        
+        /// <summary>
+        /// Menu names combine the group name, such as mathematic, cleaning or relay_output, with
+        /// the channel and item name. In this name, channel_2 pairs with mathematic02, so the
+        /// channel number and the two-digit suffix should change together if one is renamed.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_2mathematic02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_2mathematic02_Attrs));
+        
+        /// <summary>
+        /// Sensor menus follow the pattern sensor_N___kind, where N runs from 1 to 8 in the shown
+        /// names. The same kind, such as turbidity, appears once for each sensor number, so adding
+        /// a kind means adding one field per sensor.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obsersensor_7___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___oxygen_Attrs));
+        
+        /// <summary>
+        /// Function block menus carry the block type and number twice, as in ai_06ai06. The shown
+        /// ai blocks run from 01 to 16, while the do and di blocks run from 01 to 08.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_06ai06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_06ai06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_4outputrelay04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_4outputrelay04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___ultrasonic_interface_Attrs));
+        
+        /// <summary>
+        /// The online_pb_ prefix, with a single b, marks a separate set of names from the
+        /// online_pbb_ menus. The two prefixes are not interchangeable, because each field must
+        /// match the name of its own attribute set exactly.
+        /// </summary>
+        public EDDMenuDataObject online_pb_obserioanalog_output = new EDDMenuDataObject(new AttributesProvider(online_pb_obserioanalog_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercleaningpbb_obserchannel_1cleaning01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercleaningpbb_obserchannel_1cleaning01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_8outputcurrent08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_8outputcurrent08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obseranalog_inputpbb_obserchannel_1inputanalog01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obseranalog_inputpbb_obserchannel_1inputanalog01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_03ai03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_03ai03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_2inputbinary02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_2inputbinary02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_04do04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_04do04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_6inputbinary06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_6inputbinary06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_09ai09 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_09ai09_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___ultrasonic_interface_Attrs));
+        
+        /// <summary>
+        /// Group menus such as online_pbb_obsermathematic stand next to their per-channel menus,
+        /// like mathematic01 to mathematic06. The group field and the channel fields are
+        /// independent objects.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obsermathematic = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematic_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_03di03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_03di03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_7outputcurrent07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_7outputcurrent07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserao_04ao04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserao_04ao04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_6outputrelay06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_6outputrelay06_Attrs));
+        
+        public EDDMenuDataObject online_pb_obserioanalog_input = new EDDMenuDataObject(new AttributesProvider(online_pb_obserioanalog_input_Attrs));
+        
+        /// <summary>
+        /// The meas_iseNNise_M menus pair an ISE number from 01 to 08 with a sub-index from 0 to 3.
+        /// Each ISE number has one field for every sub-index, so a set for one number should stay
+        /// complete at four entries.
+        /// </summary>
+        public EDDMenuDataObject online_pb_obsermeas_ise01ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise01ise_1_Attrs));
+        
+        /// <summary>
+        /// The pfm_input channels reuse the inputbinarymodule suffix, which is also used in the
+        /// binary_output group as outputbinarymodule. The group part of the name is what tells them
+        /// apart.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obserpfm_inputpbb_obserchannel_3inputbinarymodule03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserpfm_inputpbb_obserchannel_3inputbinarymodule03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_16ai16 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_16ai16_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise06ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise06ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_05do05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_05do05_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise06ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise06ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_5outputrelay05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_5outputrelay05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_11ai11 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_11ai11_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise07ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise07ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise07ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise07ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise07ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise07ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_2outputcurrent02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_2outputcurrent02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_6outputcurrent06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_6outputcurrent06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercleaningpbb_obserchannel_3cleaning03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercleaningpbb_obserchannel_3cleaning03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_07ai07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_07ai07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_15ai15 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_15ai15_Attrs));
+        
+        /// <summary>
+        /// Limit switch menus end in limitswitch_NN with an underscore, unlike the other channel
+        /// groups. The shown channels run from 01 to 08.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_4limitswitch_04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_4limitswitch_04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_2inputcurrent02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_2inputcurrent02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_1limitswitch_01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_1limitswitch_01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obseranalog_input = new EDDMenuDataObject(new AttributesProvider(online_pbb_obseranalog_input_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___ise_Attrs));
+        
+        /// <summary>
+        /// online_pbb_obsersensor_1 and online_pbb_obsersensor_7 are plain sensor menus with no
+        /// kind suffix, alongside the sensor_N___kind menus for the same numbers.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obsersensor_1 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_obseriodiscrete_input = new EDDMenuDataObject(new AttributesProvider(online_pb_obseriodiscrete_input_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_7outputrelay07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_7outputrelay07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserao_03ao03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserao_03ao03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switch = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switch_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obseranalog_inputpbb_obserchannel_3inputanalog03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obseranalog_inputpbb_obserchannel_3inputanalog03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obseranalog_inputpbb_obserchannel_2inputanalog02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obseranalog_inputpbb_obserchannel_2inputanalog02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise01ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise01ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_1outputcurrent01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_1outputcurrent01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercleaningpbb_obserchannel_4cleaning04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercleaningpbb_obserchannel_4cleaning04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_05ai05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_05ai05_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise02ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise02ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_5inputcurrent05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_5inputcurrent05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_5mathematic05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_5mathematic05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_02do02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_02do02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_07di07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_07di07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_4mathematic04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_4mathematic04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_output = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_02di02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_02di02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_03do03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_03do03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_outputpbb_obserchannel_3outputbinarymodule03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_outputpbb_obserchannel_3outputbinarymodule03_Attrs));
+        
+        /// <summary>
+        /// The shown regulator channels run from 01 to 04, and cleaning has the same range. Current
+        /// inputs run from 01 to 06, while current outputs run from 01 to 08.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obserregulatorpbb_obserchannel_4regulator04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserregulatorpbb_obserchannel_4regulator04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_04di04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_04di04_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise03ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise03ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_6mathematic06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_6mathematic06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_07do07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_07do07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_7limitswitch_07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_7limitswitch_07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise03ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise03ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_output = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_outputpbb_obserchannel_2outputbinarymodule02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_outputpbb_obserchannel_2outputbinarymodule02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_1outputrelay01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_1outputrelay01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_08ai08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_08ai08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_4outputcurrent04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_4outputcurrent04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blocks = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blocks_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_2___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_2___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_8limitswitch_08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_8limitswitch_08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_6inputcurrent06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_6inputcurrent06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_01di01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_3inputbinary03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_3inputbinary03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_8outputrelay08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_8outputrelay08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise04ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise04ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercleaningpbb_obserchannel_2cleaning02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercleaningpbb_obserchannel_2cleaning02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_06do06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_06do06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___sac_Attrs));
+        
+        /// <summary>
+        /// OnlineDeviceMenu is declared among the channel menus, not first. The field order here
+        /// reflects only the order of construction, not the order in which menus are shown.
+        /// </summary>
+        public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(new AttributesProvider(OnlineDeviceMenu_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_02ai02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_02ai02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserpfm_inputpbb_obserchannel_1inputbinarymodule01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserpfm_inputpbb_obserchannel_1inputbinarymodule01_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise08ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise08ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise02ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise02ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___oxygen_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise02ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise02ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise02ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise02ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise05ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise05ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___ise_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise05ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise05ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise05ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise05ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserao_02ao02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserao_02ao02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise05ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise05ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserpfm_input = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserpfm_input_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_1inputbinary01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_1inputbinary01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserregulator = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserregulator_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_5outputcurrent05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_5outputcurrent05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___oxygen = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___oxygen_Attrs));
+        
+        /// <summary>
+        /// The name alarm_relais is spelled as it stands and must keep matching
+        /// online_pbb_obseralarm_relais_Attrs.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obseralarm_relais = new EDDMenuDataObject(new AttributesProvider(online_pbb_obseralarm_relais_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_5limitswitch_05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_5limitswitch_05_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise01ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise01ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise08ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise08ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_08di08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_08di08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_13ai13 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_13ai13_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise01ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise01ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_4inputbinary04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_4inputbinary04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercleaning = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercleaning_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise04ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise04ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserregulatorpbb_obserchannel_3regulator03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserregulatorpbb_obserchannel_3regulator03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise04ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise04ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserao_01ao01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserao_01ao01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_12ai12 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_12ai12_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise06ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise06ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_14ai14 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_14ai14_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_3limitswitch_03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_3limitswitch_03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserpfm_inputpbb_obserchannel_2inputbinarymodule02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserpfm_inputpbb_obserchannel_2inputbinarymodule02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_outputpbb_obserchannel_3outputcurrent03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_outputpbb_obserchannel_3outputcurrent03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_3mathematic03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_3mathematic03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_output = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_6limitswitch_06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_6limitswitch_06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_08do08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_08do08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise08ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise08ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise08ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise08ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_input = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_input_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_input = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_input_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise04ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise04ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_8___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_8___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserlimit_switchpbb_obserchannel_2limitswitch_02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserlimit_switchpbb_obserchannel_2limitswitch_02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_01ai01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_01ai01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_1inputcurrent01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_1inputcurrent01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_inputpbb_obserchannel_5inputbinary05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_inputpbb_obserchannel_5inputbinary05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_6___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_6___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserpfm_inputpbb_obserchannel_4inputbinarymodule04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserpfm_inputpbb_obserchannel_4inputbinarymodule04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_outputpbb_obserchannel_4outputbinarymodule04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_outputpbb_obserchannel_4outputbinarymodule04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_3inputcurrent03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_3inputcurrent03_Attrs));
+        
+        public EDDMenuDataObject online_pb_obseriodiscrete_output = new EDDMenuDataObject(new AttributesProvider(online_pb_obseriodiscrete_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_7___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_7___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserbinary_outputpbb_obserchannel_1outputbinarymodule01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserbinary_outputpbb_obserchannel_1outputbinarymodule01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdo_01do01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdo_01do01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___chlorine = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___chlorine_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserregulatorpbb_obserchannel_1regulator01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserregulatorpbb_obserchannel_1regulator01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserregulatorpbb_obserchannel_2regulator02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserregulatorpbb_obserchannel_2regulator02_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise06ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise06ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise03ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise03ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_04ai04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_04ai04_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise03ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise03ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___ise = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___ise_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_3___sac = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_3___sac_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_1___nitrate = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_1___nitrate_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___ultrasonic_interface = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___ultrasonic_interface_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___ph_orp_rh = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___ph_orp_rh_Attrs));
+        
+        public EDDMenuDataObject online_pb_obsermeas_ise07ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_obsermeas_ise07ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserai_10ai10 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserai_10ai10_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_06di06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_06di06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserrelay_outputpbb_obserchannel_2outputrelay02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserrelay_outputpbb_obserchannel_2outputrelay02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsermathematicpbb_obserchannel_1mathematic01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsermathematicpbb_obserchannel_1mathematic01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_5___conductivity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_5___conductivity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsercurrent_inputpbb_obserchannel_4inputcurrent04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsercurrent_inputpbb_obserchannel_4inputcurrent04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obsersensor_4___turbidity = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsersensor_4___turbidity_Attrs));
+        
+        public EDDMenuDataObject online_pbb_obserfunction_blockspbb_obserdi_05di05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_obserfunction_blockspbb_obserdi_05di05_Attrs));
+        
+        /// <summary>
+        /// This is the last initializer, so the transducer menu is the final object built before
+        /// the constructor body runs.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_obsertransducer = new EDDMenuDataObject(new AttributesProvider(online_pbb_obsertransducer_Attrs));
+        
+        /// <summary>
+        /// The constructor body is empty because all objects are already built by the field
+        /// initializers above. Code added here runs after every field is set, so it can use any of
+        /// them.
+        /// </summary>
+        public DatasetMeasuredValuesMenuContainer()
+        {
+        }
+    }
+}

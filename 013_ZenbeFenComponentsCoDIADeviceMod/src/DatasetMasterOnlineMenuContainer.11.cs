@@ -1,0 +1,580 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// DatasetMasterOnlineMenuContainer
+    /// </summary>
+    public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
+    {
+        
+        /// <summary>
+        /// Every field in this class follows one pattern: an EDD data object built from an
+        /// AttributesProvider that wraps a matching "_Attrs" member of the same name. A C# field
+        /// initializer cannot read instance members, so each "_Attrs" member it uses must be
+        /// static. Those static values therefore exist before any of these fields is built.
+        /// </summary>
+        public EDDImageDataObject Root_Image = new EDDImageDataObject(new AttributesProvider(Root_Image_Attrs));
+        
+        /// <summary>
+        /// The left and right area images pair with the IdentificationAreaMenuImageLeft and
+        /// IdentificationAreaMenuImageRight menus declared below. If one side is renamed, rename
+        /// its partner too, so the naming pattern still links them.
+        /// </summary>
+        public EDDImageDataObject AreaMenuImageLeft_Device_Image = new EDDImageDataObject(new AttributesProvider(AreaMenuImageLeft_Device_Image_Attrs));
+        
+        public EDDImageDataObject AreaMenuImageRight_Logo_Image = new EDDImageDataObject(new AttributesProvider(AreaMenuImageRight_Logo_Image_Attrs));
+        
+        /// <summary>
+        /// The online identification area has two objects: this menu and a separate parameters
+        /// menu. Keep both when the identification area is changed.
+        /// </summary>
+        public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaMenu_Attrs));
+        
+        public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaParameters_Attrs));
+        
+        public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
+        
+        public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
+        
+        /// <summary>
+        /// These five FMCS diagnostic images, for ok, failure, maintenance, check and out of
+        /// specification, line up one to one with the Root_DiagnosticPage content menus below. If a
+        /// state is added or removed here, the matching content menu should follow.
+        /// </summary>
+        public EDDImageDataObject FMCS_Ok_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(FMCS_Ok_DiagnosticImage_Attrs));
+        
+        public EDDImageDataObject FMCS_Failure_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(FMCS_Failure_DiagnosticImage_Attrs));
+        
+        public EDDImageDataObject FMCS_Maintenance_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(FMCS_Maintenance_DiagnosticImage_Attrs));
+        
+        public EDDImageDataObject FMCS_Check_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(FMCS_Check_DiagnosticImage_Attrs));
+        
+        public EDDImageDataObject FMCS_Out_Of_Specification_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(FMCS_Out_Of_Specification_DiagnosticImage_Attrs));
+        
+        /// <summary>
+        /// This header image sits beside the FMCS state images but is not tied to one of the five
+        /// states.
+        /// </summary>
+        public EDDImageDataObject NE107_header_DiagnosticImage = new EDDImageDataObject(new AttributesProvider(NE107_header_DiagnosticImage_Attrs));
+        
+        /// <summary>
+        /// Root_DiagnosticPage is one menu object. Failure, Maintenance, Check and OutOfSpec each
+        /// have their own content menu, while the ok state has a separate page object,
+        /// Root_DiagnosticPageOk, rather than a "Content_" entry.
+        /// </summary>
+        public EDDMenuDataObject Root_DiagnosticPage = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPage_Attrs));
+        
+        public EDDMenuDataObject Root_DiagnosticPageContent_Failure = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPageContent_Failure_Attrs));
+        
+        public EDDMenuDataObject Root_DiagnosticPageContent_Maintenance = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPageContent_Maintenance_Attrs));
+        
+        public EDDMenuDataObject Root_DiagnosticPageContent_Check = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPageContent_Check_Attrs));
+        
+        public EDDMenuDataObject Root_DiagnosticPageContent_OutOfSpec = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPageContent_OutOfSpec_Attrs));
+        
+        public EDDMenuDataObject Root_DiagnosticPageOk = new EDDMenuDataObject(new AttributesProvider(Root_DiagnosticPageOk_Attrs));
+        
+        /// <summary>
+        /// Upload_Root is declared next to the diagnostic and root menus, not inside any sensor or
+        /// block group.
+        /// </summary>
+        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new AttributesProvider(Upload_Root_Attrs));
+        
+        /// <summary>
+        /// From here on, the field names are built from path fragments joined with no separator: a
+        /// parent menu name followed by the child menu name and an instance suffix. The name alone
+        /// decides which "_Attrs" member is used. A typo in either half of a name therefore still
+        /// compiles only if a static member with that exact name exists.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlinechlorinemeas_chlor02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlinechlorinemeas_chlor02_Attrs));
+        
+        /// <summary>
+        /// Function-block menus use online_pbb_onlinefunction_blocks followed by
+        /// pbb_online&lt;type&gt;_NN and then &lt;type&gt;NN. The number appears twice, so
+        /// di_07di07 is digital input block 07. Both copies must match.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_07di07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_07di07_Attrs));
+        
+        /// <summary>
+        /// ISE measurement sub-menus use online_pb_onlinemeas_iseNN followed by ise_K. NN is the
+        /// sensor number with two digits, and K is a sub-index that runs from 0 to 4 in the
+        /// declarations shown. Each sensor therefore contributes five entries; for example, ise01
+        /// has ise_0 through ise_4.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinemeas_ise01ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise01ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise01ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise01ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise01ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise01ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise01ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise01ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlinenitratemeas_nitrate01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlinenitratemeas_nitrate01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineconductivitymeas_cond05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineconductivitymeas_cond05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineph_orp_rhmeas_ph01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlineph_orp_rhmeas_ph01_Attrs));
+        
+        /// <summary>
+        /// Per-sensor status menus use online_pb_onlinesensorNN plus a suffix: operating_time,
+        /// identification, current_message or past_message. NN is written with two digits, unlike
+        /// the sensor_N group menus, which use one digit.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinesensor06operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor06operating_time_Attrs));
+        
+        /// <summary>
+        /// The sampler menu has no sensor or block index. It stands alone under the online root.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinesampler = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesampler_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineoxygenmeas_oxygen03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineoxygenmeas_oxygen03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineisemeas_ise06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineisemeas_ise06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_08di08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_08di08_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor07identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor07identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineoxygenmeas_oxygen08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineoxygenmeas_oxygen08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_08do08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_08do08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_01ao01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_01ao01_Attrs));
+        
+        /// <summary>
+        /// current_message and past_message exist both per sensor (sensorNN) and for the device as
+        /// a whole (the "pb" versions without a sensor number, such as
+        /// online_pb_onlinepbcurrent_message). Make sure to pick the right scope when wiring up a
+        /// message view.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinesensor01current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor01current_message_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor07past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor07past_message_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor03past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor03past_message_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor03operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor03operating_time_Attrs));
+        
+        /// <summary>
+        /// This is the device-level past-message menu. It is not tied to any sensor number.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinepbpast_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinepbpast_message_Attrs));
+        
+        /// <summary>
+        /// This is the parent function-blocks menu. The ai, ao, di and do block menus carry its
+        /// name as their prefix.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinefunction_blocks = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blocks_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise01ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise01ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlinechlorinemeas_chlor07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlinechlorinemeas_chlor07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineoxygenmeas_oxygen02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineoxygenmeas_oxygen02_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor06identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor06identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineconductivitymeas_cond03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineconductivitymeas_cond03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineoxygenmeas_oxygen07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineoxygenmeas_oxygen07_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor08operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor08operating_time_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineconductivitymeas_cond07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineconductivitymeas_cond07_Attrs));
+        
+        /// <summary>
+        /// This is the device-level current-message menu, the partner of
+        /// online_pb_onlinepbpast_message.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinepbcurrent_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinepbcurrent_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_01do01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_01do01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlinesacmeas_sac06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlinesacmeas_sac06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineultrasonic_interfacemeas_uis04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineultrasonic_interfacemeas_uis04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineturbiditymeas_turbidity04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineturbiditymeas_turbidity04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineisemeas_ise05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineisemeas_ise05_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor02identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor02identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineultrasonic_interfacemeas_uis03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineultrasonic_interfacemeas_uis03_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor05current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor05current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineoxygenmeas_oxygen01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlineoxygenmeas_oxygen01_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor05identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor05identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_03ai03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_03ai03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlinesacmeas_sac04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlinesacmeas_sac04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_04ao04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_04ao04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlinenitratemeas_nitrate03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlinenitratemeas_nitrate03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineultrasonic_interfacemeas_uis05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineultrasonic_interfacemeas_uis05_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise06ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise06ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlinechlorinemeas_chlor08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlinechlorinemeas_chlor08_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise06ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise06ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise06ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise06ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise06ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise06ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise06ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise06ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineoxygenmeas_oxygen06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineoxygenmeas_oxygen06_Attrs));
+        
+        /// <summary>
+        /// The io menus (discrete_output, discrete_input, analog_input and analog_output) use the
+        /// online_pb_onlineio prefix. They are separate from the ai, ao, di and do function-block
+        /// menus, which sit under function_blocks.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlineiodiscrete_output = new EDDMenuDataObject(new AttributesProvider(online_pb_onlineiodiscrete_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_06ai06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_06ai06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineultrasonic_interfacemeas_uis02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineultrasonic_interfacemeas_uis02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineisemeas_ise01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlineisemeas_ise01_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor07current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor07current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_06do06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_06do06_Attrs));
+        
+        /// <summary>
+        /// Analog input function blocks are numbered ai01 to ai16 in the declarations shown.
+        /// Digital input and digital output blocks run from 01 to 08, and analog output blocks from
+        /// 01 to 04.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_12ai12 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_12ai12_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlineioanalog_input = new EDDMenuDataObject(new AttributesProvider(online_pb_onlineioanalog_input_Attrs));
+        
+        /// <summary>
+        /// Serial numbers and software revision are device-level "pb" menus with no sensor index.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinepbserial_numbers = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinepbserial_numbers_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlinechlorinemeas_chlor06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlinechlorinemeas_chlor06_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlineioanalog_output = new EDDMenuDataObject(new AttributesProvider(online_pb_onlineioanalog_output_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineisemeas_ise04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineisemeas_ise04_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor02past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor02past_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_03do03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_03do03_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor04operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor04operating_time_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlinesacmeas_sac01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlinesacmeas_sac01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlinesacmeas_sac03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlinesacmeas_sac03_Attrs));
+        
+        /// <summary>
+        /// Channel configuration is a single device-level menu with no channel number in its name.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinechannel_configuration = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinechannel_configuration_Attrs));
+        
+        /// <summary>
+        /// Regulator menus are numbered 1 to 4 with a single digit and no zero padding, unlike the
+        /// function blocks.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlineregulator_4 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlineregulator_4_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor02current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor02current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineph_orp_rhmeas_ph03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineph_orp_rhmeas_ph03_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor04current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor04current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_11ai11 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_11ai11_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinepbsoftware_revision = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinepbsoftware_revision_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise07ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise07ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise07ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise07ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise07ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise07ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise07ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise07ise_1_Attrs));
+        
+        /// <summary>
+        /// The physical block menu is declared on its own and is not under the function_blocks
+        /// prefix.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinephysical_block = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinephysical_block_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_03di03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_03di03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_15ai15 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_15ai15_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineoxygenmeas_oxygen05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineoxygenmeas_oxygen05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlinenitratemeas_nitrate02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlinenitratemeas_nitrate02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineultrasonic_interfacemeas_uis07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineultrasonic_interfacemeas_uis07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlinenitratemeas_nitrate06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlinenitratemeas_nitrate06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineconductivitymeas_cond08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineconductivitymeas_cond08_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor03identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor03identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlinenitratemeas_nitrate08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlinenitratemeas_nitrate08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineph_orp_rhmeas_ph05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineph_orp_rhmeas_ph05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_05di05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_05di05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_06di06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_06di06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlinechlorinemeas_chlor04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlinechlorinemeas_chlor04_Attrs));
+        
+        /// <summary>
+        /// OnlineDeviceMenu is declared among the generated sensor and block menus. It does not use
+        /// the online_pb or online_pbb prefix.
+        /// </summary>
+        public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(new AttributesProvider(OnlineDeviceMenu_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_16ai16 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_16ai16_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor04past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor04past_message_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor03current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor03current_message_Attrs));
+        
+        /// <summary>
+        /// These eight sensor group menus, online_pbb_onlinesensor_1 to _8, are the parents whose
+        /// names start every matching online_pbb_onlinesensor_N...meas entry. Each sensor group has
+        /// the same set of measurement kinds declared: chlorine, nitrate, conductivity, ph_orp_rh,
+        /// oxygen, ise, sac, ultrasonic_interface and turbidity.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinesensor_8 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2_Attrs));
+        
+        /// <summary>
+        /// Sensor 1 is declared last in this run of eight, after sensor 8. The declaration order is
+        /// only textual and has no effect on how the menu is arranged.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlinesensor_1 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineisemeas_ise02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineisemeas_ise02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineisemeas_ise03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineisemeas_ise03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineturbiditymeas_turbidity07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineturbiditymeas_turbidity07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineconductivitymeas_cond02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineconductivitymeas_cond02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_01ai01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_01ai01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineultrasonic_interfacemeas_uis06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineultrasonic_interfacemeas_uis06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineconductivitymeas_cond04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineconductivitymeas_cond04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_13ai13 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_13ai13_Attrs));
+        
+        /// <summary>
+        /// regulator_2 and regulator_1 appear here, regulator_3 further down and regulator_4
+        /// earlier. Together they cover 1 to 4.
+        /// </summary>
+        public EDDMenuDataObject online_pbb_onlineregulator_2 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlineregulator_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlineregulator_1 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlineregulator_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise05ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise05ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise05ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise05ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise05ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise05ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineoxygenmeas_oxygen04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineoxygenmeas_oxygen04_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise04ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise04ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineultrasonic_interfacemeas_uis08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineultrasonic_interfacemeas_uis08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineisemeas_ise07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineisemeas_ise07_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise04ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise04ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise04ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise04ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlinesacmeas_sac08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlinesacmeas_sac08_Attrs));
+        
+        /// <summary>
+        /// The ise08 sub-menus, like those of every other ISE sensor from 01 to 08, are spread
+        /// across the file rather than grouped. Search by the iseNN prefix to find all five of
+        /// them.
+        /// </summary>
+        public EDDMenuDataObject online_pb_onlinemeas_ise08ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise08ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_07ai07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_07ai07_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise08ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise08ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise08ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise08ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise08ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise08ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_10ai10 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_10ai10_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor01past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor01past_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlinesacmeas_sac07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlinesacmeas_sac07_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor07operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor07operating_time_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineturbiditymeas_turbidity05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlineturbiditymeas_turbidity05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineturbiditymeas_turbidity03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlineturbiditymeas_turbidity03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_02do02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_02do02_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor01operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor01operating_time_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineph_orp_rhmeas_ph06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineph_orp_rhmeas_ph06_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlinechlorinemeas_chlor03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_3pbb_onlinechlorinemeas_chlor03_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineturbiditymeas_turbidity08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineturbiditymeas_turbidity08_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor05past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor05past_message_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor06current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor06current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineconductivitymeas_cond01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlineconductivitymeas_cond01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlineregulator_3 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlineregulator_3_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise05ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise05ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor08identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor08identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise02ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise02ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise02ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise02ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise02ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise02ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise02ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise02ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise02ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise02ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor08past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor08past_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_03ao03 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_03ao03_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor08current_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor08current_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlinechlorinemeas_chlor05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlinechlorinemeas_chlor05_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise07ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise07ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_04ai04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_04ai04_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor06past_message = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor06past_message_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_14ai14 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_14ai14_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise03ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise03ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise03ise_1 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise03ise_1_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineph_orp_rhmeas_ph08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineph_orp_rhmeas_ph08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlinesacmeas_sac05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlinesacmeas_sac05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineconductivitymeas_cond06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineconductivitymeas_cond06_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise03ise_4 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise03ise_4_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineturbiditymeas_turbidity06 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_6pbb_onlineturbiditymeas_turbidity06_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise04ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise04ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_02ai02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_02ai02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_07do07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_07do07_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise04ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise04ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise03ise_3 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise03ise_3_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_04do04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_04do04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlinesacmeas_sac02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_2pbb_onlinesacmeas_sac02_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor02operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor02operating_time_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlineiodiscrete_input = new EDDMenuDataObject(new AttributesProvider(online_pb_onlineiodiscrete_input_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor04identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor04identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlinenitratemeas_nitrate05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_5pbb_onlinenitratemeas_nitrate05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_01di01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_01di01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_09ai09 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_09ai09_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_05do05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_05do05_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise03ise_0 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise03ise_0_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_08ai08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_08ai08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_04di04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_04di04_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_05ai05 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_05ai05_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlinechlorinemeas_chlor01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlinechlorinemeas_chlor01_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise05ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise05ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_02di02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_02di02_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineisemeas_ise08 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_8pbb_onlineisemeas_ise08_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineultrasonic_interfacemeas_uis01 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_1pbb_onlineultrasonic_interfacemeas_uis01_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineph_orp_rhmeas_ph07 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_7pbb_onlineph_orp_rhmeas_ph07_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineph_orp_rhmeas_ph04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlineph_orp_rhmeas_ph04_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor01identification = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor01identification_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlinenitratemeas_nitrate04 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinesensor_4pbb_onlinenitratemeas_nitrate04_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinemeas_ise08ise_2 = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinemeas_ise08ise_2_Attrs));
+        
+        public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_02ao02 = new EDDMenuDataObject(new AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_02ao02_Attrs));
+        
+        public EDDMenuDataObject online_pb_onlinesensor05operating_time = new EDDMenuDataObject(new AttributesProvider(online_pb_onlinesensor05operating_time_Attrs));
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using C = CoDIA.Extension.Frameworks.DataObjects;
+using DM = CoDIA.Extension.Frameworks.EDDDataObjects;
+using PROFIBUS = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    public partial class DatasetParameterContainer : DataObjectContainerBase
+    {
+        /// <summary>
+        /// This is the container for diagnostic module 06. It holds only the static revision
+        /// counter of that module's block.
+        /// </summary>
+        public class diagnosticmodule06Container : DataObjectContainerBase
+        {
+            /// <summary>
+            /// The data object is built from the attribute method below, so the slot and label used
+            /// at run time come from that list.
+            /// </summary>
+            public DM.DataObjects.EDDU16DataObject diagnosticmodule06_st_rev = new DM.DataObjects.EDDU16DataObject(new AttributesProvider(diagnosticmodule06_st_rev_Attrs));
+
+            /// <summary>
+            /// This is read-only at slot 45, index 71. The same index appears in slots 46 and 47
+            /// for modules 07 and 08, so only the slot number tells these modules apart.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] diagnosticmodule06_st_rev_Attrs()
+            {
+                DataObjectDecoratorAttributeBase[] res = new DataObjectDecoratorAttributeBase[]
+                {
+                    new PROFIBUS.Attributes.CommunicationConfigPROFIBUSSlotAttribute(45,71,true),
+                    new DM.DeviceReadableWritableAttribute(true,false),
+                    new C.Attributes.NoConstraintsAttribute(),
+                    new C.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
+                    new C.Attributes.ConstantLabelAttribute(resProvider:@"DeviceModelResources",resName:@"st_rev",resId:@"c6a1da5f-3166-11e6-814e-70e2840a3eaa",default_de:@"ST_REV",default_en:@"ST_REV"),
+                    new C.Attributes.ConstantHelpAttribute(resProvider:@"DeviceModelResources",baseResName:@"PA_ST_REV",resId:@"5b396bbe-a300-47b5-b533-8f8a6a5153aa",default_de:@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",default_en:@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                };
+
+                return res;
+            }
+
+        }
+    }
+}

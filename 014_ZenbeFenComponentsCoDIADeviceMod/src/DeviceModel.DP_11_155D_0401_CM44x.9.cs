@@ -1,0 +1,187 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Processes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceModelInterfacing.Interfaces.GenericTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.GenericTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceModelInterfacing.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes.Attributes;
+using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
+using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
+using BasicDataTypes = CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.DisplayForm.Attributes;
+using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+    /// <summary>
+    /// Provides the selectable status codes for one enumerated parameter, each paired with a
+    /// localised label that configuration tools display.
+    /// </summary>
+    public class DS101_Enumerated8 : IEDDEnumerationListProvider {
+        /// <summary>
+        /// The numeric value of each member is the raw status code, so the members must stay equal
+        /// to the second argument of the matching list entry in GetList. Every code here lies
+        /// between 0 and 191, which fits in one byte even though the underlying type is uint.
+        /// </summary>
+        public enum DS101_Enumerated8_List : uint {
+            E_PA_STATUS_0 = 0,
+            E_PA_STATUS_35 = 35,
+            E_PA_STATUS_36 = 36,
+            E_PA_STATUS_37 = 37,
+            E_PA_STATUS_38 = 38,
+            E_PA_STATUS_39 = 39,
+            E_PA_STATUS_40 = 40,
+            E_PA_STATUS_41 = 41,
+            E_PA_STATUS_42 = 42,
+            E_PA_STATUS_43 = 43,
+            E_PA_STATUS_60 = 60,
+            E_PA_STATUS_61 = 61,
+            E_PA_STATUS_62 = 62,
+            E_PA_STATUS_63 = 63,
+            E_PA_STATUS_75 = 75,
+            E_PA_STATUS_79 = 79,
+            E_PA_STATUS_104 = 104,
+            E_PA_STATUS_105 = 105,
+            E_PA_STATUS_106 = 106,
+            E_PA_STATUS_107 = 107,
+            E_PA_STATUS_115 = 115,
+            E_PA_STATUS_116 = 116,
+            E_PA_STATUS_117 = 117,
+            E_PA_STATUS_118 = 118,
+            E_PA_STATUS_119 = 119,
+            E_PA_STATUS_120 = 120,
+            E_PA_STATUS_121 = 121,
+            E_PA_STATUS_122 = 122,
+            E_PA_STATUS_123 = 123,
+            E_PA_STATUS_128 = 128,
+            E_PA_STATUS_129 = 129,
+            E_PA_STATUS_130 = 130,
+            E_PA_STATUS_131 = 131,
+            E_PA_STATUS_132 = 132,
+            E_PA_STATUS_133 = 133,
+            E_PA_STATUS_134 = 134,
+            E_PA_STATUS_135 = 135,
+            E_PA_STATUS_137 = 137,
+            E_PA_STATUS_138 = 138,
+            E_PA_STATUS_139 = 139,
+            E_PA_STATUS_140 = 140,
+            E_PA_STATUS_141 = 141,
+            E_PA_STATUS_142 = 142,
+            E_PA_STATUS_143 = 143,
+            E_PA_STATUS_160 = 160,
+            E_PA_STATUS_161 = 161,
+            E_PA_STATUS_162 = 162,
+            E_PA_STATUS_163 = 163,
+            E_PA_STATUS_164 = 164,
+            E_PA_STATUS_165 = 165,
+            E_PA_STATUS_166 = 166,
+            E_PA_STATUS_167 = 167,
+            E_PA_STATUS_168 = 168,
+            E_PA_STATUS_169 = 169,
+            E_PA_STATUS_170 = 170,
+            E_PA_STATUS_171 = 171,
+            E_PA_STATUS_188 = 188,
+            E_PA_STATUS_189 = 189,
+            E_PA_STATUS_190 = 190,
+            E_PA_STATUS_191 = 191,
+            /// <summary>
+            /// This member is declared after 191 rather than between 135 and 137. Its list entry is
+            /// likewise the last one, at position 60, so the enum and the list keep the same order.
+            /// </summary>
+            E_PA_STATUS_136 = 136,
+        }
+        
+        /// <summary>
+        /// Builds a new list on every call from a fixed set of 61 entries; nothing is cached or
+        /// shared between callers.
+        /// </summary>
+        public EDDDataTypes.List.EnumItemsList GetList() {
+            EDDDataTypes.List.EnumItemsList List0;
+            // The array length must equal the number of entries assigned below. Positions 0
+            // through 60 are each filled exactly once. Adding a code without raising the size
+            // throws IndexOutOfRangeException. Raising the size without filling the new slot
+            // leaves a null element in the list.
+            EDDDataTypes.ListItem.IEnumListItem[] ListItems0 = new EDDDataTypes.ListItem.IEnumListItem[61];
+            // The first argument is the entry's position and matches its array index. The second
+            // is the status code and matches the enum member of the same number. When an entry is
+            // inserted or moved, both the index and the position argument of every later entry
+            // have to shift together.
+            ListItems0[0] = new EDDDataTypes.ListItem.EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_NON_SPECIFIC_OK", "28418a7c-1193-4f20-863c-fc34e774f0fa", "0x00/128: Bad, Non specific", "0x00/128: Bad, Non specific"));
+            ListItems0[1] = new EDDDataTypes.ListItem.EnumListItem(1, 35, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PASSIVATED_OK", "73355321-c5f7-4f25-a74f-69f17802cca1", "0x23/35: Bad, Passivated", "0x23/35: Bad, Passivated"));
+            ListItems0[2] = new EDDDataTypes.ListItem.EnumListItem(2, 36, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_MAINTENANCEALARM_OK", "cc6c7766-f8f9-4576-bba9-5a99281b44c0", "0x24/36: Bad, Maintenance Alarm", "0x24/36: Bad, Maintenance Alarm"));
+            ListItems0[3] = new EDDDataTypes.ListItem.EnumListItem(3, 37, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_MAINTENANCEALARM_LO_LIM", "36a7a1ec-fa0d-4c8c-9da7-13cfb7816fd7", "0x25/37: Bad, Maintenance Alarm, Low Limit", "0x25/37: Bad, Maintenance Alarm, Low Limit"));
+            ListItems0[4] = new EDDDataTypes.ListItem.EnumListItem(4, 38, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_MAINTENANCEALARM_HI_LIM", "80ef0d62-7243-4ffa-9263-fc22b20b1985", "0x26/38: Bad, Maintenance Alarm, High Limit", "0x26/38: Bad, Maintenance Alarm, High Limit"));
+            ListItems0[5] = new EDDDataTypes.ListItem.EnumListItem(5, 39, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_MAINTENANCEALARM_CONSTANT", "6b2c1cc4-a84d-4f96-ab35-cf3878dc108d", "0x27/39: Bad, Maintenance Alarm, Constant", "0x27/39: Bad, Maintenance Alarm, Constant"));
+            ListItems0[6] = new EDDDataTypes.ListItem.EnumListItem(6, 40, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_OK", "d4d50ecb-6232-4dfa-b283-746c1ec0074a", "0x28/40: Bad, Process related", "0x28/40: Bad, Process related"));
+            ListItems0[7] = new EDDDataTypes.ListItem.EnumListItem(7, 41, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_LO_LIM", "7e1b73b2-8efe-49b6-a911-217d35ddb582", "0x29/41: Bad, Process related, Low Limit", "0x29/41: Bad, Process related, Low Limit"));
+            ListItems0[8] = new EDDDataTypes.ListItem.EnumListItem(8, 42, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_HI_LIM", "0579b880-02d6-4718-9e6f-ea0f4df42a1f", "0x2A/42: Bad, Process related, High Limit", "0x2A/42: Bad, Process related, High Limit"));
+            ListItems0[9] = new EDDDataTypes.ListItem.EnumListItem(9, 43, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_CONSTANT", "71ac9e77-52f9-4c1e-91df-2f663a29eac2", "0x2B/43: Bad, Process related, Constant", "0x2B/43: Bad, Process related, Constant"));
+            ListItems0[10] = new EDDDataTypes.ListItem.EnumListItem(10, 60, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_FUNCTIONCHECK_OK", "ebb3a089-07ab-4df9-b7b7-7ec4af5c91cd", "0x3C/60: Bad, Function Check", "0x3C/60: Bad, Function Check"));
+            ListItems0[11] = new EDDDataTypes.ListItem.EnumListItem(11, 61, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_FUNCTIONCHECK_LO_LIM", "a3980076-ae3e-48e9-ac28-6f6feacf1724", "0x3D/61: Bad, Function Check, Low Limit", "0x3D/61: Bad, Function Check, Low Limit"));
+            ListItems0[12] = new EDDDataTypes.ListItem.EnumListItem(12, 62, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_FUNCTIONCHECK_HI_LIM", "6f1a9b33-27ce-45ee-8978-1d4f7d31eb07", "0x3E/62: Bad, Function Check, High Limit", "0x3E/62: Bad, Function Check, High Limit"));
+            ListItems0[13] = new EDDDataTypes.ListItem.EnumListItem(13, 63, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_FUNCTIONCHECK_CONSTANT", "d8f3338a-a8b2-4b5a-ab58-58db95e1683b", "0x3F/63: Bad, Function Check, Constant", "0x3F/63: Bad, Function Check, Constant"));
+            // In the labels, the hex prefix and the decimal number name the same code. For
+            // example, 0x4B is 4*16 + 11 = 75.
+            ListItems0[14] = new EDDDataTypes.ListItem.EnumListItem(14, 75, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SUBSTITUTESET_OK", "96308982-04b2-4d45-b547-bd2d2df91b9b", "0x4B/75: Uncertain, Substitute set", "0x4B/75: Uncertain, Substitute set"));
+            ListItems0[15] = new EDDDataTypes.ListItem.EnumListItem(15, 79, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_INITIALVALUE_OK", "9ab2d7be-2a80-46ef-b14b-8f41ecd83003", "0x4F/79: Uncertain, Initial value", "0x4F/79: Uncertain, Initial value"));
+            ListItems0[16] = new EDDDataTypes.ListItem.EnumListItem(16, 104, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEDEMANDED_OK", "f20e2eed-27ce-4936-8e87-47a4746afb01", "0xA8/168: Good, Maintenance demanded", "0xA8/168: Good, Maintenance demanded"));
+            ListItems0[17] = new EDDDataTypes.ListItem.EnumListItem(17, 105, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEDEMANDED_LO_LIM", "b9e1de64-6b14-468d-aa0d-d7f6d1e67a8a", "0xA9/169: Good, Maintenance demanded, Low Limit", "0xA9/169: Good, Maintenance demanded, Low Limit"));
+            ListItems0[18] = new EDDDataTypes.ListItem.EnumListItem(18, 106, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_MAINTENANCEDEMANDED_HI_LIM", "b1212d46-5ac5-409d-8e68-ae54917ac1eb", "0x6A/106: Uncertain, Maintenance demanded, High Limit", "0x6A/106: Uncertain, Maintenance demanded, High Limit"));
+            ListItems0[19] = new EDDDataTypes.ListItem.EnumListItem(19, 107, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_MAINTENANCEDEMANDED_CONSTANT", "99542705-e9df-4d3e-a7c6-df6ec7767f90", "0x6B/107: Uncertain, Maintenance demanded, Constant", "0x6B/107: Uncertain, Maintenance demanded, Constant"));
+            ListItems0[20] = new EDDDataTypes.ListItem.EnumListItem(20, 115, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SIMULATEDVALUESTART_OK", "2fcefe5c-24b4-40e2-a10c-7ad6fdf221c2", "0x73/115: Uncertain, Simulated value - Start", "0x73/115: Uncertain, Simulated value - Start"));
+            ListItems0[21] = new EDDDataTypes.ListItem.EnumListItem(21, 116, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SIMULATEDVALUEEND_OK", "d98fb101-b9d4-4e37-ae92-afe48d9dc665", "0x74/116: Uncertain, Simulated value - End", "0x74/116: Uncertain, Simulated value - End"));
+            ListItems0[22] = new EDDDataTypes.ListItem.EnumListItem(22, 117, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SIMULATEDVALUEEND_LO_LIM", "77555774-f72f-402f-b0e9-43863d0c861f", "0x75/117: Uncertain, Simulated value - End, Low Limit", "0x75/117: Uncertain, Simulated value - End, Low Limit"));
+            ListItems0[23] = new EDDDataTypes.ListItem.EnumListItem(23, 118, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SIMULATEDVALUEEND_HI_LIM", "cf5d0f94-59ed-4a1c-a018-99405edbcc6d", "0x76/118: Uncertain, Simulated value - End, High Limit", "0x76/118: Uncertain, Simulated value - End, High Limit"));
+            ListItems0[24] = new EDDDataTypes.ListItem.EnumListItem(24, 119, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_SIMULATEDVALUEEND_CONSTANT", "ecdd5bd2-d37e-46d4-9c77-9e875c27d750", "0x77/119: Uncertain, Simulated value - End, Constant", "0x77/119: Uncertain, Simulated value - End, Constant"));
+            ListItems0[25] = new EDDDataTypes.ListItem.EnumListItem(25, 120, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_PROCESSRELATED_OK", "41964e45-f5e0-4ea7-bcae-780ac8e66052", "0x78/120: Uncertain, Process related", "0x78/120: Uncertain, Process related"));
+            ListItems0[26] = new EDDDataTypes.ListItem.EnumListItem(26, 121, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_PROCESSRELATED_LO_LIM", "bb69b30b-a601-4e58-a6d2-7a401e4cd626", "0x79/121: Uncertain, Process related, Low Limit", "0x79/121: Uncertain, Process related, Low Limit"));
+            ListItems0[27] = new EDDDataTypes.ListItem.EnumListItem(27, 122, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_PROCESSRELATED_HI_LIM", "3dab24b8-eed1-4c44-92fa-2fd7a65a754e", "0x7A/122: Uncertain, Process related, High Limit", "0x7A/122: Uncertain, Process related, High Limit"));
+            ListItems0[28] = new EDDDataTypes.ListItem.EnumListItem(28, 123, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_CONSTANT", "71ac9e77-52f9-4c1e-91df-2f663a29eac2", "0x2B/43: Bad, Process related, Constant", "0x2B/43: Bad, Process related, Constant"));
+            // Codes 128 to 131 cover the plain good status and its three limit variants. Each
+            // later group of four follows the same pattern: the base code, then +1 for low limit,
+            // +2 for high limit and +3 for constant.
+            ListItems0[29] = new EDDDataTypes.ListItem.EnumListItem(29, 128, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_OK", "5ef93fa2-e127-44c2-a282-7d6795d33c82", "0x80/128: Good, non-cascade", "0x80/128: Good, non-cascade"));
+            ListItems0[30] = new EDDDataTypes.ListItem.EnumListItem(30, 129, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_LO_LIM", "78cb1bc6-799b-4951-8eb6-0652c0e44fe7", "0x81/129: Good, non-cascade, Low Limit", "0x81/129: Good, non-cascade, Low Limit"));
+            ListItems0[31] = new EDDDataTypes.ListItem.EnumListItem(31, 130, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_HI_LIM", "fca4bf25-2e15-4cf1-b231-0e573de41a44", "0x82/130: Good, non-cascade, High Limit", "0x82/130: Good, non-cascade, High Limit"));
+            ListItems0[32] = new EDDDataTypes.ListItem.EnumListItem(32, 131, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_CONSTANT", "4dace1b0-0ee1-4a26-bd4e-85af4ac56283", "0x83/131: Good, non-cascade, Constant", "0x83/131: Good, non-cascade, Constant"));
+            ListItems0[33] = new EDDDataTypes.ListItem.EnumListItem(33, 132, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_UPDATEEVENT_OK", "acf77f17-0d16-48a4-a919-43d7fe6bae50", "0x84/132: Good, Update event", "0x84/132: Good, Update event"));
+            ListItems0[34] = new EDDDataTypes.ListItem.EnumListItem(34, 133, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_UPDATEEVENT_LO_LIM", "a94fd933-b36c-46bb-a6ac-1c5674df2abd", "0x85/133: Good, Update event, Low Limit", "0x85/133: Good, Update event, Low Limit"));
+            ListItems0[35] = new EDDDataTypes.ListItem.EnumListItem(35, 134, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_UPDATEEVENT_HI_LIM", "9c9def14-da7c-4e47-a6d2-8d2cf7f6d839", "0x86/134: Good, Update event, High Limit", "0x86/134: Good, Update event, High Limit"));
+            ListItems0[36] = new EDDDataTypes.ListItem.EnumListItem(36, 135, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_UPDATEEVENT_CONSTANT", "f7eca1a5-c62a-4a0c-b634-56990679e646", "0x87/135: Good, Update event, Constant", "0x87/135: Good, Update event, Constant"));
+            // Code 136, the base value of this group, is not placed here. It is added last, at
+            // position 60, so the list is not in ascending code order.
+            ListItems0[37] = new EDDDataTypes.ListItem.EnumListItem(37, 137, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVEADVISORY_LO_LIM", "d670a290-a3bf-49b0-9f74-76b8ab6880dc", "0x89/137: Good, Active advisory, Low Limit", "0x89/137: Good, Active advisory, Low Limit"));
+            ListItems0[38] = new EDDDataTypes.ListItem.EnumListItem(38, 138, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVEADVISORY_HI_LIM", "253ec902-2bec-4500-b454-c21b1a1f18bd", "0x8A/138: Good, Active advisory, High Limit", "0x8A/138: Good, Active advisory, High Limit"));
+            ListItems0[39] = new EDDDataTypes.ListItem.EnumListItem(39, 139, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_PROCESSRELATED_CONSTANT", "71ac9e77-52f9-4c1e-91df-2f663a29eac2", "0x2B/43: Bad, Process related, Constant", "0x2B/43: Bad, Process related, Constant"));
+            ListItems0[40] = new EDDDataTypes.ListItem.EnumListItem(40, 140, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVECRITICAL_OK", "d7022a5e-5a4b-4e3c-90ee-e05fc0e13ed2", "0x8C/140: Good, Active critical", "0x8C/140: Good, Active critical"));
+            ListItems0[41] = new EDDDataTypes.ListItem.EnumListItem(41, 141, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVECRITICAL_LO_LIM", "5902609a-87ce-4342-b946-05d066f2750b", "0x8D/141: Good, Active critical, Low Limit", "0x8D/141: Good, Active critical, Low Limit"));
+            ListItems0[42] = new EDDDataTypes.ListItem.EnumListItem(42, 142, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVECRITICAL_HI_LIM", "c2b3b260-41c7-41b2-9a58-9a7294302172", "0x8E/142: Good, Active critical, High Limit", "0x8E/142: Good, Active critical, High Limit"));
+            ListItems0[43] = new EDDDataTypes.ListItem.EnumListItem(43, 143, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVECRITICAL_CONSTANT", "eb27566c-2d4f-4283-9f64-5db0f4c5e03a", "0x8F/143: Good, Active critical, Constant", "0x8F/143: Good, Active critical, Constant"));
+            ListItems0[44] = new EDDDataTypes.ListItem.EnumListItem(44, 160, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_INITIALFAILSAFE_OK", "cbe61995-6d25-4b4c-a15e-a37225830b84", "0xA0/160: Good, Initial fail safe", "0xA0/160: Good, Initial fail safe"));
+            ListItems0[45] = new EDDDataTypes.ListItem.EnumListItem(45, 161, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_INITIALFAILSAFE_LO_LIM", "87842a9c-fe98-4929-8660-fbfa47911877", "0xA1/161: Good, Initial fail safe, Low Limit", "0xA1/161: Good, Initial fail safe, Low Limit"));
+            ListItems0[46] = new EDDDataTypes.ListItem.EnumListItem(46, 162, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_INITIALFAILSAFE_HI_LIM", "dbf838ba-2f4d-4224-a50c-06005a10275e", "0xA2/162: Good, Initial fail safe, High Limit", "0xA2/162: Good, Initial fail safe, High Limit"));
+            ListItems0[47] = new EDDDataTypes.ListItem.EnumListItem(47, 163, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_INITIALFAILSAFE_CONSTANT", "92382b19-b648-4ca5-ab7d-581e7462b5aa", "0xA3/163: Good, Initial fail safe, Constant", "0xA3/163: Good, Initial fail safe, Constant"));
+            ListItems0[48] = new EDDDataTypes.ListItem.EnumListItem(48, 164, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEREQUIRED_OK", "d6fb9d37-5695-4155-b1c4-762eb54ced52", "0xA4/164: Good, Maintenance required", "0xA4/164: Good, Maintenance required"));
+            ListItems0[49] = new EDDDataTypes.ListItem.EnumListItem(49, 165, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEREQUIRED_LO_LIM", "32f82bfb-04ed-4c31-ba60-1d0cc65832fc", "0xA5/165: Good, Maintenance required, Low Limit", "0xA5/165: Good, Maintenance required, Low Limit"));
+            ListItems0[50] = new EDDDataTypes.ListItem.EnumListItem(50, 166, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEREQUIRED_HI_LIM", "a360f2c2-7955-4246-8c9c-265826467621", "0xA6/166: Good, Maintenance required, High Limit", "0xA6/166: Good, Maintenance required, High Limit"));
+            ListItems0[51] = new EDDDataTypes.ListItem.EnumListItem(51, 167, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEREQUIRED_CONSTANT", "6d0b5097-e05f-46cf-966b-696b3f4e49d1", "0xA7/167: Good, Maintenance required, Constant", "0xA7/167: Good, Maintenance required, Constant"));
+            ListItems0[52] = new EDDDataTypes.ListItem.EnumListItem(52, 168, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEDEMANDED_OK", "f20e2eed-27ce-4936-8e87-47a4746afb01", "0xA8/168: Good, Maintenance demanded", "0xA8/168: Good, Maintenance demanded"));
+            ListItems0[53] = new EDDDataTypes.ListItem.EnumListItem(53, 169, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEDEMANDED_LO_LIM", "b9e1de64-6b14-468d-aa0d-d7f6d1e67a8a", "0xA9/169: Good, Maintenance demanded, Low Limit", "0xA9/169: Good, Maintenance demanded, Low Limit"));
+            ListItems0[54] = new EDDDataTypes.ListItem.EnumListItem(54, 170, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_UNCERTAIN_MAINTENANCEDEMANDED_HI_LIM", "b1212d46-5ac5-409d-8e68-ae54917ac1eb", "0x6A/106: Uncertain, Maintenance demanded, High Limit", "0x6A/106: Uncertain, Maintenance demanded, High Limit"));
+            ListItems0[55] = new EDDDataTypes.ListItem.EnumListItem(55, 171, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_MAINTENANCEDEMANDED_CONSTANT", "31e1318e-bb3a-429c-96a2-2ce2fbaa081a", "0xAB/171: Good, Maintenance demanded, Constant", "0xAB/171: Good, Maintenance demanded, Constant"));
+            ListItems0[56] = new EDDDataTypes.ListItem.EnumListItem(56, 188, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_FUNCTIONCHECK_OK", "84073cfe-908d-446a-baec-0f6f03517b53", "0xBC/188: Good, Function check", "0xBC/188: Good, Function check"));
+            ListItems0[57] = new EDDDataTypes.ListItem.EnumListItem(57, 189, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_FUNCTIONCHECK_LO_LIM", "91a77c62-c836-4dd3-90eb-e2510cafd844", "0xBD/189: Good, Function check, Low Limit", "0xBD/189: Good, Function check, Low Limit"));
+            ListItems0[58] = new EDDDataTypes.ListItem.EnumListItem(58, 190, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_BAD_FUNCTIONCHECK_HI_LIM", "6f1a9b33-27ce-45ee-8978-1d4f7d31eb07", "0x3E/62: Bad, Function Check, High Limit", "0x3E/62: Bad, Function Check, High Limit"));
+            ListItems0[59] = new EDDDataTypes.ListItem.EnumListItem(59, 191, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_FUNCTIONCHECK_CONSTANT", "0f63354b-3a76-4ae6-a209-15937d298941", "0xBE/191: Good, Function check, Constant", "0xBE/191: Good, Function check, Constant"));
+            // This is the out-of-order entry for code 136. It is kept at the end to match the
+            // position of its enum member. Moving it to sort the list means renumbering positions
+            // 37 through 59.
+            ListItems0[60] = new EDDDataTypes.ListItem.EnumListItem(60, 136, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_STATUS_GOOD_ACTIVEADVISORY_OK", "126fb3bb-8b23-4c54-b661-2fa99dad1910", "0x88/136: Good, Active advisory", "0x88/136: Good, Active advisory"));
+            // The list is built from the fully populated array, so every slot must be assigned
+            // before this line runs.
+            List0 = new EDDDataTypes.List.EnumItemsList(ListItems0);
+            return List0;
+        }
+    }
+}

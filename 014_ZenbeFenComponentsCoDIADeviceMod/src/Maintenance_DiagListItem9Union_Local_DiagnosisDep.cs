@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Primitives;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows and prints item 9 only while the category selection equals exactly 4, the maintenance
+    /// category per the class name.
+    /// </summary>
+    public class Maintenance_DiagListItem9Union_Local_DiagnosisDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDEnumerated16DataObject DepObject = this.DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated8DataObject __DiagCatQuantFlags = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated16DataObject __DiagListItem9Union_Local_MI = _arguments[1] as EDDEnumerated16DataObject;
+            // The MI argument is refreshed and checked although only the category value drives the
+            // result.
+            calcInfo.RequireArgumentRefresh(__DiagListItem9Union_Local_MI);
+			calcInfo.CheckArgument(__DiagListItem9Union_Local_MI);
+            calcInfo.RequireArgumentRefresh(__DiagCatQuantFlags);
+			calcInfo.CheckArgument(__DiagCatQuantFlags);
+
+
+			// Exact equality: a selection such as 5 or 6 hides the entry although it includes 4.
+			if (__DiagCatQuantFlags.Value == 4)
+			{
+				DepObject.IsVisible = true;
+				DepObject.IsPrintable = true;
+			}
+			else
+			{
+				DepObject.IsVisible = false;
+				DepObject.IsPrintable = false;
+			}
+        }
+	}
+
+}

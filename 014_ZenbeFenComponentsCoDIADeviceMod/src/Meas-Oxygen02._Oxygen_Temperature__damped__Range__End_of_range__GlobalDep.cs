@@ -1,0 +1,46 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Resources;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Resources;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Interfaces;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+  /// <summary>
+  /// Same rule as the begin of range: temperature selection 1 or 2 shows the end of range.
+  /// </summary>
+  public class meas_oxygen02_oxygen_temperature_damped_range_end_of_range_global_dep : AttributeDependency {
+    #region Overrides of AttributeDependency
+    public override void DoCalculate(CalcInfo calcInfo) {
+      EDDFloatDataObject eddObject = this.DataObject as EDDFloatDataObject;
+      
+      EDDEnumerated8DataObject oxygen_temperature_damped_selection = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(oxygen_temperature_damped_selection);
+      
+      if ((oxygen_temperature_damped_selection.Value == 1) ||
+      (oxygen_temperature_damped_selection.Value == 2)) {
+         
+         eddObject.IsVisible = true;
+         
+         eddObject.IsPrintable = true;
+         
+      }
+      else {
+         
+         eddObject.IsVisible = false;
+         
+         eddObject.IsPrintable = false;
+         
+      }
+      
+      // Validity is reported in both branches.
+      calcInfo.CheckAttribute(eddObject, "Validity");
+    }
+    #endregion    
+  }
+}

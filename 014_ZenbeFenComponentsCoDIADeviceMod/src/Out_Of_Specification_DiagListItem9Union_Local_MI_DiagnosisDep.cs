@@ -1,0 +1,42 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Primitives;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// MI variant of the item 9 out of specification rule: visible and printable only when the
+    /// category selection is exactly 8.
+    /// </summary>
+    public class Out_Of_Specification_DiagListItem9Union_Local_MI_DiagnosisDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDEnumerated16DataObject DepObject = this.DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated8DataObject __DiagCatQuantFlags = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated16DataObject __DiagListItem9Union_Local_MI = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.RequireArgumentRefresh(__DiagListItem9Union_Local_MI);
+			calcInfo.CheckArgument(__DiagListItem9Union_Local_MI);
+            calcInfo.RequireArgumentRefresh(__DiagCatQuantFlags);
+			calcInfo.CheckArgument(__DiagCatQuantFlags);
+
+
+			// Visibility and printing are changed together, so a hidden entry is always left out
+			// of printouts.
+			if (__DiagCatQuantFlags.Value == 8)
+			{
+				DepObject.IsVisible = true;
+				DepObject.IsPrintable = true;
+			}
+			else
+			{
+				DepObject.IsVisible = false;
+				DepObject.IsPrintable = false;
+			}
+        }
+	}
+
+}

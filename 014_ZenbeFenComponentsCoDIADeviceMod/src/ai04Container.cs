@@ -1,0 +1,28 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	public partial class DatasetParameterContainer
+	{
+		public partial class ai04Container : DataObjectContainerBase
+		{
+			/// <summary>
+			/// These fields have no initializer here and stay null until assigned elsewhere.
+			/// </summary>
+			public EDDFloatDataObject ai04_out_scale_eu_at_0;
+			public EDDU8DataObject ai04_out_scale_decimal_point;
+			public EDDEnumerated16DataObject ai04_out_scale_units_index;
+			public EDDFloatDataObject ai04_out_scale_eu_at_100;
+			private static DataObjectDecoratorAttributeBase[] ai04_out_scale_record_Attrs()
+			{
+				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[1];
+				// These strings must match the field names above exactly, because members are
+				// looked up by name. Their order sets the member order of the record.
+				atts[0] = new EDDRecordMembersAttribute("ai04_out_scale_eu_at_100", "ai04_out_scale_eu_at_0", "ai04_out_scale_units_index", "ai04_out_scale_decimal_point");
+				return atts;
+			}
+		}
+	}
+}

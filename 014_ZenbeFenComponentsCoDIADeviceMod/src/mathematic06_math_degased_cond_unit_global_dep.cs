@@ -1,0 +1,43 @@
+using System.ComponentModel;
+using System.Resources;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+/// <summary>
+/// Unit selector for mode 4 is shown only in that mode. The mode 4 measured value takes its unit
+/// text from it.
+/// </summary>
+public class mathematic06_math_degased_cond_unit_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+{
+	public override void DoCalculate(CalcInfo calcInfo)
+	{	
+		EDDEnumerated16DataObject self = this.DataObject as EDDEnumerated16DataObject;
+		EDDEnumerated8DataObject a0;
+		
+		
+		a0 = _arguments[0] as EDDEnumerated8DataObject;
+		calcInfo.CheckArgument( a0 );
+		
+		// Hiding the item leaves its stored value unchanged.
+		if (a0.Value == 4)
+		{
+			self.IsVisible = true;
+			self.IsPrintable = true;
+		}
+		else
+		{
+			self.IsVisible = false;
+			self.IsPrintable = false;
+		}
+		
+		// dirty handling
+		calcInfo.CheckAttribute( self, "Validity" );
+	}
+}
+}

@@ -1,0 +1,42 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.WriteValueValidityAndState;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Automatically generated Dependency class for EDD parameter math_ph_calculation
+    /// </summary>
+    public class mathematic06_math_ph_calculation_range_begin_of_range_global_dep : AttributeDependency
+    {
+        /// <summary>
+        /// Function called when calculation should be performed
+        /// </summary>
+        /// <param name="calcInfo">Input and output information for calculation</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+			EDDEnumerated8DataObject arg0_val = _arguments[0] as EDDEnumerated8DataObject; 
+			calcInfo.CheckArgument(arg0_val);
+
+			    // The range start shows and prints only for mode 6; both flags always receive the
+			    // same value, so a hidden limit never appears on a printout.
+			    if (arg0_val.Value == 6)
+			    {
+			        dataObject.IsVisible = true;
+			        dataObject.IsPrintable = true;
+			    }
+			    else
+			    {
+			        dataObject.IsVisible = false;
+			        dataObject.IsPrintable = false;
+			    }
+
+			// Placed after the flag writes so the check reflects their final values.
+			calcInfo.CheckAttribute(dataObject, "Validity");
+		}
+    }
+}

@@ -1,0 +1,38 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the begin-of-range limit under the same two conditions as the value: first argument
+    /// equal to 1, second equal to 13.
+    /// </summary>
+    public class meas_uis01_uis_turbidity_range_begin_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject ddo = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject arg_0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg_0);
+            EDDEnumerated8DataObject arg_1 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg_1);
+            // Keeping this condition identical to the value rule prevents a range limit from
+            // appearing without its value.
+            if(arg_0.Value == 1 && arg_1.Value == 13 )
+            {
+                ddo.IsVisible = true;
+                ddo.IsPrintable = true;
+            }
+            else
+            {
+                ddo.IsVisible = false;
+                ddo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(ddo, "Validity");
+        }
+    }
+}

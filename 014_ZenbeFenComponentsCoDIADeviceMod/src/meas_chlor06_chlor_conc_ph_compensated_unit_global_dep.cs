@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Ties display and printing of this 16-bit enumerated entry to one 8-bit enumerated argument.
+	/// </summary>
+	public class meas_chlor06_chlor_conc_ph_compensated_unit_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject eDDEnumerated16DataObject = this.DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated8DataObject eDDEnumerated8DataObject = this._arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(eDDEnumerated8DataObject);
+			// Only the value 14 shows and prints the entry; every other value hides both together.
+			if (eDDEnumerated8DataObject.Value == 14)
+			{
+				eDDEnumerated16DataObject.IsVisible = true;
+				eDDEnumerated16DataObject.IsPrintable = true;
+			}
+			else
+			{
+				eDDEnumerated16DataObject.IsVisible = false;
+				eDDEnumerated16DataObject.IsPrintable = false;
+			}
+			// Validity is checked after both flags are written.
+			calcInfo.CheckAttribute(eDDEnumerated16DataObject, "Validity");
+		}
+	}
+}

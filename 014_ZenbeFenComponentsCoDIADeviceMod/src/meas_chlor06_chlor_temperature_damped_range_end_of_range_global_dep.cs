@@ -1,0 +1,50 @@
+using CoDIA.Extension.Services.Logging;
+using CoDIA.Extension.Services.Profile;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Services.IO;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectService;
+using CoDIA.Extension.Services.DirectoryService;
+using CoDIA.Extension.Interfaces.Frameworks.General;
+using CoDIA.Extension.Services.IO.PathManipulation;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+  /// <summary>
+  /// Display rule for the upper range limit of the damped measured value. It mirrors the
+  /// lower-limit rule, so the two limits always appear or vanish as a pair.
+  /// </summary>
+  public class meas_chlor06_chlor_temperature_damped_range_end_of_range_global_dep : AttributeDependency
+  {
+    /// <summary>
+    /// Slot 0 must hold the channel's 8-bit status enumeration. If a different argument is bound,
+    /// the check fails before Value is read.
+    /// </summary>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+                        EDDFloatDataObject pvRange = DataObject as EDDFloatDataObject;
+
+                        EDDEnumerated8DataObject measValueStatus = _arguments[0] as EDDEnumerated8DataObject;
+                        calcInfo.CheckArgument(measValueStatus);
+
+                        // Status value 14 makes the limit visible and printable; any other byte
+                        // value hides it from both.
+                        if (measValueStatus.Value == (byte)14)
+                        {
+                            pvRange.IsVisible = true;
+                            pvRange.IsPrintable = true;
+                        }
+                        else
+                        {
+                            pvRange.IsVisible = false;
+                            pvRange.IsPrintable = false;
+                        }
+
+                        // Only Validity is reported; the range value itself is never written here.
+                        calcInfo.CheckAttribute(pvRange, "Validity");
+    }
+  }
+}

@@ -1,0 +1,65 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+using CoDIA.Extension.Frameworks.DataObjects.AttributeProviders;
+using CoDIA.Extension.Services.RulesServices.DerivedValueServices;
+using CoDIA.Extension.Services.RulesServices.MinMaxValueServices;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Interfaces.Services.CommonApplicationServices;
+using CoDIA.Extension.Interfaces.Services.DeviceModelServices;
+using CoDIA.Extension.Interfaces.Services.DeviceModelServices.DataObjectServices;
+using CoDIA.Extension.Interfaces.Services.DeviceModelServices.DataTypeServices;
+using CoDIA.Extension.Interfaces.Services.DeviceModelServices.ListItemServices;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	///<summary>
+	///Calculates the IsVisible of the meas_param_global object in brain block cond01 of the device model block.
+	///</summary>
+	public class meas_cond01_cond_meas_param_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{ 
+	   	///<summary>
+		///This method is called to calculate the 'meas_cond01_cond_meas_param_global_dep' DependencyCalculation. 
+		///</summary>
+		///<param name="calcInfo">The calcInfo parameter supplies you with:
+		///- an error list (used to indicate arguments that are invalid in intent),
+		///- the actionID (that defines why the calculation was triggered)  and 
+		///- the device the calculation works on.
+		///</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// This rule takes a single argument, index 0, and tests it against the set 6, 19 and
+			// 7. The other rules use that same set for the measurement status, not for the
+			// parameter.
+			EDDEnumerated8DataObject localObject = ((object)this.DataObject) as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject localMeas_cond01_cond_meas_param = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(localMeas_cond01_cond_meas_param);
+			
+			        // The comparisons here are written without byte casts, which differs from the
+			        // other rules. Values outside 6, 19 and 7 hide the object and stop it from
+			        // printing.
+			        if (localMeas_cond01_cond_meas_param.Value == 6
+			            || localMeas_cond01_cond_meas_param.Value == 19
+			            || localMeas_cond01_cond_meas_param.Value == 7)
+			        {
+			            localObject.IsVisible = true;
+			            localObject.IsPrintable = true;
+			        }
+			        else
+			        {
+			            localObject.IsVisible = false;
+			            localObject.IsPrintable = false;
+			        }
+					
+						
+			// Only Validity is rechecked because this rule sets visibility alone.
+			calcInfo.CheckAttribute(localObject, AttributeNames.Validity);
+			
+		}
+	}// end class
+}//end namespace

@@ -1,0 +1,47 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the damped temperature status whenever the single argument is 6, 19 or 7; unlike the
+    /// conductivity entries, no first-argument test is made.
+    /// </summary>
+    public class meas_cond03_cond_temperature_damped_measurement_status_global_dep : AttributeDependency
+    {
+        #region source_global_dep
+        /// <summary>
+        /// Only one argument is read here, so the damped temperature entries depend on the same
+        /// values as the second argument of the conductivity dependencies and nothing else.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+            // dataobject that needs to be calculated
+            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
+
+            // 1. get all arguments which must be calculated now
+            EDDEnumerated8DataObject eDD_Enumerated_8__1 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(eDD_Enumerated_8__1);
+
+            // 2. pseudo algorithm
+            if ((eDD_Enumerated_8__1.Value == 6) || (eDD_Enumerated_8__1.Value == 19) || (eDD_Enumerated_8__1.Value == 7))
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+
+            // 3. do recalculation
+            calcInfo.CheckAttribute(dataObject, "Validity");
+
+        }
+        #endregion source_global_dep
+    }
+
+}

@@ -1,0 +1,58 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// !!! Please do not change this class !!!
+	/// </summary>
+	public class meas_cond05_cond_tc_conductivity_unit_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// Shows the unit selector only under the same rule as the value whose unit it sets: first
+		/// argument 0 and second argument 6, 19 or 7.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			#region arguments
+
+			EDDEnumerated16DataObject Attribute1 = DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated8DataObject Argument1 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(Argument1);
+			EDDEnumerated8DataObject Argument2 = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(Argument2);
+
+
+			#endregion
+
+			#region rules
+
+			if(Argument1.Value == 0)
+			{
+				if(Argument2.Value == 6 || Argument2.Value == 19 || Argument2.Value == 7)
+				{
+					Attribute1.IsVisible = true;
+					Attribute1.IsPrintable = true;
+				}
+				else
+				{
+					Attribute1.IsVisible = false;
+					Attribute1.IsPrintable = false;
+				}
+			}
+			else
+			{
+				Attribute1.IsVisible = false;
+				Attribute1.IsPrintable = false;
+			}
+
+			#endregion
+			// Reports Validity. The selector's own unit is not touched.
+			calcInfo.CheckAttribute(Attribute1, "Validity");
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.Bridge;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the damped temperature unit selector for types 6, 19 and 7, whatever the use-defaults
+    /// setting.
+    /// </summary>
+    public class meas_cond08_cond_temperature_damped_unit_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject unitAttribute = this.DataObject as EDDEnumerated16DataObject;
+            //arg0 dependency _arguments[0] is cond_primary_value_type
+            EDDEnumerated8DataObject cond_primary_value_typeArgDO = _arguments[0] as EDDEnumerated8DataObject;
+            // The argument is checked before its value is compared.
+            calcInfo.CheckArgument(cond_primary_value_typeArgDO);
+            {
+                {
+                    // source properties
+                    U8DataObject source = cond_primary_value_typeArgDO;
+                    // Every type outside 6, 19 and 7 hides the unit.
+                    if (source.Value == 6 ||
+                        source.Value == 19 ||
+                        source.Value == 7)
+                    {
+                        //arg0 == 6, 19, 7
+
+                        // sourcerange HideShow
+                        unitAttribute.IsVisible = true;
+                        // Visible and printable are set as a pair.
+                        unitAttribute.IsPrintable = true;
+                    }
+                    else
+                    {
+                        // sourcerange HideShow
+                        unitAttribute.IsVisible = false;
+                        unitAttribute.IsPrintable = false;
+                    }
+                }
+            }
+            // Validity is reported after the flags are final.
+            calcInfo.CheckAttribute(unitAttribute, "Validity");
+            return;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Mathematics;
+using CoDIA.Mathematics.Arithmetic;
+using CoDIA.Mathematics.PlainMatrix;
+using CoDIA.Time;
+using Random=CoDIA.Mathematics.Random;
+using DataObjectBase=CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Visibility and print rule for this concentration unit setting. The _1 to _3 classes hold the
+    /// same rule, so a change here does not reach them.
+    /// </summary>
+    public class meas_ise02_ise_concentration_damped_unit_0_global_dep : AttributeDependency 
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject; 
+            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg0);
+            EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg1);
+            
+            // The setting is shown only when argument 0 lies in 1 to 8 and argument 1 equals 11.
+            // For example, 3 and 11 shows it, while 0 or 9 hides it whatever argument 1 holds.
+            if (arg0.Value == 1 || arg0.Value == 2 || arg0.Value == 3 || arg0.Value == 4 || arg0.Value == 5 || arg0.Value == 6 || arg0.Value == 7 || arg0.Value == 8) {
+                if (arg1.Value == 11) {
+                            dataObject.IsVisible = true;
+                            dataObject.IsPrintable = true;
+                        }
+                        else
+                        {
+                            dataObject.IsVisible = false;
+                            dataObject.IsPrintable = false;
+                        }
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            
+            calcInfo.CheckAttribute( dataObject, "Validity");
+        }
+    }
+}

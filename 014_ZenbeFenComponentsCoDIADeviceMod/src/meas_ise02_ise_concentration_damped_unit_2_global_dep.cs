@@ -1,0 +1,50 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Mathematics;
+using CoDIA.Mathematics.Arithmetic;
+using CoDIA.Mathematics.PlainMatrix;
+using CoDIA.Time;
+using Random=CoDIA.Mathematics.Random;
+using DataObjectBase=CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    public class meas_ise02_ise_concentration_damped_unit_2_global_dep : AttributeDependency 
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The target must be an EDDEnumerated16DataObject, unlike the 8-bit arguments. Any
+            // other type gives null here, and the flag writes below then fail.
+            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject; 
+            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg0);
+            EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg1);
+            
+            // Argument order matters: index 0 is tested against the range 1 to 8 and index 1
+            // against 11, so swapping them changes the outcome.
+            if (arg0.Value == 1 || arg0.Value == 2 || arg0.Value == 3 || arg0.Value == 4 || arg0.Value == 5 || arg0.Value == 6 || arg0.Value == 7 || arg0.Value == 8) {
+                if (arg1.Value == 11) {
+                            dataObject.IsVisible = true;
+                            dataObject.IsPrintable = true;
+                        }
+                        else
+                        {
+                            dataObject.IsVisible = false;
+                            dataObject.IsPrintable = false;
+                        }
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            
+            calcInfo.CheckAttribute( dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Mathematics;
+using CoDIA.Mathematics.Arithmetic;
+using CoDIA.Mathematics.PlainMatrix;
+using CoDIA.Time;
+using Random=CoDIA.Mathematics.Random;
+using DataObjectBase=CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows and prints this measuring type setting only when its single argument equals 11. The _1
+    /// to _3 classes repeat the rule separately.
+    /// </summary>
+    public class meas_ise02_ise_meas_type_electrode_0_global_dep : AttributeDependency 
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject; 
+            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(arg0);
+            
+            // Any other value, 0 included, hides the setting and leaves it out of printouts.
+            if (arg0.Value == 11) {
+                        dataObject.IsVisible = true;
+                        dataObject.IsPrintable = true;
+                    }
+                    else
+                    {
+                        dataObject.IsVisible = false;
+                        dataObject.IsPrintable = false;
+                    }
+            
+            calcInfo.CheckAttribute( dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Sets validity of the measurement status of meas_ise02_ise_ph_damped_3
+    /// </summary>
+	public class meas_ise02_ise_ph_damped_3_measurement_status_global_dep :
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+		/// <summary>
+		/// The arguments are ordered range status, then eol status. Only visibility and printing
+		/// change.
+		/// </summary>
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+			EDDEnumerated8DataObject _result = this.DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject range_status = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(range_status);
+			EDDEnumerated8DataObject eol_status = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(eol_status);
+
+// Both values must equal 11; any other combination hides the status and keeps it from printing.
+if (range_status.Value == 11 && eol_status.Value == 11)
+{
+    _result.IsVisible = true;
+    _result.IsPrintable = true;
+}
+else
+{
+    _result.IsVisible = false;
+    _result.IsPrintable = false;
+}
+
+// Only validity is reported, because this rule never changes a unit.
+calcInfo.CheckAttribute(_result, "Validity");
+
+        }
+    }
+}

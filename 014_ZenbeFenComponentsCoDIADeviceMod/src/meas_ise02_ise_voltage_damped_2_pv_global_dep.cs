@@ -1,0 +1,56 @@
+using CoDIA.Frameworks.DataObjects.Rules;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.DataObjects.Attributes.Types;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes.AttributeTypes.Types;
+using CoDIA.Frameworks.DataObjects.Rules;
+using VisulaizationFramework2010.UI.Utilities;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Damped voltage value 2 carries the unit from argument 2 and shares the visibility rule of
+	/// its status.
+	/// </summary>
+	public class meas_ise02_ise_voltage_damped_2_pv_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			//Arguments             
+			EDDFloatDataObject dependentDataObject = DataObject as EDDFloatDataObject;
+			EDDEnumerated8DataObject value_context = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(value_context);
+			EDDEnumerated8DataObject value_measurement_status_selection = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(value_measurement_status_selection);
+			// Argument 2 must be a 16-bit enumeration; the cast gives null for any other type.
+			EDDEnumerated16DataObject value_pv__unit = _arguments[2] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(value_pv__unit);
+
+			//Crack values
+			EnumListItem value0 = value_pv__unit.GetCurrentItem();
+			// When no item is current the existing unit label is kept.
+			if (value0 != null)
+			{
+				dependentDataObject.Unit = value0.Description;
+			}
+			if ((value_context.Value == 12 && value_measurement_status_selection.Value == 11))
+			{
+				dependentDataObject.IsVisible = true;
+				dependentDataObject.IsPrintable = true;
+			}
+			else
+			{
+				dependentDataObject.IsVisible = false;
+				dependentDataObject.IsPrintable = false;
+			}
+			// check modified attribute of this class
+			calcInfo.CheckAttribute(dependentDataObject, "Validity");
+			// Unit is reported as well because this rule may have rewritten it.
+			calcInfo.CheckAttribute(dependentDataObject, "Unit");
+		}
+	}
+}

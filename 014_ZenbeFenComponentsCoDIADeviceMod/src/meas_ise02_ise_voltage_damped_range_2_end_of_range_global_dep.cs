@@ -1,0 +1,42 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.ValueTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using EddEnvironmentTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Visible and printable only while mode is 12 and measurement status is 11; every other
+    /// combination clears both flags together.
+    /// </summary>
+    public class meas_ise02_ise_voltage_damped_range_2_end_of_range_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject   dataobject = this.DataObject as EDDFloatDataObject;
+    
+    
+    
+    // Slot 0 must hold the mode and slot 1 the status; swapping them changes which value is
+    // compared with 12.
+    EDDEnumerated8DataObject _meas_ise02_ise_mode  =  _arguments[0] as EDDEnumerated8DataObject; calcInfo.CheckArgument(_meas_ise02_ise_mode);
+EDDEnumerated8DataObject _meas_ise02_ise_measurement_status  =  _arguments[1] as EDDEnumerated8DataObject; calcInfo.CheckArgument(_meas_ise02_ise_measurement_status);
+if (_meas_ise02_ise_mode.Value == 12 && _meas_ise02_ise_measurement_status.Value == 11  )
+{
+dataobject.IsVisible = true;
+dataobject.IsPrintable = true;
+}
+else{
+dataobject.IsVisible = false;
+dataobject.IsPrintable = false;
+}
+
+
+calcInfo.CheckAttribute(dataobject, "Validity");
+        }
+    }
+}

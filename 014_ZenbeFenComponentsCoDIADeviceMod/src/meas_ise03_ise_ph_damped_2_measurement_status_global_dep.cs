@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+    using global::CoDIA.Infrastructure;
+
+    using global::CoDIA.Extension.Interfaces.Events.EddParserEvent;
+    using global::CoDIA.Extension.Interfaces.Events.EddParserEvent.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes.DataObjectTypes;
+
+
+/// <summary>
+/// Status of a damped reading; shown and printed only when both governing selections equal 11.
+/// </summary>
+public class meas_ise03_ise_ph_damped_2_measurement_status_global_dep : AttributeDependency
+{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+       EDDEnumerated8DataObject myDataObject = this.DataObject as EDDEnumerated8DataObject;
+       EDDEnumerated8DataObject data0 = _arguments[0] as EDDEnumerated8DataObject;
+       calcInfo.CheckArgument(data0);
+       EDDEnumerated8DataObject data1 = _arguments[1] as EDDEnumerated8DataObject;
+       calcInfo.CheckArgument(data1);
+
+     // Conditions
+     if ((data0.Value == 11) &&
+         (data1.Value == 11)
+     ) {
+        myDataObject.IsVisible = true;
+        myDataObject.IsPrintable = true;
+     } else {
+        myDataObject.IsVisible = false;
+        myDataObject.IsPrintable = false;
+     }
+        // Checked last so validity reflects the visibility just decided.
+        calcInfo.CheckAttribute(myDataObject, "Validity");
+    }
+}
+} /* namespace */ 

@@ -1,0 +1,65 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    using System.ComponentModel;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjectGroups;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjectLists;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Buffer;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.DataIndex;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.ObjectReference;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.RecordMember;
+    using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.DataTypes.PrimitiveTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDAtomicTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDAtomicTypes.Enumerated;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDBlockTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDCollectionTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDContainedTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.EDDContainerTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.DataObjects.VariableModel;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AtomicTypes;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AtomicTypes.Enumerated;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AtomicTypes.Integer;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AtomicTypes.StringType;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+    /// <summary>
+    /// End-of-range float setting for range 1. It uses the same two-argument condition as the
+    /// begin-of-range rule.
+    /// </summary>
+    public class meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep : AttributeDependency
+    {
+        /// <summary>
+        /// Previous code of rule line not available
+        /// </summary>
+        public override void DoCalculate( CalcInfo calcInfo )
+        {
+            // The target is read as a float object. The selection and Unit_var_special come from
+            // argument positions 0 and 1.
+            EDDFloatDataObject this_data_object = DataObject as EDDFloatDataObject;
+            // If the argument is of another type, the "as" cast leaves the variable null before
+            // CheckArgument sees it.
+            EDDEnumerated8DataObject selection = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(selection);
+            EDDEnumerated8DataObject Unit_var_special = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(Unit_var_special);
+//start meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep
+            	if (selection.Value == 11 && Unit_var_special.Value == 11){
+		// Both values equal 11, so the setting is shown and included in printing.
+		this_data_object.IsVisible              = true;
+		this_data_object.IsPrintable            = true;
+	} else {
+		// Any other combination, including only one value being 11, hides the setting and excludes
+		// it from printing.
+		this_data_object.IsVisible              = false;
+		this_data_object.IsPrintable            = false;
+	}
+            // This must follow the flag assignments so the recheck uses the current visibility.
+            calcInfo.CheckAttribute(this_data_object, "Validity");
+//end meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep
+        }
+    }
+}

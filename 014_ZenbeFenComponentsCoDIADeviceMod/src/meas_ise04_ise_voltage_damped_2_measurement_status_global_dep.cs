@@ -1,0 +1,44 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Status of damped voltage 2; same two-part condition as the other voltage status entries.
+	/// </summary>
+	public class meas_ise04_ise_voltage_damped_2_measurement_status_global_dep: AttributeDependency
+	{
+		/// <summary>
+		/// Calculation method of the dependencies
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated8DataObject obj = DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg1);
+			EDDEnumerated8DataObject arg2 = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg2);
+
+			// Changing either constant here without the matching voltage rules would split the
+			// entries of one measurement.
+			if ((arg1.Value == 12)
+				&&(arg2.Value == 11)) 
+			{
+				obj.IsVisible = true;
+				obj.IsPrintable = true;
+			}
+			else
+			{
+				obj.IsVisible = false;
+				obj.IsPrintable = false;
+			}
+			calcInfo.CheckAttribute(obj, "Validity");
+		}
+	}
+}

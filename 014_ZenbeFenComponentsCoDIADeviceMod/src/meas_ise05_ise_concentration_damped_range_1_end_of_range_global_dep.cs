@@ -1,0 +1,38 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Same rule as the begin-of-range sibling. The two must keep identical conditions, or one
+	/// limit of range 1 would show without the other.
+	/// </summary>
+	public class meas_ise05_ise_concentration_damped_range_1_end_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			var dataObject = this.DataObject as EDDFloatDataObject;
+
+			var arg0 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg0);
+
+			var arg1 = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg1);
+
+			// Values 1 to 8 and 11 must match the sibling files.
+			if (((arg0.Value == 1 || arg0.Value == 2 || arg0.Value == 3 || arg0.Value == 4 || arg0.Value == 5 || arg0.Value == 6 || arg0.Value == 7 || arg0.Value == 8)
+				 && (arg1.Value == 11)))
+			{
+				dataObject.IsVisible = true;
+				dataObject.IsPrintable = true;
+			}
+			else
+			{
+				dataObject.IsVisible = false;
+				dataObject.IsPrintable = false;
+			}
+
+			calcInfo.CheckAttribute(dataObject, "Validity");
+		}
+	}
+}

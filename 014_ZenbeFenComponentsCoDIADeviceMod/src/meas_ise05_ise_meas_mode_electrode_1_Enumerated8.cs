@@ -1,0 +1,72 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Supplies the measured values that can be chosen for electrode channel 1. There are fourteen
+    /// entries, numbered 0 to 13 without gaps.
+    /// </summary>
+    public class meas_ise05_ise_meas_mode_electrode_1_Enumerated8 : IEDDEnumerationListProvider
+    {
+        /// <summary>
+        /// Builds a new list on each call. The entries share resource keys and identifiers with the
+        /// channel 2 and channel 3 lists, except for entry 13.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            // Entries 0 and 11 both use the Blank_Line resource, so they show an empty text. Each
+            // nitrogen and phosphorus measurand appears twice, as an element-based form and a
+            // full-ion form. For example, PO4-P is 7 and PO4 is 8.
+            return new EnumItemsList(new IEnumListItem[]
+            {
+                new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "Blank_Line", "8af8e627-e76d-44c5-bc44-0fb78aa357f9", "", "")),
+                new EnumListItem(1, 1, new LocalizedString("DeviceModelResources", "Measurand_NH4N", "eff4b9e2-f74c-49cb-aadb-5a35a3703633", "NH4-N", "NH4-N")),
+                new EnumListItem(2, 2, new LocalizedString("DeviceModelResources", "Measurand_NH4", "4350c775-bc03-4a42-bd15-33790bd512ae", "NH4", "NH4")),
+                new EnumListItem(3, 3, new LocalizedString("DeviceModelResources", "Measurand_NO3N", "7455ca1c-f48a-42a8-9113-6aab3041f34d", "NO3-N", "NO3-N")),
+                new EnumListItem(4, 4, new LocalizedString("DeviceModelResources", "Measurand_NO3", "755b1c1e-f6b5-4e38-b2c3-03d27e931d42", "NO3", "NO3")),
+                new EnumListItem(5, 5, new LocalizedString("DeviceModelResources", "Measurand_NO2N", "19791206-e794-4944-80cc-32ed77da5a3f", "NO2-N", "NO2-N")),
+                new EnumListItem(6, 6, new LocalizedString("DeviceModelResources", "Measurand_NO2", "a3b3f1d7-1682-4c5f-bab9-851959e3f5c3", "NO2", "NO2")),
+                new EnumListItem(7, 7, new LocalizedString("DeviceModelResources", "Measurand_PO4P", "d2f09591-ce03-496c-bf87-e7005c8e565b", "PO4-P", "PO4-P")),
+                new EnumListItem(8, 8, new LocalizedString("DeviceModelResources", "Measurand_PO4", "56ca6e43-2e53-4824-9d6f-4da8d70f0a15", "PO4", "PO4")),
+                new EnumListItem(9, 9, new LocalizedString("DeviceModelResources", "Measurand_K", "07cf93de-37e0-4c52-b979-488bc99c23a2", "K", "K")),
+                new EnumListItem(10, 10, new LocalizedString("DeviceModelResources", "Measurand_Cl", "98355159-d8b1-4f0f-9bab-d421a2426485", "Cl", "Cl")),
+                new EnumListItem(11, 11, new LocalizedString("DeviceModelResources", "Blank_Line", "8af8e627-e76d-44c5-bc44-0fb78aa357f9", "", "")),
+                new EnumListItem(12, 12, new LocalizedString("DeviceModelResources", "mV", "050bf815-67f1-4b8c-88fb-0fc1f2c082ac", "mV", "mV")),
+                new EnumListItem(13, 13, new LocalizedString("DeviceModelResources", "UserDefindeMeasValueNameCH1", "9ba097ac-acd3-470c-99fe-edcc360901b0", "%0V", "%0V"))
+            });
+        }
+
+        /// <summary>
+        /// The numbers here must stay equal to the list numbers. Display text comes only from the
+        /// list entries, not from these member names.
+        /// </summary>
+        public enum meas_ise05_ise_meas_mode_electrode_1_Enumerated8_List : uint
+        {
+            E_IseMeasValue_None = 0,
+            E_IseMeasValue_NH4_N = 1,
+            E_IseMeasValue_NH4 = 2,
+            E_IseMeasValue_NO3_N = 3,
+            E_IseMeasValue_NO3 = 4,
+            E_IseMeasValue_NO2_N = 5,
+            E_IseMeasValue_NO2 = 6,
+            E_IseMeasValue_PO4_P = 7,
+            E_IseMeasValue_PO4 = 8,
+            E_IseMeasValue_K = 9,
+            E_IseMeasValue_Cl = 10,
+            /// <summary>
+            /// Value 11 has a member of its own, but its list entry shows the blank resource.
+            /// </summary>
+            E_IseMeasValue_pH = 11,
+            E_IseMeasValue_mV = 12,
+            /// <summary>
+            /// Value 13 uses the user-defined resource key for channel 1. Its identifier differs
+            /// from the one used in the channel 1 electrode type list.
+            /// </summary>
+            E_IseMeasValue_UserDefined = 13
+        }
+    }
+}

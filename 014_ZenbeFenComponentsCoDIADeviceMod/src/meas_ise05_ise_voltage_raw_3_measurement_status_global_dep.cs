@@ -1,0 +1,51 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    using CoDIA.Services.SG_Common_Services;
+    using CoDIA.Extension.DataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Interfaces.DeviceApplicationModules.DeviceApplicationModules.EDD.Framework.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using CoDIA.Extension.Frameworks.DataObjects.Object;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Attributes;
+    using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Services;
+    using Mtp = CoDIA.Extension.Services.MessageTextProvider;
+    using Ecs = CoDIA.Extension.Services.ExceptionCodes;
+
+    /// <summary>
+    /// Shows this 8-bit enumerated status only while the single 8-bit enumerated argument equals
+    /// 11.
+    /// </summary>
+    public class meas_ise05_ise_voltage_raw_3_measurement_status_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // A type mismatch makes "as" yield null, so target and argument must both be 8-bit
+            // enumerated.
+            EDDEnumerated8DataObject oEDDEnumerated8 = this.DataObject as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject Arg0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(Arg0);
+            // Every other value hides the status.
+            if ( Arg0.Value == 11 )
+            {
+                oEDDEnumerated8.IsVisible = true;
+                oEDDEnumerated8.IsPrintable = true;
+            }
+            else
+            {
+                // Both flags always change together.
+                oEDDEnumerated8.IsVisible = false;
+                oEDDEnumerated8.IsPrintable = false;
+            }
+
+            // Runs after the flags are set, so it sees this call's result.
+            calcInfo.CheckAttribute(oEDDEnumerated8, "Validity");
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using CoDIA.Infrastructure.Frameworks.Logging.Interfaces;
+using CoDIA.Infrastructure.Frameworks.Logging.Log4j;
+using CoDIA.Infrastructure.Logging.Log4j.Attributes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.TransientDataTypeHandling;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.VariableTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows and prints this unsigned 16-bit value only while the measurement type argument holds
+	/// 11; every other value hides it on screen and in print.
+	/// </summary>
+	public class meas_ise05_st_rev_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDU16DataObject me = DataObject as EDDU16DataObject;
+			EDDEnumerated8DataObject prm_ise05_ise_measurement_type = _arguments[0] as EDDEnumerated8DataObject;
+			
+			calcInfo.CheckArgument(prm_ise05_ise_measurement_type);
+			
+			if ((prm_ise05_ise_measurement_type.Value == (byte)11))
+			{
+				// set visible
+				me.IsVisible = true;
+				// set printable
+				me.IsPrintable = true;
+			}
+			else
+			{
+				// set invisible
+				me.IsVisible = false;
+				// set not printable
+				me.IsPrintable = false;
+			}
+			// Reached on both branches after the two flags are set, so it always runs with the
+			// updated visibility.
+			calcInfo.CheckAttribute(me, "Validity");
+	
+		}
+	}
+}

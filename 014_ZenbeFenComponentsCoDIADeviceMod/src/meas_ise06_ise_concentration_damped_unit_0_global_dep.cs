@@ -1,0 +1,34 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows and prints concentration unit 0 under the same rule as the range limits, so the units
+    /// appear only when the limits they label appear.
+    /// </summary>
+    public class meas_ise06_ise_concentration_damped_unit_0_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The unit is a 16-bit enumeration, unlike the float range limits, but the visibility
+            // rule is the same.
+            EDDEnumerated16DataObject dataObject = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated8DataObject argument_4 = _arguments[0] as EDDEnumerated8DataObject; calcInfo.CheckArgument(argument_4);
+            EDDEnumerated8DataObject argument_5 = _arguments[1] as EDDEnumerated8DataObject; calcInfo.CheckArgument(argument_5);
+            // Example: type 1 with mode 11 shows the unit; type 0 with mode 11 hides it.
+            if ( (argument_4.Value == 1 || argument_4.Value == 2 || argument_4.Value == 3 || argument_4.Value == 4 || argument_4.Value == 5 || argument_4.Value == 6 || argument_4.Value == 7 || argument_4.Value == 8)  &&  argument_5.Value == 11 )
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dataObject, "Validity");
+        }
+    }
+}

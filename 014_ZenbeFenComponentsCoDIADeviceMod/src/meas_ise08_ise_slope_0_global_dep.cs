@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows and prints slope 0 only while its own mode is 11; each slope has its own mode.
+    /// </summary>
+    public class meas_ise08_ise_slope_0_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        public override void DoCalculate (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject This = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_slope_0_cmd48_mode = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            // The slope's own mode is the only input, so other measurement modes do not affect its
+            // visibility.
+            calcInfo.CheckArgument(meas_ise08_ise_slope_0_cmd48_mode);
+            if ( meas_ise08_ise_slope_0_cmd48_mode.Value == 11)
+              {
+                 This.IsVisible = true;
+                 This.IsPrintable = true;
+              }
+            else
+               {
+               This.IsVisible = false;
+               This.IsPrintable = false;
+               }
+            // Reports Validity so that views refresh the visibility of slope 0.
+            calcInfo.CheckAttribute(This, "Validity");
+
+        } // public override void DoCalculate
+
+    } // public class meas_ise08_ise_slope_0_global_dep
+
+}

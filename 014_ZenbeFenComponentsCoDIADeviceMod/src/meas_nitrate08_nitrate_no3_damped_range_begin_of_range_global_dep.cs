@@ -1,0 +1,42 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows and prints the NO3 damped begin-of-range value only when the selected sensor type code
+	/// is 10; any other code hides it from both screen and printout.
+	/// </summary>
+	public class meas_nitrate08_nitrate_no3_damped_range_begin_of_range_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// DoCalculate function.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject attribute = DataObject as EDDFloatDataObject;
+
+			EDDEnumerated8DataObject argument0 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(argument0);
+
+			// Visibility and printability always move together, so the value never prints while
+			// hidden.
+			if (argument0.Value==10)
+			{
+				attribute.IsVisible = true;
+				attribute.IsPrintable = true;
+			}
+			else
+			{
+				attribute.IsVisible = false;
+				attribute.IsPrintable = false;
+			}
+
+			// Validity is reported after both flags are set, so the framework sees the final
+			// state.
+			calcInfo.CheckAttribute(attribute, "Validity");
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows and prints the NO3 damped end-of-range value only for sensor type code 10; every other
+	/// code hides it.
+	/// </summary>
+	public class meas_nitrate08_nitrate_no3_damped_range_end_of_range_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// DoCalculate function.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject attribute = DataObject as EDDFloatDataObject;
+
+			EDDEnumerated8DataObject argument0 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(argument0);
+
+			// Both flags take the same value in each branch, so screen and printout stay in step.
+			if (argument0.Value==10)
+			{
+				attribute.IsVisible = true;
+				attribute.IsPrintable = true;
+			}
+			else
+			{
+				attribute.IsVisible = false;
+				attribute.IsPrintable = false;
+			}
+
+			// Reports the Validity attribute only after both flags hold their final values.
+			calcInfo.CheckAttribute(attribute, "Validity");
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+ /// <summary>
+ /// global Dependency of Meas_Oxygen03.Oxygen_Saturation.Unit
+ /// </summary>
+ public class meas_oxygen03_oxygen_saturation_unit_global_dep : AttributeDependency
+ {
+  /// <summary>
+  /// Shows the saturation unit selector only when the first argument is 1 or 2, the same condition
+  /// that governs the value it labels.
+  /// </summary>
+  public override void DoCalculate( CalcInfo calcInfo )
+  {
+   EDDEnumerated16DataObject thisEDDObj = this.DataObject as EDDEnumerated16DataObject;
+    
+   EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+   calcInfo.CheckArgument( arg0 );
+ 
+   if(arg0.Value == 1 || arg0.Value == 2)
+   {
+     thisEDDObj.IsVisible = true;
+     thisEDDObj.IsPrintable = true;
+   }
+   else
+   {
+     thisEDDObj.IsVisible = false;
+     thisEDDObj.IsPrintable = false;
+   }
+   // Only Validity is reported, because this rule never changes the unit itself.
+   calcInfo.CheckAttribute( thisEDDObj, "Validity" );
+   
+  }
+  
+ }
+}

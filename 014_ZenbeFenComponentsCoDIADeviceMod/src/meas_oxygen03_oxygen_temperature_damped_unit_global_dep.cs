@@ -1,0 +1,54 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.ListService.OrderingService;
+using CoDIA.Extension.DataTypes.ListService.ElementService;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ExecuteCommandService;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ListService.OrderingService;
+using CoDIA.Extension.EDDDataTypes.MatchStructures;
+using CoDIA.Extension.EDDDataTypes.MenuStructureService;
+using CoDIA.Extension.EDDDataTypes.RefreshService;
+using CoDIA.Extension.EDDDataTypes.TextHandlingService;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.MatchService;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ValidityHandling;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataUtilityService;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the damped temperature unit only when the first argument is 1 or 2, and hides it
+    /// otherwise. Visibility and printability always change together.
+    /// </summary>
+    public class meas_oxygen03_oxygen_temperature_damped_unit_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDEnumerated16DataObject Result = DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated8DataObject trigger = _arguments[0] as EDDEnumerated8DataObject;
+			// Registers the argument so a change to it triggers recalculation of this rule.
+			calcInfo.CheckArgument(trigger);
+
+			if (trigger.Value == 1 || trigger.Value == 2)
+            {
+				// Create visibility
+                Result.IsVisible = true;
+                Result.IsPrintable = true;
+            }
+            else
+            {
+				// Delete visibility
+                Result.IsVisible = false;
+                Result.IsPrintable = false;
+            }
+            // Visibility is reported as Validity; leaving this call out keeps the old state on
+            // screen.
+            calcInfo.CheckAttribute(Result, "Validity");
+        }
+
+    }
+}

@@ -1,0 +1,55 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.ListService.OrderingService;
+using CoDIA.Extension.DataTypes.ListService.ElementService;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ExecuteCommandService;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ListService.OrderingService;
+using CoDIA.Extension.EDDDataTypes.MatchStructures;
+using CoDIA.Extension.EDDDataTypes.MenuStructureService;
+using CoDIA.Extension.EDDDataTypes.RefreshService;
+using CoDIA.Extension.EDDDataTypes.TextHandlingService;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.MatchService;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ValidityHandling;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataUtilityService;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the gas range begin only when the first argument is 1 and the second is 1 or 2. This
+    /// matches the other gas parameters, so the whole group appears and disappears together.
+    /// </summary>
+    public class meas_oxygen04_oxygen_concentration_gas_range_begin_of_range_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDFloatDataObject Result = DataObject as EDDFloatDataObject;
+			EDDEnumerated8DataObject trigger = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(trigger);
+			EDDEnumerated8DataObject trigger01 = _arguments[1] as EDDEnumerated8DataObject;
+			// Registering the second argument makes a change to it also rerun this rule.
+			calcInfo.CheckArgument(trigger01);
+
+			if (trigger.Value == 1 && (trigger01.Value == 1 || trigger01.Value == 2))
+            {
+				// Create visibility
+                Result.IsVisible = true;
+                Result.IsPrintable = true;
+            }
+            else
+            {
+				// Delete visibility
+                Result.IsVisible = false;
+                Result.IsPrintable = false;
+            }
+            // Reports the visibility change through Validity.
+            calcInfo.CheckAttribute(Result, "Validity");
+        }
+
+    }
+}

@@ -1,0 +1,36 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Keeps the begin of the saturation range visible and printable only for controlling values 1
+	/// and 2.
+	/// </summary>
+	public class meas_oxygen05_oxygen_saturation_range_begin_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject o0;
+			EDDEnumerated8DataObject o1;
+			o0 = DataObject as EDDFloatDataObject;
+			o1 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(o1);
+			if (o1.Value == 1 || o1.Value == 2)
+			{
+				o0.IsVisible = true;
+				o0.IsPrintable = true;
+			}
+			else
+			{
+				o0.IsVisible = false;
+				o0.IsPrintable = false;
+			}
+			// Re-checks Validity so the hidden or shown state reaches anything that depends on it.
+			calcInfo.CheckAttribute(o0, "Validity");
+		}
+	}
+}

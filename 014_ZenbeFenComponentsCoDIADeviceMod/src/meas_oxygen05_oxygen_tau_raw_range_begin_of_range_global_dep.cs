@@ -1,0 +1,39 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Begin of the raw decay range follows the same gate as the raw decay value: first argument 5
+	/// and second 1 or 2.
+	/// </summary>
+	public class meas_oxygen05_oxygen_tau_raw_range_begin_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject o0;
+			EDDEnumerated8DataObject o1;
+			EDDEnumerated8DataObject o2;
+			o0 = DataObject as EDDFloatDataObject;
+			o1 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(o1);
+			o2 = _arguments[1] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(o2);
+			if (o1.Value == 5 && (o2.Value == 1 || o2.Value == 2))
+			{
+				o0.IsVisible = true;
+				o0.IsPrintable = true;
+			}
+			else
+			{
+				o0.IsVisible = false;
+				o0.IsPrintable = false;
+			}
+			// Re-checks Validity so the result reaches dependants.
+			calcInfo.CheckAttribute(o0, "Validity");
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Rule for the partial pressure measurement status.
+	/// </summary>
+	public class meas_oxygen06_oxygen_partial_pressure_measurement_status_global_dep :AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated8DataObject thisObject = DataObject as EDDEnumerated8DataObject;
+
+			EDDEnumerated8DataObject arg00 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg00);
+
+			// Same 1-or-2 test as the main measurement rule, so the status appears with it.
+			if(arg00.Value == 1 || arg00.Value == 2)
+			{
+				thisObject.IsVisible = true;
+				thisObject.IsPrintable = true;
+			}
+			else
+			{
+				thisObject.IsVisible = false;
+				thisObject.IsPrintable = false;
+			}
+
+			// body end
+			calcInfo.CheckAttribute(thisObject, "Validity");
+		}
+	}
+}

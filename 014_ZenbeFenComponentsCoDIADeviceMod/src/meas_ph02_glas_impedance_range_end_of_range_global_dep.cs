@@ -1,0 +1,44 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DependencyHelper;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Input;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Output;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+/// <summary>
+/// Shows the range end value only in modes 3, 4, 5, 8 and 18; in other modes it is hidden and not
+/// printed.
+/// </summary>
+public class meas_ph02_glas_impedance_range_end_of_range_global_dep : AttributeDependency
+{
+	public override void DoCalculate(CalcInfo calcInfo)
+	{
+		var target = DataObject as EDDFloatDataObject;
+		var selector = _arguments[0] as EDDEnumerated8DataObject;
+		calcInfo.CheckArgument(selector);
+
+		// Must match the mode list of the range start rule, or only one range limit would be
+		// shown.
+		if (selector.Value == 3 || selector.Value == 4 || selector.Value == 5 || selector.Value == 8 || selector.Value == 18)
+		{
+			target.IsVisible = true;
+			target.IsPrintable = true;
+		}
+		else
+		{
+			target.IsVisible = false;
+			target.IsPrintable = false;
+		}
+
+		// Reports Validity as evaluated so the visibility change is propagated.
+		calcInfo.CheckAttribute(target, "Validity");
+
+	}
+
+}
+
+}

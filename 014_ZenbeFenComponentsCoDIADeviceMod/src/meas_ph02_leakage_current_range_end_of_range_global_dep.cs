@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DependencyHelper;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Input;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Output;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+/// <summary>
+/// Shows the range end only in modes 3, 4, 5, 8 and 18; any other mode hides it and keeps it out of
+/// printouts.
+/// </summary>
+public class meas_ph02_leakage_current_range_end_of_range_global_dep : AttributeDependency
+{
+	public override void DoCalculate(CalcInfo calcInfo)
+	{
+		var target = DataObject as EDDFloatDataObject;
+		var selector = _arguments[0] as EDDEnumerated8DataObject;
+		calcInfo.CheckArgument(selector);
+
+		// Keep identical to the range start rule so the two limits appear as a pair.
+		if (selector.Value == 3 || selector.Value == 4 || selector.Value == 5 || selector.Value == 8 || selector.Value == 18)
+		{
+			target.IsVisible = true;
+			target.IsPrintable = true;
+		}
+		else
+		{
+			target.IsVisible = false;
+			target.IsPrintable = false;
+		}
+
+		// Reports Validity as evaluated for the framework to propagate.
+		calcInfo.CheckAttribute(target, "Validity");
+
+	}
+
+}
+
+}

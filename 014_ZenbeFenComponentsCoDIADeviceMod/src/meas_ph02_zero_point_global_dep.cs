@@ -1,0 +1,40 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+  /// <summary>
+  /// Zero point is visible and printable only for first-argument codes 3, 4, 5, 8 or 18; for
+  /// example, code 5 shows it and code 0 hides it.
+  /// </summary>
+  public class meas_ph02_zero_point_global_dep: AttributeDependency
+  {     
+	public override void DoCalculate(CalcInfo calcInfo)
+    {      
+      EDDFloatDataObject ddo =  this.DataObject as EDDFloatDataObject;
+      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(arg0);						// must be done for all arguments that are checked within the calculation
+      if ((arg0.Value == 3) || (arg0.Value == 4) || (arg0.Value == 5) || (arg0.Value == 8) || (arg0.Value == 18))
+	  {
+		ddo.IsVisible = true;
+		ddo.IsPrintable = true;
+	  } 
+	  else 
+	  {
+		ddo.IsVisible = false;
+		// Printability is cleared with visibility so a hidden zero point does not appear in
+		// printouts.
+		ddo.IsPrintable = false;
+      }	 
+	  calcInfo.CheckAttribute(ddo, "Validity"); 									// to indicate, that the attribute "Validity" was set (or reset) in this calculation
+    }
+  }
+}

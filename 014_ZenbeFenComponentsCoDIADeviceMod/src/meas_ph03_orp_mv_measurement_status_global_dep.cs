@@ -1,0 +1,35 @@
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.DataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows the ORP mV measurement status only for the measurement types that show the ORP mV
+	/// value.
+	/// </summary>
+	public class meas_ph03_orp_mv_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+	
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject measurement_type = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(measurement_type);
+									
+			// Types 3, 4, 5, 8 and 18 show and print the status; all others hide it, the same as
+			// the value.
+			if(measurement_type.Value == 3 || measurement_type.Value == 4 || measurement_type.Value == 5 || measurement_type.Value == 8 || measurement_type.Value == 18	)
+			{																					
+    			dataObject.IsVisible = true;															
+				dataObject.IsPrintable = true;
+			}
+			else
+			{															
+				dataObject.IsVisible = false;																																										  
+				dataObject.IsPrintable = false;
+			}
+			calcInfo.CheckAttribute(dataObject, "Validity");	
+		}
+	}
+}

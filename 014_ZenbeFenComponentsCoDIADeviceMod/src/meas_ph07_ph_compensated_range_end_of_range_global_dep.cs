@@ -1,0 +1,40 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows or hides this range end, on screen and in print, by the sensor type held in the first
+	/// argument.
+	/// </summary>
+	public class meas_ph07_ph_compensated_range_end_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject _do = this.DataObject as EDDFloatDataObject;
+	
+			EDDEnumerated8DataObject arg1 = this._arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg1);
+	
+			// The list 3, 4, 5, 8, 18 must match the other pH channel rules, or fields of one
+			// group show apart.
+			if(arg1.Value == 3 || arg1.Value == 4 || arg1.Value == 5 || arg1.Value == 8 || arg1.Value == 18)
+			{
+				_do.IsVisible = true;
+				_do.IsPrintable = true;
+			}
+			else
+			{
+				_do.IsVisible = false;
+				_do.IsPrintable = false;
+			}
+			// Validity is checked only after both flags are set, so it sees the final state.
+			calcInfo.CheckAttribute(_do, "Validity");
+		}
+
+	}
+}

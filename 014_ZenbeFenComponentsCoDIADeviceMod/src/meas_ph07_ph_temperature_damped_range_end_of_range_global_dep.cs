@@ -1,0 +1,38 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows or hides the temperature range end by the sensor type held in the first argument.
+	/// </summary>
+	public class meas_ph07_ph_temperature_damped_range_end_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject _do = this.DataObject as EDDFloatDataObject;
+	
+			EDDEnumerated8DataObject arg1 = this._arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(arg1);
+	
+			// Must match the range start list, or the range shows only half.
+			if(arg1.Value == 3 || arg1.Value == 4 || arg1.Value == 5 || arg1.Value == 8 || arg1.Value == 18)
+			{
+				_do.IsVisible = true;
+				_do.IsPrintable = true;
+			}
+			else
+			{
+				_do.IsVisible = false;
+				_do.IsPrintable = false;
+			}
+			// Validity is checked once both flags are final.
+			calcInfo.CheckAttribute(_do, "Validity");
+		}
+
+	}
+}

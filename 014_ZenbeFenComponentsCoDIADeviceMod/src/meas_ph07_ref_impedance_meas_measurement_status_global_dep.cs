@@ -1,0 +1,45 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Dependencies of
+    /// meas_ph07_ref_impedance_meas_measurement_status_global
+    ///Validity:
+    /// </summary>
+	public class meas_ph07_ref_impedance_meas_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		/// <summary>
+		/// The same sensor-type rule as its sibling rules, applied to an 8-bit enumerated status.
+		/// The result object and the argument are both cast with as, so a wrongly typed object
+		/// comes through as null.
+		/// </summary>
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		   {
+		        EDDEnumerated8DataObject dataObjectResult = this.DataObject as EDDEnumerated8DataObject;
+		        EDDEnumerated8DataObject argument0 = _arguments[0] as EDDEnumerated8DataObject;
+		        calcInfo.CheckArgument(argument0);
+		        
+
+		        // Keep this list of codes identical to the sibling rules, or the status will show
+		        // without its value.
+		        if(argument0.Value == 3 ||argument0.Value == 4 ||argument0.Value == 5 ||argument0.Value == 8 ||argument0.Value == 18)
+		        {
+		             dataObjectResult.IsVisible = true;
+		             dataObjectResult.IsPrintable = true;
+		        }
+		        else
+		        {
+		             dataObjectResult.IsVisible = false;
+		             dataObjectResult.IsPrintable = false;
+		        }
+		        // This reports the Validity attribute to the framework after both flags have been
+		        // assigned.
+		        calcInfo.CheckAttribute(dataObjectResult, "Validity");
+		   }
+	}
+}

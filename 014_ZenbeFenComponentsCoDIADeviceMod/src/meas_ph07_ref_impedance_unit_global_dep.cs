@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Dependencies of
+    /// meas_ph07_ref_impedance_unit_global
+    ///Validity:
+    /// </summary>
+	public class meas_ph07_ref_impedance_unit_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		/// <summary>
+		/// Applies the sensor-type rule to the 16-bit unit enumeration itself. The measured-value
+		/// rule reads this same kind of object for its unit text.
+		/// </summary>
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		   {
+		        EDDEnumerated16DataObject dataObjectResult = this.DataObject as EDDEnumerated16DataObject;
+		        EDDEnumerated8DataObject argument0 = _arguments[0] as EDDEnumerated8DataObject;
+		        calcInfo.CheckArgument(argument0);
+		        
+
+		        // When the code is outside 3, 4, 5, 8 and 18, the unit selector is hidden along
+		        // with the value it describes.
+		        if(argument0.Value == 3 ||argument0.Value == 4 ||argument0.Value == 5 ||argument0.Value == 8 ||argument0.Value == 18)
+		        {
+		             dataObjectResult.IsVisible = true;
+		             dataObjectResult.IsPrintable = true;
+		        }
+		        else
+		        {
+		             dataObjectResult.IsVisible = false;
+		             dataObjectResult.IsPrintable = false;
+		        }
+		        // Visibility is the only attribute changed here.
+		        calcInfo.CheckAttribute(dataObjectResult, "Validity");
+		   }
+	}
+}

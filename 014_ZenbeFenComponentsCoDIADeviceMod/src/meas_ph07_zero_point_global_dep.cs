@@ -1,0 +1,47 @@
+using System.Runtime.CompilerServices;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.T_Function.WrapperType;
+using CoDIA.Extension.EDDDataTypes.T_Layout.WrapperType;
+using CoDIA.Extension.EDDDataTypes.T_Unit.WrapperType;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.ExecutionObjectBuilder;
+using CoDIA.Extension.Frameworks.ExecutionObjects.ExecutionAttributes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.ExecutionObjects;
+using CoDIA.Extension.Interfaces.Frameworks.ExecutionObjects.ExecutionAttributes;
+using CoDIA.Extension.Services;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Shows the zero-point reading only for the selector values tested below. Otherwise the
+    /// reading is hidden and left out of print.
+    /// </summary>
+    public class meas_ph07_zero_point_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject selection = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(selection);
+            // The same five values appear in every rule of this group. Change them in all, or
+            // related fields show apart. For example, 8 shows the reading and 6 hides it.
+            if ((selection.Value == 3 || selection.Value == 4) || selection.Value == 5 || selection.Value == 8 || selection.Value == 18)
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+           // Runs last, so it sees both flags as set for this selection.
+           calcInfo.CheckAttribute(dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Runtime.CompilerServices;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.T_Function.WrapperType;
+using CoDIA.Extension.EDDDataTypes.T_Layout.WrapperType;
+using CoDIA.Extension.EDDDataTypes.T_Unit.WrapperType;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.ExecutionObjectBuilder;
+using CoDIA.Extension.Frameworks.ExecutionObjects.ExecutionAttributes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.ExecutionObjects;
+using CoDIA.Extension.Interfaces.Frameworks.ExecutionObjects.ExecutionAttributes;
+using CoDIA.Extension.Services;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Copies the chosen unit's text onto the redox reading. The reading is then shown only for the
+    /// selector values tested below.
+    /// </summary>
+    public class meas_ph08_orp_mv_pv_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject selection = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(selection);
+			// Index 1 must hold the unit enumeration as a 16-bit enumeration. Any other type makes
+			// the cast null.
+			EDDEnumerated16DataObject eddEnumItem = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(eddEnumItem);
+            EnumListItem eddEnumList = eddEnumItem.GetCurrentItem();
+            // With no current item, the unit text stays as before rather than being cleared.
+            if (eddEnumList != null)
+            {
+                // Copied regardless of visibility, so the reading carries the current unit when it
+                // is shown again.
+                dataObject.Unit = eddEnumList.Description;
+            }
+            // For example, 8 shows the reading and 9 hides it. Both flags always change together.
+            if ((selection.Value == 3 || selection.Value == 4) || selection.Value == 5 || selection.Value == 8 || selection.Value == 18)
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+           calcInfo.CheckAttribute(dataObject, "Validity");
+			// Follows the copy, so it sees the new unit text.
+			calcInfo.CheckAttribute(dataObject, "Unit");
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    using global::CoDIA;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Context;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.ConventionObjectIntegration;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Processes.MenuStructure;
+    using global::CoDIA.Services.Frameworks.DataObjects.Constraints;
+
+    /// <summary>
+    /// Shows and prints this range begin only while the selector in argument 0 holds 12. No other
+    /// argument is read.
+    /// </summary>
+    public class meas_sac01_sac_khb_damped_range_begin_of_range_global_dep : AttributeDependency  
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject data = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject damped = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(damped);
+            
+            // Both branches set both flags, so they always agree. Any value but 12, such as 11 or
+            // 13, hides it and drops it from print.
+            if (damped.Value == 12)
+            {
+                data.IsVisible = true;
+                data.IsPrintable = true;
+            }
+            else
+            {
+                data.IsVisible = false;
+                data.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(data, "Validity");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
+using CoDIA.Extension.Interfaces.Services.Framework;
+using CoDIA.Extension.Interfaces.Enums;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.DataTypes.Nonspecific;
+using CoDIA.Extension.Enums;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Status of the damped sac value; visible and printable only when the selector argument is
+    /// exactly 12.
+    /// </summary>
+    public class meas_sac02_sac_sac_damped_measurement_status_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // DataObject must be an EDDEnumerated8DataObject; as yields null for any other type.
+            EDDEnumerated8DataObject tracedDataObject = DataObject as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject param0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(param0);
+            if (param0.Value == (byte)12)
+            {
+                // Both flags take the same value, so the status is never printed while hidden.
+                tracedDataObject.IsVisible = true;
+                tracedDataObject.IsPrintable = true;
+            }
+            else
+            {
+                tracedDataObject.IsVisible = false;
+                tracedDataObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(tracedDataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
+using CoDIA.Extension.Interfaces.Services.Framework;
+using CoDIA.Extension.Interfaces.Enums;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.DataTypes.Nonspecific;
+using CoDIA.Extension.Enums;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Lower range limit of the damped temperature value; visible only while the selector argument
+    /// equals 12.
+    /// </summary>
+    public class meas_sac02_sac_temperature_damped_range_begin_of_range_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // DataObject must be an EDDFloatDataObject; as gives null for any other type.
+            EDDFloatDataObject tracedDataObject = DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject param0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(param0);
+            if (param0.Value == (byte)12)
+            {
+                // Printing follows visibility, so a hidden limit is never printed.
+                tracedDataObject.IsVisible = true;
+                tracedDataObject.IsPrintable = true;
+            }
+            else
+            {
+                tracedDataObject.IsVisible = false;
+                tracedDataObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(tracedDataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <Description>
+	/// Calculation of VALIDITY of ai_ubt10_damped, based on ai_transmission_function_type
+	/// </Description>
+	public class meas_sac02_sac_ubt10_damped_range_begin_of_range_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// This ubt10 value is driven by the transmission function type, not by a function type of
+		/// its own, and is shown only for 12.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject ai_ubt10_damped = DataObject as EDDFloatDataObject;
+			EDDEnumerated8DataObject ai_transmission_function_type = _arguments[0] as EDDEnumerated8DataObject;
+			// The argument at index 0 is checked before its Value is read.
+			calcInfo.CheckArgument(ai_transmission_function_type);
+				if (ai_transmission_function_type.Value == 12)  // User-defined damped
+				{
+					/// unhide limits, range, unit
+					ai_ubt10_damped.IsVisible = true;
+					ai_ubt10_damped.IsPrintable = true;
+				}
+				else
+				{
+					/// hide limits, range, unit
+					ai_ubt10_damped.IsVisible = false;
+					ai_ubt10_damped.IsPrintable = false;
+				}
+			
+			// Validity is reported once both flags are set.
+			calcInfo.CheckAttribute(ai_ubt10_damped, "Validity");
+		}
+	}
+}

@@ -1,0 +1,46 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    
+    public class meas_sac03_sac_temperature_damped_pv_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            //Required DataObject
+            //--------------------
+            EDDFloatDataObject target = this.DataObject as EDDFloatDataObject;
+
+            //Required Arguments
+            //--------------------
+            EDDEnumerated8DataObject validity = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(validity);
+
+            EDDEnumerated16DataObject unit = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unit);
+
+            //Calculation
+            //--------------------
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _string = unit.GetCurrentItem();
+
+            if (_string != null)
+            {
+                    target.Unit = _string.Description;
+            }
+
+            if((validity).Value == 12)
+            {
+                 target.IsVisible = true;
+                target.IsPrintable = true;
+            }
+            else
+            {
+                 target.IsVisible = false;
+                target.IsPrintable = false;
+            }
+
+            calcInfo.CheckAttribute(target, "Validity");
+            calcInfo.CheckAttribute(target, "Unit");
+        }
+    }
+}

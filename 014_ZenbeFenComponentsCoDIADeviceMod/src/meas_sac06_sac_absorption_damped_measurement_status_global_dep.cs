@@ -1,0 +1,38 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.DataObjects.UiInfo;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Infrastructure;
+    using CoDIA.Services;
+    
+    /// <summary>
+    /// Measurement status enumeration, shown and printed only when the first argument equals 12.
+    /// Every other code hides it.
+    /// </summary>
+    public class meas_sac06_sac_absorption_damped_measurement_status_global_dep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject thisObject = this.DataObject as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject argument_0 = this._arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(argument_0);
+            // Exact match only: the comparison is against 12 alone, not a range of codes.
+            if (argument_0.Value == 12)
+            {
+                thisObject.IsVisible = true;
+                thisObject.IsPrintable = true;
+            }
+            else
+            {
+                thisObject.IsVisible = false;
+                thisObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(thisObject, "Validity");
+        }
+    }
+}

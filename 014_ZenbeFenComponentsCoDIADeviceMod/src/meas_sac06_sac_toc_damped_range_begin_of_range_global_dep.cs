@@ -1,0 +1,65 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Enums;
+using CoDIA.BasicDataTypes.Functions;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ReferenceResolving;
+using CoDIA.Extension.EDDDataTypes.Services;
+using CoDIA.Extension.EDDDataTypes.Variables;
+using CoDIA.Extension.EDDDataTypes.Variables.Local;
+using CoDIA.Extension.EDDDataTypes.Variables.Local.ObjectVariables;
+
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.Rules.DataObjects.Context;
+using CoDIA.Extension.Frameworks.Rules.DataObjects.Context.Builders;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjects.Menus;
+using CoDIA.Extension.Frameworks.DataObjects.Validators;
+using CoDIA.Extension.Frameworks.DataObjects.Initializer;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+using DF32509.FFDataTypes.CFF.DD.Basic;
+using DF32509.FFDataTypes.CFF.DD.BFS;
+using DF32509.FFDataTypes.CFF.DD.Complex;
+using DF32509.FFDataTypes.CFF.DD.MCS;
+using DF32509.FFDataTypes.CFF.DD.RCS;
+using DF32509.FFDataTypes.CFF.DD.STR;
+using DF32509.FFDataTypes.CFF.DD.VCS;
+using DF32509.FFDataTypes.CFF.DD.VIF;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Shows the begin-of-range limit of the damped toc value only for selector value 12.
+	/// </summary>
+	public class meas_sac06_sac_toc_damped_range_begin_of_range_global_dep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+
+			EDDEnumerated8DataObject argument777 = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(argument777);
+
+			// This is an exact match on 12. Every other selector value, including 0, hides the
+			// limit.
+			if( argument777.Value == 12 )
+			{
+				dataObject.IsVisible = true;
+				dataObject.IsPrintable = true;
+			}
+			else
+			{
+				dataObject.IsVisible = false;
+				// Printing is switched off together with visibility, so hidden limits stay out of
+				// printouts.
+				dataObject.IsPrintable = false;
+			}
+
+			// This is called after the flags on both paths, so the Validity check sees the values
+			// just set.
+			calcInfo.CheckAttribute(dataObject, "Validity");
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Types;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Logic to calculate dependency in group DeviceApplicationModule
+	/// </summary>
+	public class meas_sac07_sac_toc_damped_range_begin_of_range_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// Checks if DataObject with arguments is in a correct state
+		/// </summary>
+		/// <param name="calcInfo"></param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			#region Diagnostic
+			// The begin of range is a float value whose only rule is its visibility; it takes no
+			// unit argument.
+			EDDFloatDataObject dataObjectTOCDampedBOR_SAC07 = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated8DataObject argumentTOCDampedActivate_SAC07 = _arguments[0] as EDDEnumerated8DataObject;
+		
+			//Check whether if there is arguments
+			calcInfo.CheckArgument(argumentTOCDampedActivate_SAC07);
+			
+			// The value 12 of the TOC damping switch is the only state that shows this limit.
+			bool activated = (argumentTOCDampedActivate_SAC07.Value == 12)?true:false;
+			
+			// Hidden and unprintable together whenever damping is not switched on.
+			dataObjectTOCDampedBOR_SAC07.IsVisible = activated;
+			dataObjectTOCDampedBOR_SAC07.IsPrintable = activated;
+
+			//Check whether if there is a dependency for the data
+			calcInfo.CheckAttribute(dataObjectTOCDampedBOR_SAC07, "Validity");
+
+
+			
+
+
+			#endregion
+		}
+		#region Private methods
+		#endregion
+	}
+}

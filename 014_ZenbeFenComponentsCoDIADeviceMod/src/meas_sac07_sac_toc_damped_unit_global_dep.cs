@@ -1,0 +1,59 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Types;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Logic to calculate dependency in group DeviceApplicationModule
+	/// </summary>
+	public class meas_sac07_sac_toc_damped_unit_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// Checks if DataObject with arguments is in a correct state
+		/// </summary>
+		/// <param name="calcInfo"></param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			#region Diagnostic
+			// The unit field itself is a 16-bit enumeration; an 8-bit object here would cast to
+			// null.
+			EDDEnumerated16DataObject dataObjectTOCDampedUnit_SAC07 = this.DataObject as EDDEnumerated16DataObject;
+			// Argument 0 is the TOC damping switch, the same one that drives the TOC value and its
+			// limits.
+			EDDEnumerated8DataObject argumentTOCDampedActivate_SAC07 = _arguments[0] as EDDEnumerated8DataObject;
+		
+			//Check whether if there is arguments
+			calcInfo.CheckArgument(argumentTOCDampedActivate_SAC07);
+			
+			// The unit selection is offered only while the switch holds 12.
+			bool activated = (argumentTOCDampedActivate_SAC07.Value == 12)?true:false;
+			
+			// The unit is hidden together with its value, so no orphaned unit appears when damping
+			// is off.
+			dataObjectTOCDampedUnit_SAC07.IsVisible = activated;
+			dataObjectTOCDampedUnit_SAC07.IsPrintable = activated;
+
+			//Check whether if there is a dependency for the data
+			calcInfo.CheckAttribute(dataObjectTOCDampedUnit_SAC07, "Validity");
+
+
+			
+
+
+			#endregion
+		}
+		#region Private methods
+		#endregion
+	}
+}

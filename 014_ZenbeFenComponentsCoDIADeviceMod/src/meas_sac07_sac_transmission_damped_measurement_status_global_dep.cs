@@ -1,0 +1,56 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Types;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+	/// <summary>
+	/// Logic to calculate dependency in group DeviceApplicationModule
+	/// </summary>
+	public class meas_sac07_sac_transmission_damped_measurement_status_global_dep : AttributeDependency
+	{
+		/// <summary>
+		/// Checks if DataObject with arguments is in a correct state
+		/// </summary>
+		/// <param name="calcInfo"></param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			#region Diagnostic
+			// The transmission status is an 8-bit enumeration; argument 0 is the transmission
+			// damping switch.
+			EDDEnumerated8DataObject dataObjectTransmissionDampedMeasurementStatus_SAC07 = this.DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject argumentTransmissionDampedActivate_SAC07 = _arguments[0] as EDDEnumerated8DataObject;
+		
+			//Check whether if there is arguments
+			calcInfo.CheckArgument(argumentTransmissionDampedActivate_SAC07);
+			
+			// Only the value 12 shows the status; every other value, including undefined ones,
+			// hides it.
+			bool activated = (argumentTransmissionDampedActivate_SAC07.Value == 12)?true:false;
+			
+			// Both flags are set from one boolean so the screen and the printout never disagree.
+			dataObjectTransmissionDampedMeasurementStatus_SAC07.IsVisible = activated;
+			dataObjectTransmissionDampedMeasurementStatus_SAC07.IsPrintable = activated;
+
+			//Check whether if there is a dependency for the data
+			calcInfo.CheckAttribute(dataObjectTransmissionDampedMeasurementStatus_SAC07, "Validity");
+
+
+			
+
+
+			#endregion
+		}
+		#region Private methods
+		#endregion
+	}
+}

@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.General;
+    
+    
+    /// <summary>
+    /// Visible and printable only when the first argument is 1 and the second is 13 together;
+    /// otherwise it is hidden and left out of printing.
+    /// </summary>
+    public class meas_uis04_uis_turbidity_measurement_status_global_dep : AttributeDependency {
+        
+        public override void DoCalculate(CalcInfo calcInfo) {
+            EDDEnumerated8DataObject dataObject = (this.DataObject as EDDEnumerated8DataObject);
+
+            EDDEnumerated8DataObject param0 = (_arguments[0] as EDDEnumerated8DataObject);
+            calcInfo.CheckArgument((IDataObjectBase)(param0));
+
+            EDDEnumerated8DataObject param1 = (_arguments[1] as EDDEnumerated8DataObject);
+            // Registering both arguments means a change to either one re-runs the visibility
+            // decision.
+            calcInfo.CheckArgument((IDataObjectBase)(param1));
+            #region HiddenModuleAttribute
+            // Both values must match together; one match alone still hides the status.
+            if (((param0.Value == 1) 
+                        && (param1.Value == 13))) {
+                dataObject.IsVisible =true;
+                dataObject.IsPrintable =true;
+            }
+            else
+            {
+                dataObject.IsVisible =false;
+                dataObject.IsPrintable =false;
+            }
+            #endregion
+            // Checked after the flags are written, so the check sees the result of this run.
+            calcInfo.CheckAttribute((IDataObjectBase)(dataObject), "Validity");
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    
+    
+    /// <summary>
+    /// Shows the state of relay channel 3, placing the status at index 0 before the value at index
+    /// 1.
+    /// </summary>
+    internal class online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03_MenuItemList : IEDDMenuItemsListProvider {
+        
+        /// <summary>
+        /// The class name begins in lower case even though the file name has capitals, so look it
+        /// up by the class name.
+        /// </summary>
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem(0, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.outputrelay03.outputrelay03_relay_state_status"),
+                    new ParameterMenuListItem(1, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.outputrelay03.outputrelay03_relay_state_value")};
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.List;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    /// <summary>
+    /// Maps the module number attached to a current diagnostic onto a display text. Numbers 0 to 7
+    /// are module slots, and 8 to 10 name the sampler, the software and the analyzer.
+    /// </summary>
+    public class pb_current_diag_modul_Enumerated8 : IEDDEnumerationListProvider
+    {
+        public enum pb_current_diag_modul_Enumerated8_List : uint
+        {
+            E_FBD_Module0= 0,
+            E_FBD_Module1= 1,
+            E_FBD_Module2= 2,
+            E_FBD_Module3= 3,
+            E_FBD_Module4= 4,
+            E_FBD_Module5= 5,
+            E_FBD_Module6= 6,
+            E_FBD_Module7= 7,
+            E_FBD_FMSY1 = 8,
+            E_FBD_Software = 9,
+            E_FBD_FXAB1 = 10,
+        }
+
+        /// <summary>
+        /// Builds a new list on every call, so callers may keep or change the list they receive.
+        /// The first argument of each item is its position in the list, and the second is the
+        /// device value. In this list the two are equal.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            EnumItemsList result;
+            IEnumListItem[] items = new IEnumListItem[]
+            {
+                new EnumListItem(0, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module0, new LocalizedString("DeviceModelResources","DiagTextSlotNumber1","66c262c8-ebfb-492d-aa10-fdeb8116b914","Slot 1","Slot 1")) ,
+                new EnumListItem(1, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module1, new LocalizedString("DeviceModelResources","DiagTextSlotNumber1","66c262c8-ebfb-492d-aa10-fdeb8116b914","Slot 1","Slot 1")) ,
+                new EnumListItem(2, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module2, new LocalizedString("DeviceModelResources","DiagTextSlotNumber2","18624bc2-eb2f-49eb-9c56-d7c59517b2a4","Slot 2","Slot 2")) ,
+                new EnumListItem(3, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module3, new LocalizedString("DeviceModelResources","DiagTextSlotNumber3","f08fc25d-6739-4424-8046-a2ee3b6df82f","Slot 3","Slot 3")) ,
+                new EnumListItem(4, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module4, new LocalizedString("DeviceModelResources","DiagTextSlotNumber4","a668ee41-eb51-43f5-8293-531019246e8e","Slot 4","Slot 4")) ,
+                new EnumListItem(5, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module5, new LocalizedString("DeviceModelResources","DiagTextSlotNumber5","91ee7767-66b6-4d08-8be6-ce1e77591830","Slot 5","Slot 5")) ,
+                new EnumListItem(6, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module6, new LocalizedString("DeviceModelResources","DiagTextSlotNumber6","a84f3136-e582-46fe-8ccb-416f3e5a215f","Slot 6","Slot 6")) ,
+                new EnumListItem(7, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Module7, new LocalizedString("DeviceModelResources","DiagTextSlotNumber7","870114e3-1ce5-4805-92cc-987252c9835c","Slot 7","Slot 7")) ,
+                new EnumListItem(8, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_FMSY1, new LocalizedString("DeviceModelResources","Sampler","22b0d654-42f1-4e54-a54e-c925d9d0e087","Sampler","Sampler")) ,
+                new EnumListItem(9, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_Software, new LocalizedString("DeviceModelResources","Software","0ae94003-0f03-4710-b8bb-509ae3520c41","Software","Software")) ,
+                new EnumListItem(10, (uint)pb_current_diag_modul_Enumerated8_List.E_FBD_FXAB1, new LocalizedString("DeviceModelResources","Analyzer","7c90ee0f-212c-4c48-ae1c-bc67ba0c84d6","Analyzer","Analyzer")) ,
+            };
+
+            // Item order fixes the display order. A new member needs both an enum entry and an
+            // item here, or it will have no display text.
+            result = new EnumItemsList(items);
+
+            return result;
+        }
+    }
+}

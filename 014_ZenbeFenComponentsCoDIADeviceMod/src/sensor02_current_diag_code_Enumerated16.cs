@@ -1,0 +1,415 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
+{
+    public partial class sensor02_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    {
+        /// <summary>
+        /// The class keeps no state, so the enum nested in it carries the whole mapping from
+        /// numeric diagnostic code to readable name.
+        /// </summary>
+        public sensor02_current_diag_code_Enumerated16()
+        {
+        }
+
+        #region IEDDEnumerationListProvider Members
+
+        /// <summary>
+        /// The underlying type is uint so that any code reported by the device can be cast straight
+        /// to this enum. A code with no matching member still converts without error but has no
+        /// name, so callers looking up a name must handle an undefined value.
+        /// </summary>
+        public enum sensor02_current_diag_code_Enumerated16_List : uint
+        {
+            /// <summary>
+            /// The values are device diagnostic codes, not positions in a list, so the gaps between
+            /// them are intended. Inserting a member never renumbers the others, but changing an
+            /// existing number would attach the wrong name to every code reported with it.
+            /// </summary>
+            Sensor_unknown = 2u,
+            Sensor_problem = 4u,
+            InvalidSensorData = 5u,
+            SensorScan = 10u,
+            SensorCannotBeWritten = 12u,
+            WrongSensorType = 13u,
+            SensorNotReady = 18u,
+            Sensor_DiagTempSensorDefect = 22u,
+            /// <summary>
+            /// Sensor_broken (61) and Sensor_connect (62) sit 200 below ElectronicsModuleBroken
+            /// (261) and Module_connect (262), so the sensor and module cases of one condition keep
+            /// matching low digits.
+            /// </summary>
+            Sensor_broken = 61u,
+            Sensor_connect = 62u,
+            Initialization = 81u,
+            SensorNoCommunication = 100u,
+            Sensor_incompatible = 101u,
+            CalTimer = 102u,
+            Calib_alarm = 103u,
+            CalValid_Alarm = 104u,
+            CalValid_Warn = 105u,
+            SensorCheckFailure = 106u,
+            Calib_active = 107u,
+            Steril_warn = 108u,
+            Steril_cap_warn = 109u,
+            ChannelInitialisationError = 110u,
+            TempOffsetUpperLimitAlarm = 114u,
+            TempOffsetLowerLimitAlarm = 115u,
+            TempSlopeUpperLimitAlarm = 116u,
+            TempSlopeLowerLimitAlarm = 117u,
+            Sensor_DiagGlassSCSBreakage = 118u,
+            Sensor_DiagGlassSCSWarning = 119u,
+            Sensor_DiagReferenceSCSBreakage = 120u,
+            Sensor_DiagReferenceSCSWarning = 121u,
+            /// <summary>
+            /// The _u and _o suffixes pair a lower and an upper limit for one quantity. An alarm
+            /// and a warning exist for each side, so 122 to 125 are four distinct codes and must
+            /// not be merged.
+            /// </summary>
+            Glas_Impedance_Alarm_u = 122u,
+            Glas_Impedance_Warn_u = 123u,
+            Glas_Impedance_Alarm_o = 124u,
+            Glas_Impedance_Warn_o = 125u,
+            SCC_bad = 126u,
+            SCC_sufficient = 127u,
+            Sensor_DiagLeakageCurrentAlarm = 128u,
+            Sensor_DiagLeakageCurrentWarn = 129u,
+            Sensor_DiagContentsUncertain = 130u,
+            Sensor_DiagTauUnderrange = 131u,
+            Sensor_DiagTauOverrange = 132u,
+            Sensor_DiagNoDecay = 133u,
+            Sensor_DiagNoAmplitude = 134u,
+            Sensor_DiagTempUnderrange = 135u,
+            Sensor_DiagTempOverrange = 136u,
+            Sensor_DiagNoLEDVoltage = 137u,
+            Sensor_DiagNoLEDCurrent = 138u,
+            Sensor_DiagDynamicsError = 140u,
+            Sensor_DiagPolarisationWarning = 141u,
+            Sensor_DiagNoCondIndication = 142u,
+            Sensor_DiagCondSensorDefect = 143u,
+            Sensor_DiagCondValueOutOfRange = 144u,
+            Sensor_DiagTempValueOutOfRange = 146u,
+            Sensor_DiagSendCoilCurrOverrng = 147u,
+            Sensor_DiagSendCoilCurrUnderrng = 148u,
+            Sensor_DiagLEDError = 149u,
+            Sensor_DiagElectronicTestADC = 150u,
+            Sensor_DiagSensorPollutionDegr = 151u,
+            SensorAirSetNotCalibrated = 152u,
+            Sensor_DiagFlashLampDefect = 153u,
+            SensorCondCellConstNotCalibrated = 154u,
+            Sensor_DiagAnalogEvalError = 155u,
+            Sensor_DiagHeavyOrgPollution = 156u,
+            Sensor_DiagFilterChange = 157u,
+            Sensor_DiagMeasValueInvalid = 158u,
+            Sensor_DiagMeasValueUncertain = 159u,
+            Sensor_DiagNoCalibrationData = 160u,
+            Sensor_DiagFilterChangeAlarm = 161u,
+            InstFactorLowerLimitAlarm = 162u,
+            InstFactorUpperLimitAlarm = 163u,
+            SensorCondTempNotCalibrated = 164u,
+            PolarisationWarning = 168u,
+            Optime_o200mgl_Warn = 169u,
+            Optime_u50mgl_Warn = 170u,
+            DiagFlashLampChange = 171u,
+            Sensor_DiagLossOfSignal = 172u,
+            Sensor_DiagLevelFailure = 173u,
+            Sensor_DiagTurbidityFailure = 174u,
+            Sensor_DiagWiperFailure = 175u,
+            Optime_100nA_Warn = 176u,
+            Optime_20nA_Warn = 177u,
+            Optime_15C_Warn = 178u,
+            Optime_o300m_Warn = 179u,
+            Optime_b300m_Warn = 180u,
+            Optime_25us_Warn = 181u,
+            Optime_40us_Warn = 182u,
+            Optime_15nA_Warn = 183u,
+            Optime_30nA_Warn = 184u,
+            Optime_50nA_Warn = 185u,
+            Optime_160nA_Warn = 186u,
+            Optime_80C100nS_wn = 187u,
+            Optime_Below5C_Warn = 188u,
+            Optime_5C_Warn = 189u,
+            Optime_25C_Warn = 190u,
+            Optime_30C_Warn = 191u,
+            Optime_40C_Warn = 192u,
+            Optime_80C_Warn = 193u,
+            Optime_100C_Warn = 194u,
+            Optime_120C_wn = 195u,
+            Optime_125C_wn = 196u,
+            Optime_140C_wn = 197u,
+            Optime_150C_wn = 198u,
+            /// <summary>
+            /// Op_time_Warn (199) closes the run of operating-time warnings that starts at 169.
+            /// Each of those warnings has its own code, so a new threshold needs a new number
+            /// rather than reuse of one in this run.
+            /// </summary>
+            Op_time_Warn = 199u,
+            Selftest_active = 202u,
+            SimulationActive = 215u,
+            HoldActive = 216u,
+            Internal_Device_Err_Reset = 241u,
+            Incompatible_SW = 242u,
+            Internal_Device_Err_NO_Reset = 243u,
+            ElectronicsModuleBroken = 261u,
+            Module_connect = 262u,
+            Incompatible_HW = 263u,
+            Software_update_success = 284u,
+            Software_update_error = 285u,
+            Battery_low = 302u,
+            ModuleDataIncomplete = 304u,
+            DiagPowerManagement = 305u,
+            Software = 306u,
+            Sampler_Temp = 310u,
+            Sampler_Temp2 = 311u,
+            Sampler_Temp3 = 312u,
+            Sampler_LF2 = 313u,
+            Sampler_AirLeak = 314u,
+            Sampler_Cooling = 315u,
+            Sampler_Heating = 316u,
+            Sampler_LF1Dirty = 317u,
+            Sampler_LF1ShortCircuit = 318u,
+            Sampler_LF2Dirty = 319u,
+            Sampler_LF2ShortCircuit = 320u,
+            Sampler_CapSensBroken = 321u,
+            Sampler_ProgPartRead = 322u,
+            Sampler_ProgPartWrite = 323u,
+            Sampler_ProgPartDelete = 324u,
+            Sampler_ProgPartListRead = 325u,
+            Sampler_VacuumPumpStart = 326u,
+            Sampler_AirmanagerTimeout = 327u,
+            Sampler_DistLeverTimeout = 328u,
+            Sampler_PumpOverCurrent = 329u,
+            Sampler_VacuumPumpStop = 330u,
+            Sampler_PerPumpStart = 331u,
+            Sampler_PerPumpStop = 332u,
+            Sampler_PSensBroken = 333u,
+            Sampler_HeatingBroken = 334u,
+            Sampler_FanBroken = 335u,
+            Sampler_TubeAge_Warning = 337u,
+            Sampler_TubeAge_Alarm = 338u,
+            Sampler_LF_Warning = 339u,
+            Sampler_LF_Alarm = 340u,
+            Sampler_PowerFail = 343u,
+            Sampler_Pause = 344u,
+            /// <summary>
+            /// Normal time (345) and summer time (346) are separate codes, so a reader has to treat
+            /// either of them as a clock-mode state.
+            /// </summary>
+            Sampler_DSTime_Normal = 345u,
+            Sampler_DSTime_Summer = 346u,
+            Sampler_SamplingTimeout = 347u,
+            Sampler_ProgRead = 348u,
+            Sampler_ProgWrite = 349u,
+            Sampler_Check_USVBattery = 350u,
+            Sampler_ProgDelete = 351u,
+            Sampler_ProgListRead = 352u,
+            Sampler_BottleFull = 353u,
+            Sampler_NoEmptyBottle = 354u,
+            Sampler_StartPast = 355u,
+            Sampler_SampleVolumeTooLarge = 356u,
+            Sampler_SampleQueueFull = 357u,
+            Sampler_InputUnavSensRem = 358u,
+            Sampler_EmptyingError = 359u,
+            Analyzer_Cooling_Heating_Module = 360u,
+            Analyzer_CoolingHeatingBroken = 361u,
+            Photometer_TempHigh = 362u,
+            Photometer_TempLow = 363u,
+            Analyzer_Liquidmanager_Lineardrive_Timeout = 364u,
+            PhotometerNoCommunication = 365u,
+            Dosing_unit_failure = 366u,
+            Sample_preparation_connect = 367u,
+            Reactor_temperature_low = 368u,
+            Reactor_temperature_high = 369u,
+            InternalVoltageOutOfRange = 370u,
+            Dosing_failure = 372u,
+            ElectronicTemperatureTooHigh = 373u,
+            Sensor_DiagMissingMeasTelegram = 374u,
+            Sampler_SelfEmptyingNo4R = 375u,
+            Overfill_check_waste_canister_warning = 376u,
+            Overfill_check_waste_canister_alarm = 377u,
+            Safety_cover_open = 378u,
+            Safety_cover_failure = 379u,
+            Analyzer_Reactor_temperature_sensor_defective = 380u,
+            Analyzer_Valve_defective = 381u,
+            /// <summary>
+            /// Codes in the 400s name states and actions of the device itself, such as an active
+            /// heartbeat, parameterisation or backup, rather than faults of the sensor.
+            /// </summary>
+            Reset_to_default = 401u,
+            HeartbeatActive = 403u,
+            ServiceIPActive = 405u,
+            ParamActive = 406u,
+            DiagActive = 407u,
+            Calib_aborted = 408u,
+            Writing_backup = 412u,
+            Reading_backup = 413u,
+            LowerLimitCurrentOutput = 460u,
+            UpperLimitCurrentOutput = 461u,
+            PVNotStable = 500u,
+            TempNotStable = 501u,
+            No_text_catalog = 502u,
+            Lang_change_failed = 503u,
+            /// <summary>
+            /// The zero and slope calibration warnings use odd numbers with a gap of two, for
+            /// example 505 then 507. The even numbers between them are not members, so a lookup of
+            /// 506 finds no name.
+            /// </summary>
+            Zero_Warn_up = 505u,
+            Zero_Warn_lo = 507u,
+            Slope_Warn_lo = 509u,
+            Slope_Warn_up = 511u,
+            Zero_Warn = 513u,
+            OpPnt_Warn_upper = 515u,
+            OpPnt_Warn_lower = 517u,
+            Delta_slope_warn = 518u,
+            Delta_zero_warn = 520u,
+            Delta_op_warn = 522u,
+            LogbookFilled80Percent = 530u,
+            LogbookFilled100Percent = 531u,
+            License_error = 532u,
+            Electrolyte_counter_warn = 534u,
+            Calib_cap_warn = 535u,
+            ParamSaveFailed = 540u,
+            ParamLoadOK = 541u,
+            ParamLoadFailed = 542u,
+            ParamLoadAbort = 543u,
+            ParamSetFactoryDefaultOK = 544u,
+            ParamSetFactoryDefaultFailed = 545u,
+            /// <summary>
+            /// The limit codes come in adjacent pairs, lower then upper, from 550 to 561. A check
+            /// that tests a code against 550 through 561 therefore covers exactly these twelve
+            /// members.
+            /// </summary>
+            ConcTempLowerLimit = 550u,
+            ConcTempUpperLimit = 551u,
+            ConcKappaLowerLimit = 552u,
+            ConcKappaUpperLimit = 553u,
+            ConcLowerLimit = 554u,
+            ConcUpperLimit = 555u,
+            CondTempLowerLimit = 556u,
+            CondTempUpperLimit = 557u,
+            CondKappaLowerLimit = 558u,
+            CondKappaUpperLimit = 559u,
+            CondKappaCompLowerLimit = 560u,
+            CondKappaCompUpperLimit = 561u,
+            Analyzer_SP_config = 565u,
+            Analyzer_FilterMatChange = 714u,
+            Analyzer_Calibration_Warning = 715u,
+            Analyzer_CalFail_uncertain = 716u,
+            Photometer_Defect = 717u,
+            Photometer_DiagPollutionDegr_Warn = 718u,
+            Photometer_DiagPollutionDegr_Alarm = 719u,
+            Membrane_Change = 720u,
+            /// <summary>
+            /// The reference impedance codes 722 to 725 are the glass impedance codes 122 to 125
+            /// plus 600, and they use the same alarm and warning order with the same _u and _o
+            /// suffixes.
+            /// </summary>
+            Reference_Impedance_Alarm_u = 722u,
+            Reference_Impedance_Warn_u = 723u,
+            Reference_Impedance_Alarm_o = 724u,
+            Reference_Impedance_Warn_o = 725u,
+            Consumables_warn = 726u,
+            Consumables_alarm = 727u,
+            Count_cleaner_warn = 728u,
+            SamplePreparationFilterChange = 729u,
+            SamplePreparation_CleanerWarn = 730u,
+            LeakageSensor = 731u,
+            Count_wear_alarm = 732u,
+            Count_wear_warn = 733u,
+            Sensor_Cond_4pole_sensor_break = 740u,
+            DiagFlashLampChange_Alarm = 771u,
+            LampIntensityWarning = 772u,
+            LampIntensityAlarm = 773u,
+            LampBroken = 774u,
+            Out_of_Temp_range = 832u,
+            Out_of_op_range = 841u,
+            High_MV_alarm = 842u,
+            Low_MV_alarm = 843u,
+            Sensor_DiagValueOutOfSpec = 844u,
+            Sampler_MinimumFlow = 903u,
+            PCS_Alarm = 904u,
+            Cation_exchanger_bad_configuration = 906u,
+            Cation_exchanger_limit_violation = 907u,
+            Cation_exchanger_residual_capacity_warning = 908u,
+            Cation_exchanger_capacity_exhausted = 909u,
+            LimitSwitchOn = 910u,
+            USP645_alarm = 914u,
+            USP645_warning = 915u,
+            Certificate_expired = 916u,
+            Sampler_NoMedium_Peristaltic = 920u,
+            Sampler_ReedContact = 921u,
+            Sampler_Gasket_Warning = 922u,
+            Sampler_Gasket_Alarm = 923u,
+            Sampler_Inline_ProximityProbePairFailure = 924u,
+            Sampler_Inline_ProximityProbeSamplingFailure = 925u,
+            Sampler_Inline_ProximityProbeDosingFailure = 926u,
+            Sampler_WinterOperation = 927u,
+            Sampler_HoseBlocked = 928u,
+            Sampler_InputUnavSensConn = 929u,
+            Sampler_NoMedium = 930u,
+            Analyzer_LimitSamplingTime = 931u,
+            Analyzer_PVB_Cleaning_failure = 932u,
+            High_temp_warn = 934u,
+            Low_temp_warn = 935u,
+            SamplePreparation_Out_of_Temp_range = 936u,
+            Controller_controlled_variable = 937u,
+            Controller_Setpoint = 938u,
+            Controller_Disturbance = 939u,
+            Analyzer_MV_spec_warn = 940u,
+            Analyzer_MV_spec_alarm = 941u,
+            High_MV_warning = 942u,
+            Low_MV_warning = 943u,
+            Sensor_Range = 944u,
+            /// <summary>
+            /// HoldActive_Ch1 to HoldActive_Ch8 are 950 plus the channel number, so channel 3 maps
+            /// to 953. The general HoldActive code (216) stays separate from these eight.
+            /// </summary>
+            HoldActive_Ch1 = 951u,
+            HoldActive_Ch2 = 952u,
+            HoldActive_Ch3 = 953u,
+            HoldActive_Ch4 = 954u,
+            HoldActive_Ch5 = 955u,
+            HoldActive_Ch6 = 956u,
+            HoldActive_Ch7 = 957u,
+            HoldActive_Ch8 = 958u,
+            AuxiliaryVoltageError = 960u,
+            /// <summary>
+            /// DiagnosticModule1 to DiagnosticModule8 are 960 plus the module number, so module 5
+            /// maps to 965. Code 960 itself is AuxiliaryVoltageError, not a module zero.
+            /// </summary>
+            DiagnosticModule1 = 961u,
+            DiagnosticModule2 = 962u,
+            DiagnosticModule3 = 963u,
+            DiagnosticModule4 = 964u,
+            DiagnosticModule5 = 965u,
+            DiagnosticModule6 = 966u,
+            DiagnosticModule7 = 967u,
+            DiagnosticModule8 = 968u,
+            Modbus_Watchdog = 969u,
+            CurrentInputOverload = 970u,
+            CurrentInputLow = 971u,
+            CurrentInputRangeExceeded = 972u,
+            CurrentInputRangeUndershot = 973u,
+            DiagConfirmed = 974u,
+            UserTriggeredDeviceReset = 975u,
+            UpperLimitPfmOutput = 976u,
+            LowerLimitPfmOutput = 977u,
+            CleaningFailsafe = 978u,
+            ISEFailure = 983u,
+            /// <summary>
+            /// The gaps at 979 to 982, 986 and 988 to 989 hold no member, so those codes have no
+            /// readable name.
+            /// </summary>
+            Temperature = 984u,
+            InterfaceError = 985u,
+            CalibrationRequired = 987u,
+            RedundancyDeviationLimit = 990u,
+            CO2OutOfRange = 991u,
+            PHCalculationOutOfRange = 992u,
+            RHCalculationOutOfRange = 993u,
+            DifferenceCondOutOfRange = 994u,
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,308 @@
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase
+    {
+        /// <summary>
+        /// Every field in this class is built from a matching `_Attrs` member. A field initializer
+        /// cannot read instance members, so each `_Attrs` must be static and must already exist
+        /// when the field is created. In C#, instance field initializers run before the base
+        /// constructor, so `ProfibusOfflineSessionBase` sees every menu here already built. Within
+        /// this file they run in the order written. Across the other parts of this partial class
+        /// that order is not defined, so no initializer here should read a field declared in
+        /// another part.
+        /// </summary>
+        public EDDMenuDataObject OfflineIdentificationAreaMenu = new EDDMenuDataObject(OfflineIdentificationAreaMenu_Attrs);
+        public EDDMenuDataObject OfflineIdentificationAreaParameters = new EDDMenuDataObject(OfflineIdentificationAreaParameters_Attrs);
+        public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(IdentificationAreaMenuImageLeft_Attrs);
+        public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(IdentificationAreaMenuImageRight_Attrs);
+        /// <summary>
+        /// The per-sensor `meas_ise` menus follow the pattern `offline_pb_offlinemeas_iseNNise_K`.
+        /// `NN` is the sensor number from 01 to 08 and `K` runs from 0 to 4, which gives five
+        /// entries per sensor and forty in all. They are declared in no particular order. A new one
+        /// must keep both the field name and its `_Attrs` name in this pattern, because the two are
+        /// paired only by name.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlinemeas_ise02ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise02ise_0_Attrs);
+        /// <summary>
+        /// This is the parent group of the analog input (ai 01 to 16), analog output (ao 01 to 04),
+        /// discrete input (di 01 to 08) and discrete output (do 01 to 08) block menus. The field
+        /// names repeat the block number twice, as in `ai_01ai01`. A renamed or added block must
+        /// change both halves and its `_Attrs` name together.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinefunction_blocks = new EDDMenuDataObject(offline_pbb_offlinefunction_blocks_Attrs);
+        /// <summary>
+        /// Measurement menus for a channel are named `offline_pbb_offlinesensor_N` followed by a
+        /// type tag and the number again, such as `sac07`. `N` runs from 1 to 8. Every sensor gets
+        /// the same set of tags: `ph_orp_rh`, `conductivity`, `oxygen`, `chlorine`, `nitrate`,
+        /// `turbidity`, `sac`, `ultrasonic_interface` and `ise`. That makes nine per sensor. A
+        /// sensor missing a tag breaks this symmetry, so add or remove a tag for all eight sensors
+        /// at once.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlinesacmeas_sac07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlinesacmeas_sac07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineao_04ao04 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineao_04ao04_Attrs);
+        /// <summary>
+        /// Each sensor from 01 to 08 has four diagnostic menus: `identification`, `operating_time`,
+        /// `current_message` and `past_message`. They are spread through the file, so check all
+        /// four kinds when adding or removing a sensor number.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlinesensor04identification = new EDDMenuDataObject(offline_pb_offlinesensor04identification_Attrs);
+        /// <summary>
+        /// Sensor numbers in these names are two-digit and zero-padded (`sensor06`). The channel
+        /// menus use an unpadded number after an underscore (`sensor_6`). The two schemes are not
+        /// interchangeable when looking up a field or its `_Attrs` by name.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlinesensor06operating_time = new EDDMenuDataObject(offline_pb_offlinesensor06operating_time_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineultrasonic_interfacemeas_uis06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineultrasonic_interfacemeas_uis06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_11ai11 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_11ai11_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor05identification = new EDDMenuDataObject(offline_pb_offlinesensor05identification_Attrs);
+        public EDDMenuDataObject offline_pb_offlineioanalog_output = new EDDMenuDataObject(offline_pb_offlineioanalog_output_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor04past_message = new EDDMenuDataObject(offline_pb_offlinesensor04past_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor06past_message = new EDDMenuDataObject(offline_pb_offlinesensor06past_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineph_orp_rhmeas_ph05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineph_orp_rhmeas_ph05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_01do01 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_01do01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineturbiditymeas_turbidity02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineturbiditymeas_turbidity02_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor07identification = new EDDMenuDataObject(offline_pb_offlinesensor07identification_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineph_orp_rhmeas_ph08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineph_orp_rhmeas_ph08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_01ai01 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_01ai01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlinechlorinemeas_chlor01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlinechlorinemeas_chlor01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineoxygenmeas_oxygen08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineoxygenmeas_oxygen08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_03di03 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_03di03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineconductivitymeas_cond02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineconductivitymeas_cond02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlinenitratemeas_nitrate06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlinenitratemeas_nitrate06_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor03operating_time = new EDDMenuDataObject(offline_pb_offlinesensor03operating_time_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_06di06 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_06di06_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor08operating_time = new EDDMenuDataObject(offline_pb_offlinesensor08operating_time_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise03ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise03ise_0_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineultrasonic_interfacemeas_uis08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineultrasonic_interfacemeas_uis08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise03ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise03ise_2_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlinenitratemeas_nitrate02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlinenitratemeas_nitrate02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_13ai13 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_13ai13_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineph_orp_rhmeas_ph04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineph_orp_rhmeas_ph04_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor01identification = new EDDMenuDataObject(offline_pb_offlinesensor01identification_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineconductivitymeas_cond07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineconductivitymeas_cond07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlinenitratemeas_nitrate03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlinenitratemeas_nitrate03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineisemeas_ise03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineisemeas_ise03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineconductivitymeas_cond03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineconductivitymeas_cond03_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise08ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise08ise_2_Attrs);
+        /// <summary>
+        /// There are four controller menus, numbered 1 to 4. They are declared out of numeric
+        /// order. Any code that needs them in sequence must sort them itself rather than rely on
+        /// the order in which fields are declared here.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlineregulator_4 = new EDDMenuDataObject(offline_pbb_offlineregulator_4_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlinenitratemeas_nitrate08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlinenitratemeas_nitrate08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlineregulator_2 = new EDDMenuDataObject(offline_pbb_offlineregulator_2_Attrs);
+        public EDDMenuDataObject offline_pbb_offlineregulator_3 = new EDDMenuDataObject(offline_pbb_offlineregulator_3_Attrs);
+        public EDDMenuDataObject offline_pbb_offlineregulator_1 = new EDDMenuDataObject(offline_pbb_offlineregulator_1_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_08ai08 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_08ai08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineconductivitymeas_cond06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineconductivitymeas_cond06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlinesacmeas_sac03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlinesacmeas_sac03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineoxygenmeas_oxygen06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineoxygenmeas_oxygen06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlinechlorinemeas_chlor07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlinechlorinemeas_chlor07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineultrasonic_interfacemeas_uis03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineultrasonic_interfacemeas_uis03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_14ai14 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_14ai14_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineisemeas_ise04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineisemeas_ise04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlinesacmeas_sac02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlinesacmeas_sac02_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise06ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise06ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise06ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise06ise_2_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise06ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise06ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise06ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise06ise_0_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_04do04 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_04do04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_04ai04 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_04ai04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_16ai16 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_16ai16_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_10ai10 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_10ai10_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise04ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise04ise_4_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineao_03ao03 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineao_03ao03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineao_02ao02 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineao_02ao02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_04di04 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_04di04_Attrs);
+        /// <summary>
+        /// This is the channel configuration menu. It sits beside the per-sensor menus and is not
+        /// numbered per channel.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinechannel_configuration = new EDDMenuDataObject(offline_pbb_offlinechannel_configuration_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor07operating_time = new EDDMenuDataObject(offline_pb_offlinesensor07operating_time_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlinenitratemeas_nitrate01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlinenitratemeas_nitrate01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineturbiditymeas_turbidity04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineturbiditymeas_turbidity04_Attrs);
+        /// <summary>
+        /// The `pbserial_numbers`, `pbsoftware_revision`, `pbcurrent_message` and `pbpast_message`
+        /// menus use the `offline_pb_offlinepb` prefix. Unlike the per-sensor diagnostic menus,
+        /// they carry no sensor number, so there is exactly one of each.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlinepbserial_numbers = new EDDMenuDataObject(offline_pb_offlinepbserial_numbers_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise04ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise04ise_2_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_07di07 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_07di07_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor07past_message = new EDDMenuDataObject(offline_pb_offlinesensor07past_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise01ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise01ise_2_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise01ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise01ise_3_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineturbiditymeas_turbidity08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineturbiditymeas_turbidity08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise01ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise01ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor02identification = new EDDMenuDataObject(offline_pb_offlinesensor02identification_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise01ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise01ise_4_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor01past_message = new EDDMenuDataObject(offline_pb_offlinesensor01past_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_05do05 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_05do05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlineoxygenmeas_oxygen01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlineoxygenmeas_oxygen01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineconductivitymeas_cond04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineconductivitymeas_cond04_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor07current_message = new EDDMenuDataObject(offline_pb_offlinesensor07current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineoxygenmeas_oxygen04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineoxygenmeas_oxygen04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineisemeas_ise05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineisemeas_ise05_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor01operating_time = new EDDMenuDataObject(offline_pb_offlinesensor01operating_time_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise05ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise05ise_4_Attrs);
+        /// <summary>
+        /// This and the other bare `offline_pbb_offlinesensor_N` fields, for `N` from 1 to 8, are
+        /// the per-channel parent menus. Their measurement submenus are the
+        /// `offline_pbb_offlinesensor_N...meas_...` fields with the same `N`.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinesensor_7 = new EDDMenuDataObject(offline_pbb_offlinesensor_7_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlinechlorinemeas_chlor08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlinechlorinemeas_chlor08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise02ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise02ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor08current_message = new EDDMenuDataObject(offline_pb_offlinesensor08current_message_Attrs);
+        /// <summary>
+        /// This sampler menu has one instance with no channel number.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinesampler = new EDDMenuDataObject(offline_pbb_offlinesampler_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineturbiditymeas_turbidity06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineturbiditymeas_turbidity06_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor03identification = new EDDMenuDataObject(offline_pb_offlinesensor03identification_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_03do03 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_03do03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlinesacmeas_sac05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlinesacmeas_sac05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_06ai06 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_06ai06_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise02ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise02ise_1_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_02di02 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_02di02_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise08ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise08ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise08ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise08ise_0_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise08ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise08ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise05ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise05ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise08ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise08ise_4_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8 = new EDDMenuDataObject(offline_pbb_offlinesensor_8_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_01di01 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_01di01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4 = new EDDMenuDataObject(offline_pbb_offlinesensor_4_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5 = new EDDMenuDataObject(offline_pbb_offlinesensor_5_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6 = new EDDMenuDataObject(offline_pbb_offlinesensor_6_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlinenitratemeas_nitrate05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlinenitratemeas_nitrate05_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise05ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise05ise_2_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1 = new EDDMenuDataObject(offline_pbb_offlinesensor_1_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2 = new EDDMenuDataObject(offline_pbb_offlinesensor_2_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3 = new EDDMenuDataObject(offline_pbb_offlinesensor_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor06identification = new EDDMenuDataObject(offline_pb_offlinesensor06identification_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor02current_message = new EDDMenuDataObject(offline_pb_offlinesensor02current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_12ai12 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_12ai12_Attrs);
+        /// <summary>
+        /// `OfflineDeviceMenu` is one of the few menus named in PascalCase, along with the
+        /// identification-area menus, `Download_Root` and `Upload_Root`. Its `_Attrs` follows the
+        /// same naming, so renaming the field means renaming the attribute member too.
+        /// </summary>
+        public EDDMenuDataObject OfflineDeviceMenu = new EDDMenuDataObject(OfflineDeviceMenu_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_08di08 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_08di08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineoxygenmeas_oxygen02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineoxygenmeas_oxygen02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_09ai09 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_09ai09_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineisemeas_ise02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineisemeas_ise02_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor08identification = new EDDMenuDataObject(offline_pb_offlinesensor08identification_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlineultrasonic_interfacemeas_uis04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlineultrasonic_interfacemeas_uis04_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor06current_message = new EDDMenuDataObject(offline_pb_offlinesensor06current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlineisemeas_ise06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlineisemeas_ise06_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise01ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise01ise_0_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlineisemeas_ise01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlineisemeas_ise01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineconductivitymeas_cond08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineconductivitymeas_cond08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor02past_message = new EDDMenuDataObject(offline_pb_offlinesensor02past_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineultrasonic_interfacemeas_uis05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineultrasonic_interfacemeas_uis05_Attrs);
+        public EDDMenuDataObject offline_pb_offlinepbpast_message = new EDDMenuDataObject(offline_pb_offlinepbpast_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineoxygenmeas_oxygen03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineoxygenmeas_oxygen03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineao_01ao01 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineao_01ao01_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlineisemeas_ise08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlineisemeas_ise08_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineturbiditymeas_turbidity03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineturbiditymeas_turbidity03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_07ai07 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_07ai07_Attrs);
+        /// <summary>
+        /// The `io` menus cover analog input, analog output, discrete input and discrete output,
+        /// one each. They are separate from the numbered function-block menus under
+        /// `offline_pbb_offlinefunction_blocks`.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlineiodiscrete_output = new EDDMenuDataObject(offline_pb_offlineiodiscrete_output_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_8pbb_offlinesacmeas_sac08 = new EDDMenuDataObject(offline_pbb_offlinesensor_8pbb_offlinesacmeas_sac08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor03current_message = new EDDMenuDataObject(offline_pb_offlinesensor03current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlinechlorinemeas_chlor05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlinechlorinemeas_chlor05_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor04operating_time = new EDDMenuDataObject(offline_pb_offlinesensor04operating_time_Attrs);
+        public EDDMenuDataObject offline_pb_offlinepbsoftware_revision = new EDDMenuDataObject(offline_pb_offlinepbsoftware_revision_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise07ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise07ise_4_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_2pbb_offlineultrasonic_interfacemeas_uis02 = new EDDMenuDataObject(offline_pbb_offlinesensor_2pbb_offlineultrasonic_interfacemeas_uis02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_07do07 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_07do07_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor05past_message = new EDDMenuDataObject(offline_pb_offlinesensor05past_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise07ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise07ise_0_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise07ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise07ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise07ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise07ise_2_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise07ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise07ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinepbcurrent_message = new EDDMenuDataObject(offline_pb_offlinepbcurrent_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise02ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise02ise_4_Attrs);
+        /// <summary>
+        /// Analog input under `io` is a single menu. The sixteen numbered `ai_NN` block menus are
+        /// separate fields, and neither set replaces the other.
+        /// </summary>
+        public EDDMenuDataObject offline_pb_offlineioanalog_input = new EDDMenuDataObject(offline_pb_offlineioanalog_input_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_02do02 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_02do02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_6pbb_offlinechlorinemeas_chlor06 = new EDDMenuDataObject(offline_pbb_offlinesensor_6pbb_offlinechlorinemeas_chlor06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineoxygenmeas_oxygen05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineoxygenmeas_oxygen05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_15ai15 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_15ai15_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_02ai02 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_02ai02_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineconductivitymeas_cond05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineconductivitymeas_cond05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_05ai05 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_05ai05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlineai_03ai03 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlineai_03ai03_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_06do06 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_06do06_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedi_05di05 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedi_05di05_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise03ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise03ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor05operating_time = new EDDMenuDataObject(offline_pb_offlinesensor05operating_time_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlinesacmeas_sac04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlinesacmeas_sac04_Attrs);
+        /// <summary>
+        /// The physical block menu has one instance and is not part of the numbered function-block
+        /// group.
+        /// </summary>
+        public EDDMenuDataObject offline_pbb_offlinephysical_block = new EDDMenuDataObject(offline_pbb_offlinephysical_block_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_1pbb_offlineph_orp_rhmeas_ph01 = new EDDMenuDataObject(offline_pbb_offlinesensor_1pbb_offlineph_orp_rhmeas_ph01_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise03ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise03ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise02ise_2 = new EDDMenuDataObject(offline_pb_offlinemeas_ise02ise_2_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor05current_message = new EDDMenuDataObject(offline_pb_offlinesensor05current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlinechlorinemeas_chlor03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlinechlorinemeas_chlor03_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise03ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise03ise_4_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor08past_message = new EDDMenuDataObject(offline_pb_offlinesensor08past_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise04ise_1 = new EDDMenuDataObject(offline_pb_offlinemeas_ise04ise_1_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise04ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise04ise_0_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise04ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise04ise_3_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineturbiditymeas_turbidity07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineturbiditymeas_turbidity07_Attrs);
+        public EDDMenuDataObject offline_pb_offlineiodiscrete_input = new EDDMenuDataObject(offline_pb_offlineiodiscrete_input_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_7pbb_offlineultrasonic_interfacemeas_uis07 = new EDDMenuDataObject(offline_pbb_offlinesensor_7pbb_offlineultrasonic_interfacemeas_uis07_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise05ise_3 = new EDDMenuDataObject(offline_pb_offlinemeas_ise05ise_3_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor04current_message = new EDDMenuDataObject(offline_pb_offlinesensor04current_message_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise06ise_4 = new EDDMenuDataObject(offline_pb_offlinemeas_ise06ise_4_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor01current_message = new EDDMenuDataObject(offline_pb_offlinesensor01current_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_4pbb_offlinechlorinemeas_chlor04 = new EDDMenuDataObject(offline_pbb_offlinesensor_4pbb_offlinechlorinemeas_chlor04_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinefunction_blockspbb_offlinedo_08do08 = new EDDMenuDataObject(offline_pbb_offlinefunction_blockspbb_offlinedo_08do08_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor03past_message = new EDDMenuDataObject(offline_pb_offlinesensor03past_message_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_5pbb_offlineturbiditymeas_turbidity05 = new EDDMenuDataObject(offline_pbb_offlinesensor_5pbb_offlineturbiditymeas_turbidity05_Attrs);
+        public EDDMenuDataObject offline_pbb_offlinesensor_3pbb_offlineph_orp_rhmeas_ph03 = new EDDMenuDataObject(offline_pbb_offlinesensor_3pbb_offlineph_orp_rhmeas_ph03_Attrs);
+        public EDDMenuDataObject offline_pb_offlinemeas_ise05ise_0 = new EDDMenuDataObject(offline_pb_offlinemeas_ise05ise_0_Attrs);
+        public EDDMenuDataObject offline_pb_offlinesensor02operating_time = new EDDMenuDataObject(offline_pb_offlinesensor02operating_time_Attrs);
+        /// <summary>
+        /// `Download_Root` and `Upload_Root` are the entry menus for the download and upload
+        /// parameter sets. They are created last in this file, after every menu above. That order
+        /// matters only if their construction ever comes to depend on other fields in this same
+        /// part.
+        /// </summary>
+        public EDDMenuDataObject Download_Root = new EDDMenuDataObject(Download_Root_Attrs);
+        /// <summary>
+        /// Like `Download_Root`, this field is public and not read-only, so it can be replaced
+        /// after construction. Anything that captured the earlier instance keeps the old object.
+        /// </summary>
+        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
+    }
+}

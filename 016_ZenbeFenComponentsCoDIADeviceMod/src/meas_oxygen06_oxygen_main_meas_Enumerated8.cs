@@ -1,0 +1,46 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
+    /// <summary>
+    /// Supplies the selectable values for the oxygen main measured value. Each list item pairs a
+    /// numeric value with a localized label; the value must stay equal to the matching enum member
+    /// below, or a stored selection shows the wrong label.
+    /// </summary>
+    public class meas_oxygen06_oxygen_main_meas_Enumerated8 : IEDDEnumerationListProvider {
+
+        /// <summary>
+        /// Numbered 0 to 5 with no gaps, in the same order as the items built in GetList. Adding a
+        /// member needs a matching list item with the same number.
+        /// </summary>
+        public enum meas_oxygen06_oxygen_main_meas_Enumerated8_List : uint {
+            E_DOMainMeasVal_ConcentrationLiquid                          = 0,
+            E_DOMainMeasVal_ConcentrationGaseous                         = 1,
+            E_DOMainMeasVal_Saturation                                   = 2,
+            E_DOMainMeasVal_PartialPressure                              = 3,
+            E_DOMainMeasVal_SensorCurrent                                = 4,
+            E_DOMainMeasVal_SensorTau                                    = 5
+        }
+
+        /// <summary>
+        /// Builds a new list on every call, so callers never share one instance. Items 4 and 5
+        /// carry raw-value labels in nA and μs under resource keys that differ from their enum
+        /// member names, so renaming members does not change the text shown.
+        /// </summary>
+        public EnumItemsList GetList() {
+            EnumItemsList ret;
+            ret = new EnumItemsList(new IEnumListItem[] {
+                                        new EnumListItem(0,0, new LocalizedString("DeviceModelResources", "ConcentrationLiquid", "629ed963-700d-42d1-b587-e3bc8fce5a37","Concentration liquid","Concentration liquid")),
+                                        new EnumListItem(1,1, new LocalizedString("DeviceModelResources", "ConcentrationGaseous", "6f11cd07-49a0-4e91-a4b3-1127f0f85454","Concentration gaseous","Concentration gaseous")),
+                                        new EnumListItem(2,2, new LocalizedString("DeviceModelResources", "Saturation", "1b45da74-4754-40a1-bf6d-95971b26dcc6","Saturation","Saturation")),
+                                        new EnumListItem(3,3, new LocalizedString("DeviceModelResources", "PartialPressure", "65480b9f-1129-4dd6-8617-3640fc157165","Partial pressure","Partial pressure")),
+                                        new EnumListItem(4,4, new LocalizedString("DeviceModelResources", "PV_CompensatedCurrent", "1fb6d975-275a-44cb-9ef7-08fb4da35790","Raw value nA","Raw value nA")),
+                                        new EnumListItem(5,5, new LocalizedString("DeviceModelResources", "PV_Tau", "609b4499-956c-4746-8699-6dae2e672f01","Raw value μs","Raw value μs"))            ,})
+                               ;
+            return ret;
+        }
+    }
+
+}

@@ -1,0 +1,40 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+
+    /// <summary>
+    /// Shows Hi alarm state 7 only when the channel count is 7 or more, and leaves writability
+    /// untouched.
+    /// </summary>
+    public class AIPA_HiAlmState_7_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject ed8eObj = this.DataObject as EDDEnumerated8DataObject;
+
+            EDDU32DataObject CheckIndex = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(CheckIndex);
+
+            // A count of 6 or less hides the parameter. No protection argument is read by this
+            // rule.
+            if (CheckIndex.Value >= 7)
+            {
+                ed8eObj.IsNotApplicable = false;
+
+            }
+            else
+            {
+                ed8eObj.IsNotApplicable = true;
+            }
+
+        }
+
+	    
+    }
+}

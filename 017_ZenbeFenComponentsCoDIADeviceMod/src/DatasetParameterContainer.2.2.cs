@@ -1,0 +1,47 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	#region Data Object Class
+	/// <summary>
+	/// Container containing all Dataset Parameters of the Device Model
+	/// </summary>
+	public partial class DatasetParameterContainer : DataObjectContainerBase
+	{
+		#region Data Object
+		#region Tag
+		
+		/// <summary>
+		/// Tag - Definition Block tag
+		/// </summary>
+		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
+		#endregion
+		#region AnalogInput_ActInstance
+		
+		/// <summary>
+		/// AnalogInput_ActInstance - Active Analog Input
+		/// </summary>
+		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject AnalogInput_ActInstance;
+		#endregion
+		#region STD_LockingState_1
+		
+		/// <summary>
+		/// STD_LockingState_1 - Write Locking
+		/// </summary>
+		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
+		#endregion
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,19 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.Constants;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Miscellaneous;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	/// <summary>
+	/// Single entry that forwards to one sub-menu. The array length of 1 must grow with any entry
+	/// added here.
+	/// </summary>
+	class Offline_EmptyPipeDetectionSelection_563428578_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider {
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_EmptyPipeDetectionSelection_1706249590_563428578_1");
+			return menuItems;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.Collections.Generic;
+using System.Linq;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	/// <summary>
+	/// Represents menu items list menu for Offline_Record_Batch_1439101627_1570032789
+	/// </summary>
+	internal class Offline_Record_Batch_1439101627_1570032789_4_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Returns the Batch menu of analog input block 4, listing its four batch parameters in a
+		/// fixed order.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			var resultList = new List<MenuListItem>
+			{
+				//parameter BatchID
+				new ParameterMenuListItem("AIPA_BatchID_4"),
+				//parameter BatchOperation
+				new ParameterMenuListItem("AIPA_BatchOperation_4"),
+				//parameter BatchPhase
+				new ParameterMenuListItem("AIPA_BatchPhase_4"),
+				//parameter RUP
+				new ParameterMenuListItem("AIPA_BatchRUP_4")
+			};
+			// Each call returns a fresh array, so the menu cannot be altered through a returned
+			// copy.
+			return resultList.ToArray();
+		}
+	}
+}

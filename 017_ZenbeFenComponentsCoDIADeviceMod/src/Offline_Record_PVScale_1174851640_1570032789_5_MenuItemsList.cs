@@ -1,0 +1,30 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.Collections.Generic;
+using System.Linq;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	/// <summary>
+	/// Represents menu items list menu for Offline_Record_PVScale_1174851640_1570032789
+	/// </summary>
+	internal class Offline_Record_PVScale_1174851640_1570032789_5_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Returns the PVScale menu of analog input block 5. Every identifier ends in _5 to match
+		/// the class suffix, so the menu never shows another block's values.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			var resultList = new List<MenuListItem>
+			{
+				//parameter PVLowerRangeValue
+				new ParameterMenuListItem("AIPA_PVLowerRangeValue_5"),
+				//parameter PVUpperRangeValue
+				new ParameterMenuListItem("AIPA_PVUpperRangeValue_5")
+			};
+			// Each call returns a fresh array, so callers may keep or modify it without side
+			// effects.
+			return resultList.ToArray();
+		}
+	}
+}

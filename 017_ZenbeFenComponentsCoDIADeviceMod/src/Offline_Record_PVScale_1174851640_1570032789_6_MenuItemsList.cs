@@ -1,0 +1,29 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.Collections.Generic;
+using System.Linq;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	/// <summary>
+	/// Represents menu items list menu for Offline_Record_PVScale_1174851640_1570032789
+	/// </summary>
+	internal class Offline_Record_PVScale_1174851640_1570032789_6_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Returns the PVScale menu of analog input block 6. The lower range value comes before the
+		/// upper range value, which fixes their display order.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			var resultList = new List<MenuListItem>
+			{
+				//parameter PVLowerRangeValue
+				new ParameterMenuListItem("AIPA_PVLowerRangeValue_6"),
+				//parameter PVUpperRangeValue
+				new ParameterMenuListItem("AIPA_PVUpperRangeValue_6")
+			};
+			// Each call returns a fresh array, so the list is never shared between callers.
+			return resultList.ToArray();
+		}
+	}
+}

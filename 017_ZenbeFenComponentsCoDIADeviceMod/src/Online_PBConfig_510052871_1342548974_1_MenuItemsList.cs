@@ -1,0 +1,30 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.Library.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DataSources.EDD.Attributes.TypeHandlers;
+using CoDIA.Extension.Frameworks.DataObjects.DataSources.EDD;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	#region IEDDMenuItemsListProvider
+	/// <summary>
+	/// Menu list for the online PBConfig entry, which opens a single configuration page.
+	/// </summary>
+	internal class Online_PBConfig_510052871_1342548974_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		public MenuListItem[] GetList()
+		{
+			// A MenuMenuListItem refers to another menu by name, so this string must match an
+			// existing menu identifier exactly.
+			return new MenuListItem[]
+            {
+				new MenuMenuListItem("Online_PBConfigPage_2090469967_510052871_1")
+            };
+		}
+		#endregion
+	}
+	#endregion
+}

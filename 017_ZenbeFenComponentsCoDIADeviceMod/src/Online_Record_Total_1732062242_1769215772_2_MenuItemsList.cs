@@ -1,0 +1,34 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    
+    /// <summary>
+    /// This class provides the list of menu items.
+    /// </summary>
+    internal class Online_Record_Total_1732062242_1769215772_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns the value and status of totalizer record 2, in that order. The suffix _2 ties
+        /// these parameters to the second totalizer.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // You can remove menu items in the array. Please fill gaps in the array.
+            MenuListItem[] List = new MenuListItem[]
+            {
+                // Simple parameter
+                new ParameterMenuListItem(
+                    "TOT_OutValue_2"
+                )
+,
+                // Simple parameter
+                new ParameterMenuListItem(
+                    "TOT_OutStatus_2"
+                )
+            };
+            // The array is new on each call and holds two non-null items.
+            return List;
+        }
+    }
+}

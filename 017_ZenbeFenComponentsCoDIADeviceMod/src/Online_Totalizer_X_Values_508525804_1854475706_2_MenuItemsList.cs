@@ -1,0 +1,30 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.Library.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DataSources.EDD.Attributes.TypeHandlers;
+using CoDIA.Extension.Frameworks.DataObjects.DataSources.EDD;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+	#region IEDDMenuItemsListProvider
+	/// <summary>
+	/// Menu list for the second totalizer's values, wrapping one submenu page.
+	/// </summary>
+	internal class Online_Totalizer_X_Values_508525804_1854475706_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		public MenuListItem[] GetList()
+		{
+			// The "_2" suffix must match this instance, or the second totalizer would show another
+			// totalizer's page.
+			return new MenuListItem[]
+            {
+				new MenuMenuListItem("Online_Totalizer_X_Page_1769215772_508525804_2")
+            };
+		}
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,26 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
+
+    /// <summary>
+    /// Definition for Menu Reference List Provider.
+    /// </summary>
+    internal class Online_AnalogInput_X_Page1_1691583509_568677807_4_MenuItemsList : IEDDMenuItemsListProvider {
+
+        /// <summary>
+        /// Same layout as the first analog input page, with every name ending in "_4", including
+        /// the nested mode record.
+        /// </summary>
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                new ParameterMenuListItem("AIPA_TagDesc_4"),
+                new ParameterMenuListItem("AIPA_StRev_4"),
+                new ParameterMenuListItem("AIPA_Strategy_4"),
+                new ParameterMenuListItem("AIPA_AlertKey_4"),
+                new ParameterMenuListItem("AIPA_TargetMode_4"),
+                new MenuMenuListItem("Online_Record_ModeBlk_150632533_1691583509_4")
+            };
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Resources;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Services;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
+{
+    /// <summary>
+    /// Shows the entry, and lets it be printed, only when the offset code lies strictly between
+    /// 8192 and 12288.
+    /// </summary>
+    public class Check_ActualDiagnostics2_Local_DiagnosisDep : AttributeDependency
+    {
+		/// <summary>
+		/// Calculates the Information.
+		/// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated32DataObject _newDependingDataObject = (EDDEnumerated32DataObject)DataObject;
+
+            EDDEnumerated32DataObject _arg0 = (EDDEnumerated32DataObject)_arguments[0];
+
+            // The argument is refreshed and checked before the range test reads its value.
+            calcInfo.RequireArgumentRefresh(_arg0);
+            calcInfo.CheckArgument(_arg0);
+
+#line 1 "Check_ActualDiagnostics2_Local_DiagnosisDep"
+			// Both bounds are exclusive, so 65535 + 8192 = 73727 hides the entry while 73728 shows
+			// it.
+			if(_arg0.Value-65535 > 8192 && _arg0.Value-65535 < 12288)
+			{
+				_newDependingDataObject.IsVisible = true;
+				_newDependingDataObject.IsPrintable = true;
+			}
+			else
+			{
+				_newDependingDataObject.IsVisible = false;
+				_newDependingDataObject.IsPrintable = false;
+			}
+
+#line default
+        }
+    }
+}

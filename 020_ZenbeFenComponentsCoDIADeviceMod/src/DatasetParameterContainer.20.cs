@@ -1,0 +1,123 @@
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
+	public partial class DatasetParameterContainer : DataObjectContainerBase {
+		[NotPrintable]
+		[NotPersistent]
+		[ConstantU8Default( 1 )]
+		[DynamicEDDEnumeratedList( typeof ( RjCompensationType_ENUM8 ) )]
+		[Constraint( typeof ( EDDEnumValidationRule ) )]
+		[Dependency( typeof ( ST1_RjType_1_SIL_Local_GlobalDep ), "ST2_SensorType_1", "DS_SILState_1" )]
+		[ConstantLabel( "DeviceModelResources", "ReferenceJunctionX_1", "d8877c41-6182-6641-8481-87683d837a89", "Reference junction 1", "Reference junction compensation temperature source selector" )]
+		[ConstantHelp( "DeviceModelResources", "ReferenceJunctionX_TT", "c0b84c78-499c-3591-746b-922b757f8284", "Selection of reference junction measurement for temperature compensation in thermocouples.", "Reference junction compensation temperature source selector" )]
+		public EDDEnumerated8DataObject ST1_RjType_1_SIL_Local;
+		[DeviceReadableWritable( deviceReadable: true, deviceWritable: true )]
+		[CommunicationConfigHARTRead( commandNumber: 190, channelMask: 8 )]
+		[CommunicationConfigHARTWrite( command: 171, channelMask: 6160, commandInstance: 2, minimumResponseCode: 0, maximumStatus: 0, configurationVariableInstance: 2 )]
+		[NotVisible]
+		[DynamicFloatDefault( 0 )]
+		[DynamicRange( float.MinValue, float.MaxValue )]
+		[ConstantEDDEditDisplayFormat( "6.2f" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[DynamicUnit( "DeviceModelResources", "_unit", "6870a210-f71f-01f8-f60f-34030fec2834", "unit", "UNIT" )]
+		[Dependency( typeof ( ST1_FixedRjValue_1_GlobalDep ), "ST1_RjType_1", "ST1_SensorType_1", "DS_SILState_1", "STD_LockingState_1", "MS_Unit_1" )]
+		[DatasetAffinity( 1, _String_UpDownloadDatasetParameter )]
+		[ConstantLabel( "DeviceModelResources", "RJPresetValueX_1", "dda89a6c-455d-508d-607a-76734f7792b6", "RJ preset value 1", "Fixed reference junction temperature value" )]
+		[ConstantHelp( "DeviceModelResources", "RjPresentValueX_TT", "cb7ba5b0-9886-816d-6d5a-975b5e8ca699", "Setting of the value for the external temperature compensation.", "Fixed reference junction temperature value" )]
+		[UserLevel( 1 )]
+		public EDDFloatDataObject ST1_FixedRjValue_1;
+		[NotPrintable]
+		[NotPersistent]
+		[DynamicFloatDefault( 0 )]
+		[DynamicRange( float.MinValue, float.MaxValue )]
+		[ConstantEDDEditDisplayFormat( "6.2f" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[Dependency( typeof ( ST1_FixedRjValue_1_SIL_Local_GlobalDep ), "MS_Unit_1", "DS_SILState_1" )]
+		[DynamicUnit( "DeviceModelResources", "_unit", "6870a210-f71f-01f8-f60f-34030fec2834", "unit", "UNIT" )]
+		[ConstantLabel( "DeviceModelResources", "RJPresetValueX_1", "dda89a6c-455d-508d-607a-76734f7792b6", "RJ preset value 1", "Fixed reference junction temperature value" )]
+		[ConstantHelp( "DeviceModelResources", "RjPresentValueX_TT", "cb7ba5b0-9886-816d-6d5a-975b5e8ca699", "Setting of the value for the external temperature compensation.", "Fixed reference junction temperature value" )]
+		public EDDFloatDataObject ST1_FixedRjValue_1_SIL_Local;
+		[DeviceReadableWritable( deviceReadable: true, deviceWritable: true )]
+		[CommunicationConfigHARTRead( commandNumber: 193, channelMask: 0 )]
+		[CommunicationConfigHARTWrite( command: 171, channelMask: 6161, commandInstance: 2, minimumResponseCode: 0, maximumStatus: 0, configurationVariableInstance: 2 )]
+		[NotVisible]
+		[ConstantFloatDefault( 0.0039083f )]
+		[ConstantRange( 0.003f, 0.004f )]
+		[ConstantFormatString( "e" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[Dependency( typeof ( ST1_CalVandusenA_1_GlobalDep ), "ST1_SensorType_1", "DS_SILState_1", "STD_LockingState_1" )]
+		[DatasetAffinity( 1, _String_UpDownloadDatasetParameter )]
+		[ConstantLabel( "DeviceModelResources", "CallVanDusenA", "95503b3b-3671-647b-4265-9b3d8d9b84a8", "Call./v. Dusen coeff. A", "Parameter A of Callendar van Dusen polynomial" )]
+		[ConstantHelp( "DeviceModelResources", "CallVanDusenA_TT", "c5779a4d-389a-6f4f-587f-677b8d89a141", "Setting of the Callendar/van Dusen coefficient A for the linearization based on the Callendar-Van Dusen method.", "Parameter A of Callendar van Dusen polynomial" )]
+		[UserLevel( 1 )]
+		public EDDFloatDataObject ST1_CalVandusenA_1;
+		[NotPrintable]
+		[NotPersistent]
+		[ConstantFloatDefault( 0.0039083f )]
+		[ConstantRange( 0.003f, 0.004f )]
+		[ConstantFormatString( "e" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[Dependency( typeof ( ST1_CalVandusenA_1_SIL_Local_GlobalDep ), "DS_SILState_1" )]
+		[ConstantLabel( "DeviceModelResources", "CallVanDusenA", "95503b3b-3671-647b-4265-9b3d8d9b84a8", "Call./v. Dusen coeff. A", "Parameter A of Callendar van Dusen polynomial" )]
+		[ConstantHelp( "DeviceModelResources", "CallVanDusenA_TT", "c5779a4d-389a-6f4f-587f-677b8d89a141", "Setting of the Callendar/van Dusen coefficient A for the linearization based on the Callendar-Van Dusen method.", "Parameter A of Callendar van Dusen polynomial" )]
+		public EDDFloatDataObject ST1_CalVandusenA_1_SIL_Local;
+		[DeviceReadableWritable( deviceReadable: true, deviceWritable: true )]
+		[CommunicationConfigHARTRead( commandNumber: 194, channelMask: 0 )]
+		[CommunicationConfigHARTWrite( command: 171, channelMask: 6165, commandInstance: 2, minimumResponseCode: 0, maximumStatus: 0, configurationVariableInstance: 2 )]
+		[NotVisible]
+		[DynamicFloatDefault( 0.0054963f )]
+		[DynamicRange( 0.004f, 0.006f )]
+		[ConstantFormatString( "e" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[Dependency( typeof ( ST1_PolyNickelCopperA_1_GlobalDep ), "ST1_SensorType_1", "DS_SILState_1", "STD_LockingState_1" )]
+		[DatasetAffinity( 1, _String_UpDownloadDatasetParameter )]
+		[ConstantLabel( "DeviceModelResources", "PolynomialCoeffA", "ebc2e684-d4c3-cba6-af41-97648788957c", "Polynomial coeff. A", "Parameter A of Nickel or Copper polynomial" )]
+		[ConstantHelp( "DeviceModelResources", "PolynomialCoeffA_TT", "d8ce8feb-8a02-9abc-93cf-e2757a9a7597", "Setting of the Polynomial coefficient A for Sensor linearization of copper/nickel resistance thermometers (RTD).", "Parameter A of Nickel or Copper polynomial" )]
+		[UserLevel( 1 )]
+		public EDDFloatDataObject ST1_PolyNickelCopperA_1;
+		[NotPrintable]
+		[NotPersistent]
+		[DynamicFloatDefault( 0.0054963f )]
+		[DynamicRange( 0.004f, 0.006f )]
+		[ConstantFormatString( "e" )]
+		[Dependency( typeof ( ST1_PolyNickelCopperA_1_SIL_Local_GlobalDep ), "ST1_SensorType_1", "DS_SILState_1" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 1E-05f )]
+		[ConstantLabel( "DeviceModelResources", "PolynomialCoeffA", "ebc2e684-d4c3-cba6-af41-97648788957c", "Polynomial coeff. A", "Parameter A of Nickel or Copper polynomial" )]
+		[ConstantHelp( "DeviceModelResources", "PolynomialCoeffA_TT", "d8ce8feb-8a02-9abc-93cf-e2757a9a7597", "Setting of the Polynomial coefficient A for Sensor linearization of copper/nickel resistance thermometers (RTD).", "Parameter A of Nickel or Copper polynomial" )]
+		public EDDFloatDataObject ST1_PolyNickelCopperA_1_SIL_Local;
+		[DeviceReadableWritable( deviceReadable: true, deviceWritable: true )]
+		[CommunicationConfigHARTRead( commandNumber: 190, channelMask: 12 )]
+		[CommunicationConfigHARTWrite( command: 171, channelMask: 6151, commandInstance: 2, minimumResponseCode: 0, maximumStatus: 0, configurationVariableInstance: 2 )]
+		[NotVisible]
+		[DynamicFloatDefault( -200 )]
+		[DynamicRange( -10000, 10000 )]
+		[ConstantEDDEditDisplayFormat( "6.2f" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 0.01f )]
+		[DynamicUnit( "DeviceModelResources", "_unit", "66348393-71a8-5712-0d08-31e919293233", "unit", "UNIT" )]
+		[Dependency( typeof ( ST1_SensorLowerLimit_1_GlobalDep ), "ST1_SensorType_1", "STD_LockingState_1", "MS_Unit_1", "ST1_SensorUpperLimit_1", "ST1_SensorMinSpan_1" )]
+		[DatasetAffinity( 1, _String_UpDownloadDatasetParameter )]
+		[ConstantLabel( "DeviceModelResources", "SensorLowerLimit_1", "d6bfe991-d0ec-96e4-bba8-9f54819e6bad", "Sensor 1 lower limit", "Lower range limit of the selected sensor" )]
+		[ConstantHelp( "DeviceModelResources", "SensorLowerLimit_TT", "d5d19ce7-b3cc-d8c8-bed7-7e6f9070a682", "Indication of the lower, physical sensor range.", "Lower range limit of the selected sensor" )]
+		[UserLevel( 1 )]
+		public EDDFloatDataObject ST1_SensorLowerLimit_1;
+		[NotPrintable]
+		[NotPersistent]
+		[DynamicFloatDefault( -200 )]
+		[DynamicRange( -10000, 10000 )]
+		[ConstantEDDEditDisplayFormat( "6.2f" )]
+		[Constraint( typeof ( FloatMinMaxRule ), 0.01f )]
+		[Dependency( typeof ( ST1_SensorLowerLimit_1_SIL_Local_GlobalDep ), "ST1_SensorType_1", "MS_Unit_1", "ST1_SensorUpperLimit_1_SIL_Local", "ST1_SensorMinSpan_1", "DS_SILState_1" )]
+		[DynamicUnit( "DeviceModelResources", "_unit", "66348393-71a8-5712-0d08-31e919293233", "unit", "UNIT" )]
+		[ConstantLabel( "DeviceModelResources", "SensorLowerLimit_1", "d6bfe991-d0ec-96e4-bba8-9f54819e6bad", "Sensor 1 lower limit", "Lower range limit of the selected sensor" )]
+		[ConstantHelp( "DeviceModelResources", "SensorLowerLimit_TT", "d5d19ce7-b3cc-d8c8-bed7-7e6f9070a682", "Indication of the lower, physical sensor range.", "Lower range limit of the selected sensor" )]
+		public EDDFloatDataObject ST1_SensorLowerLimit_1_SIL_Local;
+	}
+}

@@ -1,0 +1,151 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+using DIA = CoDIA.Extension.Interfaces;
+using MDC = CoDIA.Extension.Interfaces.Frameworks.DataObjects.ModelDataContainers;
+using FDO = CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using UIF = CoDIA.Extension.Interfaces.Frameworks.DataObjects.UIDataContainers;
+using AMO = CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataAccessor;
+using EDDO = CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataContainers;
+using EDDO_DO = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using EDDO_DA = CoDIA.Extension.Frameworks.EDDDataObjects.DataAccessors;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ModelDataContainers;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ModelDataContainers.Frames;
+
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia;
+using ZenbeFen.Components.CoDIA.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Tools;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
+{
+    /// <summary>
+    /// Burst variable code dependency with the same rules: flag bits 8 and 9 lock writing, and
+    /// sensor and mode values filter the choices.
+    /// </summary>
+    public class HBM_BurstDeviceVariableCode4_3_GlobalDep: AttributeDependency
+    {
+        
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            
+            // The casts rely on the argument order sensor 1, sensor 2, mode, flag word.
+            EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject dependency0 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject dependency1 = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject dependency2 = _arguments[2] as EDDEnumerated8DataObject;
+            EDDBitEnumerated16DataObject dependency3 = _arguments[3] as EDDBitEnumerated16DataObject;
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3start WriteProtection Dependency");
+            calcInfo.CheckArgument(dependency3);
+           
+            // Both masks must come out clear to allow writing, for example a value of 0x0200 makes
+            // it read-only.
+            if(((dependency3.Value	&	256)	!=	256)	&&	((dependency3.Value	&	512)	!=	512))
+                {
+                    target.IsDeviceWritable = true;
+                }
+                else
+                {
+                    target.IsDeviceWritable = false;
+                }
+            
+            // Notifies the handling change before the list is recomputed.
+            calcInfo.CheckAttribute(target, "Handling");
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSensorType1_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency0);
+            
+            // Choice 0 is valid only when the first sensor value differs from 251.
+            if(dependency0.Value	!=	251)
+                {
+                    target.SetItemValidity(0, true);
+                }
+                else
+                {
+                    target.SetItemValidity(0, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            
+            // Choices 1, 3, 4 and 5 each repeat the second sensor test; choice 2 is not set by
+            // this method.
+            if(dependency1.Value	!=	251)
+                {
+                    target.SetItemValidity(1, true);
+                }
+                else
+                {
+                    target.SetItemValidity(1, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            
+            if(dependency1.Value	!=	251)
+                {
+                    target.SetItemValidity(3, true);
+                }
+                else
+                {
+                    target.SetItemValidity(3, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            
+            if(dependency1.Value	!=	251)
+                {
+                    target.SetItemValidity(4, true);
+                }
+                else
+                {
+                    target.SetItemValidity(4, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            
+            if(dependency1.Value	!=	251)
+                {
+                    target.SetItemValidity(5, true);
+                }
+                else
+                {
+                    target.SetItemValidity(5, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSILNotActive_AND_SensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            calcInfo.CheckArgument(dependency2);
+            
+            // Choices 6 and 7 are offered only with a second sensor other than 251 and a mode
+            // value of 0.
+            if((dependency1.Value	!=	251)	&&	(dependency2.Value	==	0))
+                {
+                    target.SetItemValidity(6, true);
+                }
+                else
+                {
+                    target.SetItemValidity(6, false);
+                }
+            Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_3 start IsDynamicEnum Dependency: IsSILNotActive_AND_SensorType2_NOT_NoSensor");
+            calcInfo.CheckArgument(dependency1);
+            calcInfo.CheckArgument(dependency2);
+            
+            if((dependency1.Value	!=	251)	&&	(dependency2.Value	==	0))
+                {
+                    target.SetItemValidity(7, true);
+                }
+                else
+                {
+                    target.SetItemValidity(7, false);
+                }
+            // The list notification comes last so it reflects every item.
+            calcInfo.CheckAttribute(target, "EDDEnumerationlist");
+        }
+        
+        #region Construction
+        
+        public HBM_BurstDeviceVariableCode4_3_GlobalDep()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,203 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
+    using System.Collections.Generic;
+
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BuilderModules.General.ApplicationRules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BuilderModules.General.Operations;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BuilderModules.Sequences.EDD;
+
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Block;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Operation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variable;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.UnitRelations;
+
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.Collections;
+    using global::CoDIA.Extension.EDDDataTypes.Reference;
+    using global::CoDIA.Frameworks.DeviceApplicationModule.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+	
+    public class NE107DeviceStates_ENUM32 : IEDDEnumerationListProvider 
+    {
+        #region Manual added code
+
+        public enum NE107DeviceStates_ENUM32_List : uint 
+        { 
+            Information_DeviceOK_1 = 0U /* 'This Event Id is set to 0 and is absolutely needed to correctly initialize several parameters that uses EventId as UnitList' */,
+            Failure_ElectronicModule_1_go = 16645U /* 'STD 150' */,
+            Failure_DeviceError_1_go = 16385U /* 'STD 150' */,
+            Failure_Sensor2BrokenTemperature_1_go = 147497U /* 'STD 150' */,
+            Failure_CurrentLoop_1_go = 738083U /* 'STD 150' */,
+            Failure_CurrentLoopBackup_1_go = 803619U /* 'STD 150' */,
+            Failure_SupplyVoltage_1_go = 16685U /* 'no description available' */,
+            Failure_ElectronicError_1_go = 16585U /* 'STD 150' */,
+            Failure_ElectronicSoftware_1_go = 16625U /* 'STD 150' */,
+            Failure_ElectronicMemoryContent_1_go = 16667U /* 'no description available' */,
+            Failure_ElectronicMemory_1_go = 16666U /* 'STD 150' */,
+            Failure_Dataset_1_go = 16822U /* 'STD 150' */,
+            Failure_FactoryCalibrationSensor1_1_go = 82351U /* 'STD 150' */,
+            Failure_FactoryCalibrationSensor2_1_go = 147887U /* 'STD 150' */,
+            Failure_FactoryCalibration_1_go = 737711U /* 'STD 150' */,
+            Failure_SoftwareIncompatible_1_go = 16626U /* 'STD 150' */,
+            Failure_DataTransfer_1_go = 16909U /* 'no description available' */,
+            Failure_AmbientTemperatureF_1_go = 17309U /* 'STD 150' */,
+            Failure_LastParaDownloadNotSuccessful_1_go = 16794U /* 'Last parameter download ended up with errors' */,
+            Failure_Configuration_1_go = 16821U /* 'STD 150' */,
+            Failure_ConfigurationSensor1_1_go = 82357U /* 'no description available' */,
+            Failure_ConfigurationSensor2_1_go = 147893U /* 'no description available' */,
+            Failure_LinearizationSensor1_1_go = 82355U /* 'no description available' */,
+            Failure_LinearizationSensor2_1_go = 147891U /* 'no description available' */,
+            Failure_Linearization_1_go = 213427U /* 'STD 150' */,
+            Failure_ElectronicReference_1_go = 213213U /* 'STD 150' */,
+            Failure_DeviceErrorSensor1_1_go = 81921U /* 'no description available' */,
+            Failure_DeviceErrorSensor2_1_go = 147457U /* 'no description available' */,
+            Failure_DeviceErrorDeviceTemperature_1_go = 212993U /* 'no description available' */,
+            Failure_Sensor1BrokenTemperature_1_go = 81961U /* 'STD 150' */,
+            Failure_ShortCircuit_1_go = 81963U /* 'STD 150' */,
+            Failure_ShortCircuitSensor2_1_go = 147499U /* 'no description available' */,
+            Failure_SensorConnectionSensor1_1_go = 81982U /* 'no description available' */,
+            Failure_SensorConnectionSensor2_1_go = 147518U /* 'no description available' */,
+            Failure_SensorConnection_1_go = 213054U /* 'STD 150' */,
+            Failure_SensorCorroded_1_go = 81962U /* 'STD 150' */,
+            Failure_Sensor2Corroded_1_go = 147498U /* 'no description available' */,
+            Failure_ProcessLimit_1_go = 738122U /* 'STD 150' */,
+            Failure_OperatingRange_1_go = 81965U /* 'STD 150' */,
+            Failure_OperatingRangeSensor2_1_go = 147501U /* 'no description available' */,
+            Failure_RangeOvershootSensor1F_1_go = 82022U /* 'no description available' */,
+            Failure_RangeOvershootSensor2F_1_go = 147558U /* 'no description available' */,
+            Failure_RangeOvershootDevTempF_1_go = 213094U /* 'no description available' */,
+            Failure_RangeUndershootSensor1F_1_go = 82021U /* 'no description available' */,
+            Failure_RangeUndershootSensor2F_1_go = 147557U /* 'no description available' */,
+            Failure_RangeUndershootDevTempF_1_go = 213093U /* 'no description available' */,
+            Failure_CalibrationInterval_1_go = 16489U /* 'STD 150' */,
+            Failure_SensorDrift_1_go = 868396U /* 'STD 150' */,
+            Check_UpDownloadC_1_go = 8603U /* 'no description available' */,
+            Check_DataHandlingC_1_go = 8643U /* 'STD 150' */,
+            Check_SimulationInputCSensor1_1_go = 74211U /* 'STD 150' */,
+            Check_SimulationInputCSensor2_1_go = 139747U /* 'STD 150' */,
+            Check_SimulationInputC_1_go = 205283U /* 'STD 150' */,
+            Check_SimulationValueCSensor1_1_go = 74213U /* 'STD 150' */,
+            Check_SimulationValueCSensor2_1_go = 139749U /* 'STD 150' */,
+            Check_SimulationValueC_1_go = 205285U /* 'STD 150' */,
+            Check_SimulationCurrentOutput_1_go = 729579U /* 'STD 150' */,
+            Check_FactoryResetC_1_go = 8593U /* 'STD 150' */,
+            Check_ConfigurationInitializationC_1_go = 8594U /* 'STD 150' */,
+            Check_ConfigurationInitializationCSensor1_1_go = 74130U /* 'STD 150' */,
+            Check_ConfigurationInitializationCSensor2_1_go = 139666U /* 'STD 150' */,
+            Check_ConfigurationInitializationDeviceTemperatureC_1_go = 205202U /* 'STD 150' */,
+            Check_CDIConnection_1_go = 8693U /* 'no description available' */,
+            Out_of_specification_AmbientTemperatureS_1_go = 5021U /* 'STD 150' */,
+            Out_of_specification_ProcessLimitOvershootS_1_go = 725834U /* 'STD 150' */,
+            Out_of_specification_RangeOvershootSensor1S_1_go = 69734U /* 'no description available' */,
+            Out_of_specification_RangeOvershootSensor2S_1_go = 135270U /* 'no description available' */,
+            Out_of_specification_RangeOvershootDevTempS_1_go = 200806U /* 'no description available' */,
+            Out_of_specification_RangeUndershootSensor1S_1_go = 69733U /* 'no description available' */,
+            Out_of_specification_RangeUndershootSensor2S_1_go = 135269U /* 'no description available' */,
+            Out_of_specification_RangeUndershootDevTempS_1_go = 200805U /* 'no description available' */,
+            Out_of_specification_SensorDriftS_1_go = 856108U /* 'STD 150' */,
+            Maintenance_LastParaDownloadWithWarnings_1_go = 12726U /* 'Last parameter download ended up with warnings (parameters not avaiable)' */,
+            Maintenance_Sensor1CorrodedM_1_go = 77866U /* 'STD 150' */,
+            Maintenance_Sensor2CorrodedM_1_go = 143402U /* 'STD 150' */,
+            Maintenance_ProcessLimitOvershootM_1_go = 734026U /* 'STD 150' */,
+            Maintenance_CalibrationIntervalM_1_go = 12393U /* 'STD 150' */,
+            Maintenance_Sensor2RedundancyActiveM_1_go = 143366U /* 'STD 150' */,
+            Maintenance_Sensor1RedundancyActiveM_1_go = 77830U /* 'STD 150' */,
+            Maintenance_SensorDriftM_1_go = 864300U /* 'STD 150' */,
+            Maintenance_BackupActiveM_1_go = 77928U /* 'no description available' */,
+            Maintenance_BackupNotAvailableM_1_go = 143466U /* 'no description available' */,
+            Maintenance_ModuleConnectionM_1_go = 12550U /* 'no description available' */
+        }
+
+        #endregion
+
+        public EnumItemsList GetList() {
+            EnumItemsList list = new EnumItemsList(
+                new EnumListItem(0, 0U, new LocalizedString("DeviceModelResources", "I1000OK_UpperCase", "dad1ebc1-d3f5-94df-dfd8-b4ebded16f6c", "I1000 OK_UpperCase", "This Event Id is set to 0 and is absolutely needed to correctly initialize several parameters that uses EventId as UnitList")),
+                new EnumListItem(1, 16645U, new LocalizedString("DeviceModelResources", "F261ElectronicFailure", "2827834a-206c-d0cb-b1dc-1311f6e4a8c1", "F261 ElectronicFailure", "STD 150"), new LocalizedString("DeviceModelResources", "57ElectronicModuleF_MI", "c8b6b894-2b75-5f64-2e03-75e81b2a5081", "F261 ElectronicModuleF_MI", "STD 150")),
+                new EnumListItem(2, 16385U, new LocalizedString("DeviceModelResources", "F001DeviceError", "f2a8fee7-b802-94b0-e3db-dafa82803e57", "F001 DeviceError", "STD 150"), new LocalizedString("DeviceModelResources", "63ElectronicErrorF_MI", "5d6f7a49-335f-1319-dbd9-513e377b1dfd", "F001 ElectronicErrorF_MI", "STD 150")),
+                new EnumListItem(3, 147497U, new LocalizedString("DeviceModelResources", "F041SensorBroken", "6c438966-f046-fd08-2f45-18dcb1ddb1f0", "F041 SensorBroken", "STD 150"), new LocalizedString("DeviceModelResources", "377Sensor2BrockenTemperature_MI", "3eecce14-fe04-d9d6-99c4-66897a91acc1", "F041 Sensor2BrockenTemperature_MI", "STD 150")),
+                new EnumListItem(4, 738083U, new LocalizedString("DeviceModelResources", "F803CurrentLoopX", "eeb011ec-f0dd-9adf-bbd8-daf8da803d67", "F803 CurrentLoopX", "STD 150"), new LocalizedString("DeviceModelResources", "67CurrentLoop_MI", "683c3502-105d-2043-19dc-f3f1ef07230a", "F803 CurrentLoop_MI", "STD 150")),
+                new EnumListItem(5, 803619U, new LocalizedString("DeviceModelResources", "F803CurrentLoopX", "303d5be9-dda9-8bae-e4be-0ef1f4fa9a05", "F803 CurrentLoopX", "STD 150"), new LocalizedString("DeviceModelResources", "505CurrentLoop_MI", "8f6b787f-2aa7-383e-f2f9-15e9e73a8365", "F803 CurrentLoop_MI", "STD 150")),
+                new EnumListItem(6, 16685U, new LocalizedString("DeviceModelResources", "F301SupplyVoltageX", "459c02d8-d50c-99dc-d9c7-0ff4c0d1bc0b", "F301 SupplyVoltageX", "no description available"), new LocalizedString("DeviceModelResources", "252SupplyVoltageF_MI", "906e4456-4cad-1bfc-dce9-2035136f7c1e", "F301 SupplyVoltageF_MI", "no description available")),
+                new EnumListItem(7, 16585U, new LocalizedString("DeviceModelResources", "F201ElectronicError", "5c407922-d8df-92c4-a7f0-1f08fbd974d1", "F201 ElectronicError", "STD 150"), new LocalizedString("DeviceModelResources", "61ElectronicErrorF_MI", "e3c66110-3ba2-6a5f-fde4-3517fd326393", "F201 ElectronicErrorF_MI", "STD 150")),
+                new EnumListItem(8, 16625U, new LocalizedString("DeviceModelResources", "F241ElectronicSoftware", "4bf25d55-4f6e-ce20-0a4b-060107e4c101", "F241 ElectronicSoftware", "STD 150"), new LocalizedString("DeviceModelResources", "54ElectronicSoftwareF_MI", "cfae959c-92d6-6993-3038-84263055955b", "F241 ElectronicSoftwareF_MI", "STD 150")),
+                new EnumListItem(9, 16667U, new LocalizedString("DeviceModelResources", "F283MemoryContent", "60458930-5d68-cb24-2253-07c9ecd7880a", "F283 MemoryContent", "no description available"), new LocalizedString("DeviceModelResources", "58ElectronicMemoryContentF_MI", "18319a9a-d90f-d6d6-ab6f-b83f45a3beea", "F283 ElectronicMemoryContentF_MI", "no description available")),
+                new EnumListItem(10, 16666U, new LocalizedString("DeviceModelResources", "F282ElectronicMemory", "2f2b874d-1d73-6bcb-b1d2-1c0bfcf8a8c1", "F282 ElectronicMemory", "STD 150"), new LocalizedString("DeviceModelResources", "59ElectronicMemory_MI", "dfc3d044-2b75-556d-280b-690209265c73", "F282 ElectronicMemory_MI", "STD 150")),
+                new EnumListItem(11, 16822U, new LocalizedString("DeviceModelResources", "F438Dataset", "f2cf0fe5-7e8b-ed5b-6679-995a7a554096", "F438 Dataset", "STD 150"), new LocalizedString("DeviceModelResources", "64Dataset_MI", "3af4dcdb-0039-f9f4-a1a6-ce6eaad90915", "F438 Dataset_MI", "STD 150")),
+                new EnumListItem(12, 82351U, new LocalizedString("DeviceModelResources", "F431FactoryCalibration", "a3388861-655b-9229-0635-766c50201946", "F431 FactoryCalibration", "STD 150"), new LocalizedString("DeviceModelResources", "371FactoryCalibration_MI", "f7e5d3a4-a8e8-8b98-6474-ae840cbba88b", "F431 FactoryCalibration_MI", "STD 150")),
+                new EnumListItem(13, 147887U, new LocalizedString("DeviceModelResources", "F431FactoryCalibration", "a3388861-655b-9329-0635-766c50201946", "F431 FactoryCalibration", "STD 150"), new LocalizedString("DeviceModelResources", "372FactoryCalibration_MI", "f7e5d3a4-a8e8-8b98-6474-af840dbba88b", "F431 FactoryCalibration_MI", "STD 150")),
+                new EnumListItem(14, 737711U, new LocalizedString("DeviceModelResources", "F431FactoryCalibration", "410d6e48-6530-c331-1e3c-10fefeecc9d3", "F431 FactoryCalibration", "STD 150"), new LocalizedString("DeviceModelResources", "260FactoryCalibration_MI", "d0a5abb0-81bb-957e-1c31-6e31f7777072", "F431 FactoryCalibration_MI", "STD 150")),
+                new EnumListItem(15, 16626U, new LocalizedString("DeviceModelResources", "F242SoftwareIncompatible", "623a560d-3f68-e23a-f44d-646b4f5fcef3", "F242 SoftwareIncompatible", "STD 150"), new LocalizedString("DeviceModelResources", "11SoftwareIncompatible_MI", "fac9c6a9-8ad1-a364-2971-ce3a4a409793", "F242 SoftwareIncompatible_MI", "STD 150")),
+                new EnumListItem(16, 16909U, new LocalizedString("DeviceModelResources", "F525HARTCommunication", "2c2b41bf-bdee-73d1-d1e9-0fc8e3dbaff5", "F525 HARTCommunication", "no description available"), new LocalizedString("DeviceModelResources", "241DataTransfer_MI", "8e3a634f-1d51-f31c-a40c-364db81b1841", "F525 DataTransfer_MI", "no description available")),
+                new EnumListItem(17, 17309U, new LocalizedString("DeviceModelResources", "F925DeviceTemperature", "2b313d3f-5851-f510-4119-1201f8e9b3e7", "F925 DeviceTemperature", "STD 150"), new LocalizedString("DeviceModelResources", "258DeviceTemperatureF_MI", "b9b9a997-82b2-789e-3b27-69522a56936f", "F925 DeviceTemperatureF_MI", "STD 150")),
+                new EnumListItem(18, 16794U, new LocalizedString("DeviceModelResources", "F410DataTransfer", "64f35b15-4167-d533-4f4f-816b143a0f01", "F410 DataTransfer", "Last parameter download ended up with errors"), new LocalizedString("DeviceModelResources", "139LastParaDownloadNotSuccessful_MI", "5b291437-105c-1ba3-9590-ea21bc3bf31a", "F410 LastParaDownloadNotSuccessful_MI", "Last parameter download ended up with errors")),
+                new EnumListItem(19, 16821U, new LocalizedString("DeviceModelResources", "F437Configuration", "ea92feb6-ee0d-84d9-cfee-1be9c0d9b40e", "F437 Configuration", "STD 150"), new LocalizedString("DeviceModelResources", "69Configuration_MI", "793b6150-5770-e90e-d105-68283a1b394a", "F437 Configuration_MI", "STD 150")),
+                new EnumListItem(20, 82357U, new LocalizedString("DeviceModelResources", "F437Configuration", "73056019-4875-fbcf-99d8-ebebeee5ba07", "F437 Configuration", "no description available"), new LocalizedString("DeviceModelResources", "373ConfigurationSensor1_MI", "e0d4e47b-89d6-a465-3748-a0c63069519d", "F437 ConfigurationSensor1_MI", "no description available")),
+                new EnumListItem(21, 147893U, new LocalizedString("DeviceModelResources", "F437Configuration", "73066019-4875-fbcf-99d8-ebebeee5ba07", "F437 Configuration", "no description available"), new LocalizedString("DeviceModelResources", "374ConfigurationSensor2_MI", "e0d4e47c-89d6-a466-3748-a1c63069519d", "F437 ConfigurationSensor2_MI", "no description available")),
+                new EnumListItem(22, 82355U, new LocalizedString("DeviceModelResources", "F435Linearization", "670c5824-3c7d-fbcf-99d8-f4e5eee4bb0c", "F435 Linearization", "no description available"), new LocalizedString("DeviceModelResources", "375LinearizationSensor1_MI", "e9cee47a-8adb-986c-2f53-96ce3069519d", "F435 LinearizationSensor1_MI", "no description available")),
+                new EnumListItem(23, 147891U, new LocalizedString("DeviceModelResources", "F435Linearization", "670d5824-3c7d-fbcf-99d8-f4e5eee4bb0c", "F435 Linearization", "no description available"), new LocalizedString("DeviceModelResources", "376LinearizationSensor2_MI", "e9cee47b-8adb-986d-2f53-97ce3069519d", "F435 LinearizationSensor2_MI", "no description available")),
+                new EnumListItem(24, 213427U, new LocalizedString("DeviceModelResources", "F435Linearization", "ea91f6ca-dc15-83d1-dae2-23e9c0d9bd08", "F435 Linearization", "STD 150"), new LocalizedString("DeviceModelResources", "51FactoryCalibration_MI", "c583614c-7592-3046-0f09-5f1719656560", "F435 FactoryCalibration_MI", "STD 150")),
+                new EnumListItem(25, 213213U, new LocalizedString("DeviceModelResources", "F221ElectronicReference", "56273f30-4670-ea03-1623-7059f0eac000", "F221 ElectronicReference", "STD 150"), new LocalizedString("DeviceModelResources", "56ElectronicReferenceF_MI", "e891b189-92db-796a-5781-864213616d9f", "F221 ElectronicReferenceF_MI", "STD 150")),
+                new EnumListItem(26, 81921U, new LocalizedString("DeviceModelResources", "F001DeviceError", "65056bd8-befd-60ca-b5c2-1601f1e596c9", "F001 DeviceError", "no description available"), new LocalizedString("DeviceModelResources", "369ElectronicErrorF_MI", "afb3aebc-9cb8-641a-ec34-436e0737484d", "F001 ElectronicErrorF_MI", "no description available")),
+                new EnumListItem(27, 147457U, new LocalizedString("DeviceModelResources", "F001DeviceError", "65056bd8-befd-60ca-b5c2-1601f1e596ca", "F001 DeviceError", "no description available"), new LocalizedString("DeviceModelResources", "370ElectronicErrorF_MI", "afb3aebc-9cb9-641a-ec35-3a6e0737484d", "F001 ElectronicErrorF_MI", "no description available")),
+                new EnumListItem(28, 212993U, new LocalizedString("DeviceModelResources", "F001DeviceError", "2a314e3c-3869-0746-2926-714056dbb3d9", "F001 DeviceError", "no description available"), new LocalizedString("DeviceModelResources", "501ElectronicErrorF_MI", "e9adacd2-b5eb-a478-3f53-5aa374def1c8", "F001 ElectronicErrorF_MI", "no description available")),
+                new EnumListItem(29, 81961U, new LocalizedString("DeviceModelResources", "F041SensorBroken", "6c438966-ef46-fd08-2f45-18dcb1ddb1f0", "F041 SensorBroken", "STD 150"), new LocalizedString("DeviceModelResources", "259Sensor1BrockenTemperature_MI", "3eecce14-fe04-d9d6-98c2-66897a91acc1", "F041 Sensor1BrockenTemperature_MI", "STD 150")),
+                new EnumListItem(30, 81963U, new LocalizedString("DeviceModelResources", "F043ShortCircuit", "bdccfdb7-e211-94b4-d1f0-fccfe3ec5d88", "F043 ShortCircuit", "STD 150"), new LocalizedString("DeviceModelResources", "19Sensor1ShortCircuit_MI", "a5b7743c-5b76-5a59-f424-67141d244476", "F043 Sensor1ShortCircuit_MI", "STD 150")),
+                new EnumListItem(31, 147499U, new LocalizedString("DeviceModelResources", "F043ShortCircuit", "31305118-4f0e-7fa2-c7d1-f5fdfbf8a005", "F043 ShortCircuit", "no description available"), new LocalizedString("DeviceModelResources", "378Sensor2ShortCircuit_MI", "ddcabfa5-88af-429b-465b-60521d5b7d9d", "F043 Sensor2ShortCircuit_MI", "no description available")),
+                new EnumListItem(32, 81982U, new LocalizedString("DeviceModelResources", "F062SensorConnection", "6d518734-ed69-ca2f-2f51-773358d2a6f9", "F062 SensorConnection", "no description available"), new LocalizedString("DeviceModelResources", "502Sensor1Connection_MI", "04a6dca5-75c9-9eb1-604a-19bbfe7e8396", "F062 Sensor1Connection_MI", "no description available")),
+                new EnumListItem(33, 147518U, new LocalizedString("DeviceModelResources", "F062SensorConnection", "6d518734-ee69-ca2f-2f51-773358d2a6f9", "F062 SensorConnection", "no description available"), new LocalizedString("DeviceModelResources", "503Sensor2Connection_MI", "04a6dca5-75c9-9eb1-604b-1bbbfe7e8396", "F062 Sensor2Connection_MI", "no description available")),
+                new EnumListItem(34, 213054U, new LocalizedString("DeviceModelResources", "F062SensorConnection", "50398947-ed69-7ecf-d2e0-1e05cdeebbc5", "F062 SensorConnection", "STD 150"), new LocalizedString("DeviceModelResources", "34SensorConnection_MI", "d994c657-2f96-636f-20d6-5f150d476a75", "F062 SensorConnection_MI", "STD 150")),
+                new EnumListItem(35, 81962U, new LocalizedString("DeviceModelResources", "F042SensorCorroded", "6032d6dd-a001-9de1-dde0-e2fcecb4bcf1", "F042 SensorCorroded", "STD 150"), new LocalizedString("DeviceModelResources", "33Sensor1Corroded_MI", "60643c5b-66a5-5d01-f5b5-40341a6e7750", "F042 Sensor1Corroded_MI", "STD 150")),
+                new EnumListItem(36, 147498U, new LocalizedString("DeviceModelResources", "F042SensorCorroded", "574369af-9bc2-91dc-e4e8-11d1eee291f4", "F042 SensorCorroded", "no description available"), new LocalizedString("DeviceModelResources", "379Sensor1Corroded_MI", "de894664-219a-6a63-19dd-ecf0ee625f84", "F042 Sensor1Corroded_MI", "no description available")),
+                new EnumListItem(37, 738122U, new LocalizedString("DeviceModelResources", "F842ProcessLimit", "bdbdebf1-ecdb-8bdc-dbca-03c7e3ec5a92", "F842 ProcessLimit", "STD 150"), new LocalizedString("DeviceModelResources", "39ProcessLimitF_MI", "575e741c-3b31-1111-f220-3e33ec271532", "F842 ProcessLimitF_MI", "STD 150")),
+                new EnumListItem(38, 81965U, new LocalizedString("DeviceModelResources", "F045OperatingRange", "5932c8df-c20b-89c0-c1ec-0bfce194aa07", "F045 OperatingRange", "STD 150"), new LocalizedString("DeviceModelResources", "46OperatingRange_MI", "8c5c1c46-709f-3ced-e6d6-60091659873a", "F045 OperatingRange_MI", "STD 150")),
+                new EnumListItem(39, 147501U, new LocalizedString("DeviceModelResources", "F045OperatingRange", "66493847-f65b-f925-25a9-01dddedbca06", "F045 OperatingRange", "no description available"), new LocalizedString("DeviceModelResources", "380OperatingRange_MI", "af80a188-9ff4-be6a-e632-005c2e6b573f", "F045 OperatingRange_MI", "no description available")),
+                new EnumListItem(40, 82022U, new LocalizedString("DeviceModelResources", "F102RangeOvershot", "60244307-5236-f646-4bd8-dafcc0d7c9fc", "F102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "381RangeOvershootSensor1_MI", "afdbb2cf-c812-7984-1f1b-9b5f70d8e8a3", "F102 RangeOvershootSensor1_MI", "no description available")),
+                new EnumListItem(41, 147558U, new LocalizedString("DeviceModelResources", "F102RangeOvershot", "60244407-5236-f646-4bd8-dafcc0d7c9fc", "F102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "382RangeOvershootSensor2_MI", "afdbb2cf-c812-7a84-201b-9c5f70d8e8a3", "F102 RangeOvershootSensor2_MI", "no description available")),
+                new EnumListItem(42, 213094U, new LocalizedString("DeviceModelResources", "F102RangeOvershot", "561f8207-5236-f646-4bd8-dafcb1d7d1dd", "F102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "253RangeOvershootDevTemp_MI", "a0dbabb0-c6ed-ae7f-5d18-9d5f70d8e8a3", "F102 RangeOvershootDevTemp_MI", "no description available")),
+                new EnumListItem(43, 82021U, new LocalizedString("DeviceModelResources", "F101RangeUndershot", "66376301-2355-c541-4251-7dc9eeb6b3fe", "F101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "383RangeUndershotSensor1_MI", "fe96d7a9-b611-e069-5119-589522cce0f7", "F101 RangeUndershotSensor1_MI", "no description available")),
+                new EnumListItem(44, 147557U, new LocalizedString("DeviceModelResources", "F101RangeUndershot", "66376302-2355-c541-4251-7dc9eeb6b3fe", "F101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "384RangeUndershotSensor2_MI", "fe96d7a9-b611-e06a-511a-599522cce0f7", "F101 RangeUndershotSensor2_MI", "no description available")),
+                new EnumListItem(45, 213093U, new LocalizedString("DeviceModelResources", "F101RangeUndershot", "472d5e40-2355-c541-4251-7dc9eea7b307", "F101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "255RangeUndershotDevTemp_MI", "fe87d7a2-970f-bc9e-4b55-5a9522cce0f7", "F101 RangeUndershotDevTemp_MI", "no description available")),
+                new EnumListItem(46, 16489U, new LocalizedString("DeviceModelResources", "F105CalibrationInterval", "6a2d394c-1c7e-f902-3f0d-6b76e9e5c6e4", "F105 CalibrationInterval", "STD 150"), new LocalizedString("DeviceModelResources", "261CalibrationInterval_MI", "eccfac97-7fc6-9a93-3385-267f2e489163", "F105 CalibrationInterval_MI", "STD 150")),
+                new EnumListItem(47, 868396U, new LocalizedString("DeviceModelResources", "F044SensorDrift", "eac10bec-c10e-98a6-e5d2-d1fc82804d57", "F044 SensorDrift", "STD 150"), new LocalizedString("DeviceModelResources", "32SensorDriftF_MI", "8c234716-e970-1436-12f8-24efb6311d01", "F044 SensorDriftF_MI", "STD 150")),
+                new EnumListItem(48, 8603U, new LocalizedString("DeviceModelResources", "C411UpDownload", "f4d8fbc9-9af5-715d-686c-795859767f7a", "C411 UpDownload", "no description available"), new LocalizedString("DeviceModelResources", "247UpDownloadC_MI", "582c1717-f56d-591f-bfd9-e9fda00ae2d9", "C411 UpDownloadC_MI", "no description available")),
+                new EnumListItem(49, 8643U, new LocalizedString("DeviceModelResources", "C451DataHandling", "e8caf9aa-b70b-83c9-9bca-d78789443f6d", "C451 DataHandling", "STD 150"), new LocalizedString("DeviceModelResources", "248DataHandling_MI", "4c5d2c46-2b1f-0ce9-f818-39debd1ff423", "C451 DataHandling_MI", "STD 150")),
+                new EnumListItem(50, 74211U, new LocalizedString("DeviceModelResources", "C483SimulationInput", "282a3b10-0783-2119-d493-d4f20707d410", "C483 SimulationInput", "STD 150"), new LocalizedString("DeviceModelResources", "246SimulationInputC_MI", "a865769b-bae0-a7b0-432b-28440d979272", "C483 SimulationInputC_MI", "STD 150")),
+                new EnumListItem(51, 139747U, new LocalizedString("DeviceModelResources", "C483SimulationInput", "292a3b10-0783-2119-d493-d4f20707d410", "C483 SimulationInput", "STD 150"), new LocalizedString("DeviceModelResources", "392SimulationInputC_MI", "a865769b-bae0-a7b0-4530-24440d979272", "C483 SimulationInputC_MI", "STD 150")),
+                new EnumListItem(52, 205283U, new LocalizedString("DeviceModelResources", "C483SimulationInput", "33baeed0-9e19-b8d4-e9a9-e6bfcbfce3fd", "C483 SimulationInput", "STD 150"), new LocalizedString("DeviceModelResources", "249SimulationInputC_MI", "e68c5b3f-40ae-7152-fdde-1e32cd6c5273", "C483 SimulationInputC_MI", "STD 150")),
+                new EnumListItem(53, 74213U, new LocalizedString("DeviceModelResources", "C485SimulationMeasuredValue", "282a3b14-0b67-1b1a-38f8-394968734a75", "C485 SimulationMeasuredValue", "STD 150"), new LocalizedString("DeviceModelResources", "393SimulationValueC_MI", "9965769b-bae0-a7b0-4430-25510d868e63", "C485 SimulationValueC_MI", "STD 150")),
+                new EnumListItem(54, 139749U, new LocalizedString("DeviceModelResources", "C485SimulationMeasuredValue", "292a3b14-0b67-1b1a-38f8-394968734a75", "C485 SimulationMeasuredValue", "STD 150"), new LocalizedString("DeviceModelResources", "394SimulationValueC_MI", "9965769b-bae0-a7b0-4530-26510d868e63", "C485 SimulationValueC_MI", "STD 150")),
+                new EnumListItem(55, 205285U, new LocalizedString("DeviceModelResources", "C485SimulationMeasuredValue", "342d5435-026d-214a-40a9-e6bfcff3d4fb", "C485 SimulationMeasuredValue", "STD 150"), new LocalizedString("DeviceModelResources", "250SimulationValueC_MI", "d78c5b3f-4da1-6d52-eedf-1532da5f4e73", "C485 SimulationValueC_MI", "STD 150")),
+                new EnumListItem(56, 729579U, new LocalizedString("DeviceModelResources", "C491SimulationCurrentOutputX", "c32a3b0a-088c-2007-3433-455282784b87", "C491 SimulationCurrentOutputX", "STD 150"), new LocalizedString("DeviceModelResources", "14SimulationCurrentOutputC_MI", "dbb0d403-f017-e491-5a2f-7c7092cfa0e2", "C491 SimulationCurrentOutputC_MI", "STD 150")),
+                new EnumListItem(57, 8593U, new LocalizedString("DeviceModelResources", "C401FactoryReset", "f3a706db-bf23-71c2-a5c1-e68778576680", "C401 FactoryReset", "STD 150"), new LocalizedString("DeviceModelResources", "240FactoryResetC_MI", "56545b2a-2c36-1d14-e6ed-3960c537e21c", "C401 FactoryResetC_MI", "STD 150")),
+                new EnumListItem(58, 8594U, new LocalizedString("DeviceModelResources", "C402ConfigurationInitialization", "bfabc9be-96ce-745c-a63d-5a38254d2282", "C402 ConfigurationInitialization", "STD 150"), new LocalizedString("DeviceModelResources", "251ConfigurationInit_MI", "e8cfceb7-99fe-8fac-566a-87a080bacc46", "C402 ConfigurationInit_MI", "STD 150")),
+                new EnumListItem(59, 74130U, new LocalizedString("DeviceModelResources", "C402ConfigurationInitialization", "c6b69f7c-889f-767c-b0ac-cdd89dae7fe0", "C402 ConfigurationInitialization", "STD 150"), new LocalizedString("DeviceModelResources", "395ConfigurationInit_MI", "1e15ef3c-e947-9dc6-92bc-8bb08e93bda1", "C402 ConfigurationInit_MI", "STD 150")),
+                new EnumListItem(60, 139666U, new LocalizedString("DeviceModelResources", "C402ConfigurationInitialization", "c6b69f7c-889f-767c-b0ac-cdd89eae7fe0", "C402 ConfigurationInitialization", "STD 150"), new LocalizedString("DeviceModelResources", "396ConfigurationInit_MI", "1e15ef3c-ea47-9dc6-92bc-8cb08e93bda1", "C402 ConfigurationInit_MI", "STD 150")),
+                new EnumListItem(61, 205202U, new LocalizedString("DeviceModelResources", "C402ConfigurationInitialization", "3b0a3e25-1425-d9e7-ed01-b8c19391a3c6", "C402 ConfigurationInitialization", "STD 150"), new LocalizedString("DeviceModelResources", "506ConfigurationInit_MI", "2f252d41-0843-31fa-ded2-e72fc71d2328", "C402 ConfigurationInit_MI", "STD 150")),
+                new EnumListItem(62, 8693U, new LocalizedString("DeviceModelResources", "C501CDIConnection", "cba0d2dc-bf13-afc0-a6c5-ded85e266679", "C501 CDIConnection", "no description available"), new LocalizedString("DeviceModelResources", "504CDIConnection_MI", "57585338-1205-1d0d-c1e2-0a61c527211a", "C501 CDIConnection_MI", "no description available")),
+                new EnumListItem(63, 5021U, new LocalizedString("DeviceModelResources", "S925DeviceTemperature", "3a9433d2-7bfb-92a7-788d-b9c685a9cfc9", "S925 DeviceTemperature", "STD 150"), new LocalizedString("DeviceModelResources", "232DeviceTemperatureS_MI", "17eee70a-1d20-bbd3-6f94-8cd07dcae2cc", "S925 DeviceTemperatureS_MI", "STD 150")),
+                new EnumListItem(64, 725834U, new LocalizedString("DeviceModelResources", "S842ProcessLimit", "33c9c997-24f9-6ab3-92a4-e2d6cb89bd8f", "S842 ProcessLimit", "STD 150"), new LocalizedString("DeviceModelResources", "243ProcessLimitS_MI", "220f233e-e016-9bc1-358e-c29a816dcab6", "S842 ProcessLimitS_MI", "STD 150")),
+                new EnumListItem(65, 69734U, new LocalizedString("DeviceModelResources", "S102RangeOvershot", "3bca3d92-44f7-5a95-8ea2-e1b98b7ec9ae", "S102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "254RangeOvershootSensor1_MI", "4f3547fd-0303-b90d-7cdc-1126b1b305d5", "S102 RangeOvershootSensor1_MI", "no description available")),
+                new EnumListItem(66, 135270U, new LocalizedString("DeviceModelResources", "S102RangeOvershot", "3bca3d92-44f7-5a95-8ea2-e1b98c7ec9ae", "S102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "388RangeOvershootSensor2_MI", "4f3547fe-0304-b90d-7ddf-1526b1b305d5", "S102 RangeOvershootSensor2_MI", "no description available")),
+                new EnumListItem(67, 200806U, new LocalizedString("DeviceModelResources", "S102RangeOvershot", "3bca3d92-44f7-4b95-9683-d7b4ca7ec9ae", "S102 RangeOvershot", "no description available"), new LocalizedString("DeviceModelResources", "387RangeOvershootDevTemp_MI", "30332333-fd42-b90d-7ddf-1426b1a405ce", "S102 RangeOvershootDevTemp_MI", "no description available")),
+                new EnumListItem(68, 69733U, new LocalizedString("DeviceModelResources", "S101RangeUndershot", "0ac5340b-e6c4-8874-78a4-e7ccab6ba7cd", "S101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "389RangeUndershotSensor1_MI", "29234665-e735-aad4-b391-0a1e0603bffa", "S101 RangeUndershotSensor1_MI", "no description available")),
+                new EnumListItem(69, 135269U, new LocalizedString("DeviceModelResources", "S101RangeUndershot", "0ac5340b-e6c4-8874-78a4-e7ccab6ca7cd", "S101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "391RangeUndershotSensor2_MI", "29234665-e835-abd4-b392-021e0603bffa", "S101 RangeUndershotSensor2_MI", "no description available")),
+                new EnumListItem(70, 200805U, new LocalizedString("DeviceModelResources", "S101RangeUndershot", "0ac5340b-e6c4-8865-78ac-c8c2a6aaa7cd", "S101 RangeUndershot", "no description available"), new LocalizedString("DeviceModelResources", "390RangeUndershotDevTemp_MI", "22044441-1d30-e9d4-b392-011e0603b0fa", "S101 RangeUndershotDevTemp_MI", "no description available")),
+                new EnumListItem(71, 856108U, new LocalizedString("DeviceModelResources", "S044SensorDrift", "d959a989-6cbb-8836-222b-3e63414e348a", "S044 SensorDrift", "STD 150"), new LocalizedString("DeviceModelResources", "239SensorDriftS_MI", "af988a72-acb3-a584-8034-584734886395", "S044 SensorDriftS_MI", "STD 150")),
+                new EnumListItem(72, 12726U, new LocalizedString("DeviceModelResources", "M438Dataset", "de406f03-3959-f728-1439-fd3c78513769", "M438 Dataset", "Last parameter download ended up with warnings (parameters not avaiable)"), new LocalizedString("DeviceModelResources", "106LastParaDownloadWithWarnings_MI", "10366b49-1245-2a09-a1b5-bc0d6b156a5f", "M438 LastParaDownloadWithWarnings_MI", "Last parameter download ended up with warnings (parameters not avaiable)")),
+                new EnumListItem(73, 77866U, new LocalizedString("DeviceModelResources", "M042SensorCorroded", "6c41773a-204a-0a07-383c-564e81c2d8fd", "M042 SensorCorroded", "STD 150"), new LocalizedString("DeviceModelResources", "242Sensor1Corroded_MI", "aa96c7a2-b1ea-700c-06fb-55773b79f744", "M042 Sensor1Corroded_MI", "STD 150")),
+                new EnumListItem(74, 143402U, new LocalizedString("DeviceModelResources", "M042SensorCorroded", "6c41773a-204a-0a07-383c-564e82c2d8fd", "M042 SensorCorroded", "STD 150"), new LocalizedString("DeviceModelResources", "385Sensor2Corroded_MI", "aa96c7a2-b1ea-710c-0700-58773b79f844", "M042 Sensor2Corroded_MI", "STD 150")),
+                new EnumListItem(75, 734026U, new LocalizedString("DeviceModelResources", "M842ProcessLimit", "64322438-2e72-183c-3f43-5f255b0b486f", "M842 ProcessLimit", "STD 150"), new LocalizedString("DeviceModelResources", "244ProcessLimitM_MI", "ecdeadaa-46c5-7f88-5c7d-ab73454f8d4d", "M842 ProcessLimitM_MI", "STD 150")),
+                new EnumListItem(76, 12393U, new LocalizedString("DeviceModelResources", "M105CalibrationInterval", "9079cb99-b669-0133-3528-3d2b4e455d69", "M105 CalibrationInterval", "STD 150"), new LocalizedString("DeviceModelResources", "262CalibrationInterval_MI", "02d8acb2-c0fd-a896-2d53-8e8068a1d087", "M105 CalibrationInterval_MI", "STD 150")),
+                new EnumListItem(77, 143366U, new LocalizedString("DeviceModelResources", "M006SensorRedundanceActive", "ce98d891-7bb5-466d-afc1-d0d809253f31", "M006 SensorRedundanceActive", "STD 150"), new LocalizedString("DeviceModelResources", "386Sensor2RedundancyActiveM_MI", "24bc1b1b-f82e-e4f1-7e44-bcfca9148081", "M006 Sensor2RedundancyActiveM_MI", "STD 150")),
+                new EnumListItem(78, 77830U, new LocalizedString("DeviceModelResources", "M006SensorRedundanceActive", "ce98d891-7bb5-466d-afc1-d0d808253f31", "M006 SensorRedundanceActive", "STD 150"), new LocalizedString("DeviceModelResources", "245Sensor1RedundancyActiveM_MI", "24bc1b1b-f82e-e4f1-7d40-bbfca9147e81", "M006 Sensor1RedundancyActiveM_MI", "STD 150")),
+                new EnumListItem(79, 864300U, new LocalizedString("DeviceModelResources", "M044SensorDrift", "441e6cf9-4cf4-a7c2-9acf-d4efd106eefe", "M044 SensorDrift", "STD 150"), new LocalizedString("DeviceModelResources", "238SensorDriftM_MI", "936e6057-615e-5e10-e5e3-e33fe25f5098", "M044 SensorDriftM_MI", "STD 150")),
+                new EnumListItem(80, 77928U, new LocalizedString("DeviceModelResources", "M104SensorBackupActive", "74065225-1562-fe10-210e-50522bf1fdfe", "M104 SensorBackupActive", "no description available"), new LocalizedString("DeviceModelResources", "300SensorBackupActive_MI", "cf97cf67-8cd5-7750-fe01-393e367c3d73", "M104 SensorBackupActive_MI", "no description available")),
+                new EnumListItem(81, 143466U, new LocalizedString("DeviceModelResources", "M106BackupNotAvaliable", "c36ed332-4565-0413-1b3c-f95e366b53f9", "M106 BackupNotAvaliable", "no description available"), new LocalizedString("DeviceModelResources", "301BackupNotAvailableM_MI", "fa69dfa7-c8c3-9680-2d43-5cb12cd868aa", "M106 BackupNotAvailableM_MI", "no description available")),
+                new EnumListItem(82, 12550U, new LocalizedString("DeviceModelResources", "M262ModuleConnection", "60268d38-4d3f-ee3b-fe37-49612b3052e1", "M262 ModuleConnection", "no description available"), new LocalizedString("DeviceModelResources", "507ModuleConnection_MI", "d690a988-c1c4-a479-412c-1e672f8b5d72", "M262 ModuleConnection_MI", "no description available")));
+            return list;
+        }
+
+    }
+}

@@ -1,0 +1,43 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.DataTypes;
+using CoDIA.Extension.Interfaces.Services;
+using CoDIA.Extension.EDDDataTypes.EDL;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.UtilityClasses;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.UtilityClasses;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ConfigurationClasses;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
+{
+	/// <summary>
+	/// Offline copy of the online DisplayExpert rule; both must keep the same 0-or-100 condition.
+	/// </summary>
+	public class Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDMenuDataObject MenuItems = DataObject as EDDMenuDataObject;
+			EDDEnumerated8DataObject DisplayPossible = _arguments[0] != null ? _arguments[0] as EDDEnumerated8DataObject : null;
+			// DisplayPossible.Value is read after this call, even when the argument cast gave
+			// null.
+			calcInfo.CheckArgument(DisplayPossible);
+
+			Log.Debug(this, @"Dependency:IsDisplayPossible started to change menu item visibility from Offline_DisplayExpert_203433788_1354255253_1");
+			// The entry is shown for 0 or 100; for example, a value of 1 hides it.
+			if(DisplayPossible.Value == 0 || DisplayPossible.Value == 100){
+			MenuItems.SetItemValidity(0 , true);
+			MenuItems.SetItemPrintability(0 ,true);
+			}else{
+			MenuItems.SetItemValidity(0 , false);
+			MenuItems.SetItemPrintability(0 ,false);}
+			// MenuItems is registered with calcInfo after item 0 is updated.
+			calcInfo.CheckAttribute(MenuItems, "MenuItems");
+			Log.Debug(this, @"Menu Item Visibility Dependencies of menu DisplayExpert");
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+using CoDIA.Simulator;
+using CoDIA.DeviceApplicationModuleBuilder.DeviceApplicationModuleClasses;
+using CoDIA.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDBuilderDataObjects;
+using CoDIA.Extension.FunctionalElements;
+using CoDIA.Extension.Markup;
+using Markup = CoDIA.Extension.Markup;
+using CoDIA.Services;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Frameworks.BaseModules;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceModelModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceModelUtilities;
+using CoDIA.Extension.Frameworks.SDCManageValueRows;
+using CoDIA.Extension.Frameworks.ValueRows;
+using CoDIA.Extension.Enums.Custom;
+using CoDIA.Extension.Enums.Standard;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
+{
+/// <summary>
+/// Expert-level administration menu, which holds a single expert page.
+/// </summary>
+class Online_AdministrationExpert_1392430034_1354255253_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+{
+                public MenuListItem[] GetList()
+                {
+                // The referenced name must match the expert page declaration shown in this set of
+                // menus.
+                return new MenuListItem[]
+                 {
+                NetaDeclarations.ToMenu("Online_AdministrationExpertPage_1902811968_1392430034_1"),
+                }
+                ; }
+}
+}

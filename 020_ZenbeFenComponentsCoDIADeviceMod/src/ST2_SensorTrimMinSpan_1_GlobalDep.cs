@@ -1,0 +1,86 @@
+using System.Linq;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Expressions;
+using CoDIA.Extension.Interfaces.Frameworks.Communication.Command;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Statement;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectProxies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ScalingConversion;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes.DataObjectProxies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Utils;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Interfaces.Frameworks.MethodParameters;
+using CoDIA.Extension.Interfaces.Frameworks.MethodParameters.MethodParams;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
+{
+    /// <summary>
+    /// Dependency Meth_ChangeSensorUnit_1_DependProxy_14
+    /// local Dependency representing the modifications of the unit of parameter ST2_SensorTrimMinSpan_1 according to parameter 
+    /// ST2_SensorFunction_1_ValueAsInt, STD_SensorConnected_1_ValueAsInt
+    /// </summary>
+    public class ST2_SensorTrimMinSpan_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// the method which is called in case of calculation of the value of a Variable
+        /// with the individual Calculation- or Remanent-Attributes in a calcInfo,which holds
+        /// the available information for the calculation from the device at runtime
+        /// </summary>
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            //ST2_SensorTrimMinSpan_1_UNIT_66_0
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+
+            //ST2_SensorFunction_1_ValueAsInt
+            EDDEnumerated8DataObject argST2_SensorFunction_1_ValueAsInt = _arguments[0] as EDDEnumerated8DataObject;
+
+            //STD_SensorConnected_1_ValueAsInt
+            EDDEnumerated8DataObject argSTD_SensorConnected_1_ValueAsInt = _arguments[1] as EDDEnumerated8DataObject;
+
+            //retreiving actual value of the dependend // non local argument (EDD variable)
+            //ST2_SensorTrimMinSpan_1_UNIT_66_0
+            calcInfo.CheckArgument(argSTD_SensorConnected_1_ValueAsInt);
+            // The unit follows the connected sensor code with the same mapping as the trim Hi and
+            // Lo rules; only the unit changes here, not the range.
+            switch (argSTD_SensorConnected_1_ValueAsInt.Value)
+            {
+                case (int)0x20: dataObject.Unit = new LocalizedString("DeviceModelResources", "Celsius", "cdb4f2dc-e6ec-f8e7-581e-9e8a879399bb", "°C", "UNIT", new object[0]); break;
+                case (int)0x21: dataObject.Unit = new LocalizedString("DeviceModelResources", "Fahrenheit", "adc90501-c9ce-d8ce-c4b8-ad868082b088", "°F", "UNIT", new object[0]); break;
+                case (int)0x23: dataObject.Unit = new LocalizedString("DeviceModelResources", "Kelvin", "d0d69c8e-6465-746d-5f48-ad7d667ea89f", "K", "UNIT", new object[0]); break;
+                case (int)0x22: dataObject.Unit = new LocalizedString("DeviceModelResources", "Rankine", "d2d10bf3-646c-706f-5448-ad837a6b9d97", "°R", "UNIT", new object[0]); break;
+                case (int)0x24: dataObject.Unit = new LocalizedString("DeviceModelResources", "milliVolt", "d0d409f7-baf6-e4e1-5548-958d878d9b96", "mV", "UNIT", new object[0]); break;
+                case (int)0x25: dataObject.Unit = new LocalizedString("DeviceModelResources", "Ohm", "67689c8e-6469-776e-482e-a78b1b193c29", "Ohm", "UNIT", new object[0]); break;
+                // An unlisted sensor code keeps the previous unit.
+                default: break;
+            }
+
+            // No Range check here because this rule never sets Min or Max.
+            calcInfo.CheckAttribute(dataObject, "Unit");
+            calcInfo.CheckAttribute(dataObject, "Default");
+
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsSensTrim2_UserTrim");
+            calcInfo.CheckArgument(argST2_SensorFunction_1_ValueAsInt);
+
+            // Shown and printed only when the sensor function value is 1.
+            if (argST2_SensorFunction_1_ValueAsInt.Value == (int)0x1)
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            // This rule never changes IsDeviceWritable, so no Handling check follows.
+            calcInfo.CheckAttribute(dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// When the present probe length is edited offline, this copies it to the device parameter and
+    /// resets medium and diameter values that depend on it.
+    /// </summary>
+    public class SB_PresentProbeLengthDrag_1_OfflineDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // determine a pointer to the local DataObject 'SB_PresentProbeLength_1'
+            EDDFloatDataObject dataObjectSB_PresentProbeLength_1 = this.DataObject as EDDFloatDataObject;
+
+            // determine a pointer to the corresponding parameter of the Argument
+            EDDFloatDataObject dataObject_SB_PresentProbeLength_1 = (_arguments[0]) as EDDFloatDataObject;
+
+            (this.DataObject.Parent as DataObjectTreeNode).FindDataObject("SB_UpperMediumFixDC_1");
+			
+            // Runs only for a user edit made offline. Skipping it during upload, download and
+            // restore keeps values coming from the device or a backup from being overwritten.
+            if (!(calcInfo.IsParameterOnline(dataObjectSB_PresentProbeLength_1)) && !(this.IsUpOrDownloadActive()) && !(this.IsRestoreActive()) 
+				&& calcInfo.Reason.ValueChanged )
+            {
+                // The unclamped value is copied first. The limits below change only the local
+                // value and the calibration points.
+                dataObject_SB_PresentProbeLength_1.Value = dataObjectSB_PresentProbeLength_1.Value;
+                EDDEnumerated16DataObject eDDEnumerated16DataObject_pUpperMediumFixDC_1 = (_arguments[1]) as EDDEnumerated16DataObject;
+                // Arguments 1 to 6 must be bound in this order: upper medium DC, medium type, tube
+                // diameter, diameter source, CalPointLo and CalPointHi.
+                eDDEnumerated16DataObject_pUpperMediumFixDC_1.Value = 0x8116;
+                EDDEnumerated16DataObject eDDEnumerated16DataObject_pMediumType_1 = (_arguments[2]) as EDDEnumerated16DataObject;
+                eDDEnumerated16DataObject_pMediumType_1.Value = 0x134;
+                EDDFloatDataObject eDDFloatDataObject_pTubeDiameter_1 = (_arguments[3]) as EDDFloatDataObject;
+                EDDFloatDataObject eDDFloatDataObject_pDiameterSource_1 = (_arguments[4]) as EDDFloatDataObject;
+                // The tube diameter takes its value from a separate source argument and is not
+                // derived from the length.
+                eDDFloatDataObject_pTubeDiameter_1.Value = eDDFloatDataObject_pDiameterSource_1.Value;
+                // The test uses half the length, but the clamp assigns the limit itself. For
+                // example, 800 gives 400 < 500, so it becomes 500; 5000 gives 2500 > 2000, so it
+                // becomes 2000; 2000 gives 1000 and stays as it is.
+                if (dataObjectSB_PresentProbeLength_1.Value / 2 < 500)
+                {
+                    dataObjectSB_PresentProbeLength_1.Value = 500;
+                }
+                if (dataObjectSB_PresentProbeLength_1.Value / 2 > 2000)
+                {
+                    dataObjectSB_PresentProbeLength_1.Value = 2000;
+                }
+                EDDFloatDataObject eDDFloatDataObject_pCalPointLo_1 = (_arguments[5]) as EDDFloatDataObject;
+                // Both calibration points receive the same clamped length.
+                eDDFloatDataObject_pCalPointLo_1.Value = dataObjectSB_PresentProbeLength_1.Value;
+                EDDFloatDataObject eDDFloatDataObject_pCalPointHi_1 = (_arguments[6]) as EDDFloatDataObject;
+                eDDFloatDataObject_pCalPointHi_1.Value = dataObjectSB_PresentProbeLength_1.Value;
+            }
+        }
+    }
+}

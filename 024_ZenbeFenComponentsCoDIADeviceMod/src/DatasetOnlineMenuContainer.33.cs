@@ -1,0 +1,73 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DTMDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplicationModules;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.PresentationEDD;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.PresentationEDD.Instance.DataBaseObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.PresentationEDD.Instance.DataItems;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.PresentationEDD.Instance.WindowObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.ProcessBackgroundEDD;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.ProcessBackgroundEDD.Instance;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDFramework.ProcessBackgroundEDD.Instance.ConnectionEDD;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Events;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Integration.Tables;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Behaviours;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Integration.HTML;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x { 
+	public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase {
+		/// <summary>
+		/// Each static method returns a fresh attribute array for one picture on one page. The
+		/// method name ties it to its page and element, so renaming one breaks that link. Every
+		/// array starts with "NoConstraintsAttribute", followed by an image path that is resolved
+		/// from the "ImageResources" folder. A file name that is missing from that folder can only
+		/// show up at display time.
+		/// </summary>
+		static DataObjectDecoratorAttributeBase[] IOModule_1464563422_2044722606_1_Image_Attrs() {
+			return new DataObjectDecoratorAttributeBase[] {
+				new NoConstraintsAttribute(), 
+				new ConstantEDDImagePathAttribute("ImageResources", "1_0_ProtokollHeartbeatIO.gif")};
+		}
+ /// <summary>
+ /// The progress bar on this page is a fixed picture. Its file name, "ProgressBar3of4", encodes the
+ /// step position, so it must be changed by hand whenever the step order changes.
+ /// </summary>
+ static DataObjectDecoratorAttributeBase[] IOModule_1464563422_2044722606_1_Progress_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3of4.png")};}
+ /// <summary>
+ /// Dynamic image attributes pair a default picture with a dependency type that is given the
+ /// parameter paths it reads. Here the default picture is set first, and the dependency type is
+ /// told which parameters to follow. The two advanced diagnostics pages use the same default image
+ /// but different dependency types and different paths, "DIAG_PresentInstance_1" and
+ /// "DIAG_PresentInstance_2". Copying one entry to make another therefore means changing both the
+ /// type and the path, or the picture follows the wrong instance. The SIL entries list two paths,
+ /// locking state and software option overview, so their picture can react to a change in either
+ /// one.
+ /// </summary>
+ static DataObjectDecoratorAttributeBase[] AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new DynamicEDDImagePathAttribute("ImageResources", "AD1_page4.gif"),new DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_GlobalDep), new string[]{"Parameters.DIAG_PresentInstance_1"})};} static DataObjectDecoratorAttributeBase[] AdvancedDiagnosticsPage4_1476003616_2005690180_2_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new DynamicEDDImagePathAttribute("ImageResources", "AD1_page4.gif"),new DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_2_Image_GlobalDep), new string[]{"Parameters.DIAG_PresentInstance_2"})};} static DataObjectDecoratorAttributeBase[] SILSequenceLastPage_1482802990_879462605_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new DynamicEDDImagePathAttribute("ImageResources", "1_2_LockingSIL.gif"),new DependencyAttribute(typeof(SILSequenceLastPage_1482802990_879462605_1_Image_GlobalDep), new string[]{"Parameters.STD_LockingState_1", "Parameters.STD_SWOptionEnabledOverview_1"})};}
+ /// <summary>
+ /// Each "ParameterSelectedForVisibilityAttribute" path in this run has the form
+ /// "Parameters.Name_1:value". The suffix after the colon picks the parameter value for which the
+ /// picture is shown. Each of DistanceCorrect, RecordMapping and TankEmpty has three pictures, tied
+ /// to the values 32979, 451 and 33138, which match the No, PleaseSelect and Yes names. These
+ /// numbers must stay the same across all three groups, or a choice will show no picture or the
+ /// wrong one. Entries without a suffix, such as DistanceToMediumSurface, FilteredDistance and
+ /// MapEndX, name only the parameter. Two of these, DistanceToMediumSurface and MapEndX,
+ /// deliberately point to the same picture.
+ /// </summary>
+ static DataObjectDecoratorAttributeBase[] SILSequenceLastPage_1482802990_879462605_1_Progress_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar4.png")};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_Progress_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3FMR.png")};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_DistanceToMediumSurface_Instance_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_DistanceToMediumSurface_1"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_FilteredDistance_Instance_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_Distance.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_FilteredDistance_1"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_MapEndX_Instance_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.SB_MapEndX_1"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_DistanceCorrect_Instance_1_No_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DisplayedDistanceCorrect_No.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_DistanceCorrect_1:32979"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_DistanceCorrect_Instance_1_PleaseSelect_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_Distance_Question.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_DistanceCorrect_1:451"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_DistanceCorrect_Instance_1_Yes_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DisplayedDistanceCorrect_Yes.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_DistanceCorrect_1:33138"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_RecordMapping_Instance_1_No_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_No.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_RecordMapping_1:32979"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_RecordMapping_Instance_1_PleaseSelect_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_Question.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_RecordMapping_1:451"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_RecordMapping_Instance_1_Yes_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_Yes.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_RecordMapping_1:33138"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_TankEmpty_Instance_1_No_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_No.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_TankEmpty_1:32979"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_TankEmpty_Instance_1_PleaseSelect_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_Question.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_TankEmpty_1:451"})};} static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1_TankEmpty_Instance_1_Yes_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_Yes.gif"),new ParameterSelectedForVisibilityAttribute(new string[]{"Parameters.Local_TankEmpty_1:33138"})};} static DataObjectDecoratorAttributeBase[] LinearizationPage_Pyramid_1500772003_2141086312_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "setuplinpyramidbottom_FMR_FMU.gif")};} static DataObjectDecoratorAttributeBase[] LevelExpertPage1_1501924692_1078106133_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")};} static DataObjectDecoratorAttributeBase[] LevelExpertPage2_1503061235_1078106133_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")};} static DataObjectDecoratorAttributeBase[] LevelExpertPage3_1504197779_1078106133_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")};} static DataObjectDecoratorAttributeBase[] SILSimulationOK_1525955916_879462605_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new DynamicEDDImagePathAttribute("ImageResources", "1_2_LockingSIL.gif"),new DependencyAttribute(typeof(SILSimulationOK_1525955916_879462605_1_Image_GlobalDep), new string[]{"Parameters.STD_LockingState_1", "Parameters.STD_SWOptionEnabledOverview_1"})};}
+ /// <summary>
+ /// The SIL sequence page, the SIL simulation page and the SIL sequence last page each pair a
+ /// dynamic "1_2_LockingSIL.gif" with the fixed "ProgressBar4.png". If the SIL flow gains or loses
+ /// a step, all three progress entries have to be reviewed together.
+ /// </summary>
+ static DataObjectDecoratorAttributeBase[] SILSimulationOK_1525955916_879462605_1_Progress_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar4.png")};} static DataObjectDecoratorAttributeBase[] DebugPage_1527573784_727944583_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_sensdiag.gif")};} static DataObjectDecoratorAttributeBase[] SILSequencePage_1528684803_879462605_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new DynamicEDDImagePathAttribute("ImageResources", "1_2_LockingSIL.gif"),new DependencyAttribute(typeof(SILSequencePage_1528684803_879462605_1_Image_GlobalDep), new string[]{"Parameters.STD_LockingState_1", "Parameters.STD_SWOptionEnabledOverview_1"})};} static DataObjectDecoratorAttributeBase[] SILSequencePage_1528684803_879462605_1_Progress_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar4.png")};} static DataObjectDecoratorAttributeBase[] AdvancedSetupPage_1531487891_1939043483_1_Image_Attrs() {return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "advsetup.gif")};}
+	}
+}

@@ -1,0 +1,20 @@
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+	/// <summary>
+	/// Copies the tag name into the long tag on every calculation, with no offline or upload guard.
+	/// </summary>
+	public class HO_LongTag_1_OfflineDep
+		: global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+	{
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			var argHO_Tagname_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			var argHO_LongTag_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+
+			// Each recalculation overwrites any separately edited long tag.
+			argHO_LongTag_1.Value = argHO_Tagname_1.Value;
+		} //DoCalculate
+	} //HO_LongTag_1_OfflineDep
+} //namespace

@@ -1,0 +1,48 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    using CoDIA.Extension.EDDDataTypes.List;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using CoDIA.Infrastructure.Localization;
+    
+    
+    /// <summary>
+    /// Supplies the backup actions; each label has a legend letter from a to f, in list order.
+    /// </summary>
+    public class HistoRomBackupAction_ENUM16_WithLegend : IEDDEnumerationListProvider
+    {
+        public EnumItemsList GetList()
+        {
+            IEnumListItem[] items = new IEnumListItem[6];
+            items[0] = new EnumListItem(0, 32982, new LocalizedString("DeviceModelResources", "Legend_a_Cancel", "5dfc393d-26f5-ca91-c7d5-b31efedc99f8", "(a)\u00A0Cancel", "-"));
+            items[1] = new EnumListItem(1, 33097, new LocalizedString("DeviceModelResources", "Legend_b_ExecuteBackup", "9466b2b6-035c-491f-1c3f-f3737a531049", "(b)\u00A0Execute backup", "-"));
+            items[2] = new EnumListItem(2, 33057, new LocalizedString("DeviceModelResources", "Legend_c_Restore", "a47ea83e-6a63-3434-4532-367327443e6d", "(c)\u00A0Restore", "-"));
+            items[3] = new EnumListItem(3, 32838, new LocalizedString("DeviceModelResources", "Legend_d_Duplicate", "d0433d44-9657-2c3a-3de9-21935e2d2c68", "(d)\u00A0Duplicate", "-"));
+            // Compare carries 265, which is far below the other codes of this list.
+            items[4] = new EnumListItem(4, 265, new LocalizedString("DeviceModelResources", "Legend_e_Compare", "5ffa4636-26ea-cabd-d4c2-bc14efc0c505", "(e)\u00A0Compare", "no description available"));
+            items[5] = new EnumListItem(5, 32848, new LocalizedString("DeviceModelResources", "Legend_f_ClearBackupData", "c5835c93-0fae-2000-363b-11653c522a6f", "(f)\u00A0Clear backup data", "-"));
+            EnumItemsList list = new EnumItemsList(items);
+            return list;
+        }
+        
+        /// <summary>
+        /// The member names differ from the labels, for example StoreDataToDisplay is shown as
+        /// "Execute backup". Pair members and entries by code and not by name.
+        /// </summary>
+        public enum HistoRomBackupAction_ENUM16_WithLegend_List : uint
+        {
+            
+            HistoRomBackupAction_NoAction = 32982,
+            
+            HistoRomBackupAction_StoreDataToDisplay = 33097,
+            
+            HistoRomBackupAction_RestoreDataFromDisplay = 33057,
+            
+            HistoRomBackupAction_CopyDataFromDisplay = 32838,
+            
+            HistoRomBackupAction_Compare = 265,
+            
+            HistoRomBackupAction_DeleteDisplayData = 32848,
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+        using global::CoDIA.Infrastructure.ExceptionHandling;
+        using global::CoDIA.Infrastructure.ExceptionHandling.InfrastructureExceptions;
+        using global::CoDIA.Infrastructure.ExceptionHandling.ApplicationExceptions;
+        using global::CoDIA.Infrastructure.Localization;
+        using global::CoDIA.Extension.Interfaces;
+        using global::CoDIA.Extension.EDDDataTypes.ListItem;
+        using global::CoDIA.Extension.Frameworks.DataObjects;
+        using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+        using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+        using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enums;
+        using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDMetaDataTypes;
+        using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.ExceptionHandling.EDDExceptions;
+        using global::CoDIA.BasicDataTypes;
+        using global::CoDIA.Services;
+        using global::CoDIA.Extension.Services;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.BuilderDataObjects.ParameterTypeDataObjects;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.BuilderDataObjects;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ParameterRelatedMetadata;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ParameterRelatedMetaData.VisibilityMetadata;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ParameterRelatedMetaData;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.DataObjectIDMetadata;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.CommandRelatedMetadata.Attributes;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.CommandRelatedMetadata.Enums;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.CommandRelatedMetadata.CommunicationStatus;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.CommandRelatedMetadata;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ButtonRelatedMetadata.ButtonActions.UIActions;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ButtonRelatedMetadata.ButtonActions.ECGActions;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ButtonRelatedMetadata.ButtonActions;
+        using global::CoDIA.Extension.DataTypes.DataTypeCommon.ButtonRelatedMetadata;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.Constants;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.BuilderDataObjects.DataObjectAccess;
+        using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.BuilderDataObjects.ConstantsDataEntryDataObject;
+        
+        
+        /// <summary>
+        /// The class Online_Wizard_IOModule_1464563422_2044722606_1_MenuItemsList provides the menu items of a data entry list.
+        /// CoDIA invokes the method GetList() to populate the data entry list.
+        /// </summary>
+        internal class Online_Wizard_IOModule_1464563422_2044722606_1_MenuItemsList : IEDDMenuItemsListProvider
+        {
+            /// <summary>
+            /// Wizard wrapper for the I/O module page. It shows a progress image, a large title in
+            /// the RGB (0, 89, 122) colour at size 200, a row break, and then the page itself. The
+            /// row break keeps the heading above the embedded menu and stops it sharing a row with
+            /// it.
+            /// </summary>
+            public MenuListItem[] GetList()
+            {
+                // Four entries. The array length and the highest index assigned (3) must stay
+                // matched.
+                MenuListItem[] result = new MenuListItem[4]; // populate 4 menu items
+                
+                // populate details of the MenuListItems[0]
+                result[0] = new ImageMenuListItem(MenuListItemAttribute.NULL, MenuListItemAttribute.ALIGN_BOTTOM, new DataObjectReferenceValue("IOModule_1464563422_2044722606_1_Progress_Image"));
+                
+                // populate details of the MenuListItems[1]
+                result[1] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Extension.DataTypes.Constants.ModelResourceKey,@"IOModule",@"297b4f68-9e9d-623e-2a17-cb05efd2d1d3",@"I/O module",@"Wizard help text", new object[] { }), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+                
+                // populate details of the MenuListItems[2]
+                result[2] = new RowbreakMenuListItem(MenuListItemAttribute.NULL);
+                
+                // populate details of the MenuListItems[3]
+                result[3] = new MenuMenuListItem("Online_IOModule_1464563422_2044722606_1");
+                
+                // The name in entry 3 must exactly match the identifier of the page whose items
+                // come from Online_IOModule_1464563422_2044722606_1_MenuItemsList. The link is
+                // made only through this string.
+                return result;
+            }
+        }
+}

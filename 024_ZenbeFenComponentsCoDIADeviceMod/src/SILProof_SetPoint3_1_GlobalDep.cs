@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Shows and prints this set point only in the listed states. This rule sets no writability,
+    /// unlike the current-readout rules.
+    /// </summary>
+    public class SILProof_SetPoint3_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var dataObject = DataObject as EDDFloatDataObject;
+            var info = _arguments[0] as EDDBitEnumerated8DataObject;
+            var eddEnumerated16DataObject = _arguments[1] as EDDEnumerated16DataObject;
+            var eddFloatDataObject = _arguments[2] as EDDFloatDataObject;
+
+            Log.Debug(this, "IsVisible Dependency: IsPoint3ReadyToEdit");
+            calcInfo.CheckArgument(info);
+            calcInfo.CheckArgument(eddEnumerated16DataObject);
+            calcInfo.CheckArgument(eddFloatDataObject);
+            // && binds before ||: bit 0 must be set for 2094 or 2121, while 2122 or 2782 require
+            // the float to be strictly above zero; exactly 0.0 hides the value.
+            if ((info.Value & 1) == 1 && (eddEnumerated16DataObject.Value == 2094 || eddEnumerated16DataObject.Value == 2121) || (eddEnumerated16DataObject.Value == 2122 || eddEnumerated16DataObject.Value == 2782) && eddFloatDataObject.Value > 0.0)
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+
+            // Signals the visibility change so dependent views refresh.
+            calcInfo.CheckAttribute(dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System.Diagnostics;
+
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Calculation;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDInstance;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.DataObjects;
+using CoDIA.Framework.Control.Environment;
+using CoDIA.Framework.Control.Labels;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.DataTypes.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Infrastructure.GenericTypes;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.DataTypes.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Customizing;
+using CoDIA.Extension.Frameworks.DataObjects.Customizing.XMLRecipe;
+using CoDIA.Frameworks.DataObjects.DataObjects.EDDInstance;
+using CoDIA.Extension.Frameworks.DataObjects.Documentation.XMLHistory;
+
+using CoDIA.Infrastructure.Logging;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    /// <summary>
+    /// Image dependency class of page SILSequencePage
+    ///</summary>
+    public class SILSequencePage_1528684803_879462605_1_Image_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// This class updated the DataObject Value from this Dependency.
+        /// The value is calculated according to rule IsSwOptionSILAndNotWHGAvailableAndNoLock, IsSwOptionSILAndWHGAvailableAndNoLock and IsSwOptionWHGAndNotSILAvailableAndNoLock.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Index 0 is the 16-bit lock object and index 1 the 32-bit option mask; a wrong type
+            // yields null through the cast, and the checks below see that.
+            EDDImageDataObject targetDO = this.DataObject as EDDImageDataObject; // explicite cast
+            EDDBitEnumerated16DataObject var_Device_Lock_DO = _arguments[0] as EDDBitEnumerated16DataObject; // explicite cast
+            EDDBitEnumerated32DataObject var_SW_Opt_DO = _arguments[1] as EDDBitEnumerated32DataObject; // explicite cast
+
+            // Both arguments are checked before their Value is read.
+            calcInfo.CheckArgument(var_Device_Lock_DO);
+            calcInfo.CheckArgument(var_SW_Opt_DO);
+
+            // update attribute Value of DataObject
+
+            Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILSequencePage_1528684803_879462605_1");
+            // Only one of the three rules can match, because each needs a different state of bits
+            // 8 and 16 and a lock value of 0. Mask 8 gives LockingSIL, 24 gives LockingSILWHG, 16
+            // gives LockingWHG.
+            if ((var_SW_Opt_DO.Value & 16) != 16 && (var_SW_Opt_DO.Value & 8) == 8 && var_Device_Lock_DO.Value == 0)
+            {
+                targetDO.Path = new LocalizedImageValue("ImageResources","1_2_LockingSIL.gif");
+            }
+            Log.Debug(this, "Dependency:IsSwOptionSILAndWHGAvailableAndNoLock started to change image path of page SILSequencePage_1528684803_879462605_1");
+            // Both bits set, for example a mask of 24, picks the combined image; further option
+            // bits are ignored.
+            if ((var_SW_Opt_DO.Value & 8) == 8 && (var_SW_Opt_DO.Value & 16) == 16 && var_Device_Lock_DO.Value == 0)
+            {
+                targetDO.Path = new LocalizedImageValue("ImageResources","1_2_LockingSILWHG.gif");
+            }
+            Log.Debug(this, "Dependency:IsSwOptionWHGAndNotSILAvailableAndNoLock started to change image path of page SILSequencePage_1528684803_879462605_1");
+            // If neither bit is set, or the lock value is not 0, no rule matches and Path keeps
+            // the image it had before this call.
+            if ((var_SW_Opt_DO.Value & 8) != 8 && (var_SW_Opt_DO.Value & 16) == 16 && var_Device_Lock_DO.Value == 0)
+            {
+                targetDO.Path = new LocalizedImageValue("ImageResources","1_2_LockingWHG.gif");
+            }
+
+
+            // Runs even when no rule matched, so an unchanged Path is still checked.
+            calcInfo.CheckAttribute(targetDO, "Path");
+            Log.Debug(this, "Image Dependencies of menu SILSequencePage");
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
+{
+    // Autocreated class
+    internal class Offline_AdvancedDiagnostics_1018871595_1980532937_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Gets the list.
+        /// </summary>
+        /// <returns>The menu items list.</returns>
+        public MenuListItem[] GetList()
+        {
+            // There are four submenu pages, Page1 to Page4, each ending in _1 like this class. The
+            // names are resolved by string at run time, so renaming a target menu class breaks
+            // this link silently.
+            return new MenuListItem[] {
+				new MenuMenuListItem("Offline_AdvancedDiagnosticsPage1_2076851114_1018871595_1"),
+				new MenuMenuListItem("Offline_AdvancedDiagnosticsPage2_1486847370_1018871595_1"),
+				new MenuMenuListItem("Offline_AdvancedDiagnosticsPage3_896843625_1018871595_1"),
+				new MenuMenuListItem("Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_1")
+			};
+        }
+    }
+}

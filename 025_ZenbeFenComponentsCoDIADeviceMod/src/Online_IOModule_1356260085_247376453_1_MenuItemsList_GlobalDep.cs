@@ -1,0 +1,31 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Services.Resource;
+using CoDIA.Extension.Services.SiteSpecific;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DeviceApplicationModules;
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Services;
+using CoDIA.Frameworks.DeviceApplicationModules.Services;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x { 
+///<summary>
+///Global change Online_IOModule_1356260085_247376453_1_MenuItemsList_GlobalDepens on menu Online_IOModule_1356260085_247376453_1
+///</summary>
+ public class Online_IOModule_1356260085_247376453_1_MenuItemsList_GlobalDep : AttributeDependency {
+	/// <summary>
+	/// Hides menu item 4 from printouts of this page. If items are added before it, the index must
+	/// follow that change.
+	/// </summary>
+	public override void DoCalculate(CalcInfo calcInfo) {
+     EDDMenuDataObject attribDo = this.DataObject as EDDMenuDataObject; 
+     // Only printing is affected. The entry is still shown on screen.
+     attribDo.SetItemPrintability(4, false); 
+	}
+ }
+}

@@ -1,0 +1,57 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+    /// <summary>
+    /// Dependency module for SIL_ConfirmSMRFillingSpeedRange_1.
+    /// </summary>
+    public class SIL_ConfirmSMRFillingSpeedRange_1_GlobalDep : AttributeDependency {
+        /// <summary>
+        /// Overwrites write protection of SIL_ConfirmSMRFillingSpeedRange_1.
+        /// </summary>
+        /// <param name="calcInfo">Provides context for dependency calculation.</param>
+        public override void DoCalculate(CalcInfo calcInfo) {
+            var dataObject = DataObject as EDDEnumerated16DataObject;
+            var mediumType = _arguments[0] as EDDEnumerated16DataObject;
+            var deviceConfiguration = _arguments[1] as EDDBitEnumerated16DataObject;
+            // Offline parameters start read-only; the lock check below settles the final value.
+            if (!calcInfo.IsParameterOnline(dataObject)) {
+                dataObject.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "IsVisible Dependency: IsMediumTypeSolid");
+            calcInfo.CheckArgument(mediumType);
+            // The filling speed range applies only to solid media: it is visible and printable
+            // only when the medium type is 33080.
+            if (mediumType.Value == 33080) {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            // "Validity" is checked after visibility and printing are set together, before
+            // writability changes.
+            calcInfo.CheckAttribute(dataObject, "Validity");
+            Log.Debug(this, "Parameter: SIL_ConfirmSMRFillingSpeedRange_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(deviceConfiguration);
+            // Writable only when the lock bit (512) is clear and the parameter is online. For
+            // example, a configuration value of 512 or more with bit 9 set keeps it read-only.
+            if ((deviceConfiguration.Value & 512) != 512) {
+                if(!calcInfo.IsParameterOnline(dataObject)) {
+                    dataObject.IsDeviceWritable = false;
+                }
+                else {
+                    dataObject.IsDeviceWritable = true;
+                }
+            }
+            else {
+                dataObject.IsDeviceWritable = false;
+            }
+            // Reports "Handling" after the final decision.
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,414 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+	/// <summary>
+	/// Rules for SMS_OffsetWeight_1. It applies only when at least one gauge is counted. It is
+	/// shown and printed only for device type 2. It is writable only online and with none of the
+	/// blocking permission bits set.
+	/// </summary>
+	public class SMS_OffsetWeight_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+			// Arguments are matched by position: gauge count, permission code, device type. A
+			// different order or type turns the "as" cast into null.
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			var floateditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
+			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+
+			// CheckArgument must run before Value is read. The device type and permission code are
+			// checked only on the path that reads them.
+			calcInfo.CheckArgument(TGNMS);
+			// A gauge count of zero marks the setting not applicable. The else branch then leaves
+			// visibility, printability and writability as they were.
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+				// Offline, the setting is made read-only at once, before any other check. The
+				// permission branch below reaches the same result.
+				if (!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				// Device type 2 is the only value that shows and prints the setting. Every other
+				// value hides it.
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+				}
+
+				// Validity is rechecked only after visibility is settled, and Handling only after
+				// writability, so each check sees the final flags.
+				calcInfo.CheckAttribute(dataObject, "Validity");
+
+				Log.Debug(this, $"Parameter: SMS_OffsetWeight_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(floateditpermCODE);
+				// Writing is allowed only when none of bits 8 to 12 (0x0100 to 0x1000) is set. Any
+				// one of them makes the setting read-only. For example, 0x0200 blocks writing,
+				// while 0x0080 or 0 allows it when the parameter is online.
+				if ((floateditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
+					(floateditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
+				{
+					if (!calcInfo.IsParameterOnline(dataObject))
+					{
+						dataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						dataObject.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					// Any blocking bit wins over the online state.
+					dataObject.IsDeviceWritable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Handling");
+
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+	/// <summary>
+	/// Same rules as SMS_OffsetWeight_1, applied to SMS_SpanWeight_1.
+	/// </summary>
+	public class SMS_SpanWeight_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			var floateditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
+			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(TGNMS);
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+				if (!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Validity");
+
+				Log.Debug(this, $"Parameter: SMS_SpanWeight_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(floateditpermCODE);
+				// Same five-bit mask as in SMS_OffsetWeight_1. A set bit in 0x0100 to 0x1000 makes
+				// the setting read-only. If none of them is set, writing follows the online state.
+				if ((floateditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
+					(floateditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
+				{
+					if (!calcInfo.IsParameterOnline(dataObject))
+					{
+						dataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						dataObject.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Handling");
+
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+	/// <summary>
+	/// Same rules as SMS_OffsetWeight_1, applied to SMS_OverTensionWeight_1.
+	/// </summary>
+	public class SMS_OverTensionWeight_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			var floateditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
+			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(TGNMS);
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+				if (!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Validity");
+
+				Log.Debug(this, $"Parameter: SMS_OverTensionWeight_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(floateditpermCODE);
+				// Same five-bit mask as in SMS_OffsetWeight_1. A set bit in 0x0100 to 0x1000 makes
+				// the setting read-only. If none of them is set, writing follows the online state.
+				if ((floateditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
+					(floateditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
+				{
+					if (!calcInfo.IsParameterOnline(dataObject))
+					{
+						dataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						dataObject.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Handling");
+
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+	/// <summary>
+	/// Same rules as SMS_OffsetWeight_1, applied to SMS_UnderTensionWeight_1.
+	/// </summary>
+	public class SMS_UnderTensionWeight_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			var floateditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
+			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(TGNMS);
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+				if (!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Validity");
+
+				Log.Debug(this, $"Parameter: SMS_UnderTensionWeight_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(floateditpermCODE);
+				// Same five-bit mask as in SMS_OffsetWeight_1. A set bit in 0x0100 to 0x1000 makes
+				// the setting read-only. If none of them is set, writing follows the online state.
+				if ((floateditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
+					(floateditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
+					(floateditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
+				{
+					if (!calcInfo.IsParameterOnline(dataObject))
+					{
+						dataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						dataObject.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Handling");
+
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+	/// <summary>
+	/// Applicability and visibility rules for the timestamp string. They match the weight settings,
+	/// without the write rules.
+	/// </summary>
+	public class SMS_UpperIFLevelTimestampStr_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDStringASCIIDataObject dataObject = DataObject as EDDStringASCIIDataObject;
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			// This setting takes only two arguments, gauge count then device type. It has no
+			// permission code and no write-protection step, so IsDeviceWritable is never set here.
+			var deviceTypeWrapper = _arguments[1] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(TGNMS);
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+					dataObject.IsPrintable = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+					dataObject.IsPrintable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Validity");
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+	/// <summary>
+	/// Unlike the weight settings, this one sets only IsVisible for device type 2. IsPrintable is
+	/// left untouched.
+	/// </summary>
+	public class SMS_FilterValueForLevelMeasurement_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDU32DataObject dataObject = DataObject as EDDU32DataObject;
+			var TGNMS = _arguments[0] as EDDU32DataObject;
+			var uLongeditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
+			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+
+			calcInfo.CheckArgument(TGNMS);
+			if (TGNMS.Value >= 1)
+			{
+				dataObject.IsNotApplicable = false;
+				if (!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				Log.Debug(this, $"IsVisible Dependency: IsTGDeviceNMS");
+				calcInfo.CheckArgument(deviceTypeWrapper);
+				if (deviceTypeWrapper.Value == 2)
+				{
+					dataObject.IsVisible = true;
+				}
+				else
+				{
+					dataObject.IsVisible = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Validity");
+
+				Log.Debug(this, $"Parameter: SMS_FilterValueForLevelMeasurement_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(uLongeditpermCODE);
+				// Same five-bit mask as for the weight settings, here read from the unsigned-long
+				// permission code.
+				if ((uLongeditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
+					(uLongeditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
+					(uLongeditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
+					(uLongeditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
+					(uLongeditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
+				{
+					if (!calcInfo.IsParameterOnline(dataObject))
+					{
+						dataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						dataObject.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+
+				calcInfo.CheckAttribute(dataObject, "Handling");
+
+			}
+			else
+			{
+				dataObject.IsNotApplicable = true;
+			}
+
+		}
+	}
+}

@@ -1,0 +1,401 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.DataObjects.DataSetRelationsFramework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.DeviceApplicationModule.DataSetRelationsFramework.RelationsRuleContainer;
+using CoDIA.Extension.Interfaces.DeviceApplicationModule.EDD;
+using System;
+using System.Numerics;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    public partial class DatasetParameterContainer : DataObjectContainerBase
+    {                                
+      //Used  variables                
+      public EDDStringASCIIDataObject HD_ValueSVName_1;        
+      /// <summary>
+      /// Dependency lists refer to these fields by their exact names as strings, for example
+      /// "HD_DeviceType_7". The compiler does not check those strings, so renaming a field without
+      /// updating every list breaks the dependency silently.
+      /// </summary>
+      public EDDEnumerated16DataObject HD_ValueSVunit_7;        
+      /// <summary>
+      /// The ManualLevel, LevelInputSelector and ValueSV parameters depend on the device class.
+      /// </summary>
+      public EDDEnumerated16DataObject HD_DeviceClass_7;        
+      /// <summary>
+      /// Only the water-level update parameter depends on the software version.
+      /// </summary>
+      public EDDU16DataObject HD_NMTSoftwareVersion_7;        
+      public EDDStringASCIIDataObject HD_ValueSVName_7;        
+      /// <summary>
+      /// The bottom point, select element and temperature-open parameters depend on
+      /// configure-device.
+      /// </summary>
+      public EDDEnumerated16DataObject HD_NMTConfigureDevice_7;        
+      public EDDU16DataObject HD_DeviceType_7;        
+      /// <summary>
+      /// Only ValueSV depends on the operating mode.
+      /// </summary>
+      public EDDEnumerated16DataObject HD_OperatingMode_7;        
+      /// <summary>
+      /// This is bit-enumerated, not a plain enumeration. Several bits can be set at once, so it
+      /// must be read as a set of flags. Every writable parameter below lists it as a dependency.
+      /// </summary>
+      public EDDBitEnumerated16DataObject STD_LockingState_1;        
+      /// <summary>
+      /// This field supplies the decimal places for temperature values such as the element-open
+      /// setting.
+      /// </summary>
+      public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;        
+      public EDDEnumerated16DataObject SU_Temperature_1;        
+      /// <summary>
+      /// This field supplies the decimal places for length values such as the bottom point.
+      /// </summary>
+      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;        
+      public EDDEnumerated16DataObject SU_Length_1;        
+		
+    /// <summary>
+    /// The range of -3E+38 to 3E+38 stays just inside the float limit of about 3.4E+38, so in
+    /// practice only non-finite input is excluded. The extra 1E-05 is passed to FloatMinMaxRule
+    /// together with that range. Both range and format are dynamic, so "6.0f" is only a starting
+    /// value. The unit and decimal places follow SU_Length_1 and SU_DecimalPlacesLength_1 through
+    /// HD_NMTBottomPoint_7_GlobalDep. The value is hidden and open to user levels 1 and 2.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTBottomPoint_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2964, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTBottomPoint_7_1.html"),     
+     /* DynamicFloatDefaultAttribute */
+     new DynamicFloatDefaultAttribute(0.0F),     
+     /* DynamicRangeAttribute */
+     new DynamicRangeAttribute(-3E+38F, 3E+38F),     
+     /* DynamicEDDEditDisplayFormatAttribute */
+     new DynamicEDDEditDisplayFormatAttribute("6.0f"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
+     /* DynamicUnitAttribute */
+     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"445a665c-96a4-322b-3223-164e271e3028", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTBottomPoint_7_GlobalDep), new String[]{"SU_DecimalPlacesLength_1","HD_DeviceType_7","SU_Length_1","HD_NMTConfigureDevice_7","STD_LockingState_1"}),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"BottomPoint", ItemUniqueId:"f77a603d-816e-2d5a-5979-89a0547f6e97",    defaultValue:"Bottom point", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTBottomPoint_TT", ItemUniqueId:"e4d7bb8f-ecb0-3f2d-5479-8ea26d647e9d",    defaultValue:"Shows the bottom clearance from the end of temperature probe or WB probe.", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:1, 2)
+    };
+		
+    /// <summary>
+    /// The default 468 must be one of the values in NMTLevelInputSelector_ENUM16, because
+    /// EDDEnumValidationRule checks the value against that list. A default that is not in the list
+    /// would fail validation. Dataset affinity includes the parameter in upload and download. It
+    /// depends on device class, and not on configure-device as its neighbours do.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTLevelInputSelector_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2784, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTLevelInputSelector_7_1.html"),     
+     /* ConstantU16DefaultAttribute */
+     new ConstantU16DefaultAttribute(468),     
+     /* ConstantEDDEnumeratedListAttribute */
+     new ConstantEDDEnumeratedListAttribute(typeof(NMTLevelInputSelector_ENUM16)),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule)),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTLevelInputSelector_7_GlobalDep), new String[]{"HD_DeviceClass_7","HD_DeviceType_7","STD_LockingState_1"}),     
+     /* DatasetAffinityAttribute */
+     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"LevelInputSelector", ItemUniqueId:"f4ec88b1-27e9-c2b2-c3d9-e0bed4a7faa0",    defaultValue:"Level source", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTLevelInputSelector_TT", ItemUniqueId:"591e0726-e7df-d6c7-eebe-a7f68dc5f7f5",    defaultValue:"Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:2)
+    };
+		
+    /// <summary>
+    /// The byte range is 1 to 16 inclusive, and the default of 1 is its lower end, so a fresh value
+    /// is already valid. NotNumberedCommand is true here, while most of the neighbouring parameters
+    /// use false. Keep that flag as it is when copying this block.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTSelectElement_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2969, ParameterIdentifier:6, NotNumberedCommand:true),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTSelectElement_7_1.html"),     
+     /* ConstantU8DefaultAttribute */
+     new ConstantU8DefaultAttribute(1),     
+     /* ConstantRangeAttribute */
+     new ConstantRangeAttribute((byte)1, (byte)16),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(U8MinMaxRule)),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTSelectElement_7_GlobalDep), new String[]{"HD_DeviceType_7","HD_NMTConfigureDevice_7","STD_LockingState_1"}),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTSelectElement", ItemUniqueId:"f3bebdb1-2cd3-90be-4448-66775d835f89",    defaultValue:"Select element", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTSelectElement_TT", ItemUniqueId:"bfc6bbda-fdb3-c597-a9aa-5e8771518e9e",    defaultValue:"Chooses the temperature element to be configured manually.", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:1, 2)
+    };
+		
+    /// <summary>
+    /// The label is not fixed. It is read at run time from the path
+    /// "$.Parameters.HD_ValueSVName_7", so renaming that parameter silently breaks the caption. The
+    /// value can be read locally but is never read from the device. The default of -99.9999 shown
+    /// through "6.4f" displays as "-99.9999", which fits the four-decimal format exactly. The value
+    /// is recomputed whenever device class, device type, operating mode, the SV name or the SV unit
+    /// changes.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_ValueSV_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* DeviceReadableWritableAttribute */
+     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2850, ParameterIdentifier:6, NotNumberedCommand:true),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_ValueSV_7_1.html"),     
+     /* DynamicFloatDefaultAttribute */
+     new DynamicFloatDefaultAttribute(-99.9999F),     
+     /* ConstantEDDEditDisplayFormatAttribute */
+     new ConstantEDDEditDisplayFormatAttribute("6.4f"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
+     /* DynamicUnitAttribute */
+     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"2d232526-8046-f0ec-02cc-05340c1930e8", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_ValueSV_7_GlobalDep), new String[]{"HD_DeviceClass_7","HD_DeviceType_7","HD_OperatingMode_7","HD_ValueSVName_1","HD_ValueSVunit_7"}),     
+     /* DynamicLabelAttribute */
+     new DynamicLabelAttribute("$.Parameters.HD_ValueSVName_7"),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"ValueSV_TT", ItemUniqueId:"796a4d4c-9781-5e60-08e8-fb1ec7061526",    defaultValue:"Shows the second HART variable (SV).", defaultDescription:"no description available" ),     
+     /* UserLevelValidityAttribute */
+     new UserLevelValidityAttribute(UserLevel:1)
+    };
+		
+    /// <summary>
+    /// The default 32852 has to exist in DisabledEnabled_ENUM16 for the enum rule to pass. The
+    /// dependency on HD_NMTSoftwareVersion_7 is the only one of its kind here, so this parameter
+    /// alone reacts to the software version. It has no help text, so only the label and the help
+    /// link describe it.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTWaterLevelUpdate_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:298, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTWaterLevelUpdate_7_1.html"),     
+     /* ConstantU16DefaultAttribute */
+     new ConstantU16DefaultAttribute(32852),     
+     /* ConstantEDDEnumeratedListAttribute */
+     new ConstantEDDEnumeratedListAttribute(typeof(DisabledEnabled_ENUM16)),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule)),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTWaterLevelUpdate_7_GlobalDep), new String[]{"HD_DeviceType_7","HD_NMTSoftwareVersion_7","STD_LockingState_1"}),     
+     /* DatasetAffinityAttribute */
+     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"UpdateWaterLevel", ItemUniqueId:"e4cfa2c2-14e2-abb5-cf93-e57977537ba4",    defaultValue:"Update water level", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:1, 2)
+    };
+		
+    /// <summary>
+    /// The regex allows code points 0x20 to 0x7E and 0xA1 to 0xFF, which excludes control
+    /// characters and 0x7F to 0xA0. The {0,16} limit must stay equal to EDDStringSizeAttribute(16),
+    /// otherwise validation and storage size disagree. The 8-character default "--------" fits. An
+    /// empty string matches the regex.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_DeviceDescription_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* DeviceReadableWritableAttribute */
+     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2846, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_DeviceDescription_7_1.html"),     
+     /* ConstantStringDefaultAttribute */
+     new ConstantStringDefaultAttribute("--------"),     
+     /* ConstantStringValidationRegexAttribute */
+     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(StringRegexValidationMatchRule)),     
+     /* EDDStringSizeAttrinute(size) */
+     new EDDStringSizeAttribute(16),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"Device_Description", ItemUniqueId:"c7e1d3aa-2cdc-d2b8-d4ac-de7963797d8b",    defaultValue:"Device description ", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceDescription_TT", ItemUniqueId:"f0ccc3d1-0ef9-b4ce-b8bf-b4e1676f7593",    defaultValue:"Shows a user defined HART descriptor of the connected device", defaultDescription:"no description available" ),     
+     /* UserLevelValidityAttribute */
+     new UserLevelValidityAttribute(UserLevel:1)
+    };
+		
+    /// <summary>
+    /// The default is exactly 22 spaces, so it is valid at the maximum length. The regex limit
+    /// {0,22} and the string size of 22 must change together. This block has no label, help text or
+    /// visibility attribute.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_ValueQVName_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* DeviceReadableWritableAttribute */
+     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2912, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute(""),     
+     /* ConstantStringDefaultAttribute */
+     new ConstantStringDefaultAttribute("                      "),     
+     /* ConstantStringValidationRegexAttribute */
+     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(StringRegexValidationMatchRule)),     
+     /* EDDStringSizeAttrinute(size) */
+     new EDDStringSizeAttribute(22),     
+     /* UserLevelValidityAttribute */
+     new UserLevelValidityAttribute(UserLevel:1)
+    };
+		
+    /// <summary>
+    /// The same character set as the description applies, with a cap of 10 that matches
+    /// EDDStringSizeAttribute(10). The default "--------" is 8 characters long and stays under that
+    /// cap. The value is read locally and not from the device.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_DeviceDate_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* DeviceReadableWritableAttribute */
+     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2847, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_DeviceDate_7_1.html"),     
+     /* ConstantStringDefaultAttribute */
+     new ConstantStringDefaultAttribute("--------"),     
+     /* ConstantStringValidationRegexAttribute */
+     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,10}$"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(StringRegexValidationMatchRule)),     
+     /* EDDStringSizeAttrinute(size) */
+     new EDDStringSizeAttribute(10),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"Device_Date", ItemUniqueId:"516b3043-c06e-6672-6b3d-6c775b171a19",    defaultValue:"Device date ", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceDate_TT", ItemUniqueId:"6c394d6f-9889-7944-676f-4f7f59601efb",    defaultValue:"Shows the date of the connected HART device. (e.g.: the last configuration change)", defaultDescription:"no description available" ),     
+     /* UserLevelValidityAttribute */
+     new UserLevelValidityAttribute(UserLevel:1)
+    };
+		
+    /// <summary>
+    /// This is the temperature counterpart of the bottom point. It uses the same ±3E+38 range, the
+    /// same 1E-05 rule argument and the same dynamic "6.0f" format, but its unit and decimals
+    /// follow SU_Temperature_1 and SU_DecimalPlacesTemperature_1 instead of the length settings. A
+    /// change to HD_NMTConfigureDevice_7 or to the lock state re-runs its dependency class.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTTempElemOpen_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2967, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTTempElemOpen_7_1.html"),     
+     /* DynamicFloatDefaultAttribute */
+     new DynamicFloatDefaultAttribute(0.0F),     
+     /* DynamicRangeAttribute */
+     new DynamicRangeAttribute(-3E+38F, 3E+38F),     
+     /* DynamicEDDEditDisplayFormatAttribute */
+     new DynamicEDDEditDisplayFormatAttribute("6.0f"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
+     /* DynamicUnitAttribute */
+     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"6c325063-ad8f-7f27-0822-2b4c0d402137", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTTempElemOpen_7_GlobalDep), new String[]{"SU_DecimalPlacesTemperature_1","HD_DeviceType_7","HD_NMTConfigureDevice_7","STD_LockingState_1","SU_Temperature_1"}),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTTempElemOpen", ItemUniqueId:"cee9a0bc-0fb4-4a39-444f-6794477f5f93",    defaultValue:"Temperature element open", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTTempElemOpen_TT", ItemUniqueId:"eaa9c6bd-decc-948c-5c57-7b716d519879",    defaultValue:"Sets the displayed temperature if element is not connected (open).", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:1, 2)
+    };
+		
+    /// <summary>
+    /// Unlike the bottom point, the display format here is constant at "6.4f". The decimals
+    /// therefore do not follow SU_DecimalPlacesLength_1, even though the unit follows SU_Length_1.
+    /// The parameter is part of the up/download dataset and is open to user level 2 only.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_NMTManualLevel_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2565, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* NotVisibleAttribute */
+     new NotVisibleAttribute(),    
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_NMTManualLevel_7_1.html"),     
+     /* DynamicFloatDefaultAttribute */
+     new DynamicFloatDefaultAttribute(0.0F),     
+     /* DynamicRangeAttribute */
+     new DynamicRangeAttribute(-3E+38F, 3E+38F),     
+     /* ConstantEDDEditDisplayFormatAttribute */
+     new ConstantEDDEditDisplayFormatAttribute("6.4f"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
+     /* DynamicUnitAttribute */
+     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"445a665c-a196-2c2c-2422-124434152828", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     /* DependencyAttribute */
+     new DependencyAttribute(typeof(HD_NMTManualLevel_7_GlobalDep), new String[]{"HD_DeviceClass_7","HD_DeviceType_7","SU_Length_1","STD_LockingState_1"}),     
+     /* DatasetAffinityAttribute */
+     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"ManualValue", ItemUniqueId:"f571583d-816e-384c-5e6c-75a04c706d94",    defaultValue:"Manual value", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTManualLevel_TT", ItemUniqueId:"e8c6b38f-ecb0-3f38-5165-89955e5f70a0",    defaultValue:"Shows the manual set level.", defaultDescription:"no description available" ),     
+     /* UserLevelAttribute */
+     new UserLevelAttribute(UserLevel:2)
+    };
+		
+    /// <summary>
+    /// Device type appears in the dependency list of almost every parameter here, so a change to it
+    /// re-evaluates all of them. It is edited and displayed with "#x", so a stored 0x1A shows as
+    /// "0x1a" and not "26". Only U16MinMaxRule bounds it, because there is no explicit range
+    /// attribute. It is read locally and not from the device.
+    /// </summary>
+    private static DataObjectDecoratorAttributeBase[] HD_DeviceType_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
+     /* DeviceReadableWritableAttribute */
+     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
+     new CommunicationConfigHARTAttribute(HART_Command:2842, ParameterIdentifier:6, NotNumberedCommand:false),     
+     /* ConstantHelpLinkAttribute */
+     new ConstantHelpLinkAttribute("HD_DeviceType_7_1.html"),     
+     /* ConstantEDDEditFormatAttribute */
+     new ConstantEDDEditFormatAttribute("#x"),     
+     /* ConstantEDDDisplayFormatAttribute */
+     new ConstantEDDDisplayFormatAttribute("#x"),     
+     /* ConstraintAttribute */
+     new ConstraintAttribute(ruleType:typeof(U16MinMaxRule)),     
+     /* ConstantLabelAttribute */
+     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceType", ItemUniqueId:"516b3043-c06e-6672-6072-7b780e131a19",    defaultValue:"Device type", defaultDescription:"no description available" ),     
+     /* ConstantHelpAttribute */
+     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceTypeHART_TT", ItemUniqueId:"c08d4d6f-9889-7954-7f6b-5f80425e725b",    defaultValue:"Shows the device type with which the measuring device is registered with the HART Communication Foundation", defaultDescription:"no description available" ),     
+     /* UserLevelValidityAttribute */
+     new UserLevelValidityAttribute(UserLevel:1)
+    };}
+}

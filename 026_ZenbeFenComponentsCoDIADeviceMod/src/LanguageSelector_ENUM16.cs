@@ -1,0 +1,79 @@
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBase;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+	/// <summary>
+	/// Option list for the display language. Most labels are written in their own language, and
+	/// non-Latin ones carry the English name in brackets.
+	/// </summary>
+	public class LanguageSelector_ENUM16 : IEDDEnumerationListProvider
+	{
+		/// <summary>
+		/// The codes are lookup values, not a range, so none can be worked out from a neighbour.
+		/// Swedish is 1263, far below the others, which sit between 32805 and 33166. Bounds checks
+		/// or arithmetic on these codes would therefore be wrong.
+		/// </summary>
+		public enum LanguageSelector_ENUM16_List : uint
+		{
+			LanguageSelector_English = 32888u,
+			LanguageSelector_German = 32920u,
+			LanguageSelector_French = 32917u,
+			LanguageSelector_Spanish = 33083u,
+			LanguageSelector_Italian = 32945u,
+			LanguageSelector_Dutch = 32881u,
+			LanguageSelector_Portuguese = 33027u,
+			LanguageSelector_Polish = 33026u,
+			LanguageSelector_Russian = 33062u,
+			LanguageSelector_Swedish = 1263u,
+			LanguageSelector_Turkish = 33166u,
+			LanguageSelector_Chinese = 32824u,
+			LanguageSelector_Japanese = 32946u,
+			LanguageSelector_Korean = 32948u,
+			LanguageSelector_Arabic = 32805u,
+			LanguageSelector_Indonesian = 33155u,
+			LanguageSelector_Thai = 33103u,
+			LanguageSelector_Vietnamese = 33120u,
+			LanguageSelector_Czech = 32842u
+		}
+
+		/// <summary>
+		/// Positions run 0 to 18 in the order declared in LanguageSelector_ENUM16_List. That order
+		/// is not alphabetical: English and German come first. This is a single choice, unlike
+		/// LanguagesSupported_BIT_ENUM32, whose values are bit flags. Converting between the two
+		/// must go through the language, not the number. For example, German is code 32920 here but
+		/// flag 2 there.
+		/// </summary>
+		public EnumItemsList GetList()
+		{
+			// Each item's code must stay equal to its enum member. Reordering items changes
+			// positions but not codes.
+			EnumItemsList result = new EnumItemsList(new IEnumListItem[]
+			{
+				new EnumListItem(0, 32888u, new LocalizedString("DeviceModelResources", "English", "efa4afe6-2802-c8f1-db50-1fa87c90829d", "English", "-", new object[0])),
+				new EnumListItem(1, 32920u, new LocalizedString("DeviceModelResources", "German", "e68ccfea-2ef6-cd7e-7350-219f87917a98", "Deutsch", "-", new object[0])),
+				new EnumListItem(2, 32917u, new LocalizedString("DeviceModelResources", "French", "e68bdcdd-2ff8-c77e-7350-20ac7a927c92", "Français", "-", new object[0])),
+				new EnumListItem(3, 33083u, new LocalizedString("DeviceModelResources", "Spanish", "efa4bde8-2204-c8f1-db50-2daa7692829d", "Español", "-", new object[0])),
+				new EnumListItem(4, 32945u, new LocalizedString("DeviceModelResources", "Italian", "f5a4b3ec-2202-c8df-e150-23ae7690828b", "Italiano", "-", new object[0])),
+				new EnumListItem(5, 32881u, new LocalizedString("DeviceModelResources", "Dutch", "cbbadedb-2995-5f7e-7350-1eaf89878189", "Nederlands", "-", new object[0])),
+				new EnumListItem(6, 33027u, new LocalizedString("DeviceModelResources", "Portuguese", "fcaadddd-20e5-cef0-e7c5-911fec0cf391", "Portuguesa", "-", new object[0])),
+				new EnumListItem(7, 33026u, new LocalizedString("DeviceModelResources", "Polish", "e695d9e4-2a09-c77e-7350-2aa9818d8c92", "Polski", "-", new object[0])),
+				new EnumListItem(8, 33062u, new LocalizedString("DeviceModelResources", "Russian", "f5a4bced-3409-c8df-e150-2caf8897828b", "русский язык (Russian)", "-", new object[0])),
+				new EnumListItem(9, 1263u, new LocalizedString("DeviceModelResources", "Swedish", "efa4bdef-26f9-c8f1-db50-2db17a88829d", "Svenska", "-", new object[0])),
+				new EnumListItem(10, 33166u, new LocalizedString("DeviceModelResources", "Turkish", "efa4beed-3301-c8f1-db50-2eaf878f829d", "Türkçe", "no description available", new object[0])),
+				new EnumListItem(11, 32824u, new LocalizedString("DeviceModelResources", "Chinese", "eca4ade0-2a04-c4f1-d850-1da27e927e9d", "中文 (Chinese)", "-", new object[0])),
+				new EnumListItem(12, 32946u, new LocalizedString("DeviceModelResources", "Japanese", "faaac9c2-2206-c0ec-d8c3-899b8585878f", "日本語 (Japanese)", "-", new object[0])),
+				new EnumListItem(13, 32948u, new LocalizedString("DeviceModelResources", "Korean", "e690d9ea-26f6-cd7e-7350-25a987897a98", "한국어 (Korean)", "-", new object[0])),
+				new EnumListItem(14, 32805u, new LocalizedString("DeviceModelResources", "Arabic", "e686dcd9-23fe-c27e-7350-1bac7686828d", "الْعَرَبيّة (Arabic)", "-", new object[0])),
+				new EnumListItem(15, 33155u, new LocalizedString("DeviceModelResources", "Indonesian", "faaecbe6-20de-cde2-e2be-881ce2f4f58f", "Bahasa Indonesia", "-", new object[0])),
+				new EnumListItem(16, 33103u, new LocalizedString("DeviceModelResources", "Thai", "efa6d378-c095-5f7e-7350-2ea2768d787e", "ภาษาไทย (Thai)", "-", new object[0])),
+				new EnumListItem(17, 33120u, new LocalizedString("DeviceModelResources", "Vietnamese", "f4aadddd-20eb-c8e3-e7be-9111df0cec8b", "tiếng Việt (Vietnamese)", "-", new object[0])),
+				new EnumListItem(18, 32842u, new LocalizedString("DeviceModelResources", "Czech", "cabfcfdb-2995-5f7e-7350-1db47a878189", "čeština (Czech)", "-", new object[0]))
+			});
+			return result;
+		}
+	}
+}

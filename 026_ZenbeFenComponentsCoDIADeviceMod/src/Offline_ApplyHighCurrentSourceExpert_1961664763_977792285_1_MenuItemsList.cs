@@ -1,0 +1,20 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.EDDItems.Parameters;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+    /// <summary>
+    /// High current calibration step for analog channel one, a single parameter.
+    /// </summary>
+    internal class Offline_ApplyHighCurrentSourceExpert_1961664763_977792285_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            
+            MenuListItem[] result = new MenuListItem[1];
+
+            result[0] = new ParameterMenuListItem("AIO_CalApplyHighCurrent_1");
+            return result;
+
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using CoDIA.Extension.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ParameterTypes;
+using CoDIA.Extension.EDDDataTypes.Validation;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.EDDDataTypes;
+using CoDIA.BasicDataTypes.ParameterTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ParameterTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.VariableInterfaces;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure.EngUnitHandling;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.ObjectLinkManager;
+using CoDIA.Services;
+using CoDIA.Extension.EddResolve.ParameterTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.DataTypes.DataTypes.ModelFunctions;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    /// <summary>
+    /// Page with a single entry: the HTMS submenu for the first instance. The whole page is that
+    /// one submenu link, and the referenced menu name must exist among the offline menus.
+    /// </summary>
+    internal class Offline_HTMS_1812099693_1964021029_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The array holds exactly one item, so adding an item means resizing the array as
+            // well.
+            MenuListItem[] items = new MenuListItem[1];
+            items[0] = new MenuMenuListItem("Offline_HTMS_685305069_1812099693_1");
+            return items;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.EDDItems.Parameters;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+    /// <summary>
+    /// Expert page for device index 15, the last of the device copies, with the same five ordered
+    /// entries.
+    /// </summary>
+    internal class Offline_InputOutputHARTDeviceXExpert_1919768670_1117481196_15_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            
+            MenuListItem[] result = new MenuListItem[5];
+
+            result[0] = new MenuMenuListItem("Offline_InputOutputHARTDeviceXExpert_1624926104_1919768670_15");
+			result[1] = new MenuMenuListItem("Offline_HartDeviceInfo_715691549_1919768670_15");
+			// Points at the shared suffix-1 element values submenu used by all devices.
+			result[2] = new MenuMenuListItem("Offline_NMTElementValues_1877311538_1919768670_1");
+			result[3] = new MenuMenuListItem("Offline_NMTDiagnostics_1783409321_1919768670_15");
+			result[4] = new MenuMenuListItem("Offline_NMTDeviceConfig_582606267_1919768670_15");
+            return result;
+
+        }
+    }
+}

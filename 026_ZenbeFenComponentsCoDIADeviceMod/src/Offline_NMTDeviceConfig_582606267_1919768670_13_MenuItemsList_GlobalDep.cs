@@ -1,0 +1,56 @@
+using Codia.Extension.Services.General;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+	/// <summary>
+	/// Same rule as the _12 class: item 1 is shown only for status 4536, 4538 or 4542 together with
+	/// access 33138.
+	/// </summary>
+	public class Offline_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDMenuDataObject caller = this.DataObject as EDDMenuDataObject; //The DataObect that calls this Dependency is EDDMenuDataObject.
+//Dependency 
+			EDDEnumerated16DataObject arg_access = _arguments[0] as EDDEnumerated16DataObject;  
+
+			EDDU16DataObject arg_ProcImgDevStatus_0 = _arguments[1] as EDDU16DataObject;  
+
+			calcInfo.CheckArgument(arg_access);
+			calcInfo.CheckArgument(arg_ProcImgDevStatus_0);
+
+			Log.Debug(this, "Dependency:IsNMTDeviceConfiguringTemp started to change menu item visibility from Offline_NMTDeviceConfig_582606267_1919768670_13");	
+
+			// Only these three exact status values pass. Every other status hides item 1 whatever
+			// the access value.
+			if((arg_ProcImgDevStatus_0).Value == 4536 || (arg_ProcImgDevStatus_0).Value == 4538 || (arg_ProcImgDevStatus_0).Value == 4542 )					
+			{
+				if((arg_access).Value == 33138 )
+				{
+					caller.SetItemValidity(1, true);
+					caller.SetItemPrintability(1, true);
+				}
+				else
+				{	
+					caller.SetItemValidity(1, false);
+					caller.SetItemPrintability(1, false);
+				}
+			}
+			else
+			{
+				caller.SetItemValidity(1, false);
+				caller.SetItemPrintability(1, false);
+			}	
+			// This runs on every path, after validity and printability have been set.
+			calcInfo.CheckAttribute(caller, "MenuItems");
+			
+			Log.Debug(this, "Menu Item Visibility Dependencies of menu NMTDeviceConfig");
+		}
+	}
+}

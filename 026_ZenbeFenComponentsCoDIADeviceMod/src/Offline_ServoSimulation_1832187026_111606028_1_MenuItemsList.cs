@@ -1,0 +1,39 @@
+using CoDIA.Extension.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ParameterTypes;
+using CoDIA.Extension.EDDDataTypes.Validation;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.EDDDataTypes;
+using CoDIA.BasicDataTypes.ParameterTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ParameterTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.VariableInterfaces;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure.EngUnitHandling;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.ObjectLinkManager;
+using CoDIA.Services;
+using CoDIA.Extension.EddResolve.ParameterTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.DataTypes.DataTypes.ModelFunctions;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    /// <summary>
+    /// The servo simulation page contains only one submenu. The menu name must match an existing
+    /// offline menu.
+    /// </summary>
+    internal class Offline_ServoSimulation_1832187026_111606028_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The array holds exactly one slot, so adding an entry means resizing it.
+            MenuListItem[] items = new MenuListItem[1];
+            items[0] = new MenuMenuListItem("Offline_ServoSimulation_457969092_1832187026_1");
+            return items;
+        }
+    }
+}

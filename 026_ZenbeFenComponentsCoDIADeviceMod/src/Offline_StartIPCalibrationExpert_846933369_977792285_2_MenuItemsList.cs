@@ -1,0 +1,51 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.BaseDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.ComplexDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.MetaDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services;
+using CoDIA.Services.Customization;
+using CoDIA.Services.Events;
+
+using CoDIA.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Services.Events.EventProviders;
+
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.BaseDataTypes;
+using CoDIA.Extension.DataTypes.ComplexDataTypes;
+using CoDIA.Extension.DataTypes.MetaDataTypes;
+using CoDIA.Extension.DataTypes.ParameterDataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.ParameterDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.Events;
+using CoDIA.Services.Events.EventProviders;
+using CoDIA.Services.Runtime;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+	/// <summary>
+	/// This is the instance 2 version of the page that starts calibration.
+	/// </summary>
+	class Offline_StartIPCalibrationExpert_846933369_977792285_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Keep the attribute value 4 the same as on the instance 1 page so that both entries
+			// are handled alike.
+			MenuListItem[] result = new MenuListItem[]{
+			new ParameterMenuListItem(0,(MenuListItemAttribute)4,"AIO_StartCalibrationSequence_2")};
+			return result;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    /// <summary>
+    /// Page holding one submenu, the _2 alarm menu.
+    /// </summary>
+    class Online_AlarmX_1568134491_397398078_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuList = new MenuListItem[1];
+
+            //1st in list
+            menuList[0] = new MenuMenuListItem("Online_AlarmX_27521841_1568134491_2");
+			
+            return menuList;
+        }
+    }
+}

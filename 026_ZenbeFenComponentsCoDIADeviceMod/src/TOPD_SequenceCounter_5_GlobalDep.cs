@@ -1,0 +1,58 @@
+using StringCollection = System.Collections.Specialized.StringCollection;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Services;
+using CoDIA.Exceptions;
+
+using CoDIA.Extension.Frameworks.DataObjects.Service;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Service;
+
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.VTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Enumerations;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using ModbusService = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.ModbusService;
+using CoDIA.Extension.Interfaces.Frameworks.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Parameter;
+using ModbusRequestInfo = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.ModbusRequestInfo;
+
+using XChange.Colors;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations;
+// custom usings section start
+// custom usings section end
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    /// <summary>
+    /// Attribute rule for the sequence counter of entry five: applicable only while the device's
+    /// used-entry count is at least five.
+    /// </summary>
+    public class TOPD_SequenceCounter_5_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // custom code section start
+            EDDU16DataObject mine = this.DataObject as EDDU16DataObject; //require specialized EDD type to get specialized methods
+            // The used-entry count arrives as the first argument and must be a 32-bit EDD object.
+            EDDU32DataObject UsedCount = _arguments[0] as EDDU32DataObject;
+            // Check the argument first; reading Value from a null count would fail below.
+            calcInfo.CheckArgument(UsedCount);
+            // code the condition that determines whether the certificate is used
+            bool cert_Used_Condition = (UsedCount.Value >= 5);
+            if (cert_Used_Condition)
+            {
+                // The flag is set on every pass, so a falling count hides the entry again.
+                mine.IsNotApplicable = false;
+            }
+            else
+            {
+                mine.IsNotApplicable = true;
+            }
+            // custom code section end
+        }
+        // custom members section start
+        // custom members section end
+    }
+}

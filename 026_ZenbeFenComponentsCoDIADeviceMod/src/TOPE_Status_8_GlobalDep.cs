@@ -1,0 +1,47 @@
+using System.Windows;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Parameters;
+using CoDIA.Extension.Frameworks.DataObjects.Dependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.TypeDescriptors;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.DataType;
+using CoDIA.Extension.EDDDataTypes.EDDLanguage;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+  /// <summary>
+  /// Status of the eighth input, shown only while eight or more inputs are in use.
+  /// </summary>
+  public class TOPE_Status_8_GlobalDep : AttributeDependency
+  {
+    
+    
+    #region Constructors
+    #endregion Constructors
+
+    #region Methods
+
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      var statusView = this.DataObject as EDDU8DataObject;
+      var sourceList0 = _arguments[0] as EDDU32DataObject;
+      
+      calcInfo.CheckArgument(sourceList0);
+      
+      // Inclusive: a count of 8 shows it and 7 or fewer hides it. Every call sets the flag, so it
+      // never stays stale.
+      if (sourceList0.Value >= 8)
+      {
+        statusView.IsNotApplicable = false;
+        return;
+      }
+			statusView.IsNotApplicable = true;
+    }
+    #endregion Methods
+
+  }
+}

@@ -1,0 +1,195 @@
+using System;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    /// <summary>
+    /// Parameter: AIP_ProbeMinTemp_2
+    /// 
+    /// The dependee FloatDataObject 
+    ///     AIP_ProbeMinTemp_2
+    /// is defined in file AIP_ProbeMinTemp_x.xml 
+    /// for the Local table AIP_ProbeMinTemp.
+    ///     < <i>Range</i> <Min type="float">-1073741824.0000000</Min> <Max type="float">1073741823.0000000</Max> </Range>
+    /// is defined, but
+    ///     < <i>Unit</i> ></ <i>Unit</i> >
+    /// is empty
+    /// </summary>
+    public class AIP_ProbeMinTemp_2_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Same sequence as the position parameter, but here the temperature unit sets the range
+        /// and the arguments come in a different order.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dependee = this.DataObject as EDDFloatDataObject;
+            // Argument order here is: probe type, device family, write protection, temperature
+            // unit. This differs from the position dependency.
+            EDDEnumerated16DataObject probeType = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject deviceFamily = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject writeProtection = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject probeTempUnit = _arguments[3] as EDDEnumerated16DataObject;
+
+            /*
+            * 13.11.2007
+            *
+            * Calculate.xls - Sheet UNIT_Dependency_AIP_Probe_Position, Table 2, Row 16
+            * 
+            * On the standard unit selection (Enum Dependency), the engineering unit of 
+            * the variable (DataObject, ... Unit) changes, as well as the default value 
+            * and the min/max range
+            */
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            // Registers the temperature unit argument with calcInfo before its value is read.
+            calcInfo.CheckArgument(probeTempUnit);
+
+            // If there is no current list item, the unit text is left unchanged and an error is
+            // logged.
+            EnumListItem item = probeTempUnit.GetCurrentItem();
+            if (item != null)
+            {
+                dependee.Unit = item.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + probeTempUnit.Tag);
+            }
+
+            // All cases describe one span, -213 °C to 927 °C. For example, 927 °C is 1200.15 K,
+            // 1700.6 °F and 2160.27 °R; -213 °C is 60.15 K.
+            switch (probeTempUnit.Value)
+            {
+                case 1001:
+                    // °C
+                    dependee.Min = -213.000f;
+                    dependee.Max = 927.000f;
+                    break;
+
+                case 1002:
+                    // °F
+                    dependee.Min = -351.4f;
+                    dependee.Max = 1700.5999f;
+                    break;
+
+                case 1000:
+                    // K
+                    dependee.Min = 60.15f;
+                    dependee.Max = 1200.15f;
+                    break;
+
+                case 1003:
+                    // °R
+                    dependee.Min = 108.27f;
+                    dependee.Max = 2160.2698f;
+                    // An unlisted unit code leaves the previous Min and Max in place.
+                    break;
+            }
+            // "Default" is reported although this method assigns no default value.
+            calcInfo.CheckAttribute(dependee, "Unit");                  // damit der Dependee aktualisiert wird
+            calcInfo.CheckAttribute(dependee, "Range");                 // damit der Dependee aktualisiert wird
+            calcInfo.CheckAttribute(dependee, "Default");               // damit der Dependee aktualisiert wird
+
+            /*
+             * 13.11.2007
+             *
+             * Calculate.xls Sheet ISVIS_AIP_Probe_Position, Table 1, Row 30
+             * Visualisierung
+             */
+            Log.Debug(this, "IsVisible Dependency: IsAnalogInputRTDorThermocouple");
+            // The parameter is shown and printed only for device family 1598 or 1599.
+            calcInfo.CheckArgument(deviceFamily);
+
+            if (deviceFamily.Value == 1598 || deviceFamily.Value == 1599)
+            {
+                dependee.IsVisible = true;
+                dependee.IsPrintable = true;
+            }
+            else
+            {
+                dependee.IsVisible = false;
+                dependee.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dependee, "Validity");
+
+            /*
+             * 28.03.2007
+             * 
+             * Ticket #15997
+             * Schreibschutz f. alle Parameter. Es gibt einen neuen Informationsparameter 'Schreibberechtigung'. Hier
+             * wird angezeigt, ob der Anwender bei diesem Gerät Schreibrechte hat. Er muss sich dazu neu am Gerät oder
+             * NM anmelden. Die PC Software kann jederzeit in den Online-Mode wechseln.
+             * 
+             * 08.05.2007
+             * 
+             * Update aufgrund von Calculate.xls
+             */
+            Log.Debug(this, "Parameter: AIP_ProbeMinTemp_2 start WriteProtection Dependency");
+            calcInfo.CheckArgument(writeProtection);
+
+            // Writable only when bits 0x0100, 0x0200 and 0x0800 are all clear.
+            if (((writeProtection.Value & 0x0800) != 0x0800) && ((writeProtection.Value & 0x0100) != 0x0100) && ((writeProtection.Value & 0x0200) != 0x0200))
+            {
+                dependee.IsDeviceWritable = true;
+            }
+            else
+            {
+                dependee.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(dependee, "Handling");
+
+            /*
+            * 13.11.2007
+            * 
+            * Sheet FORMAT_AIP_Probe_Position
+            * Format/Range: Enum Dependency
+            */
+            calcInfo.CheckArgument(probeType);
+            // Decimal places follow probe type, 0 to 4. An unlisted type keeps the previous
+            // formats.
+            switch (probeType.Value)
+            {
+                case 33132:
+                    // 1/4"
+                    dependee.DisplayFormat = "6.0f";
+                    dependee.EditFormat = "6.0f";
+                    break;
+
+                case 33133:
+                    // 1/8"
+                    dependee.DisplayFormat = "6.1f";
+                    dependee.EditFormat = "6.1f";
+                    break;
+
+                case 33134:
+                    // 1/16"
+                    dependee.DisplayFormat = "6.2f";
+                    dependee.EditFormat = "6.2f";
+                    break;
+
+                case 33135:
+                    // 1/32"
+                    dependee.DisplayFormat = "6.3f";
+                    dependee.EditFormat = "6.3f";
+                    break;
+
+                case 33136:
+                    // 1/64"
+                    dependee.DisplayFormat = "6.4f";
+                    dependee.EditFormat = "6.4f";
+                    break;
+            }
+            // Both format groups are reported even if nothing was changed.
+            calcInfo.CheckAttribute(dependee, "DisplayFormat");
+            calcInfo.CheckAttribute(dependee, "EditFormat");
+        }
+    }
+}

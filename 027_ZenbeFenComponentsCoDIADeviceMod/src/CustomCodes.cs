@@ -1,0 +1,3 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+}

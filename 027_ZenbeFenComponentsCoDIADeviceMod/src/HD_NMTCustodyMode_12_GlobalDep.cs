@@ -1,0 +1,54 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Methods.Interfaces;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    /// <summary>
+    /// Shows an enumerated value for four codes; the names of the two locals are swapped relative
+    /// to their types.
+    /// </summary>
+    public class HD_NMTCustodyMode_12_GlobalDep : AttributeDependency
+    {
+        /***************************************************************************************/
+        /// <summary>
+        /// Zugeh亜riger Dataset innerhalb einer EDD: F02_HART_DataModel_Dependency_Check_10_Attribute
+        /// </summary>
+        /// <param name="calcInfo"></param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject eddU16DataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDU16DataObject eddEnumerated16DataObject = _arguments[0] as EDDU16DataObject;
+
+
+            //IsVisible Dependency
+            Log.Debug(this, "IsVisible Dependency: IsNMTPositionElementsVisible");
+            calcInfo.CheckArgument(eddEnumerated16DataObject);
+            // Code 4537 is left out here, so that code hides this value while its version value
+            // stays visible.
+            if (eddEnumerated16DataObject.Value == 4536 ||  //Enraf NMT33X
+                eddEnumerated16DataObject.Value == 4538 ||  //Enraf NMT5408
+                eddEnumerated16DataObject.Value == 4542 ||  //Enraf NMT54
+                eddEnumerated16DataObject.Value == 4547)    //Enraf NMT86
+            {
+                eddU16DataObject.IsVisible = true;
+                eddU16DataObject.IsPrintable = true;
+            }
+            else
+            {
+                eddU16DataObject.IsVisible = false;
+                eddU16DataObject.IsPrintable = false;
+            }
+
+            calcInfo.CheckAttribute(eddU16DataObject, "Validity");
+
+        }
+    }
+}

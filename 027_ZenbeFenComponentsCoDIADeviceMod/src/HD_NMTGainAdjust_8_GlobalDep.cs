@@ -1,0 +1,91 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Same rule as the select-element setting: one of four U16 values, the enumerated value 33138,
+	/// and no write-protection bit.
+	/// </summary>
+	public class HD_NMTGainAdjust_8_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			var thisDataObject = DataObject as EDDFloatDataObject;
+			var Argument_0 = _arguments[0] as EDDU16DataObject;
+			var Argument_1 = _arguments[1] as EDDEnumerated16DataObject;
+			var Argument_2 = _arguments[2] as EDDBitEnumerated16DataObject;
+			Log.Debug(this, "IsVisible Dependency: IsNMTDeviceConfiguringTemp");
+			
+			calcInfo.CheckArgument(Argument_0);
+			calcInfo.CheckArgument(Argument_1);
+			// These four values must match the list in the write block below, or visibility and
+			// writability will differ.
+			if ((Argument_0.Value == 4536) || (Argument_0.Value == 4538) || (Argument_0.Value == 4542) || (Argument_0.Value == 4547))
+			{
+				if (Argument_1.Value == 33138)
+				{
+					thisDataObject.IsVisible = true;
+			thisDataObject.IsPrintable = true;
+			
+				}
+				else
+				{
+					thisDataObject.IsVisible = false;
+			thisDataObject.IsPrintable = false;
+			
+				}		
+				
+			}		
+			else
+			{
+				thisDataObject.IsVisible = false;
+			thisDataObject.IsPrintable = false;
+			
+			}		
+			
+			calcInfo.CheckAttribute(thisDataObject, "Validity");
+			
+			Log.Debug(this, "Parameter: HD_NMTGainAdjust_8 start WriteProtection Dependency");
+			calcInfo.CheckArgument(Argument_2);
+			// With 0x100 or 0x200 set, writing is blocked even while the setting is visible.
+			if (((0x100 & Argument_2.Value) != 0x100) && ((0x200 & Argument_2.Value) != 0x200))
+			{
+				Log.Debug(this, "Parameter: HD_NMTGainAdjust_8 start IsWriteable Dependency: IsNMTDeviceConfiguringTemp");
+				
+				calcInfo.CheckArgument(Argument_0);
+				calcInfo.CheckArgument(Argument_1);
+				// Repeated test; any change to the values must be made in both places.
+				if ((Argument_0.Value == 4536) || (Argument_0.Value == 4538) || (Argument_0.Value == 4542) || (Argument_0.Value == 4547))
+				{
+					if (Argument_1.Value == 33138)
+					{
+						thisDataObject.IsDeviceWritable = true;
+						
+				}
+					else
+					{
+						thisDataObject.IsDeviceWritable = false;
+						
+				}			
+					
+			}			
+				else
+				{
+					thisDataObject.IsDeviceWritable = false;
+				}		
+					
+			}		
+			else
+			{
+				thisDataObject.IsDeviceWritable = false;
+			}		
+calcInfo.CheckAttribute(thisDataObject, "Handling");
+		}
+	}
+}

@@ -1,0 +1,102 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ParameterDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.ParameterDependencies;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Framework.Services.DataObjects;
+using CoDIA.Framework.Services.Interfaces;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    /// <summary>
+    /// Same rules as the pressure value, with the arguments in a different order.
+    /// </summary>
+    public class HD_ValueDensity_14_GlobalDep: AttributeDependency
+    {
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dependable = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject dependingDevicePressureEnabled = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dependingDevicePressureUnit = _arguments[1] as EDDEnumerated16DataObject;
+            // Index 0 drives the decimal places, index 1 the unit text and index 2 visibility; the
+            // variable names do not match these roles.
+            EDDEnumerated16DataObject dependingDevicePressureUnitCode = _arguments[0] as EDDEnumerated16DataObject;
+
+
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(dependingDevicePressureUnit);
+
+            EnumListItem currentUnitItem = dependingDevicePressureUnit.GetCurrentItem();
+            // A null current item leaves the old unit unchanged.
+            if (currentUnitItem != null)
+            {
+                dependable.Unit = currentUnitItem.Description; 
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + dependingDevicePressureUnit.Tag);
+            }
+            calcInfo.CheckAttribute(dependable, "Unit");
+            calcInfo.CheckAttribute(dependable, "Default");
+
+
+            Log.Debug(this, "IsVisible Dependency: IsDeviceDensityEnabled");
+            calcInfo.CheckArgument(dependingDevicePressureEnabled);
+
+            // Only 0x072F hides the value; any other code, including an unexpected one, shows it
+            // and makes it printable.
+            if (dependingDevicePressureEnabled.Value != 0x072F)
+            {
+                dependable.IsVisible = true;
+                dependable.IsPrintable = true;
+            }
+            else
+            {
+                dependable.IsVisible = false;
+                dependable.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dependable, "Validity");
+
+
+            calcInfo.CheckArgument(dependingDevicePressureUnitCode);
+
+            // 0x816C..0x8170 map to 0..4 decimals, e.g. 0x816F gives "6.3f"; other codes leave
+            // both formats as they were.
+            switch (dependingDevicePressureUnitCode.Value)
+            {
+                case 0x816C:
+                    dependable.DisplayFormat = "6.0f";
+                    dependable.EditFormat = "6.0f";
+                    break;
+                case 0x816D:
+                    dependable.DisplayFormat = "6.1f";
+                    dependable.EditFormat = "6.1f";
+                    break;
+                case 0x816E:
+                    dependable.DisplayFormat = "6.2f";
+                    dependable.EditFormat = "6.2f";
+                    break;
+                case 0x816F:
+                    dependable.DisplayFormat = "6.3f";
+                    dependable.EditFormat = "6.3f";
+                    break;
+                case 0x8170:
+                    dependable.DisplayFormat = "6.4f";
+                    dependable.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(dependable, "DisplayFormat");
+            calcInfo.CheckAttribute(dependable, "EditFormat");
+
+         }
+    }
+}

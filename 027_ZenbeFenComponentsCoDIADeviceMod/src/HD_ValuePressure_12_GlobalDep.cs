@@ -1,0 +1,105 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModules.Helper;
+
+    namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+    {
+    /// <summary>
+    /// Derives the display attributes of one pressure value from three enumerated arguments, read
+    /// by position as listed below.
+    /// </summary>
+    public class HD_ValuePressure_12_GlobalDep : AttributeDependency
+    {
+    
+    // argument 
+    // 		Enumerated_16 HD_PressureUnit_12
+    // 		Enumerated_16 HD_IsDevicePressureEnabled_12
+    // 		Enumerated_16 DeviceFamily
+ 
+    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    {
+     // The 'as' casts give null when an argument or the data object has another type, and the
+     // member access that follows would then throw.
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject AIBlock_12 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_PressureUnit_12 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_IsDevicePressureEnabled_12 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+    
+    
+    CoDIA.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            
+                calcInfo.CheckArgument(DeviceFamily);
+                CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PressureUnitSelectedItem = DeviceFamily.GetCurrentItem();
+                 if( PressureUnitSelectedItem != null ) {
+                     AIBlock_12.Unit = PressureUnitSelectedItem.Description;
+                } else {
+                    CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DeviceFamily.Tag);
+                }
+                // Unit and Default are reported as changed after the unit step even when no
+                // current item was found and Unit kept its old value.
+                calcInfo.CheckAttribute(AIBlock_12, "Unit");
+                calcInfo.CheckAttribute(AIBlock_12, "Default");
+            
+    CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDevicePressureEnabled");
+            
+             calcInfo.CheckArgument(HD_IsDevicePressureEnabled_12);
+             // Every value other than Disabled counts as enabled, so unknown or new enum values
+             // still show the parameter.
+             if ((HD_IsDevicePressureEnabled_12.Value) != (ushort)eEnableMapping.Disabled)
+             {
+                 // Visibility and printability are always set together, so a hidden value never
+                 // shows up in a printout.
+                 AIBlock_12.IsVisible = true;
+                AIBlock_12.IsPrintable = true;
+            } else {
+                 AIBlock_12.IsVisible = false;
+                AIBlock_12.IsPrintable = false;
+            }
+           calcInfo.CheckAttribute(AIBlock_12, "Validity");
+            
+             calcInfo.CheckArgument(HD_PressureUnit_12);
+            // The switch has no default branch, so an unlisted unit keeps whatever formats were
+            // set before.
+            switch( HD_PressureUnit_12.Value ) {
+            
+             case (ushort)HDUnit.torr:
+                AIBlock_12.DisplayFormat = "6.0f" ;
+                
+                 AIBlock_12.EditFormat = "6.0f" ;
+                
+            break;
+
+             case (ushort)HDUnit.psi:
+                AIBlock_12.DisplayFormat = "6.1f" ;
+                
+                 AIBlock_12.EditFormat = "6.1f" ;
+                
+            break;
+
+             case (ushort)HDUnit.Pascal:
+                // Both formats use printf style: width 6 with 2 decimals, so 12.345 shows as "
+                // 12.35".
+                AIBlock_12.DisplayFormat = "6.2f" ;
+                
+                 AIBlock_12.EditFormat = "6.2f" ;
+                
+            break;
+
+             case (ushort)HDUnit.kPascal:
+                AIBlock_12.DisplayFormat = "6.3f" ;
+                
+                 AIBlock_12.EditFormat = "6.3f" ;
+                
+            break;
+
+             case (ushort)HDUnit.Bar:
+                AIBlock_12.DisplayFormat = "6.4f" ;
+                
+                 AIBlock_12.EditFormat = "6.4f" ;
+                
+            break;
+} // switch UI formats
+            // Both formats are reported as changed even when the switch matched no case.
+            calcInfo.CheckAttribute(AIBlock_12, "DisplayFormat");
+            calcInfo.CheckAttribute(AIBlock_12, "EditFormat");
+            
+    }  } }

@@ -1,0 +1,47 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Calculation;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Dependency object dependency
+	/// </summary>
+	public class HD_ValueSVunit_12_GlobalDep : AttributeDependency
+    {
+		/// <summary>
+		/// Calculates the dependency and writes a new value to the according destination.
+		/// </summary>
+		/// <param name="calcInfo">Your CalcInfo object which is supplied with all necessary
+		/// components.</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// The target is an enumeration whose item 711 is switched on or off from the integer
+			// argument; both branches set it, so the item always follows the argument.
+			EDDEnumerated16DataObject dependend = DataObject as EDDEnumerated16DataObject;
+			EDDI32DataObject dic = _arguments[0] as EDDI32DataObject;
+			
+          Log.Debug(this, "Parameter: HD_ValueSVunit_12 start IsDynamicEnum Dependency: ");	
+			calcInfo.CheckArgument(dic);
+			// Threshold is inclusive: a value of 5 or more enables item 711, 4 or less disables
+			// it.
+			if(dic.Value >= 5)
+			{
+				dependend.SetItemValidity(711,true);
+			}
+			else
+			{
+				dependend.SetItemValidity(711,false);
+			}
+
+// Reported after the validity change so the framework refreshes the offered list choices.
+calcInfo.CheckAttribute(dependend, "EDDEnumerationlist");
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModules.Helper;
+
+    namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+    {
+    /// <summary>
+    /// Derives the display attributes of one temperature value from three enumerated arguments,
+    /// read by position as listed below.
+    /// </summary>
+    public class HD_ValueTemperature_12_GlobalDep : AttributeDependency
+    {
+    
+    // argument 
+    // 		Enumerated_16 HD_TemperatureUnit_12
+    // 		Enumerated_16 HD_IsDeviceTemperatureEnabled_12
+    // 		Enumerated_16 DeviceFamily
+ 
+    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    {
+     // The 'as' casts give null when an argument or the data object has another type, and the
+     // member access that follows would then throw.
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject AIBlock_12 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_TemperatureUnit_12 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_IsDeviceTemperatureEnabled_12 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+    
+    
+    CoDIA.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            
+                calcInfo.CheckArgument(DeviceFamily);
+                CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TemperatureUnitSelectedItem = DeviceFamily.GetCurrentItem();
+                 // When no current item exists, Unit keeps its previous text and only an error is
+                 // logged.
+                 if( TemperatureUnitSelectedItem != null ) {
+                     AIBlock_12.Unit = TemperatureUnitSelectedItem.Description;
+                } else {
+                    CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DeviceFamily.Tag);
+                }
+                calcInfo.CheckAttribute(AIBlock_12, "Unit");
+                calcInfo.CheckAttribute(AIBlock_12, "Default");
+            
+    CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDeviceTemperatureEnabled");
+            
+             calcInfo.CheckArgument(HD_IsDeviceTemperatureEnabled_12);
+             // Every value other than Disabled counts as enabled, so unknown enum values still
+             // show the parameter.
+             if ((HD_IsDeviceTemperatureEnabled_12.Value) != (ushort)eEnableMapping.Disabled)
+             {
+                 // Visibility and printability are always set together, so a hidden value never
+                 // shows up in a printout.
+                 AIBlock_12.IsVisible = true;
+                AIBlock_12.IsPrintable = true;
+            } else {
+                 AIBlock_12.IsVisible = false;
+                AIBlock_12.IsPrintable = false;
+            }
+           calcInfo.CheckAttribute(AIBlock_12, "Validity");
+            
+             calcInfo.CheckArgument(HD_TemperatureUnit_12);
+            // The switch has no default branch, so an unlisted unit keeps whatever formats were
+            // set before.
+            switch( HD_TemperatureUnit_12.Value ) {
+            
+             case (ushort)HDUnit.torr:
+                // Width 6 with no decimals, so 760.4 shows as "   760".
+                AIBlock_12.DisplayFormat = "6.0f" ;
+                
+                 AIBlock_12.EditFormat = "6.0f" ;
+                
+            break;
+
+             case (ushort)HDUnit.psi:
+                AIBlock_12.DisplayFormat = "6.1f" ;
+                
+                 AIBlock_12.EditFormat = "6.1f" ;
+                
+            break;
+
+             case (ushort)HDUnit.Pascal:
+                AIBlock_12.DisplayFormat = "6.2f" ;
+                
+                 AIBlock_12.EditFormat = "6.2f" ;
+                
+            break;
+
+             case (ushort)HDUnit.kPascal:
+                AIBlock_12.DisplayFormat = "6.3f" ;
+                
+                 AIBlock_12.EditFormat = "6.3f" ;
+                
+            break;
+
+             case (ushort)HDUnit.Bar:
+                AIBlock_12.DisplayFormat = "6.4f" ;
+                
+                 AIBlock_12.EditFormat = "6.4f" ;
+                
+            break;
+} // switch UI formats
+            // Both formats are reported as changed even when the switch matched no case.
+            calcInfo.CheckAttribute(AIBlock_12, "DisplayFormat");
+            calcInfo.CheckAttribute(AIBlock_12, "EditFormat");
+            
+    }  } }

@@ -1,0 +1,50 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.CustomExceptions;
+using CoDIA.Extension.Frameworks.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.RulesAndEvents;
+using CoDIA.Extension.Frameworks.Tools;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+  /// <summary>
+  /// Shows the reference switch value only in check mode 2.
+  /// </summary>
+  public class LRC_ReferenceSwitchValue_1_GlobalDep : AttributeDependency
+  { 
+
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+
+      EDDEnumerated16DataObject dObj = DataObject as EDDEnumerated16DataObject;
+      EDDEnumerated8DataObject LRC_Mode_dObj = _arguments[0] as EDDEnumerated8DataObject;
+
+      Log.Debug(this, "IsVisible Dependency: IsLRCModeSwitch");
+
+      calcInfo.CheckArgument(LRC_Mode_dObj);
+      // Mode 2 alone shows it; every other mode, including 0, hides it from view and print.
+      if (LRC_Mode_dObj.Value == 2)
+      {
+        dObj.IsVisible = true;
+        dObj.IsPrintable = true;
+      }  
+      else
+      {
+        dObj.IsVisible = false;
+        dObj.IsPrintable = false;
+      }
+
+      // Reports the visibility change so that dependents recalculate.
+      calcInfo.CheckAttribute(dObj, "Validity");
+    }
+    
+
+  }
+}

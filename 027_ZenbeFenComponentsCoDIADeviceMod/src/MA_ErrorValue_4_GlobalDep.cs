@@ -1,0 +1,65 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// This class is used to define the default calculation algorithm for the
+	/// HA_11_2D_0701_NMS8x dependency MA_ErrorValue_4.
+	/// </summary>
+	public class MA_ErrorValue_4_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Calculates all Attributes mentioned in the
+		/// HA_11_2D_0701_NMS8x dependency List:
+		/// Writeprotected, Visibility
+		/// </summary>
+		/// <param name="calcInfo">Is used to receive the changed attributes</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// The arguments are read by position, so the dependency list must keep the
+			// alarm-enable flag first and the state bits second. This value carries no unit or
+			// range.
+			EDDEnumerated8DataObject depUnit = this.DataObject as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject argIsAlarmEnabled = _arguments[0] as EDDEnumerated8DataObject;
+			EDDBitEnumerated16DataObject argState = _arguments[1] as EDDBitEnumerated16DataObject;
+
+			Log.Debug(this, "IsVisible Dependency: IsAlarmEnabled");
+			calcInfo.CheckArgument(argIsAlarmEnabled);
+			// Any nonzero enable value shows and prints the error value; only zero hides it.
+			if (argIsAlarmEnabled.Value != 0)
+			{
+				depUnit.IsVisible = true;
+				depUnit.IsPrintable = true;
+			}
+			else
+			{
+				depUnit.IsVisible = false;
+				depUnit.IsPrintable = false;
+			}
+
+			calcInfo.CheckAttribute(depUnit, "Validity");
+
+			Log.Debug(this, "Parameter: MA_ErrorValue_4 start WriteProtection " +
+				"Dependency");
+			// Editing is allowed only while none of bits 512, 1024 and 4096 is set. For example, a
+			// state of 0x1000 locks the value, while 0x0100 leaves it writable.
+			calcInfo.CheckArgument(argState);
+
+// Condition for WriteProtection MA_ErrorValue_4
+			if (((argState.Value & 1024) != 1024) && ((argState.Value & 512) != 512) && ((argState.Value & 4096) != 4096))
+			{
+				depUnit.IsDeviceWritable = true;
+			}
+			else
+			{
+				depUnit.IsDeviceWritable = false;
+			}
+
+			calcInfo.CheckAttribute(depUnit, "Handling");
+
+		}
+	}
+}

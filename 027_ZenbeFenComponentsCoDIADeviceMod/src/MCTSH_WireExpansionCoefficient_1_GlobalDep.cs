@@ -1,0 +1,119 @@
+using System.Linq;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EddComplex.Command;
+using CoDIA.Extension.Frameworks.ApplicationRuntimeLib.BaseRuntimeSection;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Methods;
+using CoDIA.Extension.Frameworks.DataObjects.Methods;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.Values.DeviceVariableValue;
+using CoDIA.Infrastructure.DeviceCommunication.CommandResult;
+using CoDIA.Extension.Services.CommandManagement.DeviceVariables;
+using CoDIA.Extension.Frameworks.CommandExecutorBase;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.EDDDataTypes.Values.EddComplex;
+using CoDIA.Extension.Interfaces.Frameworks.ApplicationRuntime;
+using CoDIA.Extension.Interfaces.Frameworks.ApplicationRuntime.BaseRuntimeSection;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Documentation;
+using CoDIA.Extension.EDDDataTypes.EddComplex.ResponseCode;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectFunctions;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Variables;
+using CoDIA.Extension.Frameworks.EDDDataObjects.UnitSystems;
+using CoDIA.Extension.Frameworks.ProjectFramework.ModelAccess;
+using CoDIA.Extension.Services.CommandManagement;
+using CoDIA.Extension.Services.DataManagement;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ComplexObjects;
+using CoDIA.Extension.EDDDataTypes.Communication.HART;
+using CoDIA.Extension.EDDDataTypes.Utilities;
+using CoDIA.Extension.DataTypes.CommDTM;
+using CoDIA.Extension.Interfaces.Services;
+using CoDIA.Extension.Interfaces.Services.Diode;
+using CoDIA.Extension.Interfaces.Util;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.ApplicationRuntimeLib;
+using CoDIA.Extension.EDDDataTypes.Reference;
+using CoDIA.Extension.Frameworks.Memory;
+using CoDIA.Extension.Frameworks.DataObjects.Memory;
+using CoDIA.Infrastructure.DeviceCommunication.CommandResult.Logging;
+using CoDIA.Extension.Interfaces.Device.APL.CommandManagement;
+using CoDIA.Extension.Interfaces.Device.APL;
+using CoDIA.Extension.Frameworks.DataObjects.I18N;
+using CoDIA.Extension.Interfaces.Device.APL.CommandResult;
+using CoDIA.Extension.Interfaces.Services.Diode.Events;
+using CoDIA.Extension.Interfaces.Services.Diode.Tools;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Scenario;
+using CoDIA.Extension.Frameworks.DataObjects.Navigation;
+using CoDIA.Extension.Services.DataManagement.SaveManagement;
+using CoDIA.Extension.Services.CommandManagement.DeviceEventValues;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Diode;
+using CoDIA.Extension.DataTypes.Diode.ApplicationTime;
+using CoDIA.Extension.EDDDataTypes.Constraints;
+using CoDIA.Extension.EDDDataTypes.TableData;
+using CoDIA.Extension.EDDDataTypes.UnitSymbol;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
+  /// <summary>
+  ///     MCTSH_WireExpansionCoefficient_1 01 - IsVisible, IsEditable, IsPrintable Dependency
+  /// </summary>
+  public class MCTSH_WireExpansionCoefficient_1_GlobalDep : AttributeDependency {
+    
+    /// <summary>
+    ///     MCTSH_WireExpansionCoefficient_1 01 - IsVisible, IsEditable, IsPrintable Dependency
+    /// </summary>
+    /// <param name="calcInfo">Contains the information about the dependency ejecution</param>
+    public override void DoCalculate(CalcInfo calcInfo) {
+      
+      // Check Argument "MCTSH_WireExpansionCoefficient_1" from type "float" (EDD_FLOATING_POINT) !
+      EDDFloatDataObject mCTSH_WireExpansionCoefficient_1 = this.DataObject as EDDFloatDataObject;
+      
+      // Check Argument "MCTSH_WireExpansionCoefficient_1_WriteProtection" from type "unsigned16" (EDD_BIT_ENUMERATED_16) (EDD_Reference!) !
+      EDDBitEnumerated16DataObject mCTSH_WireExpansionCoefficient_1WriteProtection = _arguments[0] as EDDBitEnumerated16DataObject;
+      
+      // Check Argument "MCTSH_22_TgShType_NMS" from type "unsigned8" (EDD_ENUMERATED_8) (EDD_Reference!) !
+      EDDEnumerated8DataObject mCTSH_22_TgShType_NMS = _arguments[1] as EDDEnumerated8DataObject;
+      // Visibility follows the device type argument alone. The write protection checked below does
+      // not affect whether the parameter is shown.
+      Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+      // The device type must be checked before its value is read, so that a change of device type
+      // reruns this rule.
+      calcInfo.CheckArgument(mCTSH_22_TgShType_NMS);
+      // Shown and printed only when the device type equals 2. Every other value hides the
+      // parameter from both the screen and printouts.
+      if ((mCTSH_22_TgShType_NMS.Value == 2)) {
+        mCTSH_WireExpansionCoefficient_1.IsVisible = true;
+        mCTSH_WireExpansionCoefficient_1.IsPrintable = true;
+      }
+      else {
+        mCTSH_WireExpansionCoefficient_1.IsVisible = false;
+        mCTSH_WireExpansionCoefficient_1.IsPrintable = false;
+      }
+      // Report "Validity" only after both flags are set.
+      calcInfo.CheckAttribute(mCTSH_WireExpansionCoefficient_1, "Validity");
+      Log.Debug(this, "Parameter: MCTSH_WireExpansionCoefficient_1 start WriteProtection Dependency");
+      // Write protection is still evaluated while the parameter is hidden, so its writable state
+      // is already correct when it becomes visible.
+      calcInfo.CheckArgument(mCTSH_WireExpansionCoefficient_1WriteProtection);
+      // This rule tests bit 1024 in place of bit 512. Writable only when bits 2048, 256 and 1024
+      // are all clear. For example, 512 alone keeps it writable, while 1024 makes it read-only.
+      if (((mCTSH_WireExpansionCoefficient_1WriteProtection.Value & 2048) != 2048) 
+          && (((mCTSH_WireExpansionCoefficient_1WriteProtection.Value & 256) != 256) 
+          && ((mCTSH_WireExpansionCoefficient_1WriteProtection.Value & 1024) != 1024))) {
+        mCTSH_WireExpansionCoefficient_1.IsDeviceWritable = true;
+      }
+      else {
+        mCTSH_WireExpansionCoefficient_1.IsDeviceWritable = false;
+      }
+      // Report "Handling" only after IsDeviceWritable has its final value.
+      calcInfo.CheckAttribute(mCTSH_WireExpansionCoefficient_1, "Handling");
+    }
+  }
+}

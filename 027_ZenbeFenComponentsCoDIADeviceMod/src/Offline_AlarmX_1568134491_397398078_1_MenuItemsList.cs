@@ -1,0 +1,26 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Frontend;
+using ZenbeFen.Components.CoDIA.DeviceApplicationModule;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseClasses;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.BasicDataTypes.DataExchangeDataTypes;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.EDDDataTypes.MenuTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    class Offline_AlarmX_1568134491_397398078_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Points to the alarm page for instance 1. Instances 2 to 4 differ only in the
+            // trailing digit of the target name.
+            return new MenuListItem[] {
+		new MenuMenuListItem("Offline_AlarmX_27521841_1568134491_1"),
+	}; ;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System.Windows.Forms;
+
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataRecurrence;
+using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.SpecificDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.SpecificDynamicMethodsAttributes;
+using CoDIA.Extension.Frameworks.DataObjects.SpecificDynamicMethodsDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.SpecificDynamicMethodsRulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata;
+using CoDIA.Extension.Interfaces.Enumerations;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using DeviceModel;
+using RuleFramework.DuclsSystem;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Services;
+using CoDIA.Infrastructure.Reflection;
+using CoDIA.Infrastructure.UnitChecking;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Offline twin of the online communication dependency. It uses the same item indexes 0 and 1
+	/// and the same 32852 test.
+	/// </summary>
+	public class Offline_Communication_199341039_955145056_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDMenuDataObject eDDMenuDataObject = this.DataObject as EDDMenuDataObject;
+			EDDEnumerated16DataObject eDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject eDDEnumerated16DataObject2 = _arguments[1] as EDDEnumerated16DataObject;
+			// Both enumerated arguments are registered first, because both are read below.
+			calcInfo.CheckArgument(eDDEnumerated16DataObject);
+			calcInfo.CheckArgument(eDDEnumerated16DataObject2);
+			Log.Debug(this, "Dependency:IsCIEnabled started to change menu item visibility from Offline_Communication_199341039_955145056_1");
+			// Item 0 is hidden and left out of printing only when the first argument equals 32852.
+			// Every other value makes it visible and printable.
+			if (eDDEnumerated16DataObject.Value != 32852)
+			{
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemValidity(0, true);
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemPrintability(0, true);
+			}
+			else
+			{
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemValidity(0, false);
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemPrintability(0, false);
+			}
+			// MenuItems is reported after every toggle, matching the online version.
+			calcInfo.CheckAttribute(eDDMenuDataObject, "MenuItems");
+			Log.Debug(this, "Menu Item Visibility Dependencies of menu Communication");
+			Log.Debug(this, "Dependency:IsCIEnabled started to change menu item visibility from Offline_Communication_199341039_955145056_1");
+			// The second argument drives item 1 in the same way. If either test is changed, change
+			// the online class to match.
+			if (eDDEnumerated16DataObject2.Value != 32852)
+			{
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemValidity(1, true);
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemPrintability(1, true);
+			}
+			else
+			{
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemValidity(1, false);
+				((EDDMenuDataObject)eDDMenuDataObject).SetItemPrintability(1, false);
+			}
+			calcInfo.CheckAttribute(eDDMenuDataObject, "MenuItems");
+			Log.Debug(this, "Menu Item Visibility Dependencies of menu Communication");
+		}
+	}
+}

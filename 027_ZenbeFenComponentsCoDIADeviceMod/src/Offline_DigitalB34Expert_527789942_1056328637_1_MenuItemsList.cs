@@ -1,0 +1,33 @@
+using CoDIA.Extension.EDDDataTypes.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.FieldValue;
+using CoDIA.Extension.EDDDataTypes.FunctionModel;
+using CoDIA.Extension.EDDDataTypes.IRElements;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.BaseModules.ScriptModel;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationEDDModel;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDComplexScriptExtension;
+using CoDIA.EddDataTypes.ListItem;
+using CoDIA.Interfaces.Framework.DataHolderDeclaration;
+using CoDIA.Extension.Interfaces.Framework.UIPresentation;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using ZenbeFen.Framework.Internal.Proxy.Interfaces;
+using CoDIA.Extension.Interfaces.Framework;
+using CoDIA.BasicDataTypes;
+using CoDIA.Interfaces.Internal;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
+    /// <summary>
+    /// The only entry is the seven-parameter _4 menu built by
+    /// Offline_DigitalB34Expert_458228664_527789942_1_MenuItemsList. Its id ends in this class's
+    /// first number, 527789942.
+    /// </summary>
+    internal class Offline_DigitalB34Expert_527789942_1056328637_1_MenuItemsList : IEDDMenuItemsListProvider {
+        public MenuListItem[] GetList() {
+            // One slot.
+            MenuListItem[] menuItemList = new MenuListItem[1];
+            menuItemList[0] = new MenuMenuListItem("Offline_DigitalB34Expert_458228664_527789942_1");
+            return menuItemList;
+        }
+    }
+}

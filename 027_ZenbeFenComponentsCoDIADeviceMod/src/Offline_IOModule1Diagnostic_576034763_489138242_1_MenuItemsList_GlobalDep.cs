@@ -1,0 +1,33 @@
+using System;
+using Infrastructure = CoDIA.Infrastructure;
+using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	///<summary>This class declares the Offline_IOModule1Diagnostic_576034763_489138242_1_MenuItemsList_GlobalDepTuesday, 12 December 2017 1:14:19 PM</summary>
+	///<remarks>This dependency changes visibility of menu items.</remarks>
+	public class Offline_IOModule1Diagnostic_576034763_489138242_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Only registers the string argument as watched, so a change to it triggers recalculation.
+		/// No menu item or label is altered here.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			//Calculation of 'EDD_IO1_RELAY' for DynamicLabel
+			DataObjects.IDataObject menu = this.DataObject;
+			EDDStringASCIIDataObject item = _arguments[0] as EDDStringASCIIDataObject;
+			
+			// The same argument is checked twice. The second call follows the pattern used by the
+			// other dependencies.
+			calcInfo.CheckArgument(item);
+			
+			Infrastructure.Logging.Log.Debug(this, "DynamicLabel Dependency changes Label of parameter. Parameter value must be read");
+			
+			//Ask for linked Variables. No faults if Attribute is 'NotAvailable'
+			calcInfo.CheckArgument(item);
+		}
+	}
+}

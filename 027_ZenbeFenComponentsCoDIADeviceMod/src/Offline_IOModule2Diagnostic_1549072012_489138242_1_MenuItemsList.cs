@@ -1,0 +1,25 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Frontend;
+using ZenbeFen.Components.CoDIA.DeviceApplicationModule;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseClasses;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.BasicDataTypes.DataExchangeDataTypes;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.EDDDataTypes.MenuTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    class Offline_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Wraps the diagnostic page of I/O module 2 as a single nested menu.
+            return new MenuListItem[] {
+		new MenuMenuListItem("Offline_IOModule2DiagnosticPage_728649747_1549072012_1"),
+	}; ;
+        }
+    }
+}

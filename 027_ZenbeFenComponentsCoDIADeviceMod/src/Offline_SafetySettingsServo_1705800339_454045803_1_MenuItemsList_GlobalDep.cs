@@ -1,0 +1,47 @@
+#pragma warning disable 1591
+#region Using
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+#endregion
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+  /// <summary>
+  /// Offline counterpart of the online SafetySettingsServo rule, with the same condition and the
+  /// same item 0. Changes should be made in both classes so they stay alike.
+  /// </summary>
+  public class Offline_SafetySettingsServo_1705800339_454045803_1_MenuItemsList_GlobalDep : AttributeDependency
+  {
+    /// <summary>
+    /// Calculation of list attribute dependency "MenuItemsList" of menu 'SafetySettingsServo'
+    /// </summary>
+    /// <param name="calcInfo">Instance of the calc info for calculating dependencies.</param>
+    public override void DoCalculate(CalcInfo calcInfo)
+    #pragma warning restore 1591
+    {
+      EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
+      EDDEnumerated8DataObject DD_GD_DeviceModus = (EDDEnumerated8DataObject)_arguments[0];
+      // The device mode must be available before the mode test below is meaningful.
+      calcInfo.CheckArgument(DD_GD_DeviceModus);
+
+      /* Implementation of Item Visibility Dependencies */
+      Log.Debug(this, "Dependency:IsTGDeviceNMS started to change menu item visibility from Offline_SafetySettingsServo_1705800339_454045803_1");
+      //If condition DD GD_DeviceModus equals 2
+      if (DD_GD_DeviceModus.Value == 2)
+      {
+        dataObject.SetItemValidity(0, true);        
+        dataObject.SetItemPrintability(0, true);    
+      }
+      else
+      {
+        dataObject.SetItemValidity(0, false);         
+        dataObject.SetItemPrintability(0, false);     
+      }
+      // Marks the MenuItems attribute as changed so the menu refreshes after the validity update.
+      calcInfo.CheckAttribute(dataObject, "MenuItems");
+      Log.Debug(this, "Menu Item Visibility Dependencies of menu SafetySettingsServo");
+    }
+  }
+}

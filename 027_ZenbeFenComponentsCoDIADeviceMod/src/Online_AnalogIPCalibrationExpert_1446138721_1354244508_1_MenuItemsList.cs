@@ -1,0 +1,42 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Calibration sequence for analog input channel 1; each entry opens a submenu that acts as one
+	/// step.
+	/// </summary>
+	internal class Online_AnalogIPCalibrationExpert_1446138721_1354244508_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		#region Public members
+		public MenuListItem[] GetList()
+		{
+			// Fifteen steps, indices 0 to 14; the size must change whenever a step is added or
+			// removed.
+			MenuListItem[] itemsList = new MenuListItem[15];
+			itemsList[0] = new MenuMenuListItem("Online_StartCalSequence1Expert_1066507148_1446138721_1");
+			// The order is the procedure: apply the 4 mA source and enter its values, then apply
+			// 20 mA and enter its values, then wait for the store and check the proof value.
+			// Reordering the entries reorders the steps.
+			itemsList[1] = new MenuMenuListItem("Online_Apply4mASourceExpert_383854986_1446138721_1");
+			itemsList[2] = new MenuMenuListItem("Online_EnterCalValue1mAExpert_45415232_1446138721_1");
+			itemsList[3] = new MenuMenuListItem("Online_EnterCalValue1ResLowExpert_838036880_1446138721_1");
+			itemsList[4] = new MenuMenuListItem("Online_EnterCalValue1ResMidExpert_426546454_1446138721_1");
+			itemsList[5] = new MenuMenuListItem("Online_EnterCalValue1ResHighExpert_987841304_1446138721_1");
+			itemsList[6] = new MenuMenuListItem("Online_Apply20mASourceExpert_1581251024_1446138721_1");
+			itemsList[7] = new MenuMenuListItem("Online_EnterCalValue2mAExpert_1525739423_1446138721_1");
+			itemsList[8] = new MenuMenuListItem("Online_EnterCalValue2ResLowExpert_275305071_1446138721_1");
+			itemsList[9] = new MenuMenuListItem("Online_EnterCalValue2ResMidExpert_2011298293_1446138721_1");
+			itemsList[10] = new MenuMenuListItem("Online_EnterCalValue2ResHighExpert_1587844632_1446138721_1");
+			itemsList[11] = new MenuMenuListItem("Online_AIPWaitForCalStoreExpert_976356357_1446138721_1");
+			itemsList[12] = new MenuMenuListItem("Online_ProofValueExpert_934668494_1446138721_1");
+			// The error step comes before the end step, so both the error path and the normal path
+			// finish at the end step.
+			itemsList[13] = new MenuMenuListItem("Online_AIPCalSequenceErrorExpert_1436731357_1446138721_1");
+			itemsList[14] = new MenuMenuListItem("Online_EndCalSequence1Expert_440407535_1446138721_1");
+			return itemsList;
+		}
+		#endregion
+	}
+}

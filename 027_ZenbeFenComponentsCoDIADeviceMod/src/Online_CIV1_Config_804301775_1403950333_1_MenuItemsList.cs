@@ -1,0 +1,51 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using System;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    /// <summary>
+    /// Menu item provider for the V1 protocol settings of the first communication interface.
+    /// </summary>
+    internal class Online_CIV1_Config_804301775_1403950333_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Gives back the MenuListItems.
+        /// </summary>
+        /// <returns>Array of Menulistitems.</returns>
+        public MenuListItem[] GetList()
+        {
+            // Thirteen slots: six parameters, one column break, and two groups of three help text
+            // lines.
+            MenuListItem[] newMenuItemsList = new MenuListItem[13];
+
+            newMenuItemsList[0] = new ParameterMenuListItem("CIF_ProtocolVariant_1");
+            newMenuItemsList[1] = new ParameterMenuListItem("CIF_DeviceIDV1New_1");
+            newMenuItemsList[2] = new ParameterMenuListItem("CIF_DeviceIDV1Old_1");
+            newMenuItemsList[3] = new ParameterMenuListItem("CIF_LevelMapping_1");
+            newMenuItemsList[4] = new ParameterMenuListItem("CIF_LineImpedance_1");
+            newMenuItemsList[5] = new ParameterMenuListItem("CIF_CompatibilityMode_1");
+            // Everything after this break goes into the second column, next to the parameters.
+            newMenuItemsList[6] = new ColumnbreakMenuListItem(0);
+            // The bold heading of the level mapping help. The trailing array binds the text to the
+            // parameter it explains.
+            newMenuItemsList[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LevelMapping", "810c03ca-4a0d-030d-0802-f62005131e28", "Level mapping", "Wizard help text", new object[0]), new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LevelMapping_1" });
+            // The help body for level mapping. Its resource key and GUID are the same in both
+            // instances, so the text is shared.
+            newMenuItemsList[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LevelMapping_OH", "e4cf9b5e-a396-7348-7459-709b557a9d95", "Determines the transmittable range of levels.nn\"+ve'nOnly positive values can be transmittedn(0.0 mmm to 99999.9 mm)nn\"+ve & -ve'nPositive and negative numbers can be transmittedn(-49999.9 mm to +50000.0 mm)", "Wizard help text", new object[0]), new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LevelMapping_1" });
+            // The separator line after the level mapping help. Its GUID is empty, unlike the other
+            // resource entries.
+            newMenuItemsList[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Level mappingWizardEmptyLine", "", "\n*    *    *", "Level mappingTest ", new object[0]), new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LevelMapping_1" });
+            // The heading GUID differs from instance two by one character, so keep each GUID
+            // unique per instance.
+            newMenuItemsList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LineImpedance", "7d7103ca-4a0d-0705-08de-172ff9071628", "Line impedance", "Wizard help text", new object[0]), new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LineImpedance_1" });
+            // The line impedance help body, bound to the same parameter as its heading.
+            newMenuItemsList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LineImpedance_OH", "e0e5aeb3-fe7d-6651-714d-7c786a848590", "Adjusts the impedance of the communication line.\n\nNote:\nThe line impedance affects the voltage difference between a logical 0 and a logical 1 on the message of the device to the bus. The default setting is suitable for most applications.", "Wizard help text", new object[0]), new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LineImpedance_1" });
+            newMenuItemsList[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Line impedanceWizardEmptyLine", "", "\n*    *    *", "Line impedanceTest ", new object[0]), new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.CIF_LineImpedance_1" });
+            return newMenuItemsList;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Diagnostic;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.UserManagement;
+using CoDIA.Services.BasicSync;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Aggregation;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.EventParticipationModel;
+using System.Runtime.Remoting;
+using CoDIA.Frameworks.DeviceApplicationModules.PreCompiledTypes;
+#line 1 "Custom_AdditionalInfo"
+#line default
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Shows and prints item 1 of the online DensityOperation menu only when the mode value is 2.
+	/// </summary>
+	public class Online_DensityOperation_1299711222_1112618072_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
+			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject getMode_f051e2c7_8799_403e_b823_667e0dda33db = (_arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
+			#line 1 "Default"
+			calcInfo.CheckArgument(getMode_f051e2c7_8799_403e_b823_667e0dda33db);
+			Log.Debug(this, "Dependency:IsTGDeviceNMS started to change menu item visibility from Online_DensityOperation_1299711222_1112618072_1");
+			#line 1 "Default"
+			if ((((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_f051e2c7_8799_403e_b823_667e0dda33db)).Value == 2))
+			{
+				_this.SetItemValidity(1, true);
+				_this.SetItemPrintability(1, true);
+			}
+			else
+			{
+				_this.SetItemValidity(1, false);
+				_this.SetItemPrintability(1, false);
+			}
+			#line 1 "Default"
+			// Registers the MenuItems attribute as changed after both flags are set, so the menu
+			// redraws with the new item state.
+			calcInfo.CheckAttribute((MenuBase)_this, "MenuItems");
+			Log.Debug(this, "Menu Item Visibility Dependencies of menu DensityOperation");
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	internal class Online_NMT8DeviceConfig_1159023515_1919768670_3_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Lists two submenus, both ending in the same trailing number as this class's name. Keep
+		/// that number matched in both entries when copying this provider for another instance.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] menuItem = new MenuListItem[2];
+			menuItem[0] = new MenuMenuListItem("Online_NMT8DeviceConfig_1018062559_1159023515_3");
+			menuItem[1] = new MenuMenuListItem("Online_NMT8ElementSetup_1373055884_1159023515_3");
+			return menuItem;
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Same rule as for the year: visible, printable and writable only while the date and time
+	/// setup flag is 1.
+	/// </summary>
+	public class SPV_TimeHour_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			// Visibility
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject RT_DATA_SPV_TimeHour = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject);
+			// First argument is the setup flag; a wrong type at that position leaves this null.
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DAT_IsDateAndTimeConfigurationStarted = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
+
+            // Is Visible
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDateAndTimeConfigurationStarted");
+			// Registers the flag as an input, so this rule is presumably recalculated when the
+			// flag changes.
+			calcInfo.CheckArgument(DAT_IsDateAndTimeConfigurationStarted);
+            if (DAT_IsDateAndTimeConfigurationStarted.Value == 1)
+			{
+				RT_DATA_SPV_TimeHour.IsVisible = true;
+			    RT_DATA_SPV_TimeHour.IsPrintable = true;
+			}
+			else
+			{
+
+				RT_DATA_SPV_TimeHour.IsVisible = false;
+			    RT_DATA_SPV_TimeHour.IsPrintable = false;
+			}
+
+
+            // Reports visibility and printability as the "Validity" group.
+            calcInfo.CheckAttribute(RT_DATA_SPV_TimeHour, "Validity");
+
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: SPV_TimeHour_1 start IsWriteable Dependency: IsDateAndTimeConfigurationStarted");
+            // The flag is checked again so the writability step records its own argument.
+            calcInfo.CheckArgument(DAT_IsDateAndTimeConfigurationStarted);
+            if (DAT_IsDateAndTimeConfigurationStarted.Value == 1)
+            {
+                RT_DATA_SPV_TimeHour.IsDeviceWritable = true;
+            }
+            else
+            {
+                RT_DATA_SPV_TimeHour.IsDeviceWritable = false;
+            }
+            // Writability is reported separately, as "Handling".
+            calcInfo.CheckAttribute(RT_DATA_SPV_TimeHour, "Handling");
+
+            
+        }
+	}
+
+}

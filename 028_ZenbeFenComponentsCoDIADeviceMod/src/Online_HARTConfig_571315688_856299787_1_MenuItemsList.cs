@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
+{
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes.Internal;
+using global::CoDIA.Extension.EDDDataTypes.Enum;
+using global::CoDIA.Extension.EDDDataTypes.ExtensionFunctions;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Internal.PlatformModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Data;
+using global::CoDIA.Infrastructure.Messaging;
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Resources;
+using global::System.Globalization;
+
+    //-------------------------------------------------------------------
+    // ItemsListProvider 'MenuItemsList' for DataObject 'Online_HARTConfig_571315688_856299787_1'.
+    //-------------------------------------------------------------------
+    internal class Online_HARTConfig_571315688_856299787_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+    #region Methods
+        /// <summary>
+        /// The only entry links to the HART configuration page.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // One slot; the page name must match exactly.
+            MenuListItem[] menuListItems = new MenuListItem[1];
+            menuListItems[0] = new MenuMenuListItem("Online_HARTConfigPage_2044245045_571315688_1");
+            return menuListItems;
+        }
+    #endregion
+    #region Constructors and Destructor
+        public Online_HARTConfig_571315688_856299787_1_MenuItemsList() {}
+    #endregion
+    }
+}

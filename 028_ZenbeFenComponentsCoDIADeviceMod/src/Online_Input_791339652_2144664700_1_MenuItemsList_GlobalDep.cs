@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
+{
+#pragma warning disable 1591 //disable warnings for undocumented code since they are auto-generated
+	/// <summary>
+	/// Shows item 0 of the Input menu when the unsigned 32-bit argument is at least 1, both for
+	/// display and for printing.
+	/// </summary>
+	public class Online_Input_791339652_2144664700_1_MenuItemsList_GlobalDep
+		: global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject ifArg = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject arg1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			calcInfo.CheckArgument( arg1);
+			
+			// Changing menu item visibility
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, @"Dependency:IsCurrentInputRuntimeInstance started to change menu item visibility from Online_Input_791339652_2144664700_1");
+			// The argument is unsigned, so this test is false only for 0. A value of 0 hides item
+			// 0, and 1 or more shows it.
+			if ( arg1.Value >= 1)
+			{
+				ifArg.SetItemValidity(0, true);
+				ifArg.SetItemPrintability(0, true);
+			}
+			else
+			{
+				ifArg.SetItemValidity(0, false);
+				ifArg.SetItemPrintability(0, false);
+			}
+			calcInfo.CheckAttribute( ifArg, @"MenuItems");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, @"Menu Item Visibility Dependencies of menu Input");
+		} // DoCalculate
+	} // Online_Input_791339652_2144664700_1_MenuItemsList_GlobalDep
+#pragma warning restore 1591
+} // ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B

@@ -1,0 +1,53 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B {
+    /// <summary>
+    /// Measuring mode for the frequency output. Its visibility condition is identical to the
+    /// frequency damping rule, so both show together.
+    /// </summary>
+    public class Dev_MapMeasuringModeFreq_1_GlobalDep : AttributeDependency {
+        public override void DoCalculate(CalcInfo calcInfo) {
+
+            #region DataObjects/parameter
+
+            EDDEnumerated16DataObject OperationModeParameter = this.DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject MeasuringModeCurrentSelectorDataObject = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject AnalogChannelSimulationCurrentSelectorDataObject = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject CompleteStatus6DataObject = _arguments[2] as EDDBitEnumerated16DataObject;
+
+            #endregion
+
+            Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
+            calcInfo.CheckArgument(MeasuringModeCurrentSelectorDataObject);
+            calcInfo.CheckArgument(AnalogChannelSimulationCurrentSelectorDataObject);
+
+            // The first selector must avoid its excluding code and the second must equal exactly
+            // the frequency code.
+            if (MeasuringModeCurrentSelectorDataObject.Value != 33004 && AnalogChannelSimulationCurrentSelectorDataObject.Value == 33307) {
+                OperationModeParameter.IsVisible = true;
+                OperationModeParameter.IsPrintable = true;
+            } else {
+                OperationModeParameter.IsVisible = false;
+                OperationModeParameter.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(OperationModeParameter, "Validity");
+
+            Log.Debug(this, "Parameter: Dev_MapMeasuringModeFreq_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(CompleteStatus6DataObject);
+            // Write access clears only when none of the five protection bits is set; any single
+            // set bit blocks it.
+            if (((CompleteStatus6DataObject.Value & 0x800) != 0x800) && ((CompleteStatus6DataObject.Value & 0x100) != 0x100) && ((CompleteStatus6DataObject.Value & 0x400) != 0x400) && ((CompleteStatus6DataObject.Value & 0x200) != 0x200) && ((CompleteStatus6DataObject.Value & 0x1000) != 0x1000)) {
+                OperationModeParameter.IsDeviceWritable = true;
+            }
+            else {
+                OperationModeParameter.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(OperationModeParameter, "Handling");
+        }
+    }
+}

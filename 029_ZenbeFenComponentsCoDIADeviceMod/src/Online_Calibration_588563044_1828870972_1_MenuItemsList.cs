@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
+{
+    
+    
+    /// <summary>
+    /// Instantiation class methods for the object Online_Calibration_588563044_1828870972_1_MenuItemsList.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA.EDDCodeGenerator", "4.0.0.4")]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.ComponentModel.Browsable(false)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class Online_Calibration_588563044_1828870972_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The Instantiation method for the referenced object.
+        /// </summary>
+        /// <returns> The menu items defined in the EDD. </returns>
+        [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuItemsListInstantiation()]
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // Three submenu slots; the length must match the assignments below.
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] arrayItem = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+            // The subpages are listed in the order page, selection, history.
+            arrayItem[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CalibrationPage_122689261_588563044_1");
+            arrayItem[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CalibrationSelection_211971652_588563044_1");
+            arrayItem[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CalibrationHistory_690891200_588563044_1");
+            return arrayItem;
+        }
+    }
+}
+#pragma warning restore 1591

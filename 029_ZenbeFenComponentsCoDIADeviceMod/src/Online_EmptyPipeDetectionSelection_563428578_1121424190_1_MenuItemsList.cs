@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
+{
+    
+    
+    /// <summary>
+    /// Instantiation class methods for the object Online_EmptyPipeDetectionSelection_563428578_1121424190_1_MenuItemsList.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA.EDDCodeGenerator", "4.0.0.4")]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.ComponentModel.Browsable(false)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class Online_EmptyPipeDetectionSelection_563428578_1121424190_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The Instantiation method for the referenced object.
+        /// </summary>
+        /// <returns> The menu items defined in the EDD. </returns>
+        [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuItemsListInstantiation()]
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // A single entry; the page holds one submenu and no parameters of its own.
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] arrayItem = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+            // MenuMenuListItem refers to another menu by name, not to a parameter, so this string
+            // must match a menu's generated name exactly, numeric parts included.
+            arrayItem[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EmptyPipeDetectionSelection_1706249590_563428578_1");
+            return arrayItem;
+        }
+    }
+}
+#pragma warning restore 1591

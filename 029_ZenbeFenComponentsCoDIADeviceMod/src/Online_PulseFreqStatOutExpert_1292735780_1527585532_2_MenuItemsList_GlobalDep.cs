@@ -1,0 +1,64 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
+{
+    //Menu Item Visibility Dependencies of menu PulseFreqStatOutExpert
+    public class Online_PulseFreqStatOutExpert_1292735780_1527585532_2_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Same three-way mode selection as the first PulseFreqStatOutExpert online rule, applied
+        /// to a second menu instance.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            //Conditional menu removal 
+            EDDMenuDataObject lDOInput = DataObject as EDDMenuDataObject;
+
+            //The arguments
+            EDDEnumerated16DataObject argIsPFSOperatingModePulse = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argIsPFSOperatingModePulse);
+
+            Log.Debug(this, "Dependency:IsPFSOperatingModePulse started to change menu item visibility from Online_PulseFreqStatOutExpert_1292735780_1527585532_2");
+            if (argIsPFSOperatingModePulse.Value == 32935)
+            {
+                lDOInput.SetItemValidity(1, true);
+                lDOInput.SetItemPrintability(1, true);
+            }
+            else
+            {
+                lDOInput.SetItemValidity(1, false);
+                lDOInput.SetItemPrintability(1, false);
+            }
+
+            Log.Debug(this, "Dependency:IsPFSOperatingModeFrequency started to change menu item visibility from Online_PulseFreqStatOutExpert_1292735780_1527585532_2");
+            if (argIsPFSOperatingModePulse.Value == 33307)
+            {
+                lDOInput.SetItemValidity(2, true);
+                lDOInput.SetItemPrintability(2, true);
+            }
+            else
+            {
+                lDOInput.SetItemValidity(2, false);
+                lDOInput.SetItemPrintability(2, false);
+            }
+
+            Log.Debug(this, "Dependency:IsPFSOperatingModeState started to change menu item visibility from Online_PulseFreqStatOutExpert_1292735780_1527585532_2");
+            if (argIsPFSOperatingModePulse.Value == 33091)
+            {
+                lDOInput.SetItemValidity(3, true);
+                lDOInput.SetItemPrintability(3, true);
+            }
+            else
+            {
+                lDOInput.SetItemValidity(3, false);
+                lDOInput.SetItemPrintability(3, false);
+            }
+            calcInfo.CheckAttribute(lDOInput, "MenuItems");
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu PulseFreqStatOutExpert");
+        }
+    }//End of AttributeDependency
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
+{
+    
+    
+    /// <summary>
+    /// Instantiation class methods for the object Online_SimulationExpertPage4_544199914_1119281749_1_MenuItemsList.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA.EDDCodeGenerator", "4.0.0.4")]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.ComponentModel.Browsable(false)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class Online_SimulationExpertPage4_544199914_1119281749_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The Instantiation method for the referenced object.
+        /// </summary>
+        /// <returns> The menu items defined in the EDD. </returns>
+        [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuItemsListInstantiation()]
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // Two slots; the mode comes before the value it goes with.
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] arrayItem = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+            // The simulation mode is listed before the value, so it appears above it on the page.
+            arrayItem[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SI_SimulationMode_1");
+            arrayItem[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SI_SimulationValue_1");
+            return arrayItem;
+        }
+    }
+}
+#pragma warning restore 1591

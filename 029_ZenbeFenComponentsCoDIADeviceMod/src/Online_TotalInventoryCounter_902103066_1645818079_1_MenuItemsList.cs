@@ -1,0 +1,24 @@
+#nullable disable
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B {
+    #region	Import of standard namespaces and 3rd party components
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.Panel;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    #endregion
+    /// <summary>
+    /// A wrapper menu with a single sub-page for counter instance 1. The trailing suffix must match
+    /// across class and child.
+    /// </summary>
+    internal class Online_TotalInventoryCounter_902103066_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider {
+        public MenuListItem[] GetList() {
+            // There is only one child, so the size is 1.
+            var rrr=new MenuListItem[1];
+            rrr[0]=new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_1");
+            return rrr;
+        }
+    }
+}

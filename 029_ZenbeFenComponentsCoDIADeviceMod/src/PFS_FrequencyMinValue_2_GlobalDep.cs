@@ -1,0 +1,129 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
+{
+    using System;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Localization;
+    using CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Sets unit, range, visibility and write permission of the lower value limit; mirrors the
+    /// upper value rule.
+    /// </summary>
+    public class PFS_FrequencyMinValue_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject dataObject2 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject3 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject4 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject5 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject dataObject6 = _arguments[4] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject7 = _arguments[5] as EDDEnumerated16DataObject;
+            // The assigned variable selects the unit source; each case registers only the argument
+            // it reads.
+            calcInfo.CheckArgument(dataObject3);
+            switch (dataObject3.Value)
+            {
+                // For 1132 the range is limited to 0 through 10000, unlike the other cases.
+                case 1132:
+                    {
+                        calcInfo.CheckArgument(dataObject2);
+                        EnumListItem currentItem = dataObject2.GetCurrentItem();
+                        if ((currentItem != null))
+                        {
+                            dataObject.Unit = currentItem.Description;
+                        }
+                        else
+                        {
+                            // A missing current item leaves the old unit in place and is only
+                            // logged; the range is still applied.
+                            Log.Error(this, ("Current item is null! DataObject: " + dataObject2.Tag));
+                        }
+                        dataObject.Min = 0F;
+                        dataObject.Max = 10000F;
+                        break;
+                    }
+                // For 32961 the unit is taken from the third argument with an almost unlimited
+                // float range.
+                case 32961:
+                    {
+                        calcInfo.CheckArgument(dataObject4);
+                        EnumListItem item = dataObject4.GetCurrentItem();
+                        if ((item != null))
+                        {
+                            dataObject.Unit = item.Description;
+                        }
+                        else
+                        {
+                            Log.Error(this, ("Current item is null! DataObject: " + dataObject4.Tag));
+                        }
+                        dataObject.Min = -3.4E+38F;
+                        dataObject.Max = 3.4E+38F;
+                        break;
+                    }
+                // 33004 gets a blank unit; the parameter is also hidden by the visibility rule
+                // below.
+                case 33004:
+                    {
+                        dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cfd006ee-b5ce-aae5-a613-2d764d6d6e77", " ", "UNIT");
+                        dataObject.Min = -3.4E+38F;
+                        dataObject.Max = 3.4E+38F;
+                        break;
+                    }
+                // For 33122 the unit is taken from the sixth argument.
+                case 33122:
+                    {
+                        calcInfo.CheckArgument(dataObject7);
+                        EnumListItem item2 = dataObject7.GetCurrentItem();
+                        if ((item2 != null))
+                        {
+                            dataObject.Unit = item2.Description;
+                        }
+                        else
+                        {
+                            Log.Error(this, ("Current item is null! DataObject: " + dataObject7.Tag));
+                        }
+                        dataObject.Min = -3.4E+38F;
+                        dataObject.Max = 3.4E+38F;
+                        break;
+                    }
+            }
+            // Unit, range and default are reported together once the switch has set them.
+            calcInfo.CheckAttribute(dataObject, "Unit");
+            calcInfo.CheckAttribute(dataObject, "Range");
+            calcInfo.CheckAttribute(dataObject, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
+            calcInfo.CheckArgument(dataObject3);
+            calcInfo.CheckArgument(dataObject5);
+            // Visible only when the variable is not 33004 and the output mode is 33307.
+            if (((dataObject3.Value != 33004) && (dataObject5.Value == 33307)))
+            {
+                dataObject.IsVisible = true;
+                dataObject.IsPrintable = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+                dataObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dataObject, "Validity");
+            Log.Debug(this, "Parameter: PFS_FrequencyMinValue_2 start WriteProtection Dependency");
+            calcInfo.CheckArgument(dataObject6);
+            // Setting any of bits 256, 512, 1024, 2048 or 4096 makes the value read-only.
+            if ((((((((dataObject6.Value & 2048) != 2048) && ((dataObject6.Value & 256) != 256)) && ((dataObject6.Value & 1024) != 1024)) && ((dataObject6.Value & 512) != 512)) && ((dataObject6.Value & 4096) != 4096))))
+            {
+                dataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

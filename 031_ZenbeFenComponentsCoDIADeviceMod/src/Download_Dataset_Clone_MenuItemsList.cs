@@ -1,0 +1,218 @@
+#pragma warning disable 1591
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+    /// <summary>
+    /// Class Download_Dataset_Clone_MenuItemsList.
+    /// </summary>
+    internal class Download_Dataset_Clone_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        
+        #region IEDDMenuItemsListProvider Members
+        
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] __returnValue = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[196];
+            __returnValue[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Density_1");
+            __returnValue[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Length_1");
+            __returnValue[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_MassFlow_1");
+            __returnValue[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_CorrVolumeFlow_1");
+            __returnValue[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_RefDensity_1");
+            __returnValue[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Temperature_1");
+            __returnValue[6] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_VolumeFlow_1");
+            __returnValue[7] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Volume_1");
+            __returnValue[8] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Mass_1");
+            __returnValue[9] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_Pressure_1");
+            __returnValue[10] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_CorrVolume_1");
+            __returnValue[11] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"TIC_TotUnit_1");
+            __returnValue[12] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"TIC_TotUnit_2");
+            __returnValue[13] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"TIC_TotUnit_3");
+            __returnValue[14] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_InputSelector_1");
+            __returnValue[15] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_InputSelector_2");
+            __returnValue[16] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_InputSelector01_1");
+            __returnValue[17] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_InputSelector03_1");
+            __returnValue[18] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_DensityMonitoringSelector_1");
+            __returnValue[19] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_FlowMonitoringSelector_1");
+            __returnValue[20] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"HO_SVSelector_1");
+            __returnValue[21] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"HO_TVSelector_1");
+            __returnValue[22] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"HO_QVSelector_1");
+            __returnValue[23] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyInputSelector_1");
+            __returnValue[24] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_PulseInputSelector_1");
+            __returnValue[25] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_LimitCheckSelector_1");
+            __returnValue[26] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserMassFactor_1");
+            __returnValue[27] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserMassOffset_1");
+            __returnValue[28] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserVolumeFactor_1");
+            __returnValue[29] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserVolumeOffset_1");
+            __returnValue[30] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserDensityFactor_1");
+            __returnValue[31] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"SU_UserDensityOffset_1");
+            __returnValue[32] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CFM_DampingMax_1");
+            __returnValue[33] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CFM_DensityAdjustSetValue1_1");
+            __returnValue[34] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_FixPressure_1");
+            __returnValue[35] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_GasType_1");
+            __returnValue[36] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_PressureMode_1");
+            __returnValue[37] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_RefSoundVelocity_1");
+            __returnValue[38] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_TempCoeffSVel_1");
+            __returnValue[39] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_FluidSelection_1");
+            __returnValue[40] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_DensityAdjustSetValue2_1");
+            __returnValue[41] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CFM_DensityAdjustMode_1");
+            __returnValue[42] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_TauDamping_1");
+            __returnValue[43] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeMode_1");
+            __returnValue[44] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeValue_1");
+            __returnValue[45] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FixedValue_1");
+            __returnValue[46] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_MeasuringMode_1");
+            __returnValue[47] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_OperatingMode_1");
+            __returnValue[48] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_ZoomMode_1");
+            __returnValue[49] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input04mA_1");
+            __returnValue[50] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input20mA_1");
+            __returnValue[51] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_PowerOnMode_1");
+            __returnValue[52] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_PowerOnValue_1");
+            __returnValue[53] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_TauDamping_2");
+            __returnValue[54] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeMode_2");
+            __returnValue[55] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeValue_2");
+            __returnValue[56] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FixedValue_2");
+            __returnValue[57] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_MeasuringMode_2");
+            __returnValue[58] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_OperatingMode_2");
+            __returnValue[59] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_ZoomMode_2");
+            __returnValue[60] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input04mA_2");
+            __returnValue[61] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input20mA_2");
+            __returnValue[62] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_PowerOnMode_2");
+            __returnValue[63] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_PowerOnValue_2");
+            __returnValue[64] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_DateTimeFormat_1");
+            __returnValue[65] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_FluctuationLevel_1");
+            __returnValue[66] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_AlternatingTime_1");
+            __returnValue[67] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_BackLight_1");
+            __returnValue[68] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_Contrast_1");
+            __returnValue[69] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_DampingTime_1");
+            __returnValue[70] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_DecimalPlaces01_1");
+            __returnValue[71] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_FixDisplayedInput_1");
+            __returnValue[72] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_FreeText_1");
+            __returnValue[73] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_InputSelector02_1");
+            __returnValue[74] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_InputSelector04_1");
+            __returnValue[75] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_Language_1");
+            __returnValue[76] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_MainMeasDesignation_1");
+            __returnValue[77] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_MainMeasFormat_1");
+            __returnValue[78] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_SeparationCharacter_1");
+            __returnValue[79] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_VisuFormat_1");
+            __returnValue[80] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_PrivateCode_1");
+            __returnValue[81] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_DecimalPlaces02_1");
+            __returnValue[82] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_DecimalPlaces03_1");
+            __returnValue[83] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_DecimalPlaces04_1");
+            __returnValue[84] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DISP_Value01_0Percent_1");
+            __returnValue[85] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_Value03_0Percent_1");
+            __returnValue[86] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_Value01_100Percent_1");
+            __returnValue[87] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"DISP_Value03_100Percent_1");
+            __returnValue[88] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_DensityDampingTime_1");
+            __returnValue[89] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_DensityMonitoringDelay_1");
+            __returnValue[90] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_FlowDampingTime_1");
+            __returnValue[91] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_ForcedRefDensity_1");
+            __returnValue[92] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorDensity_1");
+            __returnValue[93] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorExtDensityMonitor_1");
+            __returnValue[94] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorExtFlowMonitor_1");
+            __returnValue[95] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorFlow_1");
+            __returnValue[96] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorPZR_1");
+            __returnValue[97] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_InputSelectorTemperature_1");
+            __returnValue[98] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_LinearExpansionCoeff_1");
+            __returnValue[99] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_LowFlowHysteresis_1");
+            __returnValue[100] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_MaxDensityValue_1");
+            __returnValue[101] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_MinDensityValue_1");
+            __returnValue[102] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_PressureShockSuppression_1");
+            __returnValue[103] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_ReferenceTemperature_1");
+            __returnValue[104] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_SquareExpansionCoeff_1");
+            __returnValue[105] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_RefDensityForcing_1");
+            __returnValue[106] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_TemperatureDampingTime_1");
+            __returnValue[107] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"FLOW_LowFlowLimit_1");
+            __returnValue[108] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstCtrl_1");
+            __returnValue[109] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstDevVarCode1_1");
+            __returnValue[110] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_MinNrPreambleResp_1");
+            __returnValue[111] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstDevVarCode4_1");
+            __returnValue[112] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstDevVarCode3_1");
+            __returnValue[113] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstDevVarCode2_1");
+            __returnValue[114] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_BurstCmd_1");
+            __returnValue[115] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyDamping_1");
+            __returnValue[116] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyFailsafeMode_1");
+            __returnValue[117] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyFailsafeValue_1");
+            __returnValue[118] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyMaxFrequency_1");
+            __returnValue[119] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyMaxValue_1");
+            __returnValue[120] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyMeasuringMode_1");
+            __returnValue[121] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyMinFrequency_1");
+            __returnValue[122] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_FrequencyMinValue_1");
+            __returnValue[123] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_OperatingMode_1");
+            __returnValue[124] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_OutSignalInvert_1");
+            __returnValue[125] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_PulseFailsafeMode_1");
+            __returnValue[126] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_PulseMeasuringMode_1");
+            __returnValue[127] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_PulseValue_1");
+            __returnValue[128] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_PulseWidth_1");
+            __returnValue[129] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateSwitchOffDelay_1");
+            __returnValue[130] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateSwitchOffValue_1");
+            __returnValue[131] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateSwitchOnDelay_1");
+            __returnValue[132] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateSwitchOnValue_1");
+            __returnValue[133] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateMode_1");
+            __returnValue[134] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_MessageSelector_1");
+            __returnValue[135] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_DirectionCheckSelector_1");
+            __returnValue[136] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateValueSelector_1");
+            __returnValue[137] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"PFS_StateFailsafeMode_1");
+            __returnValue[138] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SIL_SilParameterChanged_1");
+            __returnValue[139] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DispFilterOption_1");
+            __returnValue[140] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassCarrTempHigh_1");
+            __returnValue[141] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassTerminalVoltageLow_1");
+            __returnValue[142] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassIncompHWConfiguration_1");
+            __returnValue[143] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassFrequencyLimit_1");
+            __returnValue[144] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassRangeCurrentOut_1");
+            __returnValue[145] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassRangeFrequencyOut_1");
+            __returnValue[146] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassRangePulseOut_1");
+            __returnValue[147] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_AlarmDelay_1");
+            __returnValue[148] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassCarrTempLow_1");
+            __returnValue[149] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassZPCorrection_1");
+            __returnValue[150] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassDensityMonitoring_1");
+            __returnValue[151] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassElDynSensor_1");
+            __returnValue[152] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassElecTempHigh_1");
+            __returnValue[153] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassElecTempLow_1");
+            __returnValue[154] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassFluidInhomogeneous_1");
+            __returnValue[155] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassFluidTempHigh_1");
+            __returnValue[156] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassFluidTempLow_1");
+            __returnValue[157] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_EventClassOscAmpLimit_1");
+            __returnValue[158] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SU_UserMassText_1");
+            __returnValue[159] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SU_UserVolumeText_1");
+            __returnValue[160] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SU_UserDensityText_1");
+            __returnValue[161] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_FailsafeMode_1");
+            __returnValue[162] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiHiLimit_1");
+            __returnValue[163] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiLimit_1");
+            __returnValue[164] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_SumMode_1");
+            __returnValue[165] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LimitHysteresis_1");
+            __returnValue[166] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLimit_1");
+            __returnValue[167] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLoLimit_1");
+            __returnValue[168] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_PresetQuantity_1");
+            __returnValue[169] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Control_1");
+            __returnValue[170] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Channel_1");
+            __returnValue[171] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_FailsafeMode_2");
+            __returnValue[172] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiHiLimit_2");
+            __returnValue[173] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiLimit_2");
+            __returnValue[174] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_SumMode_2");
+            __returnValue[175] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LimitHysteresis_2");
+            __returnValue[176] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLimit_2");
+            __returnValue[177] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLoLimit_2");
+            __returnValue[178] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_PresetQuantity_2");
+            __returnValue[179] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Control_2");
+            __returnValue[180] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Channel_2");
+            __returnValue[181] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_FailsafeMode_3");
+            __returnValue[182] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiHiLimit_3");
+            __returnValue[183] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_HiLimit_3");
+            __returnValue[184] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_SumMode_3");
+            __returnValue[185] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LimitHysteresis_3");
+            __returnValue[186] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLimit_3");
+            __returnValue[187] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_LoLoLimit_3");
+            __returnValue[188] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_PresetQuantity_3");
+            __returnValue[189] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Control_3");
+            __returnValue[190] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Channel_3");
+            __returnValue[191] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HB_InputSelector1_1");
+            __returnValue[192] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HB_InputSelector2_1");
+            __returnValue[193] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HB_InputSelector3_1");
+            __returnValue[194] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HB_InputSelector4_1");
+            __returnValue[195] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HB_TrendInterval_1");
+            return __returnValue;
+        }
+
+        #endregion
+    }
+}
+#pragma warning restore 1591

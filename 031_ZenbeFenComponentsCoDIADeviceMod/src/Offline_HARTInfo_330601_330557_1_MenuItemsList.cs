@@ -1,0 +1,36 @@
+using CoDIA.Services.BaseServices.Common;
+using CoDIA.Services.Core.ObjectManager;
+using CoDIA.Services.StringTableManagernt;
+using CoDIA.Frameworks.DataObjects.Modules.MetaInformation;
+using CoDIA.Frameworks.ObjectManager;
+using CoDIA.Frameworks.ValueObjects;
+using CoDIA.UserProfiles.ProfilesMetaInformation;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ObjectManager;
+using CoDIA.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Frameworks.DataObjects.Modules;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ValueObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+	/// <summary>
+	/// Supplies the HART information menu, which wraps one page submenu.
+	/// </summary>
+	internal class Offline_HARTInfo_330601_330557_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider 
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		public MenuListItem[] GetList() 
+		{
+			// One slot. The page id carries 330601, which is this menu's first number.
+			MenuListItem[] _List = new MenuListItem[1];
+			_List[0] = new MenuMenuListItem("Offline_HARTInfoPage_330694_330601_1");			
+			return _List;            
+		}
+
+		#endregion
+	}
+}

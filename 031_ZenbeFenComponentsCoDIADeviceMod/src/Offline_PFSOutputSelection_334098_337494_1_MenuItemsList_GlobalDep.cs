@@ -1,0 +1,36 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+   /// <summary>
+   /// Offline twin of the online PFSOutputSelection dependency, with an identical index and
+   /// threshold.
+   /// </summary>
+   public class Offline_PFSOutputSelection_334098_337494_1_MenuItemsList_GlobalDep : AttributeDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         EDDMenuDataObject thisMenu = this.DataObject as EDDMenuDataObject;
+         EDDU32DataObject arg0 = _arguments[0] as EDDU32DataObject;
+         calcInfo.CheckArgument(arg0);
+         Log.Debug(this,"Dependency:IsPFSAvailable started to change menu item visibility from Offline_PFSOutputSelection_334098_337494_1");
+         // Zero hides item 0; one or more shows it.
+         if(arg0.Value>=1
+        )
+         {
+            thisMenu.SetItemValidity(0,true);
+            thisMenu.SetItemPrintability(0,true);
+         }
+         else
+         {
+            thisMenu.SetItemValidity(0,false);
+            thisMenu.SetItemPrintability(0,false);
+         }
+         calcInfo.CheckAttribute(thisMenu,"MenuItems");
+         Log.Debug(this,"Menu Item Visibility Dependencies of menu PFSOutputSelection");
+      }
+   }
+}

@@ -1,0 +1,37 @@
+using CoDIA.Services.BaseServices.Common;
+using CoDIA.Services.Core.ObjectManager;
+using CoDIA.Services.StringTableManagernt;
+using CoDIA.Frameworks.DataObjects.Modules.MetaInformation;
+using CoDIA.Frameworks.ObjectManager;
+using CoDIA.Frameworks.ValueObjects;
+using CoDIA.UserProfiles.ProfilesMetaInformation;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ObjectManager;
+using CoDIA.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Frameworks.DataObjects.Modules;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ValueObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+	/// <summary>
+	/// The System page holds a single parameter entry rather than a submenu.
+	/// </summary>
+	internal class Offline_SystemPage_330621_333415_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider 
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		public MenuListItem[] GetList() 
+		{
+			// One slot for the one parameter. Returning an empty array would mean adding no entry
+			// at all.
+			MenuListItem[] _List = new MenuListItem[1];
+			_List[0] = new ParameterMenuListItem("DISP_PrivateCode_1");			
+			return _List;            
+		}
+
+		#endregion
+	}
+}

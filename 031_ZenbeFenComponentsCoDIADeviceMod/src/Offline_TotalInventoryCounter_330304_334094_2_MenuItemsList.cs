@@ -1,0 +1,24 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+    /// <summary>
+    /// Offline_TotalInventoryCounter_330304_334094_2_MenuItemsList
+    /// </summary>
+    internal class Offline_TotalInventoryCounter_330304_334094_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a single sub-menu entry for totalizer 2; the trailing _2 selects the matching
+        /// page.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] miArray = new MenuListItem[1];
+         
+            miArray[0] = new MenuMenuListItem("Offline_TotalInventoryCounterPage_330436_330304_2");
+            return miArray;
+        }
+    }
+} 

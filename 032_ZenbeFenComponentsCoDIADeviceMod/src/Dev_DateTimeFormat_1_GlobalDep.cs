@@ -1,0 +1,40 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
+{
+    /// <summary>
+    /// Write-protection rule only. Visibility is left unchanged.
+    /// </summary>
+    public class Dev_DateTimeFormat_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            
+            EDDEnumerated16DataObject att = this.DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject DeviceHandling = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            Log.Debug(this, "Parameter: Dev_DateTimeFormat_1 start WriteProtection Dependency");
+
+            calcInfo.CheckArgument(DeviceHandling);
+            // This set has six lock bits, adding 0x2000 to the five used by the Base parameters.
+            // So 0x2000 alone blocks writing here but not for CO_PowerOnMode_1.
+            if (    ((DeviceHandling.Value & 0x0800) != 0x0800) 
+                 && ((DeviceHandling.Value & 0x2000) != 0x2000) 
+                 && ((DeviceHandling.Value & 0x0100) != 0x0100) 
+                 && ((DeviceHandling.Value & 0x0400) != 0x0400) 
+                 && ((DeviceHandling.Value & 0x0200) != 0x0200)  
+                 && ((DeviceHandling.Value & 0x1000) != 0x1000))
+            {
+                att.IsDeviceWritable = true;
+            }
+            else
+            {
+                att.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(att, "Handling");
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using ZenbeFen.Components.CoDIA.Frameworks.Messages;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
+{
+	/// <summary>
+	/// Write-protection rule for FLOW_In4DampingTime_1. It keeps the same bit set as the other
+	/// damping rules.
+	/// </summary>
+	public  class  FLOW_In4DampingTime_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo )
+		{
+			EDDFloatDataObject me = DataObject as EDDFloatDataObject;
+
+			EDDBitEnumerated16DataObject Condition = _arguments[0] as EDDBitEnumerated16DataObject;
+
+
+			Log.Debug(this, "Parameter: FLOW_In4DampingTime_1 start WriteProtection Dependency");
+
+			calcInfo.CheckArgument(Condition);
+
+			// The parameter becomes writable only if none of bits 256, 512, 1024 and 2048 is set.
+			// For example, 512 gives false.
+			if((Condition.Value & 2048) != 2048 && (Condition.Value & 256) != 256 && (Condition.Value & 1024) != 1024 && (Condition.Value & 512) != 512)
+			{
+				me.IsDeviceWritable = true;
+			}
+			else
+			{
+				me.IsDeviceWritable = false;
+			}
+
+
+			// "Handling" is checked after IsDeviceWritable has been updated.
+			calcInfo.CheckAttribute(me, "Handling");
+
+		}
+					}
+}

@@ -1,0 +1,62 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using ZenbeFen.Components.CoDIA.DeviceModel.Base.DependUtility;
+using ZenbeFen.Components.CoDIA.EDDModel.DataUtility;
+using CoDIA.Frameworks.DataObjectHelpers;
+using ZenbeFen.CoDIA.CoDIAExtension.SystemDataObjectHelper;
+using System.Diagnostics;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
+{
+    /// <summary>
+    /// 设备依赖组件
+    /// -----------------------------------------
+    /// 组建对象： FLOW_Out6Scale_1_Global
+    /// 参与者: 
+    /// 主控变量：FLOW_ValueStatus
+    /// 更新：
+    /// -----------------------------------------
+    /// 依赖关系：FLOW_Out6Scale_1_GlobalDep[FLOW_Out6Scale_1_IsDeviceWritable_Global] = False/True
+    /// -----------------------------------------
+    /// 依赖关系：FLOW_Out6Scale_1_GlobalDep[FLOW_Out6Scale_1_Handling_Global] = Auto
+    /// </summary>
+    public class FLOW_Out6Scale_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// 执行计算算法
+        /// </summary>
+        /// <param name ="calcInfo"></param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            //step1:将Provider转换为EDDFloatDataObject
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            //step2:找到控制对象
+            EDDBitEnumerated16DataObject PPFLOW_ValueStatus_1_Value = (_arguments[0] as EDDBitEnumerated16DataObject);
+            {
+                /////////////////////////////////////////////////////////////////////////
+                //step4:计算变量对象
+                Log.Debug(this, "Parameter: FLOW_Out6Scale_1 start WriteProtection Dependency");
+                // The status lock mask (256, 512, 1024, 2048) is identical across all scale and
+                // offset rules and must stay in step with them.
+                calcInfo.CheckArgument(PPFLOW_ValueStatus_1_Value);
+                // The value is writable only when every masked bit is clear. For example, a status
+                // of 256 locks it, and a status of 8 leaves it writable.
+                if (((PPFLOW_ValueStatus_1_Value.Value & 2048) != 2048)
+                    && ((PPFLOW_ValueStatus_1_Value.Value & 256) != 256)
+                    && ((PPFLOW_ValueStatus_1_Value.Value & 1024) != 1024)
+                    && ((PPFLOW_ValueStatus_1_Value.Value & 512) != 512))
+                {
+                    dataObject.IsDeviceWritable = true;
+                }
+                else
+                {
+                    dataObject.IsDeviceWritable = false;
+                }
+                // Handling is reported after writability has been decided.
+                calcInfo.CheckAttribute(dataObject, "Handling");
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Types;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visitor;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
+{
+  /// <summary>
+  /// Write-protection rule for STD_LicenseCode_1, which holds a 32-bit value. The parameter is
+  /// writable only when it is online and no lock bit in 0x3F00 is set.
+  /// </summary>
+  public class STD_LicenseCode_1_GlobalDep
+        : AttributeDependency
+	{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+            EDDU32DataObject slave =
+                DataObject as EDDU32DataObject;
+            // A null or wrongly typed argument becomes null, and reading Value below then throws.
+            EDDBitEnumerated16DataObject mode = _arguments[0] as EDDBitEnumerated16DataObject;
+            // The offline mark is applied before the argument is read, so it holds even if the
+            // evaluation fails.
+            if (!calcInfo.IsParameterOnline(slave))
+            {
+                slave.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Parameter: STD_LicenseCode_1 start WriteProtection Dependency");
+
+            calcInfo.CheckArgument(mode);
+
+            // This is the same as (Value & 0x3F00) == 0. For example, 0x0400 locks the parameter,
+            // and 0x00FF does not.
+            if ((((U16DataObject)mode).Value & 0x800) != 0x800 && (((U16DataObject)mode).Value & 0x2000) != 0x2000 && (((U16DataObject)mode).Value & 0x100) != 0x100 && (((U16DataObject)mode).Value & 0x400) != 0x400 && (((U16DataObject)mode).Value & 0x200) != 0x200 && (((U16DataObject)mode).Value & 0x1000) != 0x1000)
+            {
+                if (!calcInfo.IsParameterOnline(slave))
+                {
+                    slave.IsDeviceWritable = false;
+                }
+                else
+                {
+                    slave.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                slave.IsDeviceWritable = false;
+            }
+
+            // "Handling" is re-checked on both paths.
+            calcInfo.CheckAttribute(slave, "Handling");
+    }    
+   }
+}

@@ -1,0 +1,97 @@
+using System;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
+{
+    /// <summary>
+    /// Template for an <b>Attribute dependency</b> (Changeable Property of a parameter that can be changed by events within the device) depending on global <b>parameters</b>.
+    /// </summary>
+
+    public class THM_InsituFilteredPowerCoeff_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// calculate the value of the dependent attribute here
+        /// </summary>
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Script Dependency_CLASS_VARS
+
+            // The single argument must be the coefficient selection. Any other type yields null
+            // here and the comparison below throws.
+            EDDFloatDataObject attribute = (base.DataObject as EDDFloatDataObject);
+            EDDEnumerated16DataObject DeviceSetup_InsituPowerCoefSelect = base._arguments[0] as EDDEnumerated16DataObject;
+            #endregion // Script Dependency_CLASS_VARS
+
+
+            #region Script Dependency_IMPORTED_VARS
+            #endregion // Script Dependency_IMPORTED_VARS
+
+
+            #region Script Dependency_DECLARED_VARIABLES_0
+
+            #endregion // Script Dependency_DECLARED_VARIABLES_0
+
+            #region Script Dependency_ADDITIONAL_LOGIC_BEFORE_DMS
+
+
+            #endregion // Script Dependency_ADDITIONAL_LOGIC_BEFORE_DMS
+
+
+            #region Script Dependency_MODIFY_ONLY_DMS
+
+            #endregion // Script Dependency_MODIFY_ONLY_DMS
+
+
+            #region Script Dependency_DECLARED_VARIABLES_1
+
+            #endregion // Script Dependency_DECLARED_VARIABLES_1
+
+            #region Script Dependency_ADDITIONAL_LOGIC_AFTER_DMS
+
+            #endregion // Script Dependency_ADDITIONAL_LOGIC_AFTER_DMS
+
+            #region Script Dependency_DEPENDENCY_LOGIC_1
+
+            // IsVisible Dependency
+            #region Start IsVisible Dependency: IsInsituAutomatic
+
+            Log.Debug(this, "IsVisible Dependency: IsInsituAutomatic"); 
+
+            // Registering the selection makes visibility follow every change to it.
+            calcInfo.CheckArgument(DeviceSetup_InsituPowerCoefSelect);
+
+            // Only the exact selection code 32810 shows the value. Every other code, including
+            // ones added to the list later, hides it.
+            if(DeviceSetup_InsituPowerCoefSelect.Value == 32810)
+            {
+                // Visibility and printability change together, so a hidden value is not printed.
+                attribute.IsVisible = true;
+                attribute.IsPrintable = true;
+
+            }else {
+
+                attribute.IsVisible = false;
+                attribute.IsPrintable = false;
+            }
+
+  // This is reported after both branches so hiding takes effect too. No write lock is computed for
+  // this value.
+  calcInfo.CheckAttribute(attribute, "Validity"); 
+             
+            #endregion // End IsVisible Dependency: IsInsituAutomatic
+            #endregion // Script Dependency_DEPENDENCY_LOGIC_1
+
+            #region Script Dependency_IMPORTED_BEFORE
+
+            #endregion // Script Dependency_IMPORTED_BEFORE
+
+            #region Script Dependency_DEPENDENCY_LOGIC_2
+            #endregion // Script Dependency_DEPENDENCY_LOGIC_2
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
+{
+    /// <summary>
+    /// Supplies the options for the totalizer reset command. Code 0 is the no-action choice.
+    /// </summary>
+    public class Reset_ENUM16 : IEDDEnumerationListProvider
+{
+    /// <summary>
+    /// 0 = Cancel
+    /// 1 = Reset + totalize
+    /// </summary>
+    public enum Reset_ENUM16_List : uint
+    {
+        Reset_Cancel = 0,
+        Reset_ResetAndTotalize = 1
+
+    }
+    public EnumItemsList GetList()
+    {
+        // Codes 0 and 1 serve as display positions directly, so Cancel is listed first and Reset +
+        // totalize second.
+        EnumItemsList _enumItemsList = new EnumItemsList
+            (
+            new IEnumListItem[]
+            {
+                new 
+                    EnumListItem(enumItemIndex: (byte)Reset_ENUM16_List.Reset_Cancel, 
+                     enumItemValue: (uint)Reset_ENUM16_List.Reset_Cancel, 
+                     enumItemString: new LocalizedString(
+                         resourceKey: "Cancel", standardText: "Cancel", objectId: "df7e9783-7296-8688-987f-652c6f71895d")
+                    {
+                        ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
+                    }
+                    ),
+                new 
+                    EnumListItem(enumItemIndex: (byte)Reset_ENUM16_List.Reset_ResetAndTotalize, 
+                     enumItemValue: (uint)Reset_ENUM16_List.Reset_ResetAndTotalize, 
+                     enumItemString: new LocalizedString(
+                         resourceKey: "ResetAndTotalize", standardText: "Reset + totalize", objectId: "41547b63-46ec-f0fd-0dc8-b5bbc6c60acd")
+                    {
+                        ResourceFileName = "DeviceModelResources", TextDescription = "Resets the totalizer and immediatly starts new totalization."
+                    }
+                    )
+            }
+            );
+        return _enumItemsList;
+    }
+}
+}

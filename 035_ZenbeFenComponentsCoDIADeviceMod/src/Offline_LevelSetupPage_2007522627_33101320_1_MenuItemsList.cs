@@ -1,0 +1,62 @@
+using System;
+using System.Drawing;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Localization.Extensions;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Services;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ExtensionInterfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ExtensionInterfaces.CommandInterfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ExtensionInterfaces.ExpressionInterfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Implementation class for <c>PA_11_1558_0101_FMP5x.Offline_LevelSetupPage_2007522627_33101320_1_MenuItemsList</c> of type <c>IEDDMenuItemsList</c>.
+    /// </summary>
+    internal class Offline_LevelSetupPage_2007522627_33101320_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns the items of the menu items list.
+        /// </summary>
+        /// <returns>The list items in the order defined by the EDD implementation.</returns>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem("SB_TankType_1"),
+                new ParameterMenuListItem("SB_TubeDiameter_1"),
+                new ParameterMenuListItem("SB_BinType_1"),
+                new ParameterMenuListItem("SB_MediumGroup_1"),
+                new ParameterMenuListItem("LE_Empty_1"),
+                new ParameterMenuListItem("LE_Full_1"),
+                new ParameterMenuListItem("LE_PrimLevOut_Val_1"),
+                new ParameterMenuListItem("SB_FilteredDistance_1"),
+                new ParameterMenuListItem("SB_MeasurementQuality_1"),
+                new ColumnbreakMenuListItem(),
+                new ImageMenuListItem(MenuListItemAttribute.Spanning, new DataObjectReferenceValue(true, "LevelSetupPage_2007522627_33101320_1_Image", ExtensionApplication.Resources.LocalLocalizer[new LocalizationId("LevelSetupPage_2007522627_33101320_1_Image")]), false),
+                new ColumnbreakMenuListItem(),
+                new StringMenuListItem(13, new LocalizedString("DeviceModelResources", "TankType", "41f008ed-441e-dfc3-00e5-fe33300c3b16", "Tank type", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_TankType_1" }),
+                new StringMenuListItem(13, new LocalizedString("DeviceModelResources", "TankType_OH", "586e7751-9a85-3763-617b-6d7e857575f9", "If the tank does not fit into one of the options:" + Environment.NewLine + "Select \'Metallic\'.", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_TankType_1" }),
+                new StringMenuListItem(14, new LocalizedString("DeviceModelResources", "14_TubeDiameter", "205a695b-a992-4536-00c2-d124192d240b", "Tube diameter (14)", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_TubeDiameter_1" }),
+                new StringMenuListItem(14, new LocalizedString("DeviceModelResources", "TubeDiameter_OH", "add3e4c9-1ad8-8357-6177-5f7e7e838857", "Inner diameter of the stilling well or bypass pipe.", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_TubeDiameter_1" }),
+                new StringMenuListItem(15, new LocalizedString("DeviceModelResources", "BinType", "dbf008ed-441e-dfc3-00d3-07331931320b", "Bin type", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_BinType_1" }),
+                new StringMenuListItem(15, new LocalizedString("DeviceModelResources", "BinType_OH", "4f637134-af92-1d71-7d67-5c567626161f", "If the bin does not fit in to one of the options:" + Environment.NewLine + "Select \'Metallic\'.", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_BinType_1" }),
+                new StringMenuListItem(16, new LocalizedString("DeviceModelResources", "MediumGroup", "4e607d5e-441e-dfc3-00de-03292e2d2fec", "Medium group", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_MediumGroup_1" }),
+                new StringMenuListItem(16, new LocalizedString("DeviceModelResources", "MediumGroupWizard_OH", "c1b5dbca-36f5-9aa9-d1b5-ae8797639d8a", "The main criterion is the dielectric constant (DC) of the medium." + Environment.NewLine + "" + Environment.NewLine + "\'Others (e.g. oil)\'" + Environment.NewLine + "Valid for DC < 4. Must also selected if two media is present. With this selection the total level will be measured (but not the interface height)." + Environment.NewLine + "" + Environment.NewLine + "\'Water based (DC >= 4)\'" + Environment.NewLine + "Valid for DC >= 4" + Environment.NewLine + "" + Environment.NewLine + "Note:" + Environment.NewLine + "Dielectric constants of many media are summarized in the DC compendium (see link below)." + Environment.NewLine + "" + Environment.NewLine + "", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.SB_MediumGroup_1" }),
+                new StringMenuListItem(17, new LocalizedString("DeviceModelResources", "3_EmptyCalibration", "1f527457-a690-4138-6934-6b0a3228361f", "Empty calibration (3)", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_Empty_1" }),
+                new StringMenuListItem(17, new LocalizedString("DeviceModelResources", "Empty_OH", "3e437f62-ba9d-2847-5502-fc0a3228361f", "Distance between process connection and minimum level (0%).", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_Empty_1" }),
+                new StringMenuListItem(18, new LocalizedString("DeviceModelResources", "4_FullCalibration", "3d5d7150-b67f-542d-6f34-fc0b3a242ee8", "Full calibration (4)", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_Full_1" }),
+                new StringMenuListItem(18, new LocalizedString("DeviceModelResources", "Full_OH", "25737e5e-a573-11f7-0d02-fc0b3a242e05", "Distance between minimum level (0%) and maximum level (100%).", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_Full_1" }),
+                new StringMenuListItem(19, new LocalizedString("DeviceModelResources", "7_LevelX", "34f008ed-441e-dfc3-00c8-fc112a2e2712", "Level (7)", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_PrimLevOut_Val_1" }),
+                new StringMenuListItem(19, new LocalizedString("DeviceModelResources", "PrimLevOut_OH", "bac3d6db-1ad2-6759-7961-4d87a08e7b57", "Currently measured level", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { @"Parameters.LE_PrimLevOut_Val_1" }),
+                new StringMenuListItem(23, new LocalizedString("DeviceModelResources", "DCCompendium", "3d637662-9995-eefd-00f0-e10808272f16", "DCCompendium", "DCCompendium"), new Font(true, false, true, 100, Color.FromArgb(0, 102, 204), Color.Empty), true, new string[] { @"Parameters.SB_MediumGroup_1" }, new LocalizationId("UpperMediumFixDCDocu_{LANG}.pdf"))
+            };
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using CoDIA.BasicDataTypes;
+using System.Linq;
+using System.ComponentModel;
+using System.Collections.Generic;
+using CoDIA.Extension.DataTypes.StandardDataTypes.BasicDataTypes;
+using CoDIA.Extension.DataTypes.StandardDataTypes.Globals;
+using CoDIA.Extension.EDDDataTypes.EDDGlobals;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Checks;
+using CoDIA.Extension.Frameworks.DataObjects.Conditions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.UI;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDConditions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethods;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDUI;
+using CoDIA.Extension.Interfaces.DataTypes.EDDDataTypes;
+using CoDIA.Extension.Interfaces.DataTypes.StandardDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.EDDMethods;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    #region MenuItems (List) Property Dependencies of menu Offline_Linearization
+
+    ///<summary>
+    ///<item priority="5">Dependency &lt;Offline_01_Linearization_1756125851_1_MenuItemsList_GlobalDep&gt;</item>
+    ///CoDIAObjectId: Offline_Linearization_1392883189_1667704006_1; CoDIAObjectType: ReferenceType
+    ///</summary>
+    public class Offline_Linearization_1392883189_1667704006_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Offline copy of the online Linearization rule, using the same values and item indices.
+        /// Both must change together.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Dependencies/Calculations
+            // The data object this dependency is attached to is the menu; indices 1 to 6 are
+            // zero-based item positions, and item 0 is never changed.
+            var targetDO = this.DataObject as EDDMenuDataObject;
+            EDDEnumerated16DataObject cstLinType_0 = _arguments[0] as EDDEnumerated16DataObject;
+            // One check covers all six blocks, because they share this argument.
+            calcInfo.CheckArgument(cstLinType_0);
+            #region Dependency: IsCstLinTypeSphere
+            Log.Debug(this, "Dependency:IsCstLinTypeSphere started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            // Every block writes its item in both branches, so exactly one item stays visible for
+            // a matching type and none for an unmatched one.
+            if ((cstLinType_0.Value == 33084))
+            {
+                targetDO.SetItemValidity(1, true);
+                targetDO.SetItemPrintability(1, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(1, false);
+                targetDO.SetItemPrintability(1, false);
+
+            }
+            #endregion
+
+            // MenuItems is reported after each block; the repeated report is harmless.
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+            #region Dependencies/Calculations
+            #region Dependency: IsCstLinTypeAngledBottom
+            Log.Debug(this, "Dependency:IsCstLinTypeAngledBottom started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            if ((cstLinType_0.Value == 33169))
+            {
+                targetDO.SetItemValidity(2, true);
+                targetDO.SetItemPrintability(2, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(2, false);
+                targetDO.SetItemPrintability(2, false);
+
+            }
+            #endregion
+
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+            #region Dependencies/Calculations
+            #region Dependency: IsCstLinTypeHorizontalCylinder
+            Log.Debug(this, "Dependency:IsCstLinTypeHorizontalCylinder started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            if ((cstLinType_0.Value == 32929))
+            {
+                targetDO.SetItemValidity(3, true);
+                targetDO.SetItemPrintability(3, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(3, false);
+                targetDO.SetItemPrintability(3, false);
+
+            }
+            #endregion
+
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+            #region Dependencies/Calculations
+            #region Dependency: IsCstLinTypeConicalOrPyramidBottom
+            Log.Debug(this, "Dependency:IsCstLinTypeConicalOrPyramidBottom started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            // The two values in this test both show item 4.
+            if (((cstLinType_0.Value == 33170) || (cstLinType_0.Value == 33188)))
+            {
+                targetDO.SetItemValidity(4, true);
+                targetDO.SetItemPrintability(4, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(4, false);
+                targetDO.SetItemPrintability(4, false);
+
+            }
+            #endregion
+
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+            #region Dependencies/Calculations
+            #region Dependency: IsCstLinTypeCustomTable
+            Log.Debug(this, "Dependency:IsCstLinTypeCustomTable started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            if ((cstLinType_0.Value == 33171))
+            {
+                targetDO.SetItemValidity(5, true);
+                targetDO.SetItemPrintability(5, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(5, false);
+                targetDO.SetItemPrintability(5, false);
+
+            }
+            #endregion
+
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+            #region Dependencies/Calculations
+            #region Dependency: IsCstLinTypeLinear
+            Log.Debug(this, "Dependency:IsCstLinTypeLinear started to change menu item visibility from Offline_Linearization_1392883189_1667704006_1");
+            if ((cstLinType_0.Value == 33183))
+            {
+                targetDO.SetItemValidity(6, true);
+                targetDO.SetItemPrintability(6, true);
+
+            }
+            else
+            {
+
+                targetDO.SetItemValidity(6, false);
+                targetDO.SetItemPrintability(6, false);
+
+            }
+            #endregion
+
+            calcInfo.CheckAttribute(targetDO, "MenuItems");
+            #endregion
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
+        }
+    }
+            #endregion
+}

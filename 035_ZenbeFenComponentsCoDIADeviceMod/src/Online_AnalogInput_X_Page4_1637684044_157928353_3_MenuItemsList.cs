@@ -1,0 +1,45 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.DataTypes.References;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Alarm limits page for analog input 3. All parameter names end in _3, and the image name ends
+    /// in _3 to match.
+    /// </summary>
+    class Online_AnalogInput_X_Page4_1637684044_157928353_3_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Hysteresis comes first, then limits from HiHi down to LoLo, then a value and state pair
+        /// for each limit. Only the _3 parameters appear here.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            	new ParameterMenuListItem("AIPA_AlarmHys_3"),
+            	new ParameterMenuListItem("AIPA_HiHiLim_3"),
+            	new ParameterMenuListItem("AIPA_HiLim_3"),
+            	new ParameterMenuListItem("AIPA_LoLim_3"),
+            	new ParameterMenuListItem("AIPA_LoLoLim_3"),
+            	new ParameterMenuListItem("AIPA_HiHiAlmValue_3"),
+            	new ParameterMenuListItem("AIPA_HiHiAlmState_3"),
+            	new ParameterMenuListItem("AIPA_HiAlmValue_3"),
+            	new ParameterMenuListItem("AIPA_HiAlmState_3"),
+            	new ParameterMenuListItem("AIPA_LoAlmValue_3"),
+            	new ParameterMenuListItem("AIPA_LoAlmState_3"),
+            	new ParameterMenuListItem("AIPA_LoLoAlmValue_3"),
+            	new ParameterMenuListItem("AIPA_LoLoAlmState_3"),
+            	new ColumnbreakMenuListItem(),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogInput_X_Page4_1637684044_157928353_3_Image"), false),
+            };
+        }
+
+        #endregion
+    }
+}

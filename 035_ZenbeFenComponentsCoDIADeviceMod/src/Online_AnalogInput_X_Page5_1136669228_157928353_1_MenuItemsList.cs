@@ -1,0 +1,33 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Analog input page for instance 1: simulation enable, the simulate record and the output
+    /// unit, with an image in a second column.
+    /// </summary>
+    class Online_AnalogInput_X_Page5_1136669228_157928353_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] ret = new MenuListItem[5];
+
+            ret[0] = new ParameterMenuListItem("AIPA_SimulateEnableEnum_1");
+            // The record opens as a submenu holding the value and status for instance 1.
+            ret[1] = new MenuMenuListItem("Online_Record_Simulate_1417350907_1136669228_1");
+			ret[2] = new ParameterMenuListItem("AIPA_OutUnitText_1");
+			ret[3] = new ColumnbreakMenuListItem();
+			ret[4] = new ImageMenuListItem(MenuListItemAttribute.NONE, MenuListItemAttribute.INLINE, new DataObjectReferenceValue("AnalogInput_X_Page5_1136669228_157928353_1_Image"), false);
+			
+			return ret;
+        }
+
+        #endregion
+    }
+}

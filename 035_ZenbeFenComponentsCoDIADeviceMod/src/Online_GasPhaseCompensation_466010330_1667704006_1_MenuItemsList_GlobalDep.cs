@@ -1,0 +1,71 @@
+using log4net;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Communication.DD.EDDModel.BaseTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Services.Internationalization;
+using CoDIA.Extension.Services.Internationalization.Exceptions;
+using CoDIA.Extension.Services.Profile;
+using CoDIA.Extension.Services.Profile.Exceptions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Communication.DD.EDDModel.EDDSemantics;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.Profile;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Identification;
+using tas = CoDIA.Extension.Interfaces.Frameworks;
+using lim = CoDIA.Extension.Interfaces.Frameworks.LanguageItemManagement;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    #region Namespace Alias
+    using Log = global::CoDIA.Infrastructure.Logging.Log;
+    #endregion
+
+    /// <summary>
+    /// Menu Item Visibility calculation class for menu Online_GasPhaseCompensation
+    /// </summary>
+    public class Online_GasPhaseCompensation_466010330_1667704006_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        #region Methods
+    
+        /// <summary>
+        /// Computes the value of the MenuDataObject 'MenuItems' attribute depending on other parameter.
+        /// </summary>
+        /// <param name="calcInfo">Includes arguments to use and values to manipulate during calculation.</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The target is the menu whose item list is edited; the cast yields null for any other
+            // object type.
+            EDDMenuDataObject list = DataObject as EDDMenuDataObject;
+            // Slot 0 must hold a 16-bit enumeration; the name is kept as declared.
+            EDDEnumerated16DataObject ambiguousIndentification = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(ambiguousIndentification);
+
+            Log.Debug(this, "Dependency:IsMeasurementModeLevel started to change menu item visibility from Online_GasPhaseCompensation_466010330_1667704006_1");
+            // Only 0x80B5 (32949) counts as the match the log names measurement mode level; every
+            // other value hides the entry.
+            if (ambiguousIndentification.Value == 0x80B5)
+            {
+                // Item 0 is shown and printed together, so the printout never lists an entry the
+                // page hides.
+                list.SetItemValidity(0, true);
+                list.SetItemPrintability(0, true);
+            }
+            else
+            {
+                // The else branch resets both flags, so a switch away from the matching value
+                // always clears an entry set earlier.
+                list.SetItemValidity(0, false);
+                list.SetItemPrintability(0, false);
+            }
+
+            // The MenuItems attribute is reported after the flags are set, whichever branch ran.
+            calcInfo.CheckAttribute(list, "MenuItems");
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu GasPhaseCompensation");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,55 @@
+using CoDIA.BasicDataTypes;
+using System.ComponentModel;
+using System.Collections.Generic;
+using CoDIA.Extension.DataTypes.StandardDataTypes.BasicDataTypes;
+using CoDIA.Extension.DataTypes.StandardDataTypes.Globals;
+using CoDIA.Extension.EDDDataTypes.EDDGlobals;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Checks;
+using CoDIA.Extension.Frameworks.DataObjects.Conditions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.UI;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDConditions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethods;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDUI;
+using CoDIA.Extension.Interfaces.DataTypes.EDDDataTypes;
+using CoDIA.Extension.Interfaces.DataTypes.StandardDataTypes;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.EDDMethods;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    #region MenuItems (List) Property Dependencies of menu Online_MeasurementAdjustments2LiqInterface
+
+    ///<summary>
+    ///<item priority="5">Dependency &lt;Online_MeasurementAdjustments2LiqInterface_1756125851_1_MenuItemsList_GlobalDep&gt;</item>
+    ///CoDIAObjectId: Online_MeasurementAdjustments2LiqInterface_1465375929_1756125851_1; CoDIAObjectType: ReferenceType
+    ///</summary>
+    public class Online_MeasurementAdjustments2LiqInterface_1465375929_1756125851_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Runs no test on arguments: item 18 of Online_MeasurementAdjustments2LiqInterface is
+        /// always left out of printouts.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Dependencies/Calculations
+
+            // The data object this dependency is attached to is the menu; index 18 is a zero-based
+            // item position.
+            var targetDO = this.DataObject as EDDMenuDataObject;
+            #region Menu Item Visibility Dependencies of menu Online_MeasurementAdjustments2LiqInterface
+
+            // Only printability is changed; the item still shows on screen. Reordering menu items
+            // would move this onto another entry.
+            targetDO.SetItemPrintability(18, false);
+
+            #endregion
+
+            #endregion
+        }
+    }
+            #endregion
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Mode record for digital input block 4. The _4 suffix must match the page that refers to this
+    /// record.
+    /// </summary>
+    internal class Online_Record_ModeBlk_1015382986_2034162620_4_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            List<MenuListItem> result = new List<MenuListItem>();
+
+            // The fields are shown in this order: actual, permitted, then normal mode.
+            result.Add(new ParameterMenuListItem("DIPA_ActualMode_4"));
+            result.Add(new ParameterMenuListItem("DIPA_PermittedMode_4"));
+            result.Add(new ParameterMenuListItem("DIPA_NormalMode_4"));
+
+			return result.ToArray();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// IEDDMenuItemsListProvider implementation for dynamic evaluated menu items list of the menu 'Online_Record_Out_1393836673_1251951929_1' in device model 'PA_11_1558_0101_FMP5x'.
+    /// </summary>
+    internal class Online_Record_Out_1393836673_1251951929_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+    	#region IEDDMenuItemsListProvider Members
+    	
+    	/// <summary>
+    	/// Returns menu items.
+    	/// </summary>
+        /// <returns>An array of menu items.</returns>
+        public MenuListItem[] GetList()
+        {
+            // Output value and status for output channel 1, in that order. The matching menus for
+            // channels 2 to 4 only change the trailing channel number, so a change to one is
+            // normally repeated in all four.
+            return new MenuListItem[] {
+				new ParameterMenuListItem("AOPA_OutValue_1"),
+				new ParameterMenuListItem("AOPA_OutStatus_1"),
+
+            };
+        }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// IEDDMenuItemsListProvider for  Online_Record_Position_2119701562_604917469_3
+    /// </summary>
+    class Online_Record_Position_2119701562_604917469_3_MenuItemsList : IEDDMenuItemsListProvider
+    {
+    	#region IEDDMenuItemsListProvider Member
+        /// <summary>
+        /// Sub-menu listed at slot 4 of the block 3 fail-safe page; shows the digital position
+        /// value and its status.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Size must match the two assignments below.
+            MenuListItem[] items = new MenuListItem[2];
+            items[0] = new ParameterMenuListItem("AOPA_PositionValueDigital_3");
+            items[1] = new ParameterMenuListItem("AOPA_PositionStatus_3");
+            return items;
+        }
+    	#endregion
+    }
+}

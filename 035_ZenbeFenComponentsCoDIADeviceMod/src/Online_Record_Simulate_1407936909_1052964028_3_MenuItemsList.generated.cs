@@ -1,0 +1,38 @@
+#region Namespaces
+
+using CoDIA.Infrastructure;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+#endregion
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Auto-generated dynamic menu list provider for the 'Online_Record_Simulate_1407936909_1052964028_3' DataObject.
+    /// </summary>
+    internal class Online_Record_Simulate_1407936909_1052964028_3_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Auto-generated method providing the dynamic menu list items.
+        /// </summary>
+        /// <returns>An array of menu list items for the <c>DataObject</c>.</returns>
+        public MenuListItem[] GetList()
+        {
+			// Simulated value and simulated status of the third digital input. The suffix 3 must
+			// match the simulation sub-menu named on the third digital input page.
+			return new MenuListItem[]
+            {
+				new ParameterMenuListItem("DIPA_SimulateValueDigital_3"),
+				new ParameterMenuListItem("DIPA_SimulateStatus_3")
+            };
+        }
+    }
+}

@@ -1,0 +1,30 @@
+ using CoDIA.Extension.EDDDataTypes;
+ using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+	using CoDIA = global::CoDIA;
+
+	//Menu list provider for Online page Online_SILReenterCode_858074067_926347998_1
+	class Online_SILReenterCode_858074067_926347998_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+	
+		#region IEDDMenuItemsListProvider Members
+		
+		/// <summary>
+		/// Page shown for re-entering the safety code; it holds only one parameter.
+		/// </summary>
+		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// Array size one matches the single entry set below.
+			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SIL_WrongSafetyCode_1");
+			return items;
+		}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,30 @@
+ using CoDIA.Extension.EDDDataTypes;
+ using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+	using CoDIA = global::CoDIA;
+
+	//Menu list provider for Online page Online_SimulationPage3_874260473_1586379683_1
+	class Online_SimulationPage3_874260473_1586379683_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+	
+		#region IEDDMenuItemsListProvider Members
+		
+		/// <summary>
+		/// Simulation page that shows only the failsafe mode parameter.
+		/// </summary>
+		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// Array size one matches the single entry set below.
+			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SPV_SimulationFailsafeMode_1");
+			return items;
+		}
+		
+		#endregion
+	}
+}

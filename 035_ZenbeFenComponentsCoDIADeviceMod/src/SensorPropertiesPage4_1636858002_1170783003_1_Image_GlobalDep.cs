@@ -1,0 +1,37 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
+{
+    /// <summary>
+    /// Sets the SensorPropertiesPage4 image according to the fieldbus type in the first argument.
+    /// </summary>
+    public class SensorPropertiesPage4_1636858002_1170783003_1_Image_GlobalDep : 
+        AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDImageDataObject ddo = DataObject as EDDImageDataObject;
+            EDDEnumerated8DataObject enumerated8DataObject0 = _arguments[0] as EDDEnumerated8DataObject;
+            // The casts below assume an 8-bit enumeration, so the argument is checked first.
+            calcInfo.CheckArgument(enumerated8DataObject0);
+            // Handling image refresh on menu SensorPropertiesPage4
+            Log.Debug(this, "Dependency:IsFieldBusProfibusPAOrFF_H1 started to change image path of page SensorPropertiesPage4_1636858002_1170783003_1");
+            // Values 3 and 2 are the branch the log names Profibus PA or FF H1.
+            if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)enumerated8DataObject0).Value == 0x3 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)enumerated8DataObject0).Value == 0x2)
+                ddo.Path = new LocalizedImageValue("ImageResources", "Sens_out_com_PP_FP_sensdiag.gif"); // Setting page image
+            Log.Debug(this, "Dependency:IsFieldBusHART started to change image path of page SensorPropertiesPage4_1636858002_1170783003_1");
+            // Value 1 is the branch the log names HART. Both branches assign the same file, so
+            // only values outside 1 to 3 leave the image unchanged.
+            if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)enumerated8DataObject0).Value == 0x1)
+                ddo.Path = new LocalizedImageValue("ImageResources", "Sens_out_com_PP_FP_sensdiag.gif"); // Setting page image
+            calcInfo.CheckAttribute(ddo, "Path");
+            Log.Debug(this, "Image Dependencies of menu SensorPropertiesPage4")
+                ;
+        }
+
+    }
+}

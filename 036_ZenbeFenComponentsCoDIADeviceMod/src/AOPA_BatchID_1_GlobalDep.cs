@@ -1,0 +1,48 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// Sets write permission for the batch ID from the safety-monitored function bits alone.
+    /// Visibility and the online state are not changed here.
+    /// </summary>
+    public class AOPA_BatchID_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Get Variables
+            EDDU32DataObject thisDO = this.DataObject as EDDU32DataObject;    //"AO Batch ID_1"
+            // The bit field must sit at argument index 0. A different type would cast to null.
+            EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;    //"AOPA SMF RG_1"
+            #endregion
+
+            #region WriteProtection
+            Log.Debug(this, "Parameter: AOPA_BatchID_1 start WriteProtection Dependency");
+            // Registers the bit field as an input before its value is read.
+            calcInfo.CheckArgument(arg1);
+            // The parameter is writable only when none of the six listed flags is set. Any single
+            // flag, for example PVUnit alone, locks it.
+            if ((arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO_FAILSAFE) != (int)ESafetyMonitoredFunctionsBit.AO_FAILSAFE &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO_SET_POST) != (int)ESafetyMonitoredFunctionsBit.AO_SET_POST &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO) != (int)ESafetyMonitoredFunctionsBit.AO &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVLA) != (int)ESafetyMonitoredFunctionsBit.PVLA &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVUA) != (int)ESafetyMonitoredFunctionsBit.PVUA &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVUnit) != (int)ESafetyMonitoredFunctionsBit.PVUnit)
+            {
+                thisDO.IsDeviceWritable = true;
+            }
+            else
+            {
+                thisDO.IsDeviceWritable = false;
+            }
+            // Publishes the write permission under "Handling".
+            calcInfo.CheckAttribute(thisDO, "Handling");
+            #endregion
+        }
+    }
+}

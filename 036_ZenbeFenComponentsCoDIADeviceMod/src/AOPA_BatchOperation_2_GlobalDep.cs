@@ -1,0 +1,65 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+	using global::CoDIA.Extension.Frameworks.DataObjects.Complex.Frameworks;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Complex;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Infrastructure.Logging;
+
+	// START USER CODE CLASS DEFINITION
+	/// <summary>
+	/// Dependency class for calculation method for AOPA_BatchOperation_2_GlobalDep.
+	/// </summary>
+	public class AOPA_BatchOperation_2_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Batch operation writability depends only on the role bits, the same as the other batch
+		/// parameters.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDU16DataObject targetParameter = this.DataObject as EDDU16DataObject;
+			// The role bits are read from argument 0.
+			EDDBitEnumerated16DataObject el_5_Parameter = _arguments[0] as EDDBitEnumerated16DataObject;
+
+			// Start of WriteProtection code
+
+			Log.Debug(this, "Parameter: AOPA_BatchOperation_2 start WriteProtection Dependency");
+			// Registers the argument as an input, so this calculation runs again whenever the role
+			// bits change.
+			calcInfo.CheckArgument(el_5_Parameter);
+			// Bits 8 to 13 (mask 0x3F00) must be clear. For example, 0x1000 locks it, and 0 leaves
+			// it writable.
+			if ((((U16DataObject)el_5_Parameter).Value & 2048) != 2048
+				 &&
+				(((U16DataObject)el_5_Parameter).Value & 8192) != 8192
+				 &&
+				(((U16DataObject)el_5_Parameter).Value & 256) != 256
+				 &&
+				(((U16DataObject)el_5_Parameter).Value & 1024) != 1024
+				 &&
+				(((U16DataObject)el_5_Parameter).Value & 512) != 512
+				 &&
+				(((U16DataObject)el_5_Parameter).Value & 4096) != 4096
+				)
+			{
+				targetParameter.IsDeviceWritable = true;
+			}
+			else
+			{
+				// Read-only as soon as any one of the six role bits is set.
+				targetParameter.IsDeviceWritable = false;
+			}
+
+			// End of WriteProtection code
+
+			calcInfo.CheckAttribute(targetParameter, "Handling");
+		}
+	}
+	// END USER CODE CLASS DEFINITION
+}

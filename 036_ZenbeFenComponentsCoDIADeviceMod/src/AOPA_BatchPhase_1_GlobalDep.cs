@@ -1,0 +1,48 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// Sets write permission for the batch phase from the safety-monitored function bits alone.
+    /// Visibility and the online state are not changed.
+    /// </summary>
+    public class AOPA_BatchPhase_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Get Variables
+            EDDU16DataObject thisDO = this.DataObject as EDDU16DataObject;    //"AO Batch Phase_1"
+            // The bit field must be argument 0. A different type would cast to null.
+            EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;    //"AOPA SMF RG_1"
+            #endregion
+
+            #region WriteProtection
+            Log.Debug(this, "Parameter: AOPA_BatchPhase_1 start WriteProtection Dependency");
+            // Registers the bit field as an input before its value is tested.
+            calcInfo.CheckArgument(arg1);
+            // The parameter is writable only when all six flags are clear. One set flag, for
+            // example PVUA alone, locks it.
+            if ((arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO_FAILSAFE) != (int)ESafetyMonitoredFunctionsBit.AO_FAILSAFE &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO_SET_POST) != (int)ESafetyMonitoredFunctionsBit.AO_SET_POST &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.AO) != (int)ESafetyMonitoredFunctionsBit.AO &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVLA) != (int)ESafetyMonitoredFunctionsBit.PVLA &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVUA) != (int)ESafetyMonitoredFunctionsBit.PVUA &&
+                (arg1.Value & (int)ESafetyMonitoredFunctionsBit.PVUnit) != (int)ESafetyMonitoredFunctionsBit.PVUnit)
+            {
+                thisDO.IsDeviceWritable = true;
+            }
+            else
+            {
+                thisDO.IsDeviceWritable = false;
+            }
+            // Publishes the write permission under "Handling".
+            calcInfo.CheckAttribute(thisDO, "Handling");
+            #endregion
+        }
+    }
+}

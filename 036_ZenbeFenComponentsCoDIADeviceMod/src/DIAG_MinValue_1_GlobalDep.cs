@@ -1,0 +1,72 @@
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// Sets only unit and visibility of this float value; range and writability are left as they
+    /// were.
+    /// </summary>
+    public class DIAG_MinValue_1_GlobalDep : AttributeDependency
+    {   
+        /// <summary>
+        /// Unterst螡zt die Berechnung anhand des 怤bergebenen <see cref="CalcInfo"/> Parameters.
+        /// </summary>
+        /// <param name="calcInfo"> 댤bergabeparameter. Liefert den aktuellen 90DF90 und 90DF90 f״r die Berechnung.</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject  dataobject =this.DataObject  as EDDFloatDataObject;
+            EDDEnumerated16DataObject _223_AnalogInput_EDAnalogInpSel = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject Unit_IndexSensorPrimaryVariable = _arguments[1] as EDDEnumerated16DataObject;
+
+            
+            // Unit UNIT_VAR_DEP DIAG_MinValue_1 on DIAG_MinValue_1_UnitDep <- Unit 
+
+           	//code begin
+                    Log.Debug(this,"Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+        calcInfo.CheckArgument(Unit_IndexSensorPrimaryVariable);
+
+            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = Unit_IndexSensorPrimaryVariable.GetCurrentItem();
+
+            // Without a current item the unit is left unchanged and the problem is only logged.
+            if (currentItem != null)
+            {
+                dataobject.Unit = currentItem.Description;
+
+            }else{
+                Log.Error(this, "Current item is null! DataObject: " + Unit_IndexSensorPrimaryVariable.Tag);
+            }
+
+                calcInfo.CheckAttribute(dataobject, "Unit");
+                calcInfo.CheckAttribute(dataobject, "Default");
+           //code end
+
+
+            // Visibility CODING DIAG_MinValue_1 on DIAG_MinValue_1_Visibility <- _223_AnalogInput_EDAnalogInpSel 
+
+           	//code begin
+                    Log.Debug(this,"IsVisible Dependency: IsEDAnalogInpSelNotNone");
+        calcInfo.CheckArgument(_223_AnalogInput_EDAnalogInpSel);
+                        // Visible for every input selection except the one listed code.
+                        if(_223_AnalogInput_EDAnalogInpSel.Value !=32989)
+            {
+               dataobject.IsVisible = true;
+               dataobject.IsPrintable=true;
+            }
+            else
+            {
+               dataobject.IsVisible = false;
+               dataobject.IsPrintable=false;
+            }
+
+                calcInfo.CheckAttribute(dataobject, "Validity");    
+           //code end
+            
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Infrastruktur = CoDIA.Infrastructure;
+using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
+using DataObjectModel = CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using DataTypes = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    using DataObjects;
+    using DataObjects.RulesAndDependencies;
+ 
+    /// <summary>
+    /// Write-protection rule for DOPA_SimulateValueDigital_3, driven by the batchOperate_3 flags,
+    /// with no online check.
+    /// </summary>
+    public class DOPA_SimulateValueDigital_3_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate( CalcInfo calcInfo )
+        {
+            DataTypes.EDDU8DataObject DOPA_SimulateValueDigital_3 = this.DataObject as DataTypes.EDDU8DataObject;
+            DataTypes.EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes.EDDBitEnumerated16DataObject;
+			Infrastruktur.Logging.Log.Debug( this, "Parameter: DOPA_SimulateValueDigital_3 start WriteProtection Dependency" );
+            // Validated before the bit tests use the argument.
+            calcInfo.CheckArgument( batchOperate_3 );
+			// Any flag from 256 to 8192 makes the parameter read-only. For example, 2048 gives
+			// read-only, and 1 gives writable.
+			if ((batchOperate_3.Value & 2048) != 2048 &&
+				(batchOperate_3.Value & 8192) != 8192 &&
+				(batchOperate_3.Value & 256) != 256 &&
+				(batchOperate_3.Value & 1024) != 1024 &&
+				(batchOperate_3.Value & 512) != 512 &&
+				(batchOperate_3.Value & 4096) != 4096)
+            {
+            DOPA_SimulateValueDigital_3.IsDeviceWritable = true;
+            }
+ 
+//else (
+			else
+			{
+            DOPA_SimulateValueDigital_3.IsDeviceWritable = false;
+            }
+ 
+            // Called after both branches have set IsDeviceWritable, so the framework sees the
+            // decision.
+            calcInfo.CheckAttribute( DOPA_SimulateValueDigital_3, "Handling");
+        }
+    }
+}

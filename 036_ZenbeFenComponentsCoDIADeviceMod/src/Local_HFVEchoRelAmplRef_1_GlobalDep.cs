@@ -1,0 +1,27 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// The only rule here is that the parameter is read-only while offline. Online, its writable
+    /// state is left unchanged.
+    /// </summary>
+    public class Local_HFVEchoRelAmplRef_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject _myParameter = this.DataObject as EDDFloatDataObject;
+
+            // There is no online branch, so nothing here sets the parameter writable again.
+            if (!calcInfo.IsParameterOnline(_myParameter))
+            {
+                _myParameter.IsDeviceWritable = false;
+            }
+        }
+    }
+}

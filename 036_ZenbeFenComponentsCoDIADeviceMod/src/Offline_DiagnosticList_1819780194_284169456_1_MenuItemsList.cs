@@ -1,0 +1,19 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// Lists the offline diagnostic list menu, which only opens its single diagnostic list page.
+    /// </summary>
+    internal class Offline_DiagnosticList_1819780194_284169456_1_MenuItemsList: IEDDMenuItemsListProvider {
+      public MenuListItem[] GetList() {
+      // The name has to match an existing offline menu entry.
+      return new MenuListItem[] {new MenuMenuListItem("Offline_PageDiagnosticList_1204249411_1819780194_1")};
+      }
+    }
+}

@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.RandomStringGenerator;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.Events;
+    using global::CoDIA.Extension.Frameworks.Routing.Events;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    
+
+    /// <summary>
+    /// Lists the four batch parameters of the record for suffix 2, in display order.
+    /// </summary>
+    internal class Offline_Record_Batch_984035951_794190916_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // The size of 4 must match the number of entries assigned below, or slots stay null or
+            // the assignment throws.
+            MenuListItem[] returnValue = new MenuListItem[4];
+            returnValue[0]=new ParameterMenuListItem("DOPA_BatchID_2");
+            returnValue[1]=new ParameterMenuListItem("DOPA_BatchOperation_2");
+            returnValue[2]=new ParameterMenuListItem("DOPA_BatchPhase_2");
+            returnValue[3]=new ParameterMenuListItem("DOPA_BatchRUP_2");
+            return returnValue;
+        }
+    }
+    
+}

@@ -1,0 +1,23 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders.PropertyScaleProviders;
+  using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+  using global::CoDIA.Extension.EDDDataTypes.ItemReference;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Extension.EDDDataTypes.PropertyScaleProvider;
+  using global::CoDIA.Extension.EDDDataTypes.ValueConverter;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Infrastructure.Localization;
+
+  /// <summary>
+  /// Mode record shown as a submenu of analog output page 1, listing actual, permitted and normal
+  /// mode.
+  /// </summary>
+  internal class Offline_Record_ModeBlk_191019738_1962429489_1_MenuItemsList : IEDDMenuItemsListProvider {
+    public MenuListItem[] GetList() {
+      // The suffix "_1" ties these entries to block 1 and must match the parent page.
+      return new MenuListItem[] {new ParameterMenuListItem("AOPA_ActualMode_1"), new ParameterMenuListItem("AOPA_PermittedMode_1"), new ParameterMenuListItem("AOPA_NormalMode_1")};
+    }
+  }
+}

@@ -1,0 +1,23 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders.PropertyScaleProviders;
+  using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+  using global::CoDIA.Extension.EDDDataTypes.ItemReference;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Extension.EDDDataTypes.PropertyScaleProvider;
+  using global::CoDIA.Extension.EDDDataTypes.ValueConverter;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Infrastructure.Localization;
+
+  /// <summary>
+  /// Mode record submenu for analog output block 2, opened from the page 2 layout.
+  /// </summary>
+  internal class Offline_Record_ModeBlk_191019738_1962429489_2_MenuItemsList : IEDDMenuItemsListProvider {
+    public MenuListItem[] GetList() {
+      // The order here sets the display order: actual, permitted, then normal mode, all with
+      // suffix "_2".
+      return new MenuListItem[] {new ParameterMenuListItem("AOPA_ActualMode_2"), new ParameterMenuListItem("AOPA_PermittedMode_2"), new ParameterMenuListItem("AOPA_NormalMode_2")};
+    }
+  }
+}

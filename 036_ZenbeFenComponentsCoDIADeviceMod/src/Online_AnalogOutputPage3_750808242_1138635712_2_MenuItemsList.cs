@@ -1,0 +1,38 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    internal class Online_AnalogOutputPage3_750808242_1138635712_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        #region IMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+           // This is instance 2 of the same page layout. Every parameter, record and image name
+           // here ends in _2 and must stay on that suffix. The two records are nested menus placed
+           // between the parameters.
+           MenuListItem[] menu = new MenuListItem[]
+			{
+				new ParameterMenuListItem("AOPA_FailSafeTime_2"),
+				new ParameterMenuListItem("AOPA_FailSafeType_2"),
+				new ParameterMenuListItem("AOPA_FailSafeValue_2"),
+				new MenuMenuListItem("Online_Record_RCASOut_555120447_750808242_2"),
+				new MenuMenuListItem("Online_Record_Position_2119701562_750808242_2"),
+				new ParameterMenuListItem("AOPA_SetPointDeviation_2"),
+				new ColumnbreakMenuListItem(0),
+				new ImageMenuListItem(0, MenuListItemAttribute.UseOnlyOnce, new DataObjectReferenceValue("AnalogOutputPage3_750808242_1138635712_2_Image"), false)
+			};
+            return menu;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Services;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    internal class Online_EventLogBookExpert_721310037_1270675639_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        #region IMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+           // This menu holds a single sub-page reference, so the page it names is reached through
+           // one extra level.
+           MenuListItem[] menu = new MenuListItem[]
+			{
+				new MenuMenuListItem("Online_EventLogBookExpertPage_1130321506_721310037_1")
+			};
+            return menu;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    using System;
+    using CoDIA.Extension.BasicDataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+    using CoDIA.Extension.Interfaces.CollectionTypes;
+    using CoDIA.Extension.Interfaces.CollectionTypes.IndexedTypes;
+    using CoDIA.Extension.Frameworks.DataObjects.DDIintegration;
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects.Indize;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Infrastructure.Logging;
+
+        /// <summary>
+        /// Global condition: Unconditional valid setting of ItemValidity of item DetectPoint with index 2, which was defined in the Duplicate/RefIntMOD/RefInhibitExtension of the Select('Request').Request/'Value Range Settings Request'.RefIntMOD/'Value Range Settings'.RefInhibitExtension element. This condition is always active.
+        /// This dependency have to be called whenever attributes or forms are prepared for printing
+        /// </summary>
+        public class Online_FoamDetectionPage2_240861132_1015094731_1_MenuItemsList_GlobalDep : AttributeDependency 
+        {
+
+            /// <summary>
+            /// This is the same rule as the BuildUpDetectionFMPPage1 dependency, here bound to the
+            /// FoamDetection page menu. Item 8 is always non-printable, and validity is left
+            /// unchanged.
+            /// </summary>
+            public override void DoCalculate(CalcInfo calcInfo)
+            {
+                // [Section start] BuildUpDetectionFMP.Item DetectPoint[2].MenuItemsList.GlobalDep
+                // Section does not need to be defined this way, it can contain some dependencies also for other purposes or own adjustments. 
+                EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
+
+                // This holds on every run, because no device parameter is consulted.
+                menu.SetItemPrintability(8, false);
+                // [Section end] BuildUpDetectionFMP.Item DetectPoint[2].MenuItemsList.GlobalDep
+            }
+        }
+}

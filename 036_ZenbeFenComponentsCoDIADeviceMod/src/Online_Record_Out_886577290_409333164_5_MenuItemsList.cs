@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Output sub-menu for block _5. Its name must match the menu reference at index 2 of the _5
+    /// overview page.
+    /// </summary>
+    internal class Online_Record_Out_886577290_409333164_5_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+            // The value comes first and the status second.
+            var menuItemsList = new MenuListItem[]
+            {
+            	/*00*/new ParameterMenuListItem("AIPA_OutValue_5"),
+            	/*01*/new ParameterMenuListItem("AIPA_OutStatus_5")
+            };
+
+            return menuItemsList;
+        }
+
+        #endregion
+    }
+}

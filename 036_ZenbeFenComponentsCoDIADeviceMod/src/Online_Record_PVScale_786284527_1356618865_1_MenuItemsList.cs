@@ -1,0 +1,22 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+	internal class Online_Record_PVScale_786284527_1356618865_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Scaling record for block 1, with the lower range value placed before the upper one.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] items = new MenuListItem[2];
+			items[0] = new ParameterMenuListItem("AOPA_PVLowerRangeValue_1");
+			items[1] = new ParameterMenuListItem("AOPA_PVUpperRangeValue_1");
+			return items;
+		}
+	}
+}

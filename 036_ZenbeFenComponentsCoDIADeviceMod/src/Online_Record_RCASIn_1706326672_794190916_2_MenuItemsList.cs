@@ -1,0 +1,25 @@
+using System.Resources;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// RCASIn record for instance 2, value first and status second.
+    /// </summary>
+    internal class Online_Record_RCASIn_1706326672_794190916_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Methods
+        public MenuListItem[] GetList()
+        {
+            // Two slots, one per parameter.
+            MenuListItem[] menuItems = new MenuListItem[2];
+            menuItems[0] = new ParameterMenuListItem("DOPA_RCASInValueDigital_2");
+            menuItems[1] = new ParameterMenuListItem("DOPA_RCASInStatus_2");
+            return menuItems;
+        }
+        #endregion
+    }
+}

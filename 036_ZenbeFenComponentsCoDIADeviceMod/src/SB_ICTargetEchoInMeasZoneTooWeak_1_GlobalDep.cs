@@ -1,0 +1,59 @@
+using System.Drawing;                      // for images
+using CoDIA.Backend.DataObjects.Logging;   // for Log
+using CoDIA.BackendContract.DataTypes;     // for BackendContract Data Types (e.g. Module ...)
+using CoDIA.BackendContract.Services;      // for services in BackendContract
+using CoDIA.Extension.DataTypes;                              // for Extension Data Types (e.g. ExtensionDateTime)
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies; // for ModuleMethodImpl, AttributeDependency
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;   // general HostObjects not bound to a special technology (DD, PA, OPC ...)
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceCommunicationModule;  // DCM
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.MethodManagerModule;		 // MMM
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.ProcessParameterModule;     // PPM
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.ProcessParameterModule.SpecificEvents;     // PPM - events
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleHost;	  // DAMH
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.Services;
+
+using CoDIA.Adapter.Frameworks.DataObjects.EDD;            // HostEDDObject
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects; // EDDIntegerDataObject
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
+{
+    /// <summary>
+    /// Dependency: SB_ICTargetEchoInMeasZoneTooWeak_1_GlobalDep
+    /// </summary>
+    public class SB_ICTargetEchoInMeasZoneTooWeak_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Dependency: SB_ICTargetEchoInMeasZoneTooWeak_1_GlobalDep
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // get own DataObject where the event occurred
+            EDDEnumerated16DataObject dataObjectReferenced = this.DataObject as EDDEnumerated16DataObject;
+            // get referenced DataObjects
+            EDDEnumerated16DataObject eddICCheck = _arguments[0] as EDDEnumerated16DataObject;
+
+            CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsICInstallationCheckResultDone");
+            // Registers the installation-check parameter as an input, so a change to its value
+            // re-evaluates visibility.
+            calcInfo.CheckArgument(eddICCheck);
+            // Every check value except 33161 shows this result. Visibility and printability are
+            // always set together, so the printout matches the screen.
+            if (eddICCheck.Value != 33161)
+            {
+                dataObjectReferenced.IsVisible = true;
+                dataObjectReferenced.IsPrintable = true;
+            }
+            else
+            {
+                // While the check value is 33161, this result is hidden and left out of the
+                // printout.
+                dataObjectReferenced.IsVisible = false;
+                dataObjectReferenced.IsPrintable = false;
+            }
+            // Reports that the visibility attributes may have changed, so the display is
+            // refreshed.
+            calcInfo.CheckAttribute(dataObjectReferenced, "Validity");
+        }
+    }
+}

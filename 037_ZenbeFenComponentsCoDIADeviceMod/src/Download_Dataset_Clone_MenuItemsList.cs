@@ -1,0 +1,707 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.MenuItems;
+	using global::CoDIA.Extension.EDDDataTypes.Conditions;
+	using global::CoDIA.Extension.EDDDataTypes.Actions;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.Layouts;
+
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using DataObjectsMenuItemsList = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItemsList;
+	using ApplicationLib = global::CODIA.DataObjects.Common.ApplicationLib;
+	using TransactionManagementLib = global::CODIA.DataObjects.Common.TransactionManagementLib;
+
+
+	#line hidden
+
+	/// <summary>
+	/// Supplies the parameter list for the dataset clone download. Every entry is a
+	/// ParameterMenuListItem named by a string path, and the array position of each entry is its
+	/// place in the list.
+	/// </summary>
+	internal class Download_Dataset_Clone_MenuItemsList : IEDDMenuItemsListProvider
+	{
+
+		/// <summary>
+		/// Builds a new array on every call, so a caller may change the array it gets back without
+		/// affecting later calls. All 626 slots, indices 0 to 625, are filled, so the result never
+		/// holds a null entry.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			// The length must equal the number of assignments below. If an entry is added without
+			// raising it, the new index throws IndexOutOfRangeException. If it is raised without
+			// adding an entry, the last slot stays null. Insert in the middle shifts every later
+			// index by one.
+			MenuListItem[] _retList = new MenuListItem[626];
+			// The unit selections come first, ahead of the function block and linearisation values
+			// further down. Keep new unit parameters in this leading group rather than appending
+			// them at the end.
+			_retList[0] = (new ParameterMenuListItem("SU_Length_1"));
+			_retList[1] = (new ParameterMenuListItem("SU_LevelWithConversion_1"));
+			_retList[2] = (new ParameterMenuListItem("DIAG_Unit_1"));
+			_retList[3] = (new ParameterMenuListItem("DIAG_Unit_2"));
+			_retList[4] = (new ParameterMenuListItem("LE_CustomUnit_1"));
+			_retList[5] = (new ParameterMenuListItem("SU_Temperature_1"));
+			_retList[6] = (new ParameterMenuListItem("LE_CstLinType_1"));
+			_retList[7] = (new ParameterMenuListItem("PFS_LimitCheckSelector_1"));
+			_retList[8] = (new ParameterMenuListItem("LE_Full_1"));
+			_retList[9] = (new ParameterMenuListItem("LE_Empty_1"));
+			// Six blocks with the AIPA_ prefix follow, instance suffixes _1 to _6. Each block has
+			// 24 entries in the same member order, so block n starts at 10 + 24 * (n - 1). For
+			// example, AIPA_Strategy_3 sits at 10 + 48 = 58, and the last block ends at 10 + 144 -
+			// 1 = 153.
+			_retList[10] = (new ParameterMenuListItem("AIPA_Strategy_1"));
+			_retList[11] = (new ParameterMenuListItem("AIPA_AlertKey_1"));
+			_retList[12] = (new ParameterMenuListItem("AIPA_TargetMode_1"));
+			_retList[13] = (new ParameterMenuListItem("AIPA_LinType_1"));
+			_retList[14] = (new ParameterMenuListItem("AIPA_Channel_1"));
+			_retList[15] = (new ParameterMenuListItem("AIPA_PVFTime_1"));
+			_retList[16] = (new ParameterMenuListItem("AIPA_FailSafeType_1"));
+			_retList[17] = (new ParameterMenuListItem("AIPA_FailSafeValue_1"));
+			_retList[18] = (new ParameterMenuListItem("AIPA_AlarmHys_1"));
+			_retList[19] = (new ParameterMenuListItem("AIPA_HiHiLim_1"));
+			_retList[20] = (new ParameterMenuListItem("AIPA_HiLim_1"));
+			_retList[21] = (new ParameterMenuListItem("AIPA_LoLim_1"));
+			_retList[22] = (new ParameterMenuListItem("AIPA_LoLoLim_1"));
+			_retList[23] = (new ParameterMenuListItem("AIPA_OutUnitText_1"));
+			_retList[24] = (new ParameterMenuListItem("AIPA_BatchID_1"));
+			_retList[25] = (new ParameterMenuListItem("AIPA_BatchRUP_1"));
+			_retList[26] = (new ParameterMenuListItem("AIPA_BatchOperation_1"));
+			_retList[27] = (new ParameterMenuListItem("AIPA_BatchPhase_1"));
+			_retList[28] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_1"));
+			_retList[29] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_1"));
+			_retList[30] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_1"));
+			_retList[31] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_1"));
+			_retList[32] = (new ParameterMenuListItem("AIPA_OutUnit_1"));
+			_retList[33] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_1"));
+			// Second AIPA_ block, indices 34 to 57. The member order must match block _1 so the
+			// stride of 24 holds.
+			_retList[34] = (new ParameterMenuListItem("AIPA_Strategy_2"));
+			_retList[35] = (new ParameterMenuListItem("AIPA_AlertKey_2"));
+			_retList[36] = (new ParameterMenuListItem("AIPA_TargetMode_2"));
+			_retList[37] = (new ParameterMenuListItem("AIPA_LinType_2"));
+			_retList[38] = (new ParameterMenuListItem("AIPA_Channel_2"));
+			_retList[39] = (new ParameterMenuListItem("AIPA_PVFTime_2"));
+			_retList[40] = (new ParameterMenuListItem("AIPA_FailSafeType_2"));
+			_retList[41] = (new ParameterMenuListItem("AIPA_FailSafeValue_2"));
+			_retList[42] = (new ParameterMenuListItem("AIPA_AlarmHys_2"));
+			_retList[43] = (new ParameterMenuListItem("AIPA_HiHiLim_2"));
+			_retList[44] = (new ParameterMenuListItem("AIPA_HiLim_2"));
+			_retList[45] = (new ParameterMenuListItem("AIPA_LoLim_2"));
+			_retList[46] = (new ParameterMenuListItem("AIPA_LoLoLim_2"));
+			_retList[47] = (new ParameterMenuListItem("AIPA_OutUnitText_2"));
+			_retList[48] = (new ParameterMenuListItem("AIPA_BatchID_2"));
+			_retList[49] = (new ParameterMenuListItem("AIPA_BatchRUP_2"));
+			_retList[50] = (new ParameterMenuListItem("AIPA_BatchOperation_2"));
+			_retList[51] = (new ParameterMenuListItem("AIPA_BatchPhase_2"));
+			_retList[52] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_2"));
+			_retList[53] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_2"));
+			_retList[54] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_2"));
+			_retList[55] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_2"));
+			_retList[56] = (new ParameterMenuListItem("AIPA_OutUnit_2"));
+			_retList[57] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_2"));
+			_retList[58] = (new ParameterMenuListItem("AIPA_Strategy_3"));
+			_retList[59] = (new ParameterMenuListItem("AIPA_AlertKey_3"));
+			_retList[60] = (new ParameterMenuListItem("AIPA_TargetMode_3"));
+			_retList[61] = (new ParameterMenuListItem("AIPA_LinType_3"));
+			_retList[62] = (new ParameterMenuListItem("AIPA_Channel_3"));
+			_retList[63] = (new ParameterMenuListItem("AIPA_PVFTime_3"));
+			_retList[64] = (new ParameterMenuListItem("AIPA_FailSafeType_3"));
+			_retList[65] = (new ParameterMenuListItem("AIPA_FailSafeValue_3"));
+			_retList[66] = (new ParameterMenuListItem("AIPA_AlarmHys_3"));
+			_retList[67] = (new ParameterMenuListItem("AIPA_HiHiLim_3"));
+			_retList[68] = (new ParameterMenuListItem("AIPA_HiLim_3"));
+			_retList[69] = (new ParameterMenuListItem("AIPA_LoLim_3"));
+			_retList[70] = (new ParameterMenuListItem("AIPA_LoLoLim_3"));
+			_retList[71] = (new ParameterMenuListItem("AIPA_OutUnitText_3"));
+			_retList[72] = (new ParameterMenuListItem("AIPA_BatchID_3"));
+			_retList[73] = (new ParameterMenuListItem("AIPA_BatchRUP_3"));
+			_retList[74] = (new ParameterMenuListItem("AIPA_BatchOperation_3"));
+			_retList[75] = (new ParameterMenuListItem("AIPA_BatchPhase_3"));
+			_retList[76] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_3"));
+			_retList[77] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_3"));
+			_retList[78] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_3"));
+			_retList[79] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_3"));
+			_retList[80] = (new ParameterMenuListItem("AIPA_OutUnit_3"));
+			_retList[81] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_3"));
+			_retList[82] = (new ParameterMenuListItem("AIPA_Strategy_4"));
+			_retList[83] = (new ParameterMenuListItem("AIPA_AlertKey_4"));
+			_retList[84] = (new ParameterMenuListItem("AIPA_TargetMode_4"));
+			_retList[85] = (new ParameterMenuListItem("AIPA_LinType_4"));
+			_retList[86] = (new ParameterMenuListItem("AIPA_Channel_4"));
+			_retList[87] = (new ParameterMenuListItem("AIPA_PVFTime_4"));
+			_retList[88] = (new ParameterMenuListItem("AIPA_FailSafeType_4"));
+			_retList[89] = (new ParameterMenuListItem("AIPA_FailSafeValue_4"));
+			_retList[90] = (new ParameterMenuListItem("AIPA_AlarmHys_4"));
+			_retList[91] = (new ParameterMenuListItem("AIPA_HiHiLim_4"));
+			_retList[92] = (new ParameterMenuListItem("AIPA_HiLim_4"));
+			_retList[93] = (new ParameterMenuListItem("AIPA_LoLim_4"));
+			_retList[94] = (new ParameterMenuListItem("AIPA_LoLoLim_4"));
+			_retList[95] = (new ParameterMenuListItem("AIPA_OutUnitText_4"));
+			_retList[96] = (new ParameterMenuListItem("AIPA_BatchID_4"));
+			_retList[97] = (new ParameterMenuListItem("AIPA_BatchRUP_4"));
+			_retList[98] = (new ParameterMenuListItem("AIPA_BatchOperation_4"));
+			_retList[99] = (new ParameterMenuListItem("AIPA_BatchPhase_4"));
+			_retList[100] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_4"));
+			_retList[101] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_4"));
+			_retList[102] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_4"));
+			_retList[103] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_4"));
+			_retList[104] = (new ParameterMenuListItem("AIPA_OutUnit_4"));
+			_retList[105] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_4"));
+			_retList[106] = (new ParameterMenuListItem("AIPA_Strategy_5"));
+			_retList[107] = (new ParameterMenuListItem("AIPA_AlertKey_5"));
+			_retList[108] = (new ParameterMenuListItem("AIPA_TargetMode_5"));
+			_retList[109] = (new ParameterMenuListItem("AIPA_LinType_5"));
+			_retList[110] = (new ParameterMenuListItem("AIPA_Channel_5"));
+			_retList[111] = (new ParameterMenuListItem("AIPA_PVFTime_5"));
+			_retList[112] = (new ParameterMenuListItem("AIPA_FailSafeType_5"));
+			_retList[113] = (new ParameterMenuListItem("AIPA_FailSafeValue_5"));
+			_retList[114] = (new ParameterMenuListItem("AIPA_AlarmHys_5"));
+			_retList[115] = (new ParameterMenuListItem("AIPA_HiHiLim_5"));
+			_retList[116] = (new ParameterMenuListItem("AIPA_HiLim_5"));
+			_retList[117] = (new ParameterMenuListItem("AIPA_LoLim_5"));
+			_retList[118] = (new ParameterMenuListItem("AIPA_LoLoLim_5"));
+			_retList[119] = (new ParameterMenuListItem("AIPA_OutUnitText_5"));
+			_retList[120] = (new ParameterMenuListItem("AIPA_BatchID_5"));
+			_retList[121] = (new ParameterMenuListItem("AIPA_BatchRUP_5"));
+			_retList[122] = (new ParameterMenuListItem("AIPA_BatchOperation_5"));
+			_retList[123] = (new ParameterMenuListItem("AIPA_BatchPhase_5"));
+			_retList[124] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_5"));
+			_retList[125] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_5"));
+			_retList[126] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_5"));
+			_retList[127] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_5"));
+			_retList[128] = (new ParameterMenuListItem("AIPA_OutUnit_5"));
+			_retList[129] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_5"));
+			_retList[130] = (new ParameterMenuListItem("AIPA_Strategy_6"));
+			_retList[131] = (new ParameterMenuListItem("AIPA_AlertKey_6"));
+			_retList[132] = (new ParameterMenuListItem("AIPA_TargetMode_6"));
+			_retList[133] = (new ParameterMenuListItem("AIPA_LinType_6"));
+			_retList[134] = (new ParameterMenuListItem("AIPA_Channel_6"));
+			_retList[135] = (new ParameterMenuListItem("AIPA_PVFTime_6"));
+			_retList[136] = (new ParameterMenuListItem("AIPA_FailSafeType_6"));
+			_retList[137] = (new ParameterMenuListItem("AIPA_FailSafeValue_6"));
+			_retList[138] = (new ParameterMenuListItem("AIPA_AlarmHys_6"));
+			_retList[139] = (new ParameterMenuListItem("AIPA_HiHiLim_6"));
+			_retList[140] = (new ParameterMenuListItem("AIPA_HiLim_6"));
+			_retList[141] = (new ParameterMenuListItem("AIPA_LoLim_6"));
+			_retList[142] = (new ParameterMenuListItem("AIPA_LoLoLim_6"));
+			_retList[143] = (new ParameterMenuListItem("AIPA_OutUnitText_6"));
+			_retList[144] = (new ParameterMenuListItem("AIPA_BatchID_6"));
+			_retList[145] = (new ParameterMenuListItem("AIPA_BatchRUP_6"));
+			_retList[146] = (new ParameterMenuListItem("AIPA_BatchOperation_6"));
+			_retList[147] = (new ParameterMenuListItem("AIPA_BatchPhase_6"));
+			_retList[148] = (new ParameterMenuListItem("AIPA_PVUpperRangeValue_6"));
+			_retList[149] = (new ParameterMenuListItem("AIPA_PVLowerRangeValue_6"));
+			_retList[150] = (new ParameterMenuListItem("AIPA_OutUpperRangeValue_6"));
+			_retList[151] = (new ParameterMenuListItem("AIPA_OutLowerRangeValue_6"));
+			_retList[152] = (new ParameterMenuListItem("AIPA_OutUnit_6"));
+			_retList[153] = (new ParameterMenuListItem("AIPA_OutDecimalPoint_6"));
+			// Four blocks with the AOPA_ prefix follow, 21 entries each, covering indices 154 to
+			// 237. Block n starts at 154 + 21 * (n - 1), so AOPA_Strategy_4 is at 154 + 63 = 217.
+			// Unlike the AIPA_ blocks, these carry separate In and Out channels and a PV unit and
+			// decimal point.
+			_retList[154] = (new ParameterMenuListItem("AOPA_Strategy_1"));
+			_retList[155] = (new ParameterMenuListItem("AOPA_AlertKey_1"));
+			_retList[156] = (new ParameterMenuListItem("AOPA_TargetMode_1"));
+			_retList[157] = (new ParameterMenuListItem("AOPA_InChannel_1"));
+			_retList[158] = (new ParameterMenuListItem("AOPA_OutChannel_1"));
+			_retList[159] = (new ParameterMenuListItem("AOPA_FailSafeTime_1"));
+			_retList[160] = (new ParameterMenuListItem("AOPA_FailSafeType_1"));
+			_retList[161] = (new ParameterMenuListItem("AOPA_FailSafeValue_1"));
+			_retList[162] = (new ParameterMenuListItem("AOPA_IncreaseClose_1"));
+			_retList[163] = (new ParameterMenuListItem("AOPA_BatchID_1"));
+			_retList[164] = (new ParameterMenuListItem("AOPA_BatchRUP_1"));
+			_retList[165] = (new ParameterMenuListItem("AOPA_BatchOperation_1"));
+			_retList[166] = (new ParameterMenuListItem("AOPA_BatchPhase_1"));
+			_retList[167] = (new ParameterMenuListItem("AOPA_PVUpperRangeValue_1"));
+			_retList[168] = (new ParameterMenuListItem("AOPA_PVLowerRangeValue_1"));
+			_retList[169] = (new ParameterMenuListItem("AOPA_PVUnit_1"));
+			_retList[170] = (new ParameterMenuListItem("AOPA_PVDecimalPoint_1"));
+			_retList[171] = (new ParameterMenuListItem("AOPA_OutUpperRangeValue_1"));
+			_retList[172] = (new ParameterMenuListItem("AOPA_OutLowerRangeValue_1"));
+			_retList[173] = (new ParameterMenuListItem("AOPA_OutUnit_1"));
+			_retList[174] = (new ParameterMenuListItem("AOPA_OutDecimalPoint_1"));
+			_retList[175] = (new ParameterMenuListItem("AOPA_Strategy_2"));
+			_retList[176] = (new ParameterMenuListItem("AOPA_AlertKey_2"));
+			_retList[177] = (new ParameterMenuListItem("AOPA_TargetMode_2"));
+			_retList[178] = (new ParameterMenuListItem("AOPA_InChannel_2"));
+			_retList[179] = (new ParameterMenuListItem("AOPA_OutChannel_2"));
+			_retList[180] = (new ParameterMenuListItem("AOPA_FailSafeTime_2"));
+			_retList[181] = (new ParameterMenuListItem("AOPA_FailSafeType_2"));
+			_retList[182] = (new ParameterMenuListItem("AOPA_FailSafeValue_2"));
+			_retList[183] = (new ParameterMenuListItem("AOPA_IncreaseClose_2"));
+			_retList[184] = (new ParameterMenuListItem("AOPA_BatchID_2"));
+			_retList[185] = (new ParameterMenuListItem("AOPA_BatchRUP_2"));
+			_retList[186] = (new ParameterMenuListItem("AOPA_BatchOperation_2"));
+			_retList[187] = (new ParameterMenuListItem("AOPA_BatchPhase_2"));
+			_retList[188] = (new ParameterMenuListItem("AOPA_PVUpperRangeValue_2"));
+			_retList[189] = (new ParameterMenuListItem("AOPA_PVLowerRangeValue_2"));
+			_retList[190] = (new ParameterMenuListItem("AOPA_PVUnit_2"));
+			_retList[191] = (new ParameterMenuListItem("AOPA_PVDecimalPoint_2"));
+			_retList[192] = (new ParameterMenuListItem("AOPA_OutUpperRangeValue_2"));
+			_retList[193] = (new ParameterMenuListItem("AOPA_OutLowerRangeValue_2"));
+			_retList[194] = (new ParameterMenuListItem("AOPA_OutUnit_2"));
+			_retList[195] = (new ParameterMenuListItem("AOPA_OutDecimalPoint_2"));
+			_retList[196] = (new ParameterMenuListItem("AOPA_Strategy_3"));
+			_retList[197] = (new ParameterMenuListItem("AOPA_AlertKey_3"));
+			_retList[198] = (new ParameterMenuListItem("AOPA_TargetMode_3"));
+			_retList[199] = (new ParameterMenuListItem("AOPA_InChannel_3"));
+			_retList[200] = (new ParameterMenuListItem("AOPA_OutChannel_3"));
+			_retList[201] = (new ParameterMenuListItem("AOPA_FailSafeTime_3"));
+			_retList[202] = (new ParameterMenuListItem("AOPA_FailSafeType_3"));
+			_retList[203] = (new ParameterMenuListItem("AOPA_FailSafeValue_3"));
+			_retList[204] = (new ParameterMenuListItem("AOPA_IncreaseClose_3"));
+			_retList[205] = (new ParameterMenuListItem("AOPA_BatchID_3"));
+			_retList[206] = (new ParameterMenuListItem("AOPA_BatchRUP_3"));
+			_retList[207] = (new ParameterMenuListItem("AOPA_BatchOperation_3"));
+			_retList[208] = (new ParameterMenuListItem("AOPA_BatchPhase_3"));
+			_retList[209] = (new ParameterMenuListItem("AOPA_PVUpperRangeValue_3"));
+			_retList[210] = (new ParameterMenuListItem("AOPA_PVLowerRangeValue_3"));
+			_retList[211] = (new ParameterMenuListItem("AOPA_PVUnit_3"));
+			_retList[212] = (new ParameterMenuListItem("AOPA_PVDecimalPoint_3"));
+			_retList[213] = (new ParameterMenuListItem("AOPA_OutUpperRangeValue_3"));
+			_retList[214] = (new ParameterMenuListItem("AOPA_OutLowerRangeValue_3"));
+			_retList[215] = (new ParameterMenuListItem("AOPA_OutUnit_3"));
+			_retList[216] = (new ParameterMenuListItem("AOPA_OutDecimalPoint_3"));
+			_retList[217] = (new ParameterMenuListItem("AOPA_Strategy_4"));
+			_retList[218] = (new ParameterMenuListItem("AOPA_AlertKey_4"));
+			_retList[219] = (new ParameterMenuListItem("AOPA_TargetMode_4"));
+			_retList[220] = (new ParameterMenuListItem("AOPA_InChannel_4"));
+			_retList[221] = (new ParameterMenuListItem("AOPA_OutChannel_4"));
+			_retList[222] = (new ParameterMenuListItem("AOPA_FailSafeTime_4"));
+			_retList[223] = (new ParameterMenuListItem("AOPA_FailSafeType_4"));
+			_retList[224] = (new ParameterMenuListItem("AOPA_FailSafeValue_4"));
+			_retList[225] = (new ParameterMenuListItem("AOPA_IncreaseClose_4"));
+			_retList[226] = (new ParameterMenuListItem("AOPA_BatchID_4"));
+			_retList[227] = (new ParameterMenuListItem("AOPA_BatchRUP_4"));
+			_retList[228] = (new ParameterMenuListItem("AOPA_BatchOperation_4"));
+			_retList[229] = (new ParameterMenuListItem("AOPA_BatchPhase_4"));
+			_retList[230] = (new ParameterMenuListItem("AOPA_PVUpperRangeValue_4"));
+			_retList[231] = (new ParameterMenuListItem("AOPA_PVLowerRangeValue_4"));
+			_retList[232] = (new ParameterMenuListItem("AOPA_PVUnit_4"));
+			_retList[233] = (new ParameterMenuListItem("AOPA_PVDecimalPoint_4"));
+			_retList[234] = (new ParameterMenuListItem("AOPA_OutUpperRangeValue_4"));
+			_retList[235] = (new ParameterMenuListItem("AOPA_OutLowerRangeValue_4"));
+			_retList[236] = (new ParameterMenuListItem("AOPA_OutUnit_4"));
+			_retList[237] = (new ParameterMenuListItem("AOPA_OutDecimalPoint_4"));
+			// Two blocks with the DIAG_ prefix follow, 12 entries each, at indices 238 to 261.
+			// DIAG_Unit_1 and DIAG_Unit_2 are listed separately near the top, at 2 and 3, not
+			// inside these blocks.
+			_retList[238] = (new ParameterMenuListItem("DIAG_AlarmDelay_1"));
+			_retList[239] = (new ParameterMenuListItem("DIAG_CalculationMode_1"));
+			_retList[240] = (new ParameterMenuListItem("DIAG_CheckMode_1"));
+			_retList[241] = (new ParameterMenuListItem("DIAG_Hysteresis_1"));
+			_retList[242] = (new ParameterMenuListItem("DIAG_InputSelectorAnalogInput_1"));
+			_retList[243] = (new ParameterMenuListItem("DIAG_InputSelectorDigitalInput_1"));
+			_retList[244] = (new ParameterMenuListItem("DIAG_LogicalBlock_1"));
+			_retList[245] = (new ParameterMenuListItem("DIAG_MaxThresholdValue_1"));
+			_retList[246] = (new ParameterMenuListItem("DIAG_MinThresholdValue_1"));
+			_retList[247] = (new ParameterMenuListItem("DIAG_ScanCycle_1"));
+			_retList[248] = (new ParameterMenuListItem("DIAG_EventCategory_1"));
+			_retList[249] = (new ParameterMenuListItem("DIAG_ExtDiagAlarmEventClass_1"));
+			_retList[250] = (new ParameterMenuListItem("DIAG_AlarmDelay_2"));
+			_retList[251] = (new ParameterMenuListItem("DIAG_CalculationMode_2"));
+			_retList[252] = (new ParameterMenuListItem("DIAG_CheckMode_2"));
+			_retList[253] = (new ParameterMenuListItem("DIAG_Hysteresis_2"));
+			_retList[254] = (new ParameterMenuListItem("DIAG_InputSelectorAnalogInput_2"));
+			_retList[255] = (new ParameterMenuListItem("DIAG_InputSelectorDigitalInput_2"));
+			_retList[256] = (new ParameterMenuListItem("DIAG_LogicalBlock_2"));
+			_retList[257] = (new ParameterMenuListItem("DIAG_MaxThresholdValue_2"));
+			_retList[258] = (new ParameterMenuListItem("DIAG_MinThresholdValue_2"));
+			_retList[259] = (new ParameterMenuListItem("DIAG_ScanCycle_2"));
+			_retList[260] = (new ParameterMenuListItem("DIAG_EventCategory_2"));
+			_retList[261] = (new ParameterMenuListItem("DIAG_ExtDiagAlarmEventClass_2"));
+			// Four blocks with the DIPA_ prefix follow, 14 entries each, at indices 262 to 317.
+			// Block n starts at 262 + 14 * (n - 1).
+			_retList[262] = (new ParameterMenuListItem("DIPA_Strategy_1"));
+			_retList[263] = (new ParameterMenuListItem("DIPA_AlertKey_1"));
+			_retList[264] = (new ParameterMenuListItem("DIPA_TargetMode_1"));
+			_retList[265] = (new ParameterMenuListItem("DIPA_Channel_1"));
+			_retList[266] = (new ParameterMenuListItem("DIPA_Invert_1"));
+			_retList[267] = (new ParameterMenuListItem("DIPA_FailSafeType_1"));
+			_retList[268] = (new ParameterMenuListItem("DIPA_FailSafeValue_1"));
+			_retList[269] = (new ParameterMenuListItem("DIPA_BatchID_1"));
+			_retList[270] = (new ParameterMenuListItem("DIPA_BatchRUP_1"));
+			_retList[271] = (new ParameterMenuListItem("DIPA_BatchOperation_1"));
+			_retList[272] = (new ParameterMenuListItem("DIPA_BatchPhase_1"));
+			_retList[273] = (new ParameterMenuListItem("DIPA_SimulateStatus_1"));
+			_retList[274] = (new ParameterMenuListItem("DIPA_SimulateValueDigital_1"));
+			_retList[275] = (new ParameterMenuListItem("DIPA_SimulateEnabled_1"));
+			_retList[276] = (new ParameterMenuListItem("DIPA_Strategy_2"));
+			_retList[277] = (new ParameterMenuListItem("DIPA_AlertKey_2"));
+			_retList[278] = (new ParameterMenuListItem("DIPA_TargetMode_2"));
+			_retList[279] = (new ParameterMenuListItem("DIPA_Channel_2"));
+			_retList[280] = (new ParameterMenuListItem("DIPA_Invert_2"));
+			_retList[281] = (new ParameterMenuListItem("DIPA_FailSafeType_2"));
+			_retList[282] = (new ParameterMenuListItem("DIPA_FailSafeValue_2"));
+			_retList[283] = (new ParameterMenuListItem("DIPA_BatchID_2"));
+			_retList[284] = (new ParameterMenuListItem("DIPA_BatchRUP_2"));
+			_retList[285] = (new ParameterMenuListItem("DIPA_BatchOperation_2"));
+			_retList[286] = (new ParameterMenuListItem("DIPA_BatchPhase_2"));
+			_retList[287] = (new ParameterMenuListItem("DIPA_SimulateStatus_2"));
+			_retList[288] = (new ParameterMenuListItem("DIPA_SimulateValueDigital_2"));
+			_retList[289] = (new ParameterMenuListItem("DIPA_SimulateEnabled_2"));
+			_retList[290] = (new ParameterMenuListItem("DIPA_Strategy_3"));
+			_retList[291] = (new ParameterMenuListItem("DIPA_AlertKey_3"));
+			_retList[292] = (new ParameterMenuListItem("DIPA_TargetMode_3"));
+			_retList[293] = (new ParameterMenuListItem("DIPA_Channel_3"));
+			_retList[294] = (new ParameterMenuListItem("DIPA_Invert_3"));
+			_retList[295] = (new ParameterMenuListItem("DIPA_FailSafeType_3"));
+			_retList[296] = (new ParameterMenuListItem("DIPA_FailSafeValue_3"));
+			_retList[297] = (new ParameterMenuListItem("DIPA_BatchID_3"));
+			_retList[298] = (new ParameterMenuListItem("DIPA_BatchRUP_3"));
+			_retList[299] = (new ParameterMenuListItem("DIPA_BatchOperation_3"));
+			_retList[300] = (new ParameterMenuListItem("DIPA_BatchPhase_3"));
+			_retList[301] = (new ParameterMenuListItem("DIPA_SimulateStatus_3"));
+			_retList[302] = (new ParameterMenuListItem("DIPA_SimulateValueDigital_3"));
+			_retList[303] = (new ParameterMenuListItem("DIPA_SimulateEnabled_3"));
+			_retList[304] = (new ParameterMenuListItem("DIPA_Strategy_4"));
+			_retList[305] = (new ParameterMenuListItem("DIPA_AlertKey_4"));
+			_retList[306] = (new ParameterMenuListItem("DIPA_TargetMode_4"));
+			_retList[307] = (new ParameterMenuListItem("DIPA_Channel_4"));
+			_retList[308] = (new ParameterMenuListItem("DIPA_Invert_4"));
+			_retList[309] = (new ParameterMenuListItem("DIPA_FailSafeType_4"));
+			_retList[310] = (new ParameterMenuListItem("DIPA_FailSafeValue_4"));
+			_retList[311] = (new ParameterMenuListItem("DIPA_BatchID_4"));
+			_retList[312] = (new ParameterMenuListItem("DIPA_BatchRUP_4"));
+			_retList[313] = (new ParameterMenuListItem("DIPA_BatchOperation_4"));
+			_retList[314] = (new ParameterMenuListItem("DIPA_BatchPhase_4"));
+			_retList[315] = (new ParameterMenuListItem("DIPA_SimulateStatus_4"));
+			_retList[316] = (new ParameterMenuListItem("DIPA_SimulateValueDigital_4"));
+			_retList[317] = (new ParameterMenuListItem("DIPA_SimulateEnabled_4"));
+			// Four blocks with the DOPA_ prefix follow, 15 entries each, at indices 318 to 377.
+			// Here OutChannel comes after FailSafeValue, not next to InChannel as in the AOPA_
+			// blocks.
+			_retList[318] = (new ParameterMenuListItem("DOPA_Strategy_1"));
+			_retList[319] = (new ParameterMenuListItem("DOPA_AlertKey_1"));
+			_retList[320] = (new ParameterMenuListItem("DOPA_TargetMode_1"));
+			_retList[321] = (new ParameterMenuListItem("DOPA_InChannel_1"));
+			_retList[322] = (new ParameterMenuListItem("DOPA_Invert_1"));
+			_retList[323] = (new ParameterMenuListItem("DOPA_FailSafeTime_1"));
+			_retList[324] = (new ParameterMenuListItem("DOPA_FailSafeType_1"));
+			_retList[325] = (new ParameterMenuListItem("DOPA_FailSafeValue_1"));
+			_retList[326] = (new ParameterMenuListItem("DOPA_OutChannel_1"));
+			_retList[327] = (new ParameterMenuListItem("DOPA_BatchID_1"));
+			_retList[328] = (new ParameterMenuListItem("DOPA_BatchRUP_1"));
+			_retList[329] = (new ParameterMenuListItem("DOPA_BatchOperation_1"));
+			_retList[330] = (new ParameterMenuListItem("DOPA_BatchPhase_1"));
+			_retList[331] = (new ParameterMenuListItem("DOPA_SimulateValueDigital_1"));
+			_retList[332] = (new ParameterMenuListItem("DOPA_SimulateEnabled_1"));
+			_retList[333] = (new ParameterMenuListItem("DOPA_Strategy_2"));
+			_retList[334] = (new ParameterMenuListItem("DOPA_AlertKey_2"));
+			_retList[335] = (new ParameterMenuListItem("DOPA_TargetMode_2"));
+			_retList[336] = (new ParameterMenuListItem("DOPA_InChannel_2"));
+			_retList[337] = (new ParameterMenuListItem("DOPA_Invert_2"));
+			_retList[338] = (new ParameterMenuListItem("DOPA_FailSafeTime_2"));
+			_retList[339] = (new ParameterMenuListItem("DOPA_FailSafeType_2"));
+			_retList[340] = (new ParameterMenuListItem("DOPA_FailSafeValue_2"));
+			_retList[341] = (new ParameterMenuListItem("DOPA_OutChannel_2"));
+			_retList[342] = (new ParameterMenuListItem("DOPA_BatchID_2"));
+			_retList[343] = (new ParameterMenuListItem("DOPA_BatchRUP_2"));
+			_retList[344] = (new ParameterMenuListItem("DOPA_BatchOperation_2"));
+			_retList[345] = (new ParameterMenuListItem("DOPA_BatchPhase_2"));
+			_retList[346] = (new ParameterMenuListItem("DOPA_SimulateValueDigital_2"));
+			_retList[347] = (new ParameterMenuListItem("DOPA_SimulateEnabled_2"));
+			_retList[348] = (new ParameterMenuListItem("DOPA_Strategy_3"));
+			_retList[349] = (new ParameterMenuListItem("DOPA_AlertKey_3"));
+			_retList[350] = (new ParameterMenuListItem("DOPA_TargetMode_3"));
+			_retList[351] = (new ParameterMenuListItem("DOPA_InChannel_3"));
+			_retList[352] = (new ParameterMenuListItem("DOPA_Invert_3"));
+			_retList[353] = (new ParameterMenuListItem("DOPA_FailSafeTime_3"));
+			_retList[354] = (new ParameterMenuListItem("DOPA_FailSafeType_3"));
+			_retList[355] = (new ParameterMenuListItem("DOPA_FailSafeValue_3"));
+			_retList[356] = (new ParameterMenuListItem("DOPA_OutChannel_3"));
+			_retList[357] = (new ParameterMenuListItem("DOPA_BatchID_3"));
+			_retList[358] = (new ParameterMenuListItem("DOPA_BatchRUP_3"));
+			_retList[359] = (new ParameterMenuListItem("DOPA_BatchOperation_3"));
+			_retList[360] = (new ParameterMenuListItem("DOPA_BatchPhase_3"));
+			_retList[361] = (new ParameterMenuListItem("DOPA_SimulateValueDigital_3"));
+			_retList[362] = (new ParameterMenuListItem("DOPA_SimulateEnabled_3"));
+			_retList[363] = (new ParameterMenuListItem("DOPA_Strategy_4"));
+			_retList[364] = (new ParameterMenuListItem("DOPA_AlertKey_4"));
+			_retList[365] = (new ParameterMenuListItem("DOPA_TargetMode_4"));
+			_retList[366] = (new ParameterMenuListItem("DOPA_InChannel_4"));
+			_retList[367] = (new ParameterMenuListItem("DOPA_Invert_4"));
+			_retList[368] = (new ParameterMenuListItem("DOPA_FailSafeTime_4"));
+			_retList[369] = (new ParameterMenuListItem("DOPA_FailSafeType_4"));
+			_retList[370] = (new ParameterMenuListItem("DOPA_FailSafeValue_4"));
+			_retList[371] = (new ParameterMenuListItem("DOPA_OutChannel_4"));
+			_retList[372] = (new ParameterMenuListItem("DOPA_BatchID_4"));
+			_retList[373] = (new ParameterMenuListItem("DOPA_BatchRUP_4"));
+			_retList[374] = (new ParameterMenuListItem("DOPA_BatchOperation_4"));
+			_retList[375] = (new ParameterMenuListItem("DOPA_BatchPhase_4"));
+			_retList[376] = (new ParameterMenuListItem("DOPA_SimulateValueDigital_4"));
+			_retList[377] = (new ParameterMenuListItem("DOPA_SimulateEnabled_4"));
+			// Display settings, 19 entries at indices 378 to 396. DecimalPlaces01 is listed apart
+			// from DecimalPlaces02 to 04, which come last in this group.
+			_retList[378] = (new ParameterMenuListItem("DISP_AlternatingTime_1"));
+			_retList[379] = (new ParameterMenuListItem("DISP_BackLight_1"));
+			_retList[380] = (new ParameterMenuListItem("DISP_Keylock_1"));
+			_retList[381] = (new ParameterMenuListItem("DISP_DampingTime_1"));
+			_retList[382] = (new ParameterMenuListItem("DISP_DecimalPlaces01_1"));
+			_retList[383] = (new ParameterMenuListItem("DISP_FixDisplayedInput_1"));
+			_retList[384] = (new ParameterMenuListItem("DISP_FreeText_1"));
+			_retList[385] = (new ParameterMenuListItem("DISP_InputSelector01_1"));
+			_retList[386] = (new ParameterMenuListItem("DISP_InputSelector02_1"));
+			_retList[387] = (new ParameterMenuListItem("DISP_InputSelector03_1"));
+			_retList[388] = (new ParameterMenuListItem("DISP_InputSelector04_1"));
+			_retList[389] = (new ParameterMenuListItem("DISP_MainMeasDesignation_1"));
+			_retList[390] = (new ParameterMenuListItem("DISP_MainMeasFormat_1"));
+			_retList[391] = (new ParameterMenuListItem("DISP_SeparationCharacter_1"));
+			_retList[392] = (new ParameterMenuListItem("DISP_VisuFormat_1"));
+			_retList[393] = (new ParameterMenuListItem("DISP_PrivateCode_1"));
+			_retList[394] = (new ParameterMenuListItem("DISP_DecimalPlaces02_1"));
+			_retList[395] = (new ParameterMenuListItem("DISP_DecimalPlaces03_1"));
+			_retList[396] = (new ParameterMenuListItem("DISP_DecimalPlaces04_1"));
+			// Table Y points come before X points. Each table has 32 elements, numbered 0 to 31,
+			// addressed as Name[i].Name. Y element i is at 397 + i, and X element i is at 429 + i.
+			// For example, X[31] is at 460. Changing the table size moves every later index.
+			_retList[397] = (new ParameterMenuListItem("LE_CT_Y_Point_1[0].LE_CT_Y_Point_1"));
+			_retList[398] = (new ParameterMenuListItem("LE_CT_Y_Point_1[1].LE_CT_Y_Point_1"));
+			_retList[399] = (new ParameterMenuListItem("LE_CT_Y_Point_1[2].LE_CT_Y_Point_1"));
+			_retList[400] = (new ParameterMenuListItem("LE_CT_Y_Point_1[3].LE_CT_Y_Point_1"));
+			_retList[401] = (new ParameterMenuListItem("LE_CT_Y_Point_1[4].LE_CT_Y_Point_1"));
+			_retList[402] = (new ParameterMenuListItem("LE_CT_Y_Point_1[5].LE_CT_Y_Point_1"));
+			_retList[403] = (new ParameterMenuListItem("LE_CT_Y_Point_1[6].LE_CT_Y_Point_1"));
+			_retList[404] = (new ParameterMenuListItem("LE_CT_Y_Point_1[7].LE_CT_Y_Point_1"));
+			_retList[405] = (new ParameterMenuListItem("LE_CT_Y_Point_1[8].LE_CT_Y_Point_1"));
+			_retList[406] = (new ParameterMenuListItem("LE_CT_Y_Point_1[9].LE_CT_Y_Point_1"));
+			_retList[407] = (new ParameterMenuListItem("LE_CT_Y_Point_1[10].LE_CT_Y_Point_1"));
+			_retList[408] = (new ParameterMenuListItem("LE_CT_Y_Point_1[11].LE_CT_Y_Point_1"));
+			_retList[409] = (new ParameterMenuListItem("LE_CT_Y_Point_1[12].LE_CT_Y_Point_1"));
+			_retList[410] = (new ParameterMenuListItem("LE_CT_Y_Point_1[13].LE_CT_Y_Point_1"));
+			_retList[411] = (new ParameterMenuListItem("LE_CT_Y_Point_1[14].LE_CT_Y_Point_1"));
+			_retList[412] = (new ParameterMenuListItem("LE_CT_Y_Point_1[15].LE_CT_Y_Point_1"));
+			_retList[413] = (new ParameterMenuListItem("LE_CT_Y_Point_1[16].LE_CT_Y_Point_1"));
+			_retList[414] = (new ParameterMenuListItem("LE_CT_Y_Point_1[17].LE_CT_Y_Point_1"));
+			_retList[415] = (new ParameterMenuListItem("LE_CT_Y_Point_1[18].LE_CT_Y_Point_1"));
+			_retList[416] = (new ParameterMenuListItem("LE_CT_Y_Point_1[19].LE_CT_Y_Point_1"));
+			_retList[417] = (new ParameterMenuListItem("LE_CT_Y_Point_1[20].LE_CT_Y_Point_1"));
+			_retList[418] = (new ParameterMenuListItem("LE_CT_Y_Point_1[21].LE_CT_Y_Point_1"));
+			_retList[419] = (new ParameterMenuListItem("LE_CT_Y_Point_1[22].LE_CT_Y_Point_1"));
+			_retList[420] = (new ParameterMenuListItem("LE_CT_Y_Point_1[23].LE_CT_Y_Point_1"));
+			_retList[421] = (new ParameterMenuListItem("LE_CT_Y_Point_1[24].LE_CT_Y_Point_1"));
+			_retList[422] = (new ParameterMenuListItem("LE_CT_Y_Point_1[25].LE_CT_Y_Point_1"));
+			_retList[423] = (new ParameterMenuListItem("LE_CT_Y_Point_1[26].LE_CT_Y_Point_1"));
+			_retList[424] = (new ParameterMenuListItem("LE_CT_Y_Point_1[27].LE_CT_Y_Point_1"));
+			_retList[425] = (new ParameterMenuListItem("LE_CT_Y_Point_1[28].LE_CT_Y_Point_1"));
+			_retList[426] = (new ParameterMenuListItem("LE_CT_Y_Point_1[29].LE_CT_Y_Point_1"));
+			_retList[427] = (new ParameterMenuListItem("LE_CT_Y_Point_1[30].LE_CT_Y_Point_1"));
+			_retList[428] = (new ParameterMenuListItem("LE_CT_Y_Point_1[31].LE_CT_Y_Point_1"));
+			// X table points, the 32 entries at indices 429 to 460. The Y points above and these X
+			// points share the same element numbers, 0 to 31.
+			_retList[429] = (new ParameterMenuListItem("LE_CT_X_Point_1[0].LE_CT_X_Point_1"));
+			_retList[430] = (new ParameterMenuListItem("LE_CT_X_Point_1[1].LE_CT_X_Point_1"));
+			_retList[431] = (new ParameterMenuListItem("LE_CT_X_Point_1[2].LE_CT_X_Point_1"));
+			_retList[432] = (new ParameterMenuListItem("LE_CT_X_Point_1[3].LE_CT_X_Point_1"));
+			// Remaining linearisation settings, single instance, at indices 461 to 489.
+			// LE_CT_ActTable_1 comes after both point tables.
+			_retList[433] = (new ParameterMenuListItem("LE_CT_X_Point_1[4].LE_CT_X_Point_1"));
+			_retList[434] = (new ParameterMenuListItem("LE_CT_X_Point_1[5].LE_CT_X_Point_1"));
+			_retList[435] = (new ParameterMenuListItem("LE_CT_X_Point_1[6].LE_CT_X_Point_1"));
+			_retList[436] = (new ParameterMenuListItem("LE_CT_X_Point_1[7].LE_CT_X_Point_1"));
+			_retList[437] = (new ParameterMenuListItem("LE_CT_X_Point_1[8].LE_CT_X_Point_1"));
+			_retList[438] = (new ParameterMenuListItem("LE_CT_X_Point_1[9].LE_CT_X_Point_1"));
+			_retList[439] = (new ParameterMenuListItem("LE_CT_X_Point_1[10].LE_CT_X_Point_1"));
+			_retList[440] = (new ParameterMenuListItem("LE_CT_X_Point_1[11].LE_CT_X_Point_1"));
+			_retList[441] = (new ParameterMenuListItem("LE_CT_X_Point_1[12].LE_CT_X_Point_1"));
+			_retList[442] = (new ParameterMenuListItem("LE_CT_X_Point_1[13].LE_CT_X_Point_1"));
+			_retList[443] = (new ParameterMenuListItem("LE_CT_X_Point_1[14].LE_CT_X_Point_1"));
+			_retList[444] = (new ParameterMenuListItem("LE_CT_X_Point_1[15].LE_CT_X_Point_1"));
+			_retList[445] = (new ParameterMenuListItem("LE_CT_X_Point_1[16].LE_CT_X_Point_1"));
+			_retList[446] = (new ParameterMenuListItem("LE_CT_X_Point_1[17].LE_CT_X_Point_1"));
+			_retList[447] = (new ParameterMenuListItem("LE_CT_X_Point_1[18].LE_CT_X_Point_1"));
+			_retList[448] = (new ParameterMenuListItem("LE_CT_X_Point_1[19].LE_CT_X_Point_1"));
+			_retList[449] = (new ParameterMenuListItem("LE_CT_X_Point_1[20].LE_CT_X_Point_1"));
+			_retList[450] = (new ParameterMenuListItem("LE_CT_X_Point_1[21].LE_CT_X_Point_1"));
+			_retList[451] = (new ParameterMenuListItem("LE_CT_X_Point_1[22].LE_CT_X_Point_1"));
+			_retList[452] = (new ParameterMenuListItem("LE_CT_X_Point_1[23].LE_CT_X_Point_1"));
+			_retList[453] = (new ParameterMenuListItem("LE_CT_X_Point_1[24].LE_CT_X_Point_1"));
+			_retList[454] = (new ParameterMenuListItem("LE_CT_X_Point_1[25].LE_CT_X_Point_1"));
+			_retList[455] = (new ParameterMenuListItem("LE_CT_X_Point_1[26].LE_CT_X_Point_1"));
+			_retList[456] = (new ParameterMenuListItem("LE_CT_X_Point_1[27].LE_CT_X_Point_1"));
+			_retList[457] = (new ParameterMenuListItem("LE_CT_X_Point_1[28].LE_CT_X_Point_1"));
+			_retList[458] = (new ParameterMenuListItem("LE_CT_X_Point_1[29].LE_CT_X_Point_1"));
+			_retList[459] = (new ParameterMenuListItem("LE_CT_X_Point_1[30].LE_CT_X_Point_1"));
+			_retList[460] = (new ParameterMenuListItem("LE_CT_X_Point_1[31].LE_CT_X_Point_1"));
+			_retList[461] = (new ParameterMenuListItem("LE_PrimBinInSel1_1"));
+			// Single-instance block settings follow, with the MTRDPA_ entries at 490 to 492 and
+			// the PHYS_ entries at 493 to 500. Each group repeats the Strategy, AlertKey and
+			// TargetMode trio used by the function blocks.
+			_retList[462] = (new ParameterMenuListItem("LE_PrimBinInSel2_1"));
+			_retList[463] = (new ParameterMenuListItem("LE_RampSpeed_1"));
+			_retList[464] = (new ParameterMenuListItem("LE_PrimVmaxFill_1"));
+			_retList[465] = (new ParameterMenuListItem("LE_PrimVmaxEmpty_1"));
+			_retList[466] = (new ParameterMenuListItem("LE_PrimBinInValue2_1"));
+			_retList[467] = (new ParameterMenuListItem("LE_PrimBinInValue1_1"));
+			_retList[468] = (new ParameterMenuListItem("LE_PrimBinInToDo2_1"));
+			_retList[469] = (new ParameterMenuListItem("LE_PrimBinInToDo1_1"));
+			_retList[470] = (new ParameterMenuListItem("LE_OutputMode_1"));
+			_retList[471] = (new ParameterMenuListItem("LE_OnErrVal_1"));
+			_retList[472] = (new ParameterMenuListItem("LE_MaximumScale_1"));
+			// The PFS_ entries are split. PFS_LimitCheckSelector_1 sits apart at index 7, and the
+			// rest follow here at 501 to 511.
+			_retList[473] = (new ParameterMenuListItem("LE_LimitLo_1"));
+			_retList[474] = (new ParameterMenuListItem("LE_LimitHi_1"));
+			_retList[475] = (new ParameterMenuListItem("LE_LimiterMode_1"));
+			_retList[476] = (new ParameterMenuListItem("LE_FullScale_1"));
+			_retList[477] = (new ParameterMenuListItem("LE_EmptyScale_1"));
+			_retList[478] = (new ParameterMenuListItem("LE_LevCorrOffs_1"));
+			_retList[479] = (new ParameterMenuListItem("LE_IntMedHeight_1"));
+			_retList[480] = (new ParameterMenuListItem("LE_InpCorrOffs_1"));
+			_retList[481] = (new ParameterMenuListItem("LE_FullFactor_1"));
+			_retList[482] = (new ParameterMenuListItem("LE_ErrorMode_1"));
+			_retList[483] = (new ParameterMenuListItem("LE_Diameter_1"));
+			// Sensor settings with the SB_ prefix, the largest single-instance group, at indices
+			// 512 to 615. There are 104 entries.
+			_retList[484] = (new ParameterMenuListItem("LE_CustomUnitText_1"));
+			_retList[485] = (new ParameterMenuListItem("LE_CT_ActTable_1"));
+			_retList[486] = (new ParameterMenuListItem("LE_CalPointLo_1"));
+			_retList[487] = (new ParameterMenuListItem("LE_CalPointHi_1"));
+			_retList[488] = (new ParameterMenuListItem("LE_EldeNoLo_1"));
+			_retList[489] = (new ParameterMenuListItem("LE_EldeNoHi_1"));
+			_retList[490] = (new ParameterMenuListItem("MTRDPA_Strategy_1"));
+			_retList[491] = (new ParameterMenuListItem("MTRDPA_AlertKey_1"));
+			_retList[492] = (new ParameterMenuListItem("MTRDPA_TargetMode_1"));
+			_retList[493] = (new ParameterMenuListItem("PHYS_Strategy_1"));
+			_retList[494] = (new ParameterMenuListItem("PHYS_AlertKey_1"));
+			_retList[495] = (new ParameterMenuListItem("PHYS_TargetMode_1"));
+			_retList[496] = (new ParameterMenuListItem("PHYS_IdentNumberSelector_1"));
+			_retList[497] = (new ParameterMenuListItem("PHYS_AdjEventSEchoLostAlarm_1"));
+			_retList[498] = (new ParameterMenuListItem("PHYS_AdjEventDEchoLostAlarm_1"));
+			_retList[499] = (new ParameterMenuListItem("PHYS_AdjEventSLevelInSafetyDistance_1"));
+			_retList[500] = (new ParameterMenuListItem("PHYS_AdjEventDLevelInSafetyDistance_1"));
+			_retList[501] = (new ParameterMenuListItem("PFS_OperatingMode_1"));
+			_retList[502] = (new ParameterMenuListItem("PFS_OutSignalInvert_1"));
+			_retList[503] = (new ParameterMenuListItem("PFS_OutSignalMode_1"));
+			_retList[504] = (new ParameterMenuListItem("PFS_StateSwitchOffDelay_1"));
+			_retList[505] = (new ParameterMenuListItem("PFS_StateSwitchOffValue_1"));
+			_retList[506] = (new ParameterMenuListItem("PFS_StateSwitchOnDelay_1"));
+			_retList[507] = (new ParameterMenuListItem("PFS_StateSwitchOnValue_1"));
+			_retList[508] = (new ParameterMenuListItem("PFS_StateMode_1"));
+			_retList[509] = (new ParameterMenuListItem("PFS_MessageSelector_1"));
+			_retList[510] = (new ParameterMenuListItem("PFS_StateValueSelector_1"));
+			_retList[511] = (new ParameterMenuListItem("PFS_StateFailsafeMode_1"));
+			_retList[512] = (new ParameterMenuListItem("SB_ExternalTemperatureSelector_1"));
+			_retList[513] = (new ParameterMenuListItem("SB_ExternalPressureSelector_1"));
+			_retList[514] = (new ParameterMenuListItem("SB_MeasurementOnSelector_1"));
+			_retList[515] = (new ParameterMenuListItem("SB_SaveHistoryValueOnSelector_1"));
+			_retList[516] = (new ParameterMenuListItem("SB_InSafetyDistance_1"));
+			_retList[517] = (new ParameterMenuListItem("SB_SafetyDistance_1"));
+			_retList[518] = (new ParameterMenuListItem("SB_FillingVelocity_1"));
+			_retList[519] = (new ParameterMenuListItem("SB_DrainingVelocity_1"));
+			_retList[520] = (new ParameterMenuListItem("SB_MediumType_1"));
+			_retList[521] = (new ParameterMenuListItem("SB_MeasurementMode_1"));
+			_retList[522] = (new ParameterMenuListItem("SB_BlockDistanceMeasMode_1"));
+			_retList[523] = (new ParameterMenuListItem("SB_DistanceHysteresis_1"));
+			_retList[524] = (new ParameterMenuListItem("SB_AdaptFilterConstantMin_1"));
+			_retList[525] = (new ParameterMenuListItem("SB_AdaptFilterConstantMax_1"));
+			_retList[526] = (new ParameterMenuListItem("SB_InnovationAtFilterConstantMin_1"));
+			_retList[527] = (new ParameterMenuListItem("SB_EchoHoldOn_1"));
+			_retList[528] = (new ParameterMenuListItem("SB_EchoDelayOffsetUp_1"));
+			_retList[529] = (new ParameterMenuListItem("SB_EchoDelayOffsetDown_1"));
+			_retList[530] = (new ParameterMenuListItem("SB_TargetingMode_1"));
+			_retList[531] = (new ParameterMenuListItem("SB_MovingTrackOn_1"));
+			_retList[532] = (new ParameterMenuListItem("SB_MovingVelocity_1"));
+			_retList[533] = (new ParameterMenuListItem("SB_MovingTimeThreshold_1"));
+			_retList[534] = (new ParameterMenuListItem("SB_NoMovingTimeThreshold_1"));
+			_retList[535] = (new ParameterMenuListItem("SB_TTPredictionBand_1"));
+			_retList[536] = (new ParameterMenuListItem("SB_TTReliableCount_1"));
+			_retList[537] = (new ParameterMenuListItem("SB_EmptyDistance_1"));
+			_retList[538] = (new ParameterMenuListItem("SB_MappingOn_1"));
+			_retList[539] = (new ParameterMenuListItem("SB_MappingOffset_1"));
+			_retList[540] = (new ParameterMenuListItem("SB_MappingWindowSize_1"));
+			_retList[541] = (new ParameterMenuListItem("SB_EndMappingAmplitude_1"));
+			_retList[542] = (new ParameterMenuListItem("SB_MappingCurveLeftMargin_1"));
+			_retList[543] = (new ParameterMenuListItem("SB_TubeDiameter_1"));
+			_retList[544] = (new ParameterMenuListItem("SB_CalibrationDistanceMode_1"));
+			_retList[545] = (new ParameterMenuListItem("SB_RefEchoWindowMinAmpl_1"));
+			_retList[546] = (new ParameterMenuListItem("SB_AntennaProbeType_1"));
+			_retList[547] = (new ParameterMenuListItem("SB_AdditionalMeasurementRange_1"));
+			_retList[548] = (new ParameterMenuListItem("SB_AdditionalNumberOfEnvelopePoints_1"));
+			_retList[549] = (new ParameterMenuListItem("SB_EcAsymSmoothingOn_1"));
+			_retList[550] = (new ParameterMenuListItem("SB_EcSymSmoothingOn_1"));
+			_retList[551] = (new ParameterMenuListItem("SB_EcStatisticOn_1"));
+			_retList[552] = (new ParameterMenuListItem("SB_EcSmoothingMode_1"));
+			_retList[553] = (new ParameterMenuListItem("SB_EcSymSmoothingWindowSize_1"));
+			_retList[554] = (new ParameterMenuListItem("SB_EcAsymNearFarTransition_1"));
+			_retList[555] = (new ParameterMenuListItem("SB_EcAsymDelayDistNearUp_1"));
+			_retList[556] = (new ParameterMenuListItem("SB_EcAsymDelayDistNearDown_1"));
+			_retList[557] = (new ParameterMenuListItem("SB_EcAsymDelayDistFarUp_1"));
+			_retList[558] = (new ParameterMenuListItem("SB_EcAsymDelayDistFarDown_1"));
+			_retList[559] = (new ParameterMenuListItem("SB_EcStatisticUp_1"));
+			_retList[560] = (new ParameterMenuListItem("SB_EcStatisticDown_1"));
+			_retList[561] = (new ParameterMenuListItem("SB_EwcMode_1"));
+			_retList[562] = (new ParameterMenuListItem("SB_EwcFacWindowSize_1"));
+			_retList[563] = (new ParameterMenuListItem("SB_EwcFmcWindowSize_1"));
+			_retList[564] = (new ParameterMenuListItem("SB_EwcFacOffset_1"));
+			_retList[565] = (new ParameterMenuListItem("SB_EwcFmcOffset_1"));
+			_retList[566] = (new ParameterMenuListItem("SB_EwcIecOffset_1"));
+			_retList[567] = (new ParameterMenuListItem("SB_FirstEchoMode_1"));
+			_retList[568] = (new ParameterMenuListItem("SB_FixFactFromEwc_1"));
+			_retList[569] = (new ParameterMenuListItem("SB_FixFactFromHighestEcho_1"));
+			_retList[570] = (new ParameterMenuListItem("SB_DynFactAt0dBEchoAmpl_1"));
+			_retList[571] = (new ParameterMenuListItem("SB_TbrEopOn_1"));
+			_retList[572] = (new ParameterMenuListItem("SB_TbrThreshold_1"));
+			_retList[573] = (new ParameterMenuListItem("SB_EmptyExtentionLength_1"));
+			_retList[574] = (new ParameterMenuListItem("SB_RefineMaximaMode_1"));
+			_retList[575] = (new ParameterMenuListItem("SB_RefineMaximaParabolicFitWindow_1"));
+			_retList[576] = (new ParameterMenuListItem("SB_RefineMaximaEdgeParameter_1"));
+			_retList[577] = (new ParameterMenuListItem("SB_RefineMaximaEchoBreakDistance_1"));
+			_retList[578] = (new ParameterMenuListItem("SB_RefineMaximaMaxEchoWidth_1"));
+			_retList[579] = (new ParameterMenuListItem("SB_RefineMaximaRatio_1"));
+			_retList[580] = (new ParameterMenuListItem("SB_PositionGateWindowSize_1"));
+			_retList[581] = (new ParameterMenuListItem("SB_AmplitudeGateWindowSize_1"));
+			_retList[582] = (new ParameterMenuListItem("SB_MaxAssociationCountTrack_1"));
+			_retList[583] = (new ParameterMenuListItem("SB_MaxAssociationCountUnknownTrack_1"));
+			_retList[584] = (new ParameterMenuListItem("SB_TrackingMode_1"));
+			_retList[585] = (new ParameterMenuListItem("SB_HighBlockDistance_1"));
+			_retList[586] = (new ParameterMenuListItem("SB_MappingOverlayTime_1"));
+			_retList[587] = (new ParameterMenuListItem("SB_TTRMSEThreshold_1"));
+			// Single entries at the end of the list: SIL at 616, SPV at 617, the remaining SU_
+			// units at 618 to 620, and the history settings at 621 to 625. HB_TrendInterval_1 is
+			// the last slot, index 625, which equals the array length minus one.
+			_retList[588] = (new ParameterMenuListItem("SB_MappingGapToLn_1"));
+			_retList[589] = (new ParameterMenuListItem("SB_MovingLength_1"));
+			_retList[590] = (new ParameterMenuListItem("SB_FirstLevelRecognitionArea_1"));
+			_retList[591] = (new ParameterMenuListItem("SB_UpperMediumFixDCRange_1"));
+			_retList[592] = (new ParameterMenuListItem("SB_PulseWidthSelector_1"));
+			_retList[593] = (new ParameterMenuListItem("SB_TankType_1"));
+			_retList[594] = (new ParameterMenuListItem("SB_RefEchoWindowMaxAmpl_1"));
+			_retList[595] = (new ParameterMenuListItem("SB_BinType_1"));
+			_retList[596] = (new ParameterMenuListItem("SB_SpecialProcessCondition_1"));
+			_retList[597] = (new ParameterMenuListItem("SB_SensorSilParameterChanged_1"));
+			_retList[598] = (new ParameterMenuListItem("SB_EchoHoldDelay_1"));
+			_retList[599] = (new ParameterMenuListItem("SB_MedianFilterDelayTime_1"));
+			_retList[600] = (new ParameterMenuListItem("SB_GasPhaseCompensationFactor_1"));
+			_retList[601] = (new ParameterMenuListItem("SB_MediumGroup_1"));
+			_retList[602] = (new ParameterMenuListItem("SB_ResetApplicationParaChangedFlags_1"));
+			_retList[603] = (new ParameterMenuListItem("SB_ConstGpcFactor_1"));
+			_retList[604] = (new ParameterMenuListItem("SB_EwcMaxValue_1"));
+			_retList[605] = (new ParameterMenuListItem("SB_EndMappingSelector_1"));
+			_retList[606] = (new ParameterMenuListItem("SB_SensorModuleTypeEE_1"));
+			_retList[607] = (new ParameterMenuListItem("SB_FreeField_1"));
+			_retList[608] = (new ParameterMenuListItem("SB_VelocityFilterOn_1"));
+			_retList[609] = (new ParameterMenuListItem("SB_LiquidFillingSpeedRange_1"));
+			_retList[610] = (new ParameterMenuListItem("SB_LiquidDrainingSpeedRange_1"));
+			_retList[611] = (new ParameterMenuListItem("SB_SolidFillingSpeedRange_1"));
+			_retList[612] = (new ParameterMenuListItem("SB_SolidDrainingSpeedRange_1"));
+			_retList[613] = (new ParameterMenuListItem("SB_EcStatisticDownOutOfEchoWindow_1"));
+			_retList[614] = (new ParameterMenuListItem("SB_EcStatisticUpOutOfEchoWindow_1"));
+			_retList[615] = (new ParameterMenuListItem("SB_StatisticWindow_1"));
+			_retList[616] = (new ParameterMenuListItem("SIL_SilParameterChanged_1"));
+			_retList[617] = (new ParameterMenuListItem("SPV_AlarmDelay_1"));
+			_retList[618] = (new ParameterMenuListItem("SU_Level_1"));
+			_retList[619] = (new ParameterMenuListItem("SU_DecimalPlacesLength_1"));
+			_retList[620] = (new ParameterMenuListItem("SU_Time_1"));
+			_retList[621] = (new ParameterMenuListItem("HB_InputSelector1_1"));
+			_retList[622] = (new ParameterMenuListItem("HB_InputSelector2_1"));
+			_retList[623] = (new ParameterMenuListItem("HB_InputSelector3_1"));
+			_retList[624] = (new ParameterMenuListItem("HB_InputSelector4_1"));
+			_retList[625] = (new ParameterMenuListItem("HB_TrendInterval_1"));
+			return _retList;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Menu for analog output instance 1; its four entries are sub-menu names, each ending in "_1"
+    /// so they resolve to the instance-1 pages and not those of other instances.
+    /// </summary>
+    class Offline_AnalogOutput_X_1138635712_1274772812_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Array size must match the number of entries filled below; an unfilled slot would be
+            // returned as null.
+            MenuListItem[] items = new MenuListItem[4];
+            items[0] = new MenuMenuListItem("Offline_AnalogOutputPage1_1962429489_1138635712_1");
+            items[1] = new MenuMenuListItem("Offline_AnalogOutputPage2_1356618865_1138635712_1");
+            items[2] = new MenuMenuListItem("Offline_AnalogOutputPage3_750808242_1138635712_1");
+            items[3] = new MenuMenuListItem("Offline_AnalogOutputPage4_144997618_1138635712_1");
+            return items;
+        }
+    }
+}

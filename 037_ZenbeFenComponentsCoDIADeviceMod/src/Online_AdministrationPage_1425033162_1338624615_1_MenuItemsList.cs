@@ -1,0 +1,65 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Validation;
+using CoDIA.DataTypes.PhysicalUnits;
+using CoDIA.Extension.DataTypes.JustInTimeDataObjectProvider;
+using CoDIA.Extension.Services.JitDataObjects;
+using CoDIA.Extension.Services.Navigation;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Services.PlausibilityCheck;
+using CoDIA.Extension.Services.Validation;
+using CoDIA.Extension.Services.ControlHandler;
+using CoDIA.Extension.Services.DataTransmission;
+using CoDIA.Extension.Services.ContainerHandler;
+using CoDIA.Extension.Services.DataAccess;
+using CoDIA.Extension.Services.DataExchange;
+using CoDIA.Extension.Services.DataHandler;
+using CoDIA.Extension.Services.DeviceCommunication;
+using CoDIA.Extension.Services.DeviceInformation;
+using CoDIA.Extension.Services.ElementHandler;
+using CoDIA.Extension.Services.EDDNotification;
+using CoDIA.Extension.Services.ItemHandler;
+using CoDIA.Extension.Services.LabelHandler;
+using CoDIA.Extension.Services.MenuHandler;
+using CoDIA.Extension.Services.ParameterAccess;
+using CoDIA.Extension.Services.StringHandler;
+using CoDIA.Extension.Services.TableHandler;
+using CoDIA.Extension.Services.ValueHandler;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ConditionalOutput;
+using CoDIA.Extension.EDDDataTypes.PropertyValue;
+using CoDIA.Extension.EDDDataTypes.TransmissionInfo;
+using CoDIA.Extension.EDDDataTypes.TreeItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+	/// <summary>
+	/// Administration page. It has the DISP_PrivateCode_1 and STD_ResetLevel_1 parameters in one
+	/// column and an image in the next.
+	/// </summary>
+	internal class Online_AdministrationPage_1425033162_1338624615_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// The code field comes before the reset field. Reordering the array changes the order in
+		/// which they are displayed.
+		/// </summary>
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		{
+			// The column break separates the parameter column from the image. Remove it and the
+			// image is placed in the same column as the parameters.
+			return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			{
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DISP_PrivateCode_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ResetLevel_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0,(global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64),new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AdministrationPage_1425033162_1338624615_1_Image"))
+			};
+		}
+	}
+}

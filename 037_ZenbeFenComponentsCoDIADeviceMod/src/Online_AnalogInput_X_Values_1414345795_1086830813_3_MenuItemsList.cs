@@ -1,0 +1,59 @@
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Validation;
+using CoDIA.DataTypes.PhysicalUnits;
+using CoDIA.Extension.DataTypes.JustInTimeDataObjectProvider;
+using CoDIA.Extension.Services.JitDataObjects;
+using CoDIA.Extension.Services.Navigation;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Services.PlausibilityCheck;
+using CoDIA.Extension.Services.Validation;
+using CoDIA.Extension.Services.ControlHandler;
+using CoDIA.Extension.Services.DataTransmission;
+using CoDIA.Extension.Services.ContainerHandler;
+using CoDIA.Extension.Services.DataAccess;
+using CoDIA.Extension.Services.DataExchange;
+using CoDIA.Extension.Services.DataHandler;
+using CoDIA.Extension.Services.DeviceCommunication;
+using CoDIA.Extension.Services.DeviceInformation;
+using CoDIA.Extension.Services.ElementHandler;
+using CoDIA.Extension.Services.EDDNotification;
+using CoDIA.Extension.Services.ItemHandler;
+using CoDIA.Extension.Services.LabelHandler;
+using CoDIA.Extension.Services.MenuHandler;
+using CoDIA.Extension.Services.ParameterAccess;
+using CoDIA.Extension.Services.StringHandler;
+using CoDIA.Extension.Services.TableHandler;
+using CoDIA.Extension.Services.ValueHandler;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ConditionalOutput;
+using CoDIA.Extension.EDDDataTypes.PropertyValue;
+using CoDIA.Extension.EDDDataTypes.TransmissionInfo;
+using CoDIA.Extension.EDDDataTypes.TreeItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+	/// <summary>
+	/// Values menu for analog input instance 3. It links only to page instance _3.
+	/// </summary>
+	internal class Online_AnalogInput_X_Values_1414345795_1086830813_3_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// The trailing number in the page name must equal this class's instance suffix.
+		/// </summary>
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		{
+			// Returns a fresh one-element array on each call.
+			return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			{
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_AnalogInput_X_Page_252440743_1414345795_3")
+			};
+		}
+	}
+}

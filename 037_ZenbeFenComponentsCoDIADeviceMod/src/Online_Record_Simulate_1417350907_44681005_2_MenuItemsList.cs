@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+	/// <summary>
+	/// Simulated value and status for analog input 2, linked from the matching page.
+	/// </summary>
+	internal class Online_Record_Simulate_1417350907_44681005_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			List<MenuListItem> zs = new List<MenuListItem>();
+			{
+				// Value precedes status, the same order used for the other inputs.
+				zs.Add(new ParameterMenuListItem("AIPA_SimulateValue_2"));
+				zs.Add(new ParameterMenuListItem("AIPA_SimulateStatus_2"));
+			}
+			return zs.ToArray();
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataSetProviders;
+using CoDIA.Extension.Interfaces.Frameworks.FunctionalTests;
+using CoDIA.Extension.DataTypes.Basic;
+using CoDIA.Extension.DataTypes.Data;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.CommonDataObjects.Assertion;
+using CoDIA.Extension.Frameworks.CommonDataObjects.IdentifyTester;
+using CoDIA.Extension.Frameworks.CommonDataObjects.SignalProcessor;
+using CoDIA.Extension.Frameworks.CommonDataObjects.Simulator;
+using CoDIA.Extension.Frameworks.CommonDataObjects.Test.Workflow;
+using CoDIA.Extension.Interfaces.Standard.CoDIA;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.EDDLocalization.Localization;
+    
+    public class Upload_Root_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            EDDMenuDataObject menuChange = this.DataObject as EDDMenuDataObject;
+            EDDU32DataObject arg0 = (_arguments[0] as EDDU32DataObject);
+            EDDU32DataObject arg1 = (_arguments[1] as EDDU32DataObject);
+            calcInfo.CheckArgument(arg0);
+            calcInfo.CheckArgument(arg1);
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Upload started to change menu item visibility from UploadParameterItemsList");
+            if ((arg0.Value >= 1))
+            {
+                menuChange.SetItemValidity(5, true);
+            }
+            else
+            {
+                menuChange.SetItemValidity(5, false);
+            }
+            calcInfo.CheckAttribute(menuChange, "MenuItems");
+        }
+    }
+}
