@@ -1,0 +1,1 @@
+namespace CoDIA { internal static class StandIn { } }
