@@ -31,7 +31,9 @@ namespace Host
                 }
                 try
                 {
-                    handler(words.Length > 1 ? words[1..] : new string[0]);
+                    string[] rest = new string[words.Length - 1];
+                    Array.Copy(words, 1, rest, 0, rest.Length);
+                    handler(rest);
                 }
                 catch (Exception e)
                 {
