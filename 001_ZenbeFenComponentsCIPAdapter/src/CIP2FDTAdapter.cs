@@ -47,10 +47,14 @@ namespace ZenbeFen.Components.CIPAdapter
             {
                 DbC.RequireParameterNotNull(this, value);
                 _server = value;
+                _clientForServer.CloseConnectionNotificationFunction = CloseConnectionNotificationFunction;
+                _clientForServer.AbortConnectionNotificationFunction = AbortConnectionNotificationFunction;
 
                 _bInitialized = (_client != null);
             }
         }
+
+        public ITransactionManagementClient Client { set { _client = value; _bInitialized = (_server != null); } }
 
         public TransactionManagementClient ClientForServer
         {

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CIPAdapter
             string serialized;
 
             MemoryStream stream = new MemoryStream();
-            XmlSerializer xmlSerializer = new XmlSerializer(message.GetType(),"FDTCIPCommunicationSchema.xml");
+            XmlSerializer xmlSerializer = new XmlSerializer(message.GetType(),"x-schema:FDTCIPCommunicationSchema.xml");
             xmlSerializer.Serialize(stream, message);
 
             serialized = StreamToString(stream);

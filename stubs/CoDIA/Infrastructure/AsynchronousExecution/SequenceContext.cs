@@ -1,0 +1,82 @@
+// Stand-in for the CoDIA framework: the state of one resumable sequence (position, saved locals, request
+// identifier, the response it waits for). CoRoutine runs it; see CoRoutine for how it suspends and resumes.
+using System;
+using System.Collections.Generic;
+using CoDIA.Infrastructure.Exceptions;
+
+namespace CoDIA.Infrastructure.AsynchronousExecution
+{
+    public class SequenceContext : IDisposable
+    {
+        public enum SequenceExecutionState { NotStarted, Running, Finished }
+
+        private readonly Stack<object> _savedObjects = new Stack<object>();
+        private AsyncResult _arrived;
+        private bool _disposed;
+
+        public SequenceContext()
+        {
+            RequestIdentifier = CoRoutine.NewRequestIdentifier();
+            ExecutionPosition = -1;
+        }
+
+        /// <summary>-1 before the start, 0 on the first run, then the position given to WaitForResponse.</summary>
+        public int ExecutionPosition { get; internal set; }
+        public SequenceExecutionState ExecutionState { get; set; }
+        public object[] SequenceParameters { get; internal set; }
+        /// <summary>Identifies the requests this sequence sends; their responses resume it.</summary>
+        public int RequestIdentifier { get; private set; }
+        public SequenceContextInformation ContextInformation { get; } = new SequenceContextInformation();
+        public SequenceExecutionResult ExecutionResult { get; } = new SequenceExecutionResult();
+        public bool BreakAfterYield { get; set; }
+        /// <summary>The sequence's own outcome, handed to the parent when it finishes.</summary>
+        public AsyncResult SequenceResult { get; private set; }
+        internal SequenceContext Parent { get; private set; }
+        internal bool Waiting { get; private set; }
+
+        public void PushObject(object value) { _savedObjects.Push(value); }
+        public object PopObject() { return _savedObjects.Pop(); }
+
+        /// <summary>Responses are delivered when they are sent, so nothing is left to let through here.</summary>
+        public void Yield() { }
+
+        /// <summary>
+        /// False when the response already arrived (it is then in ExecutionResult and the body goes on);
+        /// true when the body must save its state and return: CoRoutine runs it again at
+        /// <paramref name="position"/> once the response arrives.
+        /// </summary>
+        public bool WaitForResponse(int position)
+        {
+            ExecutionPosition = position;
+            if (_arrived == null)
+                return Waiting = true;
+            ExecutionResult.Result = _arrived;
+            _arrived = null;
+            return false;
+        }
+
+        /// <summary>A context for a sub-sequence; when it finishes, its result resumes this one.</summary>
+        public SequenceContext NewChild() { return new SequenceContext { Parent = this }; }
+
+        public void SetSequenceResult(CoDIAException responseCode, params object[] parameters)
+        {
+            SequenceResult = new AsyncResult(responseCode, parameters);
+        }
+
+        /// <summary>Takes a response: resumes the body if it waits, else keeps it for WaitForResponse.</summary>
+        internal void Deliver(AsyncResult result)
+        {
+            if (!Waiting)
+            {
+                _arrived = result;
+                return;
+            }
+            Waiting = false;
+            ExecutionResult.Result = result;
+            CoRoutine.Run(this);
+        }
+
+        public bool IsDisposed() { return _disposed; }
+        public void Dispose() { _disposed = true; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the CoDIA framework: logging; every line goes to standard error as "LEVEL source: message".
+using System;
+
+namespace CoDIA.Infrastructure.Logging
+{
+    public static class Log
+    {
+        /// <summary>Every level is enabled.</summary>
+        public static readonly LogLevelSwitch IsEnabledFor = new LogLevelSwitch();
+
+        public static void Debug(object source, string message) { Write("DEBUG", source, message); }
+        public static void Error(object source, string message) { Write("ERROR", source, message); }
+        public static void Critical(object source, string message) { Write("CRITICAL", source, message); }
+
+        internal static void Write(string level, object source, string message)
+        {
+            Console.Error.WriteLine(level + " " + NameOf(source) + ": " + message);
+        }
+
+        /// <summary>A source given as a name, a type or an object, as the callers pass it.</summary>
+        internal static string NameOf(object source)
+        {
+            return source as string ?? (source as Type ?? source?.GetType())?.FullName ?? "?";
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: base of one transaction request; each protocol derives its own.
+using System;
+
+namespace CoDIA.Services.Application.Communication.TransactionManagementService
+{
+    [Serializable]
+    public abstract class TransactionRequestBase { }
+}
