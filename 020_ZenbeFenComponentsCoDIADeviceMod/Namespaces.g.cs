@@ -171,6 +171,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ConfigurationClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constants.EDDElements { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataAccessPipeline { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataCatalog { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectImplementation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectImplementation.BasicDataObjects { }
@@ -210,9 +211,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Extensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Data.Sessions { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Field { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Helper { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.IDataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Identification { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies { }
@@ -262,6 +264,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculatio
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Conditions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectDependencyReferences { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataTypeHelpers { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Helper { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.InsertAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Method { }
@@ -323,6 +326,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Communication { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants.EDDElements { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.CustomResources.Item { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataAccessors { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataCatalog { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectImplementation { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AccessTypeHandling { }
@@ -390,6 +395,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.TLFunctions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.TLMethods { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.UnitRelations { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utilities { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.ResourceManagerWithComments { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utils { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Variable { }
 namespace CoDIA.Extension.Frameworks.Exceptions { }
@@ -430,16 +436,20 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.BuilderHelpers.Colle
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Communication { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Constants { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Data.Framework { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataAccessor { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectPrototypes { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectProxies { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Device { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDData.Constants { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataContainers { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ExtendedData { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.EDD { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.EDD.ConnectionPoints { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Parameters { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ModelDataContainers { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Navigation { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ObjectManagement { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Online { }
@@ -447,6 +457,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Rules { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ScalingConversion { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Statement { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.UIDataContainers { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.UtilityClasses { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ValueStatus { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DevDescSupport { }
@@ -599,6 +610,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia.Datasets { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia.HousingDiagnosticParameterContainer { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia.Resources.DeviceModelResources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia.Variables { }
 namespace ZenbeFen.Components.CoDIA.EDD.HA_11_11CC_0201 { }
 namespace ZenbeFen.Components.CoDIA.Extension.Application { }
@@ -642,6 +654,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.EDDTypeI
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.LocalSemantics { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.References { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.ResourceManagerWithComments { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Frameworks { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Frameworks.Communication { }

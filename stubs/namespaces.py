@@ -15,6 +15,11 @@ import os, re, sys
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
 USING = re.compile(r"^\s*using\s+(?:global::)?([A-Za-z_][\w.]*)\s*;")
 NAMESPACE = re.compile(r"^\s*namespace\s+([A-Za-z_][\w.]*)\s*(;|\{|$)")
+# An alias of a CoDIA/ZenbeFen name (using X = CoDIA.A.B;): its target is declared too, as an empty
+# namespace, so that an alias nothing uses still binds. No name that the stand-in or the part declares as
+# a type (or that lies in such a type) is declared as a namespace: it would hide the type.
+ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen)\.[\w.]*)\s*;")
+TYPE = re.compile(r"^\s*(?:public\s+|internal\s+)?(?:static\s+|abstract\s+|sealed\s+|partial\s+)*(?:class|interface|enum|struct|delegate\s+[\w<>\[\],. ]+?)\s+(\w+)")
 
 
 def sources(folder):
@@ -30,7 +35,7 @@ def read(path):
 
 
 def part_namespaces(folder):
-    declared, usings = set(), []
+    declared, usings, types = set(), [], stand_in_types()
     for path in sources(os.path.join(folder, "src")):
         stack, depth = [], 0
         for line in read(path):
@@ -42,6 +47,12 @@ def part_namespaces(folder):
             u = USING.match(code)
             if u and "=" not in code:
                 usings.append((u.group(1), ".".join(e[0] for e in stack), "global::" in code))
+            t = TYPE.match(code)
+            if t and stack:
+                types.add(".".join(e[0] for e in stack) + "." + t.group(1))
+            a = ALIAS.match(code)
+            if a:
+                usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
             depth += code.count("{") - code.count("}")
             for e in stack:
                 e[2] = e[2] or depth > e[1]
@@ -53,16 +64,35 @@ def part_namespaces(folder):
         known.update(".".join(parts[:i]) for i in range(1, len(parts) + 1))
     out = set()
     for name, inside, is_global in usings:
-        out.add(name)
+        parts = name.split(".")
+        if not any(".".join(parts[:i]) in types for i in range(1, len(parts) + 1)):
+            out.add(name)
         if is_global or not inside:
             continue
         first, scope = name.split(".")[0], inside.split(".")
         for i in range(len(scope), 0, -1):
             candidate = ".".join(scope[:i] + [first])
             if candidate in known:
-                out.add(".".join(scope[:i]) + "." + name)
+                full = (".".join(scope[:i]) + "." + name).split(".")
+                if not any(".".join(full[:j]) in types for j in range(1, len(full) + 1)):
+                    out.add(".".join(full))
                 break
     return sorted(out)
+
+
+def stand_in_types():
+    """Full names of the types the stand-in declares (outer types, by the file's namespace line)."""
+    types = set()
+    for path in sources(os.path.join(ROOT, "stubs", "CoDIA")):
+        ns = None
+        for line in read(path):
+            m = NAMESPACE.match(line)
+            if m:
+                ns = m.group(1)
+            t = TYPE.match(line)
+            if t and ns:
+                types.add(ns + "." + t.group(1))
+    return types
 
 
 def write_part(folder):

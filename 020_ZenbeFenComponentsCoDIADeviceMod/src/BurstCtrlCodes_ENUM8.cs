@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // A plain on and off choice where position and device code coincide: position 0 writes
             // 0 and position 1 writes 1.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // The resource key Off is shared with other lists, but each item has its own
             // identifier string, so labels are told apart by that identifier.
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "Off", "6542977f-6a8d-6e50-4d51-9d7089613746", "Off", "no description available"));

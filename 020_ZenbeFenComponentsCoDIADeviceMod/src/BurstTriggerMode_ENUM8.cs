@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
         {
             // Five trigger modes with positions 0 to 4 matching device codes 0 to 4 one for one.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[5];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[5];
             // The array length set above must equal the number of items filled in; an extra
             // assignment would throw IndexOutOfRangeException and a missing one leaves a null
             // entry.

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // The order is reversed against the codes: On is shown first at position 0 but writes
             // 1, and Off at position 1 writes 0.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // Anything mapping a selection to a device value must take the second argument; using
             // the index here would invert the setting.
             enumListItems[0] = new EnumListItem(0, 1, new LocalizedString("DeviceModelResources", "On", "6d689789-6469-7d60-3728-15f1142c2837", "On", "no description available"));

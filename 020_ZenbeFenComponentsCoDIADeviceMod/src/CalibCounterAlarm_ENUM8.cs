@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Same two categories and codes as the corrosion alarm list, built separately with its
             // own identifier strings.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // Position 0 writes code 4 and position 1 writes code 1; the label order does not
             // follow code order.
             enumListItems[0] = new EnumListItem(0, 4, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "2e4b5d70-0f5a-2447-2a11-464d3d37150b", "Maintenance required (M)", "no description available"));

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // GetList builds a new array and list on every call, so callers never share or alter a
             // cached instance between calls.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[3];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[3];
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "Off", "cd738d8d-4888-8373-5436-877d775a81af", "Off", "no description available"));
             enumListItems[1] = new EnumListItem(1, 1, new LocalizedString("DeviceModelResources", "On", "67738d8d-4888-8373-5436-8785704aa049", "On", "no description available"));
             // The first argument is the position in the list and the second is the device code;

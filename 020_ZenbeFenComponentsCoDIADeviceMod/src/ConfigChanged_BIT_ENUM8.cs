@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // A bit list rather than a plain choice: codes 1 and 2 are separate bits, so both can
             // be set at once, giving a value of 3.
             BitEnumItemsList enumList;
-            IBitEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IBitEnumListItem[2];
+            IBitEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IBitEnumListItem[2];
             // The second argument is the bit mask; each new entry needs a distinct power of two so
             // that it does not overlap existing bits.
             enumListItems[0] = new BitEnumListItem(0, 1, new LocalizedString("DeviceModelResources", "PrimaryMaster", "bfdfeed0-dbe2-bedb-aad0-f0e2d8f4de23", "Primary master", "no description available"));

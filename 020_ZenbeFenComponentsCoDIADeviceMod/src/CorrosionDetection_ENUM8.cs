@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Only two alarm categories are offered, with codes 4 and 1; codes such as 0 have no
             // label here and would have no matching entry.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // Maintenance required is shown first at position 0 but writes device code 4, so index
             // and code differ.
             enumListItems[0] = new EnumListItem(0, 4, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "290a655f-4d46-571e-2b28-782e54576826", "Maintenance required (M)", "no description available"));

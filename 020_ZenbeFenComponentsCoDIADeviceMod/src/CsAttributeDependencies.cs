@@ -66,15 +66,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens1_SensorConnection_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			// If the bound data object is not an ASCII string object, self is null and the first
 			// attribute assignment below throws.
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
 			// The as cast gives null when the first argument is not an 8-bit enumeration object.
 			// Casting that null to U8DataObject still succeeds, so the failure would only show up
 			// where Value is read.
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			// The argument is checked before the condition reads its value, so this call has to
 			// stay ahead of the comparison.
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			// and anything above 50 such as 55. Each dependency in this file tests the same ten
 			// codes, so a change to the set must be repeated in every class to keep the fields in
 			// step.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				// Visibility and device reading are always switched together, so this field is
 				// read from the device exactly when it is shown.
@@ -117,17 +117,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_SensorLowerLimit_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			// This must come before the condition below reads the argument's value.
 			calcInfo.CheckArgument(arg0);
 	
 			// This uses the same ten-code set as the other fields. A code of 50 shows the lower
 			// limit, while 51 or 0 hides it.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -154,16 +154,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_FixedRjValue_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// The reference-junction value is shown and read only for the ten codes from 5 to 50
 			// in steps of five. For example, 35 shows it and 36 does not.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -189,16 +189,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_CalVandusenA_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// Coefficient A follows the same ten-code rule as the other coefficients, so all of
 			// them appear or disappear together for a given sensor code.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				// This is paired with visibility, so the coefficient is read from the device only
@@ -226,16 +226,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_SensorConnection_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// The second connection field uses the same codes as the first, so both connection
 			// fields appear together. For example, 20 shows both and 21 hides both.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -261,15 +261,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_PolyNickelCopperR0_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// R0 is gated by the same ten codes. A code of 5 shows it and 4 hides it.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				// This is kept equal to IsVisible, so R0 is never read while it is hidden.
@@ -296,16 +296,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_PolyNickelCopperA_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// Coefficient A and R0 share one condition, so they cannot be shown apart by sensor
 			// code.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -331,17 +331,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_SensorOffset_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			// The argument check comes before the value is compared.
 			calcInfo.CheckArgument(arg0);
 	
 			// The offset is shown and read only for the ten multiples of five from 5 to 50. For
 			// example, 45 shows it and 46 hides it.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -367,16 +367,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_CalVandusenB_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// Coefficient B follows the same ten-code set as coefficient A and R0, which keeps the
 			// three coefficients together.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				self.IsDeviceReadable = true;
@@ -402,16 +402,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		/// Calculate the dependency for ASCSens2_CalVandusenR0_1_AttDep.
 		/// </summary>
 		/// <param name="calcInfo">Calculation information.</param>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject self = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject arg0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			calcInfo.CheckArgument(arg0);
 	
 			// The ten codes here match every other dependency in this file. A code of 15 shows the
 			// field and 16 hides it.
-			if( ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
+			if( ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 5 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 10 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 15 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 20 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 25 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 30 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 35 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 40 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 45 || ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)arg0).Value == 50)
 			{
 				self.IsVisible = true;
 				// This is paired with visibility, so a hidden R0 is never marked for a device

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Two choices only; the first argument runs 0 and 1 as a list position, and the second
             // is the code written to the device.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // Position and device code happen to be equal here, but code that reads the selection
             // must use the second argument, not the index.
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "Min", "a7d1036e-6680-744e-574f-a37f618fa579", "Min.", "-"));

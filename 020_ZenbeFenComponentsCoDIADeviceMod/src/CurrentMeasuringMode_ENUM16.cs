@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Named ENUM16, so the codes are wider than a byte; 33106 and 32942 both exceed 255
             // and would not fit an eight bit field.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[2];
             // Position 0 carries device code 33106, so the list index and the written value differ
             // completely for this parameter.
             enumListItems[0] = new EnumListItem(0, 33106, new LocalizedString("DeviceModelResources", "Standard", "ccc4fc03-dbe2-d0dc-96c8-07e6e5ddab82", "Standard", "-"));

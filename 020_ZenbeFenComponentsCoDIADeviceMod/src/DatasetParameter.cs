@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		// The container is here to define all attributes this object has, the attributes will be filled into this.myAttributes
 
 		#region Attributes
-		private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+		private const string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 		/// <summary>
 		/// Used as the access-level source by the UserLevelAttribute on both octet strings.
 		/// Renaming the path breaks their access checks.

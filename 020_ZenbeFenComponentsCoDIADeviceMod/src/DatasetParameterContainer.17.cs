@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		private static DataObjectDecoratorAttributeBase[] HO_ConfigChanged_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4118, 2, 0, 0, 2),
 				new ConstantEDDVariableClassAttribute(VariableClass.OperationalSetting),
 				new ConstantU8DefaultAttribute(0x0),
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_Tag_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: true),
+				new DeviceReadableWritableAttribute(true, true),
 				new CommunicationConfigHARTReadAttribute(0xbc, 0),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4130, 2, 0, 0, 2),
 				new ConstantStringDefaultAttribute("        "),
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_Message_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: true),
+				new DeviceReadableWritableAttribute(true, true),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4113, 2, 0, 0, 2),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4113, 2, 0, 0, 2),
 				new ConstantStringDefaultAttribute("                                "),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		private static DataObjectDecoratorAttributeBase[] HO_LoopCurrentMode_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: true),
+				new DeviceReadableWritableAttribute(true, true),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4146, 2, 0, 0, 2),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4146, 2, 0, 0, 2),
 				new ConstantU8DefaultAttribute(0x1),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_MinNrPreambleResp_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: true),
+				new DeviceReadableWritableAttribute(true, true),
 				new CommunicationConfigHARTReadAttribute(0xbc, 7),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4114, 2, 0, 0, 2),
 				new ConstantU8DefaultAttribute(0x5),
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_ExpandedDeviceType_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4153, 2, 0, 0, 2),
 				new ConstantU16DefaultAttribute(0x11cc),
 				new ConstantEDDEnumeratedListAttribute(typeof(DevTypes_ENUM16)),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_RevDevice_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4123, 2, 0, 0, 2),
 				new ConstantU8DefaultAttribute(0x2),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_RevSW_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4126, 2, 0, 0, 2),
 				new ConstantU8DefaultAttribute(0x2),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_Descriptor_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: true),
+				new DeviceReadableWritableAttribute(true, true),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4108, 2, 0, 0, 2),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4108, 2, 0, 0, 2),
 				new ConstantStringDefaultAttribute("                "),
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_RevHART_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xaa, 4124, 2, 0, 0, 2),
 				new ConstantU8DefaultAttribute(0x7),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_PollingAddress_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTReadAttribute(0xbc, 6),
 				new CommunicationConfigHARTWriteAttribute(0xab, 4116, 2, 0, 0, 2),
 				new ConstantRangeAttribute((byte)0x0, (byte)63),

@@ -25,14 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             var tmp = new DataObjectDecoratorAttributeBase[13];
 
             // DeviceAffinityAttribute assumed
-            tmp[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+            tmp[0] = new DeviceReadableWritableAttribute(true, true);
 
             // VELLELIA_113_HART: Polynomial coeff. B, BDE package: 1.0.0
-            tmp[1] = new CommunicationConfigHARTReadAttribute(command: 196, byteCount: 4);
+            tmp[1] = new CommunicationConfigHARTReadAttribute(196, 4);
             // Every command 171 write in this file has a retry count of 2 and a write timeout of
             // 2. The sub-unit index picks the single parameter, so each parameter needs its own
             // index.
-            tmp[2] = new CommunicationConfigHARTWriteAttribute(command: 171, subUnitIndex: 6422, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[2] = new CommunicationConfigHARTWriteAttribute(171, 6422, 2, 0, 0, 2);
 
             // NotVisibleAttribute assumed
             tmp[3] = new NotVisibleAttribute();
@@ -127,14 +127,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             var tmp = new DataObjectDecoratorAttributeBase[14];
 
             // DeviceAffinityAttribute assumed
-            tmp[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+            tmp[0] = new DeviceReadableWritableAttribute(true, true);
 
             // VELLELIA_113_HART: Call./v. Dusen coeff. R0, BDE package: 1.0.0
-            tmp[1] = new CommunicationConfigHARTReadAttribute(command: 195, byteCount: 12);
+            tmp[1] = new CommunicationConfigHARTReadAttribute(195, 12);
             // The write goes through command 171 with sub-unit index 6420. The read block of
             // command 195 is shared, so changing this parameter's byte layout affects its
             // neighbours in that response.
-            tmp[2] = new CommunicationConfigHARTWriteAttribute(command: 171, subUnitIndex: 6420, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[2] = new CommunicationConfigHARTWriteAttribute(171, 6420, 2, 0, 0, 2);
 
             // NotVisibleAttribute assumed
             tmp[3] = new NotVisibleAttribute();
@@ -240,14 +240,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             tmp[0] = new NotPersistentAttribute();
 
             // DeviceAffinityAttribute assumed
-            tmp[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+            tmp[1] = new DeviceReadableWritableAttribute(true, false);
 
             // VELLELIA_113_HART: Reset sensor min/max values: [Local] 
-            tmp[2] = new CommunicationConfigHARTReadAttribute(command: 170, subUnitIndex: 6449, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[2] = new CommunicationConfigHARTReadAttribute(170, 6449, 2, 0, 0, 2);
             // The read and write both address sub-unit index 6449, through commands 170 and 171.
             // The default of 0 is the first NoYes_ENUM8 entry, which the existing comment names as
             // No.
-            tmp[3] = new CommunicationConfigHARTWriteAttribute(command: 171, subUnitIndex: 6449, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[3] = new CommunicationConfigHARTWriteAttribute(171, 6449, 2, 0, 0, 2);
 
             // NotVisibleAttribute assumed
             tmp[4] = new NotVisibleAttribute();
@@ -297,14 +297,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             var tmp = new DataObjectDecoratorAttributeBase[13];
 
             // DeviceAffinityAttribute assumed
-            tmp[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+            tmp[0] = new DeviceReadableWritableAttribute(true, true);
 
             // VELLELIA_113_HART: Sensor type, BDE package: 1.0.0
-            tmp[1] = new CommunicationConfigHARTReadAttribute(command: 174, byteCount: 3);
+            tmp[1] = new CommunicationConfigHARTReadAttribute(174, 3);
             // Written with command 171 and sub-unit index 6404, but read with command 174 and a
             // 3-byte count, so read and write go through different commands. Keep both in step if
             // the device layout changes.
-            tmp[2] = new CommunicationConfigHARTWriteAttribute(command: 171, subUnitIndex: 6404, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[2] = new CommunicationConfigHARTWriteAttribute(171, 6404, 2, 0, 0, 2);
 
             // DEFAULT_VALUE "TemperatureSensorTypeNotUsed2_ENUM8.TemperatureSensorTypeNotUsed": jitc-0.0.0, VELLELIA_113_HART: Sensor type, BDE package: "TemperatureSensorType2_ENUM8.251"
             tmp[3] = new ConstantU8DefaultAttribute((byte)0xFB);
@@ -394,13 +394,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             var tmp = new DataObjectDecoratorAttributeBase[13];
 
             // DeviceAffinityAttribute assumed
-            tmp[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+            tmp[0] = new DeviceReadableWritableAttribute(true, true);
 
             // VELLELIA_113_HART: Serial no. sensor, BDE package: 1.0.0
-            tmp[1] = new CommunicationConfigHARTReadAttribute(command: 170, subUnitIndex: 6431, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[1] = new CommunicationConfigHARTReadAttribute(170, 6431, 2, 0, 0, 2);
             // Read through command 170 and written through command 171, both with sub-unit index
             // 6431, so the read is per-parameter rather than a block read.
-            tmp[2] = new CommunicationConfigHARTWriteAttribute(command: 171, subUnitIndex: 6431, retryCount: 2, postEditDelay: 0, modifyTimeout: 0, writeTimeout: 2);
+            tmp[2] = new CommunicationConfigHARTWriteAttribute(171, 6431, 2, 0, 0, 2);
 
             // NotVisibleAttribute assumed
             tmp[3] = new NotVisibleAttribute();

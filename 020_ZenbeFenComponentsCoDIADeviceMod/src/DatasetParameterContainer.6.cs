@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTWriteAttribute(171, 2066, 2, 0, 0, 2),
                     new ConstantU16DefaultAttribute(value: 33004),
                     new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new DependencyAttribute(type: typeof(CO_SimulationMode_1_GlobalDep), members: new string[] {"STD_LockingState_1"}),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "SimulationCurrentOutputX", labelLocalGuid: "ecb8d6a0-b4fd-bcfa-ebe0-0ae6d392757e", constantLabel: "Simulation current output", constantLabelComment: "(Off) if simulation is off, (On) if simulation is active."),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "SimulationCurrentOutputX_TT", helpLocalGuid: "cebeabcb-c4f2-eef8-d3ed-11c1e3cecb98", constantHelp: "Switch the simulation of the current output on and off", constantHelpComment: "(Off) if simulation is off, (On) if simulation is active."),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(CO_SimulationMode_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+                    new ConstantLabelAttribute("DeviceModelResources", "SimulationCurrentOutputX", "ecb8d6a0-b4fd-bcfa-ebe0-0ae6d392757e", "Simulation current output", "(Off) if simulation is off, (On) if simulation is active."),
+                    new ConstantHelpAttribute("DeviceModelResources", "SimulationCurrentOutputX_TT", "cebeabcb-c4f2-eef8-d3ed-11c1e3cecb98", "Switch the simulation of the current output on and off", "(Off) if simulation is off, (On) if simulation is active."),
                     new UserLevelAttribute(1)
             };
         }
@@ -57,11 +57,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTReadAttribute(170, 2055, 2, 0, 0, 2),
                     new ConstantEDDVariableClassAttribute(variableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DeviceVariable),
                     new ConstantFloatDefaultAttribute(value: 3.58f),
-                    new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                     new ConstantUnitAttribute(unitID: "DeviceModelResources", unitLocalID: "mA_mA", unitLocalGuid: "f6ec15f9-0941-ec04-0218-24fce01b3600", constantUnit: "mA", useNumberFormat: "UNIT"),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), maxTolerance: 0.00001f),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "OutputCurrentX", labelLocalGuid: "8855757f-5785-806b-6974-a26e5ae5191b", constantLabel: "Output current", constantLabelComment: "Most recent output current (prior to adjustment)"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "OutputCurrentX_TT", helpLocalGuid: "6b5d8a6e-4cb6-5f76-6786-984837726834", constantHelp: "Indication of the current value of the current output currently measured.", constantHelpComment: "Most recent output current (prior to adjustment)"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new ConstantLabelAttribute("DeviceModelResources", "OutputCurrentX", "8855757f-5785-806b-6974-a26e5ae5191b", "Output current", "Most recent output current (prior to adjustment)"),
+                    new ConstantHelpAttribute("DeviceModelResources", "OutputCurrentX_TT", "6b5d8a6e-4cb6-5f76-6786-984837726834", "Indication of the current value of the current output currently measured.", "Most recent output current (prior to adjustment)"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -82,13 +82,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTReadAttribute(170, 2069, 2, 0, 0, 2),
                     new CommunicationConfigHARTWriteAttribute(171, 2069, 2, 0, 0, 2),
                     new ConstantFloatDefaultAttribute(value: 4f),
-                    new ConstantRangeAttribute(minValue: 3.85f, maxValue: 4.15f),
-                    new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.3f"),
+                    new ConstantRangeAttribute(3.85f, 4.15f),
+                    new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                     new ConstantUnitAttribute(unitID: "DeviceModelResources", unitLocalID: "mA_mA", unitLocalGuid: "565a56fe-0636-04f8-f60f-3403fb2b28ef", constantUnit: "mA", useNumberFormat: "UNIT"),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), maxTolerance: 0.00001f),
-                    new DependencyAttribute(type: typeof(CO_TrimValueLo_1_GlobalDep), members: new string[] {"STD_LockingState_1"}),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "CurrentTrimming4mA", labelLocalGuid: "ab74b5c0-5ab1-657e-6058-9d73756e9299", constantLabel: "Current trimming 4 mA", constantLabelComment: "Lower trim value for adjustment (around 4mA)"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "CurrentTrimming4mA_TT", helpLocalGuid: "8a9dcbd0-ccef-726d-4b81-9d6360979257", constantHelp: "Setting of the correction value for the current output at the lower range value 4  mA.", constantHelpComment: "Lower trim value for adjustment (around 4mA)"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new DependencyAttribute(typeof(CO_TrimValueLo_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+                    new ConstantLabelAttribute("DeviceModelResources", "CurrentTrimming4mA", "ab74b5c0-5ab1-657e-6058-9d73756e9299", "Current trimming 4 mA", "Lower trim value for adjustment (around 4mA)"),
+                    new ConstantHelpAttribute("DeviceModelResources", "CurrentTrimming4mA_TT", "8a9dcbd0-ccef-726d-4b81-9d6360979257", "Setting of the correction value for the current output at the lower range value 4  mA.", "Lower trim value for adjustment (around 4mA)"),
                     new UserLevelAttribute(1)
             };
         }
@@ -109,9 +109,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new ConstantEDDVariableClassAttribute(variableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DeviceVariable),
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "ActualDiagXChannel_2", labelLocalGuid: "ddb1dec7-84ca-cbb7-c4b5-d2d1ab7d6978", constantLabel: "Actual diag 2 channel", constantLabelComment: "no description available"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "ActualDiagXChannel_TT", helpLocalGuid: "c7c6d29b-9102-abd1-a8b6-fbbbc36e7189", constantHelp: "Indication of  the sensor input which this diagnostics message refers.", constantHelpComment: "no description available"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "ActualDiagXChannel_2", "ddb1dec7-84ca-cbb7-c4b5-d2d1ab7d6978", "Actual diag 2 channel", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "ActualDiagXChannel_TT", "c7c6d29b-9102-abd1-a8b6-fbbbc36e7189", "Indication of  the sensor input which this diagnostics message refers.", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -132,9 +132,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new ConstantEDDVariableClassAttribute(variableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DeviceVariable),
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "PreviousDiagXChannel_3", labelLocalGuid: "eaa8dc95-82c7-cad5-bad6-03c488928e7e", constantLabel: "Previous diag 3 channel", constantLabelComment: "no description available"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "PreviousDiagXChannel_TT", helpLocalGuid: "bec4a099-8e01-c9c7-c9e6-ee97d8937796", constantHelp: "Indication of  the sensor input which this diagnostics message refers.", constantHelpComment: "no description available"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "PreviousDiagXChannel_3", "eaa8dc95-82c7-cad5-bad6-03c488928e7e", "Previous diag 3 channel", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "PreviousDiagXChannel_TT", "bec4a099-8e01-c9c7-c9e6-ee97d8937796", "Indication of  the sensor input which this diagnostics message refers.", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -155,13 +155,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new NotPrintableAttribute(),
                     new NotPersistentAttribute(),
                     new DynamicFloatDefaultAttribute(0f),
-                    new DynamicRangeAttribute(minValue: float.MinValue, maxValue: float.MaxValue),
-                    new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), maxTolerance: 0.00001f),
-                    new DependencyAttribute(type: typeof(CO_Input04mA_1_SIL_Local_GlobalDep), members: new string[] {"MS_Unit_1", "DS_SILState_1"}),
+                    new DynamicRangeAttribute(float.MinValue, float.MaxValue),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new DependencyAttribute(typeof(CO_Input04mA_1_SIL_Local_GlobalDep), new string[] {"MS_Unit_1", "DS_SILState_1"}),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "fc0c2620-08fc-ca10-d602-effc252a3233", "unit", "UNIT"),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "LowerRangeValue", labelLocalGuid: "5f507c6f-4f8d-6886-7138-49635089502b", constantLabel: "Lower range value", constantLabelComment: "Input value that yields either 0mA (4-wire only) or 4mA output current"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "4mAValue_TT", helpLocalGuid: "642e6b55-6eb2-7176-1a2b-2cd106ef24f2", constantHelp: "Enter 4 mA value", constantHelpComment: "Input value that yields either 0mA (4-wire only) or 4mA output current")
+                    new ConstantLabelAttribute("DeviceModelResources", "LowerRangeValue", "5f507c6f-4f8d-6886-7138-49635089502b", "Lower range value", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
+                    new ConstantHelpAttribute("DeviceModelResources", "4mAValue_TT", "642e6b55-6eb2-7176-1a2b-2cd106ef24f2", "Enter 4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current")
             };
         }
 #endregion
@@ -179,9 +179,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTReadAttribute(170, 12390, 2, 0, 0, 2),
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(SILState_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "SILMode", labelLocalGuid: "5c2e5679-4b7b-e2f5-0a04-33f902e5191f", constantLabel: "SIL mode", constantLabelComment: "no description available"),
-                    new ConstantHelpLinkAttribute(helpLinkUri: ""),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "SILMode", "5c2e5679-4b7b-e2f5-0a04-33f902e5191f", "SIL mode", "no description available"),
+                    new ConstantHelpLinkAttribute(""),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -201,10 +201,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTWriteAttribute(171, 12407, 2, 0, 0, 2),
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new DependencyAttribute(type: typeof(DS_SILParameterVerification_1_GlobalDep), members: new string[] {"DS_SILState_1"}),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "Confirm", labelLocalGuid: "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", constantLabel: "Confirm", constantLabelComment: "#REQ1161<REQ> Yes/No-Parameter"),
-                    new ConstantHelpLinkAttribute(helpLinkUri: "quickedit://l-108c4ae0-384a-447a-8546-4fdc0bb06f0c-Appnote_SIL_HART.pdf"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(DS_SILParameterVerification_1_GlobalDep), new string[] {"DS_SILState_1"}),
+                    new ConstantLabelAttribute("DeviceModelResources", "Confirm", "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", "Confirm", "#REQ1161<REQ> Yes/No-Parameter"),
+                    new ConstantHelpLinkAttribute("quickedit://l-108c4ae0-384a-447a-8546-4fdc0bb06f0c-Appnote_SIL_HART.pdf"),
                     new UserLevelAttribute(1)
             };
         }
@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "Confirm", labelLocalGuid: "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", constantLabel: "Confirm", constantLabelComment: "#REQ1161<REQ> Yes/No-Parameter")
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "Confirm", "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", "Confirm", "#REQ1161<REQ> Yes/No-Parameter")
             };
         }
         ///<seealso cref="NoYes_ENUM8"/>
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "Confirm", labelLocalGuid: "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", constantLabel: "Confirm", constantLabelComment: "#REQ1161<REQ> Yes/No-Parameter")
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "Confirm", "d8b5e1dc-bfec-4654-6b7e-8f70675a7e81", "Confirm", "#REQ1161<REQ> Yes/No-Parameter")
             };
         }
 #endregion
@@ -257,13 +257,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new CommunicationConfigHARTReadAttribute(197, 17),
                     new CommunicationConfigHARTWriteAttribute(171, 12291, 2, 0, 0, 2),
                     new ConstantU8DefaultAttribute(value: 2),
-                    new ConstantRangeAttribute(minValue: (byte)0, maxValue: (byte)5),
+                    new ConstantRangeAttribute((byte)0, (byte)5),
                     new ConstantUnitAttribute(unitID: "DeviceModelResources", unitLocalID: "Second_s", unitLocalGuid: "6bf015eb-002e-0910-d908-2bfe291bf91e", constantUnit: "s", useNumberFormat: "UNIT"),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                    new DependencyAttribute(type: typeof(DS_AlarmDelay_1_GlobalDep), members: new string[] {"DS_OperationalState_1", "STD_LockingState_1"}),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                    new DependencyAttribute(typeof(DS_AlarmDelay_1_GlobalDep), new string[] {"DS_OperationalState_1", "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "AlarmDelayX", labelLocalGuid: "7223756b-47a6-3c7a-6f48-9d59042e19fc", constantLabel: "Alarm delay", constantLabelComment: "Alarmverzögerung"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "AlarmDelay_TT", helpLocalGuid: "395d765e-6d72-6e7c-3b81-8a46741ef51e", constantHelp: "Setting of the delay time in which a diagnosis signal is suppressed before this is at the output.", constantHelpComment: "Alarmverzögerung"),
+                    new ConstantLabelAttribute("DeviceModelResources", "AlarmDelayX", "7223756b-47a6-3c7a-6f48-9d59042e19fc", "Alarm delay", "Alarmverzögerung"),
+                    new ConstantHelpAttribute("DeviceModelResources", "AlarmDelay_TT", "395d765e-6d72-6e7c-3b81-8a46741ef51e", "Setting of the delay time in which a diagnosis signal is suppressed before this is at the output.", "Alarmverzögerung"),
                     new UserLevelAttribute(1)
             };
         }
@@ -284,10 +284,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new NotVisibleAttribute(),
                     new ConstantU8DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(ForceSafeState_ENUM8)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new DependencyAttribute(type: typeof(DS_ForceSafeState_1_GlobalDep), members: new string[] {"DS_OperationalState_1", "STD_LockingState_1"}),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "ForceSafeState", labelLocalGuid: "e8bbcd3b-3982-7878-5e5b-735c6e6d81a1", constantLabel: "Force safe state", constantLabelComment: "no description available"),
-                    new ConstantHelpLinkAttribute(helpLinkUri: ""),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(DS_ForceSafeState_1_GlobalDep), new string[] {"DS_OperationalState_1", "STD_LockingState_1"}),
+                    new ConstantLabelAttribute("DeviceModelResources", "ForceSafeState", "e8bbcd3b-3982-7878-5e5b-735c6e6d81a1", "Force safe state", "no description available"),
+                    new ConstantHelpLinkAttribute(""),
                     new UserLevelAttribute(1)
             };
         }
@@ -305,9 +305,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                     new ConstantEDDVariableClassAttribute(variableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DeviceVariable),
                     new ConstantU16DefaultAttribute(value: 0),
                     new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM16)),
-                    new ConstraintAttribute(type: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(labelID: "DeviceModelResources", labelLocalID: "ActualDiagnosticsX_2", labelLocalGuid: "efb7d9db-b7d5-deb2-b9c3-bed1ab7d947f", constantLabel: "Actual diagnostics 2", constantLabelComment: "no description available"),
-                    new ConstantHelpAttribute(helpID: "DeviceModelResources", helpLocalID: "ActualDiagnosticsX_TT", helpLocalGuid: "cdc1e6ce-9c15-a6c6-b6a2-fbbbc399789b", constantHelp: "Indication of  the current diagnostics message with the highest priority.", constantHelpComment: "no description available"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "ActualDiagnosticsX_2", "efb7d9db-b7d5-deb2-b9c3-bed1ab7d947f", "Actual diagnostics 2", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "ActualDiagnosticsX_TT", "cdc1e6ce-9c15-a6c6-b6a2-fbbbc399789b", "Indication of  the current diagnostics message with the highest priority.", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Six choices where Automatic comes first but uses code 255, outside the run of 0 to 4
             // used for fixed decimal places.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[6];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[6];
             // 255 is the largest value an eight bit field holds, keeping it apart from the digit
             // counts that follow.
             enumListItems[0] = new EnumListItem(0, 255, new LocalizedString("DeviceModelResources", "Automatic", "3dcff8e1-ecd6-d7cc-8fb3-18f5fbd9e403", "Automatic", "-"));

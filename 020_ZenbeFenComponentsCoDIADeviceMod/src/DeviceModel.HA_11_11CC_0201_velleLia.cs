@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList), new Boolean[]{ false }, new Boolean[]{ false }), 
-				new DependencyAttribute(typeof(Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "e8ee09d8-96d4-7131-3523-664a652a7b7a", "Display", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -424,7 +424,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_DisplayOperation_534841261_1645818079_1_MenuItemsList), new Boolean[]{ false }, new Boolean[]{ false }), 
-				new DependencyAttribute(typeof(Offline_DisplayOperation_534841261_1645818079_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_DisplayOperation_534841261_1645818079_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "c5c9dcdf-e607-af8f-b27a-665061394462", "Display", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -760,7 +760,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Linearization1_1321132707_1336853883_1_MenuItemsList), new Boolean[]{ false }, new Boolean[]{ false }), 
-				new DependencyAttribute(typeof(Offline_Linearization1_1321132707_1336853883_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST1_SensorType_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Linearization1_1321132707_1336853883_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST1_SensorType_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "cfe101a3-c4cb-88aa-958f-c4cbc6643899", "Linearization", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -780,7 +780,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Linearization2_1877525571_1127569851_1_MenuItemsList), new Boolean[]{ false }, new Boolean[]{ false }), 
-				new DependencyAttribute(typeof(Offline_Linearization2_1877525571_1127569851_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Linearization2_1877525571_1127569851_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "cfe101a4-c4cb-86a9-968c-c5d1c6613699", "Linearization", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1001,7 +1001,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Sensor1_1336853883_1828870972_1_MenuItemsList), new Boolean[]{ true, true, false }, new Boolean[]{ true, true, false }), 
-				new DependencyAttribute(typeof(Offline_Sensor1_1336853883_1828870972_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST1_SensorType_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Sensor1_1336853883_1828870972_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST1_SensorType_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "SensorX_1", "ab725c44-3461-2a2b-5d44-99975b804756", "Sensor 1", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1036,7 +1036,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Sensor2_1127569851_1828870972_1_MenuItemsList), new Boolean[]{ true, false, false }, new Boolean[]{ true, false, false }), 
-				new DependencyAttribute(typeof(Offline_Sensor2_1127569851_1828870972_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Sensor2_1127569851_1828870972_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "SensorX_2", "ab735c44-3461-2a2b-5d44-99975c804756", "Sensor 2", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1072,7 +1072,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_Sensor2Trim_88003723_1127569851_1_MenuItemsList), new Boolean[]{ false }, new Boolean[]{ false }), 
-				new DependencyAttribute(typeof(Offline_Sensor2Trim_88003723_1127569851_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Sensor2Trim_88003723_1127569851_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.ST2_SensorType_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "SensorTrimming", "fad7c792-a8c8-959c-a097-d05a48597b9d", "Sensor trimming", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1212,7 +1212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_SIL_1691240801_1645818079_1_MenuItemsList)), 
-				new DependencyAttribute(typeof(Offline_SIL_1691240801_1645818079_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.DS_SILOption_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_SIL_1691240801_1645818079_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.DS_SILOption_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "SIL", "54448757-3863-e2ec-aecb-02f2d8d2fafb", "SIL", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1233,7 +1233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_SILPage_1467808078_1691240801_1_MenuItemsList)), 
-				new DependencyAttribute(typeof(Offline_SILPage_1467808078_1691240801_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.DS_OperationalState_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_SILPage_1467808078_1691240801_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.DS_OperationalState_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "SIL", "4f3f583c-1f48-4231-2849-331dd1d7fbfc", "SIL", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1313,7 +1313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Offline_System_1354255253_2144664700_1_MenuItemsList), new Boolean[]{ true, false }, new Boolean[]{ true, false }), 
-				new DependencyAttribute(typeof(Offline_System_1354255253_2144664700_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_System_1354255253_2144664700_1_MenuItemsList_GlobalDep), new String[]{ "Parameters.MS_HousingStyle_1" }), 
 				new ConstantLabelAttribute("DeviceModelResources", "System", "4e3f5a41-3b58-236c-566b-9d987b51d4f9", "System ", "no description available"), 
 				new UserLevelValidityAttribute((byte)1, _stParam_Parameters_LocalUserLevel)
 			};
@@ -1386,7 +1386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CONTENT), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RESTRICTED_OFFLINE), 
 				new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), new Boolean[]{ true }), 
-				new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), new String[]{ "Parameters.UpDownloadDatasetParameter" })
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), new String[]{ "Parameters.UpDownloadDatasetParameter" })
 			};
 
 			return dataObjectDecoratorAttributeBase;

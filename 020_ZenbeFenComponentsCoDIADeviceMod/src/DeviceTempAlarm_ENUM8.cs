@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Three choices where the codes are 0, 8 and 1, so neither the order nor the spacing
             // follows the positions.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[3];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[3];
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "Off", "666f6987-668c-7c60-3841-a87661837d39", "Off", "no description available"));
             // Out of specification sits at position 1 but writes code 8, higher than the failure
             // code shown after it.

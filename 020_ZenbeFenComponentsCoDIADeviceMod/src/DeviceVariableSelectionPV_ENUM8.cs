@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Eight choices with codes 0 to 7 equal to positions; unlike the general selection
             // list, Not used with code 250 is left out.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[8];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[8];
             // Same resource keys and labels as the general selection list but with its own
             // identifier strings, so the two lists are separate.
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "SensorX_1_SRP", "1a270ee2-dff2-d1d8-869f-f8f0e900f6f7", "(0) Sensor 1", "no description available"));

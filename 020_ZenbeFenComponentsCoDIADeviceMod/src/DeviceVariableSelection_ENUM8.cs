@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // Nine choices: eight with position equal to code from 0 to 7, then Not used at
             // position 8 with code 250.
             EnumItemsList enumList;
-            IEnumListItem[] enumListItems = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[9];
+            IEnumListItem[] enumListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[9];
             // Each label begins with its device code in brackets, so changing a code means
             // changing the label text to match.
             enumListItems[0] = new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "SensorX_1_SRP", "efcdf7f0-e0f1-93c5-a8a5-14feeafedff3", "(0) Sensor 1", "no description available"));

@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		private ushort SILShowCRCSafeParameterCounter  = 0;
 		private byte retryCounter = 0;
 		private byte refreshCounter = 0;
-		private byte readWriteCounter = 0;
+		private ushort readWriteCounter = 0;
 		private bool WizardAborted = false;
 		private bool AccessCodeWasWrittenToDevice = false;
 		private bool readASCIIAllowed = false;

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			// May return null; the branch below covers that case.
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -444,7 +444,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -489,7 +489,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -579,7 +579,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -624,7 +624,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -669,7 +669,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{
@@ -714,7 +714,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			#endregion Dependencies Connections
 						
 						
-			ListItem.EnumListItem __CurrentItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem __CurrentItem;
 			__CurrentItem = __objUnit.GetCurrentItem();
 			if (__CurrentItem != null)
 			{

@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		
 		public override void PerformDbCChecks()
 		{
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency  UserLevelRule is started");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency  UserLevelRule is started");
 		}
 	}
 }

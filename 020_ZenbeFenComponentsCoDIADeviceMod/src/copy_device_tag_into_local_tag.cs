@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		
 		public override void PerformDbCChecks()
 		{
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency  copy_device_tag_into_local_tag is started");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency  copy_device_tag_into_local_tag is started");
 		}
 	}
 }

@@ -1,13 +1,178 @@
-// Host stand-in: the commands for device model parts (003-037).
+// Host stand-in: the commands for device model parts (003-037). A part is loaded by reflection: its
+// [Dataset] class is created as the frame would, its online model is opened on a device stand-in.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 namespace Host
 {
     public static class DeviceModelCommands
     {
+        public static Assembly Part { get; private set; }
+        public static DataObjectContainerBase Offline { get; private set; }
+        public static OnlineContainerBase Online { get; private set; }
+        public static MemoryDevice Device { get; private set; }
+        /// <summary>The model the commands work on: the online session once opened, else the offline dataset.</summary>
+        public static DataObjectContainerBase Model { get { return (DataObjectContainerBase)Online ?? Offline; } }
+
         public static void Register(Dictionary<string, Action<string[]>> commands)
         {
+            commands["dm-load"] = a => Load(a[0]);
+            commands["dm-params"] = a => Params(a.FirstOrDefault());
+            commands["dm-set"] = a => Set(a[0], string.Join(" ", a.Skip(1)));
+            commands["dm-menu"] = a => Menu(a.FirstOrDefault());
+            commands["dm-enum"] = a => Enum(a[0]);
+            commands["dm-online"] = a => OpenOnline();
+            commands["dm-read"] = a => Read(a[0]);
+            commands["dm-write"] = a => Write(a[0], string.Join(" ", a.Skip(1)));
+            commands["dm-device"] = a => { var d = Find(a[0]); Require(Device, "dm-online").Values[d.ReadAddress] = d.Convert(string.Join(" ", a.Skip(1))); Console.WriteLine("device " + d.ReadAddress + " = " + Device.Values[d.ReadAddress]); };
+        }
+
+        /// <summary>Loads a device model part (by part number, folder or assembly name) and creates its [Dataset] class.</summary>
+        public static void Load(string part)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string name = part;
+            for (var d = new DirectoryInfo(dir); d != null; d = d.Parent)
+            {
+                var folder = d.GetDirectories().FirstOrDefault(f => f.Name == part || f.Name.StartsWith(part + "_"));
+                var project = folder?.GetFiles("*.csproj").FirstOrDefault();
+                if (project != null) { name = Path.GetFileNameWithoutExtension(project.Name); break; }
+            }
+            string file = Directory.GetFiles(dir, "*.dll").FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == name)
+                ?? Directory.GetFiles(dir, "ZenbeFen.Components.*.dll").FirstOrDefault(f => Path.GetFileName(f).Contains(part));
+            if (file == null) throw new FileNotFoundException("no device model assembly for " + part + " next to the host");
+            Part = Assembly.LoadFrom(file);
+            Type start = Part.GetTypes().First(t => t.GetCustomAttributes(typeof(DatasetAttribute), false).Any());
+            var dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(start);
+            Offline = dataset.Model;
+            Online = null;
+            Device = null;
+            Console.WriteLine("loaded " + start.FullName + " (" + Offline.GetType().Name + "): "
+                + Parameters(Offline).Count() + " parameters, " + Offline.Descendants().OfType<EDDMenuDataObject>().Count() + " menus");
+        }
+
+        /// <summary>The parameters: the data objects with a value below the model's Parameters container.</summary>
+        public static IEnumerable<DataObjectBase> Parameters(DataObjectContainerBase model)
+        {
+            var parameters = model.Find("Parameters") as DataObjectContainerBase ?? model;
+            return parameters.Descendants().Where(d => d.ValueType != null);
+        }
+
+        public static DataObjectBase Find(string name)
+        {
+            var model = Require(Model, "dm-load");
+            return model.Find("Parameters." + name) ?? model.Find(name) ?? throw new ArgumentException("no parameter " + name);
+        }
+
+        private static T Require<T>(T value, string command) where T : class
+        {
+            if (value == null) throw new InvalidOperationException("run " + command + " first");
+            return value;
+        }
+
+        public static string Describe(DataObjectBase d)
+        {
+            string range = d.RangeMin == null ? "" : " [" + d.RangeMin + " .. " + d.RangeMax + "]";
+            return d.FullPath + " '" + d.Label + "' = " + d.ValueText + (d.Unit == null ? "" : " " + d.Unit) + range
+                + (d.IsVisible ? "" : " hidden") + (d.IsWritable ? " writable" : " read-only");
+        }
+
+        public static void Params(string filter)
+        {
+            foreach (var d in Parameters(Require(Model, "dm-load")))
+                if (filter == null || d.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0 || (d.Label?.ToString() ?? "").IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                    Console.WriteLine(Describe(d));
+        }
+
+        /// <summary>Sets a value as the user would; prints what changed in the other data objects, or the refusal.</summary>
+        public static void Set(string name, string value)
+        {
+            var d = Find(name);
+            var before = Model.Descendants().ToDictionary(x => x, State);
+            try { d.SetObjectValue(value); }
+            catch (ConstraintViolationException e) { Console.WriteLine("refused: " + e.Message); return; }
+            Console.WriteLine(Describe(d));
+            foreach (var x in before.Keys.Where(x => x != d))
+            {
+                string[] was = before[x], now = State(x);
+                var changes = Enumerable.Range(0, now.Length).Where(i => was[i] != now[i]).Select(i => StateNames[i] + " " + was[i] + " -> " + now[i]).ToList();
+                if (changes.Count > 0) Console.WriteLine("  " + x.FullPath + ": " + string.Join(", ", changes));
+            }
+        }
+
+        private static readonly string[] StateNames = { "value", "unit", "range", "visible", "writable", "items" };
+
+        /// <summary>What the user sees of a data object: value, unit, range, shown, writable, item validity (+/-).</summary>
+        private static string[] State(DataObjectBase d)
+        {
+            int items = d is EDDMenuDataObject m ? m.Items.Length : d.EnumItems.Length;
+            return new[] { d.ValueText, d.Unit?.ToString(), d.RangeMin + ".." + d.RangeMax, d.IsVisible.ToString(), d.IsWritable.ToString(),
+                string.Concat(Enumerable.Range(0, items).Select(i => d.IsItemValid(i) ? "+" : "-")) };
+        }
+
+        /// <summary>Shows a menu (the root menu without a name): its items with their validity.</summary>
+        public static void Menu(string name)
+        {
+            var model = Require(Model, "dm-load");
+            var menus = model.Descendants().OfType<EDDMenuDataObject>().ToList();
+            var menu = name == null ? menus.FirstOrDefault(m => m.IsEntryRoot) : menus.FirstOrDefault(m => m.Name == name);
+            if (menu == null) throw new ArgumentException("no menu " + (name ?? "marked as root"));
+            Console.WriteLine("menu " + menu.Name + " '" + menu.Label + "' " + menu.Style + (menu.IsValid ? " valid" : " not valid"));
+            var items = menu.Items;
+            for (int i = 0; i < items.Length; i++)
+            {
+                var target = items[i].Reference == null ? null : menu.Parent.Find(items[i].Reference) ?? model.Find("Parameters." + items[i].Reference);
+                bool valid = menu.IsItemValid(i) && (target == null || target.IsValid);
+                Console.WriteLine("  " + i + " " + items[i].Kind + " " + (items[i].Reference ?? items[i].Text?.ToString())
+                    + (target == null ? "" : " '" + target.Label + "'" + (target.ValueType == null ? "" : " = " + target.ValueText))
+                    + (valid ? "" : " (not valid)"));
+            }
+        }
+
+        public static void Enum(string name)
+        {
+            var d = Find(name);
+            var items = d.EnumItems;
+            for (int i = 0; i < items.Length; i++)
+                Console.WriteLine("  " + items[i].Value + " " + items[i].Description + (d.IsItemValid(i) ? "" : " (not valid)"));
+        }
+
+        /// <summary>Creates the part's online model and opens it on a device stand-in that holds the model's defaults.</summary>
+        public static void OpenOnline()
+        {
+            Type type = Require(Part, "dm-load").GetTypes()
+                .Where(t => typeof(OnlineContainerBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .OrderByDescending(t => t.Name.EndsWith("OnlineDeviceModelDataset")).First();
+            var online = (OnlineContainerBase)Activator.CreateInstance(type);
+            Device = MemoryDevice.Mirroring(online);
+            online.Open(Device);
+            Online = online;
+            Console.WriteLine("online " + type.Name + " open on a device stand-in answering at " + Device.Values.Count + " addresses");
+        }
+
+        public static void Read(string name)
+        {
+            var d = Find(name);
+            Require(Online, "dm-online").Read(d);
+            Console.WriteLine(Device.Traffic.Last());
+            Console.WriteLine(Describe(d));
+        }
+
+        public static void Write(string name, string value)
+        {
+            var d = Find(name);
+            try { Require(Online, "dm-online").Write(d, value); }
+            catch (ConstraintViolationException e) { Console.WriteLine("refused: " + e.Message); return; }
+            Console.WriteLine(Device.Traffic.Last());
+            Console.WriteLine(Describe(d));
         }
     }
 }

@@ -8,7 +8,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 {
     public class SequenceContext : IDisposable
     {
-        public enum SequenceExecutionState { NotStarted, Running, Finished }
+        public enum SequenceExecutionState { NotStarted, Running, Finished, ExecutingSynchronous }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;

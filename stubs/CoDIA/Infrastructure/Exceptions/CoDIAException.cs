@@ -11,5 +11,7 @@ namespace CoDIA.Infrastructure.Exceptions
 
         public CoDIAException(string message) : base(message) { }
         public CoDIAException(string message, Exception innerException) : base(message, innerException) { }
+
+        public bool IsSuccess() { return this == Success; }
     }
 }

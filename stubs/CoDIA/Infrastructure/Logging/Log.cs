@@ -10,6 +10,7 @@ namespace CoDIA.Infrastructure.Logging
 
         public static void Debug(object source, string message) { Write("DEBUG", source, message); }
         public static void Error(object source, string message) { Write("ERROR", source, message); }
+        public static void Error(object source, string message, object detail) { Write("ERROR", source, message + ": " + detail); }
         public static void Critical(object source, string message) { Write("CRITICAL", source, message); }
 
         internal static void Write(string level, object source, string message)

@@ -1,0 +1,17 @@
+// Stand-in for the CoDIA framework: a reference to a data object by its name or path.
+using System.Linq;
+
+namespace CoDIA.BasicDataTypes
+{
+    public class DataObjectReferenceValue
+    {
+        public DataObjectReferenceValue(string reference) { Reference = reference; }
+        /// <summary>The reference <paramref name="baseReference"/> followed by the path parts.</summary>
+        public DataObjectReferenceValue(DataObjectReferenceValue baseReference, string[] path)
+            : this(string.Join(".", new[] { baseReference.Reference }.Concat(path).ToArray())) { }
+        /// <summary>The parts of the path ("Parameters.PV.Label": Parameters, PV, Label).</summary>
+        public string[] Value { get { return Reference == null ? new string[0] : Reference.Split('.'); } }
+        public string Reference { get; private set; }
+        public override string ToString() { return Reference; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: base of the EDD lists a data access read returns as a value (enumerations).
+using CoDIA.BasicDataTypes;
+
+namespace CoDIA.Extension.EDDDataTypes.List
+{
+    public abstract class EDDListType : CoDIAValue
+    {
+        protected EDDListType() { Value = this; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CoDIA framework: the items an enumeration provider returns.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace CoDIA.Extension.EDDDataTypes.List
+{
+    public class EnumItemsList : EDDListType
+    {
+        private readonly IEnumListItem[] _items;
+        public EnumItemsList(params IEnumListItem[] items) { _items = items ?? new IEnumListItem[0]; }
+        public IEnumListItem[] GetCompleteList() { return _items; }
+        /// <summary>The items of the value <paramref name="value"/>.</summary>
+        public IEnumListItem[] GetItems(uint value) { return System.Array.FindAll(_items, i => i.Value == value); }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the CoDIA framework: an enumeration item.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public class EnumListItem : IEnumListItem
+    {
+        public EnumListItem(ulong index, ulong value, LocalizedString description, object help = null, params object[] more)
+        {
+            Index = (int)index; Value = value; Description = description; Help = help as LocalizedString; Image = help as LocalizedImage;
+        }
+        public int Index { get; private set; }
+        public ulong Value { get; private set; }
+        public LocalizedString Description { get; private set; }
+        public LocalizedString Help { get; private set; }
+        /// <summary>The image shown with the item (an icon list), when one was given.</summary>
+        public LocalizedImage Image { get; private set; }
+        public override string ToString() { return Value + " " + Description; }
+    }
+}

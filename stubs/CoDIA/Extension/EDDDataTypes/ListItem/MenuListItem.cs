@@ -1,0 +1,20 @@
+// Stand-in for the CoDIA framework: one item of a menu: a reference (menu, parameter, image) or a text.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public abstract class MenuListItem
+    {
+        protected MenuListItem(string reference, MenuListItemAttribute qualifier = MenuListItemAttribute.None, LocalizedString text = null)
+        {
+            Reference = reference; Qualifier = qualifier; Text = text;
+        }
+        /// <summary>The name or path of the menu, parameter or image the item shows; null for texts and breaks.</summary>
+        public string Reference { get; private set; }
+        public MenuListItemAttribute Qualifier { get; private set; }
+        public LocalizedString Text { get; private set; }
+        /// <summary>"menu", "parameter", "image", "text", "columnbreak", "rowbreak", "method".</summary>
+        public abstract string Kind { get; }
+        public override string ToString() { return Kind + " " + (Reference ?? Text?.ToString()); }
+    }
+}

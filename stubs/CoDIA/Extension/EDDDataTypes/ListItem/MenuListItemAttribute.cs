@@ -1,0 +1,16 @@
+// Stand-in for the CoDIA framework: the qualifiers of a menu item (the members the parts name).
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    [System.Flags]
+    public enum MenuListItemAttribute
+    {
+        Always = 1,
+        CenterImage = 2,
+        DisplayValue = 4,
+        MedIcon = 8,
+        None = 0,
+        OK = 16,
+        ReadOnly = 32,
+        Disabled = 64,
+    }
+}

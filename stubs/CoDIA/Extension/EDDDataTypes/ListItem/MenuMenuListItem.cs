@@ -1,0 +1,9 @@
+// Stand-in for the CoDIA framework: a menu item that opens another menu (by its name).
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public class MenuMenuListItem : ComplexMenuListItem
+    {
+        public MenuMenuListItem(string menu) : base(menu) { }
+        public override string Kind { get { return "menu"; } }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the CoDIA framework: a menu item that shows a parameter (by its path).
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public class ParameterMenuListItem : ComplexMenuListItem
+    {
+        public ParameterMenuListItem(string parameter) : base(parameter) { }
+        public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier) : base(parameter, qualifier) { }
+        public ParameterMenuListItem(int index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
+        public ParameterMenuListItem(Placement placement, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
+        public override string Kind { get { return "parameter"; } }
+    }
+}

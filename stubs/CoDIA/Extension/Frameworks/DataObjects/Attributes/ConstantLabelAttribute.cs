@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: the label of a data object.
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public class ConstantLabelAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public ConstantLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description); }
+        public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Label = Text; }
+    }
+}

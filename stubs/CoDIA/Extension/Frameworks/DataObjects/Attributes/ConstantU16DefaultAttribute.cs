@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the start value of an unsigned 16-bit data object.
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public class ConstantU16DefaultAttribute : DefaultAttributeBase
+    {
+        public ConstantU16DefaultAttribute(ushort value) : base(value) { }
+    }
+}

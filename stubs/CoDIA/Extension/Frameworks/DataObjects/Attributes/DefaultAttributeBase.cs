@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: the start value of a data object (base of the default attributes).
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public abstract class DefaultAttributeBase : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        protected DefaultAttributeBase(object value) { Value = value; }
+        public object Value { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyDefault(Value); }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the CoDIA framework: the data object has no rules.
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public class NoConstraintsAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+    }
+}

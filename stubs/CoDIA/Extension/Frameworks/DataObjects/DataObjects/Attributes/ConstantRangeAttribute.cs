@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: the range of a value.
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
+{
+    public class ConstantRangeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public ConstantRangeAttribute(object min, object max) { Min = min; Max = max; }
+        public object Min { get; private set; }
+        public object Max { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyRange(Min, Max); }
+    }
+}

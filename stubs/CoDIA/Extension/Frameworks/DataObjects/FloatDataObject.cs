@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: a float value.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects
+{
+    public class FloatDataObject : ValueDataObjectBase<float>
+    {
+        public FloatDataObject() { }
+        public FloatDataObject(AttributesProvider attributes) : base(attributes) { }
+    }
+}

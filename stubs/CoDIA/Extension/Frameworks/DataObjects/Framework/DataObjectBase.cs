@@ -1,0 +1,211 @@
+// Stand-in for the CoDIA framework: the base of every data object (value, attributes, rules, subscribers).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    public abstract class DataObjectBase : IDataObjectBase, IAttribute, IRefreshRelation, IDisposable
+    {
+        public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
+
+        private readonly List<DependencyBase> _subscribers = new List<DependencyBase>();
+        public readonly List<DataObjectDecoratorAttributeBase> Decorators = new List<DataObjectDecoratorAttributeBase>();
+        public readonly List<ConstraintAttribute> Rules = new List<ConstraintAttribute>();
+        public readonly List<DependencyAttribute> DependencySpecs = new List<DependencyAttribute>();
+        public readonly List<DependencyBase> Dependencies = new List<DependencyBase>();
+
+        protected DataObjectBase() { }
+        protected DataObjectBase(AttributesProvider attributes) { if (attributes != null) AddDecorators(attributes()); }
+
+        public string Name { get; internal set; }
+        public DataObjectContainerBase Parent { get; internal set; }
+        /// <summary>The path from the model's root, e.g. <c>Parameters.ST1_SensorType_1</c>.</summary>
+        public string FullPath { get { return Parent == null || Parent.Parent == null ? Name : Parent.FullPath + "." + Name; } }
+
+        public LocalizedString Label { get; set; }
+        public LocalizedString Help { get; set; }
+        public LocalizedString Unit { get; set; }
+        public string DisplayFormat { get; set; }
+        public string EditFormat { get; set; }
+        /// <summary>The pattern a text value must match, the largest length of a text.</summary>
+        public string ValidationPattern { get; set; }
+        public virtual CommunicationSize Size { get; set; }
+        public bool IsVisible { get; set; } = true;
+        public bool IsPrintable { get; set; } = true;
+        public bool IsPersistent { get; set; } = true;
+        public bool IsDeviceReadable { get; set; } = true;
+        public bool IsDeviceWritable { get; set; } = true;
+        public bool IsNotApplicable { get; set; }
+        /// <summary>Level the current user level must reach; the current level is read at <see cref="UserLevelPath"/>.</summary>
+        public long RequiredUserLevel { get; set; }
+        public string UserLevelPath { get; set; }
+        /// <summary>Level the current user level must reach for the object to be valid (UserLevelValidity).</summary>
+        public long ValidityLevel { get; set; }
+        public string ValidityLevelPath { get; set; }
+        /// <summary>Shown and within the current user level.</summary>
+        public bool IsValid { get { return IsVisible && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
+        /// <summary>Writable by the user: device-writable (where it is a device variable) and within the current user level.</summary>
+        public bool IsWritable { get { return (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
+        /// <summary>Communication addresses (protocol, command/slot/index) the online session reads and writes at.</summary>
+        public string ReadAddress { get; set; }
+        public string WriteAddress { get; set; }
+
+        // Items: the enumeration items of an enumerated object (from ListProvider), the items of a menu;
+        // dependencies set each item's validity and printability by its position.
+        private readonly Dictionary<int, bool> _itemValidity = new Dictionary<int, bool>();
+        private readonly Dictionary<int, bool> _itemPrintability = new Dictionary<int, bool>();
+        private IEnumListItem[] _enumItems;
+
+        public void SetItemValidity(int index, bool valid) { _itemValidity[index] = valid; }
+        public void SetItemPrintability(int index, bool printable) { _itemPrintability[index] = printable; }
+        public bool IsItemValid(int index) { bool v; return !_itemValidity.TryGetValue(index, out v) || v; }
+        public bool IsItemPrintable(int index) { bool v; return !_itemPrintability.TryGetValue(index, out v) || v; }
+
+        /// <summary>The provider of the enumeration items (IEDDEnumerationListProvider / IEDDBitEnumerationListProvider).</summary>
+        public Type ListProvider { get; set; }
+        public bool IsBitEnumeration { get; set; }
+        public bool IsEnumerated { get { return ListProvider != null || _enumItems != null; } }
+
+        /// <summary>The enumeration item the value selects (null when none does).</summary>
+        public EnumListItem GetCurrentItem()
+        {
+            object v = ObjectValue;
+            return v == null ? null : EnumItems.OfType<EnumListItem>().FirstOrDefault(i => i.Value == System.Convert.ToUInt64(v));
+        }
+
+        /// <summary>The name the object is known by in messages.</summary>
+        public string Tag { get { return FullPath; } }
+
+        public IEnumListItem[] EnumItems
+        {
+            get
+            {
+                if (_enumItems == null && ListProvider != null)
+                {
+                    object p = Activator.CreateInstance(ListProvider, true);
+                    _enumItems = (p as IEDDEnumerationListProvider)?.GetList().GetCompleteList()
+                        ?? (p as IEDDBitEnumerationListProvider)?.GetList().GetCompleteList();
+                }
+                return _enumItems ?? new IEnumListItem[0];
+            }
+        }
+
+        /// <summary>Items given directly (a dynamic list), with their validity.</summary>
+        public void SetEnumItems(IEnumListItem[] items, bool[] validity)
+        {
+            _enumItems = items;
+            for (int i = 0; validity != null && i < validity.Length; i++) _itemValidity[i] = validity[i];
+        }
+
+        /// <summary>True when the value is a valid item (bit enumeration: sets only bits of valid items).</summary>
+        public bool IsValidEnumValue(object value)
+        {
+            ulong v = System.Convert.ToUInt64(value);
+            var valid = EnumItems.Where((item, i) => IsItemValid(i)).ToList();
+            if (IsBitEnumeration) return (v & ~valid.Aggregate(0UL, (m, item) => m | item.Value)) == 0;
+            return valid.Any(item => item.Value == v);
+        }
+
+        public void AddDecorators(IEnumerable<DataObjectDecoratorAttributeBase> decorators)
+        {
+            if (decorators == null) return;
+            foreach (DataObjectDecoratorAttributeBase d in decorators)
+                if (d != null) { Decorators.Add(d); d.Apply(this); }
+        }
+
+        /// <summary>The value, or null for objects without one (containers, menus).</summary>
+        public virtual object ObjectValue { get { return null; } }
+        public virtual Type ValueType { get { return null; } }
+        /// <summary>The range (null when the object has none).</summary>
+        public virtual object RangeMin { get { return null; } }
+        public virtual object RangeMax { get { return null; } }
+        /// <summary>Set by the default and range decorators (and dependencies) for objects that hold a value.</summary>
+        public virtual void ApplyDefault(object value) { }
+        public virtual object DefaultValue { get { return null; } }
+        public virtual void ApplyRange(object min, object max) { }
+        protected virtual void StoreValue(object value) { throw new InvalidOperationException(Name + " holds no value"); }
+
+        /// <summary>Checks the rules, stores the value and tells the subscribed dependencies when it changed.</summary>
+        public void SetObjectValue(object value)
+        {
+            value = Convert(value);
+            foreach (ConstraintAttribute rule in Rules)
+            {
+                string refusal = rule.Check(this, value);
+                if (refusal != null) throw new ConstraintViolationException(Name + ": " + refusal);
+            }
+            SetValueUnchecked(value);
+        }
+
+        /// <summary>Stores a value without the rules (a value read from the device, a default).</summary>
+        public void SetValueUnchecked(object value)
+        {
+            value = Convert(value);
+            object old = ObjectValue;
+            StoreValue(value);
+            if (!Equals(old, value) && !(old is Array && value is Array && string.Join(",", (byte[])old) == string.Join(",", (byte[])value)))
+                Publish();
+        }
+
+        public object Convert(object value)
+        {
+            Type t = ValueType;
+            if (value == null || t == null || t.IsInstanceOfType(value)) return value;
+            if (value is string s)
+            {
+                if (t == typeof(bool)) return bool.Parse(s);
+                if (t == typeof(byte[])) return System.Text.Encoding.ASCII.GetBytes(s);
+                if (s.StartsWith("0x")) return System.Convert.ChangeType(ulong.Parse(s.Substring(2), NumberStyles.HexNumber), t);
+                return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
+            }
+            return System.Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The value as a person reads it (enumerations give their item's text).</summary>
+        public virtual string ValueText
+        {
+            get
+            {
+                object v = ObjectValue;
+                if (v is byte[] b) return BitConverter.ToString(b);
+                if (IsEnumerated && v != null)
+                {
+                    ulong u = System.Convert.ToUInt64(v);
+                    string text = IsBitEnumeration
+                        ? string.Join(" | ", EnumItems.Where(i => (u & i.Value) != 0).Select(i => i.Description?.ToString()).ToArray())
+                        : EnumItems.FirstOrDefault(i => i.Value == u)?.Description?.ToString();
+                    return text == null ? u.ToString() : text + " (" + u + ")";
+                }
+                return v is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : v?.ToString();
+            }
+        }
+
+        /// <summary>Reads the object again from the device when its model is online and connected.</summary>
+        public void RefreshDesired()
+        {
+            var online = Root as OnlineContainerBase;
+            if (online?.Device != null && ReadAddress != null && IsDeviceReadable) online.Read(this);
+        }
+
+        public void AddUsingSubscriber(object subscriber) { if (subscriber is DependencyBase d && !_subscribers.Contains(d)) _subscribers.Add(d); }
+        public void RemoveUsingSubscriber(object subscriber) { _subscribers.Remove(subscriber as DependencyBase); }
+
+        protected void Publish()
+        {
+            foreach (DependencyBase d in _subscribers.ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
+        }
+
+        public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }
+
+        public virtual void Dispose() { foreach (DependencyBase d in Dependencies) d.Dispose(); }
+
+        public override string ToString() { return Name + " = " + ValueText; }
+    }
+}

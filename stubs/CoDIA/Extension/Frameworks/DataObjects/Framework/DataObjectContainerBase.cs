@@ -1,0 +1,154 @@
+// Stand-in for the CoDIA framework: a container builds the data objects of its fields by reflection,
+// applies their decorators, resolves paths and wires the dependencies of the tree it is the root of.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    public class DataObjectContainerBase : DataObjectTreeNode
+    {
+        private const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+        private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
+        private bool _initialized;
+        private FrameworkObjectsContainer _framework;
+
+        public DataObjectContainerBase() : this(null) { }
+        public DataObjectContainerBase(AttributesProvider myAttributes) : base(myAttributes) { BuildChildren(); }
+
+        public IList<DataObjectBase> Children { get { return _children; } }
+
+        /// <summary>Creates the data objects of the fields (field initializers have already run), arrays of
+        /// sub-containers marked <see cref="DataObjectContainerArrayAttribute"/>, and those of the
+        /// static <c>X_Attrs</c> providers that have no field.</summary>
+        private void BuildChildren()
+        {
+            var types = new List<Type>();
+            for (Type t = GetType(); t != null && t != typeof(DataObjectContainerBase); t = t.BaseType) types.Insert(0, t);
+            var names = new HashSet<string>();
+            foreach (Type t in types)
+                foreach (FieldInfo f in t.GetFields(Fields))
+                {
+                    names.Add(f.Name);
+                    if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType) && f.Name != "<Parent>k__BackingField")
+                    {
+                        var d = (DataObjectBase)f.GetValue(this);
+                        if (d == null && CanCreate(f.FieldType) && f.IsPublic)
+                        {
+                            d = (DataObjectBase)Activator.CreateInstance(f.FieldType, true);
+                            d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
+                            f.SetValue(this, d);
+                        }
+                        if (d != null && d.Parent == null) Adopt(d, f.Name);
+                    }
+                    else if (f.FieldType.IsArray && typeof(DataObjectBase).IsAssignableFrom(f.FieldType.GetElementType()))
+                    {
+                        var array = (Array)f.GetValue(this);
+                        var size = f.GetCustomAttribute<DataObjectContainerArrayAttribute>();
+                        if (array == null && size != null)
+                        {
+                            array = Array.CreateInstance(f.FieldType.GetElementType(), size.Count);
+                            for (int i = 0; i < size.Count; i++) array.SetValue(Activator.CreateInstance(f.FieldType.GetElementType(), true), i);
+                            f.SetValue(this, array);
+                        }
+                        if (array != null)
+                            for (int i = 0; i < array.Length; i++)
+                                if (array.GetValue(i) is DataObjectBase e && e.Parent == null) Adopt(e, f.Name + "[" + i + "]");
+                    }
+                }
+            foreach (Type t in types)
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!m.Name.EndsWith("_Attrs") || m.GetParameters().Length != 0 || m.ReturnType != typeof(DataObjectDecoratorAttributeBase[])) continue;
+                    string name = m.Name.Substring(0, m.Name.Length - 6);
+                    if (names.Contains(name) || _children.Any(c => c.Name == name)) continue;
+                    var attrs = (DataObjectDecoratorAttributeBase[])m.Invoke(null, null);
+                    DataObjectBase d = attrs.Any(a => a is EDDMenuValueListAttributeBase) ? new EDDMenuDataObject()
+                        : attrs.Any(a => a is EDDImagePathAttributeBase) ? (DataObjectBase)new EDDImageDataObject() : null;
+                    if (d == null) continue;
+                    d.AddDecorators(attrs);
+                    Adopt(d, name);
+                }
+        }
+
+        private static bool CanCreate(Type t) { return !t.IsAbstract && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null; }
+
+        private void Adopt(DataObjectBase d, string name) { d.Name = name; d.Parent = this; _children.Add(d); }
+
+        /// <summary>Every data object below this container, depth first.</summary>
+        public IEnumerable<DataObjectBase> Descendants()
+        {
+            foreach (DataObjectBase c in _children)
+            {
+                yield return c;
+                if (c is DataObjectContainerBase cc) foreach (DataObjectBase d in cc.Descendants()) yield return d;
+            }
+        }
+
+        /// <summary>The framework objects a path names with <c>^.</c> (DatasetState, UserInformation).</summary>
+        public FrameworkObjectsContainer FrameworkObjects
+        {
+            get { DataObjectContainerBase r = Root; return r._framework ?? (r._framework = new FrameworkObjectsContainer(r is OnlineContainerBase)); }
+        }
+
+        /// <summary>Resolves a path: <c>X</c>, <c>A.B</c>, <c>X[3].Y</c> from here and then from each parent up,
+        /// <c>$.X</c> from the root, <c>^.X</c> among the framework objects.</summary>
+        public override DataObjectBase Find(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return null;
+            if (path.StartsWith("$.")) return Root.FindHere(path.Substring(2));
+            if (path.StartsWith("^.")) return FrameworkObjects.FindHere(path.Substring(2));
+            for (DataObjectContainerBase c = this; c != null; c = c.Parent)
+            {
+                DataObjectBase d = c.FindHere(path);
+                if (d != null) return d;
+            }
+            return null;
+        }
+
+        private DataObjectBase FindHere(string path)
+        {
+            DataObjectBase d = this;
+            foreach (string part in path.Split('.'))
+            {
+                var c = d as DataObjectContainerBase;
+                d = c?._children.FirstOrDefault(x => x.Name == part);   // an array element is named X[3]
+                if (d == null) return null;
+            }
+            return d;
+        }
+
+        /// <summary>Wires the dependencies of the whole tree (arguments resolved from their paths), then runs
+        /// each once. Called by the dataset/session that holds this tree as its root; runs once.</summary>
+        public void Initialize()
+        {
+            if (_initialized) return;
+            _initialized = true;
+            var all = Descendants().ToList();
+            foreach (DataObjectBase d in all)
+                foreach (DependencyAttribute spec in d.DependencySpecs)
+                {
+                    var dep = spec.Create(d, (d.Parent ?? this));
+                    if (dep != null) d.Dependencies.Add(dep);
+                }
+            foreach (DataObjectBase d in all)
+                foreach (DependencyBase dep in d.Dependencies) dep.Calculate();
+        }
+
+        /// <summary>True when the user level that the path names (or the root's LocalUserLevel) reaches <paramref name="level"/>.</summary>
+        public bool UserLevelReached(long level, string path)
+        {
+            if (level <= 0) return true;
+            var current = Find(path ?? "$.Parameters.LocalUserLevel") ?? Find("LocalUserLevel");
+            return current == null || System.Convert.ToInt64(current.ObjectValue) >= level;
+        }
+
+        public override void Dispose() { foreach (DataObjectBase c in _children) c.Dispose(); base.Dispose(); }
+    }
+}

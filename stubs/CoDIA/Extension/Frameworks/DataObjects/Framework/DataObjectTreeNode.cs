@@ -1,0 +1,15 @@
+// Stand-in for the CoDIA framework: a node of a data object tree that finds the objects below it by path.
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    public abstract class DataObjectTreeNode : DataObjectBase, IDataObjectNavigation
+    {
+        protected DataObjectTreeNode(AttributesProvider attributes) : base(attributes) { }
+
+        /// <summary>The data object at <paramref name="path"/> (see DataObjectContainerBase.Find); null when none.</summary>
+        public abstract DataObjectBase Find(string path);
+        public DataObjectBase FindDataObject(string path) { return Find(path); }
+        IAttribute IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
+    }
+}

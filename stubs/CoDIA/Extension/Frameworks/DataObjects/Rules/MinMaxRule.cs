@@ -1,0 +1,21 @@
+// Stand-in for the CoDIA framework: a value must lie within its data object's range (Min..Max); the
+// rule's first argument, when given, is the tolerance.
+using System;
+using System.Globalization;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Rules
+{
+    public class MinMaxRule : ConstraintRuleBase
+    {
+        public override string Check(DataObjectBase target, object value)
+        {
+            if (target.RangeMin == null || value == null) return null;
+            double v = Convert.ToDouble(value), min = Convert.ToDouble(target.RangeMin), max = Convert.ToDouble(target.RangeMax);
+            double tolerance = Arguments != null && Arguments.Length > 0 ? Math.Abs(Convert.ToDouble(Arguments[0])) : 0;
+            if (v >= min - tolerance && v <= max + tolerance) return null;
+            return string.Format(CultureInfo.InvariantCulture, "{0} is out of range {1} .. {2}", value, target.RangeMin, target.RangeMax);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the CoDIA framework: one button of a wizard menu (label, icon, enabled, shown).
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    public class ButtonControl
+    {
+        public ButtonControl(EButtonType type) { Type = type; }
+        public EButtonType Type { get; private set; }
+        /// <summary>What the pressed button stands for: the start button, or the outcome of the step it ends.</summary>
+        public bool Start { get { return Type == EButtonType.Start; } }
+        public bool Success { get; set; }
+        public bool Error { get; set; }
+        public bool IsEnabled { get; private set; } = true;
+        public bool IsShown { get; private set; } = true;
+        public LocalizedString Label { get; private set; }
+        public object Icon { get; private set; }
+
+        public void Enable() { IsEnabled = true; }
+        public void Disable() { IsEnabled = false; }
+        public void Show() { IsShown = true; }
+        public void Hide() { IsShown = false; }
+        public void SetLabel(LocalizedString label) { Label = label; }
+        public void SetIcon(object icon) { Icon = icon; }
+    }
+}

@@ -1,0 +1,57 @@
+// Stand-in for the CoDIA framework: what a dependency's calculation is told and reports back.
+using System;
+using System.Collections.Generic;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    public class CalcInfo
+    {
+        private readonly DependencyBase _dependency;
+        /// <summary>The attributes the calculation said it touched ("Validity", "Handling", ...).</summary>
+        public readonly List<string> CheckedAttributes = new List<string>();
+
+        public CalcInfo(DependencyBase dependency, bool forced = false)
+        {
+            _dependency = dependency;
+            Reason = new CalcReason { ForcedCalculate = forced, ValueChanged = !forced };
+        }
+
+        public CalcReason Reason { get; private set; }
+        /// <summary>True while the data the calculation reads is there (always, in the stand-in).</summary>
+        public bool available = true;
+
+        public class CalcReason
+        {
+            public bool ForcedCalculate { get; internal set; }
+            public bool ValueChanged { get; internal set; }
+        }
+
+        /// <summary>False (and logged) when an argument could not be resolved from its path.</summary>
+        public bool CheckArgument(object argument)
+        {
+            if (argument == null) global::CoDIA.Infrastructure.Logging.Log.Debug(_dependency, "an argument of " + _dependency.DataObject?.Name + " is missing");
+            return argument != null;
+        }
+
+        /// <summary>True while an upload/download runs (never, in the stand-in: the host runs none).</summary>
+        public bool IsUpOrDownloadActive { get { return false; } }
+        /// <summary>Automatic reading of parameters during a wizard (the stand-in reads only on request).</summary>
+        public void SuspendAutomaticParameterRefresh() { }
+        public void ResumeAutomaticParameterRefresh() { }
+
+        public void CheckAttribute(object dataObject, object attribute) { CheckedAttributes.Add(attribute.ToString()); }
+
+        /// <summary>True when the data object belongs to an online model or session.</summary>
+        public bool IsParameterOnline(object dataObject)
+        {
+            return (dataObject as DataObjectBase)?.Root is OnlineContainerBase;
+        }
+
+        /// <summary>Reads the argument from the device first when the model is online and connected.</summary>
+        public void RequireArgumentRefresh(object argument) { RefreshParameter(argument); }
+
+        public void RefreshParameter(object dataObject) { (dataObject as DataObjectBase)?.RefreshDesired(); }
+
+    }
+}

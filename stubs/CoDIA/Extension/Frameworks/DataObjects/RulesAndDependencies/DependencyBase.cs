@@ -1,0 +1,62 @@
+// Stand-in for the CoDIA framework: a dependency computes its data object's attributes (or value)
+// from its arguments; it runs after the build and again whenever an argument's value changes.
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    public abstract class DependencyBase : IDisposable
+    {
+        private bool _running;
+        private bool _forced = true;
+        protected object[] _arguments = new object[0];
+
+        public DataObjectBase DataObject { get; internal set; }
+        public object[] Arguments { get { return _arguments; } }
+        /// <summary>The paths the arguments were resolved from.</summary>
+        public string[] ArgumentPaths { get; internal set; }
+
+        internal void Bind(DataObjectBase dataObject, object[] arguments) { DataObject = dataObject; _arguments = arguments; }
+
+        /// <summary>Subscribes to every argument; a dependency that overrides it subscribes itself.</summary>
+        public virtual void Init()
+        {
+            foreach (object a in _arguments) (a as DataObjectBase)?.AddUsingSubscriber(this);
+        }
+
+        public virtual void ChangedIndication(object sender, IPublishingReasons reason, object argument)
+        {
+            if (reason.ValueChanged) Calculate();
+        }
+
+        /// <summary>Runs <see cref="DoCalculate"/> once (not again while it runs); an exception (e.g. a missing argument) ends the run and is logged.
+        /// The first run, after the build, is a forced calculation (no argument changed).</summary>
+        public virtual void Calculate()
+        {
+            if (_running) return;
+            _running = true;
+            try
+            {
+                PerformDbCChecks();
+                DoCalculate(new CalcInfo(this, _forced));
+            }
+            catch (Exception e) { Log.Error(this, GetType().Name + " on " + DataObject?.Name + ": " + e.Message); }
+            finally { _running = false; _forced = false; }
+        }
+
+        public abstract void DoCalculate(CalcInfo calcInfo);
+
+        /// <summary>True while an upload/download (restore) runs: never, in the stand-in.</summary>
+        protected bool IsUpOrDownloadActive() { return false; }
+        protected bool IsRestoreActive() { return false; }
+        public virtual void PerformDbCChecks() { }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            foreach (object a in _arguments) (a as DataObjectBase)?.RemoveUsingSubscriber(this);
+        }
+        public void Dispose() { Dispose(true); }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the CoDIA framework: the parameters to read again after a value is written (not done by the stand-in).
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    public class RefreshParametersAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public RefreshParametersAttribute(params string[] paths) { Paths = paths; }
+        public string[] Paths { get; private set; }
+    }
+}

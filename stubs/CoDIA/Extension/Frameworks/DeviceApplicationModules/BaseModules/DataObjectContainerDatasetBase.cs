@@ -1,0 +1,19 @@
+// Stand-in for the CoDIA framework: the dataset a host creates from a device model's [Dataset] class:
+// it holds the model's root container and wires the model's dependencies.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
+{
+    public class DataObjectContainerDatasetBase
+    {
+        public DataObjectContainerDatasetBase(DataObjectContainerBase model, DatasetFormat format)
+        {
+            Model = model;
+            Format = format;
+            model.Initialize();
+        }
+
+        public DataObjectContainerBase Model { get; private set; }
+        public DatasetFormat Format { get; private set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the image an EDD image shows.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantEDDImagePathAttribute : EDDImagePathAttributeBase
+    {
+        public ConstantEDDImagePathAttribute(string resource, string path) : base(resource, path) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: the access of an EDD menu.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantEDDMenuAccessAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess access) { Access = access; }
+        public global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess Access { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) m.Access = Access; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the CoDIA framework: the style of an EDD menu.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantEDDMenuStyleAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle style) { Style = style; }
+        public ConstantEDDMenuStyleAttribute(string customStyle) { CustomStyle = customStyle; }
+        public global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle Style { get; private set; }
+        public string CustomStyle { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) { m.Style = Style; m.CustomStyle = CustomStyle; } }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the provider of an EDD menu's items.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantEDDMenuValueListAttribute : EDDMenuValueListAttributeBase
+    {
+        public ConstantEDDMenuValueListAttribute(global::System.Type provider) : base(provider) { }
+    }
+}

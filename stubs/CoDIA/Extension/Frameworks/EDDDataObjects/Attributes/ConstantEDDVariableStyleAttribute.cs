@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the style of an EDD variable (not used by the stand-in).
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantEDDVariableStyleAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDVariableStyleAttribute(string style) { }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the CoDIA framework: the provider of an EDD menu's items, whose validity dependencies may change.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class DynamicEDDMenuValueListAttribute : EDDMenuValueListAttributeBase
+    {
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider) : base(provider) { }
+        public DynamicEDDMenuValueListAttribute(string container, global::System.Type provider) : base(provider) { }
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool[] validity, bool[] printability = null) : base(provider) { Validity = validity; Printability = printability; }
+        public bool[] Validity { get; private set; }
+        public bool[] Printability { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        {
+            base.Apply(target);
+            for (int i = 0; Validity != null && i < Validity.Length; i++) target.SetItemValidity(i, Validity[i]);
+            for (int i = 0; Printability != null && i < Printability.Length; i++) target.SetItemPrintability(i, Printability[i]);
+        }
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool validity) : base(provider) { }
+    }
+}

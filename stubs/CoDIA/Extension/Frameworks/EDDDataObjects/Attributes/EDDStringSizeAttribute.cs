@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: the largest length of a text value.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class EDDStringSizeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public EDDStringSizeAttribute(int size) { Size = size; }
+        public int Size { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Size = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize(Size); }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the CoDIA framework: the user level needed for a data object or menu to be valid, and where the current level is read.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class UserLevelValidityAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
+        public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level) : this((long)level) { }
+        public long Level { get; private set; }
+        public string Path { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an EDD 16-bit enumerated variable.
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDEnumerated16DataObject : U16DataObject, IEDDDataObject
+    {
+        public EDDEnumerated16DataObject() { }
+        public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an EDD 32-bit enumerated variable.
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDEnumerated32DataObject : U32DataObject, IEDDDataObject
+    {
+        public EDDEnumerated32DataObject() { }
+        public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an EDD float variable.
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDFloatDataObject : FloatDataObject, IEDDDataObject
+    {
+        public EDDFloatDataObject() { }
+        public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for the CoDIA framework: an EDD menu: its items come from the provider its value-list
+// attribute names; dependencies set each item's validity and printability; the menu itself is valid
+// when the current user level reaches its UserLevelValidity.
+using System;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDMenuDataObject : DataObjectBase, IEDDDataObject
+    {
+        private MenuListItem[] _items;
+
+        public EDDMenuDataObject() { }
+        public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { }
+
+        public Type ItemsProvider { get; set; }
+        public EnumMenuStyle Style { get; set; }
+        public string CustomStyle { get; set; }
+        public EnumMenuMethodAccess Access { get; set; }
+        public bool IsEntryRoot { get; set; }
+
+        public MenuListItem[] Items
+        {
+            get
+            {
+                if (_items == null && ItemsProvider != null)
+                    _items = ((IEDDMenuItemsListProvider)Activator.CreateInstance(ItemsProvider, true)).GetList();
+                return _items ?? new MenuListItem[0];
+            }
+        }
+
+    }
+}

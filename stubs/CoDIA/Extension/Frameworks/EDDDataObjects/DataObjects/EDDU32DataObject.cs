@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an EDD unsigned 32-bit variable.
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDU32DataObject : U32DataObject, IEDDDataObject
+    {
+        public EDDU32DataObject() { }
+        public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { }
+    }
+}

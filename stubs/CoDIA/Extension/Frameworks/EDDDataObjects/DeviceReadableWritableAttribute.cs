@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: whether the device lets a variable be read and written.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+    public class DeviceReadableWritableAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable) { Readable = deviceReadable; Writable = deviceWritable; }
+        public bool Readable { get; private set; }
+        public bool Writable { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.IsDeviceReadable = Readable; target.IsDeviceWritable = Writable; }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the CoDIA framework: what a navigation finds by path (every data object is one).
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    public interface IAttribute { }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: finds a data object of a tree by its path.
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    public interface IDataObjectNavigation
+    {
+        IAttribute FindDataObject(string path);
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: why a data object tells its subscribers it changed.
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    public interface IPublishingReasons
+    {
+        bool ValueChanged { get; }
+    }
+}

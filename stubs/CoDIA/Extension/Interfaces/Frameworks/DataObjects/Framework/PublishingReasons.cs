@@ -1,0 +1,9 @@
+// Stand-in for the CoDIA framework: the reasons a data object publishes a change.
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    public class PublishingReasons : IPublishingReasons
+    {
+        public static readonly PublishingReasons ValueChangedReason = new PublishingReasons { ValueChanged = true };
+        public bool ValueChanged { get; private set; }
+    }
+}

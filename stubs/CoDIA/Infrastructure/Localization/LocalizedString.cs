@@ -1,0 +1,20 @@
+// Stand-in for the CoDIA framework: a text looked up by resource key; the stand-in gives the default text.
+namespace CoDIA.Infrastructure.Localization
+{
+    public class LocalizedString
+    {
+        public string ResourceBase { get; private set; }
+        public string Key { get; private set; }
+        public string DefaultText { get; private set; }
+        public string Description { get; private set; }
+
+        public LocalizedString(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] arguments)
+        {
+            ResourceBase = resourceBase; Key = key; Description = description;
+            DefaultText = arguments != null && arguments.Length > 0 ? string.Format(defaultText, arguments) : defaultText;
+        }
+        public LocalizedString(string text) : this(null, null, null, text, null) { }
+
+        public override string ToString() { return DefaultText; }
+    }
+}

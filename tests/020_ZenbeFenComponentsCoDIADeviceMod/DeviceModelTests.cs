@@ -1,0 +1,89 @@
+// Part 020 (HART device model HA_11_11CC_0201_velleLia): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in), then the branches
+// of the stand-in's wiring that the jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel020
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("020"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var r0 = P("ST2_PolyNickelCopperR0_1");
+            Assert.Equal("Polynomial coeff. R0 = 100 Ohm [1..20000] at HART 196/8, HART 171/6424",
+                r0.Label + " = " + r0.ValueText + " " + r0.Unit + " [" + r0.RangeMin + ".." + r0.RangeMax + "] at " + r0.ReadAddress + ", " + r0.WriteAddress);
+            Assert.Equal("Internal measurement (1)", P("ST2_RjType_1").ValueText);
+            Assert.Equal(1, P("LocalUserLevel").ObjectValue);   // UserLevelRule: every STD_UserLevel_1 item gives level 1
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.False(P("ST2_RjType_1").IsVisible);
+            P("ST2_SensorType_1").SetObjectValue("131");
+            Assert.True(P("ST2_RjType_1").IsVisible);
+            Assert.Equal(1820f, P("ST2_SensorUpperLimit_1").ObjectValue);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("ST2_PolyNickelCopperR0_1").SetObjectValue("50000"));
+            Assert.Contains("out of range 1 .. 20000", e.Message);
+            Assert.Equal(100f, P("ST2_PolyNickelCopperR0_1").ObjectValue);
+        }
+
+        [Fact]
+        public void Menus_FromTheRootMenuDown_WithItemValidity()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            var sensor2 = Menu("Offline_Sensor2_1127569851_1828870972_1");
+            Assert.False(sensor2.IsItemValid(1));
+            P("ST2_SensorType_1").SetObjectValue("131");
+            Assert.True(sensor2.IsItemValid(1));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheHartAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.True(Menu("Online_Setup_1121424190_0_1").IsValid);
+            Assert.False(Menu("Online_SILVerifySensorConnection2_1750593817_134680541_1").IsValid);   // user level 5 (service) > 1
+            DeviceModelCommands.Device.Values["HART 174/15"] = (byte)3;
+            DeviceModelCommands.Read("ST2_RjType_1");
+            Assert.Equal("Fixed Value (3)", P("ST2_RjType_1").ValueText);
+            DeviceModelCommands.Write("ST2_PolyNickelCopperR0_1", "120");
+            Assert.Equal(new object[] { 120f, 120f }, new[] { DeviceModelCommands.Device.Values["HART 171/6424"], DeviceModelCommands.Device.Values["HART 196/8"] });
+            DeviceModelCommands.Write("ST2_PolyNickelCopperR0_1", "50000");
+            Assert.Equal(120f, DeviceModelCommands.Device.Values["HART 171/6424"]);
+        }
+
+        [Fact]
+        public void Paths_NameArrayElementsAndFrameworkObjects()
+        {
+            var model = DeviceModelCommands.Model;
+            Assert.IsType<EDDStringOctetDataObject>(model.Find("$.Parameters.HO_deviceID3Byte_1[2].HO_deviceID3Byte_1"));
+            Assert.Null(model.Find("Parameters.HO_deviceID3Byte_1[3].HO_deviceID3Byte_1"));
+            // UserLevelRule's second argument is the frame's user level, a framework object (^.UserInformation.UserLevel.Id).
+            Assert.Same(model.FrameworkObjects.Find("UserInformation.UserLevel.Id"), P("LocalUserLevel").Dependencies.Single().Arguments[1]);
+        }
+
+        [Fact]
+        public void Dependency_RunsAgainEachTimeItsArgumentChanges()
+        {
+            P("ST2_SensorType_1").SetObjectValue("131");
+            P("ST2_SensorType_1").SetObjectValue("251");   // no sensor: not a thermocouple
+            Assert.False(P("ST2_RjType_1").IsVisible);
+            P("ST2_SensorType_1").SetObjectValue("131");
+            Assert.True(P("ST2_RjType_1").IsVisible);
+        }
+    }
+}
