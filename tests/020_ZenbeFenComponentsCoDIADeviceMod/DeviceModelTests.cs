@@ -64,6 +64,12 @@ namespace Tests.DeviceModel020
             Assert.Equal(new object[] { 120f, 120f }, new[] { DeviceModelCommands.Device.Values["HART 171/6424"], DeviceModelCommands.Device.Values["HART 196/8"] });
             DeviceModelCommands.Write("ST2_PolyNickelCopperR0_1", "50000");
             Assert.Equal(120f, DeviceModelCommands.Device.Values["HART 171/6424"]);
+            // A value set in the session goes to the device; once the device reports a write lock, its dependency refuses it.
+            P("ST2_SensorType_1").SetObjectValue("131");
+            Assert.Equal((byte)131, DeviceModelCommands.Device.Values[P("ST2_SensorType_1").WriteAddress]);
+            DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)0x100;
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.Throws<ConstraintViolationException>(() => DeviceModelCommands.Online.Write(P("ST2_PolyNickelCopperR0_1"), "130"));
         }
 
         [Fact]

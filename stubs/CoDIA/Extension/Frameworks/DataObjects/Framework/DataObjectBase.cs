@@ -132,7 +132,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public virtual void ApplyRange(object min, object max) { }
         protected virtual void StoreValue(object value) { throw new InvalidOperationException(Name + " holds no value"); }
 
-        /// <summary>Checks the rules, stores the value and tells the subscribed dependencies when it changed.</summary>
+        /// <summary>Checks the rules, writes the value to the device when the object belongs to an open online
+        /// session, stores it and tells the subscribed dependencies when it changed.</summary>
         public void SetObjectValue(object value)
         {
             value = Convert(value);
@@ -141,6 +142,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 string refusal = rule.Check(this, value);
                 if (refusal != null) throw new ConstraintViolationException(Name + ": " + refusal);
             }
+            (Root as OnlineContainerBase)?.WriteThrough(this, value);
             SetValueUnchecked(value);
         }
 

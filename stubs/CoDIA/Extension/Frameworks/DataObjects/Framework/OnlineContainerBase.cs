@@ -1,6 +1,7 @@
 // Stand-in for the CoDIA framework: what every online model/session shares, whatever the protocol:
 // it reads and writes its data objects at their communication addresses through a device channel.
 using System;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
@@ -24,15 +25,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return d.ObjectValue;
         }
 
-        /// <summary>Checks the value against the rules, writes it at the write address, then holds it.</summary>
+        /// <summary>Sets a device variable: the value passes the rules, goes to the device at the write address and is then held.</summary>
         public void Write(DataObjectBase d, object value)
         {
             if (Device == null) throw new InvalidOperationException("the online session is not open");
-            if (d.WriteAddress == null || !d.IsDeviceWritable) throw new InvalidOperationException(d.Name + " is not writable to the device");
-            object old = d.ObjectValue;
+            if (d.WriteAddress == null) throw new InvalidOperationException(d.Name + " has no address to write at");
             d.SetObjectValue(value);
-            try { Device.Write(d.WriteAddress, d.ObjectValue); }
-            catch { d.SetValueUnchecked(old); throw; }
+        }
+
+        /// <summary>A value set on a device variable of an open session (by the user or a value dependency)
+        /// goes to the device first; a variable the device does not let write is refused.</summary>
+        internal void WriteThrough(DataObjectBase d, object value)
+        {
+            if (Device == null || d.WriteAddress == null) return;
+            if (!d.IsDeviceWritable) throw new ConstraintViolationException(d.Name + ": the device does not let it be written now");
+            Device.Write(d.WriteAddress, value);
         }
     }
 }
