@@ -25,13 +25,16 @@ namespace CoDIA.Infrastructure.Localization { }
 namespace CoDIA.Infrastructure.Logging { }
 namespace CoDIA.Infrastructure.RequestIdentifiers { }
 namespace CoDIA.Infrastructure.StateMachine { }
+namespace CoDIA.Services { }
 namespace CoDIA.Services.AbstractService { }
+namespace CoDIA.Services.Application { }
 namespace CoDIA.Services.Application.DataAccess { }
 namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService { }
 namespace CoDIA.Services.Application.DataAccess.DataAccessService { }
 namespace CoDIA.Services.Application.Operation { }
 namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService { }
 namespace CoDIA.Services.Application.UserInteraction.MessagingService { }
+namespace CoDIA.Services.Application.WindowManager { }
 namespace CoDIA.Services.Implementation { }
 namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService { }
 namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService { }
@@ -42,6 +45,8 @@ namespace Sanford.StateMachineToolkit { }
 namespace System { }
 namespace System.Collections { }
 namespace System.Collections.Generic { }
+namespace System.IO { }
+namespace System.Linq { }
 namespace System.Resources { }
 namespace System.Runtime.CompilerServices { }
 namespace System.Text { }

@@ -75,7 +75,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
         public void Sequence_StartObserveConnectionState(CoDIAAsync.SequenceContext context)
         {
-            new CoDIAAsync.Implementation.SequenceFunction(Sequence_StartObserveConnectionState_Proxy).RunSequence(context);
+            context = context ?? new CoDIAAsync.SequenceContext();
+            context.ContextInformation.SequenceFunction = new CoDIAAsync.Implementation.SequenceFunction(Sequence_StartObserveConnectionState_Proxy);
+            CoDIAAsync.CoRoutine.ExecuteSequence(context);
         }
 
         [CoDIAAsync.Implementation.SequenceImplementationFound]
@@ -163,7 +165,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
         public void Sequence_StopObserveConnectionState(CoDIAAsync.SequenceContext context)
         {
-			new CoDIAAsync.Implementation.SequenceFunction(Sequence_StopObserveConnectionState_Proxy).RunSequence(context);
+			context = context ?? new CoDIAAsync.SequenceContext();
+			context.ContextInformation.SequenceFunction = new CoDIAAsync.Implementation.SequenceFunction(Sequence_StopObserveConnectionState_Proxy);
+			CoDIAAsync.CoRoutine.ExecuteSequence(context);
         }
 
 		[CoDIAAsync.Implementation.SequenceImplementationFound(CoDIAAsync.SequenceSynchronizationType.NotSynchronized)]

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
         #region ------------------------   M E T H O D S   ---------------------
 
-        abstract public void ParseInformation(int clientReference, DataAccessService.ReadResponseData readResponseData);
+        abstract public void ParseInformation(int clientReference, CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData readResponseData);
 
         #endregion        // ------  E N D  OF  M E T H O D S  -----------------------
 

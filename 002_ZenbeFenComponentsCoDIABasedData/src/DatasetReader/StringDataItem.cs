@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
         #region IDataItemInformation Members
 
-        public override void ParseInformation(int clientReference, DataAccessService.ReadResponseData readResponseData)
+        public override void ParseInformation(int clientReference, CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData readResponseData)
         {
             // Never valid, since this item never requests data.
             DbC.Fail(this, "ParseInformation is not used for StringDataItem");

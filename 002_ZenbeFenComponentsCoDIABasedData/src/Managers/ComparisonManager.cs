@@ -282,6 +282,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                 // send error response
                 _Client.InvokeFunctionResponse(signalContainer.SignalIdentifier, new InvalidComparisonParametersException(exception), _CurrentComparisonHandle);
 
+                // no comparison runs: the state machine leaves Busy at once
+                _ModuleMainPort.MainStateMachine.SendAndExecuteSignal(new SignalContainer(signalContainer.SignalIdentifier, signalContainer.Sender, StateMachine.StateMachineSignals.Signals.SequenceSignals.ComparisonCompleted, exception));
                 return;
             }
 

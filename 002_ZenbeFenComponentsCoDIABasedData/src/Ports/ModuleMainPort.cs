@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports
             // without connection-state updates.
             _MainStateMachine.SendAndExecuteSignal(
                 new SignalContainer(CoRoutine.UndefinedRequestIdentifier, null,
-                StateMachineSignals.Signals.Module.InitializationCompleted, new object[] { }));
+                StateMachine.StateMachineSignals.Signals.Module.InitializationCompleted, new object[] { }));
 
             //? the call is always successful
             StatemachineContribution.ModuleActivateResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success);
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports
 
             _MainStateMachine.SendAndExecuteSignal(
                 new SignalContainer(CoRoutine.UndefinedRequestIdentifier, null,
-                StateMachineSignals.Signals.Module.PrepareToShutdown, new object[] { }));
+                StateMachine.StateMachineSignals.Signals.Module.PrepareToShutdown, new object[] { }));
         }
 
         protected override void Dispose(bool disposing)

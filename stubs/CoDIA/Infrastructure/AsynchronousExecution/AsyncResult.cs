@@ -15,5 +15,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public object[] ResponseParameters { get; private set; }
 
         public bool IsSuccessful() { return ResponseCode == CoDIAException.Success; }
+
+        /// <summary>The response parameters as one object (the array a sequence handed to SetSequenceResult).</summary>
+        public object ToObject() { return ResponseParameters; }
     }
 }

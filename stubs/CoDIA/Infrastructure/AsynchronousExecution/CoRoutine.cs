@@ -16,6 +16,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
         private static int _lastRequestIdentifier;
         private static readonly Dictionary<int, SequenceContext> _running = new Dictionary<int, SequenceContext>();
+        private static readonly Queue<Action> _pending = new Queue<Action>();
 
         /// <summary>A new request identifier, unique in this process (sequences and hosts take theirs here).</summary>
         public static int NewRequestIdentifier() { return Interlocked.Increment(ref _lastRequestIdentifier); }
@@ -24,9 +25,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         {
             context.SequenceParameters = parameters;
             context.ExecutionPosition = 0;
-            lock (_running) _running[context.RequestIdentifier] = context;
+            Register(context);
             Run(context);
         }
+
+        internal static void Register(SequenceContext context) { lock (_running) _running[context.RequestIdentifier] = context; }
 
         /// <summary>The response to request <paramref name="requestIdentifier"/>: an AsyncResult, or a CoDIAException.</summary>
         public static void ContinueSequence(int requestIdentifier, object result)
@@ -50,9 +53,39 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 throw;
             }
             if (context.Waiting) return;
+            if (context.ExecutionState == SequenceContext.SequenceExecutionState.Initializing)
+            {
+                // A body that only initialized in this step runs on at the next position.
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionPosition++;
+                Run(context);
+                return;
+            }
             Finish(context);
+            // A sequence that set no result of its own hands on the last response it received.
             if (context.Parent != null)
-                context.Parent.Deliver(context.SequenceResult ?? new AsyncResult(CoDIAException.Success));
+                context.Parent.Deliver(context.SequenceResult ?? context.ExecutionResult.Result ?? new AsyncResult(CoDIAException.Success));
+        }
+
+        /// <summary>Queues an answer a server gives later (as a device or a dialog would); RunPending delivers it.</summary>
+        public static void Post(Action answer) { lock (_pending) _pending.Enqueue(answer); }
+
+        /// <summary>Delivers posted answers (and those they cause) until none is left, or only one; false if none was pending.</summary>
+        public static bool RunPending(bool onlyOne = false)
+        {
+            bool any = false;
+            while (true)
+            {
+                Action answer;
+                lock (_pending)
+                {
+                    if (_pending.Count == 0) return any;
+                    answer = _pending.Dequeue();
+                }
+                answer();
+                any = true;
+                if (onlyOne) return true;
+            }
         }
 
         private static void Finish(SequenceContext context)

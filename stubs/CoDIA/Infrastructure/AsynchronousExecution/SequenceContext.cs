@@ -8,7 +8,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 {
     public class SequenceContext : IDisposable
     {
-        public enum SequenceExecutionState { NotStarted, Running, Finished, ExecutingSynchronous }
+        public enum SequenceExecutionState { NotStarted, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;
@@ -18,7 +18,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         {
             RequestIdentifier = CoRoutine.NewRequestIdentifier();
             ExecutionPosition = -1;
+            // known at once, so that the answers to a body called directly reach it too
+            CoRoutine.Register(this);
         }
+
+        /// <summary>A context for a sub-sequence of <paramref name="parent"/> (as NewChild).</summary>
+        public SequenceContext(SequenceContext parent) : this() { Parent = parent; }
 
         /// <summary>-1 before the start, 0 on the first run, then the position given to WaitForResponse.</summary>
         public int ExecutionPosition { get; internal set; }
@@ -48,6 +53,13 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public bool WaitForResponse(int position)
         {
             ExecutionPosition = position;
+            if (Direct)
+            {
+                // A body called directly (not run by CoRoutine) cannot be resumed: it waits synchronously,
+                // delivering posted answers until its own has come (a failure if none comes).
+                while (_arrived == null && CoRoutine.RunPending(true)) { }
+                if (_arrived == null) _arrived = new AsyncResult(new CoDIAException("No response arrived for request " + RequestIdentifier));
+            }
             if (_arrived == null)
                 return Waiting = true;
             ExecutionResult.Result = _arrived;
@@ -60,8 +72,18 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
         public void SetSequenceResult(CoDIAException responseCode, params object[] parameters)
         {
-            SequenceResult = new AsyncResult(responseCode, parameters);
+            SetSequenceResult(new AsyncResult(responseCode, parameters));
         }
+
+        /// <summary>Sets the outcome; a body called directly hands it to its parent at once (CoRoutine does so for the others when they finish).</summary>
+        public void SetSequenceResult(AsyncResult result)
+        {
+            SequenceResult = result;
+            if (Direct && Parent != null) Parent.Deliver(result);
+        }
+
+        /// <summary>True for a context whose body is called directly instead of being run by CoRoutine.</summary>
+        internal bool Direct { get { return ContextInformation.SequenceFunction == null; } }
 
         /// <summary>Takes a response: resumes the body if it waits, else keeps it for WaitForResponse.</summary>
         internal void Deliver(AsyncResult result)

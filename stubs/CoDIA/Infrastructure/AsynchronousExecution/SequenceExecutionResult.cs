@@ -4,5 +4,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     public class SequenceExecutionResult
     {
         public AsyncResult Result { get; internal set; }
+
+        public bool IsSuccessful() { return Result != null && Result.IsSuccessful(); }
     }
 }

@@ -16,6 +16,33 @@ namespace CoDIA.Infrastructure.DesignByContract
             if (parameter == null) Fail(source, "Precondition failed: parameter must not be null");
         }
 
+        public static void RequireParameterNotNull(object source, object parameter, string message)
+        {
+            if (parameter == null) Fail(source, "Precondition failed: " + message);
+        }
+
+        /// <summary>Called with the members only (no source), or with the source and the members.</summary>
+        public static void RequireMemberNotNull(object member)
+        {
+            if (member == null) Fail(null, "Precondition failed: member must not be null");
+        }
+
+        public static void RequireMemberNotNull(object source, params object[] members)
+        {
+            foreach (object member in members)
+                if (member == null) Fail(source, "Precondition failed: member must not be null");
+        }
+
+        public static void RequireNotDisposed(object source, bool disposed)
+        {
+            if (disposed) Fail(source, "Precondition failed: object is disposed");
+        }
+
+        public static void Ensure(object source, bool condition, string message)
+        {
+            if (!condition) Fail(source, "Postcondition failed: " + message);
+        }
+
         public static void Assert(object source, bool condition, string message)
         {
             if (!condition) Fail(source, "Assertion failed: " + message);

@@ -11,6 +11,9 @@ namespace CoDIA.Infrastructure.Exceptions
 
         public CoDIAException(string message) : base(message) { }
         public CoDIAException(string message, Exception innerException) : base(message, innerException) { }
+        public CoDIAException(ExceptionClassification classification, string message) : base(message) { Classification = classification; }
+
+        public ExceptionClassification Classification { get; private set; }
 
         public bool IsSuccess() { return this == Success; }
     }

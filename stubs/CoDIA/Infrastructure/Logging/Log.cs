@@ -12,6 +12,11 @@ namespace CoDIA.Infrastructure.Logging
         public static void Error(object source, string message) { Write("ERROR", source, message); }
         public static void Error(object source, string message, object detail) { Write("ERROR", source, message + ": " + detail); }
         public static void Critical(object source, string message) { Write("CRITICAL", source, message); }
+        public static void Fatal(object source, string message) { Write("FATAL", source, message); }
+        public static void Warn(object source, string message) { Write("WARN", source, message); }
+        public static void Notice(object source, string message) { Write("NOTICE", source, message); }
+        public static void Info(object source, string message) { Write("INFO", source, message); }
+        public static void Trace(object source, string message) { Write("TRACE", source, message); }
 
         internal static void Write(string level, object source, string message)
         {

@@ -4,5 +4,6 @@ namespace CoDIA.Infrastructure.Logging
     public static class LogTrace
     {
         public static readonly TraceChannel Communication = new TraceChannel("Communication");
+        public static readonly TraceChannel Method = new TraceChannel("Method");
     }
 }

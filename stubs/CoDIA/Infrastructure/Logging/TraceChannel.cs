@@ -10,6 +10,7 @@ namespace CoDIA.Infrastructure.Logging
 
         public TraceChannel(string name) { _name = name; }
 
+        public void Enter(object source) { Write(source, "enter", null); }
         public void Enter(object source, string method, params object[] arguments) { Write(source, "enter " + method, arguments); }
         public void Call(object source, string method, params object[] arguments) { Write(source, "call " + method, arguments); }
         public void TerminateNormally(object source, string method) { Write(source, "leave " + method, null); }

@@ -4,5 +4,9 @@ using System;
 namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation
 {
     [AttributeUsage(AttributeTargets.Method)]
-    public class SequenceImplementationFoundAttribute : Attribute { }
+    public class SequenceImplementationFoundAttribute : Attribute
+    {
+        public SequenceImplementationFoundAttribute() { }
+        public SequenceImplementationFoundAttribute(SequenceSynchronizationType synchronization) { }
+    }
 }

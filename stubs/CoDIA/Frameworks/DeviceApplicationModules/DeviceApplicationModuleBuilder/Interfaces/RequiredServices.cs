@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.AbstractService;
 
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces
 {
@@ -12,10 +13,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         public void Add(string portAliasName, Type service, object server) { _servers[portAliasName + "/" + service.FullName] = server; }
 
         /// <summary>The server given for the alias and service; null for a missing optional one.</summary>
-        public object GetService(string portAliasName, Type service, bool optional)
+        public IAbstractServer GetService(string portAliasName, Type service, bool optional = false)
         {
             object server;
-            if (_servers.TryGetValue(portAliasName + "/" + service.FullName, out server) || optional) return server;
+            if (_servers.TryGetValue(portAliasName + "/" + service.FullName, out server) || optional) return server as IAbstractServer;
             throw new CoDIAException("Required service " + service.Name + " of " + portAliasName + " is not available");
         }
     }
