@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
     public class CommandWorkaroundDataObject : EDDStringASCIIDataObject
     {
         
-        public CommandWorkaroundDataObject(DataObjectBase.AttributesProvider myAttributes) : 
+        public CommandWorkaroundDataObject(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider myAttributes) : 
                 base(myAttributes)
         {
         }
