@@ -50,8 +50,7 @@ namespace Host
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] data)
         {
             foreach (WriteRequestData d in data) Find(d.Reference.ToString()).SetObjectValue(d.Value.BoxedValue);
-            DataAccessClient client = Client;
-            CoRoutine.Post(() => client.ReadDataObjectsResponse(requestId, CoDIAException.Success, null));
+            CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new AsyncResult(CoDIAException.Success)));
         }
 
         public void SubscribeRequest(int requestId, DataReference[] data) { SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, ++_subscriptions); }

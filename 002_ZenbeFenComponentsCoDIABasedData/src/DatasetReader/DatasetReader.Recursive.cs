@@ -108,7 +108,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                             }
                             // Reads the fields of the new items in rounds until all are ready; it
                             // runs to its end before it returns.
-                            Sequence_GetDataItemsAdditionalInformation(new SequenceContext(), (DataItemInformation[])created.ToArray(typeof(DataItemInformation)));
+                            using (SequenceContext fieldsContext = new SequenceContext())
+                            {
+                                Sequence_GetDataItemsAdditionalInformation(fieldsContext, (DataItemInformation[])created.ToArray(typeof(DataItemInformation)));
+                            }
                             _ActuallyReadDatasetItemsCount += created.Count;
                             raiseProgressChangedEvent();
                             k = 0;

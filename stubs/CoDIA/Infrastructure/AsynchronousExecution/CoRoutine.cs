@@ -30,6 +30,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         }
 
         internal static void Register(SequenceContext context) { lock (_running) _running[context.RequestIdentifier] = context; }
+        internal static void Unregister(SequenceContext context) { lock (_running) _running.Remove(context.RequestIdentifier); }
 
         /// <summary>The response to request <paramref name="requestIdentifier"/>: an AsyncResult, or a CoDIAException.</summary>
         public static void ContinueSequence(int requestIdentifier, object result)

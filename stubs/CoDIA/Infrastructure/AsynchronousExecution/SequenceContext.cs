@@ -99,6 +99,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         }
 
         public bool IsDisposed() { return _disposed; }
-        public void Dispose() { _disposed = true; }
+        public void Dispose() { _disposed = true; CoRoutine.Unregister(this); }
     }
 }
