@@ -1,12 +1,14 @@
 // Host stand-in: the commands for part 002 (dataset comparison module). It joins the part as a host would:
-// starts ModuleMainPort with data access servers over the loaded device model (DataAccessServer: online session
-// and offline dataset) and itself as messaging server, activates the module, takes the comparison service from
+// starts ModuleMainPort with data access servers over the loaded device model (DataAccessServer: online session,
+// also as block data port, and offline dataset) and itself as messaging server, activates the module, takes the comparison service from
 // FunctionExecutionPort with itself as client, and prints the answers, the progress and the comparison tree.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
+using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -81,11 +83,14 @@ namespace Host
             services.Add("DM_OfflineDataAccessPort", typeof(IDataAccessServer), offline);
             services.Add("DM_OfflineDataAccessPort", typeof(IBaseSubscriptionServer), offline);
             services.Add("MessagingPort", typeof(IMessagingServer), this);
+            services.Add("ParameterBlockDataTransferPort", typeof(IParameterBlockDataTransferServer), online);
             MainPort.Start(services);
             online.Client = (DataAccessClient)MainPort.GetServiceClient("DM_OnlineDataAccessPort", typeof(IDataAccessServer));
             online.SubscriptionClient = (BaseSubscriptionClient)MainPort.GetServiceClient("DM_OnlineDataAccessPort", typeof(IBaseSubscriptionServer));
             offline.Client = (DataAccessClient)MainPort.GetServiceClient("DM_OfflineDataAccessPort", typeof(IDataAccessServer));
             offline.SubscriptionClient = (BaseSubscriptionClient)MainPort.GetServiceClient("DM_OfflineDataAccessPort", typeof(IBaseSubscriptionServer));
+            online.Trace = Print;
+            online.BlockDataClient = (ParameterBlockDataTransferClient)MainPort.GetServiceClient("ParameterBlockDataTransferPort", typeof(IParameterBlockDataTransferServer));
             _messagingClient = (MessagingClient)MainPort.GetServiceClient("MessagingPort", typeof(IMessagingServer));
             MainPort.StatemachineContribution.ModuleActivated += (id, code) => Print("activated: " + code.Message);
             MainPort.StatemachineContribution.ModuleDeactivated += (id, code) => Print("deactivated: " + code.Message);

@@ -3,13 +3,17 @@
 // are read from its device). A reference names a menu or
 // a parameter ("Parameters.PV", "$." from the root, the read gives an EDD menu or variable) or one of its fields
 // ("Parameters.PV.Label", .Unit, .Value, .Flags, .Validity, .Items, .Style, .EDDEnumerationlist, .DISPLAY_FORMAT,
-// .SCALING_FACTOR). Answers are posted (CoRoutine.Post) as a device's would come; subscriptions are answered at once.
+// .SCALING_FACTOR), also in one block over its block data port. Answers are posted (CoRoutine.Post) as a device's
+// would come; subscriptions are answered at once.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
+using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.AsynchronousExecution;
@@ -23,7 +27,7 @@ using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessSer
 
 namespace Host
 {
-    public class DataAccessServer : IDataAccessServer, IBaseSubscriptionServer
+    public class DataAccessServer : IDataAccessServer, IBaseSubscriptionServer, IParameterBlockDataTransferServer
     {
         private readonly Func<DataObjectContainerBase> _root;
         private int _subscriptions;
@@ -33,6 +37,9 @@ namespace Host
 
         public DataAccessClient Client { get; set; }
         public BaseSubscriptionClient SubscriptionClient { get; set; }
+        public ParameterBlockDataTransferClient BlockDataClient { get; set; }
+        /// <summary>Told what the block data port read.</summary>
+        public Action<string> Trace { get; set; }
 
         public void RegisterRequest(int requestId) { Client.RegisterResponse(requestId, CoDIAException.Success); }
         public void UnregisterRequest(int requestId) { Client.UnregisterResponse(requestId, CoDIAException.Success); }
@@ -55,6 +62,33 @@ namespace Host
 
         public void SubscribeRequest(int requestId, DataReference[] data) { SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, ++_subscriptions); }
         public void UnsubscribeRequest(int requestId, int subscriptionId) { SubscriptionClient.UnsubscribeResponse(requestId, CoDIAException.Success); }
+
+        // The block data port: the same data objects, read in one block (with progress per tenth of it).
+        public void OpenBlockDataPortRequest(int requestId, ParameterBlockDataTransferConfiguration configuration)
+        {
+            ParameterBlockDataTransferClient client = BlockDataClient;
+            CoRoutine.Post(() => client.OpenBlockDataPortResponse(requestId, CoDIAException.Success, new BlockDataTransferHandle()));
+        }
+
+        public void ReadBlockDataRequest(int requestId, BlockDataTransferHandle handle, DataReference[] data)
+        {
+            ParameterBlockDataTransferClient client = BlockDataClient;
+            var read = new List<DataContainer>();
+            for (int i = 0; i < data.Length; i++)
+            {
+                ReadResponseData answer = Read(data[i].DataObjectReference.ToString(), data[i].ClientReference);
+                if (answer != null) read.Add(answer);
+                if (i % Math.Max(1, data.Length / 10) == 0) client.Progress(CoDIAException.Success, (uint)(100 * i / data.Length));
+            }
+            if (Trace != null) Trace("block data port: " + read.Count + " of " + data.Length + " values read");
+            CoRoutine.Post(() => client.ReadBlockDataResponse(requestId, CoDIAException.Success, read.ToArray()));
+        }
+
+        public void CloseBlockDataPortRequest(int requestId, BlockDataTransferHandle handle)
+        {
+            ParameterBlockDataTransferClient client = BlockDataClient;
+            CoRoutine.Post(() => client.CloseBlockDataPortResponse(requestId, CoDIAException.Success));
+        }
 
         private DataObjectBase Find(string path) { return Resolve(_root(), path); }
 

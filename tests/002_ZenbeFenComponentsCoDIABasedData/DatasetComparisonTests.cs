@@ -18,14 +18,28 @@ namespace Tests.DatasetComparison
     {
         private readonly DataObjectContainerBase _offline = ((DataObjectContainerDatasetBase)new Dataset()).Model;
         private readonly OnlineContainerBase _online = new OnlineDeviceModelDataset();
-        private readonly ComparisonCommands _cmp;
+        private readonly MemoryDevice _device;
+        private ComparisonCommands _cmp;
 
         public DatasetComparisonTests()
         {
-            _online.Open(MemoryDevice.Mirroring(_online));
+            _device = MemoryDevice.Mirroring(_online);
+            _online.Open(_device);
+            Activate();
+        }
+
+        private void Activate(params string[] settings)
+        {
             _cmp = new ComparisonCommands(() => _online, () => _offline);
             foreach (var c in ComparisonCommands.ConfigFor(_online, _offline)) _cmp.Config[c.Key] = c.Value;
+            foreach (string s in settings) _cmp.Config[s.Split('=')[0]] = s.Split('=')[1];
             _cmp.Activate();
+        }
+
+        private void SetInDevice(string name, string value)
+        {
+            var d = _online.Find("Parameters." + name);
+            _device.Values[d.ReadAddress] = d.Convert(value);
         }
 
         private static DatasetMetaInformation Online { get { return DatasetMetaInformation.Online(); } }
@@ -72,6 +86,18 @@ namespace Tests.DatasetComparison
             // the module is idle again
             _cmp.Start(false, Online, Offline);
             Assert.True(_cmp.Result.IsSuccess());
+        }
+
+        [Fact]
+        public void The_device_is_read_by_block_data_transfer_when_configured()
+        {
+            Activate("UploadWithBlockDataTransfer=all");
+            SetInDevice("ST1_SensorOffset_1", "2.5");
+            _cmp.Start(false, Online, Offline);
+
+            Assert.Contains(_cmp.Output, l => l.StartsWith("block data port: "));
+            Assert.Equal(new[] { "2.5 °C", "0 °C" }, Node("ST1_SensorOffset_1").Values.Select(v => v.Text));
+            Assert.False(Node("ST1_SensorType_1").IsDifferent);
         }
 
         [Fact]
