@@ -32,6 +32,7 @@ namespace Host
             commands["dm-online"] = a => OpenOnline();
             commands["dm-read"] = a => Read(a[0]);
             commands["dm-write"] = a => Write(a[0], string.Join(" ", a.Skip(1)));
+            commands["dm-press"] = a => Press(a[0], a[1]);
             commands["dm-device"] = a => { var d = Find(a[0]); Require(Device, "dm-online").Values[d.ReadAddress] = d.Convert(string.Join(" ", a.Skip(1))); Console.WriteLine("device " + d.ReadAddress + " = " + Device.Values[d.ReadAddress]); };
         }
 
@@ -156,6 +157,18 @@ namespace Host
             online.Open(Device);
             Online = online;
             Console.WriteLine("online " + type.Name + " open on a device stand-in answering at " + Device.Values.Count + " addresses");
+        }
+
+        /// <summary>Presses a button (Next, Previous, Abort, Start, Help, ...) of a wizard menu; shows the page it is on.</summary>
+        public static void Press(string menu, string button)
+        {
+            var m = Require(Model, "dm-load").Descendants().OfType<EDDMenuDataObject>().First(x => x.Name == menu);
+            var wizard = m.Dependencies.OfType<SequenceRule>().Single();
+            bool pressed = wizard.Press((EButtonType)System.Enum.Parse(typeof(EButtonType), button, true));
+            var pages = m.Items;
+            Console.WriteLine((pressed ? "" : button + " is disabled; ") + "page " + wizard.CurrentPage
+                + (wizard.CurrentPage < pages.Length ? " (" + pages[wizard.CurrentPage].Reference + ")" : "") + "; buttons:"
+                + string.Concat(new[] { wizard.Previous, wizard.Next, wizard.Abort }.Where(b => b.IsShown).Select(b => " " + b.Type + (b.IsEnabled ? "" : "(disabled)"))));
         }
 
         public static void Read(string name)

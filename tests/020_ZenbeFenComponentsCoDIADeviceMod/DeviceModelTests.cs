@@ -70,6 +70,13 @@ namespace Tests.DeviceModel020
             DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)0x100;
             DeviceModelCommands.Read("STD_LockingState_1");
             Assert.Throws<ConstraintViolationException>(() => DeviceModelCommands.Online.Write(P("ST2_PolyNickelCopperR0_1"), "130"));
+            // A wizard: Next is offered once the operating state read from the device allows it; the press reads it again and moves on.
+            var wizard = Menu("Online_Menu_DoSafePara").Dependencies.OfType<SequenceRule>().Single();
+            Assert.False(wizard.Press(EButtonType.Next));
+            DeviceModelCommands.Device.Values[P("DS_OperationalState_1").ReadAddress] = (byte)2;
+            DeviceModelCommands.Read("DS_OperationalState_1");
+            Assert.True(wizard.Press(EButtonType.Next));
+            Assert.Equal(1, wizard.CurrentPage);
         }
 
         [Fact]

@@ -7,8 +7,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public ButtonControl(EButtonType type) { Type = type; }
         public EButtonType Type { get; private set; }
-        /// <summary>What the pressed button stands for: the start button, or the outcome of the step it ends.</summary>
-        public bool Start { get { return Type == EButtonType.Start; } }
+        /// <summary>The phase of a press: its start, or the outcome of the read/write the step asked for.</summary>
+        public bool Start { get; set; }
         public bool Success { get; set; }
         public bool Error { get; set; }
         public bool IsEnabled { get; private set; } = true;

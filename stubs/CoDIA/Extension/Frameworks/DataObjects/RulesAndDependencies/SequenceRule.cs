@@ -1,5 +1,7 @@
-// Stand-in for the CoDIA framework: the dependency behind a wizard menu: its pages and buttons; a button
-// press runs DoCalculate with that button.
+// Stand-in for the CoDIA framework: the dependency behind a wizard menu: its pages and buttons. A press runs
+// DoCalculate with the button in its Start phase; each read or write the step asked for then comes back as
+// a further DoCalculate with that button in its Success or Error phase.
+using System.Linq;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -15,12 +17,36 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public readonly ButtonControl Next = new ButtonControl(EButtonType.Next);
         public readonly ButtonControl Abort = new ButtonControl(EButtonType.Abort);
 
+        private readonly System.Collections.Generic.Queue<ButtonControl> _results = new System.Collections.Generic.Queue<ButtonControl>();
+        private bool _shown;
+
         public int CurrentPage { get; private set; }
 
         public override void DoCalculate(CalcInfo calcInfo)
         {
             this.calcInfo = calcInfo;
-            DoCalculate(DataObject, PublishingReasons.ValueChangedReason, null);
+            if (!_shown) { _shown = true; SetCurrentPage(0); }
+            Step(null);
+        }
+
+        /// <summary>Presses a button of the wizard (when it is enabled); false when it is disabled.</summary>
+        public bool Press(EButtonType type)
+        {
+            ButtonControl shown = new[] { Help, Start, Previous, Next, Abort }.FirstOrDefault(b => b.Type == type);
+            if (shown != null && (!shown.IsEnabled || !shown.IsShown)) return false;
+            calcInfo = calcInfo ?? new CalcInfo(this);
+            if (!_shown) { _shown = true; SetCurrentPage(0); }
+            Step(new ButtonControl(type) { Start = true });
+            return true;
+        }
+
+        /// <summary>Runs a step and the outcomes it asked for; a page it moved to is then shown (calculated once).</summary>
+        private void Step(ButtonControl button, int depth = 0)
+        {
+            int page = CurrentPage;
+            DoCalculate(DataObject, PublishingReasons.ValueChangedReason, button);
+            while (_results.Count > 0) DoCalculate(DataObject, PublishingReasons.ValueChangedReason, _results.Dequeue());
+            if (CurrentPage != page && depth < 10) Step(null, depth + 1);
         }
 
         /// <summary>The wizard's step: <paramref name="button"/> is the pressed button, null on a value change.</summary>
@@ -63,26 +89,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             try { (d?.Root as OnlineContainerBase)?.Read(d); ok = d != null; }
             catch (System.Exception e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, "read " + d?.Name + ": " + e.Message); }
             OnParameterRead(d, button, ok);
+            _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });
         }
 
-        /// <summary>Writes a value to a parameter on the device (online session), else into the dataset.</summary>
+        /// <summary>Sets a parameter (in an open online session the value goes to the device).</summary>
         public void WriteParameter(object parameter, CoDIAValue value, EButtonType button = EButtonType.Next)
         {
             var d = parameter as DataObjectBase;
-            var online = d?.Root as OnlineContainerBase;
-            try
-            {
-                if (online?.Device != null && d.WriteAddress != null) online.Write(d, value.Value);
-                else d?.SetObjectValue(value.Value);
-            }
+            bool ok = false;
+            try { d.SetObjectValue(value.Value); ok = true; }
             catch (System.Exception e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, "write " + d?.Name + ": " + e.Message); }
-        }
-
-        /// <summary>Presses a button of the wizard.</summary>
-        public void Press(ButtonControl button)
-        {
-            calcInfo = calcInfo ?? new CalcInfo(this);
-            if (button.IsEnabled) DoCalculate(DataObject, PublishingReasons.ValueChangedReason, button);
+            _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });
         }
     }
 }
