@@ -36,7 +36,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 foreach (FieldInfo f in t.GetFields(Fields))
                 {
                     names.Add(f.Name);
-                    if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType) && f.Name != "<Parent>k__BackingField")
+                    if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType))
                     {
                         var d = (DataObjectBase)f.GetValue(this);
                         if (d == null && CanCreate(f.FieldType) && f.IsPublic)
