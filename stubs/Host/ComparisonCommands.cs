@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -187,7 +188,7 @@ namespace Host
 
         /// <summary>
         /// Writes a model's dataset as a dataset file (format: see FileDataset): the menu <paramref name="menuName"/>
-        /// with its valid menus and parameters, each parameter with its value, label, unit, validity (and text, for an enumeration).
+        /// with its valid menus and parameters (as the menu walk of a read sees them), each parameter with its value, label, unit, validity (and text, for an enumeration).
         /// </summary>
         public static void SaveFile(string path, DataObjectContainerBase model, string menuName, Dictionary<string, string> config)
         {
@@ -210,7 +211,7 @@ namespace Host
                 var menu = d as EDDMenuDataObject;
                 if (menu != null)
                 {
-                    var items = menu.Items.Select((item, i) => menu.IsItemValid(i) ? item.Reference : null).Where(r => r != null).ToList();
+                    var items = menu.Items.Select((item, i) => menu.IsItemValid(i) && item is ComplexMenuListItem ? item.Reference : null).Where(r => r != null).ToList();
                     lines.Add("$." + name + ".Items=" + string.Join(";", items));
                     items.ForEach(write);
                     return;
