@@ -1,5 +1,5 @@
 // Stand-in for the CoDIA framework: the client of a subscription server; responses go to the requesting
-// sequence, published changes to the Published handlers.
+// sequence. Published is where a server's publications would go (the host's servers publish none).
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -23,11 +23,6 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubsc
         public void UnsubscribeResponse(int requestId, CoDIAException responseCode)
         {
             CoRoutine.ContinueSequence(requestId, new BaseSubscriptionClientData.UnsubscribeResponse(responseCode));
-        }
-
-        public void PublishNotification(int subscriptionId, SubscriptionData[] data)
-        {
-            if (Published != null) Published(subscriptionId, data);
         }
     }
 }
