@@ -131,6 +131,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public virtual object DefaultValue { get { return null; } }
         public virtual void ApplyRange(object min, object max) { }
         protected virtual void StoreValue(object value) { throw new InvalidOperationException(Name + " holds no value"); }
+        /// <summary>Puts a value in place without rules, device or subscribers (a rule's candidate).</summary>
+        internal void StoreRaw(object value) { StoreValue(Convert(value)); }
+        /// <summary>The text of the last error a rule set on the object.</summary>
+        public LocalizedString ErrorHelp { get; set; }
+
+        /// <summary>The mark a placeholder leaves in an address or label until the object is placed in an
+        /// array of containers: "{+0}" (the element's index) or "{+1}" (its number, counted from 1).</summary>
+        public static string PlaceholderToken(Placeholder placeholder) { return placeholder == Placeholder.ArrayIndex ? "{+0}" : "{+1}"; }
+
+        /// <summary>Fills the placeholder marks of this object (and those below it) with the array index it stands at.</summary>
+        internal virtual void FillPlaceholders(int index)
+        {
+            Func<string, string> fill = s => s?.Replace("{+0}", index.ToString()).Replace("{+1}", (index + 1).ToString());
+            ReadAddress = fill(ReadAddress);
+            WriteAddress = fill(WriteAddress);
+            if (Label != null && Label.DefaultText != null && Label.DefaultText.Contains("{+"))
+                Label = new LocalizedString(Label.ResourceBase, Label.Key, null, fill(Label.DefaultText), Label.Description);
+        }
+
 
         /// <summary>Checks the rules, writes the value to the device when the object belongs to an open online
         /// session, stores it and tells the subscribed dependencies when it changed.</summary>
@@ -160,6 +179,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             Type t = ValueType;
             if (value == null || t == null || t.IsInstanceOfType(value)) return value;
+            // A framework value type (KFloat32, ...) made from the text a person types or from a plain number.
+            var make = t.IsPrimitive ? null : value is string ? t.GetMethod("Parse", new[] { typeof(string) }) : t.GetMethod("op_Implicit", new[] { value.GetType() });
+            if (make != null && make.IsStatic && make.ReturnType == t) return make.Invoke(null, new[] { value });
             if (value is string s)
             {
                 if (t == typeof(bool)) return bool.Parse(s);

@@ -59,7 +59,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         }
                         if (array != null)
                             for (int i = 0; i < array.Length; i++)
-                                if (array.GetValue(i) is DataObjectBase e && e.Parent == null) Adopt(e, f.Name + "[" + i + "]");
+                                if (array.GetValue(i) is DataObjectBase e && e.Parent == null) { Adopt(e, f.Name + "[" + i + "]"); e.FillPlaceholders(i); }
                     }
                 }
             foreach (Type t in types)
@@ -76,6 +76,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     Adopt(d, name);
                 }
         }
+
+        internal override void FillPlaceholders(int index) { base.FillPlaceholders(index); foreach (DataObjectBase c in _children) c.FillPlaceholders(index); }
 
         private static bool CanCreate(Type t) { return !t.IsAbstract && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null; }
 

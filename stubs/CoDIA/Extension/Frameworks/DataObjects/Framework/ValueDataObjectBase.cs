@@ -13,20 +13,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public T Value { get { return _value; } set { SetObjectValue(value); } }
         public T Default { get; set; }
         private T _min, _max;
-        public T Min { get { return _min; } set { _min = value; HasRange = true; } }
-        public T Max { get { return _max; } set { _max = value; HasRange = true; } }
-        /// <summary>True when a range attribute or a dependency set Min/Max.</summary>
-        public bool HasRange { get; set; }
+        private bool _hasMin, _hasMax;
+        public T Min { get { return _min; } set { _min = value; _hasMin = true; } }
+        public T Max { get { return _max; } set { _max = value; _hasMax = true; } }
+        /// <summary>True when a range attribute or a dependency set Min/Max (a range may have one bound only).</summary>
+        public bool HasRange { get { return _hasMin || _hasMax; } set { _hasMin = _hasMax = value; } }
 
         public override object ObjectValue { get { return _value; } }
         public override Type ValueType { get { return typeof(T); } }
-        public override object RangeMin { get { return HasRange ? (object)Min : null; } }
-        public override object RangeMax { get { return HasRange ? (object)Max : null; } }
+        public override object RangeMin { get { return _hasMin ? (object)Min : null; } }
+        public override object RangeMax { get { return _hasMax ? (object)Max : null; } }
         protected override void StoreValue(object value) { _value = (T)value; }
 
         /// <summary>Sets the default and the value it starts with.</summary>
         public override object DefaultValue { get { return Default; } }
         public override void ApplyDefault(object value) { Default = (T)Convert(value); _value = Default; }
-        public override void ApplyRange(object min, object max) { Min = (T)Convert(min); Max = (T)Convert(max); }
+        public override void ApplyRange(object min, object max) { if (min != null) Min = (T)Convert(min); if (max != null) Max = (T)Convert(max); }
     }
 }

@@ -11,8 +11,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     {
         public override string Check(DataObjectBase target, object value)
         {
-            if (target.RangeMin == null || value == null) return null;
-            double v = Convert.ToDouble(value), min = Convert.ToDouble(target.RangeMin), max = Convert.ToDouble(target.RangeMax);
+            if ((target.RangeMin == null && target.RangeMax == null) || value == null) return null;
+            double v = Convert.ToDouble(value);
+            double min = target.RangeMin == null ? double.NegativeInfinity : Convert.ToDouble(target.RangeMin), max = target.RangeMax == null ? double.PositiveInfinity : Convert.ToDouble(target.RangeMax);
             double tolerance = Arguments != null && Arguments.Length > 0 ? Math.Abs(Convert.ToDouble(Arguments[0])) : 0;
             if (v >= min - tolerance && v <= max + tolerance) return null;
             return string.Format(CultureInfo.InvariantCulture, "{0} is out of range {1} .. {2}", value, target.RangeMin, target.RangeMax);

@@ -11,13 +11,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>The attributes the calculation said it touched ("Validity", "Handling", ...).</summary>
         public readonly List<string> CheckedAttributes = new List<string>();
 
-        public CalcInfo(DependencyBase dependency, bool forced = false)
+        public CalcInfo(DependencyBase dependency, bool forced = false) : this(dependency?.DataObject, forced) { _dependency = dependency; }
+        /// <summary>The calculation of a rule (ValueConstraintBase) on <paramref name="target"/>.</summary>
+        public CalcInfo(DataObjectBase target, bool forced = false)
         {
-            _dependency = dependency;
+            Target = target;
             Reason = new CalcReason { ForcedCalculate = forced, ValueChanged = !forced };
         }
 
         public CalcReason Reason { get; private set; }
+        /// <summary>The data object the calculation is on.</summary>
+        public DataObjectBase Target { get; private set; }
         /// <summary>True while the data the calculation reads is there (always, in the stand-in).</summary>
         public bool available = true;
 
@@ -30,7 +34,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>False (and logged) when an argument could not be resolved from its path.</summary>
         public bool CheckArgument(object argument)
         {
-            if (argument == null) global::CoDIA.Infrastructure.Logging.Log.Debug(_dependency, "an argument of " + _dependency.DataObject?.Name + " is missing");
+            if (argument == null) global::CoDIA.Infrastructure.Logging.Log.Debug((object)_dependency ?? this, "an argument of " + Target?.Name + " is missing");
             return argument != null;
         }
 

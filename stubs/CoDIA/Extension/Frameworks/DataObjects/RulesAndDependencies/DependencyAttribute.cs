@@ -12,6 +12,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] Paths { get; private set; }
 
         public DependencyAttribute(Type dependencyType, params string[] paths) { DependencyType = dependencyType; Paths = paths ?? new string[0]; }
+        /// <summary>Paths with "{0}": filled with the index of the array element the data object stands in.</summary>
+        public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] paths) : this(dependencyType, paths) { }
+
+        /// <summary>The path with its "{0}" filled by the index of the array element (X[i]) <paramref name="target"/> stands in.</summary>
+        public static string Fill(string path, DataObjectBase target)
+        {
+            if (!path.Contains("{0}")) return path;
+            for (DataObjectBase d = target; d != null; d = d.Parent)
+            {
+                int open = d.Name == null ? -1 : d.Name.LastIndexOf('[');
+                if (open > 0 && d.Name.EndsWith("]")) return path.Replace("{0}", d.Name.Substring(open + 1, d.Name.Length - open - 2));
+            }
+            return path;
+        }
+
 
         public override void Apply(DataObjectBase target) { target.DependencySpecs.Add(this); }
 
@@ -20,7 +35,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public DependencyBase Create(DataObjectBase target, DataObjectContainerBase from)
         {
             var dep = (DependencyBase)Activator.CreateInstance(DependencyType, true);
-            object[] args = Paths.Select(p => (object)from.Find(p)).ToArray();
+            object[] args = Paths.Select(p => (object)from.Find(Fill(p, target))).ToArray();
             for (int i = 0; i < args.Length; i++)
                 if (args[i] == null) Log.Debug(dep, target.Name + ": argument path not found: " + Paths[i]);
             dep.Bind(target, args);

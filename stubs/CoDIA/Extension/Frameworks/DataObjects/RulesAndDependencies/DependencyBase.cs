@@ -47,6 +47,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         public abstract void DoCalculate(CalcInfo calcInfo);
+        /// <summary>Calculates now, whatever changed.</summary>
+        public virtual void ForceCalculate() { Calculate(); }
 
         /// <summary>True while an upload/download (restore) runs: never, in the stand-in.</summary>
         protected bool IsUpOrDownloadActive() { return false; }

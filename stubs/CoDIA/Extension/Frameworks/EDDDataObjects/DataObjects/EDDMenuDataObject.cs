@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
@@ -21,6 +22,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public string CustomStyle { get; set; }
         public EnumMenuMethodAccess Access { get; set; }
         public bool IsEntryRoot { get; set; }
+
+        /// <summary>The items a dependency set (replacing the provider's).</summary>
+        public MenuItemsList MenuItemsEntries { get { return new MenuItemsList(Items); } set { _items = value?.GetCompleteList(); } }
+
+        /// <summary>The index of the array element (X[i]) the menu stands in; 0 when it stands in none.</summary>
+        public int GlobalInstanceNumber { get { string i = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Fill("{0}", this); return i == "{0}" ? 0 : int.Parse(i); } }
 
         public MenuListItem[] Items
         {

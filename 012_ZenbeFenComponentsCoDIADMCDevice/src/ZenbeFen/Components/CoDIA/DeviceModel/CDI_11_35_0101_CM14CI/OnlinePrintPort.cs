@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_35_0101_CM14CI {
     [PortDefinitionAttribute("OnlinePrintPort")]
     public class OnlinePrintPort : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerCachedOnlinePortBase {
         
-        private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequiredServices _requiredServices;
+        private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices _requiredServices;
         
         /// <summary>
         /// The true flag and the new online dataset session are handed to the cached online port

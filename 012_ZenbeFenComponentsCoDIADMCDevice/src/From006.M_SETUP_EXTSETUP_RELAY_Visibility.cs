@@ -1,0 +1,70 @@
+// Copied from part 006 (CLD18: M_SETUP_EXTSETUP_RELAY_Visibility.cs): this part's menus name it and do not hold it; no reference can
+// serve it (006 may reference 012, not the other way).
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Misc;
+using CoDIA.Extension.Frameworks.Misc;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.Misc.EDDPlugIn;
+using CoDIA.Extension.Frameworks.Misc.EDDPlugIn.Managers;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables.UserManagementRelated;
+using CoDIA.Extension.Frameworks.EDDInterface.API.Tables.BatchRelated;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    /// <summary>
+    /// Used to calculate the visibility of the DataObject.
+    /// For this DataObject MenuDataObject is used. IsPrintable is set accordingly 
+    /// to the calculated Visibilty to hide the GUI printing as well.
+    /// </summary>
+    public class M_SETUP_EXTSETUP_RELAY_Visibility : DeviceAttributeDependency
+    {
+        #region Protected Methods
+
+        /// <summary>
+        /// Determines the visibility of the DataObject
+        /// </summary>
+        protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        {
+            FormatLabel result = new FormatLabel();
+            
+            // Hidden unconditionally, so this relay menu is never shown or printed.
+            return EnVisibility.vs_Hide;
+        }
+        #endregion Protected Methods
+
+        #region Public Methods
+
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            EDDMenuDataObject m_DataObject = this.DataObject as EDDMenuDataObject;
+            DataObjectBase name___DataObject = this.DataObject as DataObjectBase;
+
+            Log.Debug(this, "M_SETUP_EXTSETUP_RELAY / Visibility");
+
+            switch (GetVisibility(m_DataObject))
+            {
+                case EnVisibility.vs_Enabled:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = true;
+                    break;
+                // A menu cannot be greyed out, so Disabled hides it as well.
+                case EnVisibility.vs_Disabled:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
+                    break;
+                case EnVisibility.vs_Hide:
+                    ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
+                    // Setting IsPrintable after the switch keeps printing in step with visibility.
+                    break;
+            }
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsPrintable = ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible;
+        }
+        #endregion Public Methods
+    }
+}

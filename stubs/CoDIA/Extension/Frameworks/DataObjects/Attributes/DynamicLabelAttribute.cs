@@ -1,0 +1,16 @@
+// Stand-in for the CoDIA framework: the label of a data object that dependencies may change; a placeholder
+// fills its "{0}" with the index/number of the array element the object stands in.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public class DynamicLabelAttribute : DataObjectDecoratorAttributeBase
+    {
+        public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new LocalizedString(resourceBase, key, guid, defaultText, description); }
+        public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, Placeholder placeholder)
+            : this(resourceBase, key, guid, defaultText.Replace("{0}", DataObjectBase.PlaceholderToken(placeholder)), description) { }
+        public LocalizedString Text { get; private set; }
+        public override void Apply(DataObjectBase target) { target.Label = Text; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the start value of a KFloat32 data object and its decimal places.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class ConstantKFloat32DefaultAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DefaultAttributeBase
+    {
+        public ConstantKFloat32DefaultAttribute(float value, byte decimalPlaces) : base(new global::CoDIA.Extension.DataTypes.KFloat32(value, decimalPlaces)) { }
+    }
+}
