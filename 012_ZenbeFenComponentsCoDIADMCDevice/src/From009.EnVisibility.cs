@@ -1,5 +1,5 @@
 // Copied from part 009 (EcoT: EnVisibility.cs; 011 holds the same): the visibility the dependencies compute. 009 is
-// not in the build, so no reference serves it.
+// not in the build, so no reference serves it. This part's rules also name vs_Unchanged (leave the visibility as it is).
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
     /// <summary>
@@ -18,6 +18,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         /// <summary>
         /// 不可用
         /// </summary>
-        vs_Disabled
+        vs_Disabled,
+        /// <summary>
+        /// Unverändert: die Sichtbarkeit bleibt, wie sie ist
+        /// </summary>
+        vs_Unchanged
     }
 }

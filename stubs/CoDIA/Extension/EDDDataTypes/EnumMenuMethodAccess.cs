@@ -5,10 +5,12 @@ namespace CoDIA.Extension.EDDDataTypes
     {
         All_access,
         DefaultAccess,
+        Edit,
         FromContainer,
         MENU_ACCESS_UNKNOWN,
         NoCommunicationOrOfflineDevice,
         OFFLINE,
+        NoAccess,
         Offline,
         OfflineForWRITE,
         OperationMode,

@@ -12,5 +12,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         OK = 16,
         ReadOnly = 32,
         Disabled = 64,
+        Normal = 128,
     }
 }
