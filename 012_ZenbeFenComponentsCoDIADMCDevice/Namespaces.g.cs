@@ -12,6 +12,7 @@ namespace CoDIA.Extension.DataTypes.Enumerations.Framework { }
 namespace CoDIA.Extension.DataTypes.Enumerations.Presentation { }
 namespace CoDIA.Extension.DataTypes.Framework { }
 namespace CoDIA.Extension.EDDDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.BasicDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.CommunicationParameter { }
 namespace CoDIA.Extension.EDDDataTypes.Constraint { }
 namespace CoDIA.Extension.EDDDataTypes.Creator { }
@@ -58,10 +59,12 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.ComponentModules.U
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataServiceHandlerBase { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Calculation.Getters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework.WrappedDataObjectTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.Parameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Dialogs { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Registration { }
