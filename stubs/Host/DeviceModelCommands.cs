@@ -89,7 +89,7 @@ namespace Host
         public static void Params(string filter)
         {
             foreach (var d in Parameters(Require(Model, "dm-load")))
-                if (filter == null || d.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0 || (d.Label?.ToString() ?? "").IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                if (filter == null || d.FullPath.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0 || (d.Label?.ToString() ?? "").IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
                     Console.WriteLine(Describe(d));
         }
 
@@ -124,7 +124,7 @@ namespace Host
         {
             var model = Require(Model, "dm-load");
             var menus = model.Descendants().OfType<EDDMenuDataObject>().ToList();
-            var menu = name == null ? menus.FirstOrDefault(m => m.IsEntryRoot) : menus.FirstOrDefault(m => m.Name == name);
+            var menu = name == null ? menus.FirstOrDefault(m => m.IsEntryRoot) : menus.FirstOrDefault(m => m.Name == name || m.FullPath == name);   // X[1].Menu: a menu of an array element
             if (menu == null) throw new ArgumentException("no menu " + (name ?? "marked as root"));
             Console.WriteLine("menu " + menu.Name + " '" + menu.Label + "' " + menu.Style + (menu.IsValid ? " valid" : " not valid"));
             var items = menu.Items;

@@ -4,6 +4,7 @@ namespace CoDIA.Extension.EDDDataTypes
     public enum EnumMenuStyle
     {
         CONTENT,
+        MENU_NISE_UPLOAD,
         ComponentRefOrComponentDefinitionWithoutGroup,
         Container,
         ContainerMenu,

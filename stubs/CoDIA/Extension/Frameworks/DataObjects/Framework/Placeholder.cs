@@ -9,5 +9,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         ArrayIndex = 1,
         Number = 2,
         OneBased = 7,
+        D = Number,
     }
 }
