@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new NoConstraintsAttribute(),
                 new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_failure.gif"),
                 new DependencyAttribute(
-                    typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.DatasetOnlineMenuContainer.FMCS_Failure_DiagnosticImage_DiagnosisDep),
+                    typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep),
                     "$.Parameters.SPV_DiagItem1EventCategory_1",
                     "$.Parameters.SPV_DiagItem2EventCategory_1",
                     "$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new NoConstraintsAttribute(),
                 new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_maintenance_gray.gif"),
                 new DependencyAttribute(
-                    typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.DatasetOnlineMenuContainer.FMCS_Maintenance_DiagnosticImage_DiagnosisDep),
+                    typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep),
                     "$.Parameters.SPV_DiagItem1EventCategory_1",
                     "$.Parameters.SPV_DiagItem2EventCategory_1",
                     "$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new NoConstraintsAttribute(),
                 new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_check.gif"),
                 new DependencyAttribute(
-                    typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.DatasetOnlineMenuContainer.FMCS_Check_DiagnosticImage_DiagnosisDep),
+                    typeof(FMCS_Check_DiagnosticImage_DiagnosisDep),
                     "$.Parameters.SPV_DiagItem1EventCategory_1",
                     "$.Parameters.SPV_DiagItem2EventCategory_1",
                     "$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new NoConstraintsAttribute(),
                 new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_outofspec.gif"),
                 new DependencyAttribute(
-                    typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.DatasetOnlineMenuContainer.FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep),
+                    typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep),
                     "$.Parameters.SPV_DiagItem1EventCategory_1",
                     "$.Parameters.SPV_DiagItem2EventCategory_1",
                     "$.Parameters.SPV_DiagItem3EventCategory_1",

@@ -1,5 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB {
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase {
         /// <summary>

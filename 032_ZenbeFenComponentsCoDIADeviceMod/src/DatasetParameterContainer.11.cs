@@ -38,11 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
 		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		/// Attributes for the first value on the display. The enum list excludes "none", so the

@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Overall signal damping
-        /// </summary>
-        public EDDFloatDataObject CO_OverallSignalDamping_1;
-        /// <summary>
         /// Meas. variable monitoring selector
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
@@ -46,10 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         /// </summary>
         public EDDFloatDataObject PFS_OverallSignalDamping_1;
 
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         
         
@@ -70,10 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         /// Volume flow unit - fie.actu.vol.
         /// </summary>
         public EDDEnumerated16DataObject SU_FADVolumeFlow_1;
-        /// <summary>
-        /// Temperature unit
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// user mass flo/day offset
         /// </summary>

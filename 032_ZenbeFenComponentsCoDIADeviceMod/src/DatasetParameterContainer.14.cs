@@ -17,57 +17,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
     {
         #region DataObject member definitions and attributes containing information about these members
 
-        /// <summary>
-        /// The field names below are referenced as plain strings in the DependencyAttribute and
-        /// RefreshParametersAttribute lists further down, so renaming a field silently breaks those
-        /// links unless every string is changed with it.
-        /// </summary>
-        public EDDFloatDataObject CO_OverallSignalDamping_1;
 
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
-        public EDDFloatDataObject PFS_OverallSignalDamping_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// The locking state is listed as a dependency by almost every editable parameter in this
-        /// part, so each of them is re-evaluated when it changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// The SU_ unit selectors, factors and offsets have no attributes here. They act as inputs:
-        /// FLOW_LowFlowLimit_1 depends on all of them, and FLOW_Out5Value_1 and FLOW_Out6Value_1
-        /// depend on the energy-flow and temperature units.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
         
-        public EDDEnumerated16DataObject SU_EnergyFlow_1;
         
-        public EDDEnumerated16DataObject SU_FADVolumeFlow_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
         #endregion
 
         /// <summary>

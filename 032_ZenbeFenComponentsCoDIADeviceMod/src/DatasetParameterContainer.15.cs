@@ -16,56 +16,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Picks the quantity behind the quaternary variable and so drives the QV value's unit.
-        /// </summary>
-        public EDDEnumerated16DataObject HO_QVSelector_1;
         
-        public EDDEnumerated16DataObject HO_TVSelector_1;
         
-        /// <summary>
-        /// The locking state is the single dependency input for the writable identity, burst and
-        /// preamble parameters. It is listed in each of their DependencyAttribute arrays, so
-        /// changing its name requires updating all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
         
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_FADVolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         public EDDFloatDataObject SU_UserMassOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
         
-        /// <summary>
-        /// The SU_ unit selectors and the user factor and offset fields are dependency inputs for
-        /// the process-value units. The strings naming them in the dependency arrays must match
-        /// these field names exactly.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
         public EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
         
-        public EDDEnumerated16DataObject SU_EnergyFlow_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
         
         /// <summary>
         /// Together with the fluid type and in-situ enable flag, this feeds the unit of the

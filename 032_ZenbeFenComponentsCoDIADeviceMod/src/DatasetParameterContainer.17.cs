@@ -386,7 +386,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB {
                     typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))};
         }
 
-        public EDDU8DataObject MDI_ModuleAvailable_1;
         /// <summary>
         /// Module hardware revision at HART address 139, kept hidden. The default is "- none -",
         /// and it allows up to 16 characters, with the regex and the string size kept in step. It
@@ -450,16 +449,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB {
                     3)};
         }
 
-        /// <summary>
-        /// Several fields list this locking state as a dependency, so a change to it re-evaluates
-        /// all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         public EDDStringASCIIDataObject SU_UserMassText_1;
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
     }
 }

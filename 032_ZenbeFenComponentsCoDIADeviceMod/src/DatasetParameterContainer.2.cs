@@ -17,15 +17,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		#region Automatically generated constants or member variables
 
 	// do not edit
-	public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 	public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-	public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-	public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 	public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 	public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-	public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-	public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-	public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
 
 	#region Attribute definitions

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB {
 	#region DeviceModelContainerBase
 	public partial class DatasetParameterContainer  : DataObjectContainerBase
 	{
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		
 		public EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_1;
 		
@@ -29,19 +28,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB {
 		
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
 		public EDDEnumerated16DataObject SU_CorrVolume_1;
 		
-		public EDDFloatDataObject SU_UserMassOffset_1;
 		
 		public EDDEnumerated16DataObject SU_Mass_1;
 		
 		public EDDEnumerated16DataObject SU_Energy_1;
 		
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		
 		public EDDEnumerated16DataObject SU_FADVolume_1;
 		/// <summary>

@@ -52,7 +52,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			// The label arguments are the resource class name, the resource key, a fixed GUID, the
 			// English label and the help text. The key and GUID identify the text, so changing
 			// them detaches any translations stored under them.
-			attributeArray[8] = new ConstantLabelAttribute(nameof (DeviceModelResources), "ResetOrderedConfiguration", "874f327f-6358-98c2-e79f-e5c39dd3f417", "Reset ordered configuration", "Triggerzelle, die das Rücksetzen der im Kundenauftrag voreingestellten Parameter startet.");
+			attributeArray[8] = new ConstantLabelAttribute("DeviceModelResources", "ResetOrderedConfiguration", "874f327f-6358-98c2-e79f-e5c39dd3f417", "Reset ordered configuration", "Triggerzelle, die das Rücksetzen der im Kundenauftrag voreingestellten Parameter startet.");
 			attributeArray[9] = new UserLevelAttribute(3);
 			return attributeArray;
 		}
@@ -70,7 +70,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			// As the help text states, the device answers a read of this parameter with either
 			// STD_CDIUserLevel or STD_FBusUserLevel, depending on the channel. A value read over
 			// one channel therefore says nothing about the other.
-			attributeArray[5] = new ConstantLabelAttribute(nameof (DeviceModelResources), "AccessStatusTooling", "e0d7affa-f485-667d-5b7c-5098807b7588", "Access status tooling", "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!");
+			attributeArray[5] = new ConstantLabelAttribute("DeviceModelResources", "AccessStatusTooling", "e0d7affa-f485-667d-5b7c-5098807b7588", "Access status tooling", "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!");
 			// This is a validity level, unlike the UserLevelAttribute used by the other parameters
 			// in this file.
 			attributeArray[6] = new UserLevelValidityAttribute(1);
@@ -388,7 +388,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			strArray2[267] = "CO_CorrOffset_1";
 			RefreshParametersAttribute parametersAttribute = new RefreshParametersAttribute(timeoutMillisecs, strArray2);
 			objectDecoratorAttributeBaseArray2[index2] = parametersAttribute;
-			attributeArray[7] = new ConstantLabelAttribute(nameof (DeviceModelResources), "DeviceReset", "9f3d646d-8f96-595f-7b4d-7c7e5f8d1a26", "Device reset", "Auswahlparameter für die Resetebene");
+			attributeArray[7] = new ConstantLabelAttribute("DeviceModelResources", "DeviceReset", "9f3d646d-8f96-595f-7b4d-7c7e5f8d1a26", "Device reset", "Auswahlparameter für die Resetebene");
 			// This parameter is given two user levels, whereas STD_DeleteCustomizedData_1 is given
 			// one. The arguments are passed through as they are.
 			attributeArray[8] = new UserLevelAttribute(1, 2);
@@ -420,7 +420,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			strArray[0] = "STD_LockingState_1";
 			DependencyAttribute dependencyAttribute = new DependencyAttribute(type, strArray);
 			objectDecoratorAttributeBaseArray[index] = dependencyAttribute;
-			attributeArray[6] = new ConstantLabelAttribute(nameof (DeviceModelResources), "DeviceName", "a1796a88-5b7f-274a-6943-6b9a4c67876d", "Device name", "no description available");
+			attributeArray[6] = new ConstantLabelAttribute("DeviceModelResources", "DeviceName", "a1796a88-5b7f-274a-6943-6b9a4c67876d", "Device name", "no description available");
 			attributeArray[7] = new UserLevelAttribute(1, 4);
 			return attributeArray;
 		}
@@ -442,7 +442,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			strArray[0] = "STD_LockingState_1";
 			DependencyAttribute dependencyAttribute = new DependencyAttribute(type, strArray);
 			objectDecoratorAttributeBaseArray[index] = dependencyAttribute;
-			attributeArray[6] = new ConstantLabelAttribute(nameof (DeviceModelResources), "ExtendedOrderCodeX_2", "8344020a-d1f4-ab99-a68e-c0d9a0a6ddb3", "Extended order code 2", "no description available");
+			attributeArray[6] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_2", "8344020a-d1f4-ab99-a68e-c0d9a0a6ddb3", "Extended order code 2", "no description available");
 			attributeArray[7] = new UserLevelAttribute(1, 3);
 			return attributeArray;
 		}
@@ -466,7 +466,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			DependencyAttribute dependencyAttribute = new DependencyAttribute(type, strArray);
 			objectDecoratorAttributeBaseArray[index] = dependencyAttribute;
 			// The English label "Order code " ends with a space, and it is kept as it is.
-			attributeArray[6] = new ConstantLabelAttribute(nameof (DeviceModelResources), "OrderCodeX", "25b3d900-d8dc-4853-6739-39944d787e6e", "Order code ", "no description available");
+			attributeArray[6] = new ConstantLabelAttribute("DeviceModelResources", "OrderCodeX", "25b3d900-d8dc-4853-6739-39944d787e6e", "Order code ", "no description available");
 			attributeArray[7] = new UserLevelAttribute(1, 3);
 			return attributeArray;
 		}
@@ -493,7 +493,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 			// with the first argument 3. Of the parameters in this file, only this one declares a
 			// dataset affinity.
 			attributeArray[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
-			attributeArray[7] = new ConstantLabelAttribute(nameof (DeviceModelResources), "AssignLevelOfEventNoX_252", "93543e53-7e35-d229-fa5b-47412a391c3a", "Assign behavior of diagnostic no. 252", "no description available");
+			attributeArray[7] = new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_252", "93543e53-7e35-d229-fa5b-47412a391c3a", "Assign behavior of diagnostic no. 252", "no description available");
 			attributeArray[8] = new UserLevelAttribute(3);
 			return attributeArray;
 		}

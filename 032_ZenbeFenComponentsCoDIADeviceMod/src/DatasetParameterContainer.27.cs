@@ -47,24 +47,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         public EDDEnumerated32DataObject Check_DiagListItem3Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
-        /// <summary>
-        /// Together with STD_LockingState_1, this field decides whether SPV_ResetTrackingPointer_1
-        /// is available.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         public EDDFloatDataObject SPV_TemperaturePointerMax_1;
         public EDDFloatDataObject SPV_TemperaturePointerMin_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         public EDDEnumerated8DataObject SPV_CurrentEventCategory_1;
         public EDDFloatDataObject SPV_TemperaturPointerAverage_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerAverage_1;
@@ -80,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_DiagnoseListeItemsNeedUpdate_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x241, true),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -135,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_DiagItem2EventCategory_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x21E),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(0x00),
@@ -171,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_DiagListItem3Union_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x22C),
                 new ConstantU32DefaultAttribute(0x00000000u),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -189,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_DiagItem5EventCategory_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x23A),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(0x00),
@@ -209,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_DiagItem4Timestamp_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x206),
                 new ConstantStringDefaultAttribute(@"              "),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -228,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SPV_CurrentTimestamp_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(0x219),
                 new ConstantStringDefaultAttribute(@"              "),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -247,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SU_UserMassFlowPerDay_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(0x1B8),
                 new ConstantHelpLinkAttribute(""),
@@ -266,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SU_UserMassFlowPerMinuteFactor_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(0x1B3),
                 new ConstantHelpLinkAttribute(""),
@@ -284,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         private static DataObjectDecoratorAttributeBase[] SU_UserMassFlowPerHourFactor_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(read: true, write: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(0x1B6),
                 new ConstantHelpLinkAttribute(""),

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "b85a59a7-8094-884b-7879-3a312336315c", "unit", "UNIT"),
-                new DependencyAttribute(typeof(THM_InsituFlowRefUsed9_1_GlobalDep), "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "THM_InsituFlowRefType_1", "THM_InsituNumberOfPointsUsed_1", "SU_MassFlow_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_InsituFlowRefUsed9_1_GlobalDep), "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "THM_InsituFlowRefType_1", "THM_InsituNumberOfPointsUsed_1", "SU_MassFlow_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "FlowReferenceValueX_9", "f7d7d1e4-0cf3-aea3-cb91-e2efacd6fabc", "Flow reference value 9", "Stores a flow value in in-situ mode"),
                 new UserLevelAttribute(1, 5)
             };
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliWatt_per_Kelvin_mW/K", "76705f88-ab3f-6b3b-6b77-6f3e5827213b", "mW/K", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_InsituPowerCoeff5_1_GlobalDep), "THM_InsituCoeffInputMode_1", "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_InsituPowerCoeff5_1_GlobalDep), "THM_InsituCoeffInputMode_1", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "PowerCoefficientX_5", "22b4dbe8-03e9-85c9-b5d2-bf0391779e62", "Power coefficient 5", "Stores a power coefficient value in in-situ mode"),
                 new UserLevelAttribute(1, 3)
             };
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantRangeAttribute(0F, 9999F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_CalibrationCoefficientC2_1_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_CalibrationCoefficientC2_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "CalibrationCoefficientX_c2", "74fb3a58-6857-3115-4c31-15147cb8e2c0", "Calibration coefficient c2", "Calibration parameter calculated during the device calibration on the flow rig"),
                 new UserLevelAttribute(4)
             };
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "986f6e68-b768-6d80-7569-545f6a518a5c", "%", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_FluidComponentFraction1_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_FluidComponentFraction1_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
                 new RefreshParametersAttribute(1000, "THM_FluidCalorificValueNet_1", "THM_FluidReferenceDensity_1", "THM_FluidCalorificValueGross_1"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MoleFractionX_1", "fbe0e0f6-bf05-a6c9-01d1-e5de8dce8788", "Mole % 1", "It is used for the gas mixture configuration and determines the fraction of the corresponding fluid component"),
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliWatt_per_Kelvin_mW/K", "c1705f88-ab5f-7f6f-7040-77406c94786a", "mW/K", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_InsituPowerCoeffUsed6_1_GlobalDep), "THM_InsituNumberOfPointsUsed_1", "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_InsituPowerCoeffUsed6_1_GlobalDep), "THM_InsituNumberOfPointsUsed_1", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "PowerCoefficientX_6", "60b4e7c5-09eb-a2de-e4c6-b6f884e5d4ed", "Power coefficient 6", "Stores a power coefficient value in in-situ mode"),
                 new UserLevelAttribute(1, 5)
             };
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantFormatStringAttribute("e"),
                 new ConstantUnitAttribute("DeviceModelResources", "per_squareKelvin_1/K²", "fb9592d2-d388-4555-8874-786780888160", "1/K²", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_SensorCoefficientBProcess_1_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_SensorCoefficientBProcess_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Process Pt100 b", "ac340f67-7168-3024-48fc-3e4fd7222a05", "Process Pt100 b", "Sensor specific coefficient"),
                 new UserLevelAttribute(4)
             };
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantRangeAttribute(0F, 9999F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_CalibrationCoefficientS3_1_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_CalibrationCoefficientS3_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "CalibrationCoefficientX_s3", "74fb3a58-6857-3115-4c41-16148cb9e2c0", "Calibration coefficient s3", "Calibration parameter calculated during the device calibration on the flow rig"),
                 new UserLevelAttribute(4)
             };
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "a7666c67-bd88-6877-8466-81623870962e", "m", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_SensorDiameterExternal_1_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_SensorDiameterExternal_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_External diam.", "8c5e4767-596d-33ed-2e4a-4177cbafd4c1", "External diam.", "Configuration parameter for the sensor model"),
                 new UserLevelAttribute(4)
             };
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "b85a58a7-8094-884b-7879-3a312336315c", "unit", "UNIT"),
-                new DependencyAttribute(typeof(THM_InsituFlowRefUsed8_1_GlobalDep), "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "THM_InsituFlowRefType_1", "THM_InsituNumberOfPointsUsed_1", "SU_MassFlow_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_InsituFlowRefUsed8_1_GlobalDep), "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "THM_InsituFlowRefType_1", "THM_InsituNumberOfPointsUsed_1", "SU_MassFlow_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "FlowReferenceValueX_8", "f7d7d1e4-0cf3-aea2-cb91-e2efacd6fabb", "Flow reference value 8", "Stores a flow value in in-situ mode"),
                 new UserLevelAttribute(1, 5)
             };
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliWatt_per_Kelvin_mW/K", "76705f88-ab3e-6b3b-6b77-6f3e5827213b", "mW/K", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_InsituPowerCoeff4_1_GlobalDep), "THM_InsituCoeffInputMode_1", "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_InsituPowerCoeff4_1_GlobalDep), "THM_InsituCoeffInputMode_1", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "PowerCoefficientX_4", "22b4dbe8-03e9-84c9-b5d2-bf0390779e62", "Power coefficient 4", "Stores a power coefficient value in in-situ mode"),
                 new UserLevelAttribute(1, 3)
             };
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 new ConstantRangeAttribute(0F, 9999F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(THM_CalibrationCoefficientC1_1_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_CalibrationCoefficientC1_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "CalibrationCoefficientX_c1", "74fb3a58-6857-3115-4c31-14147cb7e2c0", "Calibration coefficient c1", "Calibration parameter calculated during the device calibration on the flow rig"),
                 new UserLevelAttribute(4)
             };

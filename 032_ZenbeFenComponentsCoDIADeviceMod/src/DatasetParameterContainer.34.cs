@@ -10,90 +10,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
   /// </summary>
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// Gets or sets STD_LockingState_1
-    /// </summary>
- 		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerMinuteFactor_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerHourFactor_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 
-    /// <summary>
-    /// Gets or sets SU_CorrVolumeFlow_1
-    /// </summary>
- 		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
-    /// <summary>
-    /// Gets or sets SU_FADVolumeFlow_1
-    /// </summary>
- 		public EDDEnumerated16DataObject SU_FADVolumeFlow_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerDayOffset_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerSecondOffset_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
 
-    /// <summary>
-    /// Gets or sets SU_MassFlow_1
-    /// </summary>
- 		public EDDEnumerated16DataObject SU_MassFlow_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerDayFactor_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 
-    /// <summary>
-    /// Gets or sets SU_EnergyFlow_1
-    /// </summary>
- 		public EDDEnumerated16DataObject SU_EnergyFlow_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerSecondFactor_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerMinuteOffset_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
 
-    /// <summary>
-    /// Gets or sets SU_UserMassFlowPerHourOffset_1
-    /// </summary>
- 		public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
 
     /// <summary>
     /// Gets or sets THM_InsituFlowRefType_1
     /// </summary>
  		public EDDEnumerated16DataObject THM_InsituFlowRefType_1;
 
-    /// <summary>
-    /// Gets or sets THM_SensorType_1
-    /// </summary>
- 		public EDDEnumerated16DataObject THM_SensorType_1;
 
     /// <summary>
     /// Gets or sets THM_SensorBlockageRatio_1
     /// </summary>
  		public EDDFloatDataObject THM_SensorBlockageRatio_1;
 
-    /// <summary>
-    /// Gets or sets THM_InsituNumberOfPointsUsed_1
-    /// </summary>
- 		public EDDU8DataObject THM_InsituNumberOfPointsUsed_1;
 
 	  /// <summary>
 	  /// Builds the metadata for the insertion ratio, which is sent with HART command number 760.
@@ -108,10 +48,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	  /// </summary>
 	  private static DataObjectDecoratorAttributeBase[] THM_PipeInsertionDepthDiameterRatio_1_Attrs(){global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] d=new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[12];d[0]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();d[1]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((short)760);d[2]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute();d[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");d[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.3f);d[5]=new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 1f);d[6]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f");d[7]=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);d[8]=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(THM_PipeInsertionDepthDiameterRatio_1_GlobalDep), "THM_SensorType_1", "STD_LockingState_1");d[9]=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(100, "THM_SensorBlockageRatio_1", "THM_PipeInsertionDepth_1");d[10]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Insertion ratio", "d643c498-e8be-7527-f541-2a7645636971", "Insertion ratio", "no description available");d[11]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4);return d;}
     
-    /// <summary>
-    /// Gets or sets THM_PipeInsertionDepth_1
-    /// </summary>
- 		public EDDFloatDataObject THM_PipeInsertionDepth_1;
 
 	  /// <summary>
 	  /// Builds the metadata for the in-situ power coefficient 5 that is in use, command 820. It is

@@ -14,13 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-	    public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
 		public EDDStringASCIIDataObject Tag;
 
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
 		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
@@ -28,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
 		public EDDEnumerated16DataObject STD_UDLOperationCode_1;
 
-		public EDDU16DataObject STD_AccessCode_1;
 
 		public EDDEnumerated16DataObject STD_UserLevel_1;
 
@@ -44,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			return new DataObjectDecoratorAttributeBase[8]
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html"),
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep), "SPV_DiagItem5Timestamp_1", "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem5Union_1"),
 				new ConstantU32DefaultAttribute(0u),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -88,11 +84,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				new ConstantHelpLinkAttribute(""),
 				new NotPersistentAttribute(),
 				new NoConstraintsAttribute(),
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(UserLevelRule), "STD_UserLevel_1", "^.UserInformation.UserLevel.Id", "STD_AccessCode_1", "^.DatasetState.DataSetLocked", "^.DatasetState.IsOfflineDataset"),
 				new ConstantI32DefaultAttribute(1)
 			};
 		}
+
+		public EDDEnumerated8DataObject DownloadMode;
 
 		/// <summary>
 		/// Builds the download mode, which is read-only toward the device. Its default of 0 has to
@@ -103,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			return new DataObjectDecoratorAttributeBase[4]
 			{
 				new NoConstraintsAttribute(),
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new ConstantU8DefaultAttribute(0),
 				new ConstantEDDEnumeratedListAttribute(typeof(DownloadMode_ENUM8))
 			};
@@ -149,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new NoConstraintsAttribute(),
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new AutoSynchronizeOnlineOfflineAttribute(),
 				new DependencyAttribute(typeof(UpDownloadDatasetParameter_GlobalDep), "STD_UDLOperationCode_1", "OfflineConfiguration_SelectionOk_Local"),
 				new DynamicU16DefaultAttribute(0),
@@ -187,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(21, 0, 65535L, 4)
@@ -201,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(4u),
 				new CommunicationConfigHARTAttribute(17, 0, 65535L, 4)
@@ -212,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(13, 0, 65535L, 4)
@@ -223,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(12, 0, 65535L, 4)
@@ -234,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(22, 0, 65535L, 4)
@@ -245,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(27, 0, 65535L, 4)
@@ -256,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(23, 0, 65535L, 4)
@@ -267,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(15, 0, 65535L, 4)
@@ -278,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(14, 0, 65535L, 4)
@@ -289,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(24, 0, 65535L, 4)
@@ -300,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(19, 0, 65535L, 4)
@@ -311,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(11, 0, 65535L, 4)
@@ -322,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(26, 0, 65535L, 4)
@@ -333,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(20, 0, 65535L, 4)
@@ -344,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(16, 0, 65535L, 4)
@@ -355,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(18, 0, 65535L, 4)
@@ -366,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		{
 			return new DataObjectDecoratorAttributeBase[4]
 			{
-				new DeviceReadableWritableAttribute(initDeviceReadable: true, initDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigHARTAttribute(25, 0, 65535L, 4)

@@ -15,30 +15,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This is the locking state, which almost every setting below lists as a dependency by
-        /// this exact field name.
-        /// </summary>
-        public V::EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// The mole fractions depend on this field by name in addition to the locking state.
-        /// </summary>
-        public V::EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public V::EDDEnumerated16DataObject SU_TemperatureDifference_1;
 
-        public V::EDDEnumerated16DataObject THM_InsituCoeffInputMode_1;
 
-        public V::EDDFloatDataObject THM_FluidReferenceDensity_1;
 
-        public V::EDDFloatDataObject THM_FluidCalorificValueGross_1;
 
-        public V::EDDU8DataObject THM_InsituNumberOfPointsUsed_1;
 
-        public V::EDDFloatDataObject THM_FluidCalorificValueNet_1;
 
-        public V::EDDEnumerated16DataObject THM_InsituEnabled_1;
 
         private static DataObjectDecoratorAttributeBase[] THM_FluidModel_1_Attrs()
         {

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantEDDEditDisplayFormatAttribute("6.5f"),
         new ConstraintAttribute(typeof(FloatMinMaxRule), 9.9999997473787516E-06f),
         new DynamicUnitAttribute("DeviceModelResources","_unit","a7194141-752d-2724-0c0a-02effc252a32","unit","UNIT"),
-        new DependencyAttribute(typeof (TIC_LoLoLimit_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_LoLoLimit_1_GlobalDep),
                             new string[]{
                               "TIC_LoLimit_1",
                               "STD_LockingState_1",
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x440),
         new DynamicEDDEnumeratedListAttribute(typeof (TotalizerUnits_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (TIC_TotUnit_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_TotUnit_1_GlobalDep),
                             new string[]{
                               "TIC_Channel_1",
                               "STD_LockingState_1",
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                               "TIC_LoLoLimit_1",
                               "TIC_LoLimit_1"
                                 }),
-        new DependencyAttribute(typeof (TIC_TotUnit_1_OfflineUnitDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_TotUnit_1_OfflineUnitDep),
                             new string[]{
                               "TIC_TotUnit_1_Local",
                               "TIC_LimitHysteresis_1",
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x821A),
         new ConstantEDDEnumeratedListAttribute(typeof (TotalizerMode_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (TIC_SumMode_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_SumMode_1_GlobalDep),
                             new string[]{
                               "TIC_Channel_1",
                               "STD_LockingState_1"
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x821E),
         new ConstantEDDEnumeratedListAttribute(typeof (TotalizerControlMode_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (TIC_Control_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_Control_1_GlobalDep),
                             new string[]{
                               "TIC_Channel_1",
                               "STD_LockingState_1"
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantEDDEditDisplayFormatAttribute("6.5f"),
         new ConstraintAttribute(typeof(FloatMinMaxRule), 9.9999997473787516E-06f),
         new DynamicUnitAttribute("DeviceModelResources","_unit","53194141-6f4e-070b-02c6-02340c1930e8","unit","UNIT"),
-        new DependencyAttribute(typeof (TIC_LoLimit_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (TIC_LoLimit_1_GlobalDep),
                             new string[]{
                               "TIC_HiLimit_1",
                               "TIC_LoLoLimit_1",
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x8037),
         new ConstantEDDEnumeratedListAttribute(typeof (DeleteData_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (HB_TrendClear_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HB_TrendClear_1_GlobalDep),
                             new string[]{
                               "STD_LockingState_1",
                               "STD_SWOptionActiveOverview_1"
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x80EC),
         new DynamicEDDEnumeratedListAttribute(typeof (HistoRomInputSelector_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (HB_InputSelector4_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HB_InputSelector4_1_GlobalDep),
                             new string[]{
                               "STD_LockingState_1",
                               "STD_SWOptionActiveOverview_1"
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x80EC),
         new DynamicEDDEnumeratedListAttribute(typeof (HistoRomInputSelector_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (HB_InputSelector3_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HB_InputSelector3_1_GlobalDep),
                             new string[]{
                               "STD_LockingState_1",
                               "STD_SWOptionActiveOverview_1"
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         new ConstantU16DefaultAttribute(0x80EC),
         new DynamicEDDEnumeratedListAttribute(typeof (HistoRomInputSelector_ENUM16)),
         new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-        new DependencyAttribute(typeof (HB_InputSelector2_1_GlobalDep),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HB_InputSelector2_1_GlobalDep),
                             new string[]{
                               "STD_LockingState_1",
                               "STD_SWOptionActiveOverview_1"

@@ -15,18 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Parameter path "$.Parameters.LocalUserLevel" resolves to this field; the user-level
-		/// rules on every parameter below read it through that path, so a rename breaks them at run
-		/// time and not at compile time.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The dataset affinity rules on the slope and peak-peak maxima look this field up by the
-		/// path in _String_UpDownloadDatasetParameter, so the field name and that string must stay
-		/// in step.
-		/// </summary>
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		
 		public DatasetParameterContainer(DataObjectContainerBase.AttributesProvider myAttributes) : 
 				base(myAttributes)

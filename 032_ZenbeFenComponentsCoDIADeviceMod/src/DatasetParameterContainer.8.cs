@@ -39,11 +39,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
         
         public EDDU8DataObject Dev_CalHiLimitHours_1;
 
-        public EDDU32DataObject Dev_CalHistoryCounter_1;
 
         public EDDU8DataObject Dev_CalLoLimitHours_1;
 
-        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
 
         public EDDStringASCIIDataObject Dev_RecommendedDamping_1;
 
@@ -117,7 +115,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
         public EDDFloatDataObject DISP_Value03_0Percent_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// The date/time format refreshes Dev_CalTimeHour_1, so the hour's range and display are
@@ -332,13 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             return annotations;
         }
         
-        /// <summary>
-        /// Nearly every writable parameter here lists this locking state as a dependency, so
-        /// renaming it breaks all of those dependency declarations.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         public EDDFloatDataObject TIC_Value_1;
 

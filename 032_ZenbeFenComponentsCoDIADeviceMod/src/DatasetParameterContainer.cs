@@ -26,10 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// </summary>
 		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 		
-		/// <summary>
-		/// The event category of item 1 is a dependency input next to the timestamp and the union.
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 		
 		/// <summary>
 		/// The timestamp of item 2 is watched only by the item 2 dependencies.
@@ -64,17 +60,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "46eca0ee-1efb-abcc-e5d1-ca00b8c9c8e5", "Diagnostics 1", "Diagnostics 1"),				
 			};
 		}
@@ -92,17 +88,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "40355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -116,17 +112,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "64331362-5510-bab4-dfc5-a9e5d7dedcfa", "Diagnostics 1", "Diagnostics 1"),				
 			};
 		}
@@ -140,17 +136,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "40355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -164,17 +160,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "e8c4c30c-e3e7-e6d2-cad6-c6e5a8ceba9a", "Diagnostics 1", "Diagnostics 1"),				
 			};
 		}
@@ -188,17 +184,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "40355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -212,17 +208,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "830e3496-9638-450e-3a0f-322edbb4d0e9", "Diagnostics 1", "Diagnostics 1"),				
 			};
 		}
@@ -235,17 +231,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "40355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -260,17 +256,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "47eca0ee-1efb-accc-e5d1-ca00b8c9c8e5", "Diagnostics 2", "Diagnostics 2"),				
 			};
 		}
@@ -283,17 +279,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "41355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -307,17 +303,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "64331362-5610-bab4-dfc5-aae5d7dedcfa", "Diagnostics 2", "Diagnostics 2"),				
 			};
 		}
@@ -330,17 +326,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "41355a4c-7564-3236-1532-52781f45e009", "Remedy information", "Remedy information"),				
 			};
 		}
@@ -354,17 +350,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					deviceWritable: (bool)(true), 
-					deviceWritableDerived: (bool)(false)),
+					(bool)(true), 
+					(bool)(false)),
 				new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
-					defaultValue: (uint)(0)),
+					(uint)(0)),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
+					typeof(DeviceModel.HA_11_66_0101_6xAB.DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				
 				new UserLevelValidityAttribute(
-					userLevel: (int)(1)),
+					(int)(1)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "e8c4c30c-e4e7-e6d2-cad6-c6e5a8cebb9a", "Diagnostics 2", "Diagnostics 2"),				
 			};
 		}

@@ -51,12 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
     /// </summary>
     public EDDU8DataObject MDI_ModuleAvailable_2;
     /// <summary>
-    /// Locking state shared by both modules. The string parameters (name, serial number, hardware
-    /// revision) list it as a dependency next to their module's availability flag, while the
-    /// numeric parameters do not.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
     /// Refreshed whenever MDI_ModuleSerialNumber_1 changes, through its RefreshParametersAttribute.
     /// The module 2 serial number has no such refresh.
     /// </summary>

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.STD_MENU_STYLE_ONLINE_BASIC),
              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.STD_MENU_ACCESS_STD_READ),
              new DynamicEDDMenuValueListAttribute(typeof(Offline_CurrentOutXExpert_712628691_1527585532_1_MenuItemsList), new bool[2], new bool[2]),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_CurrentOutXExpert_712628691_1527585532_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_CurrentOutXExpert_712628691_1527585532_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
              new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1", "58f6ed7a-2d0c-ddc9-cda1-99abd1d4a9c3", "Current output 1", "no description available"),
              new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.STD_MENU_STYLE_ONLINE_BASIC),
              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.STD_MENU_ACCESS_STD_READ),
              new DynamicEDDMenuValueListAttribute(typeof(Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList), new bool[1], new bool[1]),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList_GlobalDep), "Parameters.THM_InsituEnabled_1", "Parameters.THM_SensorType_1"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList_GlobalDep), "Parameters.THM_InsituEnabled_1", "Parameters.THM_SensorType_1"),
              new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "46293f5b-5246-0ad8-45c1-bb1511c6b987", "Sensor adjustment", "no description available"),
              new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.STD_MENU_STYLE_ONLINE_BASIC),
              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.STD_MENU_ACCESS_STD_READ),
              new DynamicEDDMenuValueListAttribute(typeof(Offline_OutputConditioningSelectionCOX_859102653_1995223402_1_MenuItemsList), new bool[1], new bool[1]),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_OutputConditioningSelectionCOX_859102653_1995223402_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_OutputConditioningSelectionCOX_859102653_1995223402_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
              new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "6d2e4a6e-8264-020b-f802-f94939061e07", "Current output ", "no description available"),
              new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.STD_MENU_STYLE_ONLINE_BASIC),
              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.STD_MENU_ACCESS_STD_READ),
              new DynamicEDDMenuValueListAttribute(typeof(Offline_OutputConditioningSelectionPFSX_924104956_1995223402_1_MenuItemsList), new bool[1], new bool[1]),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_OutputConditioningSelectionPFSX_924104956_1995223402_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1", "Parameters.PFS_OperatingMode_1", "Parameters.PFS_FrequencyInputSelector_1"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_OutputConditioningSelectionPFSX_924104956_1995223402_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1", "Parameters.PFS_OperatingMode_1", "Parameters.PFS_FrequencyInputSelector_1"),
              new ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "93c19bdc-dad3-764a-9066-6fc228fe2d25", "Pulse-Frequency-Switch output ", "no description available"),
              new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
         public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds the decorator array the CoDIA data-object framework applies

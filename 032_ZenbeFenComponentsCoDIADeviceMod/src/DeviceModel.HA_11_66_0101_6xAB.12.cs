@@ -57,10 +57,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// </summary>
 		public EDDEnumerated16DataObject STD_FBusUserLevel_1;
 
-		/// <summary>
-		/// STD_LockingState_1 has DataTypeEnum: BitEnumerated16
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// STD_ResetWriteProtection_1 has DataTypeEnum: U16
@@ -85,12 +81,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// <summary>
 		/// STD_AccessCode_1 has DataTypeEnum: U16
 		/// </summary>
+		public EDDEnumerated16DataObject STD_UDLStatus_1;
+		public EDDU32DataObject STD_GeniXMLBuildNumber_1;
+		public EDDU16DataObject STD_UDLVerificationDelay_1;
 		public EDDU16DataObject STD_AccessCode_1;
 
-        /// <summary>
-		/// STD_UserLevel_1 has DataTypeEnum: Enumerated8
-		/// </summary>
-		public EDDEnumerated16DataObject STD_UserLevel_1;
 
         /// <summary>
         /// DISP_PrivateCode_1 has DataTypeEnum: U16

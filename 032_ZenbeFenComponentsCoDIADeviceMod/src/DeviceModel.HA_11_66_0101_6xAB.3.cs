@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DynamicProperties;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

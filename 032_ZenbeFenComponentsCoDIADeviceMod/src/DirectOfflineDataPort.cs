@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	[RequiredServiceAttribute("DataSync", typeof(global::CoDIA.Services.Application.DataAccess.DataSynchronizationService.IDataSynchronizationServer))]
 	public class DirectOfflineDataPort : DataAccessServerOfflinePortBaseWithoutSession
 	{
-		private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequiredServices _requiredServices;
+		private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices _requiredServices;
 		
 		/// <summary>
 		/// Passes true to the base constructor; what that flag switches is defined in the base
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// Keeps the required services and confirms at once; with no confirmation the framework
 		/// would not get the response it waits for after the request.
 		/// </summary>
-		protected override void InitializeServicesRequest(global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequiredServices requiredServices)
+		protected override void InitializeServicesRequest(global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices requiredServices)
 		{
 			this._requiredServices = requiredServices;
 			this.InitializeServicesResponse();

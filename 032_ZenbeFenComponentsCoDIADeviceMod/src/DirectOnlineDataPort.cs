@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	[RequiredServiceAttribute("DataSync", typeof(global::CoDIA.Services.Application.DataAccess.DataSynchronizationService.IDataSynchronizationServer))]
 	public class DirectOnlineDataPort : DataAccessServerOnlinePortBaseWithoutSession
 	{
-		private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequiredServices _requiredServices;
+		private global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices _requiredServices;
 		
 		public DirectOnlineDataPort() : 
 				base(true)
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// The framework waits for InitializeServicesResponse; it is called right away because
 		/// there is no setup here that could fail.
 		/// </summary>
-		protected override void InitializeServicesRequest(global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequiredServices requiredServices)
+		protected override void InitializeServicesRequest(global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices requiredServices)
 		{
 			this._requiredServices = requiredServices;
 			this.InitializeServicesResponse();

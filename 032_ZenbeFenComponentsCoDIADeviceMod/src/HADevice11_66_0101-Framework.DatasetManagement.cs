@@ -9,15 +9,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;using CoDIA.Extension.Fra
 public partial class DatasetParameterContainer : DataObjectContainerBase
 // DataObjects:
 {
-    public   EDDBitEnumerated16DataObject STD_LockingState_1; 
-    public   EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1; 
-    public   EDDEnumerated16DataObject SU_Temperature_1; 
-    public   EDDFloatDataObject SU_UserMassOffset_1; 
-    public   EDDFloatDataObject SU_UserMassFactor_1; 
     public   EDDFloatDataObject TIC_HiLimit_1; 
     public   EDDFloatDataObject TIC_HiHiLimit_1; 
     public   EDDEnumerated16DataObject TIC_Channel_1; 
-    public   EDDEnumerated16DataObject TIC_TotUnit_1; 
     public   EDDFloatDataObject TIC_LoLimit_1; 
 
     /// <summary>

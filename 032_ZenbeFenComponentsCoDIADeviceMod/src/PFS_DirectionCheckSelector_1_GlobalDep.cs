@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			if (DO_Bm_SelfDef_MIST_BundlingLevel.Value >= 1)
 			{
 				result.IsNotApplicable = false;
-				Logging.Log.Debug(this, "IsVisible Dependency: IsStateModeDirectionCheck");
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsStateModeDirectionCheck");
 				calcInfo.CheckArgument(DO_SelfDef_OfflineMenuFilter);
 				calcInfo.CheckArgument(DO_PFS_DirCheckSel_Category);	
 				calcInfo.CheckArgument(DO_Bm_SelfDef_MIST2_Visibility);	
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 					calcInfo.CheckAttribute(result, "Validity");
 
 
-					Logging.Log.Debug(this, "Parameter: PFS_DirectionCheckSelector_1 start WriteProtection Dependency");
+					global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: PFS_DirectionCheckSelector_1 start WriteProtection Dependency");
 			  		// The properties argument is checked only here, so it is registered only when
 			  		// the bundling level is at least 1.
 			  		calcInfo.CheckArgument(DO_PFS_DirCheckSel_Properties);

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			if (DO_Bm_SelfDef_MIST_BundlingLevel.Value >= 1)
 			{
 				result.IsNotApplicable = false;
-				Logging.Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
 				calcInfo.CheckArgument(DO_PFS_OverallSignalDamping_Unit);	
 				calcInfo.CheckArgument(DO_PFS_OverallSignalDamping_Category);
 				calcInfo.CheckArgument(DO_Bm_SelfDef_MIST2_Visibility);	

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			if (DO_Bm_SelfDef_MIST_BundlingLevel.Value >= 1)
 			{
 				result.IsNotApplicable = false;
-				Logging.Log.Debug(this, "IsVisible Dependency: IsPFSStateFailsafeModeVisible");
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsPFSStateFailsafeModeVisible");
 				calcInfo.CheckArgument(DO_SelfDef_OfflineMenuFilter);
 				calcInfo.CheckArgument(DO_PFS_PFSSat_Failsafe_Category);
 				calcInfo.CheckArgument(DO_Bm_SelfDef_MIST2_Visibility);	
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 						// assigned.
 						calcInfo.CheckAttribute(result, "Validity");
 
-		        		Logging.Log.Debug(this, "Parameter: PFS_StateFailsafeMode_1 start WriteProtection Dependency");
+		        		global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: PFS_StateFailsafeMode_1 start WriteProtection Dependency");
 			  		calcInfo.CheckArgument(DO_PFS_PFS_Failsafe_Properties);
 
 						// Establish WriteProtection

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			if (DO_Bm_SelfDef_MIST_BundlingLevel.Value >= 1)
 			{
 				result.IsNotApplicable = false;
-				Logging.Log.Debug(this, "IsVisible Dependency: IsStateModeStateValue");
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsStateModeStateValue");
 				calcInfo.CheckArgument(DO_SelfDef_OfflineMenuFilter);
 				calcInfo.CheckArgument(DO_PFS_PFSStatMod_Category);	
 				calcInfo.CheckArgument(DO_Bm_SelfDef_MIST2_Visibility);	
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 
 				calcInfo.CheckAttribute(result, "Validity");
 
-		        Logging.Log.Debug(this, "Parameter: PFS_StateValueSelector_1 start WriteProtection Dependency");
+		        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: PFS_StateValueSelector_1 start WriteProtection Dependency");
 			  	calcInfo.CheckArgument(DO_PFS_PFSStatMod_Properties);
 			
 				// Establish WriteProtection
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				calcInfo.CheckAttribute(result, "Handling");	
 
 
-		        Logging.Log.Debug(this, "Parameter: PFS_StateValueSelector_1 start IsDynamicEnum Dependency: ");
+		        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: PFS_StateValueSelector_1 start IsDynamicEnum Dependency: ");
 				// This registers the properties argument, not the selected mode that the test
 				// below reads, so the selected mode is never passed to CheckArgument.
 				calcInfo.CheckArgument(DO_PFS_PFSStatMod_Properties);

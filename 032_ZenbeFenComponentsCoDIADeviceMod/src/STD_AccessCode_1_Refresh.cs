@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// Online, the five access parameters are re-read from the device. Offline, the access
 		/// class is computed locally from the entered code.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{ EDDU16DataObject _STD_AccessCode_1  = this.DataObject as EDDU16DataObject;
   EDDEnumerated16DataObject STD_CustMenuAccess_1  = _arguments[0] as EDDEnumerated16DataObject;
   EDDEnumerated16DataObject STD_EngineeringMenuAccess_1  = _arguments[1] as EDDEnumerated16DataObject;

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				result.IsDeviceWritable = false;
 			}
 
-		    Logging.Log.Debug(this, "Parameter: STD_ENPDeviceName_1 start WriteProtection Dependency");
+		    global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: STD_ENPDeviceName_1 start WriteProtection Dependency");
 	  		calcInfo.CheckArgument(DO_Protection_Level_2);
 
 			// Establish WriteProtection

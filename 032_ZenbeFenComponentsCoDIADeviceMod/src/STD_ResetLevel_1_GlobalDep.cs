@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 		/// Sets writability from the six write-protect bits, then enables enum items 1 to 9 by
 		/// hardware revision and data availability. Item 0 is never touched.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{ EDDEnumerated16DataObject thisDataObject = this.DataObject as EDDEnumerated16DataObject;
   EDDU8DataObject STD_CustomizedDataAvailable_1  = _arguments[0] as EDDU8DataObject;
   EDDU8DataObject STD_FactoryDataAvailable_1  = _arguments[1] as EDDU8DataObject;

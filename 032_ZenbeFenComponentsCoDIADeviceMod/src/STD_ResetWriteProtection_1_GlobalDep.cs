@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	{
         #region CoDIA generated code
         #region CoDIA generated overrides
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{ EDDU16DataObject thisDataObject = this.DataObject as EDDU16DataObject;
   EDDBitEnumerated16DataObject STD_WriteProtect_1  = _arguments[0] as EDDBitEnumerated16DataObject;
  

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             calcInfo.RequireArgumentRefresh(enum3);
             // Item 28 takes its label from the fourth string argument. Items 29 to 31 take theirs
             // from the third, second and first in turn.
-            targetData.SetItemDescription(28, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum3.Value.ToString() }));
+            targetData.SetItemDescription(28, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum3.Value.ToString() }));
             // If this entry is currently selected, the value is set to another code and then back,
             // so the selection is assigned again after its label has changed.
             if (targetData.Value == 32770)
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             Log.Debug(this, "Parameter: SU_MassFlow_1 start IsDynamicEnumLabel");
 
             calcInfo.RequireArgumentRefresh(enum2);
-            targetData.SetItemDescription(29, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum2.Value.ToString() }));
+            targetData.SetItemDescription(29, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum2.Value.ToString() }));
             if (targetData.Value == 32771)
             {
                 targetData.Value = 1324;
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             Log.Debug(this, "Parameter: SU_MassFlow_1 start IsDynamicEnumLabel");
 
             calcInfo.RequireArgumentRefresh(enum1);
-            targetData.SetItemDescription(30, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum1.Value.ToString() }));
+            targetData.SetItemDescription(30, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum1.Value.ToString() }));
             if (targetData.Value == 32772)
             {
                 targetData.Value = 1324;
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             Log.Debug(this, "Parameter: SU_MassFlow_1 start IsDynamicEnumLabel");
 
             calcInfo.RequireArgumentRefresh(enum0);
-            targetData.SetItemDescription(31, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum0.Value.ToString() }));
+            targetData.SetItemDescription(31, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { enum0.Value.ToString() }));
             if (targetData.Value == 32773)
             {
                 targetData.Value = 1324;

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	/// UploadDownloadPort class.
 	/// </summary>
 	[ProvidedService(typeof(IUploadDownloadServer), typeof(IUploadDownloadClient))]
-	[RequiredService("DataSync", typeof(DataSynchronizationService.IDataSynchronizationServer))]
+	[RequiredService("DataSync", typeof(global::CoDIA.Services.Application.DataAccess.DataSynchronizationService.IDataSynchronizationServer))]
 	[PortDefinition("UploadDownloadPort")]
 	public class UploadDownloadPort : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.UpDownloadPortBase
 	{
@@ -658,7 +658,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 		[SynchronousExecutionAllowed]
 		private void Sequence_Sync_UDLStatus_Impl_822d9a84(SequenceContext context)
 		{
-			DataAccessServiceProvider.IDataAccessServerCached cachedDataAccessServerOnline = null;
+			global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached cachedDataAccessServerOnline = null;
 			DataReference[] dataRefs = null;
 			ReadDataObjectsResponse result = null;
 			U16Value readResult = null;
@@ -673,7 +673,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 				readResult = (U16Value)context.PopObject();
 				result = (ReadDataObjectsResponse)context.PopObject();
 				dataRefs = (DataReference[])context.PopObject();
-				cachedDataAccessServerOnline = (DataAccessServiceProvider.IDataAccessServerCached)context.PopObject();
+				cachedDataAccessServerOnline = (global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached)context.PopObject();
 			}
 			if (context.ExecutionPosition > 1)
 			{
@@ -684,7 +684,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 			{
 				// The online data access server must implement the cached interface, because
 				// ReadDataObjectsRequestDirect is called on the cast result.
-				cachedDataAccessServerOnline = DataAccessServerOnline as DataAccessServiceProvider.IDataAccessServerCached;
+				cachedDataAccessServerOnline = DataAccessServerOnline as global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached;
 				dataRefs = new DataReference[]{
 						new DataReference(new DataObjectReferenceValue("Parameters.STD_UDLStatus_1"), 0)};
 				cachedDataAccessServerOnline.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefs);
@@ -759,7 +759,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 		[SynchronousExecutionAllowed]
 		private void Sequence_Set_UDLOperationCode_Impl_affeed32(SequenceContext context, ushort opcode)
 		{
-			DataAccessService.WriteRequestData[] dataToWrite = null;
+			global::CoDIA.Services.Application.DataAccess.WriteRequestData[] dataToWrite = null;
 			if (context.ExecutionPosition < 0)
 			{
 				throw new ExecutionNotStartedException();
@@ -767,7 +767,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
 			if (context.ExecutionPosition != 0)
 			{
-				dataToWrite = (DataAccessService.WriteRequestData[])context.PopObject();
+				dataToWrite = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
 			}
 			if (context.ExecutionPosition > 1)
 			{
@@ -776,8 +776,8 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 
 			if (context.ExecutionPosition == 0)
 			{
-				dataToWrite = new DataAccessService.WriteRequestData[]{
-					new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.STD_UDLOperationCode_1"), 
+				dataToWrite = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[]{
+					new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.STD_UDLOperationCode_1"), 
 					0, new U16Value(opcode))};
 				DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, dataToWrite);
 				context.Yield();
@@ -831,7 +831,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 		[SynchronousExecutionAllowed]
 		private void Sequence_Read_UDL_Veri_Delay_Impl_9f41fa8e(SequenceContext context)
 		{
-			DataAccessServiceProvider.IDataAccessServerCached cachedDataAccessServerOnline = null;
+			global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached cachedDataAccessServerOnline = null;
 			DataReference[] dataRefs = null;
 			if (context.ExecutionPosition < 0)
 			{
@@ -842,7 +842,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 			{
 				// Pops in reverse of the push order, with dataRefs first.
 				dataRefs = (DataReference[])context.PopObject();
-				cachedDataAccessServerOnline = (DataAccessServiceProvider.IDataAccessServerCached)context.PopObject();
+				cachedDataAccessServerOnline = (global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached)context.PopObject();
 			}
 			if (context.ExecutionPosition > 1)
 			{
@@ -851,7 +851,7 @@ protected override void Sequence_PostDownloadToDevice(SequenceContext context, b
 
 			if (context.ExecutionPosition == 0)
 			{
-				cachedDataAccessServerOnline = DataAccessServerOnline as DataAccessServiceProvider.IDataAccessServerCached;
+				cachedDataAccessServerOnline = DataAccessServerOnline as global::CoDIA.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached;
 				dataRefs = new DataReference[]{
 						new DataReference(new DataObjectReferenceValue("Parameters.STD_UDLVerificationDelay_1"), 0)};
 				cachedDataAccessServerOnline.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefs);

@@ -13,6 +13,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
+using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -27,7 +28,7 @@ using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessSer
 
 namespace Host
 {
-    public class DataAccessServer : IDataAccessServer, IBaseSubscriptionServer, IParameterBlockDataTransferServer
+    public class DataAccessServer : IDataAccessServerCached, IBaseSubscriptionServer, IParameterBlockDataTransferServer
     {
         private readonly Func<DataObjectContainerBase> _root;
         private int _subscriptions;
@@ -52,6 +53,23 @@ namespace Host
                 : new CoDIAException("Unknown data object: " + string.Join(", ", data.Where((d, i) => answers[i] == null).Select(d => d.DataObjectReference)));
             DataAccessClient client = Client;
             CoRoutine.Post(() => client.ReadDataObjectsResponse(requestId, code, answers));
+        }
+
+        /// <summary>Reads the values themselves (an online session's from its device), typed as the data objects hold them.</summary>
+        public void ReadDataObjectsRequestDirect(int requestId, DataReference[] data)
+        {
+            var online = _root() as OnlineContainerBase;
+            ReadResponseData[] answers = data.Select(d =>
+            {
+                DataObjectBase item = Find(d.DataObjectReference.ToString());
+                if (item == null) return null;
+                object v = online != null && item.ReadAddress != null && item.IsDeviceReadable ? online.Read(item) : item.ObjectValue;
+                CoDIAValue value = v is ushort u ? new U16Value(u) : v is byte b ? new U8Value(b) : v is float f ? new FloatValue(f)
+                    : v is string t ? new StringValue(t) : v is bool x ? (CoDIAValue)new BooleanValue(x) : new CoDIAValue(v);
+                return new ReadResponseData(value, FlagsOf(item), d.ClientReference);
+            }).ToArray();
+            CoDIAException code = answers.All(a => a != null) ? CoDIAException.Success : new CoDIAException("Unknown data object");
+            CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new DataAccessClientData.ReadDataObjectsResponse(code, answers)));
         }
 
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] data)

@@ -17,6 +17,7 @@ namespace Host
             CipCommands.Register(Commands);
             DeviceModelCommands.Register(Commands);
             ComparisonCommands.Register(Commands);
+            DeviceModelPortCommands.Register(Commands);
             Commands["help"] = a => Console.WriteLine("commands: " + string.Join(", ", Commands.Keys));
             string line;
             while ((line = Console.ReadLine()) != null)

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image) : base(image.Reference, qualifier) { }
+        public ImageMenuListItem(string imagePath) : base(imagePath) { }
         public override string Kind { get { return "image"; } }
     }
 }

@@ -220,6 +220,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public void AddUsingSubscriber(object subscriber) { if (subscriber is DependencyBase d && !_subscribers.Contains(d)) _subscribers.Add(d); }
         public void RemoveUsingSubscriber(object subscriber) { _subscribers.Remove(subscriber as DependencyBase); }
+        public void RemoveListeningSubscriber(object subscriber) { RemoveUsingSubscriber(subscriber); }
+        public void SetItemDescription(int index, LocalizedString description) { var items = (IEnumListItem[])EnumItems.Clone(); items[index] = new EnumListItem((ulong)index, items[index].Value, description); _enumItems = items; }
+        public int NumberOfUsingSubscribers { get { return _subscribers.Count; } }
 
         protected void Publish()
         {

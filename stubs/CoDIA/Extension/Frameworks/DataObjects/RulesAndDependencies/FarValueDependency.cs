@@ -12,5 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             base.Init();
             DataObject?.AddUsingSubscriber(this);
         }
+
+        /// <summary>Writes nothing by itself: a far-value dependency that adds no calculation of its own.</summary>
+        public override void DoCalculate(CalcInfo calcInfo) { }
     }
 }

@@ -4,6 +4,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     public class RefreshParametersAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public RefreshParametersAttribute(params string[] paths) { Paths = paths; }
+        public RefreshParametersAttribute(int timeoutMilliseconds, params string[] paths) : this(paths) { TimeoutMilliseconds = timeoutMilliseconds; }
+        public int TimeoutMilliseconds { get; private set; }
         public string[] Paths { get; private set; }
     }
 }

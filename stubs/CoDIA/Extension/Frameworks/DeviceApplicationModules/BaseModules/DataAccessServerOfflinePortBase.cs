@@ -1,4 +1,5 @@
 // Stand-in for the CoDIA framework: base of a port that serves a device model's offline data.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
 
@@ -7,6 +8,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     public abstract class DataAccessServerOfflinePortBase : DynamicPortBase
     {
         protected DataAccessServerOfflinePortBase(bool flag) : base(flag) { }
+        protected DataAccessServerOfflinePortBase(bool flag, DataObjectContainerBase session) : base(flag) { Session = session; }
+
+        /// <summary>The offline session the port serves (none for a port without session).</summary>
+        public DataObjectContainerBase Session { get; private set; }
 
         /// <summary>Activates/deactivates the offline port (the sequences the host runs when the port opens and closes).</summary>
         protected virtual void Sequence_ActivateOfflinePort(SequenceContext context) { }

@@ -1,6 +1,15 @@
 // Stand-in for the CoDIA framework: base of the port that uploads/downloads a dataset between an online
 // and an offline session.
+using System.Collections.Generic;
+using System.Linq;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -17,6 +26,20 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         public DataObjectContainerBase OnlineSession { get; private set; }
         public DataObjectContainerBase OfflineSession { get; private set; }
+        /// <summary>The session the port reads from the device (the online session).</summary>
+        public DataObjectContainerBase SessionDataObjectContainer { get { return OnlineSession; } }
+
+        /// <summary>Waits <paramref name="seconds"/> in <paramref name="subdivision"/> steps, then finishes with success.</summary>
+        protected void Sequence_WaitInSeconds(SequenceContext context, uint seconds, uint subdivision)
+        {
+            context.ContextInformation.SequenceFunction = c =>
+            {
+                for (uint i = 0; i < subdivision; i++) System.Threading.Thread.Sleep((int)(seconds * 1000 / subdivision));
+                c.SetSequenceResult(global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success);
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            };
+            CoRoutine.ExecuteSequence(context, seconds, subdivision);
+        }
         /// <summary>The offline dataset the port uploads into / downloads from (the host sets it).</summary>
         public DataObjectContainerBase Dataset { get; set; }
         /// <summary>The data access servers of the online and offline sessions (the host hands them in).</summary>
@@ -37,6 +60,59 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         protected abstract string DownloadMenuName { get; }
         protected abstract int NumberOfUploadItems { get; }
         protected abstract int NumberOfDownloadItems { get; }
+
+        /// <summary>
+        /// Uploads the dataset from the device as the framework does when the frame asks the port: runs
+        /// Sequence_PreUploadFromDevice, reads every parameter the upload menu (UploadMenuName, its sub-menus
+        /// included) lists through DataAccessServerOnline and sets it in Dataset, then runs
+        /// Sequence_PostUploadFromDevice. Returns the outcome and the paths of the parameters uploaded.
+        /// </summary>
+        public CoDIAException Upload(out string[] uploaded)
+        {
+            uploaded = new string[0];
+            var pre = new SequenceContext();
+            Sequence_PreUploadFromDevice(pre);
+            CoRoutine.RunPending();
+            CoDIAException result = Outcome(pre);
+            bool successful = result.IsSuccess();
+            if (successful)
+            {
+                var paths = new List<string>();
+                Collect(Dataset.Descendants().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == UploadMenuName), paths, new HashSet<string>());
+                var read = new SequenceContext();
+                ((IDataAccessServerCached)DataAccessServerOnline).ReadDataObjectsRequestDirect(read.RequestIdentifier,
+                    paths.Select((x, i) => new DataReference(new DataObjectReferenceValue(x), i)).ToArray());
+                read.WaitForResponse(1);
+                var answer = DataAccessClientData.ReadDataObjectsResponse.FromResult(read.ExecutionResult);
+                result = answer.ResponseCode ?? CoDIAException.Success;
+                successful = result.IsSuccess();
+                for (int i = 0; successful && i < paths.Count; i++)
+                    if (answer.DataObjects[i] != null && answer.DataObjects[i].Value != null) Dataset.Find(paths[i]).SetValueUnchecked(answer.DataObjects[i].Value.BoxedValue);
+                if (successful) uploaded = paths.ToArray();
+            }
+            var post = new SequenceContext();
+            Sequence_PostUploadFromDevice(post, false, successful);
+            CoRoutine.RunPending();
+            CoDIAException postResult = Outcome(post);
+            return result.IsSuccess() ? postResult : result;
+        }
+
+        private static CoDIAException Outcome(SequenceContext context)
+        {
+            return (context.SequenceResult ?? context.ExecutionResult.Result)?.ResponseCode ?? CoDIAException.Success;
+        }
+
+        /// <summary>The parameters a menu lists (paths below the dataset), through its sub-menus.</summary>
+        private void Collect(EDDMenuDataObject menu, List<string> paths, HashSet<string> seen)
+        {
+            if (menu == null || !seen.Add(menu.Name)) return;
+            foreach (MenuListItem item in menu.Items)
+            {
+                DataObjectBase target = item.Reference == null ? null : Dataset.Find(item.Reference.Replace("$.", "")) ?? Dataset.Find("Parameters." + item.Reference);
+                if (target is EDDMenuDataObject) Collect((EDDMenuDataObject)target, paths, seen);
+                else if (target != null && target.ValueType != null && !paths.Contains(target.FullPath)) paths.Add(target.FullPath);
+            }
+        }
 
         /// <summary>Run before and after an upload from / a download to the device.</summary>
         protected virtual void Sequence_PreUploadFromDevice(SequenceContext context) { }

@@ -4,6 +4,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class DynamicEDDMenuValueListAttribute : EDDMenuValueListAttributeBase
     {
         public DynamicEDDMenuValueListAttribute(global::System.Type provider) : base(provider) { }
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool validity, bool printability) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(string container, global::System.Type provider) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool[] validity, bool[] printability = null) : base(provider) { Validity = validity; Printability = printability; }
         public bool[] Validity { get; private set; }

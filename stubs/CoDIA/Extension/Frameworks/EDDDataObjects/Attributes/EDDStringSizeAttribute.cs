@@ -4,6 +4,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class EDDStringSizeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public EDDStringSizeAttribute(int size) { Size = size; }
+        public EDDStringSizeAttribute(uint size) : this((int)size) { }
         public int Size { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Size = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize(Size); }
     }

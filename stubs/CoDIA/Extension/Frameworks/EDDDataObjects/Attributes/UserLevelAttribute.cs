@@ -6,6 +6,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
         public UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level) : this((long)level) { }
         public UserLevelAttribute(UserLevelOfDictionaryEntryEnum level) : this((int)level) { }
+        /// <summary>The level to see the value and the level to change it.</summary>
+        public UserLevelAttribute(long readLevel, long writeLevel) : this(writeLevel) { ReadLevel = readLevel; }
+        public UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel readLevel, global::CoDIA.Extension.EDDDataTypes.UserLevel writeLevel) : this((long)readLevel, (long)writeLevel) { }
+        public long ReadLevel { get; private set; }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.RequiredUserLevel = Level; target.UserLevelPath = Path; }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDBitEnumerated16DataObject : U16DataObject, EDDBitEnumeratedDataObject
     {
         public EDDBitEnumerated16DataObject() { IsBitEnumeration = true; }
+        /// <summary>A variable that starts with <paramref name="value"/>.</summary>
+        public EDDBitEnumerated16DataObject(uint value) : this() { StoreValue((ushort)value); }
         public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { IsBitEnumeration = true; }
     }
 }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDEnumerated16DataObject : U16DataObject, IEDDDataObject
     {
         public EDDEnumerated16DataObject() { }
+        /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
+        public EDDEnumerated16DataObject(bool flag, uint value) { StoreValue((ushort)value); }
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
     }
 }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDEnumerated32DataObject : U32DataObject, IEDDDataObject
     {
         public EDDEnumerated32DataObject() { }
+        /// <summary>A variable that starts with <paramref name="value"/>.</summary>
+        public EDDEnumerated32DataObject(uint value) { StoreValue(value); }
         public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
     }
 }

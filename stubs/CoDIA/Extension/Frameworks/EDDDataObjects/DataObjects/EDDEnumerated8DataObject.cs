@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDEnumerated8DataObject : U8DataObject, IEDDDataObject
     {
         public EDDEnumerated8DataObject() { }
+        /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
+        public EDDEnumerated8DataObject(bool flag, uint value) { StoreValue((byte)value); }
         public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
     }
 }

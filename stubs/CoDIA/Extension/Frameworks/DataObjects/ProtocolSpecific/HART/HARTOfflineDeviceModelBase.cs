@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 {
     public class HARTOfflineDeviceModelBase : DataObjectContainerBase
     {
+        /// <summary>The state of the connection to the device (the frame sets it).</summary>
+        public CommunicationInformationContainer CommunicationInformation;
+
         public HARTOfflineDeviceModelBase() { }
         public HARTOfflineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
     }

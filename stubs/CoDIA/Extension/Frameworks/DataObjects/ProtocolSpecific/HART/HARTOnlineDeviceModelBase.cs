@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 {
     public class HARTOnlineDeviceModelBase : OnlineContainerBase
     {
+        /// <summary>The identity the device reports (HART command 0).</summary>
+        public HARTDeviceIdentificationContainer DeviceIdentification;
+
         public HARTOnlineDeviceModelBase() { }
         public HARTOnlineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
     }

@@ -1,10 +1,22 @@
-// Stand-in for the CoDIA framework: the HART index a variable is read and written at.
+// Stand-in for the CoDIA framework: the HART index (and command instance) a variable is read and written at.
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 {
     public class CommunicationConfigHARTAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
-        public CommunicationConfigHARTAttribute(int hartIndex, byte commandInstance, long mask, byte size) { Index = hartIndex; }
+        public CommunicationConfigHARTAttribute(int hartIndex, byte commandInstance, long mask, byte size) : this(hartIndex, (int)commandInstance) { }
+        public CommunicationConfigHARTAttribute(int hartIndex) : this(hartIndex, 0) { }
+        /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, bool flag) : this(hartIndex, 0) { Flag = flag; }
+        public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance, bool flag) : this(hartIndex, commandInstance) { Flag = flag; }
+        public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance) { Index = hartIndex; Instance = commandInstance.ToString(); }
+        /// <summary>An instance given by a placeholder: the "{0}" of the address, filled for an element of an array.</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, System.Enum placeholder, bool flag = false) { Index = hartIndex; Instance = "{0}"; Flag = flag; }
         public int Index { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ReadAddress = target.WriteAddress = "HART index " + Index; }
+        public string Instance { get; private set; }
+        public bool Flag { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        {
+            target.ReadAddress = target.WriteAddress = "HART index " + Index + (Instance == "0" ? "" : " instance " + Instance);
+        }
     }
 }

@@ -5,6 +5,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services;
 using CoDIA.Services.AbstractService;
+using CoDIA.Services.Implementation;
 using CoDIA.Services.Application.DataAccess;
 
 namespace CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService

@@ -1,5 +1,5 @@
 // Stand-in for the CoDIA framework: base class of a service implementation (a server or a client).
-namespace CoDIA.Services
+namespace CoDIA.Services.Implementation
 {
     public abstract class ServiceBase { }
 }

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the bit enumeration items of a variable, from a provider its dependencies may change.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class DynamicEDDBitEnumeratedListAttribute : ConstantEDDBitEnumeratedListAttribute
+    {
+        public DynamicEDDBitEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
+    }
+}

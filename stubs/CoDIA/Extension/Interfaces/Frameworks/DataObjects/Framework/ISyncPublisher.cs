@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: a data object that tells its subscribers of its changes.
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    public interface ISyncPublisher
+    {
+        int NumberOfUsingSubscribers { get; }
+    }
+}

@@ -1,0 +1,104 @@
+// Host stand-in: joins a device model's ports as a frame would. dm-identify starts the part's static main port
+// (a HART one) on the open online model and runs its device identification against the device stand-in;
+// dm-upload creates the part's upload/download port and uploads the device's values into the offline dataset.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Communication;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.Communication;
+using CoDIA.Services.Application.UserInteraction.MessagingService;
+
+namespace Host
+{
+    public static class DeviceModelPortCommands
+    {
+        public static void Register(Dictionary<string, Action<string[]>> commands)
+        {
+            commands["dm-identify"] = a => Console.WriteLine(Identify());
+            commands["dm-upload"] = a => Upload();
+        }
+
+        private static OnlineContainerBase Online()
+        {
+            return DeviceModelCommands.Online ?? throw new InvalidOperationException("run dm-online first");
+        }
+
+        /// <summary>The outcome of the main port's device identification of the device on the online model.</summary>
+        public static string Identify()
+        {
+            var online = Online();
+            Type type = DeviceModelCommands.Part.GetTypes().First(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any());
+            var port = (HARTDeviceModelStaticMainPortBase)Activator.CreateInstance(type);
+            port.Start(new RequiredServices());
+            port.OnlineDeviceModel = online;
+            port.Dataset = DeviceModelCommands.Offline;
+            port.ExplicitDataObjectCommunicationServer = new DeviceReader(online);
+            port.MessagingServer = new ConsoleMessages();
+            var context = new SequenceContext();
+            port.DeviceIdentificationManager.Sequence_DeviceIdentification(context, new ConnectionHandle("HART", 1));
+            CoRoutine.RunPending();
+            return "device identification: " + (context.SequenceResult?.ResponseCode ?? CoDIAException.Success).Message;
+        }
+
+        /// <summary>Uploads through the part's upload/download port; prints the status traffic and the offline values that changed.</summary>
+        public static void Upload()
+        {
+            var online = Online();
+            DataObjectContainerBase offline = DeviceModelCommands.Offline;
+            Type type = DeviceModelCommands.Part.GetTypes().First(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract);
+            var port = (UpDownloadPortBase)Activator.CreateInstance(type);
+            port.Dataset = offline;
+            port.DataAccessServerOnline = new DataAccessServer(() => DeviceModelCommands.Online);
+            port.DataAccessServerOffline = new DataAccessServer(() => DeviceModelCommands.Offline);
+            var before = DeviceModelCommands.Parameters(offline).ToDictionary(d => d, d => d.ValueText);
+            int traffic = DeviceModelCommands.Device.Traffic.Count;
+            string[] uploaded;
+            CoDIAException result = port.Upload(out uploaded);
+            var device = DeviceModelCommands.Device.Traffic.Skip(traffic).ToList();
+            foreach (string line in device.Where(l => l.StartsWith("write") || !uploaded.Any(p => l.Contains(" " + offline.Find(p).ReadAddress + " "))))
+                Console.WriteLine(line);
+            Console.WriteLine("upload: " + result.Message + ", " + uploaded.Length + " parameters read from the device (" + device.Count + " transfers)");
+            foreach (var d in before.Keys.Where(d => before[d] != d.ValueText))
+                Console.WriteLine("  " + d.FullPath + ": " + before[d] + " -> " + d.ValueText);
+        }
+
+        /// <summary>Reads data objects from the online model's device and answers the requesting sequence.</summary>
+        private class DeviceReader : IExplicitDataObjectCommunicationServer
+        {
+            private readonly OnlineContainerBase _online;
+            public DeviceReader(OnlineContainerBase online) { _online = online; }
+
+            public void ReadMultipleDataObjectsRequest(int requestId, int flags, IDataObjectBase[] dataObjects)
+            {
+                foreach (DataObjectBase d in dataObjects) _online.Read(d);
+                ConsoleMessages.Answer(requestId);
+            }
+        }
+
+        /// <summary>Shows the port's messages on the console; the user's acknowledgement is immediate.</summary>
+        private class ConsoleMessages : IMessagingServer
+        {
+            public void ShowErrorMessageRequest(int requestId, LocalizedStringValue caption, string message) { Show(requestId, caption, message); }
+            public void ShowErrorMessageRequest(int requestId, LocalizedStringValue caption, LocalizedStringValue message) { Show(requestId, caption, message.ToString()); }
+
+            public void RegisterRequest(int requestId) { Answer(requestId); }
+            public void UnregisterRequest(int requestId) { Answer(requestId); }
+            internal static void Answer(int requestId) { CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new AsyncResult(CoDIAException.Success))); }
+
+            private static void Show(int requestId, LocalizedStringValue caption, string message)
+            {
+                Console.WriteLine("message: " + caption + ": " + message.Trim().Replace("\n", "; "));
+                Answer(requestId);
+            }
+        }
+    }
+}
