@@ -193,15 +193,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         
         public partial class meas_ph07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Unlike the ph06 container, these fields have no initializers. They stay null until
-            /// something outside this partial part assigns them, so any access before then will
-            /// fail. The two range record methods below name these exact fields as strings.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_percent_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ref_impedance_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ref_impedance_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range;
             
             /// <summary>
             /// This builds the attribute set for the ORP percent range record. A new array is

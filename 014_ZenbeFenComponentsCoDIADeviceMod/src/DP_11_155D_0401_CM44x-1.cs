@@ -36,28 +36,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             MenuListItem[] menuListItems = new MenuListItem[20];
             // The ushort passed first must equal the slot it is stored in. Every list here keeps
             // position and index identical, from 0 up to length minus 1.
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_temperature_damped_measurement_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_temperature_damped_pv");
-            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_mv_damped_measurement_status");
-            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_mv_damped_pv");
-            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_compensated_measurement_status");
-            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ph_compensated_pv");
-            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_rh_meas_measurement_status");
-            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_rh_meas_pv");
-            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_orp_mv_measurement_status");
-            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_orp_mv_pv");
-            menuListItems[10] = new ParameterMenuListItem((ushort)10, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_orp_percent_measurement_status");
-            menuListItems[11] = new ParameterMenuListItem((ushort)11, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_orp_percent_pv");
-            menuListItems[12] = new ParameterMenuListItem((ushort)12, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_glas_impedance_measurement_status");
-            menuListItems[13] = new ParameterMenuListItem((ushort)13, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_glas_impedance_pv");
-            menuListItems[14] = new ParameterMenuListItem((ushort)14, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_leakage_current_measurement_status");
-            menuListItems[15] = new ParameterMenuListItem((ushort)15, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_leakage_current_pv");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_temperature_damped_measurement_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_temperature_damped_pv");
+            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_mv_damped_measurement_status");
+            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_mv_damped_pv");
+            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_compensated_measurement_status");
+            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ph_compensated_pv");
+            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_rh_meas_measurement_status");
+            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_rh_meas_pv");
+            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_orp_mv_measurement_status");
+            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_orp_mv_pv");
+            menuListItems[10] = new ParameterMenuListItem((ushort)10, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_orp_percent_measurement_status");
+            menuListItems[11] = new ParameterMenuListItem((ushort)11, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_orp_percent_pv");
+            menuListItems[12] = new ParameterMenuListItem((ushort)12, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_glas_impedance_measurement_status");
+            menuListItems[13] = new ParameterMenuListItem((ushort)13, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_glas_impedance_pv");
+            menuListItems[14] = new ParameterMenuListItem((ushort)14, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_leakage_current_measurement_status");
+            menuListItems[15] = new ParameterMenuListItem((ushort)15, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_leakage_current_pv");
             // Slope and zero point have no status entry. Leaving them here keeps the later pair at
             // 18 and 19 on an even/odd boundary.
-            menuListItems[16] = new ParameterMenuListItem((ushort)16, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_slope");
-            menuListItems[17] = new ParameterMenuListItem((ushort)17, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_zero_point");
-            menuListItems[18] = new ParameterMenuListItem((ushort)18, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ref_impedance_meas_measurement_status");
-            menuListItems[19] = new ParameterMenuListItem((ushort)19, MenuListItemAttribute.Read, path: "$.Parameters.meas_ph01.meas_ph01_ref_impedance_meas_pv");
+            menuListItems[16] = new ParameterMenuListItem((ushort)16, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_slope");
+            menuListItems[17] = new ParameterMenuListItem((ushort)17, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_zero_point");
+            menuListItems[18] = new ParameterMenuListItem((ushort)18, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ref_impedance_meas_measurement_status");
+            menuListItems[19] = new ParameterMenuListItem((ushort)19, MenuListItemAttribute.Read, "$.Parameters.meas_ph01.meas_ph01_ref_impedance_meas_pv");
             return menuListItems;
         }
 
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             MenuListItem[] menuListItems = new MenuListItem[2];
             // The path is a string resolved against the parameter tree at run time. A wrong
             // segment is not caught when building, only when the parameter is looked up.
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.ai07.ai07_out_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.ai07.ai07_out_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.ai07.ai07_out_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.ai07.ai07_out_value");
             return menuListItems;
         }
 
@@ -99,11 +99,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             MenuListItem[] menuListItems = new MenuListItem[5];
             // This row has no status partner. The status/pv pairs therefore begin at index 1, and
             // inserting a row here shifts every later index.
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_meas");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.meas_uis02.meas_uis02_uis_interface_measurement_status");
-            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, path: "$.Parameters.meas_uis02.meas_uis02_uis_interface_pv");
-            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, path: "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_measurement_status");
-            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, path: "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_pv");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_meas");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.meas_uis02.meas_uis02_uis_interface_measurement_status");
+            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, "$.Parameters.meas_uis02.meas_uis02_uis_interface_pv");
+            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_measurement_status");
+            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, "$.Parameters.meas_uis02.meas_uis02_uis_turbidity_pv");
             return menuListItems;
         }
 
@@ -116,8 +116,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public MenuListItem[] GetList()
         {
             MenuListItem[] menuListItems = new MenuListItem[2];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.ai15.ai15_out_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.ai15.ai15_out_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.ai15.ai15_out_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.ai15.ai15_out_value");
             return menuListItems;
         }
 
@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public MenuListItem[] GetList()
         {
             MenuListItem[] menuListItems = new MenuListItem[2];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.limitswitch_04.limitswitch_04_limit_state_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.limitswitch_04.limitswitch_04_limit_state_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.limitswitch_04.limitswitch_04_limit_state_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.limitswitch_04.limitswitch_04_limit_state_value");
             return menuListItems;
         }
 
@@ -153,14 +153,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         {
             // Four pairs give 4 × 2 = 8 slots.
             MenuListItem[] menuListItems = new MenuListItem[8];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_inputcurrent_measurement_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_inputcurrent_pv");
-            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_flowrate_measurement_status");
-            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_flowrate_pv");
-            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_parameter_measurement_status");
-            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_parameter_pv");
-            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_totalizedflowrate_measurement_status");
-            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, path: "$.Parameters.inputcurrent02.inputcurrent02_totalizedflowrate_pv");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_inputcurrent_measurement_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_inputcurrent_pv");
+            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_flowrate_measurement_status");
+            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_flowrate_pv");
+            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_parameter_measurement_status");
+            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_parameter_pv");
+            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_totalizedflowrate_measurement_status");
+            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, "$.Parameters.inputcurrent02.inputcurrent02_totalizedflowrate_pv");
             return menuListItems;
         }
 
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public MenuListItem[] GetList()
         {
             MenuListItem[] menuListItems = new MenuListItem[2];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.limitswitch_01.limitswitch_01_limit_state_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.limitswitch_01.limitswitch_01_limit_state_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.limitswitch_01.limitswitch_01_limit_state_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.limitswitch_01.limitswitch_01_limit_state_value");
             return menuListItems;
         }
 
@@ -196,9 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             MenuListItem[] menuListItems = new MenuListItem[3];
             // The menu name is a plain string and is not checked by the compiler. A misspelt name
             // only fails when the menu is looked up.
-            menuListItems[0] = new MenuMenuListItem(menuName: "online_pbb_obseranalog_inputpbb_obserchannel_1inputanalog01");
-            menuListItems[1] = new MenuMenuListItem(menuName: "online_pbb_obseranalog_inputpbb_obserchannel_2inputanalog02");
-            menuListItems[2] = new MenuMenuListItem(menuName: "online_pbb_obseranalog_inputpbb_obserchannel_3inputanalog03");
+            menuListItems[0] = new MenuMenuListItem("online_pbb_obseranalog_inputpbb_obserchannel_1inputanalog01");
+            menuListItems[1] = new MenuMenuListItem("online_pbb_obseranalog_inputpbb_obserchannel_2inputanalog02");
+            menuListItems[2] = new MenuMenuListItem("online_pbb_obseranalog_inputpbb_obserchannel_3inputanalog03");
             return menuListItems;
         }
 
@@ -215,15 +215,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public MenuListItem[] GetList()
         {
             MenuListItem[] menuListItems = new MenuListItem[6];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.meas_ise01.meas_ise01_ise_temperature_damped_measurement_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.meas_ise01.meas_ise01_ise_temperature_damped_pv");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.meas_ise01.meas_ise01_ise_temperature_damped_measurement_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.meas_ise01.meas_ise01_ise_temperature_damped_pv");
             // The submenu names have the prefix "online_pb_obser", not "online_pbb_obser" like
             // this menu. A link is resolved by the exact string, so it must match the target
             // menu's registered name character for character.
-            menuListItems[2] = new MenuMenuListItem(menuName: "online_pb_obsermeas_ise01ise_0");
-            menuListItems[3] = new MenuMenuListItem(menuName: "online_pb_obsermeas_ise01ise_1");
-            menuListItems[4] = new MenuMenuListItem(menuName: "online_pb_obsermeas_ise01ise_2");
-            menuListItems[5] = new MenuMenuListItem(menuName: "online_pb_obsermeas_ise01ise_3");
+            menuListItems[2] = new MenuMenuListItem("online_pb_obsermeas_ise01ise_0");
+            menuListItems[3] = new MenuMenuListItem("online_pb_obsermeas_ise01ise_1");
+            menuListItems[4] = new MenuMenuListItem("online_pb_obsermeas_ise01ise_2");
+            menuListItems[5] = new MenuMenuListItem("online_pb_obsermeas_ise01ise_3");
             return menuListItems;
         }
 
@@ -241,16 +241,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         {
             // Five pairs give 5 × 2 = 10 slots.
             MenuListItem[] menuListItems = new MenuListItem[10];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_temperature_damped_measurement_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_temperature_damped_pv");
-            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_damped_measurement_status");
-            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_damped_pv");
-            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_cust_damped_measurement_status");
-            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_cust_damped_pv");
-            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_ppm_damped_measurement_status");
-            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_ppm_damped_pv");
-            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_percent_damped_measurement_status");
-            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, path: "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_percent_damped_pv");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_temperature_damped_measurement_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_temperature_damped_pv");
+            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_damped_measurement_status");
+            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_damped_pv");
+            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_cust_damped_measurement_status");
+            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_cust_damped_pv");
+            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_ppm_damped_measurement_status");
+            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_ppm_damped_pv");
+            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_percent_damped_measurement_status");
+            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_percent_damped_pv");
             return menuListItems;
         }
 
@@ -270,32 +270,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             // null, and a missing slot makes the last assignment throw IndexOutOfRangeException.
             // Adding a channel means raising the size by 3 and continuing the indices at 24.
             MenuListItem[] menuListItems = new MenuListItem[24];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_01_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_01_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_01_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_01_value");
             // The description entry is part of each channel's triple. It is read-only like the
             // measured entries.
-            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_01_descr");
-            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_02_status");
-            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_02_value");
-            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_02_descr");
-            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_03_status");
-            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_03_value");
-            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_03_descr");
-            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_04_status");
-            menuListItems[10] = new ParameterMenuListItem((ushort)10, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_04_value");
-            menuListItems[11] = new ParameterMenuListItem((ushort)11, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_04_descr");
-            menuListItems[12] = new ParameterMenuListItem((ushort)12, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_05_status");
-            menuListItems[13] = new ParameterMenuListItem((ushort)13, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_05_value");
-            menuListItems[14] = new ParameterMenuListItem((ushort)14, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_05_descr");
-            menuListItems[15] = new ParameterMenuListItem((ushort)15, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_06_status");
-            menuListItems[16] = new ParameterMenuListItem((ushort)16, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_06_value");
-            menuListItems[17] = new ParameterMenuListItem((ushort)17, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_06_descr");
-            menuListItems[18] = new ParameterMenuListItem((ushort)18, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_07_status");
-            menuListItems[19] = new ParameterMenuListItem((ushort)19, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_07_value");
-            menuListItems[20] = new ParameterMenuListItem((ushort)20, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_07_descr");
-            menuListItems[21] = new ParameterMenuListItem((ushort)21, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_08_status");
-            menuListItems[22] = new ParameterMenuListItem((ushort)22, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_08_value");
-            menuListItems[23] = new ParameterMenuListItem((ushort)23, MenuListItemAttribute.Read, path: "$.Parameters.io.io_out_d_08_descr");
+            menuListItems[2] = new ParameterMenuListItem((ushort)2, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_01_descr");
+            menuListItems[3] = new ParameterMenuListItem((ushort)3, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_02_status");
+            menuListItems[4] = new ParameterMenuListItem((ushort)4, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_02_value");
+            menuListItems[5] = new ParameterMenuListItem((ushort)5, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_02_descr");
+            menuListItems[6] = new ParameterMenuListItem((ushort)6, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_03_status");
+            menuListItems[7] = new ParameterMenuListItem((ushort)7, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_03_value");
+            menuListItems[8] = new ParameterMenuListItem((ushort)8, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_03_descr");
+            menuListItems[9] = new ParameterMenuListItem((ushort)9, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_04_status");
+            menuListItems[10] = new ParameterMenuListItem((ushort)10, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_04_value");
+            menuListItems[11] = new ParameterMenuListItem((ushort)11, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_04_descr");
+            menuListItems[12] = new ParameterMenuListItem((ushort)12, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_05_status");
+            menuListItems[13] = new ParameterMenuListItem((ushort)13, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_05_value");
+            menuListItems[14] = new ParameterMenuListItem((ushort)14, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_05_descr");
+            menuListItems[15] = new ParameterMenuListItem((ushort)15, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_06_status");
+            menuListItems[16] = new ParameterMenuListItem((ushort)16, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_06_value");
+            menuListItems[17] = new ParameterMenuListItem((ushort)17, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_06_descr");
+            menuListItems[18] = new ParameterMenuListItem((ushort)18, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_07_status");
+            menuListItems[19] = new ParameterMenuListItem((ushort)19, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_07_value");
+            menuListItems[20] = new ParameterMenuListItem((ushort)20, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_07_descr");
+            menuListItems[21] = new ParameterMenuListItem((ushort)21, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_08_status");
+            menuListItems[22] = new ParameterMenuListItem((ushort)22, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_08_value");
+            menuListItems[23] = new ParameterMenuListItem((ushort)23, MenuListItemAttribute.Read, "$.Parameters.io.io_out_d_08_descr");
             return menuListItems;
         }
 
@@ -312,8 +312,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public MenuListItem[] GetList()
         {
             MenuListItem[] menuListItems = new MenuListItem[2];
-            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, path: "$.Parameters.outputrelay07.outputrelay07_relay_state_status");
-            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, path: "$.Parameters.outputrelay07.outputrelay07_relay_state_value");
+            menuListItems[0] = new ParameterMenuListItem((ushort)0, MenuListItemAttribute.Read, "$.Parameters.outputrelay07.outputrelay07_relay_state_status");
+            menuListItems[1] = new ParameterMenuListItem((ushort)1, MenuListItemAttribute.Read, "$.Parameters.outputrelay07.outputrelay07_relay_state_value");
             return menuListItems;
         }
 

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Lists the identification parameters of sensor06 in display order; every entry is a
     /// "$.Parameters" path, so each string must name an existing parameter of the sensor06 group.
     /// </summary>
-    internal class online_pb_onlinesensor06identification_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinesensor06identification_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         /// <summary>
         /// Builds a new array on every call, so a caller may change the returned list without
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Oxygen lists for sensor 2 and sensor 7 hold the same three entries in the same order, main
     /// value, slope, then zero point.
     /// </summary>
-    internal class online_pbb_onlinesensor_7pbb_onlineoxygenmeas_oxygen07_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_7pbb_onlineoxygenmeas_oxygen07_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[3];
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// A menu with a single entry still returns an array of length one, never null or an empty
     /// array.
     /// </summary>
-    internal class online_pbb_onlinesensor_6pbb_onlinesacmeas_sac06_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_6pbb_onlinesacmeas_sac06_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[1];
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinesensor_5pbb_onlineisemeas_ise05_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_5pbb_onlineisemeas_ise05_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[5];
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Same ten operating-time entries, in the same order, as the sensor03 list below; changes to
     /// one list are mirrored in the other only if they are made by hand.
     /// </summary>
-    internal class online_pb_onlinesensor08operating_time_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinesensor08operating_time_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             // Ten slots for indexes 0 to 9; the size and the highest index must move together when
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Mirrors the sensor08 operating-time list entry for entry, differing only in the parameter
     /// group in each path.
     /// </summary>
-    internal class online_pb_onlinesensor03operating_time_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinesensor03operating_time_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[10];
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinefunction_blocks_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinefunction_blocks_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             // The array size must equal the number of entries set below: a smaller size throws
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pb_onlinemeas_ise01ise_4_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinemeas_ise01ise_4_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[1];
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Current diagnostic message: the four detail parameters come first, then the count of
     /// additional diagnostics as the fifth entry.
     /// </summary>
-    internal class online_pb_onlinepbcurrent_message_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinepbcurrent_message_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[5];
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Conductivity lists for sensor 3 and sensor 7 hold the same two entries and differ only in
     /// the parameter group.
     /// </summary>
-    internal class online_pbb_onlinesensor_3pbb_onlineconductivitymeas_cond03_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_3pbb_onlineconductivitymeas_cond03_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[2];
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Past message list has the same first four fields as the current message list but no count of
     /// additional diagnostics, so it holds four entries, not five.
     /// </summary>
-    internal class online_pb_onlinepbpast_message_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pb_onlinepbpast_message_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[4];
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinesensor_7pbb_onlineconductivitymeas_cond07_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_7pbb_onlineconductivitymeas_cond07_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[2];
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinesensor_2pbb_onlineoxygenmeas_oxygen02_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_2pbb_onlineoxygenmeas_oxygen02_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[3];
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Entries follow the block's parameter order, with common block header values first, then
     /// setpoint and output, then fail-safe and simulation settings.
     /// </summary>
-    internal class online_pbb_onlinefunction_blockspbb_onlinedo_01do01_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinefunction_blockspbb_onlinedo_01do01_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             // Size 27 covers indexes 0 to 26; it must be kept equal to the number of entries
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinesensor_4pbb_onlineultrasonic_interfacemeas_uis04_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_4pbb_onlineultrasonic_interfacemeas_uis04_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[1];
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// The chlorine list has only slope and zero point, with no main measured value, unlike the
     /// oxygen lists.
     /// </summary>
-    internal class online_pbb_onlinesensor_7pbb_onlinechlorinemeas_chlor07_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_7pbb_onlinechlorinemeas_chlor07_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[2];
@@ -352,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         }
     }
     
-    internal class online_pbb_onlinesensor_4pbb_onlineturbiditymeas_turbidity04_MenuItemList : IEDDMenuItemsListProvider {
+    internal class online_pbb_onlinesensor_4pbb_onlineturbiditymeas_turbidity04_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
         
         public MenuListItem[] GetList() {
             MenuListItem[] list = new MenuListItem[1];

@@ -34,8 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true,false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider:@"DeviceModelResources",resName:@"st_rev",resId:@"c6a8df4a-3166-11e6-9a69-70e2840a3eaa",default_de:@"ST_REV",default_en:@"ST_REV"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider:@"DeviceModelResources",baseResName:@"PA_ST_REV",resId:@"5b396bbe-a300-47b5-b533-8f8a6a5153aa",default_de:@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",default_en:@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"st_rev",@"c6a8df4a-3166-11e6-9a69-70e2840a3eaa",@"ST_REV",@"ST_REV"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources",@"PA_ST_REV",@"5b396bbe-a300-47b5-b533-8f8a6a5153aa",@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",@"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
 
                 return res;

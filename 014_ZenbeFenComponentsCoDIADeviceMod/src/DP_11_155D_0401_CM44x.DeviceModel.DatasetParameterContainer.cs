@@ -116,8 +116,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true, false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute((UInt16)0),
-                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(conversion:typeof(DS42_BitEnumerated16)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_alarm_sum_unreported", resId:@"bea77707-3166-11e6-965a-70e2840a3eaa", default_de: @"Alarm summary.Unreported", default_en: @"Alarm summary.Unreported"),
+                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_alarm_sum_unreported", @"bea77707-3166-11e6-965a-70e2840a3eaa", @"Alarm summary.Unreported", @"Alarm summary.Unreported"),
                 };
 
                 return res;
@@ -136,9 +136,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true,false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU8DefaultAttribute(8),
-                    new DM.Attributes.ConstantEDDEnumeratedListAttribute(conversion:typeof(DS37_Enumerated8)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_mode_blk_normal", resId:@"be73206d-3166-11e6-82ca-70e2840a3eaa", default_de: @"Mode block.Normal", default_en: @"Mode block.Normal"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_MODE_BLK", resId:@"0d051792-adf4-497f-a24d-188289a2cfa9",default_de  : @"The normal mode is the desired operating mode of the block.", default_en: @"The normal mode is the desired operating mode of the block.")
+                    new DM.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_mode_blk_normal", @"be73206d-3166-11e6-82ca-70e2840a3eaa", @"Mode block.Normal", @"Mode block.Normal"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_MODE_BLK", @"0d051792-adf4-497f-a24d-188289a2cfa9",@"The normal mode is the desired operating mode of the block.", @"The normal mode is the desired operating mode of the block.")
                 };
 
                 return res;
@@ -157,8 +157,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
                     new DM.Attributes.UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel"),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_batch_rup", resId:@"bebcd436-3166-11e6-a7f0-70e2840a3eaa", default_de: @"Batch.Rup", default_en: @"Batch.Rup"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_DO_BATCH", resId:@"54cb4a22-6c0a-4079-bde5-0cd380a81b80",default_de  : @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", default_en: @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_batch_rup", @"bebcd436-3166-11e6-a7f0-70e2840a3eaa", @"Batch.Rup", @"Batch.Rup"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_DO_BATCH", @"54cb4a22-6c0a-4079-bde5-0cd380a81b80",@"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
 
                 return res;
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true,false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute((UInt16)0),
-                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(conversion:typeof(DS42_BitEnumerated16)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_alarm_sum_disabled", resId:@"bea77708-3166-11e6-9509-70e2840a3eaa", default_de: @"Alarm summary.Disabled", default_en: @"Alarm summary.Disabled"),
+                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_alarm_sum_disabled", @"bea77708-3166-11e6-9509-70e2840a3eaa", @"Alarm summary.Disabled", @"Alarm summary.Disabled"),
                 };
 
                 return res;
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
                     new DM.Attributes.UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel"),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_strategy", resId:@"c5972127-3166-11e6-bb14-70e2840a3eaa", default_de: @"Strategy", default_en: @"Strategy"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_STRATEGY", resId:@"a8a04ca5-cdeb-4089-b99c-ce6148435584",default_de  : @"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", default_en: @"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_strategy", @"c5972127-3166-11e6-bb14-70e2840a3eaa", @"Strategy", @"Strategy"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_STRATEGY", @"a8a04ca5-cdeb-4089-b99c-ce6148435584",@"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", @"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
                 };
 
                 return res;
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU8DefaultAttribute(System.Convert.ToByte(0)),
                     new DM.Attributes.UserLevelHandlingAttribute(1,@"$.Parameters.LocalUserLevel"),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_alert_key", resId:@"c5972128-3166-11e6-b303-70e2840a3eaa", default_de: @"Alert key", default_en: @"Alert key"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_ALERT_KEY", resId:@"1a197633-f3eb-4203-a8b4-a4aaae328866",default_de  : @"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", default_en: @"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_alert_key", @"c5972128-3166-11e6-b303-70e2840a3eaa", @"Alert key", @"Alert key"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_ALERT_KEY", @"1a197633-f3eb-4203-a8b4-a4aaae328866",@"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", @"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
                 };
 
                 return res;
@@ -236,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU8DefaultAttribute(System.Convert.ToByte(0)),
                     new DM.Attributes.UserLevelHandlingAttribute(1,@"$.Parameters.LocalUserLevel"),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_sp_d_value", resId:@"be94642a-3166-11e6-8b18-70e2840a3eaa", default_de: @"Set point.Value", default_en: @"Set point.Value"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_DO_SP_D", resId:@"7c1a25d7-877b-4a11-a43e-8247a79f2cc2",default_de  : @"Set point of Function Block used in MODE AUTO.", default_en: @"Set point of Function Block used in MODE AUTO.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_sp_d_value", @"be94642a-3166-11e6-8b18-70e2840a3eaa", @"Set point.Value", @"Set point.Value"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_DO_SP_D", @"7c1a25d7-877b-4a11-a43e-8247a79f2cc2",@"Set point of Function Block used in MODE AUTO.", @"Set point of Function Block used in MODE AUTO.")
                 };
 
                 return res;
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
                     new DM.Attributes.UserLevelHandlingAttribute(1,@"$.Parameters.LocalUserLevel"),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_batch_operation", resId:@"bebcd437-3166-11e6-93ad-70e2840a3eaa", default_de: @"Batch.Operation", default_en: @"Batch.Operation"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_DO_BATCH", resId:@"54cb4a22-6c0a-4079-bde5-0cd380a81b80",default_de  : @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", default_en: @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_batch_operation", @"bebcd437-3166-11e6-93ad-70e2840a3eaa", @"Batch.Operation", @"Batch.Operation"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_DO_BATCH", @"54cb4a22-6c0a-4079-bde5-0cd380a81b80",@"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", @"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
 
                 return res;
@@ -271,9 +271,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true,false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU8DefaultAttribute(System.Convert.ToByte(0)),
-                    new DM.Attributes.ConstantEDDEnumeratedListAttribute(conversion:typeof(DS102_Enumerated8)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_out_d_status", resId:@"be8aee49-3166-11e6-9d86-70e2840a3eaa", default_de: @"Out.Status", default_en: @"Out.Status"),
-                    new C.Attributes.ConstantHelpAttribute(resProvider: @"DeviceModelResources", baseResName:@"PA_DO_OUT_D", resId:@"7e749edb-b5d8-48ac-b1a7-67961953d8c2",default_de  : @"This parameter is the process variable of the discrete output block.", default_en: @"This parameter is the process variable of the discrete output block.")
+                    new DM.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8)),
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_out_d_status", @"be8aee49-3166-11e6-9d86-70e2840a3eaa", @"Out.Status", @"Out.Status"),
+                    new C.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_DO_OUT_D", @"7e749edb-b5d8-48ac-b1a7-67961953d8c2",@"This parameter is the process variable of the discrete output block.", @"This parameter is the process variable of the discrete output block.")
                 };
 
                 return res;
@@ -291,8 +291,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new DM.DeviceReadableWritableAttribute(true, false),
                     new C.Attributes.NoConstraintsAttribute(),
                     new C.Attributes.ConstantU16DefaultAttribute((UInt16)0),
-                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(conversion:typeof(DS42_BitEnumerated16)),
-                    new C.Attributes.ConstantLabelAttribute(resProvider: @"DeviceModelResources", resName:@"do01_alarm_sum_current", resId:@"bea77705-3166-11e6-a697-70e2840a3eaa", default_de: @"Alarm summary.Current", default_en: @"Alarm summary.Current"),
+                    new DM.Attributes.ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
+                    new C.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"do01_alarm_sum_current", @"bea77705-3166-11e6-a697-70e2840a3eaa", @"Alarm summary.Current", @"Alarm summary.Current"),
                 };
 
                 return res;

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_temperature_damped_pv_global_dep (Measurement.pv).
 	/// </summary>
-	public class meas_sac07_sac_temperature_damped_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_temperature_damped_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
@@ -22,11 +22,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 		/// 0 must hold the mode as an 8-bit enumeration, index 1 the unit setting as a 16-bit
 		/// enumeration.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			// The rule must be attached to a float data object, because the as-cast gives null for
 			// any other type.
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			EDDEnumerated16DataObject arg2 = _arguments[1] as EDDEnumerated16DataObject;
@@ -64,16 +64,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_temperature_damped_measurement_status_global_dep (Measurement.measurement_status).
 	/// </summary>
-	public class meas_sac07_sac_temperature_damped_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_temperature_damped_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Uses the same mode test as the measured value, so the status is shown and printable
 		/// exactly when the value is.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			// Any mode other than 12 hides the status and blocks its printing.
@@ -96,16 +96,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_temperature_damped_range_end_of_range_global_dep (Measurement.range.end_of_range).
 	/// </summary>
-	public class meas_sac07_sac_temperature_damped_range_end_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_temperature_damped_range_end_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Uses the same mode test as the measured value, so the range end appears and disappears
 		/// together with it.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -126,16 +126,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_temperature_damped_range_begin_of_range_global_dep (Measurement.range.begin_of_range).
 	/// </summary>
-	public class meas_sac07_sac_temperature_damped_range_begin_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_temperature_damped_range_begin_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Uses the same mode test as the measured value, so the range begin appears and disappears
 		/// together with it.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -156,16 +156,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_sac_damped_pv_global_dep (Measurement.pv).
 	/// </summary>
-	public class meas_sac07_sac_sac_damped_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_sac_damped_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Follows the same rule as the temperature value: the unit comes from the setting at index
 		/// 1, and the value is shown only at mode 12.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			EDDEnumerated16DataObject arg2 = _arguments[1] as EDDEnumerated16DataObject;
@@ -198,15 +198,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_sac_damped_measurement_status_global_dep (Measurement.measurement_status).
 	/// </summary>
-	public class meas_sac07_sac_sac_damped_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_sac_damped_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Status follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -227,15 +227,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_sac_damped_range_end_of_range_global_dep (Measurement.range.end_of_range).
 	/// </summary>
-	public class meas_sac07_sac_sac_damped_range_end_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_sac_damped_range_end_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Range end follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -256,15 +256,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_sac_damped_range_begin_of_range_global_dep (Measurement.range.begin_of_range).
 	/// </summary>
-	public class meas_sac07_sac_sac_damped_range_begin_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_sac_damped_range_begin_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Range begin follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -285,16 +285,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_switchdataset_global_dep (Measurement.switchdataset).
 	/// </summary>
-	public class meas_sac07_sac_switchdataset_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_switchdataset_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// The data set switch is shown and printable only at mode 12, in step with the measured
 		/// values.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -316,16 +316,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_sac_damped_unit_global_dep (Measurement.range.unit).
 	/// </summary>
-	public class meas_sac07_sac_sac_damped_unit_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_sac_damped_unit_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// The range unit setting is a 16-bit enumeration and is shown only at mode 12. Hiding it
 		/// does not change its current item.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -347,16 +347,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_khb_damped_pv_global_dep (Measurement.pv).
 	/// </summary>
-	public class meas_sac07_sac_khb_damped_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_khb_damped_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Same rule as the other measured values: the unit comes from the setting at index 1, and
 		/// the value is shown only at mode 12.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			EDDEnumerated16DataObject arg2 = _arguments[1] as EDDEnumerated16DataObject;
@@ -388,15 +388,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_khb_damped_measurement_status_global_dep (Measurement.measurement_status).
 	/// </summary>
-	public class meas_sac07_sac_khb_damped_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_khb_damped_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Status follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -417,15 +417,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_khb_damped_range_end_of_range_global_dep (Measurement.range.end_of_range).
 	/// </summary>
-	public class meas_sac07_sac_khb_damped_range_end_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_khb_damped_range_end_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Range end follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -446,15 +446,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_khb_damped_range_begin_of_range_global_dep (Measurement.range.begin_of_range).
 	/// </summary>
-	public class meas_sac07_sac_khb_damped_range_begin_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_khb_damped_range_begin_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// Range begin follows the same mode test as its measured value.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)
@@ -475,16 +475,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///	SAC domain dependency for component "DP_11_155D_0401_CM44x"
 	/// Global dependency meas_sac07_sac_khb_damped_unit_global_dep (Measurement.range.unit).
 	/// </summary>
-	public class meas_sac07_sac_khb_damped_unit_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_sac07_sac_khb_damped_unit_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		
 		/// <summary>
 		/// The unit setting is shown and printable only at mode 12; this rule reports only
 		/// Validity.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
 			EDDEnumerated8DataObject arg1 = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(arg1);
 			if (arg1.Value == 12)

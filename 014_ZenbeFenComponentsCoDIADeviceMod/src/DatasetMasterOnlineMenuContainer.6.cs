@@ -35,11 +35,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise05ise_0_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_slope_0ise 0", 
-					guidBasedId: "c3715b7c-3166-11e6-b54c-70e2840a3eaa", 
-					label: "ISE 0", 
-					tooltip: "ISE 0")
+					"DeviceModelResources", 
+					"ise_slope_0ise 0", 
+					"c3715b7c-3166-11e6-b54c-70e2840a3eaa", 
+					"ISE 0", 
+					"ISE 0")
 };
 		}
 		/// <summary>
@@ -57,11 +57,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise05ise_3_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_2ise 3", 
-					guidBasedId: "c367be2e-3166-11e6-b68d-70e2840a3eaa", 
-					label: "ISE 3", 
-					tooltip: "ISE 3")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_2ise 3", 
+					"c367be2e-3166-11e6-b68d-70e2840a3eaa", 
+					"ISE 3", 
+					"ISE 3")
 };
 		}
 		/// <summary>
@@ -77,11 +77,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_4pbb_onlineoxygenmeas_oxygen04_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_oxygen04oxygen", 
-					guidBasedId: "c12a2a13-3166-11e6-a90f-70e2840a3eaa", 
-					label: "Oxygen", 
-					tooltip: "Oxygen")
+					"DeviceModelResources", 
+					"meas_oxygen04oxygen", 
+					"c12a2a13-3166-11e6-a90f-70e2840a3eaa", 
+					"Oxygen", 
+					"Oxygen")
 };
 		}
 		/// <summary>
@@ -96,11 +96,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise04ise_2_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_1ise 2", 
-					guidBasedId: "c367be1a-3166-11e6-bb7e-70e2840a3eaa", 
-					label: "ISE 2", 
-					tooltip: "ISE 2")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_1ise 2", 
+					"c367be1a-3166-11e6-bb7e-70e2840a3eaa", 
+					"ISE 2", 
+					"ISE 2")
 };
 		}
 		/// <summary>
@@ -114,11 +114,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_8pbb_onlineultrasonic_interfacemeas_uis08_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_uis08ultrasonic interface", 
-					guidBasedId: "c1d7f642-3166-11e6-b82f-70e2840a3eaa", 
-					label: "Ultrasonic Interface", 
-					tooltip: "Ultrasonic Interface")
+					"DeviceModelResources", 
+					"meas_uis08ultrasonic interface", 
+					"c1d7f642-3166-11e6-b82f-70e2840a3eaa", 
+					"Ultrasonic Interface", 
+					"Ultrasonic Interface")
 };
 		}
 		/// <summary>
@@ -141,11 +141,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.DynamicEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_7pbb_onlineisemeas_ise07_MenuItemList)),
 				new DependencyAttribute(typeof(online_pbb_onlinesensor_7pbb_onlineisemeas_ise07_global_dep), new string[]{"$.Parameters.sensor07.sensor07_active_sensor_type"}),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_ise07ise", 
-					guidBasedId: "c202afc2-3166-11e6-a9e3-70e2840a3eaa", 
-					label: "ISE", 
-					tooltip: "ISE")
+					"DeviceModelResources", 
+					"meas_ise07ise", 
+					"c202afc2-3166-11e6-a9e3-70e2840a3eaa", 
+					"ISE", 
+					"ISE")
 };
 		}
 		/// <summary>
@@ -160,11 +160,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise04ise_1_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_0ise 1", 
-					guidBasedId: "c367be06-3166-11e6-a1fc-70e2840a3eaa", 
-					label: "ISE 1", 
-					tooltip: "ISE 1")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_0ise 1", 
+					"c367be06-3166-11e6-a1fc-70e2840a3eaa", 
+					"ISE 1", 
+					"ISE 1")
 };
 		}
 		/// <summary>
@@ -179,11 +179,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise04ise_4_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_3ise 4", 
-					guidBasedId: "c36a2f1c-3166-11e6-a274-70e2840a3eaa", 
-					label: "ISE 4", 
-					tooltip: "ISE 4")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_3ise 4", 
+					"c36a2f1c-3166-11e6-a274-70e2840a3eaa", 
+					"ISE 4", 
+					"ISE 4")
 };
 		}
 		/// <summary>
@@ -198,11 +198,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_8pbb_onlinesacmeas_sac08_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_sac08sac", 
-					guidBasedId: "c1ce5953-3166-11e6-973e-70e2840a3eaa", 
-					label: "SAC", 
-					tooltip: "SAC")
+					"DeviceModelResources", 
+					"meas_sac08sac", 
+					"c1ce5953-3166-11e6-973e-70e2840a3eaa", 
+					"SAC", 
+					"SAC")
 };
 		}
 		/// <summary>
@@ -216,11 +216,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise08ise_4_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_3ise 4", 
-					guidBasedId: "c36a2f24-3166-11e6-808f-70e2840a3eaa", 
-					label: "ISE 4", 
-					tooltip: "ISE 4")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_3ise 4", 
+					"c36a2f24-3166-11e6-808f-70e2840a3eaa", 
+					"ISE 4", 
+					"ISE 4")
 };
 		}
 		/// <summary>
@@ -235,11 +235,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_07ai07_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ai07ai 07", 
-					guidBasedId: "c101ba82-3166-11e6-b3c9-70e2840a3eaa", 
-					label: "AI 07", 
-					tooltip: "AI 07")
+					"DeviceModelResources", 
+					"ai07ai 07", 
+					"c101ba82-3166-11e6-b3c9-70e2840a3eaa", 
+					"AI 07", 
+					"AI 07")
 };
 		}
 		/// <summary>
@@ -253,11 +253,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise08ise_3_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_2ise 3", 
-					guidBasedId: "c36a2f00-3166-11e6-9c9d-70e2840a3eaa", 
-					label: "ISE 3", 
-					tooltip: "ISE 3")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_2ise 3", 
+					"c36a2f00-3166-11e6-9c9d-70e2840a3eaa", 
+					"ISE 3", 
+					"ISE 3")
 };
 		}
 		/// <summary>
@@ -272,11 +272,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise08ise_0_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_slope_0ise 0", 
-					guidBasedId: "c3715b82-3166-11e6-9431-70e2840a3eaa", 
-					label: "ISE 0", 
-					tooltip: "ISE 0")
+					"DeviceModelResources", 
+					"ise_slope_0ise 0", 
+					"c3715b82-3166-11e6-9431-70e2840a3eaa", 
+					"ISE 0", 
+					"ISE 0")
 };
 		}
 		/// <summary>
@@ -290,11 +290,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise08ise_1_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ise_meas_mode_electrode_0ise 1", 
-					guidBasedId: "c367be0e-3166-11e6-8e50-70e2840a3eaa", 
-					label: "ISE 1", 
-					tooltip: "ISE 1")
+					"DeviceModelResources", 
+					"ise_meas_mode_electrode_0ise 1", 
+					"c367be0e-3166-11e6-8e50-70e2840a3eaa", 
+					"ISE 1", 
+					"ISE 1")
 };
 		}
 		/// <summary>
@@ -308,11 +308,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_10ai10_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "ai10ai 10", 
-					guidBasedId: "c11bd232-3166-11e6-b732-70e2840a3eaa", 
-					label: "AI 10", 
-					tooltip: "AI 10")
+					"DeviceModelResources", 
+					"ai10ai 10", 
+					"c11bd232-3166-11e6-b732-70e2840a3eaa", 
+					"AI 10", 
+					"AI 10")
 };
 		}
 		/// <summary>
@@ -326,11 +326,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor01past_message_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "last_diag_sourcetypepast message", 
-					guidBasedId: "c36ca05d-3166-11e6-bdb3-70e2840a3eaa", 
-					label: "Past message", 
-					tooltip: "Past message")
+					"DeviceModelResources", 
+					"last_diag_sourcetypepast message", 
+					"c36ca05d-3166-11e6-bdb3-70e2840a3eaa", 
+					"Past message", 
+					"Past message")
 };
 		}
 		/// <summary>
@@ -344,11 +344,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_7pbb_onlinesacmeas_sac07_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_sac07sac", 
-					guidBasedId: "c1c99e60-3166-11e6-90c7-70e2840a3eaa", 
-					label: "SAC", 
-					tooltip: "SAC")
+					"DeviceModelResources", 
+					"meas_sac07sac", 
+					"c1c99e60-3166-11e6-90c7-70e2840a3eaa", 
+					"SAC", 
+					"SAC")
 };
 		}
 		/// <summary>
@@ -362,11 +362,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor07operating_time_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "op_time_totaloperating time", 
-					guidBasedId: "c36eea3a-3166-11e6-b540-70e2840a3eaa", 
-					label: "Operating time", 
-					tooltip: "Operating time")
+					"DeviceModelResources", 
+					"op_time_totaloperating time", 
+					"c36eea3a-3166-11e6-b540-70e2840a3eaa", 
+					"Operating time", 
+					"Operating time")
 };
 		}
 		/// <summary>
@@ -380,11 +380,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new eca.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ApplicationMenu),
 				new eca.ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_5pbb_onlineturbiditymeas_turbidity05_MenuItemList)),
 				new ca.ConstantLabelAttribute(
-					resourceName: "DeviceModelResources", 
-					resourceKey: "meas_turbidity05turbidity", 
-					guidBasedId: "c19a02e0-3166-11e6-932b-70e2840a3eaa", 
-					label: "Turbidity", 
-					tooltip: "Turbidity")
+					"DeviceModelResources", 
+					"meas_turbidity05turbidity", 
+					"c19a02e0-3166-11e6-932b-70e2840a3eaa", 
+					"Turbidity", 
+					"Turbidity")
 };
 		}
 	}

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// Groups the PROFIBUS process-data parameters of the device. Every entry here sits in slot
     /// 0x21.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         /// help. A label key and its GUID are unique to each parameter, while a help key is shared
         /// by parameters of the same kind.
         /// </summary>
-        public class ioContainer : DataObjectContainerBase
+        public partial class ioContainer : DataObjectContainerBase
         {
 
             /// <summary>

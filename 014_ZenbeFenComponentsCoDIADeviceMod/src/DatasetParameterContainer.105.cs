@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // - - - CONTAINER -----------------------------------------------
         public partial class ioContainer : DataObjectContainerBase
         {
-            public EDDFloatDataObject io_out_16_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_16_range_begin_of_range_Attrs()
             {
                 // The array length must equal the number of attributes assigned below; adding an
@@ -34,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_09_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_09_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -47,7 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDStringASCIIDataObject io_sp_02_descr;
             private static DataObjectDecoratorAttributeBase[] io_sp_02_descr_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -69,7 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_DESCRIPTION", "0bb62c35-48fa-420e-b582-d812f3dc202c", "User defined description of the data sink for the value.", "User defined description of the data sink for the value.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_14_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_14_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -81,7 +77,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDFloatDataObject io_sp_04_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] io_sp_04_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -95,7 +90,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_RANGE", "10c32521-cd6e-4dc6-9f09-aedbcaf754b1", "Range (min, max) of the setpoint SP.", "Range (min, max) of the setpoint SP.");
                 return attrs;
             }
-            public EDDEnumerated8DataObject io_sp_d_03_status;
             private static DataObjectDecoratorAttributeBase[] io_sp_d_03_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -112,7 +106,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.");
                 return attrs;
             }
-            public EDDEnumerated16DataObject io_out_07_unit;
             private static DataObjectDecoratorAttributeBase[] io_out_07_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -129,7 +122,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_UNIT", "219336f6-4326-4880-ba7d-8ff2a3b3c966", "Engineering unit of process value OUT.", "Engineering unit of process value OUT.");
                 return attrs;
             }
-            public EDDStringASCIIDataObject io_out_d_02_descr;
             private static DataObjectDecoratorAttributeBase[] io_out_d_02_descr_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -145,7 +137,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.");
                 return attrs;
             }
-            public EDDEnumerated16DataObject io_out_02_unit;
             private static DataObjectDecoratorAttributeBase[] io_out_02_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -160,7 +151,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_UNIT", "219336f6-4326-4880-ba7d-8ff2a3b3c966", "Engineering unit of process value OUT.", "Engineering unit of process value OUT.");
                 return attrs;
             }
-            public EDDEnumerated8DataObject io_sp_03_status;
             private static DataObjectDecoratorAttributeBase[] io_sp_03_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -176,7 +166,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP", "36939161-33f1-42b2-940e-366afed8e469", "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number.", "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_09_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_09_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -189,7 +178,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDU8DataObject io_sp_d_08_value;
             private static DataObjectDecoratorAttributeBase[] io_sp_d_08_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -207,7 +195,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.");
                 return attrs;
             }
-            public EDDEnumerated16DataObject io_out_01_unit;
             private static DataObjectDecoratorAttributeBase[] io_out_01_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -220,7 +207,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_UNIT", "219336f6-4326-4880-ba7d-8ff2a3b3c966", "Engineering unit of process value OUT.", "Engineering unit of process value OUT.");
                 return attrs;
             }
-            public EDDFloatDataObject io_sp_03_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] io_sp_03_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -232,7 +218,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_RANGE", "10c32521-cd6e-4dc6-9f09-aedbcaf754b1", "Range (min, max) of the setpoint SP.", "Range (min, max) of the setpoint SP.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_11_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_11_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -244,7 +229,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_15_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_15_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -256,7 +240,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDFloatDataObject io_out_11_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] io_out_11_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -268,7 +251,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
                 return attrs;
             }
-            public EDDU8DataObject io_out_d_05_value;
             private static DataObjectDecoratorAttributeBase[] io_out_d_05_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];

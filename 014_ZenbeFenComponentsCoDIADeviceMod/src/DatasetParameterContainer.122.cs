@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // so it is re-evaluated when that mode changes.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 203, true, 4 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_difference_cond_measurement_status_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
                             new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),  
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // DS60_Enumerated8.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 209, true, 4 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_redundancy_measurement_status_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
                             new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),  
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // dependency on the calculation mode only.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 206, true, 4 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_ph_calculation_measurement_status_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
                             new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),  
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // displayed unit would not follow a change of the unit parameter.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 197, true, 0 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_degased_cond_pv_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_degased_cond_unit" ),     
                             new DynamicUnitAttribute( "DeviceModelResources", "_unit", "c5843568-3166-11e6-8fc9-70e2840a3eaa", "unit", "UNIT" ), 
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // container.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 207, false ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new ConstantU16DefaultAttribute( 1997 ),  
                             new DependencyAttribute( typeof(mathematic05_math_ph_calculation_unit_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // unit entries.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 210, false ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new ConstantU16DefaultAttribute( 1997 ),  
                             new DependencyAttribute( typeof(mathematic05_math_redundancy_unit_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // the user cannot edit the range here.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 205, false, 4 ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_difference_cond_range_end_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
                             new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_difference_cond_range_end_of_range", "be6bf489-3166-11e6-bf9f-70e2840a3eaa", "Difference Conductivity.Range.End_of_Range", "Difference Conductivity.Range.End_of_Range" ) 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // mathematic05_math_redundancy_unit. The second path drives the dynamic unit.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 209, true, 0 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_redundancy_pv_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_redundancy_unit" ),    
                             new DynamicUnitAttribute( "DeviceModelResources", "_unit", "c584356b-3166-11e6-97b2-70e2840a3eaa", "unit", "UNIT" ), 
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // as given, and nothing here derives the text from the item name.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 211, false, 0 ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
                             new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_redundancy_range_begin_of_range", "be7f0762-3166-11e6-b16f-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range" ) 
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // then unit, then range.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 199, false, 0 ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_degased_cond_range_begin_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
                             new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_degased_cond_range_begin_of_range", "bea04b5e-3166-11e6-8df0-70e2840a3eaa", "Degased Conductivity.Range.Begin_of_Range", "Degased Conductivity.Range.Begin_of_Range" ) 
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // the PV's offset 0.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 197, true, 4 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_degased_cond_measurement_status_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
                             new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),  
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // path in the PV entry is changed too.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 198, false ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new ConstantU16DefaultAttribute( 1997 ),  
                             new DependencyAttribute( typeof(mathematic05_math_degased_cond_unit_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // mathematic05_math_rh_calculation_unit, which appears in the dependency list.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 212, true, 0 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_rh_calculation_pv_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_rh_calculation_unit" ),     
                             new DynamicUnitAttribute( "DeviceModelResources", "_unit", "c5867f52-3166-11e6-9c06-70e2840a3eaa", "unit", "UNIT" ), 
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // it has no list or unit attribute and depends only on the calculation mode.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 208, false, 4 ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
                             new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_ph_calculation_range_end_of_range", "be8aee74-3166-11e6-b4c2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range" ) 
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // rH begin of range at offset 0 of index 214.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 214, false, 0 ),   
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_rh_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
                             new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_rh_calculation_range_begin_of_range", "beb35ddc-3166-11e6-9d70-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range" ) 
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // must keep the same slot and index.
                 return new DataObjectDecoratorAttributeBase[] { 
                             new CommunicationConfigPROFIBUSSlotAttribute(  5, 212, true, 4 ),  
-                            new DeviceReadableWritableAttribute( readable: true, writeable: false ),  
+                            new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_rh_calculation_measurement_status_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),     
                             new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),  

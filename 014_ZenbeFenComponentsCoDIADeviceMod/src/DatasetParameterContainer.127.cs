@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 138, true),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_slope_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_slope_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type"}),
 						new ConstantLabelAttribute("DeviceModelResources", "meas_chlor03_chlor_slope", "c60bdbf7-3166-11e6-9851-70e2840a3eaa", "Slope", "Slope")};
             }
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
 						new ConstantU16DefaultAttribute(1001),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_unit_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_unit_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type"}),
 						new ConstantEDDEnumeratedListAttribute(typeof(
 							ENUM16_PA_UNIT_Enumerated16)),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 130, false, 0),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_range_begin_of_range_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_range_begin_of_range_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type"}),
 						new ConstantLabelAttribute("DeviceModelResources", "meas_chlor03_chlor_temperature_damped_range_begin_of_range", "be91f336-3166-11e6-a4da-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")};
             }
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 131, true, 0),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_current_damped_pv_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_current_damped_pv_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type",
 								"$.Parameters.meas_chlor03.meas_chlor03_chlor_current_damped_unit"}),
 						new DynamicUnitAttribute("DeviceModelResources", "_unit", "c60bdbf9-3166-11e6-b091-70e2840a3eaa", "unit", "UNIT"),
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 128, true, 0),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_pv_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_pv_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type",
 								"$.Parameters.meas_chlor03.meas_chlor03_chlor_temperature_damped_unit"}),
 						new DynamicUnitAttribute("DeviceModelResources", "_unit", "c60bdbfa-3166-11e6-b126-70e2840a3eaa", "unit", "UNIT"),
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 133, false, 0),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_current_damped_range_begin_of_range_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_current_damped_range_begin_of_range_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type"}),
 						new ConstantLabelAttribute("DeviceModelResources", "meas_chlor03_chlor_current_damped_range_begin_of_range", "bea50638-3166-11e6-a759-70e2840a3eaa", "Current.Range.Begin_of_Range", "Current.Range.Begin_of_Range")};
             }
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new CommunicationConfigPROFIBUSSlotAttribute(19, 128, true, 4),
 						new DeviceReadableWritableAttribute(true, false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_measurement_status_global_dep), new string[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor03_chlor_temperature_damped_measurement_status_global_dep), new string[] {
 								"$.Parameters.sensor03.sensor03_active_sensor_type"}),
 						new ConstantEDDEnumeratedListAttribute(typeof(
 							DS60_Enumerated8)),

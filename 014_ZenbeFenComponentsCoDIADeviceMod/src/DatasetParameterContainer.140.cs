@@ -20,30 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       public partial class meas_cond01Container: DataObjectContainerBase
       {
          /// <summary>
-         /// Read-only enumerated 8-bit value, with no dependency of its own. Several range and unit
-         /// parameters list it as a dependency source, so a change to it drives their
-         /// re-evaluation.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_meas_param", EddIdentifierValue = "meas_cond01_cond_meas_param")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 133, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         public EDDEnumerated8DataObject meas_cond01_cond_meas_param;
-         
-         /// <summary>
-         /// The range begin depends on both the measured parameter and the active sensor type. A
-         /// change to either re-evaluates it through the global dependency type.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_tc_conductivity_range_begin_of_range", EddIdentifierValue = "meas_cond01_cond_tc_conductivity_range_begin_of_range")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 134, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_tc_conductivity_range_begin_of_range_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.meas_cond01.meas_cond01_cond_meas_param","$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_tc_conductivity_range_begin_of_range", Id = "beaea303-3166-11e6-b0ad-70e2840a3eaa", Label = "Conductivity(TC).Range.Begin_of_Range", Description = "Conductivity(TC).Range.Begin_of_Range")]
-         public EDDFloatDataObject meas_cond01_cond_tc_conductivity_range_begin_of_range;
-         /// <summary>
          /// Builds the same five decorators declared on the field above, in the same order. Keep
          /// the two in step: a change to one and not the other gives the field different metadata
          /// depending on which source is read.
@@ -64,22 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[4]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_tc_conductivity_range_begin_of_range", "beaea303-3166-11e6-b0ad-70e2840a3eaa", "Conductivity(TC).Range.Begin_of_Range", "Conductivity(TC).Range.Begin_of_Range");
             return attrs;
          }
-         
-         /// <summary>
-         /// This is the only value here marked for process data or acyclic-only use, so its slot
-         /// flag differs from the other parameters. The DynamicUnit attribute means the shown unit
-         /// is resolved at runtime rather than fixed. That is why the temperature unit parameter is
-         /// one of its dependency sources.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_temperature_damped_pv", EddIdentifierValue = "meas_cond01_cond_temperature_damped_pv")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 129, isProcessDataOrIsOnlyUsedInACyclicServices = true, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_temperature_damped_pv_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_cond01.meas_cond01_cond_temperature_damped_unit"})]
-         [DynamicUnit(ResourceAssemblyFullName = "DeviceModelResources", Key = "_unit", Id = "c575dd83-3166-11e6-9587-70e2840a3eaa", Name = "unit", Description = "UNIT")]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_temperature_damped_pv", Id = "bea2bbfc-3166-11e6-b5de-70e2840a3eaa", Label = "Temperature.PV", Description = "Temperature.PV")]
-         public EDDFloatDataObject meas_cond01_cond_temperature_damped_pv;
          /// <summary>
          /// Six entries, because this value also carries the dynamic unit decorator. The array
          /// length must grow with any decorator added here.
@@ -99,19 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[5]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_temperature_damped_pv", "bea2bbfc-3166-11e6-b5de-70e2840a3eaa", "Temperature.PV", "Temperature.PV");
             return attrs;
          }
-         
-         /// <summary>
-         /// An expected data size of 4 bytes matches one single-precision float, the EDD float
-         /// value this field holds.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_concentration_tds_range_end_of_range", EddIdentifierValue = "meas_cond01_cond_concentration_tds_range_end_of_range")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 140, isVariableTimingAllowed = false, expectedDataSize = 4)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_concentration_tds_range_end_of_range_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.meas_cond01.meas_cond01_cond_meas_param","$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_concentration_tds_range_end_of_range", Id = "be756aa0-3166-11e6-9565-70e2840a3eaa", Label = "Concentration(TDS).Range.End_of_Range", Description = "Concentration(TDS).Range.End_of_Range")]
-         public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_end_of_range;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_concentration_tds_range_end_of_range_Attrs()
          {
             DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[5];
@@ -124,19 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[4]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_concentration_tds_range_end_of_range", "be756aa0-3166-11e6-9565-70e2840a3eaa", "Concentration(TDS).Range.End_of_Range", "Concentration(TDS).Range.End_of_Range");
             return attrs;
          }
-         
-         /// <summary>
-         /// This range depends only on the sensor type, not on the measured parameter. Temperature
-         /// is reported the same way whichever conductivity quantity is selected.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_temperature_damped_range_end_of_range", EddIdentifierValue = "meas_cond01_cond_temperature_damped_range_end_of_range")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 131, isVariableTimingAllowed = false, expectedDataSize = 4)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_temperature_damped_range_end_of_range_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_temperature_damped_range_end_of_range", Id = "beba8a1d-3166-11e6-99a3-70e2840a3eaa", Label = "Temperature.Range.End_of_Range", Description = "Temperature.Range.End_of_Range")]
-         public EDDFloatDataObject meas_cond01_cond_temperature_damped_range_end_of_range;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_temperature_damped_range_end_of_range_Attrs()
          {
             DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[5];
@@ -150,19 +84,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[4]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_temperature_damped_range_end_of_range", "beba8a1d-3166-11e6-99a3-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range");
             return attrs;
          }
-         
-         /// <summary>
-         /// Marked read-only for the device, so the tool only shows the cell constant and never
-         /// writes it back.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_cell_constant", EddIdentifierValue = "meas_cond01_cond_cell_constant")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 144, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_cell_constant_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_cell_constant", Id = "c575dd84-3166-11e6-9569-70e2840a3eaa", Label = "Cell constant", Description = "Cell constant")]
-         public EDDFloatDataObject meas_cond01_cond_cell_constant;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_cell_constant_Attrs()
          {
             DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[5];
@@ -176,20 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[4]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_cell_constant", "c575dd84-3166-11e6-9569-70e2840a3eaa", "Cell constant", "Cell constant");
             return attrs;
          }
-         
-         /// <summary>
-         /// Enumerated 16-bit value. Its allowed codes come from ENUM16_PA_UNIT_Enumerated16, so a
-         /// value outside that enum has no label in the list.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_concentration_tds_unit", EddIdentifierValue = "meas_cond01_cond_concentration_tds_unit")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 139, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_concentration_tds_unit_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.meas_cond01.meas_cond01_cond_meas_param","$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantEDDEnumeratedList(enumType = typeof(ENUM16_PA_UNIT_Enumerated16))]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_concentration_tds_unit", Id = "c575dd85-3166-11e6-9466-70e2840a3eaa", Label = "Concentration(TDS).Unit", Description = "Concentration(TDS).Unit")]
-         public EDDEnumerated16DataObject meas_cond01_cond_concentration_tds_unit;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_concentration_tds_unit_Attrs()
          {
             // Six entries, because the enumeration list decorator is added on top of the five
@@ -205,22 +112,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[5]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_concentration_tds_unit", "c575dd85-3166-11e6-9466-70e2840a3eaa", "Concentration(TDS).Unit", "Concentration(TDS).Unit");
             return attrs;
          }
-         
-         /// <summary>
-         /// Carries a default unit code through ConstantU16Default. The default should be a member
-         /// of the enumeration list declared on the same field, or it shows without a matching
-         /// label.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_temperature_damped_unit", EddIdentifierValue = "meas_cond01_cond_temperature_damped_unit")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 130, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [ConstantU16Default(value = 1001)]
-         [Dependency(dependee = typeof(meas_cond01_cond_temperature_damped_unit_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantEDDEnumeratedList(enumType = typeof(ENUM16_PA_UNIT_Enumerated16))]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_temperature_damped_unit", Id = "c575dd86-3166-11e6-aebb-70e2840a3eaa", Label = "Temperature.Unit", Description = "Temperature.Unit")]
-         public EDDEnumerated16DataObject meas_cond01_cond_temperature_damped_unit;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_temperature_damped_unit_Attrs()
          {
             // Seven entries: the common five plus the default and the enumeration list. The
@@ -236,21 +127,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[6]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_temperature_damped_unit", "c575dd86-3166-11e6-aebb-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
             return attrs;
          }
-         
-         /// <summary>
-         /// Like the temperature unit, this carries its own default code. It also depends on the
-         /// measured parameter, because the concentration unit varies with the selected quantity.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_concentration_unit", EddIdentifierValue = "meas_cond01_cond_concentration_unit")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 142, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [ConstantU16Default(value = 1342)]
-         [Dependency(dependee = typeof(meas_cond01_cond_concentration_unit_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.meas_cond01.meas_cond01_cond_meas_param","$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantEDDEnumeratedList(enumType = typeof(ENUM16_PA_UNIT_Enumerated16))]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_concentration_unit", Id = "c575dd87-3166-11e6-a6f3-70e2840a3eaa", Label = "Concentration.Unit", Description = "Concentration.Unit")]
-         public EDDEnumerated16DataObject meas_cond01_cond_concentration_unit;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_concentration_unit_Attrs()
          {
             DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[7];
@@ -264,19 +140,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrs[6]=new ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_concentration_unit", "c575dd87-3166-11e6-a6f3-70e2840a3eaa", "Concentration.Unit", "Concentration.Unit");
             return attrs;
          }
-         
-         /// <summary>
-         /// Addresses the same slot and index, 9 and 140, as the TDS range end, but with expected
-         /// data size 0 instead of 4. Check both fields together when changing either address.
-         /// </summary>
-         [ChildDataObject(Level = 0)]
-         [DataObjectInfo(DataObjectName = "meas_cond01_cond_concentration_tds_range_begin_of_range", EddIdentifierValue = "meas_cond01_cond_concentration_tds_range_begin_of_range")]
-         [CommunicationConfigPROFIBUSSlotAttribute(slotNumber = 9, index = 140, isVariableTimingAllowed = false, expectedDataSize = 0)]
-         [DeviceReadableWritableAttribute(isReadonly = true, isWriteonly = false)]
-         [NoConstraints()]
-         [Dependency(dependee = typeof(meas_cond01_cond_concentration_tds_range_begin_of_range_global_dep), callingDataObjectIdentifiersForGlobalDependency = new string[] { "$.Parameters.meas_cond01.meas_cond01_cond_meas_param","$.Parameters.sensor01.sensor01_active_sensor_type"})]
-         [ConstantLabel(ResourceAssemblyFullName = "DeviceModelResources", Key = "meas_cond01_cond_concentration_tds_range_begin_of_range", Id = "be756a9f-3166-11e6-bb85-70e2840a3eaa", Label = "Concentration(TDS).Range.Begin_of_Range", Description = "Concentration(TDS).Range.Begin_of_Range")]
-         public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_begin_of_range;
          private static DataObjectDecoratorAttributeBase[] meas_cond01_cond_concentration_tds_range_begin_of_range_Attrs()
          {
             DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[5];

@@ -5,43 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public partial class meas_cond04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Members are declared in no particular order. Each one's slot, index and labels come
-            /// from the matching *_Attrs method below, so a member can be renamed only together
-            /// with its method and every string path that names it.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_temperature_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_resistivity_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_cell_constant;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_temperature_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_temperature_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_tds_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_tc_conductivity_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_resistivity_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_temperature_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_tc_conductivity_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond04_cond_resistivity_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond04_cond_temperature_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond04_cond_tc_conductivity_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond04_cond_concentration_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_tds_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_resistivity_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_tc_conductivity_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_concentration_tds_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_concentration_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_tc_conductivity_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond04_cond_concentration_tds_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_resistivity_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond04_cond_concentration_tds_pv;
-            /// <summary>
-            /// This measurement mode setting is a dependency of every other value here except
-            /// ST_REV, so its value list in meas_cond04_cond_meas_param_Enumerated8 decides how the
-            /// whole group is shown.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond04_cond_meas_param;
             
             /// <summary>
             /// ST_REV sits at slot 12, index 121, and carries no fourth offset argument. This sets

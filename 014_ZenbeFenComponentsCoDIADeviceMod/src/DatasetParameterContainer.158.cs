@@ -9,23 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	{
 		public partial class meas_cond08Container: DataObjectContainerBase
 		{
-			/// <summary>
-			/// These are the fields decorated by the matching _Attrs methods. Each field name must
-			/// match its method prefix and the label key used in DeviceModelResources.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond08_cond_tc_conductivity_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_tc_conductivity_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_resistivity_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_concentration_tds_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_concentration_tds_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_cell_constant;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_concentration_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_meas_param;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_temperature_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_resistivity_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond08_cond_temperature_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_tc_conductivity_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_tc_conductivity_measurement_status;
 		
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond08_cond_tc_conductivity_range_end_of_range_Attrs()
 			{

@@ -196,13 +196,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:87, HasLocalParameters:false, Subindex:0),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 87, false, 0),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_range_0_begin_of_range_global_dep), 
 																new string[]{"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0",
 																			   "$.Parameters.sensor01.sensor01_active_sensor_type"}),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_concentration_damped_range_0_begin_of_range", EntityId:"be6bf470-3166-11e6-bb5c-70e2840a3eaa", Values:new string[]{"Concentration.Range.Begin_of_Range", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_range_0_begin_of_range", "be6bf470-3166-11e6-bb5c-70e2840a3eaa", new string[]{"Concentration.Range.Begin_of_Range", 
 																																																		"Concentration.Range.Begin_of_Range" }),
 
 				};
@@ -218,15 +218,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// must re-evaluate this parameter, so the unit path has to stay in this list.
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:100, HasLocalParameters:true, Subindex:0),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 100, true, 0),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_ph_damped_1_pv_global_dep), 
 																new string[]{"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1",
 																			   "$.Parameters.sensor01.sensor01_active_sensor_type",
 																			   "$.Parameters.meas_ise01.meas_ise01_ise_ph_damped_unit_1"}),
-					new DynamicUnitAttribute(RessourceFile:"DeviceModelResources", KeyPostfix:"_unit", EntityId:"c5f8c91e-3166-11e6-9b55-70e2840a3eaa", Name:"unit", Description:"UNIT"),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_ph_damped_1_pv", EntityId:"be83c26b-3166-11e6-80ba-70e2840a3eaa", Values:new string[]{"pH.PV", 
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c5f8c91e-3166-11e6-9b55-70e2840a3eaa", "unit", "UNIT"),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_1_pv", "be83c26b-3166-11e6-80ba-70e2840a3eaa", new string[]{"pH.PV", 
 																																																		"pH.PV" }),
 
 				};
@@ -239,13 +239,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:111, HasLocalParameters:false, Subindex:4),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 111, false, 4),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_range_0_end_of_range_global_dep), 
 																new string[]{"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0",
 																			   "$.Parameters.sensor01.sensor01_active_sensor_type"}),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_voltage_damped_range_0_end_of_range", EntityId:"be64c8bc-3166-11e6-a55f-70e2840a3eaa", Values:new string[]{"ORPmV.Range.End_of_Range", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_damped_range_0_end_of_range", "be64c8bc-3166-11e6-a55f-70e2840a3eaa", new string[]{"ORPmV.Range.End_of_Range", 
 																																																		"ORPmV.Range.End_of_Range" }),
 
 				};
@@ -261,12 +261,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// electrode voltage is meant to apply whatever mode is set.
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:144, HasLocalParameters:false, Subindex:0),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 144, false, 0),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_range_3_begin_of_range_global_dep), 
 																new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_voltage_raw_range_3_begin_of_range", EntityId:"beb5a7a5-3166-11e6-8f01-70e2840a3eaa", Values:new string[]{"RawVoltage.Range.Begin_of_Range", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_raw_range_3_begin_of_range", "beb5a7a5-3166-11e6-8f01-70e2840a3eaa", new string[]{"RawVoltage.Range.Begin_of_Range", 
 																																																		"RawVoltage.Range.Begin_of_Range" }),
 
 				};
@@ -279,13 +279,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:96, HasLocalParameters:false, Subindex:4),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 96, false, 4),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_range_3_end_of_range_global_dep), 
 																new string[]{"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3",
 																			   "$.Parameters.sensor01.sensor01_active_sensor_type"}),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_concentration_damped_range_3_end_of_range", EntityId:"be991ef5-3166-11e6-8e42-70e2840a3eaa", Values:new string[]{"Concentration.Range.End_of_Range", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_range_3_end_of_range", "be991ef5-3166-11e6-8e42-70e2840a3eaa", new string[]{"Concentration.Range.End_of_Range", 
 																																																		"Concentration.Range.End_of_Range" }),
 
 				};
@@ -301,14 +301,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// depends only on the active sensor type.
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:78, HasLocalParameters:false),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 78, false),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(0),
 					new DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_0_global_dep), 
 																new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_mode_electrode_0_Enumerated8)),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_meas_mode_electrode_0", EntityId:"c5f8c91f-3166-11e6-8cf5-70e2840a3eaa", Values:new string[]{"Measurement Mode ISE1", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_meas_mode_electrode_0", "c5f8c91f-3166-11e6-8cf5-70e2840a3eaa", new string[]{"Measurement Mode ISE1", 
 																																																		"Measurement Mode ISE1" }),
 
 				};
@@ -321,14 +321,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				var Attrs = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(Index:25, Slot:85, HasLocalParameters:true, Subindex:4),
+					new CommunicationConfigPROFIBUSSlotAttribute(25, 85, true, 4),
 					new DeviceReadableWritableAttribute(),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_0_measurement_status_global_dep), 
 																new string[]{"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0",
 																			   "$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(RessourceFile:"DeviceModelResources", Key:"meas_ise01_ise_concentration_damped_0_measurement_status", EntityId:"be70af63-3166-11e6-b906-70e2840a3eaa", Values:new string[]{"Concentration.Status", 
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_0_measurement_status", "be70af63-3166-11e6-b906-70e2840a3eaa", new string[]{"Concentration.Status", 
 																																																		"Concentration.Status" }),
 
 				};

@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// Root container for the dataset parameters. Each nested container groups the read-only
 	/// process values of one measuring block.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
 		/// Holds the ion-selective block. Each static method builds the attribute set for one
 		/// value. Array slot order is fixed: PROFIBUS slot address, access rights, constraints, any
 		/// default, then dependency, enumeration or unit, and the label last.
 		/// </summary>
-		public class meas_ise01Container : DataObjectContainerBase
+		public partial class meas_ise01Container : DataObjectContainerBase
 		{
 			/// <summary>
 			/// Raw voltage primary value for channel 2. It also depends on the raw voltage unit
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 139, true, 0);
 				// The value can be read but never written, so the tool must not offer edits for
 				// it.
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				// The dependency goes in the slot right after the constraints. If a default is
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// For example, index 120 offset 4 is the end of the damped range for channel 3.
 				// Moving one half to another index splits the pair.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 120, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// The offset argument is omitted here, unlike the range entries, so the
 				// attribute's own default for offset applies.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 83, false);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				// Default raw unit code used until the device supplies a value. It must be a
 				// member of the enumeration named below.
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// Begin of the raw voltage range for channel 2. Its end is at the same index,
 				// offset 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 141, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// This status entry passes true like the primary values, even though it sits at
 				// offset 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 103, true, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// The temperature range uses index 84: begin at offset 0 and end at offset 4,
 				// matching the pair further below.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 84, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[5];
 				// End of the damped pH range for channel 2.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 105, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// Begin of the raw voltage range for channel 0, at index 135. Channel 2 uses index
 				// 141 for the same pair.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 135, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 109, true, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 94, true, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[5];
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 117, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// Status of damped pH channel 1, at index 100 offset 4. Channel 2's status uses
 				// index 103 offset 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 100, true, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// End of the temperature range. It shares index 84 with the begin entry and
 				// differs only in offset.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 84, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// End of the raw voltage range for channel 2. It pairs with the begin entry at
 				// index 141 offset 0.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 141, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -352,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[5];
 				// End of the damped pH range for channel 1, at index 102 offset 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 102, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;
@@ -375,7 +375,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 112, true, 0);
-				array[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				array[1] = new DeviceReadableWritableAttribute(true, false);
 				array[2] = new NoConstraintsAttribute();
 				DataObjectDecoratorAttributeBase[] obj = array;
 				int num = 3;

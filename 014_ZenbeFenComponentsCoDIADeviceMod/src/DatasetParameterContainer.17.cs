@@ -119,10 +119,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // This shares slot 4, subindex 24 with ai04_batch_batch_id. Only bitEnum 6 tells
                 // this member apart from the others in the batch record.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 24,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 6);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        24,
+                                                                        false,
+                                                                        6);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -135,22 +135,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                 // Role number 1 and the LocalUserLevel path are the same for every writable
                 // parameter in this block. Keep them uniform unless access rules really differ.
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_batch_operation",
-                                                      uniqueId: "be625840-3166-11e6-81e5-70e2840a3eaa",
-                                                      fallbackShorttext: "Batch.Operation",
-                                                      fallbackDefinition: "Batch.Operation");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_batch_operation",
+                                                      "be625840-3166-11e6-81e5-70e2840a3eaa",
+                                                      "Batch.Operation",
+                                                      "Batch.Operation");
 
                 // The help key and uniqueId are shared with the other batch members, so all of
                 // them show one text. Changing this entry alone makes that text diverge.
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_BATCH",
-                                                     uniqueId: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
-                                                     fallbackShorttext: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                                                     fallbackDefinition: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_BATCH",
+                                                     "2ce64ae4-23fc-488a-835a-4de12bed22bd",
+                                                     "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                                                     "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return attrs;
             }
 
@@ -159,10 +159,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // Simulation status and value form one record at subindex 50. Status sits at
                 // bitEnum 0.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 50,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 0);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        50,
+                                                                        false,
+                                                                        0);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -173,22 +173,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // or construction throws OverflowException.
                 attrs[3] = new ConstantU8DefaultAttribute(Convert.ToByte(79));
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_simulate_simulate_status",
-                                                      uniqueId: "bea9c0f5-3166-11e6-8a3d-70e2840a3eaa",
-                                                      fallbackShorttext: "Simulate.Simulate_Status",
-                                                      fallbackDefinition: "Simulate.Simulate_Status");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_simulate_simulate_status",
+                                                      "bea9c0f5-3166-11e6-8a3d-70e2840a3eaa",
+                                                      "Simulate.Simulate_Status",
+                                                      "Simulate.Simulate_Status");
 
                 // This help entry is shared with ai04_simulate_simulate_value, using the same key
                 // and uniqueId.
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_SIMULATE",
-                                                     uniqueId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                                                     fallbackShorttext: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                                                     fallbackDefinition: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_SIMULATE",
+                                                     "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                                                     "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                                                     "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
                 return attrs;
             }
 
@@ -197,9 +197,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // There is no bitEnum argument, so this is a standalone parameter with its own
                 // subindex (43) rather than a member of a record.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 43,
-                                                                        cyclicDataAccess: false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        43,
+                                                                        false);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -210,20 +210,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // therefore sits near the bottom of the float range.
                 attrs[3] = new ConstantFloatDefaultAttribute(-3.4e+38f);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_lo_lo_lim",
-                                                      uniqueId: "c6dd5cc6-3166-11e6-b124-70e2840a3eaa",
-                                                      fallbackShorttext: "Lo Lo Lim",
-                                                      fallbackDefinition: "Lo Lo Lim");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_lo_lo_lim",
+                                                      "c6dd5cc6-3166-11e6-b124-70e2840a3eaa",
+                                                      "Lo Lo Lim",
+                                                      "Lo Lo Lim");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_LO_LO_LIM",
-                                                     uniqueId: "81d2994d-6a41-445e-a3e7-bad16be08179",
-                                                     fallbackShorttext: "The setting for the lower alarm limit in engineering units.",
-                                                     fallbackDefinition: "The setting for the lower alarm limit in engineering units.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_LO_LO_LIM",
+                                                     "81d2994d-6a41-445e-a3e7-bad16be08179",
+                                                     "The setting for the lower alarm limit in engineering units.",
+                                                     "The setting for the lower alarm limit in engineering units.");
                 return attrs;
             }
 
@@ -232,9 +232,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // This array has eight entries, not seven, because it also carries an enumerated
                 // list. The label and help move to indices 6 and 7.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 33,
-                                                                        cyclicDataAccess: false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        33,
+                                                                        false);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -246,24 +246,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // entry in the list.
                 attrs[3] = new ConstantU8DefaultAttribute(Convert.ToByte(1));
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
                 // The enumeration type is given by typeof. Renaming or removing that type breaks
                 // compilation here rather than at runtime.
                 attrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_AIDI_FSAFE_TYPE_Enumerated8));
 
-                attrs[6] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_fsafe_type",
-                                                      uniqueId: "c6dd5cc7-3166-11e6-aab4-70e2840a3eaa",
-                                                      fallbackShorttext: "Fail safe type",
-                                                      fallbackDefinition: "Fail safe type");
+                attrs[6] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_fsafe_type",
+                                                      "c6dd5cc7-3166-11e6-aab4-70e2840a3eaa",
+                                                      "Fail safe type",
+                                                      "Fail safe type");
 
-                attrs[7] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_FSAFE_TYPE",
-                                                     uniqueId: "1dada53f-220c-4900-84ee-e212cb7735ad",
-                                                     fallbackShorttext: "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.",
-                                                     fallbackDefinition: "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.");
+                attrs[7] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_FSAFE_TYPE",
+                                                     "1dada53f-220c-4900-84ee-e212cb7735ad",
+                                                     "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.",
+                                                     "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.");
                 return attrs;
             }
 
@@ -271,10 +271,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // This is the first member of the batch record at subindex 24, with bitEnum 0.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 24,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 0);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        24,
+                                                                        false,
+                                                                        0);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -285,20 +285,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // as in the U8 and U16 defaults.
                 attrs[3] = new ConstantU32DefaultAttribute(0);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_batch_batch_id",
-                                                      uniqueId: "be62583e-3166-11e6-a379-70e2840a3eaa",
-                                                      fallbackShorttext: "Batch.Batch_ID",
-                                                      fallbackDefinition: "Batch.Batch_ID");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_batch_batch_id",
+                                                      "be62583e-3166-11e6-a379-70e2840a3eaa",
+                                                      "Batch.Batch_ID",
+                                                      "Batch.Batch_ID");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_BATCH",
-                                                     uniqueId: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
-                                                     fallbackShorttext: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                                                     fallbackDefinition: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_BATCH",
+                                                     "2ce64ae4-23fc-488a-835a-4de12bed22bd",
+                                                     "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                                                     "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return attrs;
             }
 
@@ -307,10 +307,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // Subindex 28 holds the out scale record. This member uses bitEnum 4, and its
                 // sibling members follow the same out_scale naming.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 28,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 4);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        28,
+                                                                        false,
+                                                                        4);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -321,20 +321,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // zero. A zero filter time means the default applies no time constant.
                 attrs[3] = new ConstantFloatDefaultAttribute(0);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_out_scale_eu_at_0",
-                                                      uniqueId: "bea505df-3166-11e6-929a-70e2840a3eaa",
-                                                      fallbackShorttext: "Out scale.EU_at_0",
-                                                      fallbackDefinition: "Out scale.EU_at_0");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_out_scale_eu_at_0",
+                                                      "bea505df-3166-11e6-929a-70e2840a3eaa",
+                                                      "Out scale.EU_at_0",
+                                                      "Out scale.EU_at_0");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_OUT_SCALE",
-                                                     uniqueId: "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
-                                                     fallbackShorttext: "OUT_SCALE contains the values of the lower limit and upper limit effective range.",
-                                                     fallbackDefinition: "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_OUT_SCALE",
+                                                     "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
+                                                     "OUT_SCALE contains the values of the lower limit and upper limit effective range.",
+                                                     "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return attrs;
             }
 
@@ -343,9 +343,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // This is a standalone limit at subindex 39. The hi and lo limits are independent
                 // parameters, and nothing here keeps them ordered.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 39,
-                                                                        cyclicDataAccess: false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        39,
+                                                                        false);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -356,20 +356,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // limit default at the other end of the range.
                 attrs[3] = new ConstantFloatDefaultAttribute(3.4e+38f);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_hi_lim",
-                                                      uniqueId: "c6dd5cc8-3166-11e6-b058-70e2840a3eaa",
-                                                      fallbackShorttext: "Hi Lim",
-                                                      fallbackDefinition: "Hi Lim");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_hi_lim",
+                                                      "c6dd5cc8-3166-11e6-b058-70e2840a3eaa",
+                                                      "Hi Lim",
+                                                      "Hi Lim");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_HI_LIM",
-                                                     uniqueId: "0a2bb478-1245-4b30-a057-d245d7c09e37",
-                                                     fallbackShorttext: "The setting for the upper warning limit in engineering units.",
-                                                     fallbackDefinition: "The setting for the upper warning limit in engineering units.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_HI_LIM",
+                                                     "0a2bb478-1245-4b30-a057-d245d7c09e37",
+                                                     "The setting for the upper warning limit in engineering units.",
+                                                     "The setting for the upper warning limit in engineering units.");
                 return attrs;
             }
 
@@ -382,9 +382,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // Cyclic access lets a changed revision be seen without an explicit acyclic read,
                 // and that change then triggers the refresh list below.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 17,
-                                                                        cyclicDataAccess: true);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        17,
+                                                                        true);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: false);
@@ -436,17 +436,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                 // The label fallback text is used only when DeviceModelResources has no text for
                 // the key.
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_st_rev",
-                                                      uniqueId: "c6dd5cc9-3166-11e6-a106-70e2840a3eaa",
-                                                      fallbackShorttext: "Static Revision No.",
-                                                      fallbackDefinition: "Static Revision No.");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_st_rev",
+                                                      "c6dd5cc9-3166-11e6-a106-70e2840a3eaa",
+                                                      "Static Revision No.",
+                                                      "Static Revision No.");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_ST_REV",
-                                                     uniqueId: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                                                     fallbackShorttext: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                                                     fallbackDefinition: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_ST_REV",
+                                                     "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                                                     "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                                                     "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
                 return attrs;
             }
 
@@ -457,9 +457,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] ai04_pv_ftime_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 32,
-                                                                        cyclicDataAccess: false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        32,
+                                                                        false);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -468,20 +468,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                 attrs[3] = new ConstantFloatDefaultAttribute(0);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_pv_ftime",
-                                                      uniqueId: "c6dd5cca-3166-11e6-bdd4-70e2840a3eaa",
-                                                      fallbackShorttext: "PV filter time/s",
-                                                      fallbackDefinition: "PV filter time/s");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_pv_ftime",
+                                                      "c6dd5cca-3166-11e6-bdd4-70e2840a3eaa",
+                                                      "PV filter time/s",
+                                                      "PV filter time/s");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_PV_FTIME",
-                                                     uniqueId: "f6f904e3-e662-4d06-aaa0-251223f8b9c7",
-                                                     fallbackShorttext: "PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).",
-                                                     fallbackDefinition: "PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_PV_FTIME",
+                                                     "f6f904e3-e662-4d06-aaa0-251223f8b9c7",
+                                                     "PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).",
+                                                     "PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).");
                 return attrs;
             }
 
@@ -490,10 +490,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // This array has only six entries. Alarm summary members have no user level
                 // handling and no help text, because they are read-only.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 23,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 6);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        23,
+                                                                        false,
+                                                                        6);
 
                 // deviceWritable is false, so no write path is offered and a user level check
                 // would have nothing to guard.
@@ -508,11 +508,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // the U16 default of 0 means that no bits are set.
                 attrs[4] = new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_alarm_sum_disabled",
-                                                      uniqueId: "be8151bd-3166-11e6-81da-70e2840a3eaa",
-                                                      fallbackShorttext: "Alarm summary.Disabled",
-                                                      fallbackDefinition: "Alarm summary.Disabled");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_alarm_sum_disabled",
+                                                      "be8151bd-3166-11e6-81da-70e2840a3eaa",
+                                                      "Alarm summary.Disabled",
+                                                      "Alarm summary.Disabled");
                 return attrs;
             }
 
@@ -521,10 +521,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                 // This shares subindex 23 with ai04_alarm_sum_disabled and differs only in bitEnum
                 // (4 versus 6).
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 23,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 4);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        23,
+                                                                        false,
+                                                                        4);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: false);
@@ -535,11 +535,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                 attrs[4] = new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_alarm_sum_unreported",
-                                                      uniqueId: "be8151bc-3166-11e6-ba6c-70e2840a3eaa",
-                                                      fallbackShorttext: "Alarm summary.Unreported",
-                                                      fallbackDefinition: "Alarm summary.Unreported");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_alarm_sum_unreported",
+                                                      "be8151bc-3166-11e6-ba6c-70e2840a3eaa",
+                                                      "Alarm summary.Unreported",
+                                                      "Alarm summary.Unreported");
                 return attrs;
             }
 
@@ -548,10 +548,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // This is the float member of the simulate record, at bitEnum 1 next to the U8
                 // status at bitEnum 0.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 4,
-                                                                        subindex: 50,
-                                                                        cyclicDataAccess: false,
-                                                                        bitEnum: 1);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4,
+                                                                        50,
+                                                                        false,
+                                                                        1);
 
                 attrs[1] = new DeviceReadableWritableAttribute(deviceReadable: true,
                                                                deviceWritable: true);
@@ -560,20 +560,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                 attrs[3] = new ConstantFloatDefaultAttribute(0);
 
-                attrs[4] = new UserLevelHandlingAttribute(applicationRoleNumber: 1,   
-                                                          applicationRoleLocalUserLevelPosition: "$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,   
+                                                          "$.Parameters.LocalUserLevel");
 
-                attrs[5] = new ConstantLabelAttribute(textInstance: "DeviceModelResources",
-                                                      textKey: "ai04_simulate_simulate_value",
-                                                      uniqueId: "bea9c0f6-3166-11e6-9f81-70e2840a3eaa",
-                                                      fallbackShorttext: "Simulate.Simulate_Value",
-                                                      fallbackDefinition: "Simulate.Simulate_Value");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources",
+                                                      "ai04_simulate_simulate_value",
+                                                      "bea9c0f6-3166-11e6-9f81-70e2840a3eaa",
+                                                      "Simulate.Simulate_Value",
+                                                      "Simulate.Simulate_Value");
 
-                attrs[6] = new ConstantHelpAttribute(textInstance: "DeviceModelResources",
-                                                     textKey: "PA_AI_SIMULATE",
-                                                     uniqueId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                                                     fallbackShorttext: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                                                     fallbackDefinition: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources",
+                                                     "PA_AI_SIMULATE",
+                                                     "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                                                     "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                                                     "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
                 return attrs;
             }
         }

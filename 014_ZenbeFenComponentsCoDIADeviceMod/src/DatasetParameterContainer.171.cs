@@ -33,12 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // label.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 82, isGenerationNeeded: true, subindex: 4),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 82, true, 4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_temperature_damped_measurement_status", s: "bea04b2f-3166-11e6-b084-70e2840a3eaa", s1: "Temperature.Status", s2: "Temperature.Status")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_temperature_damped_measurement_status", "bea04b2f-3166-11e6-b084-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
                 };
             }
             /// <summary>
@@ -53,11 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // this container, while PV and status entries set it to true.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 111, isGenerationNeeded: false, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 111, false, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_range_0_begin_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_damped_range_0_begin_of_range", s: "be64c8bd-3166-11e6-9721-70e2840a3eaa", s1: "ORPmV.Range.Begin_of_Range", s2: "ORPmV.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_damped_range_0_begin_of_range", "be64c8bd-3166-11e6-9721-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")
                 };
             }
             /// <summary>
@@ -73,12 +73,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // changes.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 112, isGenerationNeeded: true, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 112, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_1_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_1"),
-                    new DynamicUnitAttribute(resourceName: "DeviceModelResources", identifier: "_unit", s: "c607210c-3166-11e6-bc4e-70e2840a3eaa", s1: "unit", s2: "UNIT"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_damped_1_pv", s: "be67399f-3166-11e6-8d4d-70e2840a3eaa", s1: "ORPmV.PV", s2: "ORPmV.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "c607210c-3166-11e6-bc4e-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_damped_1_pv", "be67399f-3166-11e6-8d4d-70e2840a3eaa", "ORPmV.PV", "ORPmV.PV")
                 };
             }
             /// <summary>
@@ -93,13 +93,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // type rather than a shared one, so the lists can differ per electrode.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 130, isGenerationNeeded: false),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 130, false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(value: 0),
                     new DependencyAttribute(typeof(meas_ise02_ise_meas_type_electrode_1_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise02_ise_meas_type_electrode_1_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_meas_type_electrode_1", s: "c607210d-3166-11e6-a46a-70e2840a3eaa", s1: "Electrode Type ISE2", s2: "Electrode Type ISE2")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_meas_type_electrode_1", "c607210d-3166-11e6-a46a-70e2840a3eaa", "Electrode Type ISE2", "Electrode Type ISE2")
                 };
             }
             /// <summary>
@@ -110,13 +110,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 129, isGenerationNeeded: false),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 129, false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(value: 0),
                     new DependencyAttribute(typeof(meas_ise02_ise_meas_type_electrode_0_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise02_ise_meas_type_electrode_0_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_meas_type_electrode_0", s: "c607210e-3166-11e6-86dc-70e2840a3eaa", s1: "Electrode Type ISE1", s2: "Electrode Type ISE1")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_meas_type_electrode_0", "c607210e-3166-11e6-86dc-70e2840a3eaa", "Electrode Type ISE1", "Electrode Type ISE1")
                 };
             }
             /// <summary>
@@ -126,13 +126,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 132, isGenerationNeeded: false),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 132, false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(value: 0),
                     new DependencyAttribute(typeof(meas_ise02_ise_meas_type_electrode_3_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise02_ise_meas_type_electrode_3_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_meas_type_electrode_3", s: "c607210f-3166-11e6-8504-70e2840a3eaa", s1: "Electrode Type ISE4", s2: "Electrode Type ISE4")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_meas_type_electrode_3", "c607210f-3166-11e6-8504-70e2840a3eaa", "Electrode Type ISE4", "Electrode Type ISE4")
                 };
             }
             /// <summary>
@@ -142,13 +142,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 131, isGenerationNeeded: false),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 131, false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(value: 0),
                     new DependencyAttribute(typeof(meas_ise02_ise_meas_type_electrode_2_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise02_ise_meas_type_electrode_2_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_meas_type_electrode_2", s: "c6072110-3166-11e6-aca8-70e2840a3eaa", s1: "Electrode Type ISE3", s2: "Electrode Type ISE3")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_meas_type_electrode_2", "c6072110-3166-11e6-aca8-70e2840a3eaa", "Electrode Type ISE3", "Electrode Type ISE3")
                 };
             }
             /// <summary>
@@ -161,12 +161,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // mode, only on sensor type and its raw unit parameter.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 136, isGenerationNeeded: true, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 136, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_1_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_1"),
-                    new DynamicUnitAttribute(resourceName: "DeviceModelResources", identifier: "_unit", s: "c6096aee-3166-11e6-8790-70e2840a3eaa", s1: "unit", s2: "UNIT"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_raw_1_pv", s: "beb818dd-3166-11e6-bf56-70e2840a3eaa", s1: "Raw voltage.PV", s2: "Raw voltage.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6096aee-3166-11e6-8790-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_1_pv", "beb818dd-3166-11e6-bf56-70e2840a3eaa", "Raw voltage.PV", "Raw voltage.PV")
                 };
             }
             /// <summary>
@@ -177,12 +177,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 142, isGenerationNeeded: true, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 142, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_3"),
-                    new DynamicUnitAttribute(resourceName: "DeviceModelResources", identifier: "_unit", s: "c6096aef-3166-11e6-a7cd-70e2840a3eaa", s1: "unit", s2: "UNIT"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_raw_3_pv", s: "be6bf48f-3166-11e6-bf78-70e2840a3eaa", s1: "Raw voltage.PV", s2: "Raw voltage.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6096aef-3166-11e6-a7cd-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_3_pv", "be6bf48f-3166-11e6-bf78-70e2840a3eaa", "Raw voltage.PV", "Raw voltage.PV")
                 };
             }
             /// <summary>
@@ -193,12 +193,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 139, isGenerationNeeded: true, subindex: 4),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 139, true, 4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_2_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_raw_2_measurement_status", s: "beac31d4-3166-11e6-b5f5-70e2840a3eaa", s1: "Raw voltage.Status", s2: "Raw voltage.Status")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_2_measurement_status", "beac31d4-3166-11e6-b5f5-70e2840a3eaa", "Raw voltage.Status", "Raw voltage.Status")
                 };
             }
             /// <summary>
@@ -209,12 +209,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 112, isGenerationNeeded: true, subindex: 4),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 112, true, 4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_damped_1_measurement_status", s: "be6739a0-3166-11e6-9b54-70e2840a3eaa", s1: "ORPmV.Status", s2: "ORPmV.Status")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_damped_1_measurement_status", "be6739a0-3166-11e6-9b54-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status")
                 };
             }
             /// <summary>
@@ -227,12 +227,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // identifier; keep them unique when adding entries.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 97, isGenerationNeeded: true, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 97, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_ph_damped_0_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_ph_damped_unit_0"),
-                    new DynamicUnitAttribute(resourceName: "DeviceModelResources", identifier: "_unit", s: "c6096af0-3166-11e6-9854-70e2840a3eaa", s1: "unit", s2: "UNIT"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_ph_damped_0_pv", s: "beb0ecda-3166-11e6-bcd3-70e2840a3eaa", s1: "pH.PV", s2: "pH.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6096af0-3166-11e6-9854-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_ph_damped_0_pv", "beb0ecda-3166-11e6-bcd3-70e2840a3eaa", "pH.PV", "pH.PV")
                 };
             }
             /// <summary>
@@ -243,11 +243,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNr: 26, index: 135, isGenerationNeeded: false, subindex: 0),
-                    new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(26, 135, false, 0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_range_0_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                    new ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "meas_ise02_ise_voltage_raw_range_0_begin_of_range", s: "beb35dc1-3166-11e6-a4d4-70e2840a3eaa", s1: "RawVoltage.Range.Begin_of_Range", s2: "RawVoltage.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_range_0_begin_of_range", "beb35dc1-3166-11e6-a4d4-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")
                 };
             }
         }

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // members they name. Renaming a member without changing its string here leaves the
                 // record listing a name that no longer exists.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_3_pv",
                                 "meas_ise04_ise_voltage_raw_3_measurement_status"})};
             }
@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_2_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_2_pv",
                                 "meas_ise04_ise_voltage_raw_2_measurement_status"})};
             }
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_1_pv",
                                 "meas_ise04_ise_voltage_raw_1_measurement_status"})};
             }
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The raw value with suffix 0 is the lowest index of the raw records and is
                 // counted as measurement 1. The order stays value first, then status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_0_pv",
                                 "meas_ise04_ise_voltage_raw_0_measurement_status"})};
             }
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // pH ranges use the suffixes 0 to 3, which the comments above count as ranges 1 to
                 // 4.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_range_3_begin_of_range",
                                 "meas_ise04_ise_ph_damped_range_3_end_of_range"})};
             }
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // records, and list begin before end. The suffix in both member names must equal
                 // the suffix in the method name, here 3 and 3.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_range_3_begin_of_range",
                                 "meas_ise04_ise_voltage_raw_range_3_end_of_range"})};
             }
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_range_2_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_range_2_begin_of_range",
                                 "meas_ise04_ise_voltage_raw_range_2_end_of_range"})};
             }
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_range_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_range_1_begin_of_range",
                                 "meas_ise04_ise_voltage_raw_range_1_end_of_range"})};
             }
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_range_0_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_raw_range_0_begin_of_range",
                                 "meas_ise04_ise_voltage_raw_range_0_end_of_range"})};
             }
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // builds its names only from its own suffix, so a change to one range does not
                 // carry over to the others.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_range_2_begin_of_range",
                                 "meas_ise04_ise_ph_damped_range_2_end_of_range"})};
             }
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The pH range with suffix 0 is counted as range 1. The order stays begin first,
                 // then end.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_range_0_begin_of_range",
                                 "meas_ise04_ise_ph_damped_range_0_end_of_range"})};
             }
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_ph_damped_range_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_range_1_begin_of_range",
                                 "meas_ise04_ise_ph_damped_range_1_end_of_range"})};
             }
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The concentration ranges in mol/l use the suffixes 0 to 3 in the member names.
                 // Like the other ranges, each lists begin first and end second.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_range_2_begin_of_range",
                                 "meas_ise04_ise_concentration_damped_range_2_end_of_range"})};
             }
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_range_3_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_range_3_begin_of_range",
                                 "meas_ise04_ise_concentration_damped_range_3_end_of_range"})};
             }
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_range_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_range_1_begin_of_range",
                                 "meas_ise04_ise_concentration_damped_range_1_end_of_range"})};
             }
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // temperature record, which is also unindexed, so its member names end directly in
                 // _begin_of_range and _end_of_range.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_temperature_damped_range_begin_of_range",
                                 "meas_ise04_ise_temperature_damped_range_end_of_range"})};
             }
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The concentration range with suffix 0 keeps the same begin-then-end order as the
                 // other concentration ranges.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_range_0_begin_of_range",
                                 "meas_ise04_ise_concentration_damped_range_0_end_of_range"})};
             }
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // pairs with the damped voltage value record of suffix 3 only by sharing the same
                 // number in the name.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_range_3_begin_of_range",
                                 "meas_ise04_ise_voltage_damped_range_3_end_of_range"})};
             }
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_range_2_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_range_2_begin_of_range",
                                 "meas_ise04_ise_voltage_damped_range_2_end_of_range"})};
             }
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_range_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_range_1_begin_of_range",
                                 "meas_ise04_ise_voltage_damped_range_1_end_of_range"})};
             }
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The damped voltage range with suffix 0 is counted as measurement 1. The order
                 // stays begin first, then end.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_range_0_begin_of_range",
                                 "meas_ise04_ise_voltage_damped_range_0_end_of_range"})};
             }
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // records, but with no suffix: meas_ise04_ise_temperature_damped_pv, then
                 // meas_ise04_ise_temperature_damped_measurement_status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_temperature_damped_pv",
                                 "meas_ise04_ise_temperature_damped_measurement_status"})};
             }
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // comments' own count, so it is listed as measurement 3. Its names are
                 // meas_ise04_ise_ph_damped_2_pv and meas_ise04_ise_ph_damped_2_measurement_status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_2_pv",
                                 "meas_ise04_ise_ph_damped_2_measurement_status"})};
             }
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_ph_damped_3_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_3_pv",
                                 "meas_ise04_ise_ph_damped_3_measurement_status"})};
             }
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_ph_damped_0_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_0_pv",
                                 "meas_ise04_ise_ph_damped_0_measurement_status"})};
             }
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_ph_damped_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_ph_damped_1_pv",
                                 "meas_ise04_ise_ph_damped_1_measurement_status"})};
             }
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The damped concentration values follow the same pattern as the damped pH values:
                 // suffixes 0 to 3, with the value listed before the status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_2_pv",
                                 "meas_ise04_ise_concentration_damped_2_measurement_status"})};
             }
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_3_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_3_pv",
                                 "meas_ise04_ise_concentration_damped_3_measurement_status"})};
             }
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_0_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_0_pv",
                                 "meas_ise04_ise_concentration_damped_0_measurement_status"})};
             }
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_concentration_damped_1_pv",
                                 "meas_ise04_ise_concentration_damped_1_measurement_status"})};
             }
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // meas_ise04_ise_voltage_damped_3_pv, then
                 // meas_ise04_ise_voltage_damped_3_measurement_status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_3_pv",
                                 "meas_ise04_ise_voltage_damped_3_measurement_status"})};
             }
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_2_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_2_pv",
                                 "meas_ise04_ise_voltage_damped_2_measurement_status"})};
             }
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_1_record_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_1_pv",
                                 "meas_ise04_ise_voltage_damped_1_measurement_status"})};
             }
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // carry _0_ just like the method name, and the value comes before the status, as
                 // in every value record here.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(new string[] {
                                 "meas_ise04_ise_voltage_damped_0_pv",
                                 "meas_ise04_ise_voltage_damped_0_measurement_status"})};
             }

@@ -6,53 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         public partial class ao03Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-    
-            /// <summary>
-            /// One data object per block parameter. Each field has a matching static _Attrs method
-            /// below that builds its decorator attributes. A field added or renamed without its
-            /// method, or the reverse, leaves the two out of step.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ao03_mode_blk_normal;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ao03_target_mode;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_out_scale_eu_at_0;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ao03_mode_blk_permitted;
-            
-            /// <summary>
-            /// Batch ID, Rup and Operation all use index 24 and differ only in the last argument
-            /// (0, 4, 6). They must stay distinct, or two fields would be given the same place in
-            /// that record.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ao03_batch_batch_id;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ao03_fsafe_type;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ao03_out_channel;
-            
-            /// <summary>
-            /// The two alarm summary fields share index 23 with last arguments 2 and 4. Unlike most
-            /// entries they carry no help attribute and no user level rule, so their arrays hold 6
-            /// entries.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ao03_alarm_sum_unacknowledged;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_pv_scale_eu_at_0;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_out_value;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ao03_batch_operation;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_out_scale_eu_at_100;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ao03_batch_rup;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_fsafe_time;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ao03_simulate_simulate_value;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ao03_alarm_sum_unreported;
 
             /// <summary>
             /// Builds the attributes for the Normal mode. The second DeviceReadableWritable

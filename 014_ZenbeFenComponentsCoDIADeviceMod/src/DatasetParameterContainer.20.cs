@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_batch_rup_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 24, isStandardized: false, subindex: 4),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 24, false, 4),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantU16DefaultAttribute(defaultValue: Convert.ToUInt16(0)), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_batch_rup", uID: "be625843-3166-11e6-a467-70e2840a3eaa", defaultText: "Batch.Rup", text: "Batch.Rup"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_BATCH", uID: "2ce64ae4-23fc-488a-835a-4de12bed22bd", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", text: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                    new ConstantU16DefaultAttribute(Convert.ToUInt16(0)), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_batch_rup", "be625843-3166-11e6-a467-70e2840a3eaa", "Batch.Rup", "Batch.Rup"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH", "2ce64ae4-23fc-488a-835a-4de12bed22bd", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
             
@@ -45,13 +45,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_lo_lo_lim_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 43, isStandardized: false), 
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 43, false), 
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute(defaultValue: -3.4e+38F), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_lo_lo_lim", uID: "c5867f5e-3166-11e6-baa2-70e2840a3eaa", defaultText: "Lo Lo Lim", text: "Lo Lo Lim"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_LO_LO_LIM", uID: "81d2994d-6a41-445e-a3e7-bad16be08179", defaultText: "The setting for the lower alarm limit in engineering units.", text: "The setting for the lower alarm limit in engineering units.")
+                    new ConstantFloatDefaultAttribute(-3.4e+38F), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_lo_lo_lim", "c5867f5e-3166-11e6-baa2-70e2840a3eaa", "Lo Lo Lim", "Lo Lo Lim"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LO_LIM", "81d2994d-6a41-445e-a3e7-bad16be08179", "The setting for the lower alarm limit in engineering units.", "The setting for the lower alarm limit in engineering units.")
                 };
             }
             
@@ -62,13 +62,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_simulate_simulate_value_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 50, isStandardized: false, subindex: 1),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 50, false, 1),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute(defaultValue: 0.0F), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_simulate_simulate_value", uID: "bea9c0f9-3166-11e6-8b9d-70e2840a3eaa", defaultText: "Simulate.Simulate_Value", text: "Simulate.Simulate_Value"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_SIMULATE", uID: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", defaultText: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", text: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
+                    new ConstantFloatDefaultAttribute(0.0F), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_simulate_simulate_value", "bea9c0f9-3166-11e6-8b9d-70e2840a3eaa", "Simulate.Simulate_Value", "Simulate.Simulate_Value"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_SIMULATE", "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
                 };
             }
             
@@ -79,13 +79,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_hi_lim_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 39, isStandardized: false),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 39, false),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute(defaultValue: 3.4e+38F), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_hi_lim", uID: "c5867f5f-3166-11e6-8d5a-70e2840a3eaa", defaultText: "Hi Lim", text: "Hi Lim"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_HI_LIM", uID: "0a2bb478-1245-4b30-a057-d245d7c09e37", defaultText: "The setting for the upper warning limit in engineering units.", text: "The setting for the upper warning limit in engineering units.")
+                    new ConstantFloatDefaultAttribute(3.4e+38F), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_hi_lim", "c5867f5f-3166-11e6-8d5a-70e2840a3eaa", "Hi Lim", "Hi Lim"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_LIM", "0a2bb478-1245-4b30-a057-d245d7c09e37", "The setting for the upper warning limit in engineering units.", "The setting for the upper warning limit in engineering units.")
                 };
             }
             
@@ -96,14 +96,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_lin_type_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 29, isStandardized: false),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 29, false),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantU8DefaultAttribute(defaultValue: 0), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantEDDEnumeratedListAttribute(enumeratedType: typeof(ENUM8_LINTYPE_Enumerated8)), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_lin_type", uID: "c5867f60-3166-11e6-99ee-70e2840a3eaa", defaultText: "Lin type", text: "Lin type"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_LIN_TYPE", uID: "af942c46-b0b9-45b9-801a-06378f30cbcb", defaultText: "Type of linearization.", text: "Type of linearization.")
+                    new ConstantU8DefaultAttribute(0), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_LINTYPE_Enumerated8)), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_lin_type", "c5867f60-3166-11e6-99ee-70e2840a3eaa", "Lin type", "Lin type"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYPE", "af942c46-b0b9-45b9-801a-06378f30cbcb", "Type of linearization.", "Type of linearization.")
                 };
             }
             
@@ -113,13 +113,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_batch_operation_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 24, isStandardized: false, subindex: 6),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 24, false, 6),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantU16DefaultAttribute(defaultValue: Convert.ToUInt16(0)), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_batch_operation", uID: "be625844-3166-11e6-8e8d-70e2840a3eaa", defaultText: "Batch.Operation", text: "Batch.Operation"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_BATCH", uID: "2ce64ae4-23fc-488a-835a-4de12bed22bd", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", text: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                    new ConstantU16DefaultAttribute(Convert.ToUInt16(0)), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_batch_operation", "be625844-3166-11e6-8e8d-70e2840a3eaa", "Batch.Operation", "Batch.Operation"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH", "2ce64ae4-23fc-488a-835a-4de12bed22bd", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
             
@@ -129,13 +129,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_strategy_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 19, isStandardized: false),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 19, false),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantU16DefaultAttribute(defaultValue: Convert.ToUInt16(0)), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_strategy", uID: "c5867f61-3166-11e6-ac5c-70e2840a3eaa", defaultText: "Strategy", text: "Strategy"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_STRATEGY", uID: "a8a04ca5-cdeb-4089-b99c-ce6148435584", defaultText: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", text: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
+                    new ConstantU16DefaultAttribute(Convert.ToUInt16(0)), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_strategy", "c5867f61-3166-11e6-ac5c-70e2840a3eaa", "Strategy", "Strategy"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_STRATEGY", "a8a04ca5-cdeb-4089-b99c-ce6148435584", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
                 };
             }
             
@@ -145,13 +145,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_alarm_hys_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 5, index: 35, isStandardized: false),
-                    new DeviceReadableWritableAttribute(fcReadable: true, fcWriteable: true), 
+                    new CommunicationConfigPROFIBUSSlotAttribute(5, 35, false),
+                    new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute(defaultValue: 0.0F), 
-                    new UserLevelHandlingAttribute(requiredLevel: 1, localUserLevel: "$.Parameters.LocalUserLevel"), 
-                    new ConstantLabelAttribute("DeviceModelResources", stringID: "ai05_alarm_hys", uID: "c588f04f-3166-11e6-a224-70e2840a3eaa", defaultText: "Limit hysteresis", text: "Limit hysteresis"), 
-                    new ConstantHelpAttribute("DeviceModelResources", stringID: "PA_AI_ALARM_HYS", uID: "578cee3d-022d-43b6-bc9a-8b1beddc101a", defaultText: "The sensitivity of triggering of the alarm messages is adjustable.", text: "The sensitivity of triggering of the alarm messages is adjustable.")
+                    new ConstantFloatDefaultAttribute(0.0F), 
+                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
+                    new ConstantLabelAttribute("DeviceModelResources", "ai05_alarm_hys", "c588f04f-3166-11e6-a224-70e2840a3eaa", "Limit hysteresis", "Limit hysteresis"), 
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_ALARM_HYS", "578cee3d-022d-43b6-bc9a-8b1beddc101a", "The sensitivity of triggering of the alarm messages is adjustable.", "The sensitivity of triggering of the alarm messages is adjustable.")
                 };
             }
 

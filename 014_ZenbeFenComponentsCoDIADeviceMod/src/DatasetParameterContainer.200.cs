@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)102, // access type code
                     false, // isBitPacked
-                    element: 4 // element of value list, bit mask
+                    4 // element of value list, bit mask
 				);
 			}
 		
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)91, // access type code
                     true, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)120, // access type code
                     false, // isBitPacked
-                    element: 4 // element of value list, bit mask
+                    4 // element of value list, bit mask
 				);
 			}
 		
@@ -375,7 +375,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)91, // access type code
                     true, // isBitPacked
-                    element: 4 // element of value list, bit mask
+                    4 // element of value list, bit mask
 				);
 			}
 		
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)141, // access type code
                     false, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)84, // access type code
                     false, // isBitPacked
-                    element: 4 // element of value list, bit mask
+                    4 // element of value list, bit mask
 				);
 			}
 		
@@ -524,7 +524,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)120, // access type code
                     false, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -569,7 +569,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)144, // access type code
                     false, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -616,7 +616,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)103, // access type code
                     true, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -671,7 +671,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)118, // access type code
                     true, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		
@@ -723,7 +723,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (byte)31, // class
                     (byte)102, // access type code
                     false, // isBitPacked
- element: 0 // element of value list, bit mask
+ 0 // element of value list, bit mask
 				);
 			}
 		

@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // read-only. It lists meas_mode_electrode_3 and the sensor type as its
                 // dependencies, so it follows the mode entry defined at offset 81.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 108, isScaled: false, encoding: 0),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 108, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_3_begin_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_ph_damped_range_3_begin_of_range", labelGuid: "be83c298-3166-11e6-9b7b-70e2840a3eaa", defaultLabel: "pH.Range.Begin_of_Range", defaultDescription: "pH.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_3_begin_of_range", "be83c298-3166-11e6-9b7b-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
                     };
             }
 
@@ -49,13 +49,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The raw begin of range is at offset 135, after the raw status at 133. Like the
                 // other raw entries, it depends only on the active sensor type.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 135, isScaled: false, encoding: 0),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 135, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_0_begin_of_range_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_raw_range_0_begin_of_range", labelGuid: "beb35dcb-3166-11e6-81c8-70e2840a3eaa", defaultLabel: "RawVoltage.Range.Begin_of_Range", defaultDescription: "RawVoltage.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_range_0_begin_of_range", "beb35dcb-3166-11e6-81c8-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range"),
                     };
             }
 
@@ -71,14 +71,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // status codes come from the shared DS60_Enumerated8 list, so editing that list
                 // changes every status entry in this container.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 133, isScaled: true, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 133, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_0_measurement_status_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_raw_0_measurement_status", labelGuid: "be7a2556-3166-11e6-9a3f-70e2840a3eaa", defaultLabel: "Raw voltage.Status", defaultDescription: "Raw voltage.Status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_0_measurement_status", "be7a2556-3166-11e6-9a3f-70e2840a3eaa", "Raw voltage.Status", "Raw voltage.Status"),
                     };
             }
 
@@ -94,15 +94,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // when either of them changes. The label "ORPmV.Status" is shared by all
                 // electrodes, and only labelID and labelGuid tell them apart.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 112, isScaled: true, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 112, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_1_measurement_status_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_damped_1_measurement_status", labelGuid: "be6739af-3166-11e6-9973-70e2840a3eaa", defaultLabel: "ORPmV.Status", defaultDescription: "ORPmV.Status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_1_measurement_status", "be6739af-3166-11e6-9973-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status"),
                     };
             }
 
@@ -116,15 +116,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // offset 118. Its dependency names meas_mode_electrode_3, and that must stay
                 // matched to the electrode number in the entry's name.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 118, isScaled: true, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 118, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_3_measurement_status_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_damped_3_measurement_status", labelGuid: "be6983a3-3166-11e6-be26-70e2840a3eaa", defaultLabel: "ORPmV.Status", defaultDescription: "ORPmV.Status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_3_measurement_status", "be6983a3-3166-11e6-be26-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status"),
                     };
             }
 
@@ -139,14 +139,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // own electrode's measurement mode, so it is re-evaluated when that mode or the
                 // sensor type changes.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 87, isScaled: false, encoding: 0),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 87, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_range_0_begin_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_0",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_concentration_damped_range_0_begin_of_range", labelGuid: "be6bf47c-3166-11e6-89c8-70e2840a3eaa", defaultLabel: "Concentration.Range.Begin_of_Range", defaultDescription: "Concentration.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_concentration_damped_range_0_begin_of_range", "be6bf47c-3166-11e6-89c8-70e2840a3eaa", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range"),
                     };
             }
 
@@ -160,14 +160,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // after electrode 0. It lists meas_mode_electrode_1 and the sensor type as its
                 // dependencies.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 90, isScaled: false, encoding: 0),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 90, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_range_1_begin_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_concentration_damped_range_1_begin_of_range", labelGuid: "be991f1e-3166-11e6-9d3a-70e2840a3eaa", defaultLabel: "Concentration.Range.Begin_of_Range", defaultDescription: "Concentration.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_concentration_damped_range_1_begin_of_range", "be991f1e-3166-11e6-9d3a-70e2840a3eaa", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range"),
                     };
             }
 
@@ -180,15 +180,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // This is the electrode-2 entry of the damped voltage status series, at offset
                 // 115, between electrode 1 at 112 and electrode 3 at 118.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 115, isScaled: true, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 115, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_2_measurement_status_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_damped_2_measurement_status", labelGuid: "beba89db-3166-11e6-9037-70e2840a3eaa", defaultLabel: "ORPmV.Status", defaultDescription: "ORPmV.Status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_2_measurement_status", "beba89db-3166-11e6-9037-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status"),
                     };
             }
 
@@ -203,14 +203,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // attributes between begin and end values. It follows electrode 1's measurement
                 // mode and the sensor type.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 114, isScaled: false, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 114, false, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_1_end_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_damped_range_1_end_of_range", labelGuid: "bea9c0e9-3166-11e6-9415-70e2840a3eaa", defaultLabel: "ORPmV.Range.End_of_Range", defaultDescription: "ORPmV.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_range_1_end_of_range", "bea9c0e9-3166-11e6-9415-70e2840a3eaa", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range"),
                     };
             }
 
@@ -224,13 +224,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // at 135. It depends only on the sensor type and is read-only, so the tool never
                 // writes it back to slot 31.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 138, isScaled: false, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 138, false, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_1_end_of_range_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_voltage_raw_range_1_end_of_range", labelGuid: "bea04b6f-3166-11e6-8eb4-70e2840a3eaa", defaultLabel: "RawVoltage.Range.End_of_Range", defaultDescription: "RawVoltage.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_range_1_end_of_range", "bea04b6f-3166-11e6-8eb4-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range"),
                     };
             }
 
@@ -246,15 +246,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // re-evaluated as well as what they show. The default of 0 is the value the tool
                 // assumes before anything has been read from the device.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 81, isScaled: false),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 81, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute(0),
                             new DependencyAttribute(typeof(meas_ise07_ise_meas_mode_electrode_3_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise07_ise_meas_mode_electrode_3_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_meas_mode_electrode_3", labelGuid: "c5f40e3b-3166-11e6-9ba8-70e2840a3eaa", defaultLabel: "Measurement Mode ISE4", defaultDescription: "Measurement Mode ISE4"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_meas_mode_electrode_3", "c5f40e3b-3166-11e6-9ba8-70e2840a3eaa", "Measurement Mode ISE4", "Measurement Mode ISE4"),
                     };
             }
 
@@ -268,15 +268,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // encoding 4, like the other status entries. It shares the DS60_Enumerated8 status
                 // list. It lists electrode 2's mode and the sensor type as its dependencies.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 103, isScaled: true, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 103, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_2_measurement_status_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_ph_damped_2_measurement_status", labelGuid: "be860c34-3166-11e6-b2ba-70e2840a3eaa", defaultLabel: "pH.Status", defaultDescription: "pH.Status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_2_measurement_status", "be860c34-3166-11e6-b2ba-70e2840a3eaa", "pH.Status", "pH.Status"),
                     };
             }
 
@@ -289,14 +289,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The concentration end of range for electrode 2 is at offset 93 and uses encoding
                 // 4. It lists meas_mode_electrode_2 and the sensor type as its dependencies.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 93, isScaled: false, encoding: 4),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 93, false, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_range_2_end_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_concentration_damped_range_2_end_of_range", labelGuid: "be91f37a-3166-11e6-ab40-70e2840a3eaa", defaultLabel: "Concentration.Range.End_of_Range", defaultDescription: "Concentration.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_concentration_damped_range_2_end_of_range", "be91f37a-3166-11e6-ab40-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range"),
                     };
             }
 
@@ -311,15 +311,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // not reuse that byte. This value depends only on the active sensor type, not on
                 // any measurement mode. Its default is 0.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 129, isScaled: false),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 129, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute(0),
                             new DependencyAttribute(typeof(meas_ise07_ise_meas_type_electrode_0_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise07_ise_meas_type_electrode_0_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_meas_type_electrode_0", labelGuid: "c5f40e3c-3166-11e6-87ca-70e2840a3eaa", defaultLabel: "Electrode Type ISE1", defaultDescription: "Electrode Type ISE1"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_meas_type_electrode_0", "c5f40e3c-3166-11e6-87ca-70e2840a3eaa", "Electrode Type ISE1", "Electrode Type ISE1"),
                     };
             }
 
@@ -333,15 +333,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // 131. Each electrode has its own enumerated list type, so the list may differ per
                 // electrode even though the attribute shape is identical.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 131, isScaled: false),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 131, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute(0),
                             new DependencyAttribute(typeof(meas_ise07_ise_meas_type_electrode_2_global_dep), new string[]{
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise07_ise_meas_type_electrode_2_Enumerated8)),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_meas_type_electrode_2", labelGuid: "c5f40e3d-3166-11e6-a232-70e2840a3eaa", defaultLabel: "Electrode Type ISE3", defaultDescription: "Electrode Type ISE3"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_meas_type_electrode_2", "c5f40e3d-3166-11e6-a232-70e2840a3eaa", "Electrode Type ISE3", "Electrode Type ISE3"),
                     };
             }
 
@@ -356,14 +356,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // other per-electrode series. The value is re-evaluated when electrode 0's mode or
                 // the sensor type changes.
                 return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(index: 31, offset: 99, isScaled: false, encoding: 0),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(31, 99, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_0_begin_of_range_global_dep), new string[]{
                                     "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_0",
                                     "$.Parameters.sensor07.sensor07_active_sensor_type",
                                 }),
-                    new ConstantLabelAttribute(serviceID: "DeviceModelResources", labelID: "meas_ise07_ise_ph_damped_range_0_begin_of_range", labelGuid: "be8aee64-3166-11e6-86cb-70e2840a3eaa", defaultLabel: "pH.Range.Begin_of_Range", defaultDescription: "pH.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_0_begin_of_range", "be8aee64-3166-11e6-86cb-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
                     };
             }
         }

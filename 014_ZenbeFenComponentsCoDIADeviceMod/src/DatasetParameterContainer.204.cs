@@ -11,22 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         public partial class meas_ise07Container : DataObjectContainerBase {
-            public EDDEnumerated16DataObject meas_ise07_ise_concentration_damped_unit_3;
-            public EDDEnumerated16DataObject meas_ise07_ise_temperature_damped_unit;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_3;
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_1;
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_2_end_of_range;
-            public EDDFloatDataObject meas_ise07_ise_concentration_damped_3_pv;
-            public EDDFloatDataObject meas_ise07_ise_slope_3;
-            public EDDFloatDataObject meas_ise07_ise_slope_1;
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_1_begin_of_range;
-            public EDDEnumerated8DataObject meas_ise07_ise_concentration_damped_1_measurement_status;
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_0;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_1;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_0;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_2;
-            public EDDEnumerated8DataObject meas_ise07_ise_voltage_damped_0_measurement_status;
-            public EDDFloatDataObject meas_ise07_ise_temperature_damped_pv;
             
             /// <summary>
             /// Builds the decorators for zero point 1. All parameters in this container share slot

@@ -27,8 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 112, TimeStampOn: true , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 112, true , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_1_measurement_status_global_dep),
                         new string[] {
@@ -36,8 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_1_measurement_status", LabelID: "be6739b2-3166-11e6-b8a0-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.Status", LongLabel: "ORPmV.Status")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_1_measurement_status", "be6739b2-3166-11e6-b8a0-70e2840a3eaa", 
+                        "ORPmV.Status", "ORPmV.Status")
                 };
             }
 
@@ -51,16 +51,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 120, TimeStampOn: false , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 120, false , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_range_3_begin_of_range_global_dep),
                         new string[] {
                 "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3",
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_range_3_begin_of_range", LabelID: "be6739de-3166-11e6-a6dc-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.Range.Begin_of_Range", LongLabel: "ORPmV.Range.Begin_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_range_3_begin_of_range", "be6739de-3166-11e6-a6dc-70e2840a3eaa", 
+                        "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")
                 };
             }
 
@@ -74,15 +74,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 135, TimeStampOn: false , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 135, false , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_raw_range_0_begin_of_range_global_dep),
                         new string[] {
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_raw_range_0_begin_of_range", LabelID: "beb35dcd-3166-11e6-8bc8-70e2840a3eaa", 
-                        ShortLabel: "RawVoltage.Range.Begin_of_Range", LongLabel: "RawVoltage.Range.Begin_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_range_0_begin_of_range", "beb35dcd-3166-11e6-8bc8-70e2840a3eaa", 
+                        "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")
                 };
             }
 
@@ -96,16 +96,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 102, TimeStampOn: false , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 102, false , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_ph_damped_range_1_end_of_range_global_dep),
                         new string[] {
                 "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1",
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_ph_damped_range_1_end_of_range", LabelID: "be7f0775-3166-11e6-8212-70e2840a3eaa", 
-                        ShortLabel: "pH.Range.End_of_Range", LongLabel: "pH.Range.End_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_ph_damped_range_1_end_of_range", "be7f0775-3166-11e6-8212-70e2840a3eaa", 
+                        "pH.Range.End_of_Range", "pH.Range.End_of_Range")
                 };
             }
 
@@ -118,16 +118,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 96, TimeStampOn: false , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 96, false , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_range_3_end_of_range_global_dep),
                         new string[] {
                 "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3",
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_concentration_damped_range_3_end_of_range", LabelID: "be991f03-3166-11e6-a2e1-70e2840a3eaa", 
-                        ShortLabel: "Concentration.Range.End_of_Range", LongLabel: "Concentration.Range.End_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_range_3_end_of_range", "be991f03-3166-11e6-a2e1-70e2840a3eaa", 
+                        "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range")
                 };
             }
 
@@ -142,8 +142,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 109, TimeStampOn: true , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 109, true , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_0_pv_global_dep),
                         new string[] {
@@ -151,10 +151,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type",
                 "$.Parameters.meas_ise08.meas_ise08_ise_voltage_damped_unit_0"
                 }),
-                new DynamicUnitAttribute(ResourceID: "DeviceModelResources", IdSupplement: "_unit", LabelID: "c6558f22-3166-11e6-b822-70e2840a3eaa", 
-                    ShortLabel: "unit", LongLabel: "UNIT"),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_0_pv", LabelID: "bebcd3da-3166-11e6-8275-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.PV", LongLabel: "ORPmV.PV")
+                new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6558f22-3166-11e6-b822-70e2840a3eaa", 
+                    "unit", "UNIT"),
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_0_pv", "bebcd3da-3166-11e6-8275-70e2840a3eaa", 
+                        "ORPmV.PV", "ORPmV.PV")
                 };
             }
 
@@ -167,16 +167,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 142, TimeStampOn: true , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 142, true , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_raw_3_measurement_status_global_dep),
                         new string[] {
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_raw_3_measurement_status", LabelID: "be6bf4a2-3166-11e6-8a14-70e2840a3eaa", 
-                        ShortLabel: "Raw voltage.Status", LongLabel: "Raw voltage.Status")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_3_measurement_status", "be6bf4a2-3166-11e6-8a14-70e2840a3eaa", 
+                        "Raw voltage.Status", "Raw voltage.Status")
                 };
             }
 
@@ -188,16 +188,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 111, TimeStampOn: false , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 111, false , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_range_0_begin_of_range_global_dep),
                         new string[] {
                 "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0",
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_range_0_begin_of_range", LabelID: "be67398a-3166-11e6-ae8e-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.Range.Begin_of_Range", LongLabel: "ORPmV.Range.Begin_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_range_0_begin_of_range", "be67398a-3166-11e6-ae8e-70e2840a3eaa", 
+                        "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")
                 };
             }
 
@@ -210,8 +210,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 118, TimeStampOn: true , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 118, true , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_3_measurement_status_global_dep),
                         new string[] {
@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_3_measurement_status", LabelID: "be6983a6-3166-11e6-ba85-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.Status", LongLabel: "ORPmV.Status")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_3_measurement_status", "be6983a6-3166-11e6-ba85-70e2840a3eaa", 
+                        "ORPmV.Status", "ORPmV.Status")
                 };
             }
 
@@ -232,16 +232,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 105, TimeStampOn: false , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 105, false , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_ph_damped_range_2_begin_of_range_global_dep),
                         new string[] {
                 "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2",
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_ph_damped_range_2_begin_of_range", LabelID: "be83c267-3166-11e6-b588-70e2840a3eaa", 
-                        ShortLabel: "pH.Range.Begin_of_Range", LongLabel: "pH.Range.Begin_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_ph_damped_range_2_begin_of_range", "be83c267-3166-11e6-b588-70e2840a3eaa", 
+                        "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")
                 };
             }
 
@@ -253,8 +253,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 91, TimeStampOn: true , Subindex: 4),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 91, true , 4),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_2_measurement_status_global_dep),
                         new string[] {
@@ -262,8 +262,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type"
                 }),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_concentration_damped_2_measurement_status", LabelID: "beac3219-3166-11e6-8583-70e2840a3eaa", 
-                        ShortLabel: "Concentration.Status", LongLabel: "Concentration.Status")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_2_measurement_status", "beac3219-3166-11e6-8583-70e2840a3eaa", 
+                        "Concentration.Status", "Concentration.Status")
                 };
             }
 
@@ -277,8 +277,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 115, TimeStampOn: true , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 115, true , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_2_pv_global_dep),
                         new string[] {
@@ -286,10 +286,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type",
                 "$.Parameters.meas_ise08.meas_ise08_ise_voltage_damped_unit_2"
                 }),
-                new DynamicUnitAttribute(ResourceID: "DeviceModelResources", IdSupplement: "_unit", LabelID: "c6558f23-3166-11e6-8ead-70e2840a3eaa", 
-                    ShortLabel: "unit", LongLabel: "UNIT"),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_2_pv", LabelID: "beba89dd-3166-11e6-bf25-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.PV", LongLabel: "ORPmV.PV")
+                new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6558f23-3166-11e6-8ead-70e2840a3eaa", 
+                    "unit", "UNIT"),
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_2_pv", "beba89dd-3166-11e6-bf25-70e2840a3eaa", 
+                        "ORPmV.PV", "ORPmV.PV")
                 };
             }
 
@@ -301,8 +301,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 112, TimeStampOn: true , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 112, true , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_1_pv_global_dep),
                         new string[] {
@@ -310,10 +310,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type",
                 "$.Parameters.meas_ise08.meas_ise08_ise_voltage_damped_unit_1"
                 }),
-                new DynamicUnitAttribute(ResourceID: "DeviceModelResources", IdSupplement: "_unit", LabelID: "c6558f24-3166-11e6-966b-70e2840a3eaa", 
-                    ShortLabel: "unit", LongLabel: "UNIT"),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_1_pv", LabelID: "be6739b1-3166-11e6-9f13-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.PV", LongLabel: "ORPmV.PV")
+                new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6558f24-3166-11e6-966b-70e2840a3eaa", 
+                    "unit", "UNIT"),
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_1_pv", "be6739b1-3166-11e6-9f13-70e2840a3eaa", 
+                        "ORPmV.PV", "ORPmV.PV")
                 };
             }
 
@@ -326,8 +326,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                new CommunicationConfigPROFIBUSSlotAttribute(Module: 32, Index: 118, TimeStampOn: true , Subindex: 0),
-                new DeviceReadableWritableAttribute(DeviceReadable: true , DeviceWritable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(32, 118, true , 0),
+                new DeviceReadableWritableAttribute(true , false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_3_pv_global_dep),
                         new string[] {
@@ -335,10 +335,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 "$.Parameters.sensor08.sensor08_active_sensor_type",
                 "$.Parameters.meas_ise08.meas_ise08_ise_voltage_damped_unit_3"
                 }),
-                new DynamicUnitAttribute(ResourceID: "DeviceModelResources", IdSupplement: "_unit", LabelID: "c6580021-3166-11e6-94ba-70e2840a3eaa", 
-                    ShortLabel: "unit", LongLabel: "UNIT"),
-                new ConstantLabelAttribute(ResourceID: "DeviceModelResources", IdSupplement: "meas_ise08_ise_voltage_damped_3_pv", LabelID: "be6983a5-3166-11e6-933d-70e2840a3eaa", 
-                        ShortLabel: "ORPmV.PV", LongLabel: "ORPmV.PV")
+                new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6580021-3166-11e6-94ba-70e2840a3eaa", 
+                    "unit", "UNIT"),
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_3_pv", "be6983a5-3166-11e6-933d-70e2840a3eaa", 
+                        "ORPmV.PV", "ORPmV.PV")
                 };
             }
         }

@@ -16,54 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public partial class meas_nitrate02Container : DataObjectContainerBase
         {   
             // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_temperature_damped_range_begin_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_range_begin_of_range;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_damped_range_begin_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_range_begin_of_range;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_n_damped_measurement_status
-            public EDDEnumerated8DataObject meas_nitrate02_nitrate_no3_n_damped_measurement_status;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_damped_pv
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_pv;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_temperature_damped_pv
-            public EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_pv;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_damped_unit
-            public EDDEnumerated16DataObject meas_nitrate02_nitrate_no3_damped_unit;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_temperature_damped_measurement_status
-            public EDDEnumerated8DataObject meas_nitrate02_nitrate_temperature_damped_measurement_status;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_n_damped_pv
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_pv;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_n_damped_unit
-            public EDDEnumerated16DataObject meas_nitrate02_nitrate_no3_n_damped_unit;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_temperature_damped_range_end_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_range_end_of_range;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_damped_measurement_status
-            public EDDEnumerated8DataObject meas_nitrate02_nitrate_no3_damped_measurement_status;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_switchdataset
-            public EDDEnumerated8DataObject meas_nitrate02_nitrate_switchdataset;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_temperature_damped_unit
-            public EDDEnumerated16DataObject meas_nitrate02_nitrate_temperature_damped_unit;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_n_damped_range_end_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_range_end_of_range;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_damped_range_end_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_range_end_of_range;
-            // @generated; do not edit
-            // element: Parameters.meas_nitrate02.meas_nitrate02_nitrate_no3_n_damped_range_begin_of_range
-            public EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_range_begin_of_range;
-            // @generated; do not edit
             private static DataObjectDecoratorAttributeBase[] meas_nitrate02_nitrate_no3_n_damped_measurement_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];

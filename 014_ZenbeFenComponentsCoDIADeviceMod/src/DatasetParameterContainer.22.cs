@@ -46,8 +46,6 @@ attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai06_alarm_s
 					}
 					#endregion
 
-public EDDBitEnumerated16DataObject ai06_alarm_sum_unreported;
-
             					#region ai06_batch_phase_Attrs
 					
 					/// <summary>
@@ -72,8 +70,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH",
 					}
 					#endregion
 
-public EDDU16DataObject ai06_batch_phase;
-
             					#region ai06_lin_type_Attrs
 					
 					/// <summary>
@@ -95,8 +91,6 @@ attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYP
 						return attributes;
 					}
 					#endregion
-
-public EDDEnumerated8DataObject ai06_lin_type;
 
             					#region ai06_hi_lim_Attrs
 					
@@ -120,8 +114,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_LIM"
 					}
 					#endregion
 
-public EDDFloatDataObject ai06_hi_lim;
-
             					#region ai06_out_scale_eu_at_0_Attrs
 					
 					/// <summary>
@@ -142,8 +134,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCA
 						return attributes;
 					}
 					#endregion
-
-public EDDFloatDataObject ai06_out_scale_eu_at_0;
 
             					#region ai06_target_mode_Attrs
 					
@@ -166,8 +156,6 @@ attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MOD
 					}
 					#endregion
 
-public EDDEnumerated8DataObject ai06_target_mode;
-
             					#region ai06_batch_rup_Attrs
 					
 					private static DataObjectDecoratorAttributeBase[] ai06_batch_rup_Attrs()
@@ -184,8 +172,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH",
 						return attributes;
 					}
 					#endregion
-
-public EDDU16DataObject ai06_batch_rup;
 
             					#region ai06_strategy_Attrs
 					
@@ -207,8 +193,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_STRATEGY",
 					}
 					#endregion
 
-public EDDU16DataObject ai06_strategy;
-
             					#region ai06_out_scale_decimal_point_Attrs
 					
 					private static DataObjectDecoratorAttributeBase[] ai06_out_scale_decimal_point_Attrs()
@@ -226,8 +210,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCA
 						return attributes;
 					}
 					#endregion
-
-public EDDU8DataObject ai06_out_scale_decimal_point;
 
             					#region ai06_pv_ftime_Attrs
 					
@@ -250,8 +232,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_FTIM
 					}
 					#endregion
 
-public EDDFloatDataObject ai06_pv_ftime;
-
             					#region ai06_hi_hi_lim_Attrs
 					
 					/// <summary>
@@ -272,8 +252,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_HI_L
 					}
 					#endregion
 
-public EDDFloatDataObject ai06_hi_hi_lim;
-
             					#region ai06_alarm_sum_disabled_Attrs
 					
 					private static DataObjectDecoratorAttributeBase[] ai06_alarm_sum_disabled_Attrs()
@@ -289,8 +267,6 @@ attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai06_alarm_s
 						return attributes;
 					}
 					#endregion
-
-public EDDBitEnumerated16DataObject ai06_alarm_sum_disabled;
 
             					#region ai06_out_scale_units_index_Attrs
 					
@@ -313,8 +289,6 @@ attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCA
 					}
 					#endregion
 
-public EDDEnumerated16DataObject ai06_out_scale_units_index;
-
             					#region ai06_simulate_simulate_value_Attrs
 					
 					/// <summary>
@@ -334,8 +308,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_SIMULAT
 						return attributes;
 					}
 					#endregion
-
-public EDDFloatDataObject ai06_simulate_simulate_value;
 
             					#region ai06_batch_batch_id_Attrs
 					
@@ -357,8 +329,6 @@ attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH",
 					}
 					#endregion
 
-public EDDU32DataObject ai06_batch_batch_id;
-
             					#region ai06_out_value_Attrs
 					
 					/// <summary>
@@ -378,8 +348,6 @@ attributes[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "
 						return attributes;
 					}
 					#endregion
-
-public EDDFloatDataObject ai06_out_value;
 }
 }
 }

@@ -228,32 +228,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                             new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate07_nitrate_temperature_damped_measurement_status", "be77dbac-3166-11e6-8436-70e2840a3eaa", "Temperature.Status", "Temperature.Status")};
                 return attributes;
             }
-            
-            /// <summary>
-            /// Data object fields follow. Each float, 8-bit or 16-bit enumerated type must match
-            /// the width implied by its attribute set and default above.
-            /// </summary>
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_range_end_of_range;
-            
-            public EDDFloatDataObject meas_nitrate07_nitrate_temperature_damped_range_begin_of_range;
-            
-            public EDDFloatDataObject meas_nitrate07_nitrate_temperature_damped_range_end_of_range;
-            
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_range_begin_of_range;
-            
-            public EDDEnumerated16DataObject meas_nitrate07_nitrate_temperature_damped_unit;
-            
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_switchdataset;
-            
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_n_damped_range_begin_of_range;
-            
-            public EDDEnumerated16DataObject meas_nitrate07_nitrate_no3_damped_unit;
-            
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_no3_n_damped_measurement_status;
-            
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_pv;
-            
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_temperature_damped_measurement_status;
         }
     }
 }

@@ -25,95 +25,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         /// </summary>
         public partial class meas_oxygen04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_temperature_damped_unit;
-            
-            /// <summary>
-            /// Main Measurement
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen04_oxygen_main_meas;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_saturation_unit;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_tau_raw_unit;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_temperature_damped_range_end_of_range;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_concentration_liquid_unit;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_slope;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_saturation_range_end_of_range;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_partial_pressure_pv;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_temperature_damped_pv;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen04_oxygen_saturation_measurement_status;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_concentration_gas_unit;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_concentration_gas_range_end_of_range;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen04_oxygen_partial_pressure_unit;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_tau_raw_pv;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen04_oxygen_temperature_damped_measurement_status;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen04_oxygen_saturation_pv;
-            
-            /// <summary>
-            /// Val: Dataobject
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen04_oxygen_tau_raw_measurement_status;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
             
             // The following methods are created to make sure the attributes in this class are applied correctly, 
             // even if the user edits the DataObjectDecoratorAttributes in DataObjects.cs. 
@@ -126,8 +54,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // methods means changing the count too. This range end is acyclic but still
                 // carries bit offset 4, like the other range ends at slots 179 and 176.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)161, cyclic_profibus:false, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)161, false, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_temperature_damped_range_end_of_range", "be7a258a-3166-11e6-a5aa-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")}; 
@@ -146,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // against that list. The unit depends on the main measurement as well as the
                 // sensor type, so it is re-evaluated when either of them changes.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[7]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)172, cyclic_profibus:false), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)172, false), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new ConstantU16DefaultAttribute(1097), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_liquid_unit_global_dep), "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"), 
@@ -164,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // Slope is cyclic but has no bit offset, unlike the PV and status pairs, so it is
                 // not split within its slot.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)180, cyclic_profibus:true), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)180, true), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_slope_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_slope", "c55228e1-3166-11e6-8ee5-70e2840a3eaa", "Slope", "Slope")}; 
@@ -180,8 +108,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The saturation range end uses slot 179, acyclic, at bit offset 4. Its dependency
                 // is on the sensor type only.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)179, cyclic_profibus:false, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)179, false, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_saturation_range_end_of_range", "be8fa938-3166-11e6-8ffa-70e2840a3eaa", "Saturation.Range.End_of_Range", "Saturation.Range.End_of_Range")}; 
@@ -199,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // so the unit shown with this value follows it. If that path is removed from the
                 // dependency list, the displayed unit is no longer refreshed.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)168, cyclic_profibus:true, bit_offset: (byte)0), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)168, true, (byte)0), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_partial_pressure_unit"), 
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "c55228e2-3166-11e6-96f3-70e2840a3eaa", "unit", "UNIT"), 
@@ -218,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // 0 and the status at bit offset 4, so a change to the slot of one must be made to
                 // the other as well, or the two will stop reading from the same cyclic block.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)159, cyclic_profibus:true, bit_offset: (byte)0), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)159, true, (byte)0), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_temperature_damped_unit"), 
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "c55228e3-3166-11e6-ae7a-70e2840a3eaa", "unit", "UNIT"), 
@@ -236,8 +164,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // This is the status half of slot 177. The PV uses bit offset 0 there, so this one
                 // must keep offset 4.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)177, cyclic_profibus:true, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)177, true, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
@@ -254,8 +182,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The default is a raw U16 code from the ENUM16_PA_UNIT list below. It must stay a
                 // member of that list, or the default cannot be shown as a valid choice.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[7]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)175, cyclic_profibus:false), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)175, false), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new ConstantU16DefaultAttribute(1562), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_unit_global_dep), "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"), 
@@ -272,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The gas range end depends on the main measurement, like the gas unit. The
                 // temperature and saturation range ends depend only on the sensor type.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)176, cyclic_profibus:false, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)176, false, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_range_end_of_range_global_dep), "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_concentration_gas_range_end_of_range", "bea77768-3166-11e6-aecc-70e2840a3eaa", "Concentration Gas.Range.End_of_Range", "Concentration Gas.Range.End_of_Range")}; 
@@ -289,8 +217,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The default 1130 is an entry of the PA unit list. The partial pressure unit
                 // depends only on the sensor type, not on the main measurement.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[7]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)169, cyclic_profibus:false), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)169, false), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new ConstantU16DefaultAttribute(1130), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_unit_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
@@ -309,8 +237,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // temperature and saturation values, the tau value also depends on the main
                 // measurement, so the main-measurement path must stay listed here as well.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)165, cyclic_profibus:true, bit_offset: (byte)0), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)165, true, (byte)0), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_pv_global_dep), "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_tau_raw_unit"), 
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "c55228e6-3166-11e6-8794-70e2840a3eaa", "unit", "UNIT"), 
@@ -328,8 +256,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // rather than 0. Both must stay cyclic and in the same slot so that the value and
                 // its status come from one transfer.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)159, cyclic_profibus:true, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)159, true, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
@@ -346,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // Saturation.PV and Saturation.Status both use slot 177, at bit offsets 0 and 4.
                 // Keep the slot numbers and the cyclic flag equal for the pair.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)177, cyclic_profibus:true, bit_offset: (byte)0), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)177, true, (byte)0), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_saturation_unit"), 
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "c55228e7-3166-11e6-870f-70e2840a3eaa", "unit", "UNIT"), 
@@ -364,8 +292,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // repeats the main-measurement and sensor-type paths of Tau.PV, but not the tau
                 // unit, because a status has no unit.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6]{
-                        new CommunicationConfigPROFIBUSSlotAttribute(namur_index:(byte)12, slot_number:(byte)165, cyclic_profibus:true, bit_offset: (byte)4), 
-                        new DeviceReadableWritableAttribute(canRead:true, canWrite:false), 
+                        new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)165, true, (byte)4), 
+                        new DeviceReadableWritableAttribute(true, false), 
                         new NoConstraintsAttribute(), 
                         new DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_measurement_status_global_dep), "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 

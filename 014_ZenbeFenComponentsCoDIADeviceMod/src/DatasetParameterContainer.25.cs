@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public partial class ai07Container : DataObjectContainerBase
         {
             /// <summary>
-            /// Float at offset 0 of the record at slot 7, index 27. With 4 bytes per float, any
-            /// sibling fields of this record would start at offset 4 or later.
-            /// </summary>
-            public EDDFloatDataObject ai07_pv_scale_begin_of_range;
-            /// <summary>
             /// Each _Attrs method returns a new array on every call. The order in the array is
             /// label data only; no entry depends on a neighbour. The slot attribute ties the object
             /// to PROFIBUS slot 7, which holds all of this block's parameters.
@@ -39,12 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),
                 };
             }
-
-            /// <summary>
-            /// A plain field at index 35. The slot attribute has no offset argument, so the float
-            /// fills the whole index rather than sharing it with other fields.
-            /// </summary>
-            public EDDFloatDataObject ai07_alarm_hys;
             /// <summary>
             /// Readable and writable, with no constraints. Any hysteresis value is sent to the
             /// device as entered.
@@ -62,12 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_ALARM_HYS", "578cee3d-022d-43b6-bc9a-8b1beddc101a", "The sensitivity of triggering of the alarm messages is adjustable.", "The sensitivity of triggering of the alarm messages is adjustable."),
                 };
             }
-
-            /// <summary>
-            /// The default is raw byte 8. It must stay a member of ENUM8_TARGET_MODE_Enumerated8,
-            /// or the list shown to the user will not contain the default.
-            /// </summary>
-            public EDDEnumerated8DataObject ai07_target_mode;
             /// <summary>
             /// Writable by the user; compare with ai07_mode_blk_actual at index 22, which is
             /// read-only.
@@ -86,13 +69,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block.", "The TARGET_MODE parameter indicates which mode is desired for the block."),
                 };
             }
-
-            /// <summary>
-            /// The last field of the OUT_SCALE record at index 28. The offsets run 0 (float, 4
-            /// bytes), 4 (float, 4 bytes), 8 (U16, 2 bytes), 10 (U8, 1 byte), so the record is 11
-            /// bytes long. A change to any field's width must shift the offsets that follow it.
-            /// </summary>
-            public EDDU8DataObject ai07_out_scale_decimal_point;
             /// <summary>
             /// Shares its help text and key PA_AI_OUT_SCALE with the other three OUT_SCALE fields.
             /// A change to that text affects all four.
@@ -110,12 +86,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                 };
             }
-
-            /// <summary>
-            /// Offset 0 of index 28. This float comes before ai07_out_scale_eu_at_0 at offset 4, so
-            /// the record's byte order is not the order of the fields in this file.
-            /// </summary>
-            public EDDFloatDataObject ai07_out_scale_eu_at_100;
             private static DataObjectDecoratorAttributeBase[] ai07_out_scale_eu_at_100_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -129,11 +99,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                 };
             }
-
-            /// <summary>
-            /// The raw default 1 must be a member of ENUM8_AIDI_FSAFE_TYPE_Enumerated8.
-            /// </summary>
-            public EDDEnumerated8DataObject ai07_fsafe_type;
             private static DataObjectDecoratorAttributeBase[] ai07_fsafe_type_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -148,12 +113,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_TYPE", "1dada53f-220c-4900-84ee-e212cb7735ad", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
                 };
             }
-
-            /// <summary>
-            /// The default -3.4e+38 lies near the lowest value a float can hold. Any user value is
-            /// accepted, because the object has no constraints.
-            /// </summary>
-            public EDDFloatDataObject ai07_lo_lo_lim;
             private static DataObjectDecoratorAttributeBase[] ai07_lo_lo_lim_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -167,13 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LO_LIM", "81d2994d-6a41-445e-a3e7-bad16be08179", "The setting for the lower alarm limit in engineering units.", "The setting for the lower alarm limit in engineering units."),
                 };
             }
-
-            /// <summary>
-            /// U16 at offset 4 of index 24. ai07_batch_operation sits at offset 6, so the two
-            /// 2-byte fields are adjacent. Fields at offsets 0 to 3 of this record are not declared
-            /// here.
-            /// </summary>
-            public EDDU16DataObject ai07_batch_rup;
             private static DataObjectDecoratorAttributeBase[] ai07_batch_rup_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -187,12 +139,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH", "2ce64ae4-23fc-488a-835a-4de12bed22bd", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
                 };
             }
-
-            /// <summary>
-            /// U16 at offset 8 of index 28, between the two floats and the decimal-point byte. The
-            /// default 1997 must be a member of DS36_Enumerated16.
-            /// </summary>
-            public EDDEnumerated16DataObject ai07_out_scale_units_index;
             private static DataObjectDecoratorAttributeBase[] ai07_out_scale_units_index_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -207,12 +153,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                 };
             }
-
-            /// <summary>
-            /// The default 3.4e+38 lies near the highest value a float can hold. It mirrors the
-            /// -3.4e+38 default of ai07_lo_lo_lim.
-            /// </summary>
-            public EDDFloatDataObject ai07_hi_lim;
             private static DataObjectDecoratorAttributeBase[] ai07_hi_lim_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -226,13 +166,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_LIM", "0a2bb478-1245-4b30-a057-d245d7c09e37", "The setting for the upper warning limit in engineering units.", "The setting for the upper warning limit in engineering units."),
                 };
             }
-
-            /// <summary>
-            /// Read-only (readable true, writable false). This is why no UserLevelHandlingAttribute
-            /// is attached: there is no edit to restrict. The third slot argument is true here and
-            /// for ai07_out_status, and false for every writable parameter in this block.
-            /// </summary>
-            public EDDEnumerated8DataObject ai07_mode_blk_actual;
             /// <summary>
             /// The default 8 is checked against DS37_Enumerated8, which is a different list from
             /// the one used by ai07_target_mode.
@@ -250,12 +183,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block."),
                 };
             }
-
-            /// <summary>
-            /// A bit-enumerated U16 at offset 4 of index 23, so each bit maps to one entry of
-            /// DS42_BitEnumerated16. A default of 0 means no bit is set.
-            /// </summary>
-            public EDDBitEnumerated16DataObject ai07_alarm_sum_unreported;
             /// <summary>
             /// Read-only and without user-level handling. This is the only parameter in the block
             /// that has no ConstantHelpAttribute.
@@ -272,12 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantLabelAttribute("DeviceModelResources", "ai07_alarm_sum_unreported", "be8151da-3166-11e6-90f5-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported"),
                 };
             }
-
-            /// <summary>
-            /// Offset 4 of index 28; it directly follows ai07_out_scale_eu_at_100 in the device
-            /// record.
-            /// </summary>
-            public EDDFloatDataObject ai07_out_scale_eu_at_0;
             private static DataObjectDecoratorAttributeBase[] ai07_out_scale_eu_at_0_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -291,12 +212,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                 };
             }
-
-            /// <summary>
-            /// One byte at offset 4 of index 26 is read-only, with values from DS101_Enumerated8.
-            /// The help text refers to OUT as a whole.
-            /// </summary>
-            public EDDEnumerated8DataObject ai07_out_status;
             private static DataObjectDecoratorAttributeBase[] ai07_out_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -310,12 +225,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value."),
                 };
             }
-
-            /// <summary>
-            /// U16 at offset 6 of index 24, right after ai07_batch_rup. It shares the PA_AI_BATCH
-            /// help key with ai07_batch_rup.
-            /// </summary>
-            public EDDU16DataObject ai07_batch_operation;
             private static DataObjectDecoratorAttributeBase[] ai07_batch_operation_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]

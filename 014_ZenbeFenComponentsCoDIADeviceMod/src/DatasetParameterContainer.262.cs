@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 87, isReadable: true, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 87, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_current_measurement_status", "be698388-3166-11e6-ae38-70e2840a3eaa", "Temperature.Status", "Temperature.Status"),
@@ -62,8 +62,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 90, isReadable: true, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 90, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem05_pem_lamp_voltage_pv_global_dep), "$.Parameters.meas_pem05.meas_pem05_pem_lamp_voltage_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6e6d2a5-3166-11e6-8299-70e2840a3eaa", "unit", "UNIT"),
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 86, isReadable: false, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 86, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_ref_current_range_begin_of_range", "be9ddaee-3166-11e6-b2df-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
 				};
@@ -94,8 +94,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 83, isReadable: false, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 83, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_current_range_end_of_range", "be7a257e-3166-11e6-b4db-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
 				};
@@ -109,8 +109,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 85, isReadable: false),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 85, false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1213),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 84, isReadable: true, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 84, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem05_pem_ref_current_pv_global_dep), "$.Parameters.meas_pem05.meas_pem05_pem_ref_current_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6e6d2a7-3166-11e6-88da-70e2840a3eaa", "unit", "UNIT"),
@@ -143,8 +143,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 84, isReadable: true, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 84, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_ref_current_measurement_status", "be8d384f-3166-11e6-8f09-70e2840a3eaa", "Temperature.Status", "Temperature.Status"),
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 83, isReadable: false, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 83, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_current_range_begin_of_range", "be7a257d-3166-11e6-83b8-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
 				};
@@ -173,8 +173,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 90, isReadable: true, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 90, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_voltage_measurement_status", "beb81902-3166-11e6-80b0-70e2840a3eaa", "Temperature.Status", "Temperature.Status"),
@@ -189,8 +189,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 80, isReadable: false, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 80, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_value_range_end_of_range", "be860c44-3166-11e6-844a-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
 				};
@@ -203,8 +203,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 92, isReadable: false, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 92, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_voltage_range_end_of_range", "be6739cb-3166-11e6-bba2-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
 				};
@@ -217,8 +217,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 92, isReadable: false, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 92, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_voltage_range_begin_of_range", "be6739ca-3166-11e6-9cc6-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
 				};
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 88, isReadable: false),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 88, false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1211),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -250,8 +250,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 78, isReadable: true, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 78, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem05_pem_meas_value_pv_global_dep), "$.Parameters.meas_pem05.meas_pem05_pem_meas_value_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6e9439e-3166-11e6-a1ee-70e2840a3eaa", "unit", "UNIT"),
@@ -266,8 +266,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 81, isReadable: true, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 81, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_current_measurement_status", "be81516a-3166-11e6-b3f2-70e2840a3eaa", "Temperature.Status", "Temperature.Status"),
@@ -282,8 +282,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 80, isReadable: false, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 80, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_value_range_begin_of_range", "be860c43-3166-11e6-a9ec-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
 				};
@@ -299,11 +299,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 93, isReadable: false),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 93, false),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(0),
-					new UserLevelHandlingAttribute(minimalUserLevelToWrite: HmiUserLevel.ServiceAdmin, userLevelDataItemPath: "$.Parameters.LocalUserLevel"),
+					new UserLevelHandlingAttribute(HmiUserLevel.ServiceAdmin, "$.Parameters.LocalUserLevel"),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_PEM_SWITCHDATASET_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_dataset_mc", "c6e6d2a8-3166-11e6-8446-70e2840a3eaa", "Dataset Switch", "Dataset Switch"),
 				};
@@ -317,8 +317,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 89, isReadable: false, offset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 89, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_current_range_end_of_range", "bea9c144-3166-11e6-ab1c-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
 				};
@@ -332,8 +332,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 53, index: 81, isReadable: true, offset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(53, 81, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem05_pem_meas_current_pv_global_dep), "$.Parameters.meas_pem05.meas_pem05_pem_meas_current_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6e6d2a9-3166-11e6-b846-70e2840a3eaa", "unit", "UNIT"),

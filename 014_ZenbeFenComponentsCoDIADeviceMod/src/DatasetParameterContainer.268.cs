@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 98, false, 0),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_glas_impedance_range_begin_of_range_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_glas_impedance_range_begin_of_range_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_glas_impedance_range_begin_of_range", "be91f300-3166-11e6-bd48-70e2840a3eaa", "GLAS_IMPEDANCE_RANGE.Begin_of_Range", "GLAS_IMPEDANCE_RANGE.Begin_of_Range")
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 105, true, 4),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_ref_impedance_meas_measurement_status_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_ref_impedance_meas_measurement_status_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(1281),
-				new DependencyAttribute(typeof(meas_ph01_glas_impedance_unit_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_glas_impedance_unit_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 93, true, 0),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_orp_percent_pv_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_orp_percent_pv_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type",
 				"$.Parameters.meas_ph01.meas_ph01_orp_percent_unit"}),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(34014),
-				new DependencyAttribute(typeof(meas_ph01_rh_meas_unit_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_rh_meas_unit_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(1001),
-				new DependencyAttribute(typeof(meas_ph01_ph_temperature_damped_unit_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_ph_temperature_damped_unit_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 92, false, 4),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_orp_mv_range_end_of_range_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_orp_mv_range_end_of_range_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_orp_mv_range_end_of_range", "beac31c1-3166-11e6-9636-70e2840a3eaa", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range")
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 104, false),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_ref_impedance_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_ref_impedance_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance", "c5b3d0e7-3166-11e6-8d08-70e2840a3eaa", "Reference Impedance", "Reference Impedance")
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 90, true, 0),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_orp_mv_pv_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_orp_mv_pv_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type",
 				"$.Parameters.meas_ph01.meas_ph01_orp_mv_unit"}),
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(1240),
-				new DependencyAttribute(typeof(meas_ph01_orp_mv_unit_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_orp_mv_unit_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 103, false),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_zero_point_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_zero_point_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_zero_point", "c5b3d0ea-3166-11e6-8c57-70e2840a3eaa", "Zero point", "Zero point")
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new CommunicationConfigPROFIBUSSlotAttribute(9, 78, true, 0),
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
-				new DependencyAttribute(typeof(meas_ph01_ph_temperature_damped_pv_global_dep),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph01_ph_temperature_damped_pv_global_dep),
 				new System.String[] {
 				"$.Parameters.sensor01.sensor01_active_sensor_type",
 				"$.Parameters.meas_ph01.meas_ph01_ph_temperature_damped_unit"}),

@@ -14,17 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public partial class meas_ph01Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Unit of the glass-impedance value; meas_ph01_glas_impedance_pv names this field in
-            /// its dependency, so renaming it means updating that path string as well.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph01_glas_impedance_unit;
-            public EDDEnumerated8DataObject meas_ph01_ph_compensated_measurement_status;
-            public EDDEnumerated16DataObject meas_ph01_ph_compensated_unit;
-            public EDDFloatDataObject meas_ph01_orp_mv_range_begin_of_range;
-            public EDDFloatDataObject meas_ph01_glas_impedance_pv;
-            public EDDFloatDataObject meas_ph01_orp_percent_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_ph01_rh_meas_measurement_status;
 
             /// <summary>
             /// Status byte for the compensated pH value at slot 9, index 84. The trailing 4 in the

@@ -26,58 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     
     public partial class DatasetParameterContainer {
         public partial class meas_ph03Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-            /// <summary>
-            /// Unit selectors here hold codes from the fieldbus unit list, and the matching
-            /// process-value entries read them through their dependency paths to pick the displayed
-            /// unit.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph03_rh_meas_unit;
-            
-            public EDDEnumerated16DataObject meas_ph03_ref_impedance_unit;
-            
-            public EDDEnumerated16DataObject meas_ph03_orp_mv_unit;
-            
-            public EDDFloatDataObject meas_ph03_zero_point;
-            
-            /// <summary>
-            /// Each status entry shares a slot index with a process value. The value sits at byte
-            /// offset 0 and this status byte at offset 4 of the same record.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph03_ph_temperature_damped_measurement_status;
-            
-            /// <summary>
-            /// Range begin and end entries share one index, with begin at offset 0 and end at
-            /// offset 4. Keep the two offsets paired if either index moves.
-            /// </summary>
-            public EDDFloatDataObject meas_ph03_ph_mv_damped_range_end_of_range;
-            
-            public EDDFloatDataObject meas_ph03_orp_mv_range_end_of_range;
-            
-            public EDDEnumerated8DataObject meas_ph03_ph_mv_damped_measurement_status;
-            
-            public EDDFloatDataObject meas_ph03_ph_compensated_range_begin_of_range;
-            
-            public EDDFloatDataObject meas_ph03_ph_mv_damped_range_begin_of_range;
-            
-            public EDDFloatDataObject meas_ph03_leakage_current_range_end_of_range;
-            
-            public EDDFloatDataObject meas_ph03_ref_impedance_range_begin_of_range;
-            
-            public EDDEnumerated8DataObject meas_ph03_glas_impedance_measurement_status;
-            
-            /// <summary>
-            /// Read together with meas_ph03_ph_mv_damped_measurement_status: both use slot 11,
-            /// index 81.
-            /// </summary>
-            public EDDFloatDataObject meas_ph03_ph_mv_damped_pv;
-            
-            public EDDFloatDataObject meas_ph03_ref_impedance_meas_pv;
-            
-            public EDDEnumerated16DataObject meas_ph03_ph_mv_damped_unit;
-            
-            public EDDFloatDataObject meas_ph03_rh_meas_pv;
-            
-            public EDDFloatDataObject meas_ph03_ref_impedance;
             
             /// <summary>
             /// Every descriptor in this container addresses slot 11. The index alone separates the

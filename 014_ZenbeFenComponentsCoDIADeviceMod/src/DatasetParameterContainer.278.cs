@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 		/// ph03 parameters
 		/// </summary>
 		public partial class meas_ph03Container : DataObjectContainerBase {
-			/// <summary>
-			/// Unit of glass impedance. ENUM16_PA_UNIT
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_glas_impedance_unit;
 
 			/// <summary>
 			/// Trigger Dependencies for the corresponding dependent DataObject
@@ -35,14 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ref_impedance_range_end_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// End of range for measured reference impedance of sensor 1 in kOhm. Its value depends on measuring range max and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ref_impedance_range_end_of_range;
 			/// <summary>
 			/// The trigger path here appears twice, in GetMyDependencyTriggers and in the
 			/// DependencyAttribute below. Both copies must be edited together, or the dependency
@@ -77,14 +65,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_orp_percent_range_begin_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// Begin of range for ORP_PERCENT in %. Its value depends on measuring range min and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_orp_percent_range_begin_of_range;
 			/// <summary>
 			/// This is the only begin-of-range entry that takes its index, 95, from below the glass
 			/// impedance value at 96. Keep that in mind before renumbering the neighbouring
@@ -120,15 +100,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_pv_global_dep); }
 			}
-
-			/// <summary>
-			/// Temperature in unit of meas_ph03_ph_temperature_damped_unit. If temperature channel of sensor is disabled, this parameter is always NaN.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// Is dependent on meas_ph03_ph_temperature_damped_unit
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ph_temperature_damped_pv;
 			/// <summary>
 			/// This value depends on two triggers: the sensor type and the temperature unit.
 			/// Leaving the unit path out of either list would stop the value from refreshing after
@@ -164,14 +135,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_compensated_measurement_status_global_dep); }
 			}
-
-			/// <summary>
-			/// Enums DP_11_155D_DS60
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ph03_ph_compensated_measurement_status;
 			/// <summary>
 			/// The value list comes from the DS60_Enumerated8 type. A raw value outside that list
 			/// has no entry to display.
@@ -205,14 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_glas_impedance_range_end_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// End of range for measured glass impedance of sensor 1 in MOhm. Its value depends on measuring range max and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_glas_impedance_range_end_of_range;
 			/// <summary>
 			/// This entry depends only on the sensor type, not on meas_ph03_glas_impedance_unit,
 			/// even though the glass impedance value itself follows that unit.
@@ -246,14 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_range_end_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// End of range for measured sensor temperature in degree Celsius (deg no_unit). Its value depends on measuring range max and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ph_temperature_damped_range_end_of_range;
 			/// <summary>
 			/// This limit has only the sensor-type trigger. It does not refresh when the
 			/// temperature unit changes, unlike the temperature value.
@@ -286,14 +233,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_rh_meas_range_end_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// End of range for measured sensor rH in %. Its value depends on measuring range max and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_rh_meas_range_end_of_range;
 			/// <summary>
 			/// The rH end-of-range at index 89 follows the same single-trigger pattern as the other
 			/// range limits.
@@ -326,15 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_unit_global_dep); }
 			}
-
-			/// <summary>
-			/// Unit of measured sensor temperature.
-			/// ENUM16_PA_UNIT
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_ph_temperature_damped_unit;
 			/// <summary>
 			/// The slot attribute here uses the three-argument form with no fourth byte. The slope
 			/// at index 102 is the only other entry that does the same.
@@ -369,14 +299,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_leakage_current_range_begin_of_range_global_dep); }
 			}
-
-			/// <summary>
-			/// Begin of range for leakage current in µA. Its value depends on measuring range min and SENSOR-CONFIG.PHYSICAL-UNIT.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_leakage_current_range_begin_of_range;
 			/// <summary>
 			/// The begin-of-range for leakage current uses index 101, just before the slope at 102.
 			/// </summary>
@@ -408,14 +330,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// </summary>
 				public static System.Type GetMyDependantType() { return typeof(meas_ph03_slope_global_dep); }
 			}
-
-			/// <summary>
-			/// Slope of the sensor in mV/pH. Valid only if approx. temperature compensation is enabled.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_slope;
 			/// <summary>
 			/// The slope is one of only two entries with the three-argument slot form. It is also
 			/// the only float entry without a range role.
@@ -433,15 +347,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				// The label resource key is the field name, and the displayed text is "Slope".
 				return attrs;
 			}
-
-			/// <summary>
-			/// Float. Glass impedance in unit defined by meas_ph03_glas_impedance_unit. If glass impedance channel of sensor is disabled, this parameter is always NaN.
-			/// 
-			/// Rule:
-			/// Is dependent on sensor03_active_sensor_type
-			/// Is dependent on meas_ph03_glas_impedance_unit
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_glas_impedance_pv;
 			/// <summary>
 			/// The dependency class named here is declared further down. Nested type order does not
 			/// matter in C#, so moving it has no effect.

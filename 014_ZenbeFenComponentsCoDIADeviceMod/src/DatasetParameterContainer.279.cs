@@ -128,21 +128,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
         public partial class meas_ph04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Unlike in meas_ph03Container, the ph04 fields have no initializer here. They stay
-            /// null until assigned, so any access before then gets a null reference.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_ph_temperature_damped_range_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_ph_temperature_damped_range_begin_of_range;
-
-            /// <summary>
-            /// The ORP mV range bounds belong to meas_ph04_orp_mv_range_record. That record finds
-            /// them by the exact field name strings in meas_ph04_orp_mv_range_record_Attrs.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_orp_mv_range_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_orp_mv_range_begin_of_range;
 
             /// <summary>
             /// Builds the attribute set for the ph04 ORP mV range record. Every call returns a new

@@ -41,37 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public partial class meas_ph07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
-            /// <summary>
-            /// The fields below are the data objects of this channel. Each one whose attributes are
-            /// defined here gets its addressing and metadata from the matching &lt;field&gt;_Attrs
-            /// method, so a renamed field needs its method renamed to match.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph07_rh_meas_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph07_ph_temperature_damped_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_rh_meas_pv;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph07_leakage_current_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ph_mv_damped_range_begin_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_rh_meas_range_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_mv_range_begin_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ph_mv_damped_range_end_of_range;
-
-            /// <summary>
-            /// This is an 8-bit enumeration, unlike the 16-bit unit fields. It is paired with
-            /// DS60_Enumerated8 in meas_ph07_glas_impedance_measurement_status_Attrs.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph07_glas_impedance_measurement_status;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ph_temperature_damped_pv;
-            
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_pv_Attrs()
             {
                     // The rH PV lists its own unit parameter as a dependency next to the active

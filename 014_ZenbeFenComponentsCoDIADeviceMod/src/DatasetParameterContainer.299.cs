@@ -5,56 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 		
 		public partial class meas_ph08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 			
-			/// <summary>
-		/// Instance declaration for pH.Unit of pH/rH / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph08_ph_compensated_unit;
-			
-			/// <summary>
-		/// Instance declaration for Status of ORPmV / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph08_orp_mv_measurement_status;
-			
-			/// <summary>
-		/// Instance declaration for Status of rH / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph08_rh_meas_measurement_status;
-			
-			/// <summary>
-		/// Instance declaration for ph_compensated_range_begin_of_range / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_ph_compensated_range_begin_of_range;
-			
-			/// <summary>
-		/// Instance declaration for leakage_current_range_end_of_range / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_leakage_current_range_end_of_range;
-			
-			/// <summary>
-		/// Instance declaration for pH +/-mV damped Min / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_ph_mv_damped_range_begin_of_range;
-			
-			/// <summary>
-		/// Instance declaration for Zero point / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_zero_point;
-			
-			/// <summary>
-		/// Instance declaration for Reference impedance.PV / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_ref_impedance_meas_pv;
-			
-			/// <summary>
-		/// Instance declaration for Reference impedance.UNIT / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph08_ref_impedance_unit;
-			
-			/// <summary>
-		/// Instance declaration for Reference Impedance / CM44x
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph08_ref_impedance;
-			
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph08_ph_compensated_unit_Attrs() {
 			// Each _Attrs method builds a fresh array of decorator attributes for the field of the
 			// same name. The array length must match the highest index assigned plus one, here

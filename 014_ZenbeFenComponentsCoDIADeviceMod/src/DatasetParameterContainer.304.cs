@@ -18,61 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 		public partial class meas_sac01Container : DataObjectContainerBase {
 
 			/// <summary>
-			/// Selects the unit shown for meas_sac01_sac_transmission_damped_pv. The PV lists this
-			/// field's path as a dependency, so a change here makes the PV's unit be looked up
-			/// again.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_sac01_sac_transmission_damped_unit;
-
-			/// <summary>
-			/// Unit source for meas_sac01_sac_toc_damped_pv. Its path appears in that PV's
-			/// dependency list, so renaming this field means updating that path string too.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_sac01_sac_toc_damped_unit;
-
-			/// <summary>
-			/// Its record sits at slot 17, index 93. The float starts at byte offset 0 of that
-			/// index.
-			/// </summary>
-			public EDDFloatDataObject meas_sac01_sac_toc_damped_pv;
-
-			/// <summary>
-			/// Shares index 89 with a begin-of-range value. This one is read from byte offset 4, so
-			/// the two 4-byte floats do not overlap.
-			/// </summary>
-			public EDDFloatDataObject meas_sac01_sac_absorption_damped_range_end_of_range;
-
-			/// <summary>
-			/// Enumerated status byte at offset 4 of index 96, just after the 4-byte float that
-			/// starts at offset 0 of the same index.
-			/// </summary>
-			public EDDEnumerated8DataObject meas_sac01_sac_doc_damped_measurement_status;
-
-			public EDDFloatDataObject meas_sac01_sac_toc_damped_range_begin_of_range;
-
-			public EDDFloatDataObject meas_sac01_sac_transmission_damped_pv;
-
-			public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_begin_of_range;
-
-			public EDDEnumerated8DataObject meas_sac01_sac_temperature_damped_measurement_status;
-
-			public EDDFloatDataObject meas_sac01_sac_transmission_damped_range_begin_of_range;
-
-			public EDDFloatDataObject meas_sac01_sac_csb_damped_range_begin_of_range;
-
-			public EDDFloatDataObject meas_sac01_sac_khb_damped_range_begin_of_range;
-
-			public EDDEnumerated16DataObject meas_sac01_sac_temperature_damped_unit;
-
-			public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_end_of_range;
-
-			public EDDFloatDataObject meas_sac01_sac_sac_damped_range_begin_of_range;
-
-			public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_end_of_range;
-
-			public EDDEnumerated8DataObject meas_sac01_sac_csb_damped_measurement_status;
-
-			/// <summary>
 			/// Builds the bus, access, dependency, unit and label settings for the TOC PV. The
 			/// dependency list names both the active sensor type and the TOC unit, so the value is
 			/// re-evaluated when either changes. Both paths are plain strings and must match the

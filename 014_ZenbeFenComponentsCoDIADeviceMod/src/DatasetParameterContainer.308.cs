@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             [DeviceReadableWritableAttribute(true, false)]
             [NoConstraintsAttribute()]
             [DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.DS60_Enumerated8))]
+            [ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))]
             [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_measurement_status", "be991f36-3166-11e6-9c09-70e2840a3eaa", "BSB.Status", "BSB.Status")]
             public EDDEnumerated8DataObject meas_sac02_sac_bsb_damped_measurement_status;
             
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             [DeviceReadableWritableAttribute(true, false)]
             [NoConstraintsAttribute()]
             [DependencyAttribute(typeof(meas_sac02_sac_doc_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.DS60_Enumerated8))]
+            [ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))]
             [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_doc_damped_measurement_status", "bea776eb-3166-11e6-b296-70e2840a3eaa", "DOC.Status", "DOC.Status")]
             public EDDEnumerated8DataObject meas_sac02_sac_doc_damped_measurement_status;
             
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             [NoConstraintsAttribute()]
             [ConstantU16DefaultAttribute(0x84D5)]
             [DependencyAttribute(typeof(meas_sac02_sac_sac_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.ENUM16_PA_UNIT_Enumerated16))]
+            [ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))]
             [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_sac_damped_unit", "c6ab5045-3166-11e6-98a1-70e2840a3eaa", "SAC.Unit", "SAC.Unit")]
             public EDDEnumerated16DataObject meas_sac02_sac_sac_damped_unit;
             
@@ -196,37 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             [DeviceReadableWritableAttribute(true, false)]
             [NoConstraintsAttribute()]
             [DependencyAttribute(typeof(meas_sac02_sac_toc_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.DS60_Enumerated8))]
+            [ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))]
             [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_toc_damped_measurement_status", "beb5a7c9-3166-11e6-bdbd-70e2840a3eaa", "TOC.Status", "TOC.Status")]
             public EDDEnumerated8DataObject meas_sac02_sac_toc_damped_measurement_status;
-            
-            /// <summary>
-            /// This uses the same slot, index and offset (18, 98, 0) as the TOC range begin.
-            /// Changing either address moves both unless they are split deliberately. The default
-            /// 0x84AD is a member of ENUM16_PA_UNIT_Enumerated16.
-            /// </summary>
-            [CommunicationConfigPROFIBUSSlotAttribute(((byte)(18)), ((byte)(98)), false, ((byte)(0)))]
-            [DeviceReadableWritableAttribute(true, false)]
-            [NoConstraintsAttribute()]
-            [ConstantU16DefaultAttribute(0x84AD)]
-            [DependencyAttribute(typeof(meas_sac02_sac_doc_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.ENUM16_PA_UNIT_Enumerated16))]
-            [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_doc_damped_unit", "c6ab5046-3166-11e6-8aee-70e2840a3eaa", "TOC.Unit", "TOC.Unit")]
-            public EDDEnumerated16DataObject meas_sac02_sac_doc_damped_unit;
-            
-            /// <summary>
-            /// This sits at offset 4 of index 87, behind the absorption PV at offset 0. Unlike the
-            /// PV, its third slot argument is false. It defaults to 0x84AD, the same code as the
-            /// TOC unit.
-            /// </summary>
-            [CommunicationConfigPROFIBUSSlotAttribute(((byte)(18)), ((byte)(87)), false, ((byte)(4)))]
-            [DeviceReadableWritableAttribute(true, false)]
-            [NoConstraintsAttribute()]
-            [ConstantU16DefaultAttribute(0x84AD)]
-            [DependencyAttribute(typeof(meas_sac02_sac_absorption_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.EDDs.Interfaces.ENUM16_PA_UNIT_Enumerated16))]
-            [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_absorption_damped_unit", "be85b492-3166-11e6-985e-70e2840a3eaa", "Absorbtion.Unit", "Absorbtion.Unit")]
-            public EDDEnumerated16DataObject meas_sac02_sac_absorption_damped_unit;
         }
     }
 }

@@ -86,38 +86,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			
 			public EDDEnumerated16DataObject meas_sac02_sac_transmission_damped_unit = new EDDEnumerated16DataObject(meas_sac02_sac_transmission_damped_unit_Attrs);
 			
-			public EDDFloatDataObject meas_sac02_sac_sac_damped_pv = new EDDFloatDataObject(meas_sac02_sac_sac_damped_pv_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_absorption_damped_range_end_of_range = new EDDFloatDataObject(meas_sac02_sac_absorption_damped_range_end_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_csb_damped_range_end_of_range = new EDDFloatDataObject(meas_sac02_sac_csb_damped_range_end_of_range_Attrs);
-			
-			public EDDEnumerated8DataObject meas_sac02_sac_bsb_damped_measurement_status = new EDDEnumerated8DataObject(meas_sac02_sac_bsb_damped_measurement_status_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_absorption_damped_range_begin_of_range = new EDDFloatDataObject(meas_sac02_sac_absorption_damped_range_begin_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_ubt10_damped_range_begin_of_range = new EDDFloatDataObject(meas_sac02_sac_ubt10_damped_range_begin_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_doc_damped_range_begin_of_range = new EDDFloatDataObject(meas_sac02_sac_doc_damped_range_begin_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_temperature_damped_range_end_of_range = new EDDFloatDataObject(meas_sac02_sac_temperature_damped_range_end_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_doc_damped_range_end_of_range = new EDDFloatDataObject(meas_sac02_sac_doc_damped_range_end_of_range_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_khb_damped_range_begin_of_range = new EDDFloatDataObject(meas_sac02_sac_khb_damped_range_begin_of_range_Attrs);
-			
-			public EDDEnumerated8DataObject meas_sac02_sac_doc_damped_measurement_status = new EDDEnumerated8DataObject(meas_sac02_sac_doc_damped_measurement_status_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_doc_damped_pv = new EDDFloatDataObject(meas_sac02_sac_doc_damped_pv_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_absorption_damped_pv = new EDDFloatDataObject(meas_sac02_sac_absorption_damped_pv_Attrs);
-			
-			public EDDFloatDataObject meas_sac02_sac_bsb_damped_range_begin_of_range = new EDDFloatDataObject(meas_sac02_sac_bsb_damped_range_begin_of_range_Attrs);
-			
-			public EDDEnumerated16DataObject meas_sac02_sac_sac_damped_unit = new EDDEnumerated16DataObject(meas_sac02_sac_sac_damped_unit_Attrs);
-			
-			public EDDEnumerated8DataObject meas_sac02_sac_toc_damped_measurement_status = new EDDEnumerated8DataObject(meas_sac02_sac_toc_damped_measurement_status_Attrs);
-			
 			public EDDFloatDataObject meas_sac02_sac_bsb_damped_pv = new EDDFloatDataObject(meas_sac02_sac_bsb_damped_pv_Attrs);
 			
 			public EDDEnumerated8DataObject meas_sac02_sac_temperature_damped_measurement_status = new EDDEnumerated8DataObject(meas_sac02_sac_temperature_damped_measurement_status_Attrs);

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x50, false, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_temperature_damped_range_end_of_range", "be8fa9a3-3166-11e6-b669-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x63, true, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_pv_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_sac05.meas_sac05_sac_bsb_damped_unit")
                     ,new DynamicUnitAttribute("DeviceModelResources", "_unit", "c61eeeca-3166-11e6-a193-70e2840a3eaa", "unit", "UNIT")
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x53, false, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_sac_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_sac_damped_range_begin_of_range", "be91f32a-3166-11e6-a519-70e2840a3eaa", "SAC.Range.Begin_of_Range", "SAC.Range.Begin_of_Range")
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x66, true, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_khb_damped_pv_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_sac05.meas_sac05_sac_khb_damped_unit")
                     ,new DynamicUnitAttribute("DeviceModelResources", "_unit", "c61eeecb-3166-11e6-be14-70e2840a3eaa", "unit", "UNIT")
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x51, true, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_sac_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x56, false, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_transmission_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_transmission_damped_range_end_of_range", "beb5a7e8-3166-11e6-8c6d-70e2840a3eaa", "Transmission.Range.End_of_Range", "Transmission.Range.End_of_Range")
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x58, false)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new ConstantU16DefaultAttribute(0x07cd )
                     ,new DependencyAttribute(typeof(meas_sac05_sac_absorption_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x68, false, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_khb_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_khb_damped_range_end_of_range", "beac3230-3166-11e6-8823-70e2840a3eaa", "KHB.Range.End_of_Range", "KHB.Range.End_of_Range")
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x60, true, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_doc_damped_pv_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_sac05.meas_sac05_sac_doc_damped_unit")
                     ,new DynamicUnitAttribute("DeviceModelResources", "_unit", "c61eeecd-3166-11e6-b7b9-70e2840a3eaa", "unit", "UNIT")
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x62, false, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_doc_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_doc_damped_range_end_of_range", "beb0ecc5-3166-11e6-9bd2-70e2840a3eaa", "TOC.Range.End_of_Range", "TOC.Range.End_of_Range")
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x4e, true, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x50, false, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_temperature_damped_range_begin_of_range", "be8fa9a2-3166-11e6-9145-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x57, true, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_absorption_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x59, false, 0x00)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_absorption_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_absorption_damped_range_begin_of_range", "bebcd3bd-3166-11e6-8800-70e2840a3eaa", "Absorbtion.Range.Begin_of_Range", "Absorbtion.Range.Begin_of_Range")
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x4f, false)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new ConstantU16DefaultAttribute(0x03e9 )
                     ,new DependencyAttribute(typeof(meas_sac05_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x5c, false, 0x04)
-                    ,new DeviceReadableWritableAttribute(readable: true, writable: false)
+                    ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute()
                     ,new DependencyAttribute(typeof(meas_sac05_sac_csb_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")
                     ,new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_csb_damped_range_end_of_range", "be91f366-3166-11e6-a71b-70e2840a3eaa", "CSB.Range.End_of_Range", "CSB.Range.End_of_Range")

@@ -31,14 +31,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     /// Container for dataset parameters. The nested container holds static factories that each
     /// return a fresh attribute array describing one parameter.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase {
+    public partial class DatasetParameterContainer : DataObjectContainerBase {
 
         /// <summary>
         /// Groups the parameters of the first turbidity measurement. Every entry in it is addressed
         /// in slot 0x0011. Each entry except the primary value depends only on the active sensor
         /// type of sensor01, so all of them are re-evaluated when that sensor type changes.
         /// </summary>
-        public class meas_turbidity01Container : DataObjectContainerBase {
+        public partial class meas_turbidity01Container : DataObjectContainerBase {
     
             /// <summary>
             /// Only the begin half of the ppm range at 0x00A9 is described in this container; no

@@ -73,9 +73,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_cust_damped_unit =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
                           new AttributesProvider(meas_turbidity02_tu_turbidity_cust_damped_unit_Attrs));
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_temperature_damped_pv =
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-                          new AttributesProvider(meas_turbidity02_tu_temperature_damped_pv_Attrs));
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_percent_damped_unit =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
                           new AttributesProvider(meas_turbidity02_tu_turbidity_percent_damped_unit_Attrs));
@@ -88,24 +85,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity02_tu_temperature_damped_measurement_status =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(
                           new AttributesProvider(meas_turbidity02_tu_temperature_damped_measurement_status_Attrs));
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_turbidity_percent_damped_pv =
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-                          new AttributesProvider(meas_turbidity02_tu_turbidity_percent_damped_pv_Attrs));
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_turbidity_cust_damped_pv =
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-                          new AttributesProvider(meas_turbidity02_tu_turbidity_cust_damped_pv_Attrs));
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_turbidity_damped_range_end_of_range =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
                           new AttributesProvider(meas_turbidity02_tu_turbidity_damped_range_end_of_range_Attrs));
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_turbidity_damped_pv =
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-                          new AttributesProvider(meas_turbidity02_tu_turbidity_damped_pv_Attrs));
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_temperature_damped_range_begin_of_range =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
                           new AttributesProvider(meas_turbidity02_tu_temperature_damped_range_begin_of_range_Attrs));
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity02_tu_turbidity_ppm_damped_pv =
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-                          new AttributesProvider(meas_turbidity02_tu_turbidity_ppm_damped_pv_Attrs));
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity02_tu_turbidity_damped_measurement_status =
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(
                           new AttributesProvider(meas_turbidity02_tu_turbidity_damped_measurement_status_Attrs));
@@ -365,14 +350,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     //the attribute decorator for specifying the dependency for "meas_turbidity03_tu_temperature_damped_range_begin_of_range" 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                      dependencyDefinition: typeof(meas_turbidity03_tu_temperature_damped_range_begin_of_range_global_dep),
+                      typeof(meas_turbidity03_tu_temperature_damped_range_begin_of_range_global_dep),
                       pathSpecifiers: new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceBaseName: @"DeviceModelResources",
-                        resourceKey: @"meas_turbidity03_tu_temperature_damped_range_begin_of_range",
-                        id: @"beaea2f7-3166-11e6-9d59-70e2840a3eaa",
-                        text: @"Temperature.Range.Begin_of_Range",
-                        fallbackValue: @"Temperature.Range.Begin_of_Range"),
+                        @"DeviceModelResources",
+                        @"meas_turbidity03_tu_temperature_damped_range_begin_of_range",
+                        @"beaea2f7-3166-11e6-9d59-70e2840a3eaa",
+                        @"Temperature.Range.Begin_of_Range",
+                        @"Temperature.Range.Begin_of_Range"),
 
                 };
             }
@@ -398,14 +383,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     //the attribute decorator for specifying the dependency for "meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range" 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                      dependencyDefinition: typeof(meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range_global_dep),
+                      typeof(meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range_global_dep),
                       pathSpecifiers: new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceBaseName: @"DeviceModelResources",
-                        resourceKey: @"meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range",
-                        id: @"be91f382-3166-11e6-ad88-70e2840a3eaa",
-                        text: @"Turbidity Percent.Range.End_of_Range",
-                        fallbackValue: @"Turbidity Percent.Range.End_of_Range"),
+                        @"DeviceModelResources",
+                        @"meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range",
+                        @"be91f382-3166-11e6-ad88-70e2840a3eaa",
+                        @"Turbidity Percent.Range.End_of_Range",
+                        @"Turbidity Percent.Range.End_of_Range"),
 
                 };
             }

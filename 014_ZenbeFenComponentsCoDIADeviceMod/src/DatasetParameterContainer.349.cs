@@ -23,66 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         public partial class meas_turbidity05Container
             : DataObjectContainerBase
         {
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_cust_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity05_tu_turbidity_cust_damped_unit;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_damped_range_end_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_damped_range_end_of_range;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_temperature_damped_measurement_status
-            /// </summary>
-            public EDDEnumerated8DataObject meas_turbidity05_tu_temperature_damped_measurement_status;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_cust_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_cust_damped_range_begin_of_range;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_cust_damped_pv
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_cust_damped_pv;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_ppm_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity05_tu_turbidity_ppm_damped_unit;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_damped_range_begin_of_range;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_temperature_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity05_tu_temperature_damped_unit;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_ppm_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_ppm_damped_range_begin_of_range;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_cust_damped_measurement_status
-            /// </summary>
-            public EDDEnumerated8DataObject meas_turbidity05_tu_turbidity_cust_damped_measurement_status;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_temperature_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_temperature_damped_range_begin_of_range;
-    
-            /// <summary>
-            /// Represents IDL parameter meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range;
 
             #region Attributes
 

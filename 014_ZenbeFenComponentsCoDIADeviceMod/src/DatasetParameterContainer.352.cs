@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // below. The array length has to change together with the number of attributes.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:158,slotBound: true,subSlot:4);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,158,true,4);
                // The flags mark the parameter as readable but not writable from the tool, so the
                // status is only ever displayed.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
@@ -61,10 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // shared set of attributes.
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_temperature_damped_measurement_status, Type:DS60_Enumerated8,  Osname:meas_turbidity07_tu_temperature_damped_measurement_status,  LocalID: be8fa954-3166-11e6-a4e3-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated8DataObject meas_turbidity07_tu_temperature_damped_measurement_status;
             #endregion
 
 
@@ -77,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // label.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:170,slotBound: true,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,170,true,0);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -93,10 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_percent_damped_pv, Type:Float,  Osname:meas_turbidity07_tu_turbidity_percent_damped_pv,  LocalID: be946412-3166-11e6-9858-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_percent_damped_pv;
             #endregion
 
 
@@ -109,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // unit.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:160,slotBound: false,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,160,false,0);
                // The range limit can be read but not written here.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -121,10 +113,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_temperature_damped_range_begin_of_range, Type:Float,  Osname:meas_turbidity07_tu_temperature_damped_range_begin_of_range,  LocalID: beaea2ff-3166-11e6-8b28-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_temperature_damped_range_begin_of_range;
             #endregion
 
 
@@ -139,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // entry is left null and none is overwritten.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:173,slotBound: false);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,173,false);
                // This is the only parameter in this container marked writable as well as readable.
                // That makes it the one the UserLevelHandlingAttribute below controls, through the
                // level taken from $.Parameters.LocalUserLevel.
@@ -162,10 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_turbidity_switchdataset, Type:ENUM8_TURBIDITY_SWITCHDATASET,  Osname:meas_turbidity07_turbidity_switchdataset,  LocalID: c55b9ec7-3166-11e6-a28c-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated8DataObject meas_turbidity07_turbidity_switchdataset;
             #endregion
 
 
@@ -177,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Six entries are created, indexed 0 to 5.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:170,slotBound: true,subSlot:4);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,170,true,4);
                // The percent status is read-only.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -191,10 +175,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_percent_damped_measurement_status, Type:DS60_Enumerated8,  Osname:meas_turbidity07_tu_turbidity_percent_damped_measurement_status,  LocalID: be946413-3166-11e6-92c8-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated8DataObject meas_turbidity07_tu_turbidity_percent_damped_measurement_status;
             #endregion
 
 
@@ -206,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Six entries are created, with the dynamic unit at index 4.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:158,slotBound: true,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,158,true,0);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -221,10 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_temperature_damped_pv, Type:Float,  Osname:meas_turbidity07_tu_temperature_damped_pv,  LocalID: be8fa953-3166-11e6-a459-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_temperature_damped_pv;
             #endregion
 
 
@@ -236,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Five entries are created, because range limits have no value list and no unit.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:166,slotBound: false,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,166,false,0);
                // The range limit is read-only.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -248,10 +224,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_cust_damped_range_begin_of_range, Type:Float,  Osname:meas_turbidity07_tu_turbidity_cust_damped_range_begin_of_range,  LocalID: be8fa982-3166-11e6-b6f0-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_cust_damped_range_begin_of_range;
             #endregion
 
 
@@ -263,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Six entries are created, indexed 0 to 5.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:167,slotBound: true,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,167,true,0);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -278,10 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_ppm_damped_pv, Type:Float,  Osname:meas_turbidity07_tu_turbidity_ppm_damped_pv,  LocalID: be7f0788-3166-11e6-9065-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_ppm_damped_pv;
             #endregion
 
 
@@ -295,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // positions must stay filled when an entry is added or removed.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:159,slotBound: false);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,159,false);
                // The unit is read-only here, so only the device determines it.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -313,10 +281,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_temperature_damped_unit, Type:ENUM16_PA_UNIT,  Osname:meas_turbidity07_tu_temperature_damped_unit,  LocalID: c55e0fc1-3166-11e6-9f1b-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated16DataObject meas_turbidity07_tu_temperature_damped_unit;
             #endregion
 
 
@@ -327,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             private static DataObjectDecoratorAttributeBase[] meas_turbidity07_tu_turbidity_damped_pv_Attrs() {
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:161,slotBound: true,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,161,true,0);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -341,10 +305,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_damped_pv, Type:Float,  Osname:meas_turbidity07_tu_turbidity_damped_pv,  LocalID: be8d3869-3166-11e6-99e5-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_damped_pv;
             #endregion
 
 
@@ -356,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Five entries are created for this range limit.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:172,slotBound: false,subSlot:0);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,172,false,0);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -366,10 +326,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_percent_damped_range_begin_of_range, Type:Float,  Osname:meas_turbidity07_tu_turbidity_percent_damped_range_begin_of_range,  LocalID: be91f389-3166-11e6-a77b-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_percent_damped_range_begin_of_range;
             #endregion
 
 
@@ -381,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Six entries are created, and the value list is DS60_Enumerated8.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:161,slotBound: true,subSlot:4);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,161,true,4);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -393,10 +349,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_damped_measurement_status, Type:DS60_Enumerated8,  Osname:meas_turbidity07_tu_turbidity_damped_measurement_status,  LocalID: be8d386a-3166-11e6-a816-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated8DataObject meas_turbidity07_tu_turbidity_damped_measurement_status;
             #endregion
 
 
@@ -410,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // different order.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:168,slotBound: false);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,168,false);
                // The ppm unit is read-only.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -427,10 +379,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_ppm_damped_unit, Type:ENUM16_PA_UNIT,  Osname:meas_turbidity07_tu_turbidity_ppm_damped_unit,  LocalID: c55e0fc3-3166-11e6-bd75-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated16DataObject meas_turbidity07_tu_turbidity_ppm_damped_unit;
             #endregion
 
 
@@ -443,7 +391,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // assignment. Keep the length and the indices in step with each other.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:162,slotBound: false);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,162,false);
                // The turbidity unit is read-only.
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
@@ -460,10 +408,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_damped_unit, Type:ENUM16_PA_UNIT,  Osname:meas_turbidity07_tu_turbidity_damped_unit,  LocalID: c55e0fc4-3166-11e6-9ac4-70e2840a3eaa
-			///</summary>
-               public EDDEnumerated16DataObject meas_turbidity07_tu_turbidity_damped_unit;
             #endregion
 
 
@@ -475,7 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                // Five entries are created for this range limit.
                DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
                //Communication information
-               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(index:23,slot:163,slotBound: false,subSlot:4);
+               attrs[0]= new ProtocolSpecificAttributes.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(23,163,false,4);
                attrs[1]= new DeviceReadableWritableAttribute(true,false);
                //Logic behavior and constraints
                attrs[2]= new NoConstraintsAttribute();
@@ -486,18 +430,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
                return attrs;
             }
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_damped_range_end_of_range, Type:Float,  Osname:meas_turbidity07_tu_turbidity_damped_range_end_of_range,  LocalID: be8d3822-3166-11e6-bea7-70e2840a3eaa
-			///</summary>
-               public EDDFloatDataObject meas_turbidity07_tu_turbidity_damped_range_end_of_range;
             #endregion
-
-
             #region meas_turbidity07_tu_turbidity_percent_damped_unit
-			/// <summary>
-			///Type Definition for meas_turbidity07_tu_turbidity_percent_damped_unit, Type:ENUM16_PA_UNIT,  Osname:meas_turbidity07_tu_turbidity_percent_damped_unit
-			///</summary>
-               public EDDEnumerated16DataObject meas_turbidity07_tu_turbidity_percent_damped_unit;
             #endregion
 
             #endregion

@@ -17,27 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 		public partial class meas_turbidity08Container : DataObjectContainerBase
 		{
 #pragma warning disable 1591
-			/// <summary>
-			/// Field names must match the member names used in the dependency paths
-			/// ("$.Parameters.meas_turbidity08...") and in the *_Attrs helpers. Renaming one breaks
-			/// the lookup by name.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_damped_unit;
-			public EDDEnumerated8DataObject meas_turbidity08_tu_turbidity_cust_damped_measurement_status;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_end_of_range;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_begin_of_range;
-			/// <summary>
-			/// Temperature and turbidity process values live in slot 24 at indexes 158 and 161.
-			/// Their units are at 159 and at the index of the turbidity unit descriptor.
-			/// </summary>
-			public EDDFloatDataObject meas_turbidity08_tu_temperature_damped_pv;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_pv;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_percent_damped_range_begin_of_range;
-			public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_ppm_damped_unit;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_end_of_range;
-			public EDDEnumerated16DataObject meas_turbidity08_tu_temperature_damped_unit;
 #pragma warning restore 1591
 
 			#region Attribute helper methods for instance creation

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)17,true),
-                        new DeviceReadableWritableAttribute(readable:true,writable:false),
+                        new DeviceReadableWritableAttribute(true,false),
                         new NoConstraintsAttribute(),
                         new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
                         
@@ -117,11 +117,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)39,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(3.4E+38f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_hi_lim","c6c58f0f-3166-11e6-9354-70e2840a3eaa","Hi Lim","Hi Lim"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_HI_LIM","0a2bb478-1245-4b30-a057-d245d7c09e37","The setting for the upper warning limit in engineering units.","The setting for the upper warning limit in engineering units.")
                 };
@@ -137,11 +137,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)34,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(0f),
                         new DependencyAttribute(typeof(ai13_fsafe_value_global_dep), "$.Parameters.ai13.ai13_fsafe_type"),
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_fsafe_value","c6c58f10-3166-11e6-a907-70e2840a3eaa","Fail safe value","Fail safe value"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_FSAFE_VALUE","5fe759fd-b6d8-4e3d-bd3b-130893a71a85","Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.","Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.")
                 };
@@ -157,11 +157,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)32,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(0f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_pv_ftime","c6c58f11-3166-11e6-9baf-70e2840a3eaa","PV filter time/s","PV filter time/s"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_PV_FTIME","f6f904e3-e662-4d06-aaa0-251223f8b9c7","PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).","PV_FTIME contains the time constant in seconds for the rise time of the FB output up to a value of 63.21 % resulted from a jump on the input (PT1 filter).")
                 };
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)50,false,(byte)5),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute(Convert.ToByte(0)),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_simulate_simulate_enabled","bea9c112-3166-11e6-ab1f-70e2840a3eaa","Simulate.Simulate_Enabled","Simulate.Simulate_Enabled"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_SIMULATE","f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c","To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.","To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
                 };
@@ -197,11 +197,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)41,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(-3.4E+38f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_lo_lim","c6c58f12-3166-11e6-8f83-70e2840a3eaa","Lo Lim","Lo Lim"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_LO_LIM","9bde6f3d-eeeb-496d-9f96-b4917cb3b72c","The setting for the lower warning limit in engineering units.","The setting for the lower warning limit in engineering units.")
                 };
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)23,false,(byte)6),
-                        new DeviceReadableWritableAttribute(readable:true,writable:false),
+                        new DeviceReadableWritableAttribute(true,false),
                         new NoConstraintsAttribute(),
                         new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
                         
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)22,true,(byte)2),
-                        new DeviceReadableWritableAttribute(readable:true,writable:false),
+                        new DeviceReadableWritableAttribute(true,false),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute((byte)8),
                         
@@ -256,11 +256,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)29,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute((byte)0),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_LINTYPE_Enumerated8)),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_lin_type","c6c58f14-3166-11e6-b73c-70e2840a3eaa","Lin type","Lin type"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_LIN_TYPE","af942c46-b0b9-45b9-801a-06378f30cbcb","Type of linearization.","Type of linearization.")
@@ -277,11 +277,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)24,false,(byte)4),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_batch_rup","be625863-3166-11e6-afed-70e2840a3eaa","Batch.Rup","Batch.Rup"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_BATCH","2ce64ae4-23fc-488a-835a-4de12bed22bd","This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.","This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
@@ -297,11 +297,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)28,false,(byte)4),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(0f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_out_scale_eu_at_0","bea5060c-3166-11e6-b0d5-70e2840a3eaa","Out scale.EU_at_0","Out scale.EU_at_0"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_OUT_SCALE","aa9e2fb6-0149-40c2-a104-05abf2fa7228","OUT_SCALE contains the values of the lower limit and upper limit effective range.","OUT_SCALE contains the values of the lower limit and upper limit effective range.")
                 };
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)26,true,(byte)0),
-                        new DeviceReadableWritableAttribute(readable:true,writable:false),
+                        new DeviceReadableWritableAttribute(true,false),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(0f),
                         
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)22,true,(byte)1),
-                        new DeviceReadableWritableAttribute(readable:true,writable:false),
+                        new DeviceReadableWritableAttribute(true,false),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute((byte)152),
                         
@@ -356,11 +356,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)43,false),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(-3.4E+38f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_lo_lo_lim","c6c58f15-3166-11e6-9e4a-70e2840a3eaa","Lo Lo Lim","Lo Lo Lim"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_LO_LO_LIM","81d2994d-6a41-445e-a3e7-bad16be08179","The setting for the lower alarm limit in engineering units.","The setting for the lower alarm limit in engineering units.")
                 };
@@ -376,11 +376,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                 return new DataObjectDecoratorAttributeBase[]
                 {
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)27,false,(byte)4),
-                        new DeviceReadableWritableAttribute(readable:true,writable:true),
+                        new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
                         new ConstantFloatDefaultAttribute(1120403456f),
                         
-                        new UserLevelHandlingAttribute(grantedUserLevel: 1, subIndex: "$.Parameters.LocalUserLevel"),
+                        new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_pv_scale_end_of_range","bea5065d-3166-11e6-9ec8-70e2840a3eaa","PV scale.End_of_Range","PV scale.End_of_Range"),
                         new ConstantHelpAttribute("DeviceModelResources","PA_AI_PV_SCALE","bad9e7b5-b3cc-4ca2-8e3f-d99af2906082","Conversion of the Process Variable into percent using the high and low scale values","Conversion of the Process Variable into percent using the high and low scale values")
                 };

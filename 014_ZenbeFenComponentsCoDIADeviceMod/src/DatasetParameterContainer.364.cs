@@ -219,19 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 		
 		public partial class meas_uis08Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Same layout as meas_uis07 but on slot 24; each dependency path points to meas_uis08
-			/// and sensor08, so copied entries must have both the slot and the paths changed.
-			/// </summary>
-			public EDDFloatDataObject meas_uis08_uis_turbidity_range_end_of_range;
-			public EDDFloatDataObject meas_uis08_uis_interface_range_end_of_range;
-			public EDDFloatDataObject meas_uis08_uis_interface_pv;
-			public EDDFloatDataObject meas_uis08_uis_turbidity_pv;
-			public EDDEnumerated8DataObject meas_uis08_uis_turbidity_measurement_status;
-			public EDDFloatDataObject meas_uis08_uis_interface_range_begin_of_range;
-			public EDDFloatDataObject meas_uis08_uis_turbidity_range_begin_of_range;
-			public EDDEnumerated8DataObject meas_uis08_uis_interface_measurement_status;
-			public EDDEnumerated8DataObject meas_uis08_uis_turbidity_meas;
 			
 			/// <summary>
 			/// Member names must match the field names of this container exactly; the order here

@@ -67,8 +67,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_pv_range_end_of_range_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 140, isSubmodul: false, subindex: 4),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 140, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -86,8 +86,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_pv_measurement_status_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 138, isSubmodul: true, subindex: 4),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 138, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute(
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_pv_pv_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 138, isSubmodul: true, subindex: 0),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 138, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(outputcurrent02_pv_pv_global_dep), new[]{"$.Parameters.outputcurrent02.outputcurrent02_pv_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c5653bb7-3166-11e6-a02e-70e2840a3eaa", "unit", "UNIT"),
@@ -128,8 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_st_rev_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 131, isSubmodul: true),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 131, true),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16("0")),
 					new RefreshParametersAttribute(new string[] {"outputcurrent02_pv_range_end_of_range",	"outputcurrent02_pv_measurement_status",	"outputcurrent02_pv_pv",	"outputcurrent02_pv_range_begin_of_range",	"outputcurrent02_pv_unit"}),
@@ -156,8 +156,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_pv_range_begin_of_range_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 140, isSubmodul: false, subindex: 0),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 140, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent02_pv_unit_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 2, index: 139, isSubmodul: false),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(2, 139, false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute((ushort)1211 ),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				// Slot 3 addresses the third output; index 139 is the same unit index used for
 				// slot 2.
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 139, isSubmodul: false),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 139, false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute((ushort)1211 ),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -235,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			}
 			private static DataObjectDecoratorAttributeBase[] outputcurrent03_pv_range_end_of_range_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 140, isSubmodul: false, subindex: 4),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 140, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -254,8 +254,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] outputcurrent03_pv_measurement_status_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 138, isSubmodul: true, subindex: 4),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 138, true, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute(
@@ -270,8 +270,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			}
 			private static DataObjectDecoratorAttributeBase[] outputcurrent03_pv_pv_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 138, isSubmodul: true, subindex: 0),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 138, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(outputcurrent03_pv_pv_global_dep), new[]{"$.Parameters.outputcurrent03.outputcurrent03_pv_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c63b7777-3166-11e6-baa9-70e2840a3eaa", "unit", "UNIT"),
@@ -289,8 +289,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				// Begin of range at subindex 0 and end at subindex 4 of slot 3, index 140, the
 				// same layout as the second output.
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 140, isSubmodul: false, subindex: 0),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 140, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -304,8 +304,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 			}
 			private static DataObjectDecoratorAttributeBase[] outputcurrent03_st_rev_Attrs() {
 				var attr = new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 3, index: 131, isSubmodul: true),
-					new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(3, 131, true),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16("0")),
 					new RefreshParametersAttribute(new string[] {"outputcurrent03_pv_unit",	"outputcurrent03_pv_range_end_of_range",	"outputcurrent03_pv_measurement_status",	"outputcurrent03_pv_pv",	"outputcurrent03_pv_range_begin_of_range"}),

@@ -150,33 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         
         public partial class sensor01Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The sensor01 fields have no initializers here. Each field's _Attrs method below is
-            /// keyed to it only by name.
-            /// </summary>
-            public EDDU8DataObject sensor01_last_diag_port;
-        
-            public EDDStringASCIIDataObject sensor01_sensor_sw_version;
-        
-            public EDDFloatDataObject sensor01_op_time_cap_filter_changed;
-        
-            public EDDFloatDataObject sensor01_op_time_total;
-        
-            public EDDStringASCIIDataObject sensor01_sensor_serial;
-        
-            public EDDEnumerated16DataObject sensor01_current_diag_code;
-        
-            public EDDStringASCIIDataObject sensor01_sensor_hw_version;
-        
-            public EDDU16DataObject sensor01_op_time_cap_calibrations;
-        
-            public EDDU8DataObject sensor01_op_time_cap_sterilisations;
-        
-            public EDDEnumerated8DataObject sensor01_current_diag_modul;
-        
-            public EDDFloatDataObject sensor01_op_time_above_spec_temp;
-        
-            public EDDEnumerated8DataObject sensor01_current_diag_ne107_status;
 
             #region Attribute Providers
             /// <summary>

@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)87, @readOnly: true);
                     // Every parameter in these containers is written only by the device and never
                     // by the FDT side, whatever the bus readOnly flag says.
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     // The label arguments are the resource set, the resource key (equal to the
                     // parameter name), a fixed GUID, and two identical English texts. The GUID has
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     // temperature (100), CIP cycles (103) and cap filter changes (107). The two
                     // flags are set independently, so changing one does not change the other.
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)98, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     // The "/s" suffix in the label means the total operating time is shown in
                     // seconds.
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     // an enumeration list to the usual slot, access, constraints and label.
                     var attrs = new DataObjectDecoratorAttributeBase[6];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)86, @readOnly: true);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     // The default raw value is 0. The enumeration type named on the next line
                     // decides which label, if any, the value 0 maps to.
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[4];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)91, @readOnly: true);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantLabelAttribute("DeviceModelResources", "sensor06_number_additional_diag", "c6852aab-3166-11e6-8f94-70e2840a3eaa", "Number additional diagnosis", "Number additional diagnosis");
                     return attrs;
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[6];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)79, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantU8DefaultAttribute((byte)0);
                     attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(sensor06_active_sensor_type_Enumerated8));
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[4];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)100, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantLabelAttribute("DeviceModelResources", "sensor06_op_time_below_spec_temp", "c6852aad-3166-11e6-9b53-70e2840a3eaa", "Below specified temperature/s", "Below specified temperature/s");
                     return attrs;
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[4];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)107, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantLabelAttribute("DeviceModelResources", "sensor06_op_time_cap_filter_changed", "c6852aae-3166-11e6-a8f1-70e2840a3eaa", "Number Cap Filter changes", "Number Cap Filter changes");
                     return attrs;
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[4];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)103, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantLabelAttribute("DeviceModelResources", "sensor06_op_time_cip_cycles", "c6852aaf-3166-11e6-864f-70e2840a3eaa", "Number CIP cycles", "Number CIP cycles");
                     return attrs;
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[4];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)99, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantLabelAttribute("DeviceModelResources", "sensor06_op_time_above_spec_temp", "c6852ab0-3166-11e6-b927-70e2840a3eaa", "Above specified temperature/s", "Above specified temperature/s");
                     return attrs;
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[6];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)88, @readOnly: true);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantU8DefaultAttribute((byte)0);
                     // The NE107 status shares the common ENUM8_NE107_Enumerated8 type instead of a
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     // describe the current diagnosis of channel 6, and all of them are marked
                     // read-only on the bus.
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)89, @readOnly: true);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     // These eight paths are the diagnosis list entries tied to the current
                     // diagnosis code. There are four categories (Failure, Check, Maintenance,
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[5];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)83, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     // The hardware revision is an ASCII string limited to 16 characters.
                     attrs[3] = new EDDStringSizeAttribute(16);
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 {
                     var attrs = new DataObjectDecoratorAttributeBase[6];
                     attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)78, @readOnly: false);
-                    attrs[1] = new DeviceReadableWritableAttribute(canDeviceWrite: true, canFDTWrite: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     attrs[2] = new NoConstraintsAttribute();
                     attrs[3] = new ConstantU8DefaultAttribute((byte)0);
                     attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(sensor06_sensor_enable_Enumerated8));

@@ -10,10 +10,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        public partial class meas_oxygen05Container : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+        public partial class meas_oxygen05Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
             private static DataObjectDecoratorAttributeBase[] meas_oxygen05_oxygen_saturation_pv_Attrs()

@@ -442,7 +442,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // Slot 15, index 35. Two parameters given the same slot and index would address the same
         // device data.
         ai15_alarm_hys_AttrsList[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 35, false);
-        ai15_alarm_hys_AttrsList[1] = new DeviceReadableWritableAttribute(readable: true , writable: true );
+        ai15_alarm_hys_AttrsList[1] = new DeviceReadableWritableAttribute(true , true );
         ai15_alarm_hys_AttrsList[2] = new NoConstraintsAttribute();
         ai15_alarm_hys_AttrsList[3] = new ConstantFloatDefaultAttribute(0f);
         // Writable parameters here carry a user-level rule tied to "$.Parameters.LocalUserLevel"
@@ -478,7 +478,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         ai15_out_value_AttrsList[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 26, true, 0);
         // Read-only on the device, since the block computes this measured output. A default of 0
         // only fills the model before the first read.
-        ai15_out_value_AttrsList[1] = new DeviceReadableWritableAttribute(readable: true , writable: false );
+        ai15_out_value_AttrsList[1] = new DeviceReadableWritableAttribute(true , false );
         ai15_out_value_AttrsList[2] = new NoConstraintsAttribute();
         ai15_out_value_AttrsList[3] = new ConstantFloatDefaultAttribute(0f);
         ai15_out_value_AttrsList[4] = new ConstantLabelAttribute("DeviceModelResources", "ai15_out_value", "beaea2ef-3166-11e6-a1c0-70e2840a3eaa", 
@@ -504,7 +504,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         var ai15_pv_ftime_AttrsList = new DataObjectDecoratorAttributeBase[7];
 
         ai15_pv_ftime_AttrsList[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 32, false);
-        ai15_pv_ftime_AttrsList[1] = new DeviceReadableWritableAttribute(readable: true , writable: true );
+        ai15_pv_ftime_AttrsList[1] = new DeviceReadableWritableAttribute(true , true );
         ai15_pv_ftime_AttrsList[2] = new NoConstraintsAttribute();
         ai15_pv_ftime_AttrsList[3] = new ConstantFloatDefaultAttribute(0f);
         ai15_pv_ftime_AttrsList[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // Unlike the other writable parameters shown, this slot attribute passes a fourth argument
         // of 4 alongside slot 15, index 24.
         ai15_batch_rup_AttrsList[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 24, false, 4);
-        ai15_batch_rup_AttrsList[1] = new DeviceReadableWritableAttribute(readable: true , writable: true );
+        ai15_batch_rup_AttrsList[1] = new DeviceReadableWritableAttribute(true , true );
         ai15_batch_rup_AttrsList[2] = new NoConstraintsAttribute();
         // The default goes through Convert.ToUInt16 so that it is a ushort, which matches the U16
         // parameter type. An int literal would not match.

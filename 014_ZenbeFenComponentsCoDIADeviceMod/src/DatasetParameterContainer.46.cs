@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x33, false, 5),
-            new DeviceReadableWritableAttribute(readable: true, writable: true),
+            new DeviceReadableWritableAttribute(true, true),
             new NoConstraintsAttribute(),
             new ConstantU8DefaultAttribute(Convert.ToByte(0)),
             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x18, false, 6),
-            new DeviceReadableWritableAttribute(readable: true, writable: true),
+            new DeviceReadableWritableAttribute(true, true),
             new NoConstraintsAttribute(),
             new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x17, false, 0),
-            new DeviceReadableWritableAttribute(readable: true, writable: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NoConstraintsAttribute(),
             new ConstantU16DefaultAttribute(0),
             new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x18, false, 0),
-            new DeviceReadableWritableAttribute(readable: true, writable: true),
+            new DeviceReadableWritableAttribute(true, true),
             new NoConstraintsAttribute(),
             new ConstantU32DefaultAttribute(0),
             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),

@@ -11,43 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     {
         public partial class ao04Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Each field is built from a static attribute factory during instance field
-            /// initialization. Field order here has no bearing on bus layout, because slot, index
-            /// and byte offset come only from each factory's
-            /// CommunicationConfigPROFIBUSSlotAttribute.
-            /// </summary>
-            public EDDFloatDataObject ao04_pv_scale_eu_at_0 = new EDDFloatDataObject(ao04_pv_scale_eu_at_0_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_fsafe_type = new EDDEnumerated8DataObject(ao04_fsafe_type_Attrs());
-    
-            public EDDU8DataObject ao04_simulate_simulate_status = new EDDU8DataObject(ao04_simulate_simulate_status_Attrs());
-    
-            public EDDEnumerated16DataObject ao04_out_scale_units_index = new EDDEnumerated16DataObject(ao04_out_scale_units_index_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_sp_status = new EDDEnumerated8DataObject(ao04_sp_status_Attrs());
-    
-            public EDDFloatDataObject ao04_sp_value = new EDDFloatDataObject(ao04_sp_value_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_mode_blk_normal = new EDDEnumerated8DataObject(ao04_mode_blk_normal_Attrs());
-    
-            public EDDU16DataObject ao04_batch_rup = new EDDU16DataObject(ao04_batch_rup_Attrs());
-    
-            public EDDU8DataObject ao04_simulate_simulate_enabled = new EDDU8DataObject(ao04_simulate_simulate_enabled_Attrs());
-    
-            public EDDU16DataObject ao04_batch_phase = new EDDU16DataObject(ao04_batch_phase_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_target_mode = new EDDEnumerated8DataObject(ao04_target_mode_Attrs());
-    
-            public EDDFloatDataObject ao04_out_scale_eu_at_100 = new EDDFloatDataObject(ao04_out_scale_eu_at_100_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_mode_blk_permitted = new EDDEnumerated8DataObject(ao04_mode_blk_permitted_Attrs());
-    
-            public EDDBitEnumerated16DataObject ao04_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(ao04_alarm_sum_unacknowledged_Attrs());
-    
-            public EDDU16DataObject ao04_batch_operation = new EDDU16DataObject(ao04_batch_operation_Attrs());
-    
-            public EDDEnumerated8DataObject ao04_out_status = new EDDEnumerated8DataObject(ao04_out_status_Attrs());
     
             private static DataObjectDecoratorAttributeBase[] ao04_pv_scale_eu_at_0_Attrs()
             {

@@ -37,13 +37,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 22, isDeviceToHost: true, bitOffset: 2),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 22, true, 2),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(), 
 					new ConstantU8DefaultAttribute(8),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_mode_blk_normal", refId: "bebcd41e-3166-11e6-bbd3-70e2840a3eaa", Default: "Mode block.Normal", tooltip: "Mode block.Normal"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_MODE_BLK", refId: "0d051792-adf4-497f-a24d-188289a2cfa9", contextHelp: "The normal mode is the desired operating mode of the block."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_mode_blk_normal", "bebcd41e-3166-11e6-bbd3-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block."),
 				};
 			}
 
@@ -58,13 +58,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 40, isDeviceToHost: false, bitOffset: 1),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 40, false, 1),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(Convert.ToByte(0)),
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_simulate_d_simulate_value", refId: "be756a97-3166-11e6-90af-70e2840a3eaa", Default: "Simulate.Simulate_Value", tooltip: "Simulate.Simulate_Value"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_SIMULATE_D", refId: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", contextHelp: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified."),
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_simulate_d_simulate_value", "be756a97-3166-11e6-90af-70e2840a3eaa", "Simulate.Simulate_Value", "Simulate.Simulate_Value"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified."),
 				};
 			}
 
@@ -79,13 +79,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 22, isDeviceToHost: true, bitOffset: 1),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 22, true, 1),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(), 
 					new ConstantU8DefaultAttribute(152),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_mode_blk_permitted", refId: "bebcd41d-3166-11e6-b5a5-70e2840a3eaa", Default: "Mode block.Permitted", tooltip: "Mode block.Permitted"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_MODE_BLK", refId: "0d051792-adf4-497f-a24d-188289a2cfa9", contextHelp: "The normal mode is the desired operating mode of the block."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_mode_blk_permitted", "bebcd41d-3166-11e6-b5a5-70e2840a3eaa", "Mode block.Permitted", "Mode block.Permitted"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block."),
 				};
 			}
 
@@ -99,12 +99,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 26, isDeviceToHost: true, bitOffset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 26, true, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(Convert.ToByte(0)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_out_d_value", refId: "be6983b2-3166-11e6-8ba5-70e2840a3eaa", Default: "Out.Value", tooltip: "Out.Value"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_OUT_D", refId: "8836307c-677f-4b47-a225-dc640575a9e2", contextHelp: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_out_d_value", "be6983b2-3166-11e6-8ba5-70e2840a3eaa", "Out.Value", "Out.Value"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_OUT_D", "8836307c-677f-4b47-a225-dc640575a9e2", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man."),
 				};
 			}
 
@@ -118,13 +118,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 24, isDeviceToHost: false, bitOffset: 8),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 24, false, 8),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)), 
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_batch_phase", refId: "be887d47-3166-11e6-8d02-70e2840a3eaa", Default: "Batch.Phase", tooltip: "Batch.Phase"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_BATCH", refId: "18d847e2-d8f1-4f36-8a81-998ece35d40b", contextHelp: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_batch_phase", "be887d47-3166-11e6-8d02-70e2840a3eaa", "Batch.Phase", "Batch.Phase"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
 				};
 			}
 
@@ -138,13 +138,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 26, isDeviceToHost: true, bitOffset: 1),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 26, true, 1),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(), 
 					new ConstantU8DefaultAttribute(0),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_out_d_status", refId: "be6983b3-3166-11e6-88b4-70e2840a3eaa", Default: "Out.Status", tooltip: "Out.Status"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_OUT_D", refId: "8836307c-677f-4b47-a225-dc640575a9e2", contextHelp: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_out_d_status", "be6983b3-3166-11e6-88b4-70e2840a3eaa", "Out.Status", "Out.Status"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_OUT_D", "8836307c-677f-4b47-a225-dc640575a9e2", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man."),
 				};
 			}
 
@@ -159,14 +159,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 21, isDeviceToHost: false),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 21, false),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(8),
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"), 
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_TARGET_MODE_Enumerated8)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_target_mode", refId: "c535a031-3166-11e6-ae95-70e2840a3eaa", Default: "Target mode", tooltip: "Target mode"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_TARGET_MODE", refId: "b18742f6-234a-4684-89f7-3e03c0bb1965", contextHelp: "The TARGET_MODE parameter indicates which mode is desired for the block."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_target_mode", "c535a031-3166-11e6-ae95-70e2840a3eaa", "Target mode", "Target mode"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block."),
 				};
 			}
 
@@ -182,12 +182,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 23, isDeviceToHost: false, bitOffset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 23, false, 4),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(0),
 					new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_alarm_sum_unreported", refId: "be860c85-3166-11e6-ba33-70e2840a3eaa", Default: "Alarm summary.Unreported", tooltip: "Alarm summary.Unreported"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_alarm_sum_unreported", "be860c85-3166-11e6-ba33-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported"),
 				};
 			}
 
@@ -203,13 +203,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 36),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(1),
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"), 
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_AIDI_FSAFE_TYPE_Enumerated8)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_fsafe_type", refId: "c535a032-3166-11e6-9fa3-70e2840a3eaa", Default: "Fail safe type", tooltip: "Fail safe type"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_FSAFE_TYPE", refId: "0fb87849-2db6-49e0-8662-314daf51a66f", contextHelp: "Defines reaction of the device, if a fault is detected."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_fsafe_type", "c535a032-3166-11e6-9fa3-70e2840a3eaa", "Fail safe type", "Fail safe type"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_FSAFE_TYPE", "0fb87849-2db6-49e0-8662-314daf51a66f", "Defines reaction of the device, if a fault is detected."),
 				};
 			}
 
@@ -226,13 +226,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 37),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(Convert.ToByte(0)),
-					new DependencyAttribute(dependentType: typeof(di06_fsafe_value_d_global_dep), dependentProperties: new string[]{"$.Parameters.di06.di06_fsafe_type"}), 
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_fsafe_value_d", refId: "c535a033-3166-11e6-8438-70e2840a3eaa", Default: "Fail safe value", tooltip: "Fail safe value"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DO_FSAFE_VAL_D", refId: "5e17c940-bc87-4df6-af0f-631a3730c75b", contextHelp: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated."),
+					new DependencyAttribute(typeof(di06_fsafe_value_d_global_dep), new string[]{"$.Parameters.di06.di06_fsafe_type"}), 
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_fsafe_value_d", "c535a033-3166-11e6-8438-70e2840a3eaa", "Fail safe value", "Fail safe value"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_VAL_D", "5e17c940-bc87-4df6-af0f-631a3730c75b", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated."),
 				};
 			}
 
@@ -248,13 +248,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 17, isDeviceToHost: true),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 17, true),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
 					new RefreshParametersAttribute(new string[] { "di06_channel", "di06_invert", "di06_batch_operation", "di06_alarm_sum_disabled", "di06_mode_blk_actual", "di06_strategy", "di06_mode_blk_normal", "di06_simulate_d_simulate_value", "di06_mode_blk_permitted", "di06_out_d_value", "di06_batch_phase", "di06_out_d_status", "di06_target_mode", "di06_alarm_sum_unreported", "di06_fsafe_type", "di06_fsafe_value_d", "di06_batch_batch_id", "di06_alarm_sum_current", "di06_alarm_sum_unacknowledged", "di06_batch_rup", "di06_simulate_d_simulate_status", "di06_alert_key", "di06_tag_desc", "di06_simulate_d_simulate_enabled"}),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_st_rev", refId: "c535a034-3166-11e6-a55d-70e2840a3eaa", Default: "Static Revision No.", tooltip: "Static Revision No."),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_ST_REV", refId: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", contextHelp: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_st_rev", "c535a034-3166-11e6-a55d-70e2840a3eaa", "Static Revision No.", "Static Revision No."),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
 				};
 			}
 
@@ -269,13 +269,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 24, isDeviceToHost: false),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 24, false),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU32DefaultAttribute(0), 
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_batch_batch_id", refId: "be887d44-3166-11e6-b36e-70e2840a3eaa", Default: "Batch.Batch_ID", tooltip: "Batch.Batch_ID"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_BATCH", refId: "18d847e2-d8f1-4f36-8a81-998ece35d40b", contextHelp: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_batch_batch_id", "be887d44-3166-11e6-b36e-70e2840a3eaa", "Batch.Batch_ID", "Batch.Batch_ID"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
 				};
 			}
 
@@ -289,12 +289,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 23, isDeviceToHost: false, bitOffset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 23, false, 0),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(), 
 					new ConstantU16DefaultAttribute(0),
 					new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_alarm_sum_current", refId: "be860c83-3166-11e6-9a6a-70e2840a3eaa", Default: "Alarm summary.Current", tooltip: "Alarm summary.Current"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_alarm_sum_current", "be860c83-3166-11e6-9a6a-70e2840a3eaa", "Alarm summary.Current", "Alarm summary.Current"),
 				};
 			}
 
@@ -307,12 +307,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 23, isDeviceToHost: false, bitOffset: 2),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 23, false, 2),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(), 
 					new ConstantU16DefaultAttribute(0),
 					new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)), 
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_alarm_sum_unacknowledged", refId: "be860c84-3166-11e6-861f-70e2840a3eaa", Default: "Alarm summary.Unacknowledged", tooltip: "Alarm summary.Unacknowledged"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_alarm_sum_unacknowledged", "be860c84-3166-11e6-861f-70e2840a3eaa", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged"),
 				};
 			}
 
@@ -326,13 +326,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 24, isDeviceToHost: false, bitOffset: 4),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 24, false, 4),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)), 
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_batch_rup", refId: "be887d45-3166-11e6-a9a3-70e2840a3eaa", Default: "Batch.Rup", tooltip: "Batch.Rup"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_BATCH", refId: "18d847e2-d8f1-4f36-8a81-998ece35d40b", contextHelp: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_batch_rup", "be887d45-3166-11e6-a9a3-70e2840a3eaa", "Batch.Rup", "Batch.Rup"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
 				};
 			}
 
@@ -348,13 +348,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 40, isDeviceToHost: false, bitOffset: 0),
-					new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 40, false, 0),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(Convert.ToByte(79)),
-					new UserLevelHandlingAttribute(arrayPosition: 1, parameterReference: "$.Parameters.LocalUserLevel"),
-					new ConstantLabelAttribute(resource: "DeviceModelResources", uid: "di06_simulate_d_simulate_status", refId: "be756a96-3166-11e6-bf20-70e2840a3eaa", Default: "Simulate.Simulate_Status", tooltip: "Simulate.Simulate_Status"),
-					new ConstantHelpAttribute(resource: "DeviceModelResources", uid: "PA_DI_SIMULATE_D", refId: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", contextHelp: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified."),
+					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+					new ConstantLabelAttribute("DeviceModelResources", "di06_simulate_d_simulate_status", "be756a96-3166-11e6-bf20-70e2840a3eaa", "Simulate.Simulate_Status", "Simulate.Simulate_Status"),
+					new ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified."),
 				};
 			}
 

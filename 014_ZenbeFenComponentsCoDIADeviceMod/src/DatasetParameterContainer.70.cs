@@ -171,24 +171,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
         public partial class do05Container : DataObjectContainerBase
         {
-            public EDDU8DataObject do05_out_d_value;
-            public EDDEnumerated8DataObject do05_out_d_status;
-            public EDDBitEnumerated16DataObject do05_alarm_sum_unreported;
-            public EDDU32DataObject do05_batch_batch_id;
-            public EDDU8DataObject do05_simulate_d_simulate_enabled;
-            public EDDBitEnumerated16DataObject do05_alarm_sum_current;
-            public EDDBitEnumerated16DataObject do05_alarm_sum_disabled;
-            public EDDBitEnumerated16DataObject do05_alarm_sum_unacknowledged;
-            public EDDU8DataObject do05_simulate_d_simulate_value;
-            public EDDEnumerated8DataObject do05_mode_blk_actual;
-            public EDDU8DataObject do05_simulate_d_simulate_status;
-            public EDDEnumerated8DataObject do05_mode_blk_permitted;
-            public EDDU16DataObject do05_batch_operation;
-            public EDDU8DataObject do05_sp_d_value;
-            public EDDU16DataObject do05_batch_phase;
-            public EDDEnumerated8DataObject do05_mode_blk_normal;
-            public EDDU16DataObject do05_batch_rup;
-            public EDDEnumerated8DataObject do05_sp_d_status;
             /// <summary>
             /// Groups actual, permitted and normal into the mode block record. The same members
             /// appear in that order in the do04 block.

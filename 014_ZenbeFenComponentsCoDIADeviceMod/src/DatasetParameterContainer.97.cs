@@ -8,60 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         public partial class inputcurrent04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             
             /// <summary>
-            /// Each status field is an 8-bit enumeration. Its decorators come from the matching
-            /// _Attrs method, which places it at offset 4 of the index shared with its value.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent04_inputcurrent_measurement_status;
-            
-            /// <summary>
-            /// Each unit field is a 16-bit enumeration that occupies a whole index. Where a unit
-            /// has an _Attrs method, it lists the ENUM16_PA_UNIT_Enumerated16 entries and a
-            /// default.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent04_inputcurrent_unit;
-            
-            /// <summary>
-            /// Each value field is a float read from offset 0 of its index. Its unit is resolved at
-            /// runtime through a DependencyAttribute on the matching unit field.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_inputcurrent_pv;
-            
-            /// <summary>
-            /// The range fields are floats read with the third slot argument set to false, unlike
-            /// the value and status fields.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_inputcurrent_range_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_inputcurrent_range_begin_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent04_flowrate_measurement_status;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent04_flowrate_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_flowrate_pv;
-            
-            /// <summary>
-            /// inputcurrent04_parameter_pv depends on this field through the path
-            /// $.Parameters.inputcurrent04.inputcurrent04_parameter_unit, so the field name must
-            /// stay as it is.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent04_parameter_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_parameter_pv;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent04_parameter_measurement_status;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_parameter_range_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent04_totalizedflowrate_measurement_status;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent04_totalizedflowrate_unit;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_totalizedflowrate_range_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent04_totalizedflowrate_pv;
-            
-            /// <summary>
             /// The measured parameter's value and its status share index 164. Value is at offset 0
             /// and status at offset 4, which is right after the 4-byte float. Changing either
             /// offset makes the two objects overlap or read the wrong bytes of that index.

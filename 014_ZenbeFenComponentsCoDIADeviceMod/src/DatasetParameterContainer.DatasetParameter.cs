@@ -13,32 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public partial class meas_ise04Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The four measuring-mode fields decide which pH, concentration and voltage entries
-            /// apply. Each suffix 0 to 3 is named as a dependency only by entries with the same
-            /// suffix.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_3;
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_0;
-            public EDDFloatDataObject meas_ise04_ise_ph_damped_range_1_end_of_range;
-            public EDDFloatDataObject meas_ise04_ise_concentration_damped_range_1_begin_of_range;
-            public EDDFloatDataObject meas_ise04_ise_temperature_damped_pv;
-            public EDDFloatDataObject meas_ise04_ise_slope_2;
-            public EDDFloatDataObject meas_ise04_ise_voltage_raw_1_pv;
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_0;
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_1;
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_2;
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_3;
-            public EDDEnumerated8DataObject meas_ise04_ise_concentration_damped_3_measurement_status;
-            public EDDFloatDataObject meas_ise04_ise_concentration_damped_range_3_end_of_range;
-            public EDDFloatDataObject meas_ise04_ise_concentration_damped_range_1_end_of_range;
-            public EDDFloatDataObject meas_ise04_ise_concentration_damped_range_2_end_of_range;
-            public EDDFloatDataObject meas_ise04_ise_ph_damped_2_pv;
-            public EDDFloatDataObject meas_ise04_ise_voltage_damped_range_2_end_of_range;
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_2;
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_1;
-            public EDDEnumerated16DataObject meas_ise04_ise_voltage_raw_unit_1;
-            public EDDEnumerated16DataObject meas_ise04_ise_temperature_damped_unit;
             
             /// <summary>
             /// The field name has no attribute-method naming rule here, but the resource key in the

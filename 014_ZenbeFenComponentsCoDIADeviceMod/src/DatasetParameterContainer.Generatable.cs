@@ -20,26 +20,6 @@ using CoDIA = global::CoDIA;
 	{
 		public partial class do03Container : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
-			/// <summary>
-			/// Each field below has a matching static method named after it with the suffix _Attrs.
-			/// That method supplies the field's fieldbus location, access rights, default value,
-			/// value list, user level, label and help text. Renaming a field without renaming its
-			/// method breaks that pairing.
-			/// </summary>
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do03_batch_phase;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_unreported;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_sp_d_value;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do03_fsafe_type;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do03_mode_blk_normal;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do03_batch_operation;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_status;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_value;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_enabled;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_out_d_value;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do03_mode_blk_actual;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do03_out_d_status;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do03_out_channel;
-			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_disabled;
 
 			/// <summary>
 			/// Every attribute factory in this class follows one pattern. It allocates an array

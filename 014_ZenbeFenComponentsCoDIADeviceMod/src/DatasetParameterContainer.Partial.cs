@@ -27,101 +27,101 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// members. Grouping is therefore resolved by the member names listed in each record's
             /// attributes, not by the order of the field declarations.
             /// </summary>
-            public DataObjects.EDDRecordDataObject mathematic01_math_difference_record = new DataObjects.EDDRecordDataObject(mathematic01_math_difference_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_difference_record = new EDDRecordDataObject(mathematic01_math_difference_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_degased_cond_record = new DataObjects.EDDRecordDataObject(mathematic01_math_degased_cond_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_degased_cond_record = new EDDRecordDataObject(mathematic01_math_degased_cond_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_rh_calculation_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_rh_calculation_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_rh_calculation_range_record = new EDDRecordDataObject(mathematic01_math_rh_calculation_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_rh_calculation_record = new DataObjects.EDDRecordDataObject(mathematic01_math_rh_calculation_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_rh_calculation_record = new EDDRecordDataObject(mathematic01_math_rh_calculation_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_redundancy_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_redundancy_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_redundancy_range_record = new EDDRecordDataObject(mathematic01_math_redundancy_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_degased_cond_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_degased_cond_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_degased_cond_range_record = new EDDRecordDataObject(mathematic01_math_degased_cond_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_difference_cond_record = new DataObjects.EDDRecordDataObject(mathematic01_math_difference_cond_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_difference_cond_record = new EDDRecordDataObject(mathematic01_math_difference_cond_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_difference_cond_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_difference_cond_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_difference_cond_range_record = new EDDRecordDataObject(mathematic01_math_difference_cond_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_ph_calculation_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_ph_calculation_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_ph_calculation_range_record = new EDDRecordDataObject(mathematic01_math_ph_calculation_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_difference_range_record = new DataObjects.EDDRecordDataObject(mathematic01_math_difference_range_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_difference_range_record = new EDDRecordDataObject(mathematic01_math_difference_range_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_redundancy_record = new DataObjects.EDDRecordDataObject(mathematic01_math_redundancy_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_redundancy_record = new EDDRecordDataObject(mathematic01_math_redundancy_record_Attrs);
 
-            public DataObjects.EDDRecordDataObject mathematic01_math_ph_calculation_record = new DataObjects.EDDRecordDataObject(mathematic01_math_ph_calculation_record_Attrs);
+            public EDDRecordDataObject mathematic01_math_ph_calculation_record = new EDDRecordDataObject(mathematic01_math_ph_calculation_record_Attrs);
 
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_difference_cond_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_difference_cond_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_difference_cond_unit = new EDDEnumerated16DataObject(mathematic01_math_difference_cond_unit_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_degased_cond_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_degased_cond_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_degased_cond_range_end_of_range = new EDDFloatDataObject(mathematic01_math_degased_cond_range_end_of_range_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_difference_cond_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_difference_cond_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_difference_cond_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_difference_cond_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_range_end_of_range = new EDDFloatDataObject(mathematic01_math_difference_range_end_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_ph_calculation_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_ph_calculation_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_ph_calculation_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_ph_calculation_range_begin_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_ph_calculation_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_ph_calculation_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_ph_calculation_pv = new EDDFloatDataObject(mathematic01_math_ph_calculation_pv_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_ph_calculation_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_ph_calculation_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_ph_calculation_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_ph_calculation_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_pv = new EDDFloatDataObject(mathematic01_math_difference_pv_Attrs);
 
             /// <summary>
             /// Most values in this block list this parameter as a dependency, so a change here
             /// re-evaluates them.
             /// </summary>
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_calculation_mode = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_calculation_mode_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_calculation_mode = new EDDEnumerated8DataObject(mathematic01_math_calculation_mode_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_cond_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_cond_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_cond_pv = new EDDFloatDataObject(mathematic01_math_difference_cond_pv_Attrs);
 
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_ph_calculation_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_ph_calculation_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_ph_calculation_unit = new EDDEnumerated16DataObject(mathematic01_math_ph_calculation_unit_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_redundancy_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_redundancy_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_redundancy_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_redundancy_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_redundancy_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_redundancy_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_redundancy_pv = new EDDFloatDataObject(mathematic01_math_redundancy_pv_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_rh_calculation_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_rh_calculation_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_rh_calculation_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_rh_calculation_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_rh_calculation_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_rh_calculation_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_rh_calculation_range_end_of_range = new EDDFloatDataObject(mathematic01_math_rh_calculation_range_end_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_redundancy_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_redundancy_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_redundancy_range_end_of_range = new EDDFloatDataObject(mathematic01_math_redundancy_range_end_of_range_Attrs);
 
             /// <summary>
             /// Plain unsigned 16-bit value with no dependency on the calculation mode in the fields
             /// shown.
             /// </summary>
-            public DataObjects.EDDU16DataObject mathematic01_st_rev = new DataObjects.EDDU16DataObject(mathematic01_st_rev_Attrs);
+            public EDDU16DataObject mathematic01_st_rev = new EDDU16DataObject(mathematic01_st_rev_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_degased_cond_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_degased_cond_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_degased_cond_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_degased_cond_range_begin_of_range_Attrs);
             
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_difference_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_difference_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_difference_unit = new EDDEnumerated16DataObject(mathematic01_math_difference_unit_Attrs);
 
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_degased_cond_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_degased_cond_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_degased_cond_unit = new EDDEnumerated16DataObject(mathematic01_math_degased_cond_unit_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_cond_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_cond_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_cond_range_end_of_range = new EDDFloatDataObject(mathematic01_math_difference_cond_range_end_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_ph_calculation_range_end_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_ph_calculation_range_end_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_ph_calculation_range_end_of_range = new EDDFloatDataObject(mathematic01_math_ph_calculation_range_end_of_range_Attrs);
 
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_rh_calculation_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_rh_calculation_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_rh_calculation_unit = new EDDEnumerated16DataObject(mathematic01_math_rh_calculation_unit_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_cond_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_cond_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_cond_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_difference_cond_range_begin_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_difference_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_difference_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_difference_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_difference_range_begin_of_range_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_rh_calculation_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_rh_calculation_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_rh_calculation_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_rh_calculation_range_begin_of_range_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_difference_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_difference_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_difference_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_difference_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_rh_calculation_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_rh_calculation_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_rh_calculation_pv = new EDDFloatDataObject(mathematic01_math_rh_calculation_pv_Attrs);
 
-            public DataObjects.EDDEnumerated16DataObject mathematic01_math_redundancy_unit = new DataObjects.EDDEnumerated16DataObject(mathematic01_math_redundancy_unit_Attrs);
+            public EDDEnumerated16DataObject mathematic01_math_redundancy_unit = new EDDEnumerated16DataObject(mathematic01_math_redundancy_unit_Attrs);
 
-            public DataObjects.EDDEnumerated8DataObject mathematic01_math_degased_cond_measurement_status = new DataObjects.EDDEnumerated8DataObject(mathematic01_math_degased_cond_measurement_status_Attrs);
+            public EDDEnumerated8DataObject mathematic01_math_degased_cond_measurement_status = new EDDEnumerated8DataObject(mathematic01_math_degased_cond_measurement_status_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_degased_cond_pv = new DataObjects.EDDFloatDataObject(mathematic01_math_degased_cond_pv_Attrs);
+            public EDDFloatDataObject mathematic01_math_degased_cond_pv = new EDDFloatDataObject(mathematic01_math_degased_cond_pv_Attrs);
 
-            public DataObjects.EDDFloatDataObject mathematic01_math_redundancy_range_begin_of_range = new DataObjects.EDDFloatDataObject(mathematic01_math_redundancy_range_begin_of_range_Attrs);
+            public EDDFloatDataObject mathematic01_math_redundancy_range_begin_of_range = new EDDFloatDataObject(mathematic01_math_redundancy_range_begin_of_range_Attrs);
 
             /// <summary>
             /// Each data object receives its attribute factory as a static method. The attributes
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             // degassed conductivity pair at index 197. Keep both halves together if an index is
             // changed.
             attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(1, 212, true, 0);
-            attributes[1] = new DeviceReadableWritableAttribute(readHandlingRequired: true);
+            attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             // The PV is re-evaluated when the calculation mode or the rH unit changes. Listing the
             // unit path here keeps the displayed unit in step with the unit parameter.
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             // and an enumeration list.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
             attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(1, 210, false, 0);
-            attributes[1] = new DeviceReadableWritableAttribute(readHandlingRequired: true);
+            attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             // The default is stored as a raw 16-bit value. It has to stay a member of the
             // enumeration list attached below, or the default cannot be shown as a valid choice.
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             // Same index 197 as the degassed conductivity PV, at offset 4 right after the float.
             // The record that groups these two values relies on this PV-then-status layout.
             attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(1, 197, true, 4);
-            attributes[1] = new DeviceReadableWritableAttribute(readHandlingRequired: true);
+            attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             attributes[3] = new DependencyAttribute(typeof(mathematic01_math_degased_cond_measurement_status_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode");
             // Status values come from an 8-bit enumeration, which matches the 8-bit data object
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             // Offset 0 of index 197. The status at offset 4 in the same slot must move with this
             // entry.
             attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(1, 197, true, 0);
-            attributes[1] = new DeviceReadableWritableAttribute(readHandlingRequired: true);
+            attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             // Depends on both the calculation mode and the degassed conductivity unit, so the PV
             // and its unit refresh together.
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             // The range begin sits at its own index, separate from the PV at 212. Its boolean flag
             // is false, as for the unit at 210, while the PV entries use true.
             attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(1, 211, false, 0);
-            attributes[1] = new DeviceReadableWritableAttribute(readHandlingRequired: true);
+            attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             attributes[3] = new DependencyAttribute(typeof(mathematic01_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode");
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_begin_of_range", "be7f075a-3166-11e6-a843-70e2840a3eaa", "pH calculated.Range.BEGIN_OF_RANGE", "pH calculated.Range.BEGIN_OF_RANGE");

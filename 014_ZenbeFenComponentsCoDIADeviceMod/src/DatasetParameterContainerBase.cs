@@ -4,51 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public partial class meas_ise02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// This is one of four measuring-mode fields, numbered 0 to 3, one per electrode.
-            /// Suffix 0 is labelled "Measurement Mode ISE1" and suffix 3 is labelled "Measurement
-            /// Mode ISE4", so the label number is always the suffix plus one. Other per-electrode
-            /// settings name these fields in their dependency paths.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_2;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_concentration_damped_range_0_begin_of_range;
-
-            /// <summary>
-            /// The DynamicUnit decorator on this value depends on meas_ise02_ise_ph_damped_unit_2.
-            /// Keep the two fields in step whenever either one is renamed or moved.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_ph_damped_2_pv;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_2;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_3;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_1;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_concentration_damped_range_2_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_temperature_damped_unit;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_0;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_0;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_3;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_3_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_0_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_raw_range_2_end_of_range;
-            
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_raw_range_1_end_of_range;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_zeropoint_2;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_ph_damped_unit_2;
-
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_1;
 
             /// <summary>
             /// Every *_Attrs method fills an array whose length must equal the number of decorators

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x7c, true),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_slope_3_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_slope_3_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_slope_3", "c604b001-3166-11e6-8ecc-70e2840a3eaa", @"Slope", @"Slope"),
 				};
 			}
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x67, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_ph_damped_2_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_2_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_ph_damped_2_measurement_status", "be860c25-3166-11e6-84ec-70e2840a3eaa", @"pH.Status", @"pH.Status"),
 				};
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x5b, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_2_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_2_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_concentration_damped_2_measurement_status", "beac3207-3166-11e6-b6fd-70e2840a3eaa", @"Concentration.Status", @"Concentration.Status"),
 				};
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x69, false, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_2_begin_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_2_begin_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_ph_damped_range_2_begin_of_range", "be83c25b-3166-11e6-a744-70e2840a3eaa", @"pH.Range.Begin_of_Range", @"pH.Range.Begin_of_Range"),
 				};
 			}
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x75, false, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_range_2_end_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_range_2_end_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_damped_range_2_end_of_range", "beaea316-3166-11e6-8a43-70e2840a3eaa", @"ORPmV.Range.End_of_Range", @"ORPmV.Range.End_of_Range"),
 				};
 			}
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x6c, false, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_3_end_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_3_end_of_range_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_ph_damped_range_3_end_of_range", "be83c28f-3166-11e6-ad31-70e2840a3eaa", @"pH.Range.End_of_Range", @"pH.Range.End_of_Range"),
 				};
 			}
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x54, false, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_temperature_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_temperature_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_temperature_damped_range_end_of_range", "bea04b46-3166-11e6-9547-70e2840a3eaa", @"Temperature.Range.End_of_Range", @"Temperature.Range.End_of_Range"),
 				};
 			}
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x88, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_1_measurement_status_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_1_measurement_status_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_raw_1_measurement_status", "beb818de-3166-11e6-9549-70e2840a3eaa", @"Raw voltage.Status", @"Raw voltage.Status"),
 				};
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x85, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_0_pv_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_0"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_0_pv_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_0"}),
 					new DynamicUnitAttribute("DeviceModelResources", @"_unit", "c604b002-3166-11e6-b844-70e2840a3eaa", @"unit", @"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_raw_0_pv", "be7a2546-3166-11e6-8504-70e2840a3eaa", @"Raw voltage.PV", @"Raw voltage.PV"),
 				};
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(0x00),
-					new DependencyAttribute(typeof(meas_ise02_ise_meas_mode_electrode_2_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_meas_mode_electrode_2_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(meas_ise02_ise_meas_mode_electrode_2_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_meas_mode_electrode_2", "c604b003-3166-11e6-8d73-70e2840a3eaa", @"Measurement Mode ISE3", @"Measurement Mode ISE3"),
 				};
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x64, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_ph_damped_1_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_1_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_ph_damped_1_measurement_status", "be83c26f-3166-11e6-a46c-70e2840a3eaa", @"pH.Status", @"pH.Status"),
 				};
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x8b, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_2_pv_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_2"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_2_pv_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_2"}),
 					new DynamicUnitAttribute("DeviceModelResources", @"_unit", "c604b004-3166-11e6-a494-70e2840a3eaa", @"unit", @"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_raw_2_pv", "beac31d3-3166-11e6-a55d-70e2840a3eaa", @"Raw voltage.PV", @"Raw voltage.PV"),
 				};
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x76, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_3_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_3_measurement_status_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type"}),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_damped_3_measurement_status", "be698394-3166-11e6-955b-70e2840a3eaa", @"ORPmV.Status", @"ORPmV.Status"),
 				};
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x76, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_3_pv_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_3"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_3_pv_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_3"}),
 					new DynamicUnitAttribute("DeviceModelResources", @"_unit", "c604b005-3166-11e6-a573-70e2840a3eaa", @"unit", @"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_damped_3_pv", "be698393-3166-11e6-a6e2-70e2840a3eaa", @"ORPmV.PV", @"ORPmV.PV"),
 				};
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1a, 0x6d, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_0_pv_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_0"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_0_pv_global_dep), new string[] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_0"}),
 					new DynamicUnitAttribute("DeviceModelResources", @"_unit", "c604b006-3166-11e6-8ad6-70e2840a3eaa", @"unit", @"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", @"meas_ise02_ise_voltage_damped_0_pv", "bebcd3c8-3166-11e6-a579-70e2840a3eaa", @"ORPmV.PV", @"ORPmV.PV"),
 				};

@@ -7,41 +7,7 @@ using EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public partial class pbContainer : DataObjectContainerBase {          
-            /// <summary>
-            /// Each field here has a static method of the same name with the suffix _Attrs. That
-            /// method lists the field's slot and index, access, default, allowed values and
-            /// resource texts. All entries are in slot 0, so the index alone tells them apart, and
-            /// no two fields may share an index unless the fourth argument separates them, as with
-            /// index 22.
-            /// </summary>
-            public EDDStringASCIIDataObject pb_extension_modul_6_ser_num;
-            public EDDStringASCIIDataObject pb_sensor_1_ser_num;
-            public EDDU16DataObject pb_device_man_id;
-            public EDDStringASCIIDataObject pb_sensor_7_software_revision;
-            public EDDEnumerated8DataObject pb_global_status;
-            public EDDEnumerated8DataObject pb_mode_blk_actual;
-            public EDDU16DataObject pb_strategy;
-            public EDDEnumerated16DataObject pb_factory_reset;
-            public EDDEnumerated8DataObject pb_profibus_enabled;
-            public EDDStringASCIIDataObject pb_sensor_2_software_revision;
-            public EDDEnumerated8DataObject pb_current_diag_ne107_status;        
-            public EDDStringASCIIDataObject pb_software_revision;
-            public EDDStringASCIIDataObject pb_extension_modul_1_ser_num;
-            public EDDEnumerated8DataObject pb_mode_blk_normal;
-            /// <summary>
-            /// Unlike the other two NE107 status fields, this one is declared as a plain U8 with no
-            /// allowed-value list.
-            /// </summary>
-            public EDDU8DataObject pb_last_diag_ne107_status;
-            public EDDBitEnumerated32DataObject pb_diagnosis_extension;
-            public EDDStringASCIIDataObject pb_sensor_4_software_revision;            
-            public EDDStringASCIIDataObject pb_sensor_8_ser_num;
-            /// <summary>
-            /// This is an octet string rather than ASCII. Its default is a padded text value, shown
-            /// further down.
-            /// </summary>
-            public EDDStringOctetDataObject pb_profile_revision;
+        public partial class pbContainer : DataObjectContainerBase {                              
 
 
 

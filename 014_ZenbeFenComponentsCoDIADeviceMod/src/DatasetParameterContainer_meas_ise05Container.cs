@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // device value is read.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 131),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
                     new DependencyAttribute(typeof(meas_ise05_ise_meas_type_electrode_2_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // must stay in step when one is moved.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 129),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
                     new DependencyAttribute(typeof(meas_ise05_ise_meas_type_electrode_0_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 130),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
                     new DependencyAttribute(typeof(meas_ise05_ise_meas_type_electrode_1_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
@@ -74,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // meas_ise05_ise_voltage_damped_unit_2, so this dependency list must keep that
                 // unit path or the shown unit would stop tracking the device setting.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 115, true, subIndex:0),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 115, true, 0),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_voltage_damped_2_pv_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_2", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_ise05.meas_ise05_ise_voltage_damped_unit_2"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit", "c62ad59e-3166-11e6-a91b-70e2840a3eaa", "unit", "UNIT"),
@@ -90,8 +90,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // Raw voltage range depends only on the active sensor type, not on a measuring
                 // mode, unlike the damped ranges, which also follow the mode of their electrode.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 135, subIndex:4),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 135, 4),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_voltage_raw_range_0_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_voltage_raw_range_0_end_of_range", "beb35dc8-3166-11e6-9982-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range")};
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // range; the dependency on the measuring mode of electrode 0 hides or shows both
                 // together.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 87, subIndex:4),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 87, 4),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_concentration_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_0", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_concentration_damped_range_0_end_of_range", "be6bf479-3166-11e6-8f51-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range")};
@@ -122,8 +122,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // electrode 3; the trailing number in the name selects which electrode mode path
                 // is listed here.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 108, subIndex:4),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 108, 4),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_ph_damped_range_3_end_of_range_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_3", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_ph_damped_range_3_end_of_range", "be83c295-3166-11e6-a0fc-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range")};
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // like them depends only on the active sensor type.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 125, true),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_zeropoint_0_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_zeropoint_0", "c62ad59f-3166-11e6-87ed-70e2840a3eaa", "Zero point", "Zero point")};
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // carry the same label Slope, so only the index tells them apart.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 122, true),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_slope_1_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_slope_1", "c62ad5a0-3166-11e6-8f92-70e2840a3eaa", "Slope", "Slope")};
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 123, true),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_slope_2_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_slope_2", "c62ad5a1-3166-11e6-9e42-70e2840a3eaa", "Slope", "Slope")};
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(29, 124, true),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_slope_3_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_slope_3", "c62ad5a2-3166-11e6-87b5-70e2840a3eaa", "Slope", "Slope")};
@@ -193,8 +193,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The ORP voltage range for electrode 1 at index 114 follows the measuring mode of
                 // electrode 1, so it is shown only where that electrode measures in this mode.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 114, subIndex:4),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 114, 4),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_voltage_damped_range_1_end_of_range_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_1", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_voltage_damped_range_1_end_of_range", "bea9c0e5-3166-11e6-aa38-70e2840a3eaa", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range")};
@@ -209,8 +209,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // list of their own, so editing that list changes every status parameter that
                 // refers to it.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 103, true, subIndex:4),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 103, true, 4),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_ph_damped_2_measurement_status_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_2", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -226,8 +226,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // begin and 4 for end. Changing either subIndex without the other would read the
                 // two bounds from the wrong part of the range record.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigPROFIBUSSlotAttribute(29, 87, subIndex:0),
-                    new DeviceReadableWritableAttribute(readOnly:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(29, 87, 0),
+                    new DeviceReadableWritableAttribute(true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ise05_ise_concentration_damped_range_0_begin_of_range_global_dep), "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_0", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_ise05_ise_concentration_damped_range_0_begin_of_range", "be6bf478-3166-11e6-99f7-70e2840a3eaa", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range")};

@@ -102,22 +102,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			public EDDStringASCIIDataObject do01_tag_desc = new EDDStringASCIIDataObject(do01_tag_desc_Attrs);
 			public EDDEnumerated8DataObject do01_out_d_status = new EDDEnumerated8DataObject(do01_out_d_status_Attrs);
 			public EDDBitEnumerated16DataObject do01_alarm_sum_current = new EDDBitEnumerated16DataObject(do01_alarm_sum_current_Attrs);
-			public EDDU8DataObject do01_simulate_d_simulate_enabled = new EDDU8DataObject(do01_simulate_d_simulate_enabled_Attrs);
-			public EDDEnumerated8DataObject do01_sp_d_status = new EDDEnumerated8DataObject(do01_sp_d_status_Attrs);
-			public EDDU8DataObject do01_fsafe_val_d = new EDDU8DataObject(do01_fsafe_val_d_Attrs);
-			public EDDEnumerated8DataObject do01_mode_blk_actual = new EDDEnumerated8DataObject(do01_mode_blk_actual_Attrs);
-			public EDDU16DataObject do01_in_channel = new EDDU16DataObject(do01_in_channel_Attrs);
-			public EDDU16DataObject do01_out_channel = new EDDU16DataObject(do01_out_channel_Attrs);
-			public EDDU8DataObject do01_simulate_d_simulate_value = new EDDU8DataObject(do01_simulate_d_simulate_value_Attrs);
-			public EDDU16DataObject do01_batch_phase = new EDDU16DataObject(do01_batch_phase_Attrs);
-			public EDDU8DataObject do01_invert = new EDDU8DataObject(do01_invert_Attrs);
-			public EDDFloatDataObject do01_fsafe_time = new EDDFloatDataObject(do01_fsafe_time_Attrs);
-			public EDDEnumerated8DataObject do01_mode_blk_permitted = new EDDEnumerated8DataObject(do01_mode_blk_permitted_Attrs);
-			public EDDBitEnumerated16DataObject do01_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(do01_alarm_sum_unacknowledged_Attrs);
-			public EDDEnumerated8DataObject do01_target_mode = new EDDEnumerated8DataObject(do01_target_mode_Attrs);
-			public EDDU8DataObject do01_simulate_d_simulate_status = new EDDU8DataObject(do01_simulate_d_simulate_status_Attrs);
-			public EDDEnumerated8DataObject do01_fsafe_type = new EDDEnumerated8DataObject(do01_fsafe_type_Attrs);
-			public EDDU32DataObject do01_batch_batch_id = new EDDU32DataObject(do01_batch_batch_id_Attrs);
 			/// <summary>
 			/// The do01 attribute factory for this field gives it slot 0x1D, index 0x11, and its
 			/// refresh list covers every other do01 parameter.

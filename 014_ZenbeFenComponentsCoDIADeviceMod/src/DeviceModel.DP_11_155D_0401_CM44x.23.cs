@@ -68,39 +68,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         
         public partial class meas_chlor05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// In this part of the class these fields are declared but not given a value. Each one
-            /// is described by the *_Attrs factory that has the same name.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_begin_of_range;
-
-            public EDDFloatDataObject meas_chlor05_chlor_zero_point;
-
-            public EDDEnumerated16DataObject meas_chlor05_chlor_temperature_damped_unit;
-
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_end_of_range;
-
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_pv;
-
-            public EDDEnumerated8DataObject meas_chlor05_chlor_current_damped_measurement_status;
-
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_end_of_range;
-
-            public EDDEnumerated16DataObject meas_chlor05_chlor_conc_ph_compensated_unit;
-
-            public EDDEnumerated8DataObject meas_chlor05_chlor_conc_ph_compensated_measurement_status;
-
-            public EDDEnumerated8DataObject meas_chlor05_chlor_temperature_damped_measurement_status;
-
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_begin_of_range;
-
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_begin_of_range;
-
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_end_of_range;
-
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_pv;
-
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_pv;
 
             static DataObjectDecoratorAttributeBase[] meas_chlor05_chlor_current_damped_record_Attrs()
             {

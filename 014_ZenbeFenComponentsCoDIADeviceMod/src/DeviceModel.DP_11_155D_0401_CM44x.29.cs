@@ -57,24 +57,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         /// Class DatasetParameterContainer.meas_nitrate08Container - EDDBlueprint Container for Block 'meas_nitrate08'
         /// </summary>
         public partial class meas_nitrate08Container : DataObjectContainerBase {
-            /// <summary>
-            /// Fields in this part carry no initializer, so they stay null unless they are assigned
-            /// elsewhere in the partial class. Code touching them must not assume construction has
-            /// happened.
-            /// </summary>
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_range_end_of_range;
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_range_end_of_range;
-            public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_range_end_of_range;
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_nitrate08_nitrate_switchdataset;
-            public EDDEnumerated8DataObject meas_nitrate08_nitrate_no3_n_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_nitrate08_nitrate_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_pv;
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_pv;
-            public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_nitrate08_nitrate_no3_damped_measurement_status;
-            public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_pv;
             
             /// <summary>
             /// A record lists its members by field name as a string. The names must match the

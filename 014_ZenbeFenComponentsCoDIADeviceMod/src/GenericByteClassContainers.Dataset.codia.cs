@@ -52,7 +52,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(mathematic01_math_rh_calculation_measurement_status_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_rh_calculation_measurement_status", "be887d1f-3166-11e6-bc3d-70e2840a3eaa", "rH calculated.Status", "rH calculated.Status")
             };
         }
@@ -137,7 +137,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(0x7CD),
                 new DependencyAttribute(typeof(mathematic01_math_difference_unit_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                 new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_difference_unit", "c69cf866-3166-11e6-8d10-70e2840a3eaa", "Difference.Unit", "Difference.Unit")
             };
         }
@@ -154,7 +154,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(0x7CD),
                 new DependencyAttribute(typeof(mathematic01_math_degased_cond_unit_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                 new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_degased_cond_unit", "c69cf867-3166-11e6-81ad-70e2840a3eaa", "Degased Conductivity.Unit", "Degased Conductivity.Unit")
             };
         }
@@ -201,7 +201,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(0x7CD),
                 new DependencyAttribute(typeof(mathematic01_math_rh_calculation_unit_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                 new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_rh_calculation_unit", "c69cf868-3166-11e6-a2e8-70e2840a3eaa", "rH calculated.Unit", "rH calculated.Unit")
             };
         }
@@ -263,7 +263,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(mathematic01_math_difference_measurement_status_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_difference_measurement_status", "be70af7b-3166-11e6-b395-70e2840a3eaa", "Difference.Status", "Difference.Status")
             };
         }

@@ -15,12 +15,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDEnumerated16DataObject dataObject = DataObject as DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_33_arg_1);
             
             // Both arguments must hold 11; a match on only one of them hides the unit.
@@ -49,9 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             // IsVisible and IsPrintable are always set together, so a hidden value is also left
@@ -75,9 +75,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -99,9 +99,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -123,9 +123,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -151,9 +151,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDEnumerated8DataObject dataObject = DataObject as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -179,12 +179,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated16DataObject prmselect_7_arg_1 = _arguments[1] as DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject prmselect_7_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             calcInfo.CheckArgument(prmselect_7_arg_1);
             
             // The unit is copied before the visibility test, so it follows the selected unit
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -250,9 +250,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -277,9 +277,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDEnumerated16DataObject dataObject = DataObject as DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
             if ( prmselect_34_arg_0.Value == 11 )
@@ -304,12 +304,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDEnumerated8DataObject dataObject = DataObject as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_33_arg_1);
             
             // The first argument must be 12 here, where the rules above require 11, so with the
@@ -338,15 +338,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_33_arg_1);
 
-            DataObjects.EDDEnumerated16DataObject prmselect_7_arg_2 = _arguments[2] as DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject prmselect_7_arg_2 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             calcInfo.CheckArgument(prmselect_7_arg_2);
             
             // The unit comes from the third argument, an Enumerated16 parameter, while the
@@ -384,12 +384,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDEnumerated8DataObject dataObject = DataObject as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_33_arg_1);
             
             if ( ( prmselect_34_arg_0.Value == 12 ) && ( prmselect_33_arg_1.Value == 11 ) )
@@ -414,15 +414,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjects.EDDFloatDataObject dataObject = DataObject as DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
-            DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_34_arg_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_34_arg_0);
 
-            DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as DataObjects.EDDEnumerated8DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject prmselect_33_arg_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
             calcInfo.CheckArgument(prmselect_33_arg_1);
 
-            DataObjects.EDDEnumerated16DataObject prmselect_7_arg_2 = _arguments[2] as DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject prmselect_7_arg_2 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             calcInfo.CheckArgument(prmselect_7_arg_2);
             
             // Same unit copy as the voltage 0 rule: done before the visibility test, and skipped

@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// mode rules and the four type rules all share this logic and differ only in the object and
 	/// argument they are bound to.
 	/// </summary>
-	public class  meas_ise05_ise_meas_mode_electrode_0_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_mode_electrode_0_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_mode_electrode_1_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_mode_electrode_1_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_mode_electrode_2_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_mode_electrode_2_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_mode_electrode_3_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_mode_electrode_3_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_type_electrode_0_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_type_electrode_0_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_type_electrode_1_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_type_electrode_1_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_type_electrode_2_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_type_electrode_2_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	   
 	}
 
-	public class  meas_ise05_ise_meas_type_electrode_3_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_meas_type_electrode_3_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// <summary>
 	/// The status of a damped pH reading is shown only when both governing selections hold 11.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_0_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_0_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// The damped pH reading follows the same two-selection condition as its status item, so a
 	/// reading and its status are shown or hidden together.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_0_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_0_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// <summary>
 	/// Status of damped reading 1, with the same two-selection condition as reading 0.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_1_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_1_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// <summary>
 	/// Damped reading 1, with the same argument order and unit handling as reading 0.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_1_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_1_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -424,7 +424,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// <summary>
 	/// Status of damped reading 2, with the same two-selection condition as reading 0.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_2_measurement_status_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_2_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	/// <summary>
 	/// Damped reading 2, with the same argument order and unit handling as reading 0.
 	/// </summary>
-	public class  meas_ise05_ise_ph_damped_2_pv_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class  meas_ise05_ise_ph_damped_2_pv_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 
 		public 	override void DoCalculate(CalcInfo calcInfo)

@@ -56,26 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             /// step with the member list of that record.
             /// </summary>
             public EDDU8DataObject ai10_simulate_simulate_status = new EDDU8DataObject(ai10_simulate_simulate_status_Attrs);
-            public EDDFloatDataObject ai10_simulate_simulate_value = new EDDFloatDataObject(ai10_simulate_simulate_value_Attrs);
-            public EDDEnumerated8DataObject ai10_mode_blk_normal = new EDDEnumerated8DataObject(ai10_mode_blk_normal_Attrs);
-            public EDDFloatDataObject ai10_out_scale_eu_at_100 = new EDDFloatDataObject(ai10_out_scale_eu_at_100_Attrs);
-            public EDDFloatDataObject ai10_lo_lo_lim = new EDDFloatDataObject(ai10_lo_lo_lim_Attrs);
-            public EDDEnumerated8DataObject ai10_mode_blk_permitted = new EDDEnumerated8DataObject(ai10_mode_blk_permitted_Attrs);
             public EDDStringASCIIDataObject ai10_tag_desc = new EDDStringASCIIDataObject(ai10_tag_desc_Attrs);
-            public EDDFloatDataObject ai10_out_value = new EDDFloatDataObject(ai10_out_value_Attrs);
-            /// <summary>
-            /// Together with rup, operation and phase, the batch identifier forms the batch record.
-            /// </summary>
-            public EDDU32DataObject ai10_batch_batch_id = new EDDU32DataObject(ai10_batch_batch_id_Attrs);
-            public EDDFloatDataObject ai10_pv_scale_begin_of_range = new EDDFloatDataObject(ai10_pv_scale_begin_of_range_Attrs);
-            public EDDFloatDataObject ai10_pv_ftime = new EDDFloatDataObject(ai10_pv_ftime_Attrs);
-            public EDDFloatDataObject ai10_hi_lim = new EDDFloatDataObject(ai10_hi_lim_Attrs);
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unreported = new EDDBitEnumerated16DataObject(ai10_alarm_sum_unreported_Attrs);
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(ai10_alarm_sum_unacknowledged_Attrs);
-            public EDDEnumerated16DataObject ai10_out_scale_units_index = new EDDEnumerated16DataObject(ai10_out_scale_units_index_Attrs);
-            public EDDFloatDataObject ai10_pv_scale_end_of_range = new EDDFloatDataObject(ai10_pv_scale_end_of_range_Attrs);
-            public EDDU8DataObject ai10_simulate_simulate_enabled = new EDDU8DataObject(ai10_simulate_simulate_enabled_Attrs);
-            public EDDEnumerated8DataObject ai10_mode_blk_actual = new EDDEnumerated8DataObject(ai10_mode_blk_actual_Attrs);
         }
         public partial class ai11Container : DataObjectContainerBase
         {

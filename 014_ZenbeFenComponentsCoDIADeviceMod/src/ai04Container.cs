@@ -8,13 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	{
 		public partial class ai04Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// These fields have no initializer here and stay null until assigned elsewhere.
-			/// </summary>
-			public EDDFloatDataObject ai04_out_scale_eu_at_0;
-			public EDDU8DataObject ai04_out_scale_decimal_point;
-			public EDDEnumerated16DataObject ai04_out_scale_units_index;
-			public EDDFloatDataObject ai04_out_scale_eu_at_100;
 			private static DataObjectDecoratorAttributeBase[] ai04_out_scale_record_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[1];

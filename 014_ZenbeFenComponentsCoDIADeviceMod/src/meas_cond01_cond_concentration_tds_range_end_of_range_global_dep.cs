@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	///<summary>
 	///Calculates the IsVisible of the concentration_tds_range_end_of_range_global object in brain block cond01 of the device model block.
 	///</summary>
-	public class meas_cond01_cond_concentration_tds_range_end_of_range_global_dep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class meas_cond01_cond_concentration_tds_range_end_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{ 
 	   	///<summary>
 		///This method is called to calculate the 'meas_cond01_cond_concentration_tds_range_end_of_range_global_dep' DependencyCalculation. 

@@ -24,7 +24,7 @@ EDDEnumerated16DataObject _meas_ise02_ise_unitselector  =  _arguments[1] as EDDE
 var _calc = _meas_ise02_ise_unitselector.GetCurrentItem();
 // With no current unit entry, Unit keeps its previous text.
 if (_calc != null) 
- ((EDDFloatDataObject)dataobject).Unit = ((CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem) _calc).Description;
+ ((EDDFloatDataObject)dataobject).Unit = ((global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem) _calc).Description;
 if (_meas_ise02_ise_measurement_status.Value == 11  )
 {
 dataobject.IsVisible = true;

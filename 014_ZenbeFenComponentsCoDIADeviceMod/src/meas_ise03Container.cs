@@ -52,21 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     {
         public partial class meas_ise03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Electrodes 2 and 3 have their mode fields read by the dependency paths of the status
-            /// and pH range parameters. Renaming one of these fields would leave the matching
-            /// "$.Parameters.meas_ise03..." path string pointing at nothing.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_3;
-            public EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_2;
-            /// <summary>
-            /// The three fields with builders below share PROFIBUS slot 27, so their indices (138,
-            /// 91, 108) must stay distinct within that slot or two parameters would address the
-            /// same data.
-            /// </summary>
-            public EDDFloatDataObject meas_ise03_ise_voltage_raw_range_1_begin_of_range;
-            public EDDEnumerated8DataObject meas_ise03_ise_concentration_damped_2_measurement_status;
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_end_of_range;
 
 
             /// <summary>

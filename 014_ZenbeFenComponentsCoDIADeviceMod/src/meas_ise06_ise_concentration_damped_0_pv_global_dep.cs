@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// </summary>
     public class meas_ise06_ise_concentration_damped_0_pv_global_dep : AttributeDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             #region implicit Parameters (generated)
             // Arguments are read by position: 0 is the quality code, 1 the measurement status, 2
             // the unit code. Reordering the rule's arguments changes what each variable holds.

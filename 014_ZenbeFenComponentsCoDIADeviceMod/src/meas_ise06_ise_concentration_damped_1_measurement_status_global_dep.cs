@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// </summary>
     public class meas_ise06_ise_concentration_damped_1_measurement_status_global_dep : AttributeDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             #region implicit Parameters (generated)
             // The object being ruled over comes from DataObject, while the status that is tested
             // comes from argument 1 as measurement_status_0. The two are kept in separate

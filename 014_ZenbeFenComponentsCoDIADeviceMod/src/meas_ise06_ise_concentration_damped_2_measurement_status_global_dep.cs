@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// </summary>
     public class meas_ise06_ise_concentration_damped_2_measurement_status_global_dep : AttributeDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             #region implicit Parameters (generated)
             // The target is DataObject. The status that is tested is the separate argument 1.
             EDDEnumerated8DataObject measurement_status = this.DataObject as EDDEnumerated8DataObject;

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// </summary>
     public class meas_ise06_ise_concentration_damped_3_pv_global_dep : AttributeDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             #region implicit Parameters (generated)
             // Argument order is quality code, measurement status, unit code.
             EDDFloatDataObject pv = this.DataObject as EDDFloatDataObject;

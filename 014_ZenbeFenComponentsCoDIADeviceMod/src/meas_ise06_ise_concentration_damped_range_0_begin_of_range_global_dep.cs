@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     /// </summary>
     public class meas_ise06_ise_concentration_damped_range_0_begin_of_range_global_dep : AttributeDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             #region implicit Parameters (generated)
             // The range start is the target. Argument 0 is the quality code and argument 1 is the
             // status.

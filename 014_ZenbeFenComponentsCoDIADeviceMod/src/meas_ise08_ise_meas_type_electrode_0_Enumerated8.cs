@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         /// Builds a new list on each call, so callers never share item instances; the eight entries
         /// come out in ascending code order.
         /// </summary>
-        public Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
             Extension.EDDDataTypes.List.EnumItemsList result;
             // Each item's first two arguments repeat the code of the matching enum member, for

@@ -8,145 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 
         public partial class sensor07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Time stamp for steam sterilizations [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU16DataObject sensor07_op_time_sterilisations;
-
-            /// <summary>
-            /// Current diagnosis code sensor slot 1 (NAMUR)
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated16DataObject sensor07_current_diag_code;
-
-            /// <summary>
-            /// User-defined measuring point tag
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDStringASCIIDataObject sensor07_sensor_tag;
-
-            /// <summary>
-            /// Sensor slot 1 in service - no maintenance required <br/>0x0 - = Disable <br/>0x1 - = Enable
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_sensor_enable;
-
-            /// <summary>
-            /// Current diagnosis port sensor slot 1
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU8DataObject sensor07_current_diag_port;
-
-            /// <summary>
-            /// The modul type in which errors occurs the last time. <br/>0x0 - = ---------------- <br/>0x1 - = No Sensor <br/>0x2 - = SCS <br/>0x3 - = ACS <br/>0x4 - = ECS <br/>0x5 - = CPT/S <br/>0x6 - = CPT/C <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20 <br/>0x60 - = System Modul <br/>0x61 - = Power Modul <br/>0x62 - = Display <br/>0x63 - = Output Modul <br/>0xa0 - = Not Exist
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_last_diag_sourcetype;
-
-            /// <summary>
-            /// Time stamp for cap sterilizations [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU16DataObject sensor07_op_time_cap_calibrations;
-
-            /// <summary>
-            /// Total operating time (worsted case lamp) [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_lamp_life;
-
-            /// <summary>
-            /// Time stamp for cap changed [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_cap_filter_changed;
-
-            /// <summary>
-            /// NAMUR 107 of state of diagnosis
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU8DataObject sensor07_last_diag_ne107_status;
-
-            /// <summary>
-            /// Last diagnosis code sensor slot 1 (NAMUR)
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated16DataObject sensor07_last_diag_code;
-
-            /// <summary>
-            /// An unsigned 8-bit value, so it holds 0 to 255.
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU8DataObject sensor07_number_additional_diag;
-
-            /// <summary>
-            /// Firmware revision slot 1
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDStringASCIIDataObject sensor07_sensor_sw_version;
-
-            /// <summary>
-            /// NAMUR 107 status of diagnosis
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_current_diag_ne107_status;
-
-            /// <summary>
-            /// Hardwrae revision slot 1
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDStringASCIIDataObject sensor07_sensor_hw_version;
-
-            /// <summary>
-            /// The port number in which errors occurs the last time.
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU8DataObject sensor07_last_diag_port;
-
-            /// <summary>
-            /// The modul type in which errors occurs at the moment. <br/>0x0 - = ---------------- <br/>0x1 - = No Sensor <br/>0x2 - = SCS <br/>0x3 - = ACS <br/>0x4 - = ECS <br/>0x5 - = CPT/S <br/>0x6 - = CPT/C <br/>0x7 - = CPT/E <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20 <br/>0x60 - = System Modul <br/>0x61 - = Power Modul <br/>0x62 - = Display <br/>0x63 - = Output Modul <br/>0xa0 - = Not Exist
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_current_diag_modul;
-
-            /// <summary>
-            /// Sensor serial number
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDStringASCIIDataObject sensor07_sensor_serial;
-
-            /// <summary>
-            /// The modul type in which errors occurs at the moment. <br/>0x0 - = ---------------- <br/>0x1 - = No Sensor <br/>0x2 - = SCS <br/>0x3 - = ACS <br/>0x4 - = ECS <br/>0x5 - = CPT/S <br/>0x6 - = CPT/C <br/>0x7 - = CPT/E <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20 <br/>0x60 - = System Modul <br/>0x61 - = Power Modul <br/>0x62 - = Display <br/>0x63 - = Output Modul <br/>0xa0 - = Not Exist
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_current_diag_sourcetype;
-
-            /// <summary>
-            /// The configured sensor type. <br/>0x0 - = No Sensor <br/>0x1 - = SCS <br/>0x2 - = ACS <br/>0x3 - = ECS <br/>0x4 - = CPT/S <br/>0x5 - = CPT/C <br/>0x7 - = CPT/E <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_active_sensor_type;
-
-            /// <summary>
-            /// Time stamp for signal below specified temperature [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_below_spec_temp;
-
-            /// <summary>
-            /// Total operating time (worsted case) [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_total;
-
-            /// <summary>
-            /// Cap Service Timer
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_cap_calib_timer;
-
-            /// <summary>
-            /// Number of CIP cycles time [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU16DataObject sensor07_op_time_cip_cycles;
-
-            /// <summary>
-            /// The modul type in which errors occurs the last time. <br/>0x0 - = ---------------- <br/>0x1 - = No Sensor <br/>0x2 - = SCS <br/>0x3 - = ACS <br/>0x4 - = ECS <br/>0x5 - = CPT/S <br/>0x6 - = CPT/C <br/>0x7 - = CPT/E <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20 <br/>0x60 - = System Modul <br/>0x61 - = Power Modul <br/>0x62 - = Display <br/>0x63 - = Output Modul <br/>0xa0 - = Not Exist
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_last_diag_modul;
-
-            /// <summary>
-            /// Time stamp for signal above specified temperature [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDFloatDataObject sensor07_op_time_above_spec_temp;
-
-            /// <summary>
-            /// The connected sensor type. <br/>0x0 - = No Sensor <br/>0x1 - = SCS <br/>0x2 - = ACS <br/>0x3 - = ECS <br/>0x4 - = CPT/S <br/>0x5 - = CPT/C <br/>0x7 - = CPT/E <br/>0x8 - = Sensor 15 <br/>0x9 - = Sensor 16 <br/>0xa - = Sensor 17 <br/>0xb - = Sensor 18 <br/>0xc - = Sensor 19 <br/>0xd - = Sensor 20
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDEnumerated8DataObject sensor07_connected_sensor_type;
-
-            /// <summary>
-            /// Time stamp for steam cap sterilizations [s]
-            /// </summary>
-            public  EDD_Do.DataObjects.EDDU8DataObject sensor07_op_time_cap_sterilisations;
 
             #region ST_REV;
             /// <summary>
@@ -161,8 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // give 5, not 1280.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)71, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)71, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("sensor07_op_time_sterilisations","sensor07_current_diag_code","sensor07_sensor_tag","sensor07_sensor_enable","sensor07_current_diag_port","sensor07_last_diag_sourcetype","sensor07_op_time_cap_calibrations","sensor07_op_time_lamp_life","sensor07_op_time_cap_filter_changed","sensor07_last_diag_ne107_status","sensor07_last_diag_code","sensor07_number_additional_diag","sensor07_sensor_sw_version","sensor07_current_diag_ne107_status","sensor07_sensor_hw_version","sensor07_last_diag_port","sensor07_current_diag_modul","sensor07_sensor_serial","sensor07_current_diag_sourcetype","sensor07_active_sensor_type","sensor07_op_time_below_spec_temp","sensor07_op_time_total","sensor07_op_time_cap_calib_timer","sensor07_op_time_cip_cycles","sensor07_last_diag_modul","sensor07_op_time_above_spec_temp","sensor07_connected_sensor_type","sensor07_op_time_cap_sterilisations"),
@@ -181,10 +42,10 @@ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshP
                 // full. The hardware revision and serial number use the same size.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)84, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)84, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(SizeInBytes:16),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_sensor_sw_version","c6879bb9-3166-11e6-9178-70e2840a3eaa","Software revision","Software revision")
 							
@@ -202,8 +63,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // so any change to that type applies to every place that uses it.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)88, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)88, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM8_NE107_Enumerated8)),
@@ -224,10 +85,10 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // revision.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)83, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)83, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(SizeInBytes:16),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_sensor_hw_version","c6879bbb-3166-11e6-b484-70e2840a3eaa","Hardware revision","Hardware revision")
 							
@@ -244,8 +105,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // A single byte, so the little-endian flag does not change how it is read.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)94, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)94, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_last_diag_port","c6879bbc-3166-11e6-a43a-70e2840a3eaa","Source Port Number","Source Port Number")
@@ -264,8 +125,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // 93, so on a screen only the context tells the two apart.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)86, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)86, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(sensor07_current_diag_modul_Enumerated8)),
@@ -284,10 +145,10 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // The string is fixed at 16 bytes.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)82, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)82, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(SizeInBytes:16),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_sensor_serial","c6879bbe-3166-11e6-a843-70e2840a3eaa","Serial number","Serial number")
 							
@@ -305,8 +166,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // one, so any change to that type applies to every slot that uses it.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)85, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)85, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM8_DIAG_SOURCETYPE_Enumerated8)),
@@ -327,8 +188,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // connected-type list, so the two lists can be changed independently.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)79, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)79, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(sensor07_active_sensor_type_Enumerated8)),
@@ -349,8 +210,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // first. It has no default attribute.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)100, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)100, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_below_spec_temp","c6879bc1-3166-11e6-907a-70e2840a3eaa","Below specified temperature/s","Below specified temperature/s")
@@ -368,8 +229,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // A float read big-endian, with no default attribute.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)98, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)98, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_total","c68a0ca1-3166-11e6-a6f7-70e2840a3eaa","Total/s","Total/s")
@@ -387,8 +248,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // comment above says "Cap Service Timer".
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)105, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)105, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_cap_calib_timer","c68a0ca2-3166-11e6-9034-70e2840a3eaa","Cap Calibration Timer","Cap Calibration Timer")
@@ -406,8 +267,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // received bytes 0x00 0x05 give 5.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)103, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)103, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_cip_cycles","c68a0ca3-3166-11e6-8e3d-70e2840a3eaa","Number CIP cycles","Number CIP cycles")
@@ -425,8 +286,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // current-diagnosis module list.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)93, IsLittleEndian:true),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)93, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(sensor07_last_diag_modul_Enumerated8)),
@@ -446,8 +307,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // A float read big-endian, with no default attribute.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)99, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)99, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_above_spec_temp","c68a0ca5-3166-11e6-8e78-70e2840a3eaa","Above specified temperature/s","Above specified temperature/s")
@@ -464,8 +325,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // It uses its own list, sensor07_connected_sensor_type_Enumerated8.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)80, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)80, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(sensor07_connected_sensor_type_Enumerated8)),
@@ -486,8 +347,8 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttri
                 // order does not affect how it is read.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 //Slot and index; no subindex applicable for this data object, as it is a simple data type
-                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(ModuleSlot:(byte)7, Index:(byte)106, IsLittleEndian:false),
-new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(DeviceReadable:true,DeviceWritable:false),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)106, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 						 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						//Add a constant LabelAttribute such that this data construct has a label to be shown on GUIs, for instance.
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","sensor07_op_time_cap_sterilisations","c68a0ca7-3166-11e6-9095-70e2840a3eaa","Number Cap Sterilizations","Number Cap Sterilizations")

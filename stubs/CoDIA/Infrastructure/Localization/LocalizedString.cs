@@ -3,6 +3,8 @@ namespace CoDIA.Infrastructure.Localization
 {
     public class LocalizedString
     {
+        /// <summary>The text itself (what a label data object's value is).</summary>
+        public LocalizedString Value { get { return this; } }
         public string ResourceBase { get; private set; }
         public string Key { get; private set; }
         public string DefaultText { get; private set; }

@@ -28,36 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             public partial class meas_ph08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
             {
-                /// <summary>
-                /// The fields share Profibus slot 16; each one's index and byte offset are set in
-                /// its matching _Attrs method, not by the order of these declarations.
-                /// </summary>
-                public EDDEnumerated8DataObject meas_ph08_ph_temperature_damped_measurement_status;
-                public EDDFloatDataObject meas_ph08_orp_mv_pv;
-                public EDDFloatDataObject meas_ph08_slope;
-                public EDDFloatDataObject meas_ph08_ph_compensated_range_end_of_range;
-                public EDDFloatDataObject meas_ph08_rh_meas_pv;
-                public EDDEnumerated16DataObject meas_ph08_orp_percent_unit;
-                public EDDFloatDataObject meas_ph08_orp_percent_range_begin_of_range;
-                /// <summary>
-                /// Shares index 84 with meas_ph08_ph_compensated_measurement_status: this value
-                /// sits at offset 0 and the status at offset 4, right after the 4-byte float.
-                /// </summary>
-                public EDDFloatDataObject meas_ph08_ph_compensated_pv;
-                public EDDEnumerated8DataObject meas_ph08_glas_impedance_measurement_status;
-                public EDDEnumerated8DataObject meas_ph08_orp_percent_measurement_status;
-                /// <summary>
-                /// Offset 4 within index 84 places this status right after the 4-byte pH value at
-                /// offset 0, so both must keep the same index.
-                /// </summary>
-                public EDDEnumerated8DataObject meas_ph08_ph_compensated_measurement_status;
-                public EDDFloatDataObject meas_ph08_rh_meas_range_begin_of_range;
-                public EDDFloatDataObject meas_ph08_glas_impedance_range_begin_of_range;
-                public EDDEnumerated16DataObject meas_ph08_rh_meas_unit;
-                public EDDFloatDataObject meas_ph08_ph_mv_damped_range_end_of_range;
-                public EDDEnumerated8DataObject meas_ph08_leakage_current_measurement_status;
-                public EDDEnumerated16DataObject meas_ph08_orp_mv_unit;
-                public EDDEnumerated16DataObject meas_ph08_ph_compensated_unit;
 
                 #region Attributes
 

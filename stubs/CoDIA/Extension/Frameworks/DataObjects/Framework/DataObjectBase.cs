@@ -11,7 +11,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    public abstract class DataObjectBase : IDataObjectBase, IAttribute, IRefreshRelation, IDisposable
+    public abstract partial class DataObjectBase : IDataObjectBase, IAttribute, IRefreshRelation, IDisposable
     {
         public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
 
@@ -50,7 +50,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public long ValidityLevel { get; set; }
         public string ValidityLevelPath { get; set; }
         /// <summary>Shown and within the current user level.</summary>
-        public bool IsValid { get { return IsVisible && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
+        public bool IsValid { get { return IsVisible && !IsUserLevelValidityFalse && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
         /// <summary>Writable by the user: device-writable (where it is a device variable) and within the current user level.</summary>
         public bool IsWritable { get { return (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
         /// <summary>Communication addresses (protocol, command/slot/index) the online session reads and writes at.</summary>
@@ -117,7 +117,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             if (decorators == null) return;
             foreach (DataObjectDecoratorAttributeBase d in decorators)
-                if (d != null) { Decorators.Add(d); d.Apply(this); }
+                if (d != null) { Decorators.Add(d); d.ApplyToDataObject(this); }
         }
 
         /// <summary>The value, or null for objects without one (containers, menus).</summary>

@@ -56,6 +56,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void RequireArgumentRefresh(object argument) { RefreshParameter(argument); }
 
         public void RefreshParameter(object dataObject) { (dataObject as DataObjectBase)?.RefreshDesired(); }
+        /// <summary>Reads a parameter of an online model again from the device.</summary>
+        public void RefreshOnlineParameter(object dataObject) { RefreshParameter(dataObject); }
 
     }
 }

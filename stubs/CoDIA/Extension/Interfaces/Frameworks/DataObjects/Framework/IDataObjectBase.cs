@@ -5,5 +5,8 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     {
         string Name { get; }
         object ObjectValue { get; }
+        string Tag { get; }
+        global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize Size { get; set; }
+        global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase GetAttributeDataObject(string name);
     }
 }
