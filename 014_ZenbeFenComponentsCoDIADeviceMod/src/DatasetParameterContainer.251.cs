@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem00_pem_meas_value_pv_global_dep), new string[]{"$.Parameters.meas_pem00.meas_pem00_pem_meas_value_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6390670-3166-11e6-8089-70e2840a3eaa", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_value_pv", guid: "be91f342-3166-11e6-87b0-70e2840a3eaa", element: "Temperature.PV", argument: "Temperature.PV")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_value_pv", "be91f342-3166-11e6-87b0-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
 				};
 			}
 	
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_measurement_status", guid: "be698379-3166-11e6-9405-70e2840a3eaa", element: "Temperature.Status", argument: "Temperature.Status")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_measurement_status", "be698379-3166-11e6-9405-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
 				};
 			}
 	
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x53,(bool)false,0x00),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_range_begin_of_range", guid: "be7a2573-3166-11e6-8de1-70e2840a3eaa", element: "Temperature.Range.Begin_of_Range", argument: "Temperature.Range.Begin_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_range_begin_of_range", "be7a2573-3166-11e6-8de1-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
 				};
 			}
 	
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x53,(bool)false,0x04),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_range_end_of_range", guid: "be7a2574-3166-11e6-a28a-70e2840a3eaa", element: "Temperature.Range.End_of_Range", argument: "Temperature.Range.End_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_range_end_of_range", "be7a2574-3166-11e6-a28a-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				};
 			}
 	
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(0x04BD),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_unit", guid: "c6390671-3166-11e6-9fc0-70e2840a3eaa", element: "Temperature.Unit", argument: "Temperature.Unit")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_unit", "c6390671-3166-11e6-9fc0-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
 				};
 			}
 	
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem00_pem_meas_current_pv_global_dep), new string[]{"$.Parameters.meas_pem00.meas_pem00_pem_meas_current_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6390672-3166-11e6-b5f6-70e2840a3eaa", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_pv", guid: "be81515a-3166-11e6-86d4-70e2840a3eaa", element: "Temperature.PV", argument: "Temperature.PV")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_current_pv", "be81515a-3166-11e6-86d4-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
 				};
 			}
 	
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x5C,(bool)false,0x04),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_voltage_range_end_of_range", guid: "be6739c1-3166-11e6-b8ff-70e2840a3eaa", element: "Temperature.Range.End_of_Range", argument: "Temperature.Range.End_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_voltage_range_end_of_range", "be6739c1-3166-11e6-b8ff-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				};
 			}
 	
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_voltage_measurement_status", guid: "beb818f3-3166-11e6-962a-70e2840a3eaa", element: "Temperature.Status", argument: "Temperature.Status")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_voltage_measurement_status", "beb818f3-3166-11e6-962a-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
 				};
 			}
 	
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x59,(bool)false,0x04),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_range_end_of_range", guid: "bea9c13a-3166-11e6-ac98-70e2840a3eaa", element: "Temperature.Range.End_of_Range", argument: "Temperature.Range.End_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_range_end_of_range", "bea9c13a-3166-11e6-ac98-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				};
 			}
 	
@@ -274,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						"meas_pem00_pem_lamp_current_pv",
 						"meas_pem00_pem_meas_value_unit"
 					}),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "st_rev", guid: "c6390673-3166-11e6-a61c-70e2840a3eaa", element: "ST_REV", argument: "ST_REV"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", element: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", argument: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "st_rev", "c6390673-3166-11e6-a61c-70e2840a3eaa", "ST_REV", "ST_REV"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
 				};
 			}
 	
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x56,(bool)false,0x04),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_range_end_of_range", guid: "be9ddae5-3166-11e6-a2d1-70e2840a3eaa", element: "Temperature.Range.End_of_Range", argument: "Temperature.Range.End_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_range_end_of_range", "be9ddae5-3166-11e6-a2d1-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				};
 			}
 	
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x50,(bool)false,0x00),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_value_range_begin_of_range", guid: "be860c39-3166-11e6-b20b-70e2840a3eaa", element: "Temperature.Range.Begin_of_Range", argument: "Temperature.Range.Begin_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_value_range_begin_of_range", "be860c39-3166-11e6-b20b-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
 				};
 			}
 	
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(0x04BD),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_unit", guid: "c6390674-3166-11e6-81c4-70e2840a3eaa", element: "Temperature.Unit", argument: "Temperature.Unit")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_unit", "c6390674-3166-11e6-81c4-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
 				};
 			}
 	
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x59,(bool)false,0x00),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_range_begin_of_range", guid: "bea9c139-3166-11e6-a211-70e2840a3eaa", element: "Temperature.Range.Begin_of_Range", argument: "Temperature.Range.Begin_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_lamp_current_range_begin_of_range", "bea9c139-3166-11e6-a211-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
 				};
 			}
 	
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_pem00_pem_ref_current_pv_global_dep), new string[]{"$.Parameters.meas_pem00.meas_pem00_pem_ref_current_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "c6390675-3166-11e6-9b0a-70e2840a3eaa", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_pv", guid: "be8d383f-3166-11e6-a1e2-70e2840a3eaa", element: "Temperature.PV", argument: "Temperature.PV")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_pv", "be8d383f-3166-11e6-a1e2-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
 				};
 			}
 	
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute(0x30,0x56,(bool)false,0x00),
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_range_begin_of_range", guid: "be9ddae4-3166-11e6-b699-70e2840a3eaa", element: "Temperature.Range.Begin_of_Range", argument: "Temperature.Range.Begin_of_Range")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_ref_current_range_begin_of_range", "be9ddae4-3166-11e6-b699-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
 				};
 			}
 	
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new ConstantU8DefaultAttribute(0x00),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_PEM_SWITCHDATASET_Enumerated8)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_dataset_mc", guid: "c6390676-3166-11e6-9b7a-70e2840a3eaa", element: "Dataset Switch", argument: "Dataset Switch")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem00_pem_meas_dataset_mc", "c6390676-3166-11e6-9b7a-70e2840a3eaa", "Dataset Switch", "Dataset Switch")
 				};
 			}
 	
