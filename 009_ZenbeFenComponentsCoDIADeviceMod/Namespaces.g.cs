@@ -53,6 +53,7 @@ namespace CoDIA.Controls { }
 namespace CoDIA.Core.BasicData { }
 namespace CoDIA.DD { }
 namespace CoDIA.Data.Enums { }
+namespace CoDIA.DataAccess.Layouts.Artifacts { }
 namespace CoDIA.DataTypes { }
 namespace CoDIA.Device { }
 namespace CoDIA.Device.DynamicExplorer.Results { }
@@ -107,6 +108,8 @@ namespace CoDIA.Extension.DataObjects.Properties { }
 namespace CoDIA.Extension.DataTypes { }
 namespace CoDIA.Extension.DataTypes.Any { }
 namespace CoDIA.Extension.DataTypes.Attributes.GraphicalAttributes { }
+namespace CoDIA.Extension.DataTypes.Attributes.GraphicalAttributes.HorizontalAlignment { }
+namespace CoDIA.Extension.DataTypes.Attributes.GraphicalAttributes.VerticalAlignment { }
 namespace CoDIA.Extension.DataTypes.Attributes.LabelAttributes { }
 namespace CoDIA.Extension.DataTypes.Basic { }
 namespace CoDIA.Extension.DataTypes.Basic.EDD { }
@@ -242,6 +245,7 @@ namespace CoDIA.Extension.EDDDataTypes.Containment { }
 namespace CoDIA.Extension.EDDDataTypes.Conversion { }
 namespace CoDIA.Extension.EDDDataTypes.Creator { }
 namespace CoDIA.Extension.EDDDataTypes.DCInformation { }
+namespace CoDIA.Extension.EDDDataTypes.Data { }
 namespace CoDIA.Extension.EDDDataTypes.DataObjectTypes { }
 namespace CoDIA.Extension.EDDDataTypes.DataType.TypeParameters { }
 namespace CoDIA.Extension.EDDDataTypes.DataTypeAttributes { }
@@ -249,6 +253,7 @@ namespace CoDIA.Extension.EDDDataTypes.DataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Dependency { }
 namespace CoDIA.Extension.EDDDataTypes.Description { }
 namespace CoDIA.Extension.EDDDataTypes.Devices { }
+namespace CoDIA.Extension.EDDDataTypes.Devices.Attributes { }
 namespace CoDIA.Extension.EDDDataTypes.Devices.DeviceAccessArchitecture { }
 namespace CoDIA.Extension.EDDDataTypes.Devices.DeviceModel.Blocks { }
 namespace CoDIA.Extension.EDDDataTypes.Devices.ParameterModel { }
@@ -263,6 +268,8 @@ namespace CoDIA.Extension.EDDDataTypes.DisplayValues { }
 namespace CoDIA.Extension.EDDDataTypes.DisplayValues.Converter { }
 namespace CoDIA.Extension.EDDDataTypes.DisplayValues.Methods { }
 namespace CoDIA.Extension.EDDDataTypes.DisplayValues.Names { }
+namespace CoDIA.Extension.EDDDataTypes.DynamicArrayDT { }
+namespace CoDIA.Extension.EDDDataTypes.EDDArrayDT { }
 namespace CoDIA.Extension.EDDDataTypes.EDDProperties { }
 namespace CoDIA.Extension.EDDDataTypes.EDDSystemDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.EditSpecificInformation { }
@@ -284,6 +291,7 @@ namespace CoDIA.Extension.EDDDataTypes.Help { }
 namespace CoDIA.Extension.EDDDataTypes.IO { }
 namespace CoDIA.Extension.EDDDataTypes.InputChecks { }
 namespace CoDIA.Extension.EDDDataTypes.Interfaces { }
+namespace CoDIA.Extension.EDDDataTypes.Io { }
 namespace CoDIA.Extension.EDDDataTypes.List { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem.Interfaces { }
@@ -299,6 +307,8 @@ namespace CoDIA.Extension.EDDDataTypes.MinMax { }
 namespace CoDIA.Extension.EDDDataTypes.MinValueParameterRef { }
 namespace CoDIA.Extension.EDDDataTypes.MultiString { }
 namespace CoDIA.Extension.EDDDataTypes.NameManager { }
+namespace CoDIA.Extension.EDDDataTypes.NumberType { }
+namespace CoDIA.Extension.EDDDataTypes.OperationType { }
 namespace CoDIA.Extension.EDDDataTypes.Optional { }
 namespace CoDIA.Extension.EDDDataTypes.OtherObject { }
 namespace CoDIA.Extension.EDDDataTypes.OtherObjectNormalList { }
@@ -363,7 +373,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Applications { }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttributeMetaInformation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttributeTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantClassIDAttribute { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantVersionAttribute { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ContainerGUIDAttribute { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.DataModelMappingAttribute { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.DataModelMappingAttributeCollection { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.EDDWriteOnlyAttribute { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Grids { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.HostMappingAttribute { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Localization { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ParameterGUIDAttribute { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Views { }
 namespace CoDIA.Extension.Frameworks.DataObjects.BDT { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Base { }
@@ -458,6 +477,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Events { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Evvavex { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Evvavex.DataObjects.PhysicalUnits { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ExceptionTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Expressions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Expressions.BinaryExpressions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Expressions.ConstantExpressions { }
@@ -481,9 +501,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Containers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CustomConverters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataModel { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataTypeConversion { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.FM { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Flags { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Grouping { }
@@ -508,6 +528,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.IO { }
 namespace CoDIA.Extension.Frameworks.DataObjects.InputChecks { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Internal { }
+namespace CoDIA.Extension.Frameworks.DataObjects.JumpList { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Linq.Implementation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ListAndArray { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ListItem { }
@@ -590,6 +611,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Resources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Root { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Rules.CapabilityViews { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Enums { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes { }
@@ -605,6 +627,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Engine.Rul
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EvaluatedItems { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EvaluationHelpers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ExecutionResults { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormulaAttribute { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Host { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.HostDefined { }
@@ -637,6 +660,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.TypeMembers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypeMembers.CollectionMembers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypeMembers.PropertyMembers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Types { }
+namespace CoDIA.Extension.Frameworks.DataObjects.UI { }
 namespace CoDIA.Extension.Frameworks.DataObjects.UICommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.UILayout { }
 namespace CoDIA.Extension.Frameworks.DataObjects.UnitHandling.Abstract { }
@@ -697,12 +721,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.AttributeValues { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Display { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DisplayFormatAttribute { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Enumerations { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Localization { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.MenuUsageAttribute { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Parser { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BlockModel { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Buildin { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Codings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Codings.Associated { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Common { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Communication { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationCommand { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Comparison.Simple { }
@@ -735,12 +765,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes.Comple
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Datatypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Definitions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Description { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDependencyDataObject.ConsistencyCheckData { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerated { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumeration { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Filters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Forms { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Foundation { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Internal { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Internal.Comparison { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.List { }
@@ -754,11 +787,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodDataObject
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PrimitiveTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PropertyGrid { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PropertyGrid.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Ranges { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Resources { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Sinks.CDI { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Standard { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Standard.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Units { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Utilities { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueListBase { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variable { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variable.Numeric { }
@@ -871,6 +909,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.PronetSpecific.Attributes { 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Property { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.AttributeEnums { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.Attributes.AddIns.ParameterValidator { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.ExtendedHart.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART { }
@@ -883,6 +922,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Report { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Report.ReportFlat { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RequestResponseDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules.Collections.DynamicEDDEnumeratedListItems { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules.Containers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules.Dependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDRules { }
@@ -902,11 +943,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.TypeMembers.StateMembers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.TypeMembers.Variables { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.UI.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.UIResources { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.UIResources.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.UnitRelationList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utilities { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.EquipmentParameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.UtilityObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utils { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Utils.GenericEDDServices { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ValueListProviders { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ValueRanges { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ValueTypes { }
@@ -983,10 +1026,12 @@ namespace CoDIA.Extension.Interfaces.CodWrights { }
 namespace CoDIA.Extension.Interfaces.CodWrights.Display { }
 namespace CoDIA.Extension.Interfaces.CommunicationLayer { }
 namespace CoDIA.Extension.Interfaces.ConfigurationModel.DataAccess { }
+namespace CoDIA.Extension.Interfaces.ConfigurationModel.DataAccess.GenericServices { }
 namespace CoDIA.Extension.Interfaces.ConfigurationModel.Framework.Formatting { }
 namespace CoDIA.Extension.Interfaces.ConfigurationModel.Framework.Runtime { }
 namespace CoDIA.Extension.Interfaces.Constants { }
 namespace CoDIA.Extension.Interfaces.Data { }
+namespace CoDIA.Extension.Interfaces.Data.IDataObjectList.EnVariableInformationType { }
 namespace CoDIA.Extension.Interfaces.DataAccess { }
 namespace CoDIA.Extension.Interfaces.DataExchange { }
 namespace CoDIA.Extension.Interfaces.DataObjects { }
@@ -1086,6 +1131,7 @@ namespace CoDIA.Extension.Interfaces.Strings { }
 namespace CoDIA.Extension.Interfaces.Templates { }
 namespace CoDIA.Extension.Interfaces.UI { }
 namespace CoDIA.Extension.Interfaces.Utilities { }
+namespace CoDIA.Extension.Interfaces.Widgets { }
 namespace CoDIA.Extension.Interfaces.Xml { }
 namespace CoDIA.Extension.Language { }
 namespace CoDIA.Extension.Misc.Utils { }
@@ -1185,6 +1231,7 @@ namespace CoDIA.Infrastructure.ComponentModel { }
 namespace CoDIA.Infrastructure.Configuration { }
 namespace CoDIA.Infrastructure.ConnectionManagement { }
 namespace CoDIA.Infrastructure.Context { }
+namespace CoDIA.Infrastructure.Convert { }
 namespace CoDIA.Infrastructure.Core.State { }
 namespace CoDIA.Infrastructure.Data.Binding { }
 namespace CoDIA.Infrastructure.DataAccess { }
@@ -1195,6 +1242,7 @@ namespace CoDIA.Infrastructure.DesignByContract { }
 namespace CoDIA.Infrastructure.Diagnostics { }
 namespace CoDIA.Infrastructure.Diagnostics.TraceCategories { }
 namespace CoDIA.Infrastructure.Dispatcher { }
+namespace CoDIA.Infrastructure.EHDataAccess { }
 namespace CoDIA.Infrastructure.ErrorHandling { }
 namespace CoDIA.Infrastructure.Exceptions { }
 namespace CoDIA.Infrastructure.Extensions { }
@@ -1411,6 +1459,7 @@ namespace FormulaEditor.Parser { }
 namespace FormulaEngine.Api { }
 namespace FormulaHelperCollection { }
 namespace HCS.UnitEngineering { }
+namespace LANLAVAN.DeviceModel.DataAccess.DOMEntities { }
 namespace Microsoft.Win32 { }
 namespace MsrCoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { }
 namespace MsrCoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ValidationProviders { }
@@ -1434,6 +1483,7 @@ namespace System.Diagnostics { }
 namespace System.Diagnostics.CodeAnalysis { }
 namespace System.Drawing { }
 namespace System.Drawing.Design { }
+namespace System.Globalization { }
 namespace System.IO { }
 namespace System.IO.Ports { }
 namespace System.Linq { }
@@ -1454,6 +1504,7 @@ namespace System.Windows.Forms.VisualStyles { }
 namespace System.Xml.Serialization { }
 namespace Telrobex.Framework { }
 namespace Telrobex.Framework.EDD.EDDDataObjects { }
+namespace VDIVDE13_HART_extensions.Attributes { }
 namespace ZCA.API.ByteUtils { }
 namespace ZenbeFen.CoDIA.BasicDataTypes { }
 namespace ZenbeFen.CoDIA.EDDDataTypes { }
@@ -1482,10 +1533,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess.Framework { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess.Interfaces.ProtocolSpecific.EDD { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataObjectExtensions { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DataObjectExtensions.DataObjectExtension { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelDT { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelDT_UserDT.LinearizationHPs { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.EDD { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.EDD.DataObjects.Enum { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Erzeugt { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Erzeugt.DeviceModelServiceLocator { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Modules { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Modules.Diagnosis { }
@@ -1494,6 +1548,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Navigator.Items { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Navigator.Parameter { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Navigator.Parameter.DataEntryComponents { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HandHeld.Navigator.Parameter.UnhandledEditor { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.MethodCalls { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Presentation.Form.CDI.Pages.ProtocolSpecific.EDD.FF.Methods { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Presentation.Web.Templates.DeviceSymbols { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Resources { }
@@ -1516,6 +1571,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Constraints
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework.Transaction.DataObject { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes { }
@@ -1529,6 +1585,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDependencyDataObject.ConsistencyCheckData { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.List.Item { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.List.Item.SelectList { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies { }
@@ -1542,6 +1599,7 @@ namespace ZenbeFen.Components.CoDIA.Infrastructure.Definition { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure.DesignByContract { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure.Diagnostics { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure.Diagnostics.TraceCategories { }
+namespace ZenbeFen.Components.CoDIA.Infrastructure.EHDataAccess { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure.Localization { }
 namespace ZenbeFen.Components.CoDIA.RequiredFiles.Validation { }
 namespace ZenbeFen.Components.CoDIA.RequiredFiles.Validation.CommonAttributes { }

@@ -18,7 +18,7 @@ NAMESPACE = re.compile(r"^\s*namespace\s+([A-Za-z_][\w.]*)\s*(;|\{|$)")
 # An alias of a CoDIA/ZenbeFen name (using X = CoDIA.A.B;): its target is declared too, as an empty
 # namespace, so that an alias nothing uses still binds. No name that the stand-in or the part declares as
 # a type (or that lies in such a type) is declared as a namespace: it would hide the type.
-ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen)\.[\w.]*)\s*;")
+ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen|LANLAVAN)\.[\w.]*)\s*;")
 TYPE = re.compile(r"^\s*(?:public\s+|internal\s+)?(?:static\s+|abstract\s+|sealed\s+|partial\s+)*(?:class|interface|enum|struct|delegate\s+[\w<>\[\],. ]+?)\s+(\w+)")
 
 
@@ -35,7 +35,7 @@ def read(path):
 
 
 def part_namespaces(folder):
-    declared, usings, types = set(), [], stand_in_types()
+    declared, usings, types, words = set(), [], set(), set()
     for path in sources(os.path.join(folder, "src")):
         stack, depth = [], 0
         for line in read(path):
@@ -44,20 +44,27 @@ def part_namespaces(folder):
             if m:
                 declared.add(m.group(1))
                 stack.append([m.group(1), depth, False])
-            u = USING.match(code)
-            if u and "=" not in code:
-                usings.append((u.group(1), ".".join(e[0] for e in stack), "global::" in code))
+            if not code.lstrip().startswith(("using", "#")):
+                words.update(re.findall(r"\w+", re.sub(r'"(?:[^"\\]|\\.)*"', "", code)))   # names outside strings
+            for seg in code.split(";")[:-1]:   # a line may hold several using directives
+                u = USING.match(seg + ";")
+                if u and "=" not in seg:
+                    usings.append((u.group(1), ".".join(e[0] for e in stack), "global::" in seg))
             t = TYPE.match(code)
             if t and stack:
                 types.add(".".join(e[0] for e in stack) + "." + t.group(1))
-            a = ALIAS.match(code)
-            if a:
-                usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
+            for seg in code.split(";")[:-1]:
+                a = ALIAS.match(seg + ";")
+                if a:
+                    usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
             depth += code.count("{") - code.count("}")
             for e in stack:
                 e[2] = e[2] or depth > e[1]
             while stack and stack[-1][2] and depth <= stack[-1][1]:
                 stack.pop()
+    # A stand-in type that the part never names outside its using lines may give way to a namespace of the
+    # same full name (a using line naming it): the part's own namespace wins over the imported type.
+    types.update(t for t in stand_in_types() if t.rsplit(".", 1)[-1] in words)
     known = set()
     for ns in declared:
         parts = ns.split(".")

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns false and sets the error text by id when Check reports a problem, and true when
         /// it does not.
         /// </summary>
-        public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
 
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// list of attributes that sets the device address, defaults, limits, texts, access level and
 	/// dependencies.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
     /// <summary>
     /// Holds the preset value for the channel's totalizer.

@@ -2,7 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Runtime.CompilerServices;
 
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

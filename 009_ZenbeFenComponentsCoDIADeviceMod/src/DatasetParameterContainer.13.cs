@@ -17,13 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
       /// <summary>
-      /// The user-level attributes in this file find this field by the path string
-      /// "$.Parameters.P_FCACTLEV", not by a reference, so renaming it breaks that lookup without a
-      /// compile error.
-      /// </summary>
-      public EDDI32DataObject P_FCACTLEV;
-
-      /// <summary>
       /// Gateway under DHCP, read-only in the tool. It shares label id 972 and the same label GUID
       /// with DIAG_GWY and DPN_GWAY, so the label text must be changed in all three together.
       /// </summary>

@@ -18,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <version>1.0.0.0</version>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Holds the description data of a cdi instance.</summary>
-        /// <remarks>Description of parameter instance data.</remarks>
-        /// <value>Returns a reference to a EDDI32DataObject.</value>
-        public EDDI32DataObject P_FCACTLEV;
 
         /// <summary>
         /// Builds the decorators for the read-only name of output 43. Each entry sets one aspect:

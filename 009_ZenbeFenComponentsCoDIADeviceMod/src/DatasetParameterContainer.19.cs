@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// which is added last. The key is shared by all entries, so only that dependency tells
 			// them apart.
 			attributes[8] = new DynamicLabelAttribute("DeviceModelResources","1903","905fc3c6-281b-4537-8e9a-9befab5376d2","E-Mail-Adresse {0}","1903");
-			// The path string names the P_FCACTLEV field declared at the end of this class.
+			// The path string names the P_FCACTLEV field of this class.
 			// Renaming that field without updating this string breaks the user level check for
 			// every entry.
 			attributes[9] = new EvvavexUserLevelValidityAttribute(32959,"$.Parameters.P_FCACTLEV");
@@ -256,10 +256,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[13] = new DependencyAttribute(typeof(P_EM_ADR17_DynamicLabel));
 			return attributes;
 		}
-		/// <summary>
-		/// This field is looked up by name through the "$.Parameters.P_FCACTLEV" path in every user
-		/// level attribute above. Its name must stay unchanged.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject P_FCACTLEV;
 	}
 }

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetParameterContainer
   {
-    /// <summary>
-    /// The string path "$.Parameters.P_FCACTLEV" in every EvvavexUserLevelValidityAttribute below
-    /// refers to this field by name, so renaming it breaks the user-level checks without a compile
-    /// error. Every parameter in this file uses the same level mask, 0x80bf.
-    /// </summary>
-    public EDDI32DataObject P_FCACTLEV;
 
     /// <summary>
     /// The serial interface type lives at its own address, 0x000f, apart from the analysis block.

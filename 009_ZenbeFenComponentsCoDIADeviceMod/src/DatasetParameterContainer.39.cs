@@ -4,10 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region Generated DataObjects
 
-        /// <summary>
-        /// Reference wrapper for <see cref="global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject"/> Parameter wrapper "P_FCACTLEV".
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject P_FCACTLEV;
         #endregion
 
         #region Generated Methods

@@ -16,8 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeDataObject P_CDI5000;
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject P_FCACTLEV;
     
     /// <summary>
     /// Builds the decorator list for the setup unlock setting. Unlike the other settings here it

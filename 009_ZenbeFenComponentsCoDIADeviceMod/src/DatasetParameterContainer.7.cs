@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject P_FCACTLEV;
         /// <summary>
         /// Builds the attribute set for free-text entry 14. A new array is created on every call,
         /// so changing the result does not affect other callers.
@@ -54,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // apart.
             objArray[8] = new DynamicLabelAttribute(
                         "DeviceModelResources", "1797", "f265f02d-0e6c-44ea-8aba-1abb9ee2e540", "Text {0}", "1797");
-            // Access for this entry is evaluated against P_FCACTLEV, the field declared at the top
+            // Access for this entry is evaluated against P_FCACTLEV, the field
             // of this class. Renaming that field without updating this path breaks the lookup. The
             // same path appears in every entry below.
             objArray[9] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");

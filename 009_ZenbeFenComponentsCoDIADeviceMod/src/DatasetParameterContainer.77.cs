@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// CommunicationConfigCDIReadWriteAttribute. When adding a point, copy a whole block and change
   /// both together.
   /// </summary>
-  public class DatasetParameterContainer : DataObjectContainerBase
+  public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
     /// <param name="Value">x-Wert {0} () </param>

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// another.
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x007E,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 						new ConstantHelpAttribute("DeviceModelResources","3674","abc97124-9e8c-4a56-b435-11b6b3606529","Material des Differenzdruckgebers (Drosselger\u00e4t).","3674"),
 						new ConstantLabelAttribute("DeviceModelResources","3673","546cfc14-3eb9-4e6e-ae3d-0f2e1806056f","Material Geber","3673"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_GEB_Visibility),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_GEB_Visibility),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0079,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ValueLengthConstraint(8),
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
 						new ConstantHelpAttribute("DeviceModelResources","5291","ad3ec7f3-4155-4175-beb7-e49ebd4aa008","Stellen Sie den k-Faktor (Blockage factor) der Staudrucksonde ein (siehe Typenschild der Sonde).","5291"),
 						new ConstantLabelAttribute("DeviceModelResources","3669","339b39da-2aab-425f-8205-d51f1b0dd3d6","k-Faktor","3669"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_KFA_Visibility),Placeholder.N_28_32, new string[]{}),
-                        new ConstraintAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_KFA_Check))
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_KFA_Visibility),Placeholder.N_28_32, new string[]{}),
+                        new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_KFA_Check))
 					}; 
 			}
 
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x007A,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 						new ConstantHelpAttribute("DeviceModelResources","3651","6540f02a-41fa-431a-b2c6-b5e78aaa3584","Stellen Sie den verwendeten Gebertyp ein.","3651"),
 						new ConstantLabelAttribute("DeviceModelResources","3650","d0d16507-8aad-448e-8e4f-a51cb5a8c230","Bauform","3650"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_MOD_Visibility),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_MOD_Visibility),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(M_DP_MOD_Attributes));
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x007F,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 						new ConstantHelpAttribute("DeviceModelResources","3676","1814a6d8-dd3f-480e-81ad-a6e11f37ba85","Material des Rohrs.","3676"),
 						new ConstantLabelAttribute("DeviceModelResources","3675","833817c0-db98-4e29-8687-e70c6cfe7752","Material Rohr","3675"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_ROH_Visibility),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_ROH_Visibility),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0076,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 						new ConstantHelpAttribute("DeviceModelResources","3659","71751196-c2a8-4a84-9eeb-210b5feee83c","Einheit des Innendurchmessers der Rohrleitung.","3659"),
 						new ConstantLabelAttribute("DeviceModelResources","3658","c9737cf0-ad42-436c-8c79-7ef1e90bd729","Einheit Durchm.","3658"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_TUB_Visibility),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_TUB_Visibility),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 
@@ -187,19 +187,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0077,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ValueLengthConstraint(8),
 						new ConstantKFloat32DefaultAttribute((float)1000E-1f,0),
 						new ConstantKFloat32MinAttribute((float)0E-1f),
 						new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.CalculateKFloatUnitEnumList),Placeholder.N_28_32, "$.Parameters.P_M_DP_TUB[{0}].Value"),
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CalculateKFloatUnitEnumList),Placeholder.N_28_32, "$.Parameters.P_M_DP_TUB[{0}].Value"),
 						new DynamicUnitAttribute(),
 						new ConstantHelpAttribute("DeviceModelResources","3662","cd9eec86-068a-48f5-b9fc-81f3789416e3","Rohrinnendurchmesser (D) im Auslegezustand bei 20°C/68°F.","3662"),
 						new ConstantLabelAttribute("DeviceModelResources","3666","1f2c0f81-f013-4890-86ad-29704cb9ebff","D bei 20°C","3666"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_TUV_Visibility),Placeholder.N_28_32, new string[]{}),
-                        new ConstraintAttribute(typeof(ZenbeFen.Interfaces.P_M_DP_TUV_Check))
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_TUV_Visibility),Placeholder.N_28_32, new string[]{}),
+                        new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_DP_TUV_Check))
 					}; 
 			}
 
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0067,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -231,8 +231,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantHelpAttribute("DeviceModelResources","2863","07a16677-551d-45e9-95f5-c08de76c3cb3","Geben Sie bitte an, wo der Durchflusssensor installiert ist.Wichtig, damit die richtige Temperatur zur Dichteberechnung verwendet wird.","2863"),
 						new ConstantLabelAttribute("DeviceModelResources","2858","5a67829f-6792-4baa-9889-550729205d64","Einbauort Durchfluss","2858"),
 						new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_EBORT_Visibility),Placeholder.N_28_32, new string[]{}),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_EBORT_ChoiceText),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_EBORT_Visibility),Placeholder.N_28_32, new string[]{}),
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_EBORT_ChoiceText),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0080,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ValueLengthConstraint(8),
@@ -260,8 +260,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
 						new ConstantHelpAttribute("DeviceModelResources","5305","274722aa-24bb-496f-b692-184c2b097c65","Eingabe des Isentropenexponent Kappa. (Wird ben\u00f6tigt zur Berechnung der Expansionszahl).","5305"),
 						new ConstantLabelAttribute("DeviceModelResources","5254","4c442560-d9a4-4283-92ab-9c68c2957b36","Isentropenexponent","5254"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_EN_ISN_Visibility),Placeholder.N_28_32, new string[]{}),
-                        new ConstraintAttribute(typeof(ZenbeFen.Interfaces.P_M_EN_ISN_Check))
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_EN_ISN_Visibility),Placeholder.N_28_32, new string[]{}),
+                        new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_EN_ISN_Check))
 					}; 
 			}
 
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)), /* 28.32; Auto detect dependency from constraints & attributes */
 						new CommunicationConfigCDIReadWriteAttribute(0x0028,0x0064,Placeholder.N_28_32),
 						new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 						new ConstantU8DefaultAttribute(0),
@@ -290,8 +290,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new ConstantHelpAttribute("DeviceModelResources","2845","929c8ccb-750c-45e7-b7e2-71e69d49d0a8","Bitte Anwendung ausw\u00e4hlen.","2845"),
 						new ConstantLabelAttribute("DeviceModelResources","1792","96bf689a-3723-4e3e-a657-6653e481eabc","Applikation","1792"),
 						new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_ENAPP_Visibility),Placeholder.N_28_32, new string[]{}),
-						new DependencyAttribute(typeof(ZenbeFen.Interfaces.P_M_ENAPP_ChoiceVisibility),Placeholder.N_28_32, new string[]{})
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_ENAPP_Visibility),Placeholder.N_28_32, new string[]{}),
+						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_M_ENAPP_ChoiceVisibility),Placeholder.N_28_32, new string[]{})
 					}; 
 			}
 		}

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 #endregion
-        /// <summary>
-        /// Explicit Constructor
-        /// </summary>
-        public DatasetParameterContainer() : base() {
-        }
         
         /// <summary>
         /// P_ALRM_CYC-Container array.

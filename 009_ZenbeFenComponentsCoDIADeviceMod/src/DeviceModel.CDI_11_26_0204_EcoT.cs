@@ -1040,7 +1040,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <param name="address"></param>
 		/// <param name="instance"></param>
 		/// <returns></returns>
-		public string GetValueString (string address, ushort instance) {
+		public string GetValueString (string address, ushort instance = 0) {
 			// An empty string is returned when the parameter is not found.
 			string retValue = "";
 			global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode node = FindSubnode(address, instance);
@@ -1079,7 +1079,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <param name="address"></param>
 		/// <param name="instance"></param>
 		/// <returns></returns>
-		public string GetValuePasswordString (string address, ushort instance) {
+		public string GetValuePasswordString (string address, ushort instance = 0) {
 			string retValue = "";
 			global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode node = FindSubnode(address, instance);
 			if ((node != null)) {
@@ -1183,7 +1183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <param name="address"></param>
 		/// <param name="instance"></param>
 		/// <returns></returns>
-		public byte GetValueEnum8 (string address, ushort instance) {
+		public byte GetValueEnum8 (string address, ushort instance = 0) {
 			// Every numeric getter returns 0, or a zero-valued struct, when the parameter is not
 			// found. A caller cannot tell this apart from a stored zero.
 			byte retValue = 0;
@@ -1317,7 +1317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <param name="address"></param>
 		/// <param name="instance"></param>
 		/// <returns></returns>
-		public byte GetValueUint8 (string address, ushort instance) {
+		public byte GetValueUint8 (string address, ushort instance = 0) {
 			byte retValue = 0;
 			global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode node = FindSubnode(address, instance);
 			if ((node != null)) {
@@ -1350,7 +1350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <param name="address"></param>
 		/// <param name="instance"></param>
 		/// <returns></returns>
-		public ushort GetValueUint16 (string address, ushort instance) {
+		public ushort GetValueUint16 (string address, ushort instance = 0) {
 			ushort retValue = 0;
 			global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode node = FindSubnode(address, instance);
 			if ((node != null)) {

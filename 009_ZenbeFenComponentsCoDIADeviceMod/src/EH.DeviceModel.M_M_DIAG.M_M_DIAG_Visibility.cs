@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Calculates visibility for M_M_DIAG.
 		/// </summary>
-		public EnVisibility GetVisibility(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
+		public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
 		{
 			FormatLabel fl = new FormatLabel(calcInfo);
 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Defines the frame of the calculations.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Calculates value for the target.
 		/// </summary>
-		protected void SetLabel(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, EDDMenuDataObject target)
+		protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, EDDMenuDataObject target)
 		{
 			// The first label seen is stored only once. Later calls keep that first value, even
 			// after AddNumberToMenu has changed the label.
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Defines the frame of the calculations.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;

@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1740", "992e9bda-68c3-4656-a76a-8f03cf48a567", "in einer Spalte", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1741", "4f058c84-702a-4b41-b51a-017eef62b050", "in separaten Spalten", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1740", "992e9bda-68c3-4656-a76a-8f03cf48a567", "in einer Spalte", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1741", "4f058c84-702a-4b41-b51a-017eef62b050", "in separaten Spalten", "-"))});
             return _List;
         }
 

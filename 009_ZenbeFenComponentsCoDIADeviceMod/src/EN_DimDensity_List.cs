@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "726", "9ad39109-c816-4eff-91c8-7bc61d121b99", "kg/m³", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3785", "948e64e2-5e8f-4e55-8e0a-30096bef5e8b", "lb/ft³", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "726", "9ad39109-c816-4eff-91c8-7bc61d121b99", "kg/m³", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3785", "948e64e2-5e8f-4e55-8e0a-30096bef5e8b", "lb/ft³", "-"))});
             return _List;
         }
 

@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2859", "8810daea-5d48-43c7-964a-686eaed9debe", "Dampf", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2860", "8aa4a454-85f1-45c5-b950-0be4c20ba2bf", "Wasser", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2859", "8810daea-5d48-43c7-964a-686eaed9debe", "Dampf", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2860", "8aa4a454-85f1-45c5-b950-0be4c20ba2bf", "Wasser", "-"))});
             return _List;
         }
 

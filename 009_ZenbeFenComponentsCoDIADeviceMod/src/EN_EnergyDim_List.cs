@@ -77,24 +77,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "788", "12a22f2a-74fd-48ac-b0a4-e8be249279be", "kW", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "789", "02f1161b-8def-4a1b-b4fa-53f8b1967cd1", "MW", "-")),
-            new EnumListItem(2, 16, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "5289", "10032ea5-f457-4428-addc-5c98956d8187", "GJ/h", "-")),
-            new EnumListItem(3, 2, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000096", "f6ccf82f-cd8d-4ed7-ad94-c35a0c25378b", "kBtu/m", "-")),
-            new EnumListItem(4, 3, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2893", "15a03244-2790-4e77-ba0f-030ce64d909e", "kBtu/h", "-")),
-            new EnumListItem(5, 4, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2894", "d4e80284-90f5-4060-9fad-3acaefb6145d", "MBtu/h", "-")),
-            new EnumListItem(6, 5, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000097", "d68789c5-861e-442e-8851-417778dde657", "ther/m", "-")),
-            new EnumListItem(7, 6, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000098", "377e0186-349e-469b-8041-0ea3f01ebea0", "ther/h", "-")),
-            new EnumListItem(8, 7, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2895", "40c83478-2a75-4542-897b-81e08a850744", "ton", "-")),
-            new EnumListItem(9, 17, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000099", "e9f7c517-24a7-43e4-854e-b2755be17e11", "RT", "-")),
-            new EnumListItem(10, 8, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "762", "0bd698fe-8aef-44cf-84e2-e1d1dfa105a6", "kg/h", "-")),
-            new EnumListItem(11, 9, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "763", "3704508a-dc91-4758-b202-a9487cb40f69", "t/h", "-")),
-            new EnumListItem(12, 10, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2896", "e951c088-1c89-481e-a17d-3258bbec9147", "lbs/h", "-")),
-            new EnumListItem(13, 11, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2897", "3fc20483-8d70-4088-94e2-e1e8e8f5a618", "ton/h", "-")),
-            new EnumListItem(14, 12, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "726", "9ad39109-c816-4eff-91c8-7bc61d121b99", "kg/m³", "-")),
-            new EnumListItem(15, 13, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3785", "948e64e2-5e8f-4e55-8e0a-30096bef5e8b", "lb/ft³", "-")),
-            new EnumListItem(16, 14, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3786", "2b44ebbd-19dd-4ab5-9c20-2c86df6678b8", "kJ/kg", "-")),
-            new EnumListItem(17, 15, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3787", "6dcafedd-be62-4047-818e-84b6a469a3c7", "Btu/lb", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "788", "12a22f2a-74fd-48ac-b0a4-e8be249279be", "kW", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "789", "02f1161b-8def-4a1b-b4fa-53f8b1967cd1", "MW", "-")),
+            new EnumListItem(2, 16, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "5289", "10032ea5-f457-4428-addc-5c98956d8187", "GJ/h", "-")),
+            new EnumListItem(3, 2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000096", "f6ccf82f-cd8d-4ed7-ad94-c35a0c25378b", "kBtu/m", "-")),
+            new EnumListItem(4, 3, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2893", "15a03244-2790-4e77-ba0f-030ce64d909e", "kBtu/h", "-")),
+            new EnumListItem(5, 4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2894", "d4e80284-90f5-4060-9fad-3acaefb6145d", "MBtu/h", "-")),
+            new EnumListItem(6, 5, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000097", "d68789c5-861e-442e-8851-417778dde657", "ther/m", "-")),
+            new EnumListItem(7, 6, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000098", "377e0186-349e-469b-8041-0ea3f01ebea0", "ther/h", "-")),
+            new EnumListItem(8, 7, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2895", "40c83478-2a75-4542-897b-81e08a850744", "ton", "-")),
+            new EnumListItem(9, 17, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1000099", "e9f7c517-24a7-43e4-854e-b2755be17e11", "RT", "-")),
+            new EnumListItem(10, 8, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "762", "0bd698fe-8aef-44cf-84e2-e1d1dfa105a6", "kg/h", "-")),
+            new EnumListItem(11, 9, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "763", "3704508a-dc91-4758-b202-a9487cb40f69", "t/h", "-")),
+            new EnumListItem(12, 10, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2896", "e951c088-1c89-481e-a17d-3258bbec9147", "lbs/h", "-")),
+            new EnumListItem(13, 11, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2897", "3fc20483-8d70-4088-94e2-e1e8e8f5a618", "ton/h", "-")),
+            new EnumListItem(14, 12, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "726", "9ad39109-c816-4eff-91c8-7bc61d121b99", "kg/m³", "-")),
+            new EnumListItem(15, 13, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3785", "948e64e2-5e8f-4e55-8e0a-30096bef5e8b", "lb/ft³", "-")),
+            new EnumListItem(16, 14, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3786", "2b44ebbd-19dd-4ab5-9c20-2c86df6678b8", "kJ/kg", "-")),
+            new EnumListItem(17, 15, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "3787", "6dcafedd-be62-4047-818e-84b6a469a3c7", "Btu/lb", "-"))});
             return _List;
         }
 

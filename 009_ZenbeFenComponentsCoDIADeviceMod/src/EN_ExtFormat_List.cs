@@ -49,8 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1491", "f109bb80-0127-43a5-a3ee-92f0cda2fd61", "geschütztes Format", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1492", "37a53f85-689d-440f-9010-7ccefbd86bcb", "offenes Format (*.csv)", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1491", "f109bb80-0127-43a5-a3ee-92f0cda2fd61", "geschütztes Format", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "1492", "37a53f85-689d-440f-9010-7ccefbd86bcb", "offenes Format (*.csv)", "-"))});
             return _List;
         }
 

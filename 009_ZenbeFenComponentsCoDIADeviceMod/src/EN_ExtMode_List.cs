@@ -49,8 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "339", "8553d15d-4289-46f9-8fc0-bdb11ad8600b", "Stapelspeicher", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "340", "c10fa2b8-acfb-4d33-a9b5-64e33279ac1a", "Ringspeicher (FIFO)", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "339", "8553d15d-4289-46f9-8fc0-bdb11ad8600b", "Stapelspeicher", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "340", "c10fa2b8-acfb-4d33-a9b5-64e33279ac1a", "Ringspeicher (FIFO)", "-"))});
             return _List;
         }
 

@@ -52,10 +52,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EnumItemsList GetList()
         {
             EnumItemsList _List = new EnumItemsList(new IEnumListItem[] {
-            new EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2877", "436d3f45-f2be-4e35-bf36-2d09d6bd4e84", "Ethylenglykol", "-")),
-            new EnumListItem(1, 1, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2878", "44e77fc0-49a3-446c-b880-bae63d99996e", "Antifrogen N", "-")),
-            new EnumListItem(2, 2, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2879", "72dfda76-d763-4b4e-a56b-7d63097c3356", "Glykosol N", "-")),
-            new EnumListItem(3, 3, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2880", "188f6d8d-cb26-4767-a1bd-45e00c12c21e", "Propylenglykol", "-"))});
+            new EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2877", "436d3f45-f2be-4e35-bf36-2d09d6bd4e84", "Ethylenglykol", "-")),
+            new EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2878", "44e77fc0-49a3-446c-b880-bae63d99996e", "Antifrogen N", "-")),
+            new EnumListItem(2, 2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2879", "72dfda76-d763-4b4e-a56b-7d63097c3356", "Glykosol N", "-")),
+            new EnumListItem(3, 3, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "2880", "188f6d8d-cb26-4767-a1bd-45e00c12c21e", "Propylenglykol", "-"))});
             return _List;
         }
 

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Fills the formula editor's channel lists from device parameters. Each list starts with an
     /// "off" entry whose ID is "0".
     /// </summary>
-    public class FormulaParser : DeviceGetterSetter
+    public partial class FormulaParser : DeviceGetterSetter
     {
         public FormulaParser(DeviceAttributeDependency dep, CalcInfo calcInfo, DataObjectBase button)
             : base(dep, calcInfo, button)

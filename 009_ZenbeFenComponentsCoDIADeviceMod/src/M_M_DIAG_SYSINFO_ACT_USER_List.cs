@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public   MenuListItem[] GetList()
       {
           // The heading's index 4 matches its array position after the four user parameters.
-          return  new MenuListItem[] { new ParameterMenuListItem("P_ACT_NAME"), new ParameterMenuListItem("P_ACT_ID"), new ParameterMenuListItem("P_ACT_LEV"), new ParameterMenuListItem("P_ACT_SERV"), new StringMenuListItem(4, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "4706", "b5d0b41b-7eb2-4948-87ef-b3ddf3023efd", "Rechte", "-")), new ParameterMenuListItem("P_RGHT_STP"), new ParameterMenuListItem("P_RGHT_LMT"), new ParameterMenuListItem("P_RGHT_PRO"), new ParameterMenuListItem("P_RGHT_MSG"), new ParameterMenuListItem("P_RGHT_BAT"), new ParameterMenuListItem("P_RGHT_RMT")};
+          return  new MenuListItem[] { new ParameterMenuListItem("P_ACT_NAME"), new ParameterMenuListItem("P_ACT_ID"), new ParameterMenuListItem("P_ACT_LEV"), new ParameterMenuListItem("P_ACT_SERV"), new StringMenuListItem(4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "4706", "b5d0b41b-7eb2-4948-87ef-b3ddf3023efd", "Rechte", "-")), new ParameterMenuListItem("P_RGHT_STP"), new ParameterMenuListItem("P_RGHT_LMT"), new ParameterMenuListItem("P_RGHT_PRO"), new ParameterMenuListItem("P_RGHT_MSG"), new ParameterMenuListItem("P_RGHT_BAT"), new ParameterMenuListItem("P_RGHT_RMT")};
       }
 
    }

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       {
           // The first StringMenuListItem argument, 5, equals the heading's index in this array;
           // keep them aligned when inserting items.
-          return  new MenuListItem[] { new ParameterMenuListItem("P_MAC"), new ParameterMenuListItem("P_DIAG_IP"), new ParameterMenuListItem("P_DIAG_SNM"), new ParameterMenuListItem("P_DIAG_GWY"), new ParameterMenuListItem("P_DIAG_DNS"), new StringMenuListItem(5, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "5498", "1bba2ada-1f34-4a7d-960f-a4691b6f0531", "Ethernet über USB", "-")), new ParameterMenuListItem("P_USB_MAC"), new ParameterMenuListItem("P_USB_IP")};
+          return  new MenuListItem[] { new ParameterMenuListItem("P_MAC"), new ParameterMenuListItem("P_DIAG_IP"), new ParameterMenuListItem("P_DIAG_SNM"), new ParameterMenuListItem("P_DIAG_GWY"), new ParameterMenuListItem("P_DIAG_DNS"), new StringMenuListItem(5, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "5498", "1bba2ada-1f34-4a7d-960f-a4691b6f0531", "Ethernet über USB", "-")), new ParameterMenuListItem("P_USB_MAC"), new ParameterMenuListItem("P_USB_IP")};
       }
 
    }

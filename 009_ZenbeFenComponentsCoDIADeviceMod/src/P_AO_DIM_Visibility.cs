@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-  public class P_AO_DIM_Visibility: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceAttributeDependency
+  public class P_AO_DIM_Visibility: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceAttributeDependency
   {
     /// <summary>
     /// Hides the unit field in every case; the method only rewrites P_AO_DIM from the channel that

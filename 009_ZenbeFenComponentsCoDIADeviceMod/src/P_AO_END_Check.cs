@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// Rejects an end value that equals the start value, because a range of zero width has no span to
   /// scale across.
   /// </summary>
-  public class P_AO_END_Check: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceValueConstraintBase
+  public class P_AO_END_Check: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceValueConstraintBase
   {
     protected string Check (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target)
     {

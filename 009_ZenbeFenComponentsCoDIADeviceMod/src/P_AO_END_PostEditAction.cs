@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// Copies the end value into both upper offset fields after each edit by a user.
   /// </summary>
-  public class P_AO_END_PostEditAction: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceFarValueDependency
+  public class P_AO_END_PostEditAction: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceFarValueDependency
   {
     protected bool isSet = false;
 

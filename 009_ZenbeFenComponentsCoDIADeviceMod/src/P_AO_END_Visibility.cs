@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-  public class P_AO_END_Visibility: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceAttributeDependency
+  public class P_AO_END_Visibility: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceAttributeDependency
   {
     /// <summary>
     /// Start and end appear only for the two current modes, and only while a source channel is

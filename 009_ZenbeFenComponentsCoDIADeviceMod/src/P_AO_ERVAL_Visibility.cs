@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// The error value field appears only while P_AO_ERROR is 1.
   /// </summary>
-  public class P_AO_ERVAL_Visibility: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceAttributeDependency
+  public class P_AO_ERVAL_Visibility: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceAttributeDependency
   {
     public EnVisibility GetVisibility (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
     {

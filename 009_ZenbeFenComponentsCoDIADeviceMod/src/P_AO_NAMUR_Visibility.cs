@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// The NAMUR field is tested against the raw mode value 1, not against a named enum item.
   /// </summary>
-  public class P_AO_NAMUR_Visibility: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceAttributeDependency
+  public class P_AO_NAMUR_Visibility: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceAttributeDependency
   {
     public EnVisibility GetVisibility (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
     {

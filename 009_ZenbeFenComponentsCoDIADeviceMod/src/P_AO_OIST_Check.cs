@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// Rejects a P_AO_OIST value that equals P_AO_UIST, because the two offset points must differ.
   /// </summary>
-  public class P_AO_OIST_Check: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceValueConstraintBase
+  public class P_AO_OIST_Check: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceValueConstraintBase
   {
     protected string Check (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target)
     {

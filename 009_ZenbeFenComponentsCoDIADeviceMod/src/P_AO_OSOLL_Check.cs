@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// P_AO_OSOLL must differ from P_AO_USOLL and must lie within the start-to-end range, whichever
   /// of start and end is larger.
   /// </summary>
-  public class P_AO_OSOLL_Check: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceValueConstraintBase
+  public class P_AO_OSOLL_Check: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceValueConstraintBase
   {
     protected string Check (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject target)
     {

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// Any mode other than 0 is allowed only when device 38 is not active and P_OPT_SLT5 at index 0
   /// is 2.
   /// </summary>
-  public class P_AO_SIGNL_Check: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceValueConstraintBase
+  public class P_AO_SIGNL_Check: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceValueConstraintBase
   {
     protected string Check (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject target)
     {

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// Changing the signal mode resets the source channel to 0, so units and ranges chosen for the
   /// old mode are not carried over.
   /// </summary>
-  public class P_AO_SIGNL_PostEditAction: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceFarValueDependency
+  public class P_AO_SIGNL_PostEditAction: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceFarValueDependency
   {
     protected bool isSet = false;
 

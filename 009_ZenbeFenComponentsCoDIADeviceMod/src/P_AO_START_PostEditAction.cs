@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// Copies the start value into both lower offset fields after each edit by a user.
   /// </summary>
-  public class P_AO_START_PostEditAction: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceFarValueDependency
+  public class P_AO_START_PostEditAction: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceFarValueDependency
   {
     protected bool isSet = false;
 

@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// Start appears only for the two current modes, and only while a source channel is selected.
   /// </summary>
-  public class P_AO_START_Visibility: global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.DeviceAttributeDependency
+  public class P_AO_START_Visibility: global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceAttributeDependency
   {
     public EnVisibility GetVisibility (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
     {

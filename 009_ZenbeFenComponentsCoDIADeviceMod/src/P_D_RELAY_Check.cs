@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Returns false and sets the error text by id when Check reports a problem.
         /// </summary>
-        public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 

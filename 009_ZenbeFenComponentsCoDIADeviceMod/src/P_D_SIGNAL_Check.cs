@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
 
-        public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 

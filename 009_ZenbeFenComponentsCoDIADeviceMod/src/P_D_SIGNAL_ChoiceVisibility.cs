@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return EnVisibility.vs_Hide;
         }
 
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 

@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // Works on a copy of the complete enum list, so hidden items also get a text and the array
       // lines up with every item.
       EnumItemsList listTemp = new EnumItemsList(_calculatedDO.EnumList.GetCompleteList());
-      var localizedStrings = new CoDIA.Infrastructure.Localization.LocalizedString[listTemp.GlobalCount];
+      var localizedStrings = new global::CoDIA.Infrastructure.Localization.LocalizedString[listTemp.GlobalCount];
       for (int index = 0; index < listTemp.GlobalCount; index++)
       {
         var itemText = GetItemText(calcInfo,

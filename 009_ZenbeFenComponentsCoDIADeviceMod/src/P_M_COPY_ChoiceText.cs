@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    /// Builds the display text of one copy target. The number shown comes from the entry's list
 	    /// index, not its value, so the list must keep entries in value order with no gaps.
 	    /// </summary>
-	    protected LocalizedString GetItemText(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, int value, int index, EnumListItem item, Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+	    protected LocalizedString GetItemText(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, int value, int index, EnumListItem item, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
 			FormatLabel fu = new FormatLabel(calcInfo);
 
@@ -71,12 +71,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Deriviert von der Kalkulationsmethode der Basisklasse. Setzt die Auswahltexte des Datenobjekts.
 		/// </summary>
 		/// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das Datenobjekt.</param> 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject target = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-	 		Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject target = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+	 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Hier liegt der Code ...
 

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// 21..40 and 41..60 are other channel groups, 61..72 are the twelve math channels, 73..172
         /// are limits, and everything above is hidden.
         /// </summary>
-        protected EnVisibility GetItemVisibility(int value, Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        protected EnVisibility GetItemVisibility(int value, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
             #region Custom code added - write code between the begin and end comments.
 
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // hidden.
                 if (target.LocalInstanceNumber != instance)
                 {
-                     if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                     if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                     {
                         // On DMTV25 only math channels 0..3 can be chosen, so values 65..72 are
                         // hidden.
@@ -78,12 +78,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Deriviert von der Kalkulationsmethode der Basisklasse. Setzt die Gültigkeit der Auswahlwerte des Datenobjekts.
         /// </summary>
         /// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das Datenobjekt.</param> 
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             base.DoCalculate(calcInfo);
 
-              CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject target = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-      	 	Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+              global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject target = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      	 	global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             // Hier liegt der Code ...
             Log.Debug(this, "P_M_COPY / ChoiceVisibility");

@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// ob der Wert des Attributs valide ist. 
 		/// </summary>
 		/// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das DataObject.</param> 
-		public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    /// text when enough batches are counted; otherwise they, like the other batch items, take
 	    /// formatted text numbered 1..4.
 	    /// </summary>
-	    protected LocalizedString GetItemText(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, int value, int index, EnumListItem item, Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+	    protected LocalizedString GetItemText(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, int value, int index, EnumListItem item, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
 			EDDEnumerated8DataObject edo = target as EDDEnumerated8DataObject;
 
@@ -75,12 +75,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Deriviert von der Kalkulationsmethode der Basisklasse. Setzt die Auswahltexte des Datenobjekts.
 		/// </summary>
 		/// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das Datenobjekt.</param> 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
-	 		Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Hier liegt der Code ...
 

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    /// <summary>
 	    /// Decides which control functions a math channel may choose.
 	    /// </summary>
-	    protected EnVisibility GetItemVisibility(int value, Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+	    protected EnVisibility GetItemVisibility(int value, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
 			#region Custom code added - write code between the begin and end comments.
             switch ((EN_DigWirkung_List.Items)value)
@@ -38,13 +38,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case EN_DigWirkung_List.Items.dw_ExternalAnalysis_1:
                 case EN_DigWirkung_List.Items.dw_ExternalAnalysis_2:
                 case EN_DigWirkung_List.Items.dw_ExternalAnalysis_3:
-                    if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                    if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                         return EnVisibility.vs_Hide;
                     return EnVisibility.vs_Enabled;
 
                 case EN_DigWirkung_List.Items.dw_ResetBatchNo_0:
                 case EN_DigWirkung_List.Items.dw_LimitBatchOnOff_0:
-                    if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                    if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                         return EnVisibility.vs_Hide;
                     // Batch-related item n (0..3) is offered only when P_BAT_CNT is at least n+1,
                     // so a count of 2 enables items _0 and _1. DMTV25 always hides these items.
@@ -53,21 +53,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     return EnVisibility.vs_Hide;
                 case EN_DigWirkung_List.Items.dw_ResetBatchNo_1:
                 case EN_DigWirkung_List.Items.dw_LimitBatchOnOff_1:
-                    if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                    if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                         return EnVisibility.vs_Hide;
                     if (gs.GetValueEnum8("P_BAT_CNT", 0) >= 2)
                         return EnVisibility.vs_Enabled;
                     return EnVisibility.vs_Hide;
                 case EN_DigWirkung_List.Items.dw_ResetBatchNo_2:
                 case EN_DigWirkung_List.Items.dw_LimitBatchOnOff_2:
-                    if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                    if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                         return EnVisibility.vs_Hide;
                     if (gs.GetValueEnum8("P_BAT_CNT", 0) >= 3)
                         return EnVisibility.vs_Enabled;
                     return EnVisibility.vs_Hide;
                 case EN_DigWirkung_List.Items.dw_ResetBatchNo_3:
                 case EN_DigWirkung_List.Items.dw_LimitBatchOnOff_3:
-                    if (gs.IsDevice(Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
+                    if (gs.IsDevice(global::CoDIA.Extension.Frameworks.Devices.Framework.EnDevice.DMTV25))
                         return EnVisibility.vs_Hide;
                     if (gs.GetValueEnum8("P_BAT_CNT", 0) >= 4)
                         return EnVisibility.vs_Enabled;
@@ -83,12 +83,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Deriviert von der Kalkulationsmethode der Basisklasse. Setzt die Gültigkeit der Auswahlwerte des Datenobjekts.
 		/// </summary>
 		/// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das Datenobjekt.</param> 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
-	 		Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Hier liegt der Code ...
 

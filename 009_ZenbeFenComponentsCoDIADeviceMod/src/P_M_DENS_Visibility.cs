@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	 	/// The density setting is shown only for function Energy with one of the listed energy
 	 	/// applications. It uses byte cases instead of enum cases.
 	 	/// </summary>
-	 	public EnVisibility GetVisibility(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+	 	public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
 			FormatLabel fu = new FormatLabel(calcInfo);
 
@@ -58,12 +58,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Deriviert von der Kalkulationsmethode der Basisklasse. Setzt die Sichtbarkeit des Datenobjekts.
 		/// </summary>
 		/// <param name="calcInfo">Kalkulationsinformationen inkl. der Referenz auf das Datenobjekt.</param> 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
-			Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	 		Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Hier liegt der Code ...
     				Log.Debug(this, "P_M_DENS / Visibility");

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Returns false and sets the error text only when Check gives a non-empty message. The
             /// error text comes from Check called with the base DataObject.
             /// </summary>
-            public override bool DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 EDDEnumerated8DataObject o = this.DataObject as EDDEnumerated8DataObject;

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                 }
             }
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 EDDEnumerated8DataObject o = this.DataObject as EDDEnumerated8DataObject;

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// refers to a fieldbus other than the selected one. Each cleared assignment also has
             /// its channel removed.
             /// </summary>
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

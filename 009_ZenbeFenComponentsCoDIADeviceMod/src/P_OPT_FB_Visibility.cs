@@ -13,14 +13,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Only the online state of the parameter matters here: an online parameter is shown
             /// but locked, otherwise it is editable. There is never a hidden result.
             /// </summary>
-            public EnVisibility GetVisibility(Dependencies.CalcInfo calcInfo, DataObjectBase target)
+            public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
             {
                 FormatLabel FormatLabelV = new FormatLabel(calcInfo);
                 if (calcInfo.IsParameterOnline(target))
                     return EnVisibility.vs_Disabled;
                 return EnVisibility.vs_Enabled;
             }
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

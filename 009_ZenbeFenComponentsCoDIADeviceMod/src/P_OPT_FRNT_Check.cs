@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// <summary>
             /// Fails only for a non-empty message from Check.
             /// </summary>
-            public override bool DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 EDDEnumerated8DataObject o = this.DataObject as EDDEnumerated8DataObject;

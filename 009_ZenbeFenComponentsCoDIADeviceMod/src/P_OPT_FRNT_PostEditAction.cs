@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// When the EX front housing is selected, forces dependent settings to values that go
             /// with it. Standard housing changes nothing.
             /// </summary>
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// analog entry that uses a Modbus master signal. Turning the option on changes
             /// nothing.
             /// </summary>
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

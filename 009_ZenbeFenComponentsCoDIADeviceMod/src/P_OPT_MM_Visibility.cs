@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Hidden when IsDevice(38U) is true, before the online lock is checked. Otherwise
             /// online means locked and offline means editable.
             /// </summary>
-            public EnVisibility GetVisibility(Dependencies.CalcInfo calcInfo, DataObjectBase target)
+            public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
             {
                 FormatLabel FormatLabelV = new FormatLabel(calcInfo);
                 if (gs.IsDevice(38U))
@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     return EnVisibility.vs_Disabled;
                 return EnVisibility.vs_Enabled;
             }
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

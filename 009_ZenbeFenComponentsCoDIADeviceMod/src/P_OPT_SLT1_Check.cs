@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// <summary>
             /// The false result comes only from a non-empty Check message.
             /// </summary>
-            public override bool DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 EDDEnumerated8DataObject o = this.DataObject as EDDEnumerated8DataObject;

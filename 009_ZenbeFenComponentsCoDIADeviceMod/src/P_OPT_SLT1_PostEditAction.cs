@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Passes the new slot 1 value to CheckSlot, with 0U as the slot argument. It is
             /// skipped during decorating, upload or download, and restore.
             /// </summary>
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

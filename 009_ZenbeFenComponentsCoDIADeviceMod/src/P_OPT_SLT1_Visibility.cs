@@ -12,14 +12,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// <summary>
             /// Slot 1 is never hidden. It is only locked while the parameter is online.
             /// </summary>
-            public EnVisibility GetVisibility(Dependencies.CalcInfo calcInfo, DataObjectBase target)
+            public EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target)
             {
                 FormatLabel FormatLabelV = new FormatLabel(calcInfo);
                 if (calcInfo.IsParameterOnline(target))
                     return EnVisibility.vs_Disabled;
                 return EnVisibility.vs_Enabled;
             }
-            public override void DoCalculate(Dependencies.CalcInfo calcInfo)
+            public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
             {
                 base.DoCalculate(calcInfo);
                 DataObjectBase o = this.DataObject as DataObjectBase;

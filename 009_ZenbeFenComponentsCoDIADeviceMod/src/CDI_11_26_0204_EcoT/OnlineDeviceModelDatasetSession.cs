@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
     /// <summary>
     /// Represents the online dataset session of OnlineDeviceModel
     /// </summary>
-    public class OnlineDeviceModelDatasetSession : ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT.DatasetOnlineMenuContainer
+    public class OnlineDeviceModelDatasetSession : ZenbeFen.Components.CoDIA.DeviceModel.DatasetOnlineMenuContainer
     {
         /// <summary>
         /// The new modifier hides the base member, so code typed as DatasetOnlineMenuContainer

@@ -49,5 +49,10 @@ namespace CoDIA.Extension.EDDDataTypes
         emmaNONE,
         enumMenuAccessAll,
         normal,
+        Dynamic,
+        Operation,
+        ReadOffline,
+        ReadWithFormula,
+        Submenu,
     }
 }

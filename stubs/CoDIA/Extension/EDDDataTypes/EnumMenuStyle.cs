@@ -113,5 +113,9 @@ namespace CoDIA.Extension.EDDDataTypes
         enumVariablesGroup,
         menu,
         method,
+        Button,
+        POPUP_MENU,
+        PullDown,
+        Scrollable,
     }
 }

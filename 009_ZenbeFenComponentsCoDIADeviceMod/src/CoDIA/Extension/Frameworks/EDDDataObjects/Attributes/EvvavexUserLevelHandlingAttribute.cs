@@ -63,7 +63,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// "UserLevelHandling" attribute and presetting it with the user level.
         /// </summary>
         /// <param name="dataObject">Data object to apply this attribute to</param>
-        public override void ApplyToDataObject(Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase dataObject)
+        public override void ApplyToDataObject(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase dataObject)
         {
             // The base call runs first so the dependency is registered before the attribute it
             // reads from is created and preset.

@@ -3,7 +3,10 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
 {
     public interface IDataObjectFlagsWritable
     {
+        bool IsDynamic { get; }
         /// <summary>Asks for the value to be read from the device again.</summary>
         bool ToBeRead { get; set; }
+        /// <summary>Set by user-level rules: the object is not valid / not writable for the current user level.</summary>
+        bool IsUserLevelValidityFalse { get; set; }
     }
 }

@@ -9,6 +9,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
         private readonly string _instance;
         public CommunicationConfigCDIReadWriteAttribute(int group, int id, int instance) { Group = (ushort)group; Id = (ushort)id; _instance = instance.ToString(); }
         public CommunicationConfigCDIReadWriteAttribute(int group, int id, Placeholder instance) { Group = (ushort)group; Id = (ushort)id; _instance = DataObjectBase.PlaceholderToken(instance); }
+        /// <summary>The instance given in an array (a Placeholder or a number); none: instance 0.</summary>
+        public CommunicationConfigCDIReadWriteAttribute(int group, int id, object[] instance)
+        {
+            Group = (ushort)group; Id = (ushort)id;
+            object first = instance != null && instance.Length > 0 ? instance[0] : 0;
+            _instance = first is Placeholder p ? DataObjectBase.PlaceholderToken(p) : System.Convert.ToInt32(first).ToString();
+        }
+        public CommunicationConfigCDIReadWriteAttribute(int group, int id) : this(group, id, 0) { }
         public ushort Group { get; private set; }
         public ushort Id { get; private set; }
         public override void Apply(DataObjectBase target) { target.ReadAddress = target.WriteAddress = "CDI " + Group + "/" + Id + "/" + _instance; }

@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an online port whose session can also be read as a whole (uploaded), e.g. to print it.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
+{
+    public abstract class OnlinePortWithUpload : DataAccessServerOnlinePortBase
+    {
+        protected OnlinePortWithUpload(bool flag, DataObjectContainerBase session, bool upload) : base(flag, session) { Upload = upload; }
+        public bool Upload { get; private set; }
+    }
+}
