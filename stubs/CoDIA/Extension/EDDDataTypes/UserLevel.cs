@@ -8,5 +8,8 @@ namespace CoDIA.Extension.EDDDataTypes
         Maintenance = 2,
         Specialist = 3,
         Service = 4,
+        /// <summary>The first level above the device's own (as Operator).</summary>
+        Level1 = 1,
+        user = 1,
     }
 }

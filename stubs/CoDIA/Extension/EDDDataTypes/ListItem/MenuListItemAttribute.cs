@@ -13,5 +13,17 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         ReadOnly = 32,
         Disabled = 64,
         Normal = 128,
+        Active = 129,
+        AlwaysUsable = 130,
+        DeviceValue = 131,
+        FULL_SIZE = 132,
+        FireEvent = 133,
+        HighLighted = 134,
+        Modifiable = 135,
+        OUTPUT = 136,
+        ShowMenuItemAlways = 137,
+        ShowStatus = 138,
+        Variable = 139,
+        selectable = 140,
     }
 }

@@ -22,7 +22,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public readonly List<DependencyBase> Dependencies = new List<DependencyBase>();
 
         protected DataObjectBase() { }
-        protected DataObjectBase(AttributesProvider attributes) { if (attributes != null) AddDecorators(attributes()); }
+        /// <summary>A provider that returns null carries the decorators as attributes of its own method.</summary>
+        protected DataObjectBase(AttributesProvider attributes) { if (attributes != null) AddDecorators(attributes() ?? System.Reflection.CustomAttributeExtensions.GetCustomAttributes<DataObjectDecoratorAttributeBase>(attributes.Method, true)); }
 
         public string Name { get; internal set; }
         public DataObjectContainerBase Parent { get; internal set; }

@@ -6,12 +6,15 @@ using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
     /// <summary>A decorator sets what it stands for on the data object it is applied to.</summary>
-    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Method, AllowMultiple = true)]
     public abstract class DataObjectDecoratorAttributeBase : Attribute, IInstantiationOrder
     {
         /// <summary>What the data object is given (the framework calls it); by default <see cref="Apply"/>.</summary>
         public virtual void ApplyToDataObject(IDataObjectBase dataObject) { Apply((DataObjectBase)dataObject); }
         public virtual void Apply(DataObjectBase target) { }
+        /// <summary>A note the model keeps with the decorator (what it stands for, a tag such as PRODUCT SPECIFIC).</summary>
+        public string Description { get; set; }
+        public string Tag { get; set; }
         /// <summary>The place among the decorators (lower first) and its comparison.</summary>
         public virtual int GetInstantiationOrder { get { return 0; } }
         public virtual int CompareTo(object obj) { return GetInstantiationOrder - ((obj as IInstantiationOrder)?.GetInstantiationOrder ?? 0); }

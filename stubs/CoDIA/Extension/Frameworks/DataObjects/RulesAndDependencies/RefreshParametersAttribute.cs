@@ -7,5 +7,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public RefreshParametersAttribute(int timeoutMilliseconds, params string[] paths) : this(paths) { TimeoutMilliseconds = timeoutMilliseconds; }
         public int TimeoutMilliseconds { get; private set; }
         public string[] Paths { get; private set; }
+        /// <summary>How a refresh list is applied (the parts name it only in using lines).</summary>
+        public enum RefreshParameterOptions { Default }
     }
 }

@@ -25,6 +25,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         }
 
         public DataObjectContainerBase OnlineSession { get; private set; }
+        /// <summary>The phases of the progress bar: reading, writing, rebooting the device (a port may divide them).</summary>
+        protected ProgressPhase ProgressReadingParameters = new ProgressPhase(0f, 1f, new global::CoDIA.Infrastructure.Localization.LocalizedString("Reading parameters"));
+        protected ProgressPhase ProgressWritingParameters = new ProgressPhase(0f, 0.9f, new global::CoDIA.Infrastructure.Localization.LocalizedString("Writing parameters"));
+        protected ProgressPhase ProgressRebootingDevice = new ProgressPhase(0.9f, 1f, new global::CoDIA.Infrastructure.Localization.LocalizedString("Rebooting the device"));
         public DataObjectContainerBase OfflineSession { get; private set; }
         /// <summary>The session the port reads from the device (the online session).</summary>
         public DataObjectContainerBase SessionDataObjectContainer { get { return OnlineSession; } }

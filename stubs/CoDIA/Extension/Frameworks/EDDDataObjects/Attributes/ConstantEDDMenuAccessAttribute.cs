@@ -4,6 +4,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class ConstantEDDMenuAccessAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess access) { Access = access; }
+        /// <summary>The argument given as a one-element array.</summary>
+        public ConstantEDDMenuAccessAttribute(object[] arguments) : this((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)arguments[0]) { }
         public global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess Access { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) m.Access = Access; }
     }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle style) { Style = style; }
         public ConstantEDDMenuStyleAttribute(string customStyle) { CustomStyle = customStyle; }
+        /// <summary>The argument given as a one-element array.</summary>
+        public ConstantEDDMenuStyleAttribute(object[] arguments) : this((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)arguments[0]) { }
         public global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle Style { get; private set; }
         public string CustomStyle { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) { m.Style = Style; m.CustomStyle = CustomStyle; } }

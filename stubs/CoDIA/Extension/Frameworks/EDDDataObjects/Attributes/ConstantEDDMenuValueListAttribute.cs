@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class ConstantEDDMenuValueListAttribute : EDDMenuValueListAttributeBase
     {
         public ConstantEDDMenuValueListAttribute(global::System.Type provider) : base(provider) { }
+        /// <summary>The argument given as a one-element array.</summary>
+        public ConstantEDDMenuValueListAttribute(object[] arguments) : base((global::System.Type)arguments[0]) { }
     }
 }

@@ -1,0 +1,12 @@
+// Stand-in for the CoDIA framework: the label of an EDD element (text, resource id, optional code).
+namespace CoDIA.Extension.EDDDataTypes.Attributes
+{
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public class EDDLabelAttribute : System.Attribute
+    {
+        public EDDLabelAttribute(string text, string id, string code = null) { Text = text; Id = id; Code = code; }
+        public string Text { get; private set; }
+        public string Id { get; private set; }
+        public string Code { get; private set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: the user level needed to change a value, read at the given path.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class UserLevelHandlingAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public UserLevelHandlingAttribute(long level, string userLevelPath) { Level = level; Path = userLevelPath; }
+        public long Level { get; private set; }
+        public string Path { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.RequiredUserLevel = Level; target.UserLevelPath = Path; }
+    }
+}
