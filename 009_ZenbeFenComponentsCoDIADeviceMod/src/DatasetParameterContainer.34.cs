@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] RS_TYP_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x000f, reqLen:0x0064, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x000f, 0x0064, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_RSxxx_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1862", "b5ab0594-6a75-4750-8dac-344a3d13db7d", "Legen Sie fest, wie die serielle Schnittstelle benutzt wird. Beachten Sie die Anschlussbelegung.", "1862"),
@@ -44,9 +44,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_ALARM_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0006, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0006, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1879", "d52279c3-265c-4801-8309-331af08b500c", "Über die Signalauswertungszyklen (z.B. Tagesauswertung) können folgenden Daten ermittelt werden:- Wie oft war der Grenzwert verletzt- Wie lange war der Grenzwert verletzt", "1879"),
@@ -63,9 +63,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_CMPDY_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0008, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0008, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "3455", "75bfb712-651f-4fac-8459-819b7f20dd17", "Legen Sie fest wie die Häufigkeit bei Wochen-, Monats- oder Jahresauswertungen ermittelt werden soll.\"nein\": jede einzelne Grenzwertverletzung wird gezählt.\"ja\": es wird die Anzahl an Tagen im Auswertungszeitraum aufgezeichnet, an den mindestens eine Grenzwertverletzung aufgetreten ist (z.B. notwendig für Einstauhäufigkeit Regenüberlaufbeckens).", "3455"),
@@ -83,10 +83,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_DELCH_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x000a, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x000a, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Dynamic),
         new NotPrintableAttribute(),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "5027", "c1a40d82-7df5-43e2-826f-8936a6d4cf32", "Auswertung eines einzelnen Kanals zurücksetzen.Achtung: sollte erst ausgeführt werden, wenn das Gerät das Setup übernommen hat.", "5027"),
@@ -109,9 +109,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_MODE1_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0000, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0000, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_AnalysisMode_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1872", "2c232f35-9ace-45cb-8d48-330e5a766f1f", "Ermittelt für den eingestellten Zeitbereich Minimum-, Maximum- und Mittelwert bzw. Mengen und Betriebszeiten.Extern gesteuert: Die Auswertung wird über einen Digitaleingang gestartet bzw. beendet (Stellen Sie den Digitaleingang auf Funktion \"Steuereingang\" und Wirkung auf \"Auswertung x\").", "1872"),
@@ -130,9 +130,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_MODE2_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0001, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0001, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x11),
+        new ConstantU8DefaultAttribute(0x11),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_AnalysisMode_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1872", "2c232f35-9ace-45cb-8d48-330e5a766f1f", "Ermittelt für den eingestellten Zeitbereich Minimum-, Maximum- und Mittelwert bzw. Mengen und Betriebszeiten.Extern gesteuert: Die Auswertung wird über einen Digitaleingang gestartet bzw. beendet (Stellen Sie den Digitaleingang auf Funktion \"Steuereingang\" und Wirkung auf \"Auswertung x\").", "1872"),
@@ -151,9 +151,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_MODE3_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0002, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0002, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x13),
+        new ConstantU8DefaultAttribute(0x13),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_AnalysisMode_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1872", "2c232f35-9ace-45cb-8d48-330e5a766f1f", "Ermittelt für den eingestellten Zeitbereich Minimum-, Maximum- und Mittelwert bzw. Mengen und Betriebszeiten.Extern gesteuert: Die Auswertung wird über einen Digitaleingang gestartet bzw. beendet (Stellen Sie den Digitaleingang auf Funktion \"Steuereingang\" und Wirkung auf \"Auswertung x\").", "1872"),
@@ -172,9 +172,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_MODE4_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0003, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0003, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x14),
+        new ConstantU8DefaultAttribute(0x14),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_AnalysisMode_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "1872", "2c232f35-9ace-45cb-8d48-330e5a766f1f", "Ermittelt für den eingestellten Zeitbereich Minimum-, Maximum- und Mittelwert bzw. Mengen und Betriebszeiten.Extern gesteuert: Die Auswertung wird über einen Digitaleingang gestartet bzw. beendet (Stellen Sie den Digitaleingang auf Funktion \"Steuereingang\" und Wirkung auf \"Auswertung x\").", "1872"),
@@ -194,9 +194,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_PRN1_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0014, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0014, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "3324", "ed4f3109-ac10-438b-8a77-9c8455fb75ce", "Legen Sie fest, ob am Ende einer Auswertung ein automatischer Ausdruck erfolgen soll.Hinweis:Der Ausdruck erfolgt nur wenn ein USB-Drucker am Gerät angeschlossen ist!Welche Drucker unterstützt werden, entnehmen Sie bitte der Bedienungsanleitung.Bei der Option Charge wird der Ausdruck im Menü Chargebetrieb/Ausdruck eingestellt.", "3324"),
@@ -211,9 +211,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] SA_PRN2_Attributes() => new DataObjectDecoratorAttributeBase[] { 
         new DependencyAttribute(typeof(IsLockedParameter)),
-        new CommunicationConfigCDIReadWriteAttribute(address:0x002c, reqLen:0x0015, respLen:0x0000),
+        new CommunicationConfigCDIReadWriteAttribute(0x002c, 0x0015, 0x0000),
         new ConstantEDDVariableClassAttribute(variableClass:VariableClass.Tuning),
-        new ConstantU8DefaultAttribute(@default:0x00),
+        new ConstantU8DefaultAttribute(0x00),
         new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new ConstantHelpAttribute("DeviceModelResources", "3324", "ed4f3109-ac10-438b-8a77-9c8455fb75ce", "Legen Sie fest, ob am Ende einer Auswertung ein automatischer Ausdruck erfolgen soll.Hinweis:Der Ausdruck erfolgt nur wenn ein USB-Drucker am Gerät angeschlossen ist!Welche Drucker unterstützt werden, entnehmen Sie bitte der Bedienungsanleitung.Bei der Option Charge wird der Ausdruck im Menü Chargebetrieb/Ausdruck eingestellt.", "3324"),

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 // The lock dependency comes first. Keep it ahead of the address and constraint
                 // entries so the attribute order stays the same in every point container.
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 156, Placeholder.C);
                 baseAttributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Output);
                 // Every point in this table is given a value length of 8, the same as the x and y
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // {0} in the path is filled from the same Placeholder.C that the address and
                 // visibility rule use, so the unit lookup, the device access and the visibility
                 // all resolve to the same index.
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
                 // The displayed unit is dynamic, so it follows whatever the dependency in the
                 // entry above computes from the unit parameter.
                 baseAttributes[7] = new DynamicUnitAttribute();
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
             // The visibility rule gets the same placeholder as the address, so it can hide points
             // beyond the number of table entries in use.
-            baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_Visibility), Placeholder.C);
-            baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_DynamicLabel));
+            baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_Visibility), Placeholder.C);
+            baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -88,19 +88,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 158, Placeholder.C);
                 baseAttributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Output);
                 baseAttributes[3] = new ValueLengthConstraint(8u);
                 baseAttributes[4] = new ConstantKFloat32DefaultAttribute(0f);
                 baseAttributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -115,19 +115,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 160, Placeholder.C);
                 baseAttributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Output);
                 baseAttributes[3] = new ValueLengthConstraint(8u);
                 baseAttributes[4] = new ConstantKFloat32DefaultAttribute(0f);
                 baseAttributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 // The second address argument steps by two from one x point to the next (156, 158,
                 // 160, 162), so a new x point placed after this one would take 164 unless the
                 // device map says otherwise.
@@ -151,13 +151,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[3] = new ValueLengthConstraint(8u);
                 baseAttributes[4] = new ConstantKFloat32DefaultAttribute(0f);
                 baseAttributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_AX_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 // The y points use their own address run, also stepping by two (101, 103, 105),
                 // apart from the x run that starts at 156 for point 29.
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 101, Placeholder.C);
@@ -188,15 +188,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // The y values take their unit text from P_L_DIM, while the x values take theirs
                 // from P_AX_DIM. A y point pointed at the x unit path would show the input unit
                 // instead of the output unit.
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 // All y points share this help resource. Its example pairs with the x help: an x
                 // of 10 maps to a y of 20.
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -211,19 +211,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 103, Placeholder.C);
                 baseAttributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Output);
                 baseAttributes[3] = new ValueLengthConstraint(8u);
                 baseAttributes[4] = new ConstantKFloat32DefaultAttribute(0f);
                 baseAttributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -238,19 +238,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 DataObjectDecoratorAttributeBase[] baseAttributes = new DataObjectDecoratorAttributeBase[13];
 
-                baseAttributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+                baseAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
                 baseAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(23, 105, Placeholder.C);
                 baseAttributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Output);
                 baseAttributes[3] = new ValueLengthConstraint(8u);
                 baseAttributes[4] = new ConstantKFloat32DefaultAttribute(0f);
                 baseAttributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-                baseAttributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
+                baseAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.C, "$.Parameters.P_L_DIM[{0}].Value");
                 baseAttributes[7] = new DynamicUnitAttribute();
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_Visibility), Placeholder.C);
-                baseAttributes[12] = new DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_DynamicLabel));
                 return baseAttributes;
             }
         }

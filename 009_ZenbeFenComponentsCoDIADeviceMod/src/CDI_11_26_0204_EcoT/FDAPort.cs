@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
         /// Passing true lets the port reach offline data objects as well, so the offline texts
         /// computed by the container rules can still be read.
         /// </summary>
-        public FDAPort() : base(accessOfflineDataObjects: true)
+        public FDAPort() : base(true)
         {            
         }
 
