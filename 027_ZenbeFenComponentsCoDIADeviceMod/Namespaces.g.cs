@@ -3,6 +3,10 @@ namespace CWServiceExtension { }
 namespace Cdi.Mif.DatasetSessions { }
 namespace ClientSpecific.CIO { }
 namespace CoDIA { }
+namespace CoDIA.AssetManagement.LifeCycleManagement.Resource.ExtensionService { }
+namespace CoDIA.AssetManagement.LifeCycleManagement.Resource.ExtensionServiceAttribute { }
+namespace CoDIA.AssetManagement.LifeCycleManagement.Resource.IDataBlock.IdentificationAssetTypeDifference { }
+namespace CoDIA.AssetManagement.LifeCycleManagement.Resource.IDataBlock.IdentificationDifferencePriority { }
 namespace CoDIA.Base.Interfaces.Frameworks.ApplicationAccess.Services { }
 namespace CoDIA.Basic.Collections { }
 namespace CoDIA.Basic.DataTypes.FixedPoint { }
@@ -67,6 +71,7 @@ namespace CoDIA.BasicDataTypes.Selection { }
 namespace CoDIA.BasicDataTypes.SharedObjects.Communication { }
 namespace CoDIA.BasicDataTypes.String { }
 namespace CoDIA.BasicDataTypes.Tools { }
+namespace CoDIA.BasicDataTypes.Types { }
 namespace CoDIA.BasicDataTypes.UnitConversion { }
 namespace CoDIA.BasicDataTypes.UnitSystemDefinitions { }
 namespace CoDIA.BasicDataTypes.UnitTypes { }
@@ -161,6 +166,7 @@ namespace CoDIA.Extension.DataTypes.Base { }
 namespace CoDIA.Extension.DataTypes.Basic { }
 namespace CoDIA.Extension.DataTypes.BasicCompound { }
 namespace CoDIA.Extension.DataTypes.BasicDataObjects { }
+namespace CoDIA.Extension.DataTypes.BasicDataType { }
 namespace CoDIA.Extension.DataTypes.BasicDataTypes { }
 namespace CoDIA.Extension.DataTypes.BasicDataTypes.DataTypes { }
 namespace CoDIA.Extension.DataTypes.BasicPropertyTypes { }
@@ -202,6 +208,7 @@ namespace CoDIA.Extension.DataTypes.EDDDataTypes { }
 namespace CoDIA.Extension.DataTypes.EDDMethodInternalDataTypes { }
 namespace CoDIA.Extension.DataTypes.EDDSupport { }
 namespace CoDIA.Extension.DataTypes.EDDTypes { }
+namespace CoDIA.Extension.DataTypes.EDD_PR { }
 namespace CoDIA.Extension.DataTypes.Enum { }
 namespace CoDIA.Extension.DataTypes.Enum.EnumItem { }
 namespace CoDIA.Extension.DataTypes.Enum.EnumList { }
@@ -227,6 +234,7 @@ namespace CoDIA.Extension.DataTypes.FDTRuntimeDataTypes.DynamicValues { }
 namespace CoDIA.Extension.DataTypes.FDTRuntimeDataTypes.DynamicValuesIEC { }
 namespace CoDIA.Extension.DataTypes.Factories { }
 namespace CoDIA.Extension.DataTypes.FieldVariables.Validation { }
+namespace CoDIA.Extension.DataTypes.Fieldbus { }
 namespace CoDIA.Extension.DataTypes.FloatingPoint { }
 namespace CoDIA.Extension.DataTypes.Framework { }
 namespace CoDIA.Extension.DataTypes.Framework.DataTypes { }
@@ -264,6 +272,7 @@ namespace CoDIA.Extension.DataTypes.Properties.Gdd.Internal.DdlModel.HccModel { 
 namespace CoDIA.Extension.DataTypes.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.DataTypes.ProtocolSpecific.HART.Universal { }
 namespace CoDIA.Extension.DataTypes.RenderingTypes { }
+namespace CoDIA.Extension.DataTypes.Resources { }
 namespace CoDIA.Extension.DataTypes.SDC { }
 namespace CoDIA.Extension.DataTypes.Search { }
 namespace CoDIA.Extension.DataTypes.Services { }
@@ -397,9 +406,11 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.DataMethods { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enums { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enums.TypeSafeEnums { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Flags { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs.EDDVariables { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs.Expression { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.QueueBoolTypeEnumDef { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Services { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.UnitSystems { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDefaultDataTypes.EDDDataObjects { }
@@ -428,6 +439,7 @@ namespace CoDIA.Extension.EDDDataTypes.EddComplex.ResponseCode { }
 namespace CoDIA.Extension.EDDDataTypes.Edt { }
 namespace CoDIA.Extension.EDDDataTypes.Entities.References { }
 namespace CoDIA.Extension.EDDDataTypes.Enum { }
+namespace CoDIA.Extension.EDDDataTypes.EnumDataInaccessibleReason { }
 namespace CoDIA.Extension.EDDDataTypes.EnumEntry { }
 namespace CoDIA.Extension.EDDDataTypes.EnumValue { }
 namespace CoDIA.Extension.EDDDataTypes.Enumerated { }
@@ -499,7 +511,9 @@ namespace CoDIA.Extension.EDDDataTypes.Operator { }
 namespace CoDIA.Extension.EDDDataTypes.Overrides.Online { }
 namespace CoDIA.Extension.EDDDataTypes.PStructures { }
 namespace CoDIA.Extension.EDDDataTypes.Page { }
+namespace CoDIA.Extension.EDDDataTypes.Panels { }
 namespace CoDIA.Extension.EDDDataTypes.Parameter { }
+namespace CoDIA.Extension.EDDDataTypes.Parameter.BitEnumBitStates { }
 namespace CoDIA.Extension.EDDDataTypes.ParameterConstraints { }
 namespace CoDIA.Extension.EDDDataTypes.ParameterCustomAttributes { }
 namespace CoDIA.Extension.EDDDataTypes.ParameterData { }
@@ -828,6 +842,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataContainers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataConverters.GenericConverters.FormatConverters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataElements { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataItems { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectDecorators { }
@@ -884,6 +899,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Dependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dependency { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DependencyParameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Device.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device.Channel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device.Channel.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device.DatasetAffinity { }
@@ -908,6 +924,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Devices { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Devices.Communication { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Devices.Generic.DataObjectInjection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Devices.HART.Menus { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Devices.HART.Menus.Notification { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dialogs { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dispatch { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DuplicationSupport.StrategyAttributes { }
@@ -947,6 +964,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Enumerators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Enums { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Environment { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Environment.Directory { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Environment.Environment { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ErrorCodes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Errors { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EventHandlingDataObjects { }
@@ -957,12 +975,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Extension { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Extension.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Extensions { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ExtraEnumerations.EnumMethodLocation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FDI { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FDIParameterInfo { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factories.Builders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factories.CodeCompiler { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factories.HART { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factory { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Fields { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FileOperations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FileTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Files { }
@@ -1204,6 +1224,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.FMAP { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.FrameworkElements { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Generic { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTDataObjectMetaData.OperationSystem { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Internal { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Methods { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ObjectReferences { }
@@ -1286,6 +1307,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Query
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.StandardParameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUSPA { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUSPA.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIbus.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfiBus { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus { }
@@ -1297,6 +1320,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WIRELESSHART {
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WIRELESSHART.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Protocols { }
 namespace CoDIA.Extension.Frameworks.DataObjects.QualifiedAccess { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RangeAndPresentationTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RangeValidation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RecordLists { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Reference { }
@@ -1318,6 +1342,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Resource { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Resources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Rules.AttributeValues.Calculated.General { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Rules.AttributeValues.Messages.General { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Rectangle { }
@@ -1338,6 +1364,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Conditions
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConsistenceChecks { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectFunctions { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectPositions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DefaultDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DefaultRules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies { }
@@ -1360,6 +1387,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Implementa
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Mappings { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ParameterDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.PredefinedDependencyLibrary { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleConditions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.ConfRules { }
@@ -1495,6 +1523,7 @@ namespace CoDIA.Extension.Frameworks.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataTypes.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataTypes.Base { }
 namespace CoDIA.Extension.Frameworks.DataTypes.Interfaces { }
+namespace CoDIA.Extension.Frameworks.DataTypes.Localization { }
 namespace CoDIA.Extension.Frameworks.DataTypes.Values { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.ApplicationServices { }
@@ -1600,11 +1629,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseStructure.BlockDefinitio
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseUIObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BasicDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Bindings { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.BulkData { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Callbacks { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Callbacks.EDDDictionaryCallbacks { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.CodeProviders { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Collections { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Commands { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Common { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.CommonEnums { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Commons { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Communication { }
@@ -1663,6 +1694,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Stri
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.StructTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.TDTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueConstraints { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.VariableList.DeviceModels { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Container { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Containers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ContentElements { }
@@ -1801,6 +1833,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataType { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ObjectTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies.DependenciesCommon.DependentsAttribute { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies.DependenciesCommon.DependsOnAttribute { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.DataSetFramework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.EventArguments { }
@@ -1851,8 +1885,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDBuildingBlockDataTypes { 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDCommunication.BlockBindings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDCommunication.Command { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDComplexScriptExtension { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectTypes.BaseModules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Attributes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsFramework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsParameter { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes.UserInterfaceBinaryCell { }
@@ -1943,8 +1979,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.ListLib { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ManualFieldHandlings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ManufacturerData { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Measurement { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuItem { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuItemList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuItems { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuTypes.EnumItem { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Menus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Menus.ProtocolSpcific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Menus.ProtocolSpecific.HART.DD14 { }
@@ -1981,6 +2020,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Panels { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Panels.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameter { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ParameterDataType { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ParameterSet { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameterization { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameterization.TransferElements { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters { }
@@ -2000,6 +2040,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Provider { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.PublicAttributes.Attributes.Constants.EDDImageSelection { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Reference { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ReferenceLists { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ReferenceLists.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.References { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Registration { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Reports { }
@@ -2593,6 +2634,8 @@ namespace CoDIA.Extension.Services.ActionService { }
 namespace CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService { }
 namespace CoDIA.Extension.Services.Application.DataAccess.DataAccessService { }
 namespace CoDIA.Extension.Services.BLOB { }
+namespace CoDIA.Extension.Services.BasicValue.ReturnTypeEnumDef { }
+namespace CoDIA.Extension.Services.BasicValue.StringOperationServices { }
 namespace CoDIA.Extension.Services.BuiltIn { }
 namespace CoDIA.Extension.Services.COM.Sharing { }
 namespace CoDIA.Extension.Services.Client { }
@@ -2689,6 +2732,7 @@ namespace CoDIA.Extension.Services.Frameworks.ServiceBase { }
 namespace CoDIA.Extension.Services.Frameworks.ServiceInvocation { }
 namespace CoDIA.Extension.Services.GUIItems { }
 namespace CoDIA.Extension.Services.HART { }
+namespace CoDIA.Extension.Services.Helpers { }
 namespace CoDIA.Extension.Services.Interfaces { }
 namespace CoDIA.Extension.Services.ItemValidationService { }
 namespace CoDIA.Extension.Services.Language { }
@@ -2712,6 +2756,7 @@ namespace CoDIA.Extension.Services.ResourceService { }
 namespace CoDIA.Extension.Services.Resources { }
 namespace CoDIA.Extension.Services.RuleVariants { }
 namespace CoDIA.Extension.Services.RulesAndDependencies { }
+namespace CoDIA.Extension.Services.RulesAndDependencies.EnumProcessVariableAction { }
 namespace CoDIA.Extension.Services.Runtime { }
 namespace CoDIA.Extension.Services.Runtime.Data { }
 namespace CoDIA.Extension.Services.Services.FilterChains { }
@@ -2721,6 +2766,7 @@ namespace CoDIA.Extension.Services.ServicesByFramework { }
 namespace CoDIA.Extension.Services.Session { }
 namespace CoDIA.Extension.Services.Signals { }
 namespace CoDIA.Extension.Services.Tags { }
+namespace CoDIA.Extension.Services.Tools { }
 namespace CoDIA.Extension.Services.UIRepresentation { }
 namespace CoDIA.Extension.Services.UIRepresentation.Menus { }
 namespace CoDIA.Extension.Services.UIRepresentation.Menus.Features { }
@@ -2746,6 +2792,7 @@ namespace CoDIA.Extension.ValidationFramework.Interfaces.DataObjects { }
 namespace CoDIA.Framework.DataObjects { }
 namespace CoDIA.Framework.EDDDataObjects.DataObjects { }
 namespace CoDIA.Framework.Frameworks.DataObjects.Framework.Values { }
+namespace CoDIA.Framework.Graphics { }
 namespace CoDIA.Framework.Services { }
 namespace CoDIA.Framework.Services.DataObjects { }
 namespace CoDIA.Framework.Services.Interfaces { }
@@ -2837,6 +2884,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Menus { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Messaging { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModelObjects.Attributes { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModelObjects.DataObjectImageType { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.TechnicalRules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ToolInterfaces { }
@@ -2876,6 +2924,7 @@ namespace CoDIA.Frameworks.DeviceCommunicator.Attributes { }
 namespace CoDIA.Frameworks.DeviceManagement.DMInterfaces.Events { }
 namespace CoDIA.Frameworks.DeviceObjects { }
 namespace CoDIA.Frameworks.Devices.DeviceApplicationModules { }
+namespace CoDIA.Frameworks.EDD.EDDConstants { }
 namespace CoDIA.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Frameworks.EDDDataObjects.ComplexDataObjects { }
 namespace CoDIA.Frameworks.EDDDataObjects.ConditionalList { }
@@ -2960,6 +3009,7 @@ namespace CoDIA.Infrastructure.Events { }
 namespace CoDIA.Infrastructure.ExceptionHandling { }
 namespace CoDIA.Infrastructure.ExceptionManagement { }
 namespace CoDIA.Infrastructure.Exceptions { }
+namespace CoDIA.Infrastructure.Exceptions.Attributes { }
 namespace CoDIA.Infrastructure.ExchangeInformation { }
 namespace CoDIA.Infrastructure.Extension { }
 namespace CoDIA.Infrastructure.Extensions { }
@@ -3055,6 +3105,7 @@ namespace CoDIA.Resources.Devices.HA_9_11_multiMaster.StandardTags.Messages { }
 namespace CoDIA.Resources.Devices.HA_9_11_multiMaster.StandardTags.Texts { }
 namespace CoDIA.Resources.Frameworks.EDD { }
 namespace CoDIA.Service { }
+namespace CoDIA.Service.Transmission { }
 namespace CoDIA.Services { }
 namespace CoDIA.Services.Adapters { }
 namespace CoDIA.Services.Application.Communication.TransactionManagementService { }
@@ -3155,6 +3206,8 @@ namespace CoDIA.SystemObjects.Enums { }
 namespace CoDIA.SystemObjects.Infos { }
 namespace CoDIA.SystemObjects.Interfaces { }
 namespace CoDIA.Unification.Communication { }
+namespace CoDIA.Util { }
+namespace CoDIA.Util.Grid { }
 namespace CoDIA.Utilities { }
 namespace CoDIA.Wrapper.CSharp { }
 namespace CoDiaFunction { }
@@ -3164,6 +3217,7 @@ namespace DataObjectIDs { }
 namespace DeviceApplicationModuleBuilder.Interfaces { }
 namespace DeviceModel { }
 namespace DeviceModel.HA_11_2D_0701_NMS8x { }
+namespace DeviceModel.HA_11_2D_0701_NMS8x.DeviceModelResources { }
 namespace DeviceModelUtils { }
 namespace HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.BusinessObjects { }
 namespace HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.BusinessObjects.Collections { }
@@ -3274,12 +3328,34 @@ namespace ZenbeFen.Components.CoDIA.DataTypes.HART.UInt32Type { }
 namespace ZenbeFen.Components.CoDIA.DataTypes.HART.UInt8Type { }
 namespace ZenbeFen.Components.CoDIA.DeviceApplicationModule { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Common.StaticFunction { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceApplicationModuleBuilder.Interfaces { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.ArrayMembers { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Basket { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DataObjects { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DataTypes { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DeviceParameterContainer { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_1.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_1_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_10.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_10_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_11.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_11_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_12.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_12_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_13.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_13_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_14.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_14_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_15.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_15_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_2.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_2_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_3.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_3_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_4.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_4_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_5.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_5_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_6.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_6_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_7.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_7_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_8.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_8_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.InputOutputHARTDeviceXExpert_1624926104_1919768670_9.Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_9_MenuItemsList { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Parameters { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.ProfileDensitySettings_1614789003_454045803_1.Online_ProfileDensitySettings_1614789003_454045803_1_MenuItemsList { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Resources { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.WaitForCalStoreExpert_1619260902_285262496_1.Online_WaitForCalStoreExpert_1619260902_285262496_1_MenuItemsList { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.WaitForCalStoreExpert_1619260902_285262496_2.Online_WaitForCalStoreExpert_1619260902_285262496_2_MenuItemsList { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x_DataObjects { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_SI_11_30.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Modules.InterfaceClasses.NMx8x.HA_11_0701_1 { }
@@ -3302,6 +3378,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.DeviceApplicationModules.BaseModul
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.BasicDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
+namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Enum { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.EventArgumentTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.List { }
@@ -3389,6 +3466,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObje
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.StructTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.TDTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueConstraints { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.VariableList.DeviceModels { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Elements { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.InconsistencyChecks { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces { }

@@ -17,15 +17,15 @@ using CoDIA.Extension.Interfaces.Frameworks.CoDIAServices;
     {
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
 			// The casts use "as", so a wrong argument type gives null and only fails when the
 			// value is read below.
-			DataObjects.EDDI32DataObject da2 = _arguments[0] as DataObjects.EDDI32DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject da2 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
 
-			DataObjects.EDDEnumerated16DataObject da3 = _arguments[1] as DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject da3 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-			DataObjects.EDDBitEnumerated16DataObject da4 = _arguments[2] as DataObjects.EDDBitEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject da4 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			#region IsVisible Dependency: IsAnalogIOInput
 

@@ -19,11 +19,11 @@ using CoDIA.Extension.Interfaces.Frameworks.CoDIAServices;
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-			DataObjects.EDDI32DataObject da2 = _arguments[0] as DataObjects.EDDI32DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject da2 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
 
-			DataObjects.EDDBitEnumerated16DataObject da3 = _arguments[1] as DataObjects.EDDBitEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject da3 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			#region Parameter: AIO_AO_ValueUnitGroup_1 start WriteProtection Dependency
 

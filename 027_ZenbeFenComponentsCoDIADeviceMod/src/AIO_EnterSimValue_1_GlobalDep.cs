@@ -19,9 +19,9 @@ using CoDIA.Extension.Interfaces.Frameworks.CoDIAServices;
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject da1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-			DataObjects.EDDBitEnumerated16DataObject da2 = _arguments[0] as DataObjects.EDDBitEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject da2 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			// Offline makes it read-only before the lock check; the check below repeats this, so
 			// the result is the same either way.

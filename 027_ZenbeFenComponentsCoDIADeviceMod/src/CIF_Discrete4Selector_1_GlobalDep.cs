@@ -62,7 +62,7 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
     EDDEnumerated8DataObject argument23 = _arguments[22] as EDDEnumerated8DataObject;
     // Each block logs its rule name before it runs. With debug logging on, the last message shows
     // which block was reached if a cast argument turns out to be null.
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start WriteProtection Dependency");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start WriteProtection Dependency");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     // The selector is writable only while the 512 bit (bit 9) of argument16 is clear; all other
     // bits are ignored. For example, 513 (512 + 1) has the bit set, so the selector becomes
@@ -74,14 +74,14 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
     // This check runs after IsDeviceWritable has received its value for this run. Keep the
     // write-protection step above it.
     calcInfo.CheckAttribute((IDataObjectBase) dObject, "Handling");
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsTGDeviceNMS");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsTGDeviceNMS");
     calcInfo.CheckArgument((IDataObjectBase) argument23);
     // Only the exact value 2 offers item 1. Zero, 1 and every other value withdraw it.
     if ((int) argument23.Value == 2)
       dObject.SetItemValidity(1, true);
     else
       dObject.SetItemValidity(1, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     // Any nonzero value of argument2 counts as enabled, not only 1. The same test repeats for
     // items 2 to 8, so all seven appear or vanish together, and a changed condition has to be
@@ -90,43 +90,43 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(2, true);
     else
       dObject.SetItemValidity(2, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(3, true);
     else
       dObject.SetItemValidity(3, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(4, true);
     else
       dObject.SetItemValidity(4, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(5, true);
     else
       dObject.SetItemValidity(5, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(6, true);
     else
       dObject.SetItemValidity(6, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(7, true);
     else
       dObject.SetItemValidity(7, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm1Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument2);
     if ((int) argument2.Value != 0)
       dObject.SetItemValidity(8, true);
     else
       dObject.SetItemValidity(8, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     // Items 9 to 15 follow argument3 the same way: nonzero offers all seven, zero withdraws all
     // seven.
@@ -134,43 +134,43 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(9, true);
     else
       dObject.SetItemValidity(9, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(10, true);
     else
       dObject.SetItemValidity(10, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(11, true);
     else
       dObject.SetItemValidity(11, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(12, true);
     else
       dObject.SetItemValidity(12, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(13, true);
     else
       dObject.SetItemValidity(13, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(14, true);
     else
       dObject.SetItemValidity(14, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm2Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument3);
     if ((int) argument3.Value != 0)
       dObject.SetItemValidity(15, true);
     else
       dObject.SetItemValidity(15, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     // Items 16 to 22 follow argument4 the same way: nonzero offers all seven, zero withdraws all
     // seven.
@@ -178,43 +178,43 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(16, true);
     else
       dObject.SetItemValidity(16, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(17, true);
     else
       dObject.SetItemValidity(17, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(18, true);
     else
       dObject.SetItemValidity(18, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(19, true);
     else
       dObject.SetItemValidity(19, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(20, true);
     else
       dObject.SetItemValidity(20, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(21, true);
     else
       dObject.SetItemValidity(21, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm3Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument4);
     if ((int) argument4.Value != 0)
       dObject.SetItemValidity(22, true);
     else
       dObject.SetItemValidity(22, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     // Items 23 to 29 follow argument5 the same way: nonzero offers all seven, zero withdraws all
     // seven.
@@ -222,43 +222,43 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(23, true);
     else
       dObject.SetItemValidity(23, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(24, true);
     else
       dObject.SetItemValidity(24, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(25, true);
     else
       dObject.SetItemValidity(25, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(26, true);
     else
       dObject.SetItemValidity(26, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(27, true);
     else
       dObject.SetItemValidity(27, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(28, true);
     else
       dObject.SetItemValidity(28, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsAlarm4Enabled");
     calcInfo.CheckArgument((IDataObjectBase) argument5);
     if ((int) argument5.Value != 0)
       dObject.SetItemValidity(29, true);
     else
       dObject.SetItemValidity(29, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital1InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital1InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument6);
     // A digital input counts as available unless its value is one of the two excluded values; it
     // must differ from both for the item to be offered. For example, 1448 or 32852 withdraws item
@@ -268,49 +268,49 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(30, true);
     else
       dObject.SetItemValidity(30, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital2InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital2InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument7);
     if ((int) argument7.Value != 32852 && (int) argument7.Value != 1448)
       dObject.SetItemValidity(31, true);
     else
       dObject.SetItemValidity(31, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital3InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital3InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument8);
     if ((int) argument8.Value != 32852 && (int) argument8.Value != 1448)
       dObject.SetItemValidity(32, true);
     else
       dObject.SetItemValidity(32, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital4InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital4InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument9);
     if ((int) argument9.Value != 32852 && (int) argument9.Value != 1448)
       dObject.SetItemValidity(33, true);
     else
       dObject.SetItemValidity(33, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital5InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital5InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument10);
     if ((int) argument10.Value != 32852 && (int) argument10.Value != 1448)
       dObject.SetItemValidity(34, true);
     else
       dObject.SetItemValidity(34, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital6InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital6InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument11);
     if ((int) argument11.Value != 32852 && (int) argument11.Value != 1448)
       dObject.SetItemValidity(35, true);
     else
       dObject.SetItemValidity(35, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital7InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital7InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument12);
     if ((int) argument12.Value != 32852 && (int) argument12.Value != 1448)
       dObject.SetItemValidity(36, true);
     else
       dObject.SetItemValidity(36, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital8InputAvailable");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsDigital8InputAvailable");
     calcInfo.CheckArgument((IDataObjectBase) argument13);
     if ((int) argument13.Value != 32852 && (int) argument13.Value != 1448)
       dObject.SetItemValidity(37, true);
     else
       dObject.SetItemValidity(37, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument14);
     // Item 38 is offered only when argument14 equals exactly 1306. Every other value withdraws it,
     // including 32852. Items 38 to 41 share this test and always change together.
@@ -318,50 +318,50 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(38, true);
     else
       dObject.SetItemValidity(38, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument14);
     if ((int) argument14.Value != 32852 && (int) argument14.Value == 1306)
       dObject.SetItemValidity(39, true);
     else
       dObject.SetItemValidity(39, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument14);
     if ((int) argument14.Value != 32852 && (int) argument14.Value == 1306)
       dObject.SetItemValidity(40, true);
     else
       dObject.SetItemValidity(40, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument14);
     if ((int) argument14.Value != 32852 && (int) argument14.Value == 1306)
       dObject.SetItemValidity(41, true);
     else
       dObject.SetItemValidity(41, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument15);
     // Items 42 to 45 use the same exact match on argument15, independently of argument14.
     if ((int) argument15.Value != 32852 && (int) argument15.Value == 1306)
       dObject.SetItemValidity(42, true);
     else
       dObject.SetItemValidity(42, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument15);
     if ((int) argument15.Value != 32852 && (int) argument15.Value == 1306)
       dObject.SetItemValidity(43, true);
     else
       dObject.SetItemValidity(43, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument15);
     if ((int) argument15.Value != 32852 && (int) argument15.Value == 1306)
       dObject.SetItemValidity(44, true);
     else
       dObject.SetItemValidity(44, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument15);
     if ((int) argument15.Value != 32852 && (int) argument15.Value == 1306)
       dObject.SetItemValidity(45, true);
     else
       dObject.SetItemValidity(45, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     // Slot items need two conditions at once. argument17 must select the slot, and the slot's own
@@ -372,28 +372,28 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(46, true);
     else
       dObject.SetItemValidity(46, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument17.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(47, true);
     else
       dObject.SetItemValidity(47, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument17.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(48, true);
     else
       dObject.SetItemValidity(48, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument17.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(49, true);
     else
       dObject.SetItemValidity(49, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     // Items 50 to 53 test argument18 in place of argument17 but share argument19 with items 46 to
@@ -403,28 +403,28 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(50, true);
     else
       dObject.SetItemValidity(50, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument18.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(51, true);
     else
       dObject.SetItemValidity(51, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument18.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(52, true);
     else
       dObject.SetItemValidity(52, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotAEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument19);
     if ((int) argument18.Value == 2772 && (int) argument19.Value == 1306)
       dObject.SetItemValidity(53, true);
     else
       dObject.SetItemValidity(53, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     // argument17 is compared with 2772, 2773, 2774 and 2775 for slots A to D. One value can match
@@ -434,28 +434,28 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(54, true);
     else
       dObject.SetItemValidity(54, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument17.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(55, true);
     else
       dObject.SetItemValidity(55, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument17.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(56, true);
     else
       dObject.SetItemValidity(56, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument17.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(57, true);
     else
       dObject.SetItemValidity(57, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     // argument18 can likewise match only one of 2772 to 2775. So at most one of the blocks 50 to
@@ -464,28 +464,28 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(58, true);
     else
       dObject.SetItemValidity(58, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument18.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(59, true);
     else
       dObject.SetItemValidity(59, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument18.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(60, true);
     else
       dObject.SetItemValidity(60, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotBEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument20);
     if ((int) argument18.Value == 2773 && (int) argument20.Value == 1306)
       dObject.SetItemValidity(61, true);
     else
       dObject.SetItemValidity(61, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     // Slot C tests 2774 together with argument21. Items 62 to 65 follow argument17, items 66 to 69
@@ -494,56 +494,56 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(62, true);
     else
       dObject.SetItemValidity(62, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument17.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(63, true);
     else
       dObject.SetItemValidity(63, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument17.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(64, true);
     else
       dObject.SetItemValidity(64, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument17.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(65, true);
     else
       dObject.SetItemValidity(65, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument18.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(66, true);
     else
       dObject.SetItemValidity(66, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument18.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(67, true);
     else
       dObject.SetItemValidity(67, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument18.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(68, true);
     else
       dObject.SetItemValidity(68, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotCEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument21);
     if ((int) argument18.Value == 2774 && (int) argument21.Value == 1306)
       dObject.SetItemValidity(69, true);
     else
       dObject.SetItemValidity(69, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     // Slot D tests 2775 together with argument22. Items 70 to 73 follow argument17, items 74 to 77
@@ -552,56 +552,56 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(70, true);
     else
       dObject.SetItemValidity(70, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument17.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(71, true);
     else
       dObject.SetItemValidity(71, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument17.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(72, true);
     else
       dObject.SetItemValidity(72, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF1ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument17);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument17.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(73, true);
     else
       dObject.SetItemValidity(73, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument18.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(74, true);
     else
       dObject.SetItemValidity(74, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument18.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(75, true);
     else
       dObject.SetItemValidity(75, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument18.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(76, true);
     else
       dObject.SetItemValidity(76, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: IsCIF2ModbusSlotDEnabled");
     calcInfo.CheckArgument((IDataObjectBase) argument18);
     calcInfo.CheckArgument((IDataObjectBase) argument22);
     if ((int) argument18.Value == 2775 && (int) argument22.Value == 1306)
       dObject.SetItemValidity(77, true);
     else
       dObject.SetItemValidity(77, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     // Items 78 to 85 are offered only when argument1 is 5 or more. argument1 is a signed 32-bit
     // value, so zero and negative values withdraw them as well. For example, 4 withdraws all eight
@@ -611,43 +611,43 @@ public class CIF_Discrete4Selector_1_GlobalDep : AttributeDependency
       dObject.SetItemValidity(78, true);
     else
       dObject.SetItemValidity(78, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(79, true);
     else
       dObject.SetItemValidity(79, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(80, true);
     else
       dObject.SetItemValidity(80, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(81, true);
     else
       dObject.SetItemValidity(81, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(82, true);
     else
       dObject.SetItemValidity(82, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(83, true);
     else
       dObject.SetItemValidity(83, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(84, true);
     else
       dObject.SetItemValidity(84, false);
-    CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
+    global::CoDIA.Infrastructure.Logging.Log.Debug((object) this, "Parameter: " + "CIF_Discrete4Selector_1" + " start IsDynamicEnum Dependency: ");
     calcInfo.CheckArgument((IDataObjectBase) argument16);
     if (argument1.Value >= 5)
       dObject.SetItemValidity(85, true);

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// Stateless converter with no fields, so one instance can be shared or a new one made per call
     /// with the same results.
     /// </summary>
-    public class ConvertUnits
+    public partial class ConvertUnits
     {
         /// <summary>
         /// Maps a value to its base unit as param * scale + offset, where the scale and offset are

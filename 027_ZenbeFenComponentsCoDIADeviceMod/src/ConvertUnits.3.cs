@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   /// Maps a numeric unit code to a linear conversion of the form base = param * factor + offset.
   /// The class holds no state, so one instance can be shared between callers.
   /// </summary>
-  public class ConvertUnits
+  public partial class ConvertUnits
   {
     /// <summary>
     /// Converts param from the unit named by UnitsIndexGP to its base unit. A code that matches no

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// Each supported unit code maps to one fixed scale factor and one fixed offset. Codes that
     /// have no case produce zero rather than an error.
     /// </summary>
-    public class ConvertUnits
+    public partial class ConvertUnits
     {
         ///<summary>
         /// Converts Units 

@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// has the form param * 1 / factor - 0, so a value in the base unit is divided by the size of
 	/// one target unit expressed in base units.
 	/// </summary>
-	public class ConvertUnits
+	public partial class ConvertUnits
 	{
 		/// <summary>
 		/// Example: with code 1018, 3.048 in base units becomes 3.048 / 0.3048 = 10. Code 1011, and

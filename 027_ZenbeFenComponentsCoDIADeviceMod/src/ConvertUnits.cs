@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// Each method maps a value in a given unit code onto its group's base unit as param * m + b.
     /// The result is a float, and any code not listed in a method gives 0.
     /// </summary>
-    public class ConvertUnits
+    public partial class ConvertUnits
     {
         #region SI Conversions 
         /// <summary>

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// and its value is built from those same parts. Any new member must keep that link between
 	/// name and bits.
 	/// </summary>
-	public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+	public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// The underlying type must be uint. Every "_come" code has bit 31 set (0x80000000 and

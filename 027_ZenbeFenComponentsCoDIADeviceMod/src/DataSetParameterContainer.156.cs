@@ -6,29 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Short HART tag kept as a plain ASCII string field; the attribute set that constrains it
-        /// is built by HO_Tag_1_Attrs, which caps it at 8 characters and restricts it to the
-        /// uppercase set matched by its regex.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        
-        public EDDFloatDataObject HAIF_PV_100Percent_1;
-        
-        public EDDEnumerated16DataObject HAIF_PV_Unit_1;
-        
-        public EDDFloatDataObject HAIF_PV_0Percent_1;
-        
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        
-        public EDDU8DataObject HO_PVassign_1;
-        
-        /// <summary>
-        /// Locking state that the tag, polling address, PV assignment, vendor ID, process unit tag,
-        /// long tag and longitude attribute sets name as their dependency source, so a change here
-        /// is what drives their dependency objects.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Listed as a refresh target of the long tag, so editing HO_LongTag_1 causes this field to

@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// _String_Parameters_LocalUserLevel.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_1_MenuItemsList_GlobalDep),
 						         "Parameters.AIO_MenuName_1"),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_1_MenuItemsList)),
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This page has no role restriction and sets no print flag, the same as page (1).
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_2_MenuItemsList_GlobalDep),
 						         "Parameters.AIO_MenuName_2"),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_2_MenuItemsList)),
@@ -91,11 +91,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// It compares that role against the value named by _String_Parameters_LocalUserLevel.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CTShExpertPage_2028372135_168928974_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "d8c4d7d4-e390-2a19-201c-1f42685e4b75", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -111,8 +111,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This page has no UserLevelValidityAttribute, so it has no minimum role here.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_1_MenuItemsList_GlobalDep),
 						         "Parameters.AIP_MenuName_1"),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_1_MenuItemsList)),
@@ -131,8 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This page has the same set of attributes as AnalogIP page (1), with no role limit.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_2_MenuItemsList_GlobalDep),
 						         "Parameters.AIP_MenuName_2"),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_2_MenuItemsList)),
@@ -152,11 +152,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// shown if the resource cannot be resolved.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SysUnits_2033150456_952434192_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "4d48413c-8065-2a2c-3f62-2a9487905603", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -174,11 +174,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new NotPrintableAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Detector_2033827438_111606028_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Detector", "b4b6403e-7d67-2916-3163-2e8d9f8b8777", "Detector", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Service, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Service, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -194,11 +194,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This is a Form page limited to the Installer role or above.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelReferenceCheckX_2037512383_735277665_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdafb3a1-e7d3-b1b2-c3d6-7390404f4d3b", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -214,11 +214,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This array matches page (1) except for the _2_MenuItemsList type.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelReferenceCheckX_2037512383_735277665_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdafb3a1-e7d3-b1b2-c3d6-7390404f4d3b", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -234,11 +234,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This is a GridView page limited to the Installer role or above.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiscreteXSelector", "c4ad4160-8a77-f4da-dcd4-dc2931372dd1", "Discrete selector", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -253,11 +253,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// The role limit and label are the same as on page (1).
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiscreteXSelector", "c4ad4160-8a77-f4da-dcd4-dc2931372dd1", "Discrete selector", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -273,11 +273,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This page has a role limit but no print flag, so it is printed.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "798de6c8-140b-d274-2e2c-226e4f542c0a", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -294,11 +294,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// _String_Parameters_LocalUserLevel.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule1Page_2053892186_986566549_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "c5dbdb9e-ac6a-311f-1813-2a5e605c7625", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Specialist, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Specialist, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -314,11 +314,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// The label key "Page1" is paired with a GUID unique to this page.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Form),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "56273b4b-91e9-b98e-ac99-97a6cfbf94ad", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -334,11 +334,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This is a GridView page limited to the Installer role or above.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIVI_ConfigExpert_2064159171_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "22ac84df-0106-d9bd-a57e-73cb8ecac0b0", "Configuration", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -353,11 +353,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// The label and role limit are identical to page (1).
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIVI_ConfigExpert_2064159171_1053077620_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "22ac84df-0106-d9bd-a57e-73cb8ecac0b0", "Configuration", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -374,11 +374,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// UserLevelValidityAttribute. The parameter-titled pages carry no role check.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GridView),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "UserValueXSelector", "60c4b6a9-8684-24da-ccec-f817073d3703", "User value source", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}

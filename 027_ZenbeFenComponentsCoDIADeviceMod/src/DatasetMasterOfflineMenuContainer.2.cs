@@ -33,12 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // The "Page2" key is shared with no other page in this file; its id must stay unique
             // among label entries.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page2", id: "ae95d3ce-1405-9085-2632-2941565b4845",
-                 defaultValue: "Page 2", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page2", "ae95d3ce-1405-9085-2632-2941565b4845",
+                 "Page 2", "no description available");
             // Ties visibility of the page to LocalUserLevel. Level 1 here is the common threshold
             // used by nearly all pages in this file.
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -62,10 +62,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_TB_GPValues_132907935_801959107_1_MenuItemsList));
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "GPValues", id: "daf2e3a5-f062-3229-0f20-fb4c6c5f6e6f",
-                 defaultValue: "GP values", defaultDescription: "no description available");
+                ("DeviceModelResources", "GPValues", "daf2e3a5-f062-3229-0f20-fb4c6c5f6e6f",
+                 "GP values", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -87,10 +87,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_SensorConfigPage_142952391_454045803_1_MenuItemsList));
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page1", id: "addbc6b9-16fd-8f52-2d33-2c645d2f5942",
-                 defaultValue: "Page 1", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page1", "addbc6b9-16fd-8f52-2d33-2c645d2f5942",
+                 "Page 1", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -115,10 +115,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // D3-4". Lookups go by the key, so any rename must match the resource file, not the
             // caption.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "DigitalX_D3_4", id: "b1e6a1ac-ddc9-7049-8e5c-216c77675f3e",
-                 defaultValue: "Digital D3-4", defaultDescription: "no description available");
+                ("DeviceModelResources", "DigitalX_D3_4", "b1e6a1ac-ddc9-7049-8e5c-216c77675f3e",
+                 "Digital D3-4", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -141,10 +141,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 (typeof(Offline_CTShExpert_168928974_1964021029_1_MenuItemsList));
             // Label key "CTSh" is used as-is for both key and default text.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "CTSh", id: "f0724041-8365-2915-1913-1f438e6a6b69",
-                 defaultValue: "CTSh", defaultDescription: "no description available");
+                ("DeviceModelResources", "CTSh", "f0724041-8365-2915-1913-1f438e6a6b69",
+                 "CTSh", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -175,10 +175,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_MeasureOffsetWeight_169203128_1597196885_1_MenuItemsList));
             attrList[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "SensorCalibration", id: "162f0e29-4365-24b9-cfd8-c6dda1b6a4a4",
-                 defaultValue: "Sensor calibration", defaultDescription: "no description available");
+                ("DeviceModelResources", "SensorCalibration", "162f0e29-4365-24b9-cfd8-c6dda1b6a4a4",
+                 "Sensor calibration", "no description available");
             attrList[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Unlike the other pages, this label is read at run time from IOM_SlotNumber_5 rather
             // than taken from the resource file. That is why no resource key or id appears here.
             attrList[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute
-                (propertyName: "Parameters.IOM_SlotNumber_5");
+                ("Parameters.IOM_SlotNumber_5");
             return attrList;
         }
 
@@ -236,10 +236,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // key renames all of them at once. The default description differs from the others,
             // but the display text is the same.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page1", id: "ebd3d5e1-27c1-2a20-0d1a-104658565819",
-                 defaultValue: "Page 1", defaultDescription: "Tooling Page #80");
+                ("DeviceModelResources", "Page1", "ebd3d5e1-27c1-2a20-0d1a-104658565819",
+                 "Page 1", "Tooling Page #80");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -263,10 +263,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // This page also shares the "Page1" key, so its caption changes with every other page
             // using that key; only the id keeps the entries apart.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page1", id: "4c4a473a-8264-3114-1136-2587858142d4",
-                 defaultValue: "Page 1", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page1", "4c4a473a-8264-3114-1136-2587858142d4",
+                 "Page 1", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -294,8 +294,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // list type means updating both arrays in step, or flags will land on the wrong item.
             attrList[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute
                 (typeof(Offline_Communication_199341039_955145056_1_MenuItemsList),
-                 visibleAddresses: new bool[] { false, false, true },
-                 editableAddresses: new bool[] { false, false, true });
+                 new bool[] { false, false, true },
+                 new bool[] { false, false, true });
             // This page depends on two parameters, CIF_Protocol_1 and CIF_Protocol_2, through the
             // GlobalDep type. A change to either protocol value is what should cause the item list
             // to be checked again. If a further protocol parameter comes to affect which items
@@ -304,10 +304,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 (typeof(Offline_Communication_199341039_955145056_1_MenuItemsList_GlobalDep),
                  "Parameters.CIF_Protocol_1", "Parameters.CIF_Protocol_2");
             attrList[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Communication", id: "f7e9ebeb-1bd3-9179-a89a-96d85a567448",
-                 defaultValue: "Communication", defaultDescription: "no description available");
+                ("DeviceModelResources", "Communication", "f7e9ebeb-1bd3-9179-a89a-96d85a567448",
+                 "Communication", "no description available");
             attrList[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -329,10 +329,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_SensorPage_208314441_1207641790_1_MenuItemsList));
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page1", id: "dea3403a-7d68-2f27-2a35-316488577472",
-                 defaultValue: "Page 1", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page1", "dea3403a-7d68-2f27-2a35-316488577472",
+                 "Page 1", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -356,13 +356,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // The key "Page2C" is used only by this simulation page, so renaming it affects no
             // other page here.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page2C", id: "d2b5bfbc-b1d3-2d23-2f36-306a4d5d5372",
-                 defaultValue: "Page 2-C", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page2C", "d2b5bfbc-b1d3-2d23-2f36-306a4d5d5372",
+                 "Page 2-C", "no description available");
             // This is the only page here gated at validAboveLevel 2; every other gated page uses
             // 1. So the simulation page for AIO2 needs a higher LocalUserLevel than the rest. Keep
             // it raised when copying settings from a neighbouring page.
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 2, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (2, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -386,10 +386,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // The key is "InformationX" while the default text is "Information". The key must
             // match the resource entry exactly for the localized text to be found.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "InformationX", id: "e9f0e0a6-e0d5-998e-a47f-2b7054776f7b",
-                 defaultValue: "Information", defaultDescription: "no description available");
+                ("DeviceModelResources", "InformationX", "e9f0e0a6-e0d5-998e-a47f-2b7054776f7b",
+                 "Information", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -413,10 +413,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Reference-table page for profile density values, open from user level 1 upward like
             // most pages here.
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "ProfileDensity", id: "5d4f1712-4221-fc06-1c09-0ca6fadccdea",
-                 defaultValue: "Profile density", defaultDescription: "no description available");
+                ("DeviceModelResources", "ProfileDensity", "5d4f1712-4221-fc06-1c09-0ca6fadccdea",
+                 "Profile density", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -442,10 +442,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_DrumCalibrationFinished_218986468_364257659_1_MenuItemsList));
             attrList[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "DrumCalibration", id: "260b2808-683f-e3f4-d3b2-d7e5eacadba5",
-                 defaultValue: "Drum calibration", defaultDescription: "WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time.");
+                ("DeviceModelResources", "DrumCalibration", "260b2808-683f-e3f4-d3b2-d7e5eacadba5",
+                 "Drum calibration", "WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time.");
             attrList[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -467,10 +467,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrList[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
                 (typeof(Offline_TB_ConfigGP_228505591_114496683_1_MenuItemsList));
             attrList[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "Page1", id: "c0946e39-7e65-2d2d-0c25-0067846d7c72",
-                 defaultValue: "Page 1", defaultDescription: "no description available");
+                ("DeviceModelResources", "Page1", "c0946e39-7e65-2d2d-0c25-0067846d7c72",
+                 "Page 1", "no description available");
             attrList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 
@@ -498,10 +498,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // own id. Both calibration windows therefore show the same localized caption but stay
             // separate label entries.
             attrList[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
-                (resourceName: "DeviceModelResources", key: "SensorCalibration", id: "3fdfe5ef-1cd4-718d-9c9e-73ddb1d1a7d7",
-                 defaultValue: "Sensor calibration", defaultDescription: "no description available");
+                ("DeviceModelResources", "SensorCalibration", "3fdfe5ef-1cd4-718d-9c9e-73ddb1d1a7d7",
+                 "Sensor calibration", "no description available");
             attrList[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
-                (validAboveLevel: 1, userLevelParameter: _String_Parameters_LocalUserLevel);
+                (1, _String_Parameters_LocalUserLevel);
             return attrList;
         }
 

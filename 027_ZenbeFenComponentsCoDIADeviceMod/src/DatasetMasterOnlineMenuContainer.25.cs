@@ -34,8 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			// entry stays null.
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementPosition_1042663624_301798169_12_MenuItemsList));			
 			// The resource key "Page1" and the GUID are the same for elements _12 to _15, so all
 			// four pages resolve to the same label text. The last two arguments give the fallback
@@ -56,8 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementPosition_1042663624_301798169_13_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","c2e8cae1-15eb-8b4a-061a-33725c474749","Page 1","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -74,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementPosition_1042663624_301798169_14_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","c2e8cae1-15eb-8b4a-061a-33725c474749","Page 1","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -92,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementPosition_1042663624_301798169_15_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","c2e8cae1-15eb-8b4a-061a-33725c474749","Page 1","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -110,8 +110,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetupPage_1044002669_955145056_1_MenuItemsList));			
 			// The key "Page1" is the same as the position pages use, but the GUID is different, so
 			// this label is a separate resource entry.
@@ -130,8 +130,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CIWM550_Selector_1047521735_536641035_1_MenuItemsList));			
 			// Selector _1 and _2 share this GUID and therefore the same label; they differ only in
 			// their item list type.
@@ -150,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CIWM550_Selector_1047521735_536641035_2_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","cfdaece0-e76b-1d21-11e8-062f4d273c8e","Page 1","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -168,8 +168,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SensorModuleDiagnosticPageServo_1049445896_583281020_1_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","4634560e-0bbf-abab-a78e-a39bc09cdbd2","Page 1","no description available");
 			// The user level required here is 3, while every other page in this group uses 1; this
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			// AsynchronousOperate is used instead of ManualOperate, which ties this menu to the
 			// calibration action started from its item; the label text below says that writing the
 			// parameter starts calibration.
-			attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AsynchronousOperate);			
-			attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AsynchronousOperate);			
+			attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SetupStartReferenceCalibration_1050297926_776107197_1_MenuItemsList));			
 			// The description is taken from the parameter text: the value written is shown to the
 			// user as a message when the sequence ends.
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			attrs[0] = new EDDMenuConstraintAttribute();		
 			// ParentMenu style with a dynamic item list, so the set of child entries can change
 			// when the dependency parameters below change.
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			// The two bool arrays must each hold one flag per entry of the items list, in the same
 			// order as the list; here 11 entries, with only the first and the last flagged true.
 			// Adding or removing an item in the list without resizing both arrays puts every later
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			// Same layout as the _1 variant, but bound to the _2 parameters. The two bool arrays
 			// again carry 11 flags that must match the items list one to one, with only the first
 			// and last set.
@@ -272,8 +272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			attrs[0] = new EDDMenuConstraintAttribute();		
 			// ParentMenu style here groups the per-block sub-menus. The dynamic list below decides
 			// which of them take part.
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			// Both bool arrays carry 14 flags, one per entry of the items list, with only the
 			// first set. Their length must follow the list whenever an item is added or removed.
 			attrs[3] = new DynamicEDDMenuValueListAttribute(typeof(Online_InputOutputExpert_1056328637_499414461_1_MenuItemsList), new bool[]{true,false,false,false,false,false,false,false,false,false,false,false,false,false,},new bool[]{true,false,false,false,false,false,false,false,false,false,false,false,false,false});			
@@ -297,8 +297,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CICommonExpert_1056885912_1053077620_1_MenuItemsList));			
 			// Instances _1 and _2 share this label GUID, so both show the same page label.
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","e0efea9c-753c-1d0d-2d22-41735e167983","Page 1","no description available");
@@ -316,8 +316,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 		{
 			DataObjectDecoratorAttributeBase[]	attrs	= new DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new EDDMenuConstraintAttribute();		
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualOperate);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CICommonExpert_1056885912_1053077620_2_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1","e0efea9c-753c-1d0d-2d22-41735e167983","Page 1","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -336,8 +336,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			attrs[0] = new EDDMenuConstraintAttribute();		
 			// This is a ParentMenu with a constant item list, so its children do not depend on any
 			// parameter and no DependencyAttribute is needed.
-			attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
-			attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ParentMenu);			
+			attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalC12Expert_1060538679_1056328637_1_MenuItemsList));			
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DigitalX_C1_2","f1cadfe5-22e0-9a9a-8487-749d983a073f","Digital C1-2","no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -359,8 +359,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x	{
 			attrs[1] = new NotPrintableAttribute();			
 			// This uses asynchronous style like the reference calibration menu, since the item
 			// starts a calibration sequence and does not just display values.
-			attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AsynchronousOperate);			
-			attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
+			attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AsynchronousOperate);			
+			attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);			
 			attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_StartCalSequence1Expert_1066507148_1446138721_1_MenuItemsList));			
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "StartCalibrationSequence","2f0f2509-55e8-f83e-1731-258b63d6003a","Start calibration sequence","no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);

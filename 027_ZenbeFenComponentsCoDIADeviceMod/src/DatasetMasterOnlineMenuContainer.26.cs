@@ -36,8 +36,8 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             // The menu's entries come from the nested MenuItemsList type named here, so renaming
             // or removing that type breaks this factory at compile time rather than at run time.
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_StartCalSequence1Expert_1066507148_1446138721_2_MenuItemsList));
@@ -50,7 +50,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // A user level of 1 together with _String_Parameters_LocalUserLevel decides when this
             // menu is valid. NoMethodValidity means no device method takes part in that check, so
             // the level comparison alone applies.
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -59,11 +59,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SetupEnterOffsetWeight_1074411742_1197423576_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SensorCalibration", @"1e112a08-6413-3836-cfc4-c90bd57aaeb5", @"Sensor calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -72,11 +72,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SetupSetSpanWeight_1077071422_1197423576_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SensorCalibration", @"340d4537-11f2-ebd9-a662-8ad6cf88b7ba", @"Sensor calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -85,11 +85,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulatedValueExpert_1078737124_285262496_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SimulatedValue", @"302aacb0-10f5-daeb-e3aa-a4dfbc8d8fc2", @"Simulated value", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -98,11 +98,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulatedValueExpert_1078737124_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SimulatedValue", @"302aacb0-10f5-daeb-e3aa-a4dfbc8d8fc2", @"Simulated value", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -113,15 +113,15 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // for this.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_1086823513_721564839_1_MenuItemsList));
             // The description text here differs from the usual "no description available", but the
             // resource key and the user level below are what take effect.
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"cbdedda2-a344-3a3b-3320-327f3a486782", @"Page 1", @"Tooling Page #49.4");
             // A user level of 3 is higher than the 1 used by most menus in this container. Only
             // this page, its twin below and DiagnosticsSM use 3.
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -129,13 +129,13 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_1086823513_1865369252_1_MenuItemsList));
             // Same key and label as the other DisplayInfoPage group, but with its own identifier
             // so the two entries stay apart.
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"bad8dfd6-d43e-4040-331d-348039443a91", @"Page 1", @"Tooling Page #49.4");
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -144,11 +144,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_PlaceDisplacer_1089741893_1358477317_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"ReferenceCalibration", @"4c5157dd-daba-a395-687b-84d3c4baceea", @"Reference calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -157,11 +157,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_EndOPCalibrationExpert_1090819555_285262496_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"EndOfSequence", @"202014b4-e8b2-cad9-a68f-bae1c1b3aecc", @"End of sequence", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -170,11 +170,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_EndOPCalibrationExpert_1090819555_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"EndOfSequence", @"202014b4-e8b2-cad9-a68f-bae1c1b3aecc", @"End of sequence", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -184,13 +184,13 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[0] = new EDDMenuConstraintAttribute();
             // This is the only fill-in style menu in the container; it keeps the six-slot layout
             // used by group pages.
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMENU_FILLIN);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMENU_FILLIN);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Temperature_1096702786_1327493042_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Temperature", @"deb9a5b2-f0c3-a237-2e17-418e867b8198", @"Temperature", @"no description available");
             // Level 2 places the temperature menu between the level 1 calibration menus and the
             // level 3 info and diagnostics pages.
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)2, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)2, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -198,11 +198,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplacerX_1098101793_1783820683_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"4b4d493f-7c3f-3840-361d-5d81847a5f53", @"Page 1", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -211,13 +211,13 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SILSeqCharCheck_1099767921_2132258767_1_MenuItemsList));
             // The SIL/WHG confirmation window follows the same read-only, level 1 layout as the
             // calibration windows; its entries come from its own MenuItemsList.
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SILWHGConfirmation", @"4533c0ce-eb95-5c85-817b-acbbca99bfce", @"SIL/WHG confirmation", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -225,11 +225,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpertPage_1100095113_101954483_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"b4c2ba85-f0b5-a0c9-b99d-d40ec869363f", @"Page 1", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -237,13 +237,13 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleGROUP);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsSM_1100765255_452860840_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"d2947040-793f-402e-2524-4071915a669d", @"Page 1", @"no description available");
             // Level 3, like the DisplayInfoPage groups, unlike the level 1 expert diagnostic list
             // above.
-            attrs[5] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -252,13 +252,13 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_WaitFor20mACalStartExpert_1103962288_285262496_1_MenuItemsList));
             // The _1 and _2 variants of the 20 mA start window differ only in their MenuItemsList
             // type; label, style and level are identical.
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"Start20mACalibrationSeq", @"03edf2f6-571f-0e1d-0804-5a76430d06d7", @"Start 20 mA calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -267,11 +267,11 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new NotPrintableAttribute();
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
-            attrs[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleWINDOW);
+            attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_WaitFor20mACalStartExpert_1103962288_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"Start20mACalibrationSeq", @"03edf2f6-571f-0e1d-0804-5a76430d06d7", @"Start 20 mA calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         #endregion

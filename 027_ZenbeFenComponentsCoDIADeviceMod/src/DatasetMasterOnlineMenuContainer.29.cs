@@ -44,10 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
             // Access None is given to every menu in this file, so none of these menus is tied to a
             // method access mode.
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // The menu's items are the members of the nested type named here. The type is passed
             // by reference rather than as an instance, so renaming that type breaks this line at
             // compile time instead of at run time.
@@ -77,10 +77,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
             // Same access setting as the other menus, so calibration gets no method access mode of
             // its own.
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // The calibration menu's items are declared in this nested type.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationParameters_1326291317_1853574293_1_MenuItemsList));
             // The label has its own resource key and identifier, separate from the other menus.
@@ -106,9 +106,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
             // Access is left at None, the same as the windows.
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Each page points to the item list type with the same number. That suffix is the only
             // thing that tells the fifteen pages apart.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_1_MenuItemsList));
@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 2. A wrong suffix here would show another page's items, and the
             // shared label would not reveal the mistake.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_2_MenuItemsList));
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 3.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_3_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -180,8 +180,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 4.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_4_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 5.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_5_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -224,8 +224,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 6.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_6_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -246,8 +246,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 7.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_7_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 8.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_8_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -290,8 +290,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 9.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_9_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -312,8 +312,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 10.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_10_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -334,8 +334,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 11.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_11_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -356,8 +356,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 12.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_12_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -378,8 +378,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 13.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_13_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -400,8 +400,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 14.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_14_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -422,8 +422,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleGroup);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // Item list for page 15.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementSetup_1326606659_945981290_15_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e0f1ebad-a350-2020-0c22-336d5c3f7566", "Page 1", "no description available");
@@ -445,8 +445,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[0] = new EDDMenuConstraintAttribute();
             
             // Add presentation attributes
-            attrs[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
-            attrs[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attrs[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleWindow);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             // The tank configuration items are declared in this nested type.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TankConfig_1327493042_1034382221_1_MenuItemsList));
             // The resource key "TBConfig" does not match the menu name, so a search for the label

@@ -11,12 +11,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// parameter changes. If the label path is changed but the dependency path is not, the
         /// caption and the list can go out of step.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_3_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_3_Attrs()
         {
             // The order of the decorators matches the other menu builders in this file:
             // constraint, style, access, dependency, item list, label. The two entries that name
             // Parameters.HD_MenuName_3 must keep the same path.
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -31,9 +31,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// list types with suffix 4. The numeric suffix in the method name, in both typeof targets
         /// and in the parameter path must match.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_4_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_4_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -47,9 +47,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_5. The dependency type and the
         /// value list type must both carry suffix 5.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_5_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_5_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -62,9 +62,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// <summary>
         /// This is the same pattern, bound to Parameters.HD_MenuName_6 and the suffix 6 list types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_6_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_6_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -77,9 +77,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// <summary>
         /// This is the same pattern, bound to Parameters.HD_MenuName_7 and the suffix 7 list types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_7_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_7_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -92,9 +92,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// <summary>
         /// This is the same pattern, bound to Parameters.HD_MenuName_8 and the suffix 8 list types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_8_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_8_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -107,9 +107,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// <summary>
         /// This is the same pattern, bound to Parameters.HD_MenuName_9 and the suffix 9 list types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_9_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_9_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -123,9 +123,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_10 and the suffix 10 list
         /// types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_10_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_10_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -139,9 +139,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_11 and the suffix 11 list
         /// types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_11_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_11_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -155,9 +155,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_12 and the suffix 12 list
         /// types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_12_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_12_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -171,9 +171,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_13 and the suffix 13 list
         /// types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_13_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_13_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -187,9 +187,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// This is the same pattern, bound to Parameters.HD_MenuName_14 and the suffix 14 list
         /// types.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_14_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_14_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -204,9 +204,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// types. The device menus run from 3 to 15 and none of them has a user-level check, so
         /// they are not filtered by user level.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_15_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputOutputHARTDeviceX_440460300_1007469071_15_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Numeric)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -222,12 +222,12 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// _String_Parameters_LocalUserLevel reaches the threshold of 1, the same threshold the
         /// input selector pages use.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_CommissioningCheck_PStart_440577205_1668907923_1_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CommissioningCheck_PStart_440577205_1668907923_1_Attrs()
         {
             // Unlike the device menus above, this label is fixed. It is looked up in
             // DeviceModelResources under CommissioningCheck, and "Commissioning check" is the
             // fallback text.
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Selector)
@@ -244,11 +244,11 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// caption, it needs its own resource key as well as new text, or the lookup will still
         /// return the shared entry.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_CIV1InputSelector_440736719_1012770225_1_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CIV1InputSelector_440736719_1012770225_1_Attrs()
         {
             // The dialog style puts this page's items in one dialog. The access value None matches
             // every other menu in this file.
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Dialog)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)
@@ -263,9 +263,9 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ED
         /// type. Its label and its user-level threshold must be changed together with the first
         /// page if the two are to stay alike.
         /// </summary>
-        static Framework.DataObjectDecoratorAttributeBase[] Online_CIV1InputSelector_440736719_1012770225_2_Attrs()
+        static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CIV1InputSelector_440736719_1012770225_2_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.@Dialog)
 ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.@None)

@@ -25,9 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// same resource key and id for "Page 1". Editing that label entry renames all six pages at
         /// once.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_10_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_10_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -41,9 +41,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This is the same as page _10 except for the item-list type.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_11_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_11_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -57,9 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This is the same as page _10 except for the item-list type.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_12_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_12_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -73,9 +73,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This is the same as page _10 except for the item-list type.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_13_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_13_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -89,9 +89,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This is the same as page _10 except for the item-list type.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_14_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_14_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -105,9 +105,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This is the same as page _10 except for the item-list type.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_15_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_15_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -122,9 +122,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// This page is excluded from printing. Its style value is 7, which it shares only with the
         /// span-weight calibration page below.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_ResetSIL_1982739710_1245287027_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ResetSIL_1982739710_1245287027_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new Attributes.NotPrintableAttribute(),
@@ -141,9 +141,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// It has one flag in each bool array, matching the single parameter the dependency
         /// watches.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_DisplaySetup_1984180660_955145056_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_DisplaySetup_1984180660_955145056_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
@@ -159,9 +159,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// The tank configuration page has a constant item list and style value 5. Unlike the
         /// display and I/O module menus, it has no dependency.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_TB_Config_1987816495_386597327_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TB_Config_1987816495_386597327_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
@@ -175,9 +175,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This diagnostics page is not printable. It requires user level 3 instead of 1.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_DeviceNetIOMDiagnostics3Page_1989311070_257089004_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_DeviceNetIOMDiagnostics3Page_1989311070_257089004_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new Attributes.NotPrintableAttribute(),
@@ -193,9 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// This is a plain page with a constant list and user level 1. Its label uses its own
         /// resource id, although the text is the shared "Page 1".
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_PageDeviceCheckSMS_1990582850_905735412_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PageDeviceCheckSMS_1990582850_905735412_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -210,9 +210,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// The calibration page uses the same non-printable marker and style value 7 as the SIL/WHG
         /// deactivation page.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_SetupEnterSpanWeight_1996311427_1197423576_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SetupEnterSpanWeight_1996311427_1197423576_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new Attributes.NotPrintableAttribute(),
@@ -229,9 +229,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// description available" text used elsewhere. It comes from the resource entry with this
         /// id.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_HARTConfigExpertPage_1998593918_587325436_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HARTConfigExpertPage_1998593918_587325436_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -245,9 +245,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// This I/O page requires user level 3, like the I/O module menu and the diagnostics page.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_IOModule3Page_2000094106_526123732_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_IOModule3Page_2000094106_526123732_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
@@ -264,9 +264,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// the arrays line up with them by index. If a slot is added or removed, change both arrays
         /// and the parameter list together so they stay the same length.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_IO_Module_2006750475_1870153010_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_IO_Module_2006750475_1870153010_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
@@ -283,9 +283,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// than from a resource string. Unlike the pages above, it carries no user-level validity
         /// entry.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_AnalogIO_2008156479_1889322133_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_AnalogIO_2008156479_1889322133_1_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
@@ -301,9 +301,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// the _2 parameter and the _2 item-list types. Mixing slots would show one block's items
         /// under another block's name.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_AnalogIO_2008156479_1889322133_2_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_AnalogIO_2008156479_1889322133_2_Attrs()
         {
-            return new Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new EDDDataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDMenuAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),

@@ -28,13 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated16DataObject MA_ValueUnit_3;
 
         /// <summary>
-        /// The locking state is shared by every editable entry in this container across both
-        /// instances. Removing it from a dependency list leaves that entry editable while the
-        /// device is locked.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// This builds the read-only LL alarm state of instance 2. It is not persisted, it is
         /// readable but not writable on the device, and it is the only kind of entry here that
         /// passes true as the third HART argument. Its visibility or validity follows MA_Mode_2

@@ -27,13 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// </summary>
 		public EDDEnumerated16DataObject HD_OutputSelectorLevel_6;
 		public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_6;
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_6;
-		public EDDU16DataObject HD_DeviceType_6;
-		public EDDEnumerated16DataObject HD_DeviceClass_7;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		#region Data Object Attributes
 		/// <summary>

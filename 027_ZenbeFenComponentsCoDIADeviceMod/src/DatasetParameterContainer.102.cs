@@ -15,41 +15,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     /// Container for device data (parameters).
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// Read by the dependency rule of HD_ValueSVunit_7, so the unit's validity tracks the
-        /// tool's current user level.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDStringASCIIDataObject HD_ValueQVName_1;
         public EDDEnumerated16DataObject HD_NMTIntervalKind_7;
-        public EDDEnumerated16DataObject HD_DeviceClass_7;
         public EDDEnumerated16DataObject HD_ValueQVunit_7;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_7;
         /// <summary>
         /// HD_ValueSV_7 through HD_ValueSV_15 are the values refreshed after HD_ValueSVunit_7
         /// changes, and the refresh list names them one by one.
         /// </summary>
         public EDDFloatDataObject HD_ValueSV_7;
         public EDDStringASCIIDataObject HD_ValueQVName_7;
-        public EDDU16DataObject HD_DeviceType_7;
-        public EDDEnumerated16DataObject HD_OperatingMode_7;
         public EDDFloatDataObject HD_ValueSV_8;
-        public EDDFloatDataObject HD_ValueSV_9;
-        public EDDFloatDataObject HD_ValueSV_10;
-        public EDDFloatDataObject HD_ValueSV_11;
-        public EDDFloatDataObject HD_ValueSV_12;
-        public EDDFloatDataObject HD_ValueSV_13;
-        public EDDFloatDataObject HD_ValueSV_14;
-        public EDDFloatDataObject HD_ValueSV_15;
-        /// <summary>
-        /// This locking state is listed as a dependency of every editable NMT setting here, so
-        /// those settings are re-evaluated when the lock changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region HD_NMTTempElemShort_7
         /// <summary>

@@ -37,11 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The fields below are the targets of the name strings in the DependencyAttribute lists
-        /// and of the label path in HD_ValueTV_7_Attrs. Their names must not change on their own.
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueTVName_1;
 
         public EDDEnumerated16DataObject HD_OutputSelectorDensity_7;
 
@@ -62,20 +57,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated16DataObject HD_OperatingMode_7;
 
         public EDDStringASCIIDataObject HD_ValueTVName_7;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_Density_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Function which creates the attributes for the DataObject: 'HD_ValueDensity_7'

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[8]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(3136, 7),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(32979),
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[8]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(3135, 7),
 				new ConstantHelpLinkAttribute("HD_NMTDiagnosticCode_8_1.html"),
 				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
@@ -64,8 +64,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigHARTAttribute(2858, 7, DynamicBehaviour: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(2858, 7, true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(1997),
 				new DynamicEDDEnumeratedListAttribute(unitsindex_enum16_list),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute(390, 7, DynamicBehaviour: true),
+				new CommunicationConfigHARTAttribute(390, 7, true),
 				new ConstantHelpLinkAttribute("HD_NMT8TempElemOffset_8_1.html"),
 				new DynamicFloatDefaultAttribute(0f),
 				new DynamicRangeAttribute(-3E+38f, 3E+38f),
@@ -114,8 +114,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigHARTAttribute(3049, 7, DynamicBehaviour: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(3049, 7, true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(1997),
 				new DynamicEDDEnumeratedListAttribute(unitsindex_enum16_list),
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// 16-character limit.
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigHARTAttribute(3197, 7, DynamicBehaviour: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(3197, 7, true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("HART Device(s)"),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute(2963, 7, DynamicBehaviour: true),
+				new CommunicationConfigHARTAttribute(2963, 7, true),
 				new ConstantHelpLinkAttribute("HD_NMTConfigureDevice_8_1.html"),
 				new ConstantU16DefaultAttribute(32979),
 				new ConstantEDDEnumeratedListAttribute(noyes_enum16_list),
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute(2969, 7, DynamicBehaviour: true),
+				new CommunicationConfigHARTAttribute(2969, 7, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_NMTSelectElement_8_1.html"),
 				new ConstantU8DefaultAttribute(1),
@@ -258,8 +258,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[13]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigHARTAttribute(2850, 7, DynamicBehaviour: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(2850, 7, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_ValueSV_8_1.html"),
 				new DynamicFloatDefaultAttribute(-99.9999f),

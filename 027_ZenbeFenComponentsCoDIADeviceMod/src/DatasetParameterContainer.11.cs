@@ -17,27 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
         #region Dataset Properties
-        /// <summary>
-        /// Dependency attributes below name these fields by string ("MA_Mode_3", "MA_Mode_4",
-        /// "STD_LockingState_1", "MA_ValueUnit_3"), so a rename here must be repeated in those
-        /// strings or the dependency no longer finds its source.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_3;
-        /// <summary>
-        /// The LL limit takes its unit from this field and lists it as a dependency, so a unit
-        /// change can refresh how the limit is shown.
-        /// </summary>
-        public EDDEnumerated16DataObject MA_ValueUnit_3;
-        /// <summary>
-        /// Only the damping time and the HH+H alarm state depend on this second mode. The other
-        /// parameters in this part depend on MA_Mode_3.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_4;
-        /// <summary>
-        /// Alarm events, the LL limit and the damping time list this locking state as a dependency.
-        /// The alarm state values and clear alarm do not.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Attributes Factory Methods

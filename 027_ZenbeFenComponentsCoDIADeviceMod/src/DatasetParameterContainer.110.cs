@@ -26,22 +26,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Data objects
-
-		/// <summary>
-		/// These fields are matched by name against the string arrays in the DependencyAttribute
-		/// and RefreshParametersAttribute entries below. Renaming a field without changing those
-		/// strings silently breaks the link.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// Read by the density value's dependency, so a change of this selector can change how
 		/// density is shown.
 		/// </summary>
 		public EDDEnumerated16DataObject HD_OutputSelectorDensity_8;
 		public EDDEnumerated16DataObject HD_DeviceClass_8;
-		public EDDU16DataObject HD_NMTSoftwareVersion_8;
 		public EDDEnumerated16DataObject HD_NMTConfigureDevice_8;
-		public EDDU16DataObject HD_DeviceType_8;
 		/// <summary>
 		/// HD_ValueTV_8 to HD_ValueTV_15 are the eight values re-read together when the HART unit
 		/// changes.
@@ -52,18 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDFloatDataObject HD_ValueTV_11;
 		public EDDFloatDataObject HD_ValueTV_12;
 		public EDDFloatDataObject HD_ValueTV_13;
-		public EDDFloatDataObject HD_ValueTV_14;
-		public EDDFloatDataObject HD_ValueTV_15;
-		/// <summary>
-		/// Locking state is a dependency of every writable setting here, so a lock change must
-		/// re-evaluate them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		#endregion
 

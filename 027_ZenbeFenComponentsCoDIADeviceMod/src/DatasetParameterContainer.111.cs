@@ -17,16 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// Label is &quot;HD_ValueTVName&quot;
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueTVName_1;
-        
-        /// <summary>
-        /// Label is &quot;HD_DeviceClass&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_8;
-        
-        /// <summary>
         /// Label is &quot;HD_OutputSelectorLevel&quot;
         /// </summary>
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_8;
@@ -35,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         /// Label is &quot;HD_NMTSoftwareVersion&quot;
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_NMTSoftwareVersion_8;
-        
-        /// <summary>
-        /// Label is &quot;HD_NMTConfigureDevice&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_8;
         
         /// <summary>
         /// Label is &quot;HD_DeviceType&quot;
@@ -65,31 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         /// Label is &quot;HD_ValueTVName&quot;
         /// </summary>
         public EDDStringASCIIDataObject HD_ValueTVName_8;
-        
-        /// <summary>
-        /// Label is &quot;STD_LockingState&quot;
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Label is &quot;SU_Pressure&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        
-        /// <summary>
-        /// Label is &quot;SU_DecimalPlacesLength&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// Label is &quot;SU_DecimalPlacesPressure&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        
-        /// <summary>
-        /// Label is &quot;SU_Length&quot;
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Builds the attributes for HD_NMTAccessCode_8. The range 0 to 65535 covers every ushort

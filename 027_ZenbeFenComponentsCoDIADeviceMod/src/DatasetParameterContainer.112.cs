@@ -29,10 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </remarks>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         ///  DataObject
@@ -42,62 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         ///  DataObject
         /// </summary>
-        public EDDU16DataObject HD_DeviceType_8;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_9;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
         public EDDEnumerated16DataObject HD_DeviceClass_9;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_10;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_11;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_12;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_13;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_14;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_15;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        ///  DataObject
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         ///  DataObject for device id: Attributes.

@@ -13,10 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		// Parameters List
-
-		public EDDI32DataObject LocalUserLevel;
-		public EDDStringASCIIDataObject HD_ValuePVName_1;
 		public EDDEnumerated16DataObject HD_ValuePVunit_9;
 		public EDDStringASCIIDataObject HD_ValuePVName_9;
 		public EDDEnumerated16DataObject HD_NMTIntervalKind_9;
@@ -24,18 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_9;
 		public EDDEnumerated16DataObject HD_NMTConfigureDevice_9;
 		public EDDFloatDataObject HD_ValueSV_9;
-		public EDDU16DataObject HD_DeviceType_9;
 		public EDDFloatDataObject HD_ValueSV_10;
 		public EDDFloatDataObject HD_ValueSV_11;
 		public EDDFloatDataObject HD_ValueSV_12;
 		public EDDFloatDataObject HD_ValueSV_13;
 		public EDDFloatDataObject HD_ValueSV_14;
 		public EDDFloatDataObject HD_ValueSV_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the decorator set for the zero-adjust float. The array length must equal the

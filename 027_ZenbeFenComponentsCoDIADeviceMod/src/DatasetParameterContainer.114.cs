@@ -25,22 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-      /// <summary>
-      /// The DependencyAttribute arrays below name these fields by string, so renaming a field
-      /// means updating every array that lists it.
-      /// </summary>
-      public EDDStringASCIIDataObject HD_ValueQVName_1;
-      public EDDEnumerated16DataObject HD_DeviceClass_9;
       public EDDEnumerated16DataObject HD_ValueQVunit_9;
-      public EDDEnumerated16DataObject HD_NMTConfigureDevice_9;
       public EDDStringASCIIDataObject HD_ValueQVName_9;
-      public EDDU16DataObject HD_DeviceType_9;
       public EDDEnumerated16DataObject HD_OperatingMode_9;
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-      public EDDEnumerated16DataObject SU_Temperature_1;
-      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-      public EDDEnumerated16DataObject SU_Length_1;
 
       #region attributes required by coded understanding and Device&Application components (generated)
 

@@ -16,22 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Instance member fields
-
-        /// <summary>
-        /// These field names appear again as plain strings in the DependencyAttribute lists below.
-        /// Renaming a field means updating every such string by hand, because the compiler does not
-        /// check them.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_9;
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_9;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_9;
-        public EDDU16DataObject HD_DeviceType_9;
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_9;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 

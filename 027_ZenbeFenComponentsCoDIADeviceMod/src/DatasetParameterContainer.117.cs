@@ -8,11 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         #region DataObject generation methods 
 
 		/// <summary>
-		/// LocalUserLevel DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;   
-
-		/// <summary>
 		/// HD_OutputSelectorVaporTemp_9 DataObject.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_9;   
@@ -23,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_9;   
 
 		/// <summary>
-		/// HD_ValuePV_10 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_10;   
-
-		/// <summary>
 		/// HD_DeviceClass_10 DataObject.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_DeviceClass_10;   
@@ -36,46 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// HD_NMTZeroAdjustUnit_10 DataObject.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_10;   
-
-		/// <summary>
-		/// HD_ValuePV_11 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_11;   
-
-		/// <summary>
-		/// HD_ValuePV_12 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_12;   
-
-		/// <summary>
-		/// HD_ValuePV_13 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_13;   
-
-		/// <summary>
-		/// HD_ValuePV_14 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_14;   
-
-		/// <summary>
-		/// HD_ValuePV_15 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_15;   
-
-		/// <summary>
-		/// STD_LockingState_1 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;   
-
-		/// <summary>
-		/// SU_DecimalPlacesTemperature_1 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;   
-
-		/// <summary>
-		/// SU_Temperature_1 DataObject.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
 
 

@@ -37,20 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject HD_DeviceClass_10;
-		public EDDFloatDataObject HD_ValueQV_10;
 		public EDDEnumerated16DataObject HD_NMTConfigureDevice_10;
 		public EDDU16DataObject HD_DeviceType_10;
-		public EDDFloatDataObject HD_ValueQV_11;
-		public EDDFloatDataObject HD_ValueQV_12;
-		public EDDFloatDataObject HD_ValueQV_13;
-		public EDDFloatDataObject HD_ValueQV_14;
-		public EDDFloatDataObject HD_ValueQV_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
 
 
 		private static DataObjectDecoratorAttributeBase[] HD_NMTElementTemp_10_Attrs()
@@ -66,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new DynamicEDDEditDisplayFormatAttribute( "6.0f"),
 				new ConstraintAttribute( typeof (FloatMinMaxRule),  0.00001F),
 				new DynamicUnitAttribute( "DeviceModelResources", "_unit",  "3e2b5063-9e96-7724-2824-3e33233d2c28", "unit",  "UNIT"),
-				new DependencyAttribute( typeof(HD_NMTElementTemp_10_GlobalDep), new[]{ "SU_DecimalPlacesTemperature_1","SU_Temperature_1" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTElementTemp_10_GlobalDep), new[]{ "SU_DecimalPlacesTemperature_1","SU_Temperature_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTTempElem",  "e4e65c3d-7b3f-4a39-3556-639167816e7a", "Element temperature",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTElementTemp_TT",  "cecab49a-c8c1-9429-6340-83896c80819e", "Shows the temperature of the element.", "no description available"),
 				new UserLevelValidityAttribute(  1.0)
@@ -88,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantRangeAttribute( - 3.0E+38F,  3.0E+38F),
 				new ConstantEDDEditDisplayFormatAttribute( "6.4f"),
 				new ConstraintAttribute( typeof (FloatMinMaxRule),  0.00001F),
-				new DependencyAttribute( typeof(HD_NMTGainAdjust_10_GlobalDep), new[]{ "HD_DeviceType_10","HD_NMTConfigureDevice_10","STD_LockingState_1" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTGainAdjust_10_GlobalDep), new[]{ "HD_DeviceType_10","HD_NMTConfigureDevice_10","STD_LockingState_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTGainAdjust",  "03f3bf0f-7a6e-3938-3e3e-749644488399", "Gain adjust",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTGainAdjust_TT",  "f4c8787d-ec5c-3f32-4b60-816e36759ead", "Adjustment of all shown temperature elements. Also reference elements 0 and 17.e.g.0.8 ->   80%1.0 -> 100% of factory calibration1.2 -> 120%", "no description available"),
 				new UserLevelAttribute(  1.0,  2.0)
@@ -108,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantU16DefaultAttribute( 1839),
 				new DynamicEDDEnumeratedListAttribute( hartdeviceoutputvalue_enum16_list),
 				new ConstraintAttribute( typeof (EDDEnumValidationRule)),
-				new DependencyAttribute( typeof(HD_OutputSelectorTemperature_10_GlobalDep), new[]{ "HD_DeviceClass_10","LocalUserLevel","STD_LockingState_1" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_OutputSelectorTemperature_10_GlobalDep), new[]{ "HD_DeviceClass_10","LocalUserLevel","STD_LockingState_1" }),
 				new DatasetAffinityAttribute( 1.0, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute( "DeviceModelResources", "OutputTemperature",  "344d13a7-24ed-f8e4-d9d1-00f7d1e6dac2", "Output temperature",  "Selects which device value is output as 'Temperature' to the system"),
 				new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorTemperature_TT",  "41242238-8a7d-6042-5150-374e2bdac5bd", "Defines which HART variable is the temperature.", "Selects which device value is output as 'Temperature' to the system"),
@@ -129,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantU16DefaultAttribute( 1839),
 				new DynamicEDDEnumeratedListAttribute( hartdeviceoutputvalue_enum16_list),
 				new ConstraintAttribute( typeof (EDDEnumValidationRule)),
-				new DependencyAttribute( typeof(HD_OutputSelectorVaporTemp_10_GlobalDep), new[]{ "HD_DeviceClass_10","LocalUserLevel","STD_LockingState_1" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_OutputSelectorVaporTemp_10_GlobalDep), new[]{ "HD_DeviceClass_10","LocalUserLevel","STD_LockingState_1" }),
 				new DatasetAffinityAttribute( 1.0, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute( "DeviceModelResources", "OutputVaporTemp",  "ddf0d2a4-21f4-d8de-d7df-fdd6beadba7c", "Output vapor temperature",  "Selects which device value is output as 'Vapor Temp' to the system"),
 				new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorVaporTemp_TT",  "614e0335-8c69-491c-37da-e1f2a092e2f8", "Defines which HART variable is the vapor temperature.", "Selects which device value is output as 'Vapor Temp' to the system"),
@@ -168,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute( "HD_NMTSoftwareVersion_10_1.html"),
 				new ConstraintAttribute( typeof (U16MinMaxRule)),
-				new DependencyAttribute( typeof(HD_NMTSoftwareVersion_10_GlobalDep), new[]{ "HD_DeviceType_10" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTSoftwareVersion_10_GlobalDep), new[]{ "HD_DeviceType_10" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "SoftwareVersion",  "d1e3c3a7-19f0-ccb3-96a3-6f867b6a9b96", "Software version",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTSoftwareVersion_TT",  "e6debcd4-0ed2-b68d-b5c4-dbf1a5c0e781", "Shows the software version of the NMT device.", "no description available"),
 				new UserLevelValidityAttribute(  2.0)
@@ -262,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantU16DefaultAttribute( 1997),
 				new DynamicEDDEnumeratedListAttribute( unitsindex_enum16_list),
 				new ConstraintAttribute( typeof (EDDEnumValidationRule)),
-				new DependencyAttribute( typeof(HD_ValueQVunit_10_GlobalDep), new[]{ "LocalUserLevel" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_ValueQVunit_10_GlobalDep), new[]{ "LocalUserLevel" }),
 				new RefreshParametersAttribute( 5000, new[]{ "HD_ValueQV_10","HD_ValueQV_11","HD_ValueQV_12","HD_ValueQV_13","HD_ValueQV_14","HD_ValueQV_15" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "HartUnit",  "793d1c3d-9278-7177-6d69-64890a111e2e", "HART unit",  "no description available"),
 				new UserLevelValidityAttribute(  1.0)
@@ -284,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDEditDisplayFormatAttribute( "6.4f"),
 				new ConstraintAttribute( typeof (FloatMinMaxRule),  0.00001F),
 				new DynamicUnitAttribute( "DeviceModelResources", "_unit",  "a080654d-5445-6279-8144-8a442b1f424f", "unit",  "UNIT"),
-				new DependencyAttribute( typeof(HD_NMT8TempElemOffset_10_GlobalDep), new[]{ "SU_TemperatureDiff_1" }),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMT8TempElemOffset_10_GlobalDep), new[]{ "SU_TemperatureDiff_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTZeroAdjust",  "f9ca93a8-28e9-d2be-0c1a-6e7a523c7b84", "Zero adjust",  "no description available"),
 				new UserLevelAttribute(  1.0,  3.0)
 			};

@@ -69,53 +69,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   {
     #region local Variables
 
-    /// <summary>
-    /// Listed by name in the dependency of the zero adjustment unit. The names in every
-    /// DependencyAttribute must match these field names exactly.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-
-    public EDDStringASCIIDataObject HD_ValueSVName_1;
-
-    /// <summary>
-    /// One of the six zero adjustment values that are refreshed by name when
-    /// HD_NMTZeroAdjustUnit_10 changes.
-    /// </summary>
-    public EDDFloatDataObject HD_NMTZeroAdjust_10;
-
     public EDDEnumerated16DataObject HD_ValueSVunit_10;
-
-    public EDDEnumerated16DataObject HD_DeviceClass_10;
 
     public EDDU16DataObject HD_NMTSoftwareVersion_10;
 
     public EDDStringASCIIDataObject HD_ValueSVName_10;
 
-    public EDDEnumerated16DataObject HD_NMTConfigureDevice_10;
-
-    public EDDU16DataObject HD_DeviceType_10;
-
     public EDDEnumerated16DataObject HD_OperatingMode_10;
-
-    public EDDFloatDataObject HD_NMTZeroAdjust_11;
-
-    public EDDFloatDataObject HD_NMTZeroAdjust_12;
-
-    public EDDFloatDataObject HD_NMTZeroAdjust_13;
-
-    public EDDFloatDataObject HD_NMTZeroAdjust_14;
-
-    public EDDFloatDataObject HD_NMTZeroAdjust_15;
-
-    /// <summary>
-    /// Every editable setting below except the zero adjustment unit also depends on this field.
-    /// Renaming it breaks all of those dependency lists.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-    public EDDEnumerated16DataObject SU_Length_1;
     #endregion
 
     #region Writable Attributes

@@ -15,24 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields named in the DependencyAttribute string arrays below refer to these members by
-        /// name, so renaming one of them requires updating every string that lists it, since the
-        /// compiler does not check those strings.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_10;
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_10;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_10;
-        public EDDU16DataObject HD_DeviceType_10;
-        /// <summary>
-        /// The operating-mode dependency lists this field, so a change in the locking state is one
-        /// of the inputs that re-evaluates the operating mode.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh attribute array describing one parameter, so no

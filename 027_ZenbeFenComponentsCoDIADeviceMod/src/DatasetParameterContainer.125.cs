@@ -22,63 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
         #region DataObjects
 
-        /// <summary>
-        /// Dependency declarations refer to this field by its name as a string, so renaming it
-        /// breaks those dependencies without a compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        /// The zero-adjust unit parameter refreshes this field and its _12 to _15 siblings by name,
-        /// so all five fields must keep these exact names.
-        /// </summary>
-        public EDDFloatDataObject HD_NMTZeroAdjust_11;
-        
-        /// <summary>
-        /// The dependency of the vapor temperature output selector lists this field as a string
-        /// name.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_11;
-        
-        /// <summary>
-        /// Changing the QV unit refreshes this field and HD_ValueQV_12 to _15 by their string
-        /// names.
-        /// </summary>
-        public EDDFloatDataObject HD_ValueQV_11;
-        
-        /// <summary>
-        /// The software version dependency refers to this field by its string name.
-        /// </summary>
-        public EDDU16DataObject HD_DeviceType_11;
-        
-        public EDDFloatDataObject HD_NMTZeroAdjust_12;
-        
-        public EDDFloatDataObject HD_ValueQV_12;
-        
-        public EDDFloatDataObject HD_NMTZeroAdjust_13;
-        
-        public EDDFloatDataObject HD_ValueQV_13;
-        
-        public EDDFloatDataObject HD_NMTZeroAdjust_14;
-        
-        public EDDFloatDataObject HD_ValueQV_14;
-        
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
-        
-        public EDDFloatDataObject HD_ValueQV_15;
-        
-        /// <summary>
-        /// Two dependencies refer to this locking state by name: the vapor temperature output
-        /// selector and the configure device switch.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// The zero-adjust offset dependency refers to this field by name, so it must stay declared
-        /// here.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
         #endregion
 
         #region Atribute generator methods

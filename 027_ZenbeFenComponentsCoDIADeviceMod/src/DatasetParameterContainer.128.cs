@@ -18,16 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// LocalUserLevel is a dependency input of the density output selector, and it is
-		/// referenced there by this exact name.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		
-		
-
-
-		public EDDStringASCIIDataObject HD_ValuePVName_1;
 		
 		
 		
@@ -54,15 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		
 		
 		
-
-		/// <summary>
-		/// This field is named as a dependency input of the density output selector.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_DeviceClass_12;
-		
-		
-		
-		
 		
 		
 		
@@ -82,81 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		
 
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_12;
-		
-		
-		
-		
-		
-		
-		
-
-		/// <summary>
-		/// This field is named as a dependency input of the element-count parameters and of
-		/// HD_NMTTempElemShort_12.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
-		
-		
-		
-		
-		
-		
-
-		/// <summary>
-		/// This field is named as a dependency input of HD_ValuePV_12, HD_NMTTotalNoElement_12 and
-		/// HD_NMTTempElemShort_12.
-		/// </summary>
-		public EDDU16DataObject HD_DeviceType_12;
-		
-		
-		
-		
-		
-		
-		
-
-		/// <summary>
-		/// The locking state is an input to every editable parameter shown here that lists it, so a
-		/// rename must touch each of those arrays.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		
-		
-		
-		
-		
-		
-
-		/// <summary>
-		/// This field is named as a dependency input of both parameters that use a dynamic edit
-		/// display format.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		
-		
-		
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		
-
-		 
-		
-		
-		/// <summary>
-		/// This name is passed to DatasetAffinityAttribute for the density output selector.
-		/// Changing it moves that parameter into a dataset with a different name.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "_UpDownloadDatasetParameter";
-		
-		/// <summary>
-		/// The shared enum lists are read by the attribute factories below at call time. They must
-		/// be assigned before any *_Attrs method runs.
-		/// </summary>
-		public static global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList hartdeviceoutputvalue_enum16_list;
-		
-		public static global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList nmt8noelementinphase_enum16_list;
 		
 		public static global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList noyes_enum16_list;
 		

@@ -20,8 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>Dataobject</summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>Dataobject</summary>
         public EDDFloatDataObject MA_ValueL_4;
@@ -43,9 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         
         /// <summary>Dataobject</summary>
         public EDDFloatDataObject MA_ValueLL_4;
-        
-        /// <summary>Dataobject</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the alarm's error value, read and written through HART address 2716. It

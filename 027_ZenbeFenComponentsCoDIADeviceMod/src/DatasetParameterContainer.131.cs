@@ -24,45 +24,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         #region Members
         #region Parameters
 
-        /// <summary>
-        /// Listed as a trigger of HD_ValueTV_12_GlobalDep, so changes to it re-run that dependency.
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueTVName_1;
-
-        public EDDEnumerated16DataObject HD_DeviceClass_12;
-
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_12;
-
-        public EDDU16DataObject HD_NMTSoftwareVersion_12;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
-
-        public EDDU16DataObject HD_DeviceType_12;
 
         public EDDEnumerated16DataObject HD_ValueTVunit_12;
 
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_12;
 
-        public EDDEnumerated16DataObject HD_OperatingMode_12;
-
         /// <summary>
         /// Source of the dynamic label of HD_ValueTV_12.
         /// </summary>
         public EDDStringASCIIDataObject HD_ValueTVName_12;
-
-        /// <summary>
-        /// Locking state that re-evaluates HD_NMTAccessCode_12 and HD_OperatingMode_12 when it
-        /// changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion Parameters
 

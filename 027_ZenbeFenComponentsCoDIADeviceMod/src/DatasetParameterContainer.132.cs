@@ -28,40 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
         /// <summary>
-        /// Field names below are referenced by string in DependencyAttribute and
-        /// RefreshParametersAttribute lists, so a rename must be made in those lists too.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Feeds the vapour temperature dependency.
         /// </summary>
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_12;
-        /// <summary>
-        /// Feeds the reference 17 dependency.
-        /// </summary>
-        public EDDU16DataObject HD_DeviceType_12;
-        /// <summary>
-        /// Refreshed when the HART unit changes.
-        /// </summary>
-        public EDDFloatDataObject HD_ValuePV_13;
-        /// <summary>
-        /// Feeds both the PV mA value and the density selector dependencies.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_13;
-        public EDDFloatDataObject HD_ValuePV_14;
-        public EDDFloatDataObject HD_ValuePV_15;
-        /// <summary>
-        /// The density selector depends on this locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Shared by both temperature dependencies as the decimal places input.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        /// <summary>
-        /// Shared by both temperature dependencies as the unit input.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Device tag, read-only and not persisted. The regex allows 0 to 8 characters from

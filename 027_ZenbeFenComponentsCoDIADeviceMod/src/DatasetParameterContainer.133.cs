@@ -18,37 +18,11 @@ using CoDIA.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-
-        /// <summary>
-        /// These fields are the entries named in the dependency arrays and refresh lists below.
-        /// Each string there must match a field name exactly, since the names are given as text and
-        /// not as references.
-        /// </summary>
-        public EDDI32DataObject                      LocalUserLevel;
-        public EDDStringASCIIDataObject              HD_ValuePVName_1;
         public EDDEnumerated16DataObject             HD_ValuePVunit_13;
         public EDDStringASCIIDataObject              HD_ValuePVName_13;
         public EDDEnumerated16DataObject             HD_NMTIntervalKind_13;
         public EDDEnumerated16DataObject             HD_OutputSelectorTemperature_13;
         public EDDEnumerated16DataObject             HD_NMTZeroAdjustUnit_13;
-        public EDDEnumerated16DataObject             HD_NMTConfigureDevice_13;
-        public EDDFloatDataObject                    HD_ValueSV_13;
-        public EDDU16DataObject                      HD_DeviceType_13;
-        public EDDFloatDataObject                    HD_ValueSV_14;
-        public EDDFloatDataObject                    HD_ValueSV_15;
-        public EDDBitEnumerated16DataObject          STD_LockingState_1;
-        public EDDEnumerated16DataObject             SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject             SU_Temperature_1;
-        public EDDEnumerated16DataObject             SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject             SU_Length_1;
-        /// <summary>
-        /// These enum lists are static and shared by every instance. They must be filled before any
-        /// of the methods that build these entries run, because those methods pass the list objects
-        /// directly into the attributes.
-        /// </summary>
-        public static EnumItemsList nmt8noelementinphase_enum16_list;
-        public static EnumItemsList noyes_enum16_list;
-        public static EnumItemsList unitsindex_enum16_list;
 
         #region HD_NMTZeroAdjust_13 Arguments
 

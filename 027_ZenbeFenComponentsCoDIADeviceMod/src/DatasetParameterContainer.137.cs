@@ -31,46 +31,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		#region Data Object Declaration
 
 		/// <summary>
-		/// Listed by name in the dependency arrays of the operating mode and PV % attributes below,
-		/// so renaming this field means updating those strings too.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_DeviceClass_13;
-
-		/// <summary>
 		/// Named in the water-level dependency list. Dependencies refer to fields by string, so the
 		/// compiler will not catch a rename.
 		/// </summary>
 		public EDDEnumerated16DataObject HD_OutputSelectorLevel_13;
 
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_13;
-
-		/// <summary>
-		/// The only input to the custody-mode dependency.
-		/// </summary>
-		public EDDU16DataObject HD_DeviceType_13;
-
 		public EDDEnumerated16DataObject HD_OutputSelectorPressure_13;
-
-		/// <summary>
-		/// Feeds the operating-mode dependency together with the device class.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// This field and the two pressure-related fields beside it make up the pressure value's
-		/// dependency list.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-		/// <summary>
-		/// Named by both the water-level and the water-bottom-offset dependencies, so a change here
-		/// affects both.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		#endregion Data Object Declaration
 

@@ -22,16 +22,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_13;
         public EDDU16DataObject HD_DeviceType_13;
-        public EDDFloatDataObject HD_ValuePV_14;
-        public EDDEnumerated16DataObject HD_DeviceClass_14;
         public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_14;
-        public EDDFloatDataObject HD_ValuePV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Decorators for the device's internal reference element 17 temperature; read-only from

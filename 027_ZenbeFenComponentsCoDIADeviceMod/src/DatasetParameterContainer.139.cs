@@ -10,25 +10,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel is the only trigger for the SV unit dependency, so the enumerated unit
-        /// list offered there can change with the user level, not with device state.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDStringASCIIDataObject HD_ValuePVName_1;
         public EDDEnumerated16DataObject HD_ValuePVunit_14;
         public EDDStringASCIIDataObject HD_ValuePVName_14;
         public EDDEnumerated16DataObject HD_NMTIntervalKind_14;
         public EDDEnumerated16DataObject HD_OutputSelectorTemperature_14;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-        public EDDFloatDataObject HD_ValueSV_14;
-        public EDDU16DataObject HD_DeviceType_14;
-        public EDDFloatDataObject HD_ValueSV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// The PV label is dynamic and taken from HD_ValuePVName_14, while the dependency watches

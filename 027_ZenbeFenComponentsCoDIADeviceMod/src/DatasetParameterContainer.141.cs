@@ -19,25 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer :  DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
-
-		public EDDEnumerated16DataObject HD_DeviceClass_14;
-
-		public EDDFloatDataObject HD_ValueQV_14;
-
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-
-		public EDDU16DataObject HD_DeviceType_14;
-
-		public EDDFloatDataObject HD_ValueQV_15;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
 
 		/// <summary>
 		/// Element temperature is read-only and has no dataset affinity. Its unit and display

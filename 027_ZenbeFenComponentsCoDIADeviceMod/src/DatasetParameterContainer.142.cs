@@ -18,42 +18,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Every dependency class below that reads LocalUserLevel locates it by this field name, so
-        /// renaming it breaks those lookups.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_14;
 
         public EDDEnumerated16DataObject HD_ValueSVunit_14;
 
-        public EDDEnumerated16DataObject HD_DeviceClass_14;
-
-        public EDDU16DataObject HD_NMTSoftwareVersion_14;
-
         public EDDStringASCIIDataObject HD_ValueSVName_14;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-
-        public EDDU16DataObject HD_DeviceType_14;
-
-        public EDDEnumerated16DataObject HD_OperatingMode_14;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
-
-        /// <summary>
-        /// Named as a dependency source by the configure, bottom point, level source, select
-        /// element and water level parameters, so a change to the locking state re-evaluates all of
-        /// them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
 
         /// <summary>

@@ -17,13 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 #region Public Fields
-		/// <summary>
-		/// The names in the dependency and refresh lists below are plain strings that must match
-		/// these field names exactly. Renaming a field without updating every string that quotes it
-		/// silently detaches the link, and the compiler does not catch it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDStringASCIIDataObject HD_ValueTVName_1;
 		public EDDEnumerated16DataObject HD_OutputSelectorDensity_14;
 		public EDDEnumerated16DataObject HD_DeviceClass_14;
 		public EDDU16DataObject HD_NMTSoftwareVersion_14;
@@ -35,14 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDEnumerated16DataObject HD_OperatingMode_14;
 		public EDDStringASCIIDataObject HD_ValueTVName_14;
 		public EDDFloatDataObject HD_ValueTV_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 #endregion
 
 #region DatasetParameter

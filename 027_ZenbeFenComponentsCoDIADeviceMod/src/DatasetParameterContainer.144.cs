@@ -38,27 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		/// <summary>
-		/// Dependency attributes below refer to these fields by name as plain strings, so renaming
-		/// a field breaks those references without a compile error.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_DeviceClass_14;
-		
 		public EDDEnumerated16DataObject HD_OutputSelectorLevel_14;
-		
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-		
-		public EDDU16DataObject HD_DeviceType_14;
-		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Operating mode is the only parameter here that is neither marked not-persistent nor
@@ -96,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 			// level 1.
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2783, 13),
 			new NotVisibleAttribute(),
 			new ConstantHelpLinkAttribute("HD_NMTCustodyMode_14_1.html"),
@@ -118,13 +98,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_ValuePVpercent_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2854, 13, true),
 			new NotVisibleAttribute(),
 			new ConstantHelpLinkAttribute("HD_ValuePVpercent_14_1.html"),
 			new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "7b69472a-7581-2f0c-08e5-002f03221f2e", "%", "UNIT"),
-			new ConstraintAttribute(typeof(FloatMinMaxRule),min: -100000.0f,max: 100000.0f),
+			new ConstraintAttribute(typeof(FloatMinMaxRule),-100000.0f,100000.0f),
 			new DependencyAttribute(typeof(HD_ValuePVpercent_14_GlobalDep),
 			"HD_DeviceClass_14"),
 			new ConstantLabelAttribute("DeviceModelResources", "DeviceX_PV_Percent", "d5d9b0a2-edae-c3b5-f171-63786a60866d", "HART device PV %", "no description available"),
@@ -141,13 +121,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_ValueTVName_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(1647, 13),
 			new ConstantHelpLinkAttribute(""),
 			new ConstantStringDefaultAttribute("                      "),
 			new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,22}$"),
 			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-			new EDDStringSizeAttribute(maxStringLength: 22),
+			new EDDStringSizeAttribute(22),
 			new UserLevelValidityAttribute(1)
 			};
 		}
@@ -160,13 +140,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_ValueLevel_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2869, 13, true),
 			new NotVisibleAttribute(),
 			new ConstantHelpLinkAttribute("HD_ValueLevel_14_1.html"),
 			new DynamicFloatDefaultAttribute(0.0f),
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-			new ConstraintAttribute(typeof(FloatMinMaxRule),min: -100000.0f,max: 100000.0f),
+			new ConstraintAttribute(typeof(FloatMinMaxRule),-100000.0f,100000.0f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "7b6c7926-8046-0a1c-391b-161ecee31b3e", "unit", "UNIT"),
 			new DependencyAttribute(typeof(HD_ValueLevel_14_GlobalDep),
 			"SU_DecimalPlacesLength_1",
@@ -184,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_PollingAddr_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2841, 13),
 			new ConstantHelpLinkAttribute("HD_PollingAddr_14_1.html"),
 			new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -210,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 			new DynamicFloatDefaultAttribute(0.0f),
 			new DynamicRangeAttribute(-3E+38f,3E+38f),
 			new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-			new ConstraintAttribute(typeof(FloatMinMaxRule),min: -100.0f,max: 100.0f),
+			new ConstraintAttribute(typeof(FloatMinMaxRule),-100.0f,100.0f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-9738-0006-291c-3d44120fecfc", "unit", "UNIT"),
 			new DependencyAttribute(typeof(HD_NMT8WBOffset_14_GlobalDep),
 			"SU_Length_1",
@@ -227,12 +207,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_NMT8xTestResistance_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(302, 13, true),
 			new ConstantHelpLinkAttribute("HD_NMT8xTestResistance_14_1.html"),
 			new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "76685c5a-a771-572e-4c1e-6e817a6f213c", "Ohm", "UNIT"),
-			new ConstraintAttribute(typeof(FloatMinMaxRule),min: -100000.0f,max: 100000.0f),
+			new ConstraintAttribute(typeof(FloatMinMaxRule),-100000.0f,100000.0f),
 			new ConstantLabelAttribute("DeviceModelResources", "NMT8xTestResistance", "06c9c4c5-20cf-b3c3-a3b2-a6e4c4c7c057", "Test resistance", "no description available"),
 			new UserLevelValidityAttribute(1)
 			};
@@ -245,13 +225,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_DeviceTag_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2844, 13),
 			new ConstantHelpLinkAttribute("HD_DeviceTag_14_1.html"),
 			new ConstantStringDefaultAttribute("--------"),
 			new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,8}$"),
 			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-			new EDDStringSizeAttribute(maxStringLength: 8),
+			new EDDStringSizeAttribute(8),
 			new ConstantLabelAttribute("DeviceModelResources", "DeviceTag", "4e6b3043-c06e-6672-605a-7613f50a14ea", "Device tag", "no description available"),
 			new ConstantHelpAttribute("DeviceModelResources", "DeviceTagTG_TT", "6c394d6f-9889-7954-6762-5267575a44f8", "Shows the device tag of the transmitter.", "no description available"),
 			new UserLevelValidityAttribute(1)
@@ -265,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_DeviceIdentifier_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(2843, 13),
 			new ConstantHelpLinkAttribute("HD_DeviceIdentifier_14_1.html"),
 			new ConstantEDDEditFormatAttribute("#x"),
@@ -284,13 +264,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_NMTReference17_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(3138, 13),
 			new NotVisibleAttribute(),
 			new ConstantHelpLinkAttribute("HD_NMTReference17_14_1.html"),
 			new DynamicFloatDefaultAttribute(0.0f),
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-			new ConstraintAttribute(typeof(FloatMinMaxRule),min: 50.0f,max: 150.0f),
+			new ConstraintAttribute(typeof(FloatMinMaxRule),50.0f,150.0f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "3e2f5063-ab8f-781c-351b-38422301f228", "unit", "UNIT"),
 			new DependencyAttribute(typeof(HD_NMTReference17_14_GlobalDep),
 			"SU_DecimalPlacesTemperature_1",
@@ -309,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_DeviceEventCategory_14_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(dr: true,dw: false),
+			new DeviceReadableWritableAttribute(true,false),
 			new CommunicationConfigHARTAttribute(517, 13, true),
 			new ConstantHelpLinkAttribute("HD_DeviceEventCategory_14_1.html"),
 			new ConstantU8DefaultAttribute((byte)(16u)),

@@ -24,18 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDStringASCIIDataObject HD_ValuePVName_1;
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_14;
         public EDDEnumerated16DataObject HD_ValuePVunit_15;
-        public EDDFloatDataObject HD_ValuePV_15;
         public EDDStringASCIIDataObject HD_ValuePVName_15;
-        public EDDEnumerated16DataObject HD_DeviceClass_15;
         public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_15;
-        public EDDU16DataObject HD_DeviceType_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Builds the attribute set for the vapor temperature value; its unit and decimal places
         /// follow SU_Temperature_1, SU_DecimalPlacesTemperature_1 and the vapor temperature output

@@ -34,17 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject HD_NMTIntervalKind_15;
 		public EDDEnumerated16DataObject HD_OutputSelectorTemperature_15;
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_15;
-		public EDDFloatDataObject HD_ValueSV_15;
-		public EDDU16DataObject HD_DeviceType_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Builds the decorators for the element-count-in-phase parameter. The array length must

@@ -46,42 +46,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		#region Objects
 		/// <summary>
-		/// The user level, which several dependencies below watch to re-evaluate visibility and
-		/// enum lists.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDI32DataObject @LocalUserLevel;
-		/// <summary>
-		/// This value is refreshed after HD_NMTZeroAdjustUnit_15 changes.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDFloatDataObject @HD_NMTZeroAdjust_15;
-		/// <summary>
 		/// The device class feeds the vapor-temperature output selector's dependency.
 		/// </summary>
 		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
 		public EDDEnumerated16DataObject @HD_DeviceClass_15;
-		/// <summary>
-		/// This value is refreshed after HD_ValueQVunit_15 changes.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDFloatDataObject @HD_ValueQV_15;
-		/// <summary>
-		/// The device type drives the software-version dependency.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDU16DataObject @HD_DeviceType_15;
-		/// <summary>
-		/// The locking state gates the output selector and the configure switch.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDBitEnumerated16DataObject @STD_LockingState_1;
-		/// <summary>
-		/// The temperature-difference selection supplies the unit for the temperature element
-		/// offset.
-		/// </summary>
-		[global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExposeDataObject()]
-		public EDDEnumerated16DataObject @SU_TemperatureDiff_1;
 		#endregion
 		
 		#region Commands

@@ -28,27 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 public partial class DatasetParameterContainer : DataObjectContainerBase 
 {
-/// <summary>
-/// Field names are referenced as strings in the DependencyAttribute and DynamicLabelAttribute
-/// entries below, so they must keep exactly these spellings.
-/// </summary>
-public EDDStringASCIIDataObject HD_ValueSVName_1;
 public EDDEnumerated16DataObject HD_ValueSVunit_15;
-public EDDEnumerated16DataObject HD_DeviceClass_15;
 public EDDU16DataObject HD_NMTSoftwareVersion_15;
 /// <summary>
 /// The DynamicLabelAttribute on HD_ValueSV_15 reads its label through the path
 /// "$.Parameters.HD_ValueSVName_15", which points at this field.
 /// </summary>
 public EDDStringASCIIDataObject HD_ValueSVName_15;
-public EDDEnumerated16DataObject HD_NMTConfigureDevice_15;
-public EDDU16DataObject HD_DeviceType_15;
 public EDDEnumerated16DataObject HD_OperatingMode_15;
-public EDDBitEnumerated16DataObject STD_LockingState_1;
-public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-public EDDEnumerated16DataObject SU_Temperature_1;
-public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-public EDDEnumerated16DataObject SU_Length_1;
 
 
 	/// <summary>
@@ -62,13 +49,13 @@ public EDDEnumerated16DataObject SU_Length_1;
 		// holds in every other _Attrs method here.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13]{
 new NotPersistentAttribute()
-, new CommunicationConfigHARTAttribute(commandNumber:2964, blockNumber:14)
+, new CommunicationConfigHARTAttribute(2964, 14)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTBottomPoint_15_1.html")
 , new DynamicFloatDefaultAttribute(0.0f)
-, new DynamicRangeAttribute(minValue:-3e+38f, maxValue:3e+38f)
+, new DynamicRangeAttribute(-3e+38f, 3e+38f)
 , new DynamicEDDEditDisplayFormatAttribute("6.0f")
-, new ConstraintAttribute(typeof(FloatMinMaxRule),epsilon:1e-05f)
+, new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f)
 , new DynamicUnitAttribute("DeviceModelResources", "_unit", "3e305063-9b99-862b-3223-1a4e273e3028", "unit", "UNIT")
 , new DependencyAttribute(typeof(HD_NMTBottomPoint_15_GlobalDep),"SU_DecimalPlacesLength_1", "HD_DeviceType_15", "SU_Length_1", "HD_NMTConfigureDevice_15", "STD_LockingState_1")
 , new ConstantLabelAttribute("DeviceModelResources", "BottomPoint", "f1ee603d-7b44-4a2d-5479-92a271607492", "Bottom point", "no description available")
@@ -85,10 +72,10 @@ new NotPersistentAttribute()
 		// part in dataset upload and download. HD_NMTWaterLevelUpdate_15 and HD_NMTManualLevel_15
 		// share this treatment.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11]{
-new CommunicationConfigHARTAttribute(commandNumber:2784, blockNumber:14)
+new CommunicationConfigHARTAttribute(2784, 14)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTLevelInputSelector_15_1.html")
-, new ConstantU16DefaultAttribute(_default:468)
+, new ConstantU16DefaultAttribute(468)
 , new ConstantEDDEnumeratedListAttribute(nmtlevelinputselector_enum16_list)
 , new ConstraintAttribute(typeof(EDDEnumValidationRule))
 , new DependencyAttribute(typeof(HD_NMTLevelInputSelector_15_GlobalDep),"HD_DeviceClass_15", "HD_DeviceType_15", "STD_LockingState_1")
@@ -105,11 +92,11 @@ new CommunicationConfigHARTAttribute(commandNumber:2784, blockNumber:14)
 	{
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11]{
 new NotPersistentAttribute()
-, new CommunicationConfigHARTAttribute(commandNumber:2969, blockNumber:14, isBitenum:true)
+, new CommunicationConfigHARTAttribute(2969, 14, true)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTSelectElement_15_1.html")
-, new ConstantU8DefaultAttribute(_default:1)
-, new ConstantRangeAttribute(minValue:(byte)1, maxValue:(byte)24)
+, new ConstantU8DefaultAttribute(1)
+, new ConstantRangeAttribute((byte)1, (byte)24)
 , new ConstraintAttribute(typeof(U8MinMaxRule))
 , new DependencyAttribute(typeof(HD_NMTSelectElement_15_GlobalDep),"HD_DeviceType_15", "HD_NMTConfigureDevice_15", "STD_LockingState_1")
 , new ConstantLabelAttribute("DeviceModelResources", "NMTSelectElement", "e2ed96b8-24db-818e-c949-63784b7c668b", "Select element", "no description available")
@@ -124,13 +111,13 @@ new NotPersistentAttribute()
 	{
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13]{
 new NotPersistentAttribute()
-, new DeviceReadableWritableAttribute(readable:true)
-, new CommunicationConfigHARTAttribute(commandNumber:2850, blockNumber:14, isBitenum:true)
+, new DeviceReadableWritableAttribute(true)
+, new CommunicationConfigHARTAttribute(2850, 14, true)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_ValueSV_15_1.html")
 , new DynamicFloatDefaultAttribute(-99.9999f)
 , new ConstantEDDEditDisplayFormatAttribute("6.4f")
-, new ConstraintAttribute(typeof(FloatMinMaxRule),epsilon:1e-05f)
+, new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f)
 , new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-11ec-02c6-de1e131e253d", "unit", "UNIT")
 , new DependencyAttribute(typeof(HD_ValueSV_15_GlobalDep),"HD_DeviceClass_15", "HD_DeviceType_15", "HD_OperatingMode_15", "HD_ValueSVName_1", "HD_ValueSVunit_15")
 , new DynamicLabelAttribute("$.Parameters.HD_ValueSVName_15")
@@ -144,10 +131,10 @@ new NotPersistentAttribute()
 	private static DataObjectDecoratorAttributeBase[] HD_NMTWaterLevelUpdate_15_Attrs()
 	{
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10]{
-new CommunicationConfigHARTAttribute(commandNumber:298, blockNumber:14)
+new CommunicationConfigHARTAttribute(298, 14)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTWaterLevelUpdate_15_1.html")
-, new ConstantU16DefaultAttribute(_default:32852)
+, new ConstantU16DefaultAttribute(32852)
 , new ConstantEDDEnumeratedListAttribute(disabledenabled_enum16_list)
 , new ConstraintAttribute(typeof(EDDEnumValidationRule))
 , new DependencyAttribute(typeof(HD_NMTWaterLevelUpdate_15_GlobalDep),"HD_DeviceType_15", "HD_NMTSoftwareVersion_15", "STD_LockingState_1")
@@ -161,10 +148,10 @@ new CommunicationConfigHARTAttribute(commandNumber:298, blockNumber:14)
 		// matches EDDStringSize(16). The 8-character default "--------" passes this check.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11]{
 new NotPersistentAttribute()
-, new DeviceReadableWritableAttribute(readable:true)
-, new CommunicationConfigHARTAttribute(commandNumber:2846, blockNumber:14)
+, new DeviceReadableWritableAttribute(true)
+, new CommunicationConfigHARTAttribute(2846, 14)
 , new ConstantHelpLinkAttribute("HD_DeviceDescription_15_1.html")
-, new ConstantStringDefaultAttribute(_default:"--------")
+, new ConstantStringDefaultAttribute("--------")
 , new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$")
 , new ConstraintAttribute(typeof(StringRegexValidationMatchRule))
 , new EDDStringSizeAttribute(16)
@@ -178,10 +165,10 @@ new NotPersistentAttribute()
 		// EDDStringSize allow. A longer default would fail validation.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9]{
 new NotPersistentAttribute()
-, new DeviceReadableWritableAttribute(readable:true)
-, new CommunicationConfigHARTAttribute(commandNumber:2912, blockNumber:14)
+, new DeviceReadableWritableAttribute(true)
+, new CommunicationConfigHARTAttribute(2912, 14)
 , new ConstantHelpLinkAttribute("")
-, new ConstantStringDefaultAttribute(_default:"                      ")
+, new ConstantStringDefaultAttribute("                      ")
 , new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,22}$")
 , new ConstraintAttribute(typeof(StringRegexValidationMatchRule))
 , new EDDStringSizeAttribute(22)
@@ -193,10 +180,10 @@ new NotPersistentAttribute()
 		// 8-character default fits within both.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11]{
 new NotPersistentAttribute()
-, new DeviceReadableWritableAttribute(readable:true)
-, new CommunicationConfigHARTAttribute(commandNumber:2847, blockNumber:14)
+, new DeviceReadableWritableAttribute(true)
+, new CommunicationConfigHARTAttribute(2847, 14)
 , new ConstantHelpLinkAttribute("HD_DeviceDate_15_1.html")
-, new ConstantStringDefaultAttribute(_default:"--------")
+, new ConstantStringDefaultAttribute("--------")
 , new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,10}$")
 , new ConstraintAttribute(typeof(StringRegexValidationMatchRule))
 , new EDDStringSizeAttribute(10)
@@ -212,13 +199,13 @@ new NotPersistentAttribute()
 	{
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13]{
 new NotPersistentAttribute()
-, new CommunicationConfigHARTAttribute(commandNumber:2967, blockNumber:14)
+, new CommunicationConfigHARTAttribute(2967, 14)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTTempElemOpen_15_1.html")
 , new DynamicFloatDefaultAttribute(0.0f)
-, new DynamicRangeAttribute(minValue:-3e+38f, maxValue:3e+38f)
+, new DynamicRangeAttribute(-3e+38f, 3e+38f)
 , new DynamicEDDEditDisplayFormatAttribute("6.0f")
-, new ConstraintAttribute(typeof(FloatMinMaxRule),epsilon:1e-05f)
+, new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f)
 , new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c2c264d-b494-747b-0822-2f4c0d404137", "unit", "UNIT")
 , new DependencyAttribute(typeof(HD_NMTTempElemOpen_15_GlobalDep),"SU_DecimalPlacesTemperature_1", "HD_DeviceType_15", "HD_NMTConfigureDevice_15", "STD_LockingState_1", "SU_Temperature_1")
 , new ConstantLabelAttribute("DeviceModelResources", "NMTTempElemOpen", "d5e1be9b-1aa5-8e4a-4548-6b833f7c8a6c", "Temperature element open", "no description available")
@@ -232,13 +219,13 @@ new NotPersistentAttribute()
 	private static DataObjectDecoratorAttributeBase[] HD_NMTManualLevel_15_Attrs()
 	{
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13]{
-new CommunicationConfigHARTAttribute(commandNumber:2565, blockNumber:14)
+new CommunicationConfigHARTAttribute(2565, 14)
 , new NotVisibleAttribute()
 , new ConstantHelpLinkAttribute("HD_NMTManualLevel_15_1.html")
 , new DynamicFloatDefaultAttribute(0.0f)
-, new DynamicRangeAttribute(minValue:-3e+38f, maxValue:3e+38f)
+, new DynamicRangeAttribute(-3e+38f, 3e+38f)
 , new ConstantEDDEditDisplayFormatAttribute("6.4f")
-, new ConstraintAttribute(typeof(FloatMinMaxRule),epsilon:1e-05f)
+, new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f)
 , new DynamicUnitAttribute("DeviceModelResources", "_unit", "3e305063-a68b-802c-2422-164434352828", "unit", "UNIT")
 , new DependencyAttribute(typeof(HD_NMTManualLevel_15_GlobalDep),"HD_DeviceClass_15", "HD_DeviceType_15", "SU_Length_1", "STD_LockingState_1")
 , new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter)
@@ -252,8 +239,8 @@ new CommunicationConfigHARTAttribute(commandNumber:2565, blockNumber:14)
 		// U16MinMaxRule works with whatever bounds apply to U16 by default.
 		DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10]{
 new NotPersistentAttribute()
-, new DeviceReadableWritableAttribute(readable:true)
-, new CommunicationConfigHARTAttribute(commandNumber:2842, blockNumber:14)
+, new DeviceReadableWritableAttribute(true)
+, new CommunicationConfigHARTAttribute(2842, 14)
 , new ConstantHelpLinkAttribute("HD_DeviceType_15_1.html")
 , new ConstantEDDEditFormatAttribute("#x")
 , new ConstantEDDDisplayFormatAttribute("#x")

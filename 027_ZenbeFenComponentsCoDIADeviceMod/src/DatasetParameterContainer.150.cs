@@ -36,26 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         /// HD_DeviceType_15
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_15;
-
-        /// <summary>
-        /// SU_DecimalPlacesTemperature_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// SU_Temperature_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        
-        /// <summary>
-        /// SU_DecimalPlacesLength_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// SU_Length_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
  
         /* 69: HD_ValueLevel_15_Anonymous (DD_Variable) */
         /// <summary>

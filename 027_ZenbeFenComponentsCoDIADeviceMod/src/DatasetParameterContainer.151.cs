@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  5: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Enable",
-           id: @"7c784c41-7b68-2c4b-4664-858700e7231b", value: @"Enable", description: @"no description available"),
+           @"DeviceModelResources", @"Enable",
+           @"7c784c41-7b68-2c4b-4664-858700e7231b", @"Enable", @"no description available"),
 
        //  6: [TATT] Definition of user levels associated to data item
        new UserLevelAttribute((uint)(1), (uint)(2))
@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"ScannerStatus",
-           id: @"03cecfcc-3168-183c-495c-6c9b716d9960", value: @"Scanner status", description: @"For a HART Master this shows the current scanner polling status"),
+           @"DeviceModelResources", @"ScannerStatus",
+           @"03cecfcc-3168-183c-495c-6c9b716d9960", @"Scanner status", @"For a HART Master this shows the current scanner polling status"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(3)
@@ -135,13 +135,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"OperatingMode",
-           id: @"8a715943-be72-5544-3d74-7289f3d31409", value: @"Operating mode", description: @"Displays the operating mode of the HART interface"),
+           @"DeviceModelResources", @"OperatingMode",
+           @"8a715943-be72-5544-3d74-7289f3d31409", @"Operating mode", @"Displays the operating mode of the HART interface"),
 
        //  8: [TATT] Help attribute definition for tests
        new ConstantHelpAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"HIFMode_TT",
-           id: @"533d5b5d-9869-3838-12f9-0f1ec106070e", tooltip: @"Shows the operation mode of this HART bus", help: @"Displays the operating mode of the HART interface"),
+           @"DeviceModelResources", @"HIFMode_TT",
+           @"533d5b5d-9869-3838-12f9-0f1ec106070e", @"Shows the operation mode of this HART bus", @"Displays the operating mode of the HART interface"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -180,16 +180,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  6: [IDAT] Represents the unit string of the data item
        new ConstantUnitAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Percent_%",
-           id: @"6c214b1e-330a-e3dc-0cfb-19121211302e", value: @"%", description: @"UNIT"),
+           @"DeviceModelResources", @"Percent_%",
+           @"6c214b1e-330a-e3dc-0cfb-19121211302e", @"%", @"UNIT"),
 
        //  7: [TATT] Constraint to check that the current value of the data item is between defined min and max value
        new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(0.00001)),
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"FifoState",
-           id: @"7f6b1841-9072-4d4c-3c73-71a24d17162e", value: @"FIFO status", description: @"no description available"),
+           @"DeviceModelResources", @"FifoState",
+           @"7f6b1841-9072-4d4c-3c73-71a24d17162e", @"FIFO status", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(5)
@@ -231,8 +231,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"StatusCode",
-           id: @"7e714613-a95c-5b3e-6a7f-7e76797a5d29", value: @"Status code", description: @"no description available"),
+           @"DeviceModelResources", @"StatusCode",
+           @"7e714613-a95c-5b3e-6a7f-7e76797a5d29", @"Status code", @"no description available"),
 
        //  8: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(3)
@@ -268,21 +268,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  5: [IDAT] Represents the unit string of the data item
        new ConstantUnitAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"mA_mA",
-           id: @"7b644b2b-9277-25e2-1205-1a0213222e2e", value: @"mA", description: @"UNIT"),
+           @"DeviceModelResources", @"mA_mA",
+           @"7b644b2b-9277-25e2-1205-1a0213222e2e", @"mA", @"UNIT"),
 
        //  6: [TATT] Constraint to check that the current value of the data item is between defined min and max value
        new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(0.00001)),
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Current",
-           id: @"7f7a5b41-7c68-2a52-6177-7e9d4c18272c", value: @"Current", description: @"no description available"),
+           @"DeviceModelResources", @"Current",
+           @"7f7a5b41-7c68-2a52-6177-7e9d4c18272c", @"Current", @"no description available"),
 
        //  8: [TATT] Help attribute definition for tests
        new ConstantHelpAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"HIFLoopCurrent_TT",
-           id: @"e0d2bf8a-e6a6-2d29-5e74-8972498ea39c", tooltip: @"Shows the actual current on this HART bus", help: @"no description available"),
+           @"DeviceModelResources", @"HIFLoopCurrent_TT",
+           @"e0d2bf8a-e6a6-2d29-5e74-8972498ea39c", @"Shows the actual current on this HART bus", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -326,8 +326,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"MenuName",
-           id: @"67715557-986f-706a-18e3-0b2cf902e619", value: @"Menu Name", description: @"no description available"),
+           @"DeviceModelResources", @"MenuName",
+           @"67715557-986f-706a-18e3-0b2cf902e619", @"Menu Name", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -362,8 +362,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  5: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Enable",
-           id: @"7c784c41-7c68-2c4b-4664-858700e7231b", value: @"Enable", description: @"no description available"),
+           @"DeviceModelResources", @"Enable",
+           @"7c784c41-7c68-2c4b-4664-858700e7231b", @"Enable", @"no description available"),
 
        //  6: [TATT] Definition of user levels associated to data item
        new UserLevelAttribute((uint)(1), (uint)(2))
@@ -407,8 +407,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"ScannerStatus",
-           id: @"03cecfcc-3168-193c-495c-6c9b716d9960", value: @"Scanner status", description: @"For a HART Master this shows the current scanner polling status"),
+           @"DeviceModelResources", @"ScannerStatus",
+           @"03cecfcc-3168-193c-495c-6c9b716d9960", @"Scanner status", @"For a HART Master this shows the current scanner polling status"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(3)
@@ -448,13 +448,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"OperatingMode",
-           id: @"8a715943-be72-5544-3d74-7289f3d41409", value: @"Operating mode", description: @"Displays the operating mode of the HART interface"),
+           @"DeviceModelResources", @"OperatingMode",
+           @"8a715943-be72-5544-3d74-7289f3d41409", @"Operating mode", @"Displays the operating mode of the HART interface"),
 
        //  8: [TATT] Help attribute definition for tests
        new ConstantHelpAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"HIFMode_TT",
-           id: @"533d5b5d-9869-3838-12f9-0f1ec206070e", tooltip: @"Shows the operation mode of this HART bus", help: @"Displays the operating mode of the HART interface"),
+           @"DeviceModelResources", @"HIFMode_TT",
+           @"533d5b5d-9869-3838-12f9-0f1ec206070e", @"Shows the operation mode of this HART bus", @"Displays the operating mode of the HART interface"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -492,16 +492,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  6: [IDAT] Represents the unit string of the data item
        new ConstantUnitAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Percent_%",
-           id: @"6c224b1e-330a-e3dc-0cfb-19121211302e", value: @"%", description: @"UNIT"),
+           @"DeviceModelResources", @"Percent_%",
+           @"6c224b1e-330a-e3dc-0cfb-19121211302e", @"%", @"UNIT"),
 
        //  7: [TATT] Constraint to check that the current value of the data item is between defined min and max value
        new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(0.00001)),
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"FifoState",
-           id: @"7f6b1941-9072-4d4c-3c73-71a24d17162e", value: @"FIFO status", description: @"no description available"),
+           @"DeviceModelResources", @"FifoState",
+           @"7f6b1941-9072-4d4c-3c73-71a24d17162e", @"FIFO status", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(5)
@@ -542,8 +542,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"StatusCode",
-           id: @"7e714614-a95c-5b3e-6a7f-7e76797a5d29", value: @"Status code", description: @"no description available"),
+           @"DeviceModelResources", @"StatusCode",
+           @"7e714614-a95c-5b3e-6a7f-7e76797a5d29", @"Status code", @"no description available"),
 
        //  8: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(3)
@@ -578,21 +578,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  5: [IDAT] Represents the unit string of the data item
        new ConstantUnitAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"mA_mA",
-           id: @"7b644b2c-9277-25e2-1205-1a0213222e2e", value: @"mA", description: @"UNIT"),
+           @"DeviceModelResources", @"mA_mA",
+           @"7b644b2c-9277-25e2-1205-1a0213222e2e", @"mA", @"UNIT"),
 
        //  6: [TATT] Constraint to check that the current value of the data item is between defined min and max value
        new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(0.00001)),
 
        //  7: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Current",
-           id: @"7f7a5b41-7d68-2a52-6177-7e9d4c18272c", value: @"Current", description: @"no description available"),
+           @"DeviceModelResources", @"Current",
+           @"7f7a5b41-7d68-2a52-6177-7e9d4c18272c", @"Current", @"no description available"),
 
        //  8: [TATT] Help attribute definition for tests
        new ConstantHelpAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"HIFLoopCurrent_TT",
-           id: @"e0d2bf8b-e6a6-2d29-5e74-8972498ea39c", tooltip: @"Shows the actual current on this HART bus", help: @"no description available"),
+           @"DeviceModelResources", @"HIFLoopCurrent_TT",
+           @"e0d2bf8b-e6a6-2d29-5e74-8972498ea39c", @"Shows the actual current on this HART bus", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -636,8 +636,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  8: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"MenuName",
-           id: @"67715557-986f-706a-18e3-0b2cf902e719", value: @"Menu Name", description: @"no description available"),
+           @"DeviceModelResources", @"MenuName",
+           @"67715557-986f-706a-18e3-0b2cf902e719", @"Menu Name", @"no description available"),
 
        //  9: [TATT] definition of the user level as a validity condition
        new UserLevelValidityAttribute(1)
@@ -672,8 +672,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
        //  5: [TATT] Label attribute definition for tests
        new ConstantLabelAttribute(
-           resourceDictionaryKey: @"DeviceModelResources", resourceKey: @"Enable",
-           id: @"7c784c41-7d68-2c4b-4664-858700e7231b", value: @"Enable", description: @"no description available"),
+           @"DeviceModelResources", @"Enable",
+           @"7c784c41-7d68-2c4b-4664-858700e7231b", @"Enable", @"no description available"),
 
        //  6: [TATT] Definition of user levels associated to data item
        new UserLevelAttribute((uint)(1), (uint)(2))

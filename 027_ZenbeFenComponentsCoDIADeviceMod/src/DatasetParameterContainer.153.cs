@@ -27,25 +27,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
         
         #region Member variables
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated16DataObject HAIF_PV_Source_1;
         public EDDFloatDataObject HAIF_PV_100Percent_1;
         public EDDEnumerated16DataObject HAIF_PV_Unit_1;
         public EDDFloatDataObject HAIF_PV_0Percent_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDU8DataObject HO_QvAssign_1;
-        public EDDEnumerated16DataObject HO_QVSelector_1;
         public EDDU8DataObject HO_PVassign_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject TB1_GP2Unit_1;
-        public EDDEnumerated16DataObject TB1_GP4Unit_1;
-        public EDDEnumerated16DataObject TB1_GP1Unit_1;
-        public EDDEnumerated16DataObject TB1_GP3Unit_1;
-        public EDDFloatDataObject TB1L_TankRefHeight_1;
         #endregion
         
         /// <summary>

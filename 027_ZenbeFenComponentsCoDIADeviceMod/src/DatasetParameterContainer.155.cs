@@ -22,24 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Fields are the data objects of this container. Names must match the strings used in the
-		/// dependency and refresh lists, because those lists refer to them by name only.
-		/// </summary>
-		public EDDU8DataObject HO_TvAssign_1;
-		public EDDEnumerated16DataObject HO_SVSelector_1;
-		public EDDEnumerated16DataObject HO_TVSelector_1;
-		public EDDU8DataObject HO_SvAssign_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject TB1_GP2Unit_1;
-		public EDDEnumerated16DataObject TB1_GP4Unit_1;
-		public EDDEnumerated16DataObject TB1_GP1Unit_1;
-		public EDDEnumerated16DataObject TB1_GP3Unit_1;
-		public EDDFloatDataObject TB1L_TankRefHeight_1;
 
 		/// <summary>
 		/// Builds the attribute set for the third HART variable selector. The refresh list names

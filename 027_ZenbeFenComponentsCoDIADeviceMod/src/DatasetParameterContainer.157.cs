@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Named by the string "STD_LockingState_1" in the dependency on the module type. Renaming
-        /// this field breaks that link, and the compiler will not catch it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
         private static DataObjectDecoratorAttributeBase[] IOM_IOMRunTime_1_Attrs()
         {
             // The array length must equal the number of entries assigned. Too small throws

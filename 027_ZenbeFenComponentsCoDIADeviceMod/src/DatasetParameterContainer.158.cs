@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     using global::CoDIA.Extension.EDDDataTypes.List;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute set for the slot-number string. The regex and EDDStringSizeAttribute must

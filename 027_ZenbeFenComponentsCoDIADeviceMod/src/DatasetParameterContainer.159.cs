@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// The string "STD_LockingState_1" passed to the dependency in IOM_TGDeviceIOMType_3_Attrs
-        /// has to match this field's name exactly. If you rename the field, update that string as
-        /// well, because the compiler will not catch the mismatch.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the decorator set for the IO module software type string. The array length of 11

@@ -32,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region DataObject instances
-		/// <summary>
-		/// The string "STD_LockingState_1" in the dependency on IOM_TGDeviceIOMType_4 names this
-		/// field, so renaming the field means updating that string too.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject			STD_LockingState_1;
 		
 		#endregion
 

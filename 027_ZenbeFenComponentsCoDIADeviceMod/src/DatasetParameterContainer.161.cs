@@ -337,11 +337,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             return attrs;
         }
-
-        /// <summary>
-        /// Starts as null and is assigned outside this part; the dependency on the factory module
-        /// type looks it up by this exact name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
     }
 }

@@ -30,12 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Presence flag for the module with index 2; the name, hardware and build number entries
-        /// for index 2 list it in their DependencyAttribute, so their dependency logic is
-        /// re-evaluated when it changes.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_2;
 
         /// <summary>
         /// Build number of the module firmware for index 2: read from the device, never written to
@@ -322,14 +316,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// on it.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
-
-
-
-
-        /// <summary>
-        /// Shared locking state; the writable-looking string entries of every module depend on it,
-        /// so a lock change triggers re-evaluation of all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

@@ -28,21 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Path target of the "$.Parameters.ModuleInfo_ActInstance" dependencies used by the
-        /// instance-5 attributes.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
-
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-
-        public EDDU8DataObject MDI_ModuleAvailable_5;
-
-        /// <summary>
-        /// Referenced by name in the name, hardware-revision and serial-number dependencies, so
-        /// renaming this field requires updating those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	#region global attribute methods
         /// <summary>

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
         /// <summary>
-        /// The instance selector that every module-information entry below names in its dependency
-        /// list, so changing it affects each of them.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
-        /// <summary>
         /// Availability flag for the module in HART slot 7. The slot-7 entries list it in their
         /// dependencies.
         /// </summary>
@@ -29,16 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// dependencies.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_9;
-        /// <summary>
-        /// Availability flag for the module in HART slot 9. The slot-9 entries list it in their
-        /// dependencies.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_10;
-        /// <summary>
-        /// Locking state that the string-valued module entries depend on. The numeric revision and
-        /// availability entries do not list it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
         /// <summary>
         /// Hardware revision string of the module in HART slot 7. The slot is always one less than

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDU32DataObject ModuleInfo_ActInstance;
 		public EDDU8DataObject MDI_ModuleAvailable_10;
 		public EDDU8DataObject MDI_ModuleAvailable_11;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		
 

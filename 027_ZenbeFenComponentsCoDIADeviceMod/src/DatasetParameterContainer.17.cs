@@ -35,16 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-        /// <summary>
-        /// The constructor names of these fields are the strings used in DependencyAttribute and
-        /// RefreshParametersAttribute. Renaming one without updating those strings silently breaks
-        /// the link.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject("LocalUserLevel");
         public EDDEnumerated16DataObject AIO_InputSelector_1 = new EDDEnumerated16DataObject("AIO_InputSelector_1");
         public EDDEnumerated16DataObject AIO_CurrentMode_1 = new EDDEnumerated16DataObject("AIO_CurrentMode_1");
         public EDDFloatDataObject AIO_AO_Value100Percent_1 = new EDDFloatDataObject("AIO_AO_Value100Percent_1");
-        public EDDEnumerated16DataObject AIO_OperatingMode_1 = new EDDEnumerated16DataObject("AIO_OperatingMode_1");
         public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_1 = new EDDEnumerated16DataObject("AIO_AO_ValueUnitGroup_1");
         public EDDFloatDataObject AIO_InputPortValue_1 = new EDDFloatDataObject("AIO_InputPortValue_1");
         public EDDFloatDataObject AIO_AO_Value0Percent_1 = new EDDFloatDataObject("AIO_AO_Value0Percent_1");
@@ -56,12 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDFloatDataObject AIO_AO_Value100Percent_2 = new EDDFloatDataObject("AIO_AO_Value100Percent_2");
         public EDDFloatDataObject AIO_InputPortValue_2 = new EDDFloatDataObject("AIO_InputPortValue_2");
         public EDDFloatDataObject AIO_AO_Value0Percent_2 = new EDDFloatDataObject("AIO_AO_Value0Percent_2");
-
-        /// <summary>
-        /// This is a bit-enumerated type, so several locking states can be set at once. Several
-        /// parameters depend on it to restrict editing.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject("STD_LockingState_1");
         public EDDEnumerated16DataObject SU_Current_1 = new EDDEnumerated16DataObject("SU_Current_1");
 
         /// <summary>

@@ -14,14 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
-        public EDDEnumerated16DataObject SMR_SmoothingMode_1;
         public EDDU16DataObject SMR_SensormoduleType_1;
         public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         
         private static DataObjectDecoratorAttributeBase[] SMR_SimulationDistanceOn_1_Attrs()
         {

@@ -11,21 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
 
         /// <summary>
-        /// Data Object for Parameter 'LocalUserLevel'.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        /// Data Object for Parameter 'SensorModuleRadar_ActInstance'.
-        /// </summary>
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
-        
-        /// <summary>
-        /// Data Object for Parameter 'SMR_SmoothingMode_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_SmoothingMode_1;
-
-        /// <summary>
         /// Data Object for Parameter 'SMR_EmptyDistance_1'.
         /// </summary>
         public EDDFloatDataObject SMR_EmptyDistance_1;
@@ -34,31 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Data Object for Parameter 'SMR_DistanceSelectionCtrl_1'.
         /// </summary>
         public EDDEnumerated16DataObject SMR_DistanceSelectionCtrl_1;
-
-        /// <summary>
-        /// Data Object for Parameter 'SMR_FirstEchoMode_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_FirstEchoMode_1;
-
-        /// <summary>
-        /// Data Object for Parameter 'STD_LockingState_1'.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Data Object for Parameter 'STDEXT_TGDeviceType_1'.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Data Object for Parameter 'SU_DecimalPlacesLength_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// Data Object for Parameter 'SU_Length_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the decorator set for SMR_EcAsymDelayDistFarUp_1. Default and range are dynamic

@@ -33,19 +33,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	///</summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The fields below are referenced by name from the dependency and refresh attributes in
-		/// this class, so their names must match those strings exactly.
-		/// </summary>
-		public EDDU32DataObject SensorModuleRadar_ActInstance;
 		public EDDU16DataObject SMR_MaxCountTarget_1;
 		public EDDU16DataObject SMR_MaxCountUnknownTrack_1;
-		public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
 		public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
         //attribut sets for all data objects
 		static DataObjectDecoratorAttributeBase[] SMR_TargetingMode_1_Attrs()

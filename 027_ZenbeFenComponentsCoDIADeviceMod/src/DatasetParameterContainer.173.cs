@@ -45,7 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDBitEnumerated16DataObject			STD_LockingState_1 = new EDDBitEnumerated16DataObject(STD_LockingState_1_Attrs());
 		public EDDEnumerated8DataObject			STDEXT_TGDeviceType_1 = new EDDEnumerated8DataObject(STDEXT_TGDeviceType_1_Attrs());
 		public EDDEnumerated16DataObject			SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject(SU_DecimalPlacesLength_1_Attrs());
-		public EDDEnumerated16DataObject			SU_Length_1 = new EDDEnumerated16DataObject(SU_Length_1_Attrs());
 
 		/// <summary>
 		/// Builds the attributes for the SensorModuleRadar_ActInstance field. The value is readable

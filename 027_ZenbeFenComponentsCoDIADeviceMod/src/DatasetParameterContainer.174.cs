@@ -65,12 +65,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             , new EnumItem(0x8196, "Tank with agitator plus heater", "aaa18379-3e73-d209-0063-db0a46456619")
             , new EnumItem(0x8197, "Open water", "8990c0cc-10ec-450f-6c11-3e1cc300fd85")
             , new EnumItem(0x8198, "Lawnmower", "31321c57-f1ab-9f0b-8fa4-f0b1b5c6afad"));
-        /// <summary>
-        /// All parameters that belong to the upload/download dataset share this one name in
-        /// DatasetAffinityAttribute, so renaming it moves every one of them to another dataset at
-        /// once.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDataset";
 
         #region SMR_DiffPhase_1 attributes
         /// <summary>
@@ -303,23 +297,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         }
         #endregion
         #endregion
-
-        /// <summary>
-        /// These fields are referenced by name as strings in the DependencyAttribute and
-        /// RefreshParametersAttribute lists above. Renaming a field without updating those strings
-        /// breaks the dependency lookup, and the compiler will not catch it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
         public EDDEnumerated16DataObject SMR_EndMappingSelector_1;
         public EDDEnumerated16DataObject SMR_ResetTrackTableCtrl_1;
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
         public EDDEnumerated16DataObject SMR_InitMappingOn_1;
-        public EDDEnumerated16DataObject SMR_DistanceSelectionCtrl_1;
         public EDDEnumerated16DataObject SMR_MappingRecordedCtrl_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
     }
 }

@@ -18,40 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// </summary>
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// Number of the open instance. 0xFFFF indicates an invalid instance.
-		/// </summary>
-		public EDDU32DataObject SensorModuleRadar_ActInstance;
-		
-		/// <summary>
-		/// Offset for refining the measured distance
-		/// </summary>
-		public EDDFloatDataObject SMR_PhaseN_1;
 		
 		/// <summary>
 		/// result of the device check for the measuring range
 		/// </summary>
 		public EDDEnumerated16DataObject SMR_ICInstallationCheckResultDrag_1;
-		
-		/// <summary>
-		/// identifies the device locking status
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
-		/// TG-specific part of Standard Status 0
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		
-		/// <summary>
-		/// Decimal places of length unit
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		/// <summary>
-		/// Length unit code
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Zero distance from cable

@@ -17,38 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Every SMR_ parameter below lists this field as a dependency by its "$.Parameters." path.
-        /// SMS_ parameters use SensorModuleServo_ActInstance instead. Keep that split when adding
-        /// parameters for either module.
-        /// </summary>
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
-        /// <summary>
-        /// The SMS_ parameters depend on this field, not on the radar instance.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-        /// <summary>
-        /// Most writable parameters below list this field as a dependency. The three device-read
-        /// values leave it out.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Nearly every parameter below depends on this field. Only SMR_FillingVelocity_1 leaves it
-        /// out.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
-        /// Parameters with a Dynamic display format also list this field as a dependency.
-        /// SMS_MspOffsetTemp_1 uses a constant format and does not list it.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
-        /// Every length-valued parameter with a DynamicUnitAttribute lists this field as a
-        /// dependency. Temperature-valued SMS_MspOffsetTemp_1 depends on SU_Temperature_1 instead.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
         /// The range spans the whole float domain, so FloatMinMaxRule adds no practical bound here.
         /// The default of 18 and the unit are Dynamic and depend on SU_Length_1. A changed length
         /// unit can therefore alter both, even though the display format "6.1f" is constant.

@@ -14,23 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Every dependency below points at SensorModuleServo_ActInstance through the absolute path
-		/// "$.Parameters."; the other names are looked up relative to this container, so renaming
-		/// any of these fields breaks those string references.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
 		public EDDFloatDataObject SMS_DisplacerDiameter_1;
 		public EDDFloatDataObject SMS_MotorAcceleratingTime_1;
-		/// <summary>
-		/// The locking state is only named by the dependencies of writable parameters.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// The device type appears in every dependency here, so all these parameters are re-checked
-		/// whenever it changes.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
 		/// <summary>
 		/// Wire weight is given per 10 m of measuring wire, so a default of 1.35 means 1.35 g for

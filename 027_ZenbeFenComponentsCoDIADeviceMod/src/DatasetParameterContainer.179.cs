@@ -24,59 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		//Definitions of all referenced Parameters
-		/// <summary>
-		/// Reference for the SMS_ActInstance
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-		
-
-		/// <summary>
-		/// Reference for the STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-
-		/// <summary>
-		/// Reference for the STDEXT_TGDeviceType_1
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_DecimalPlacesDensity_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_DecimalPlacesTemperature_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_Temperature_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_Density_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_DecimalPlacesLength_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-
-		/// <summary>
-		/// Reference for the SU_Length_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 
 		//Definition of every DataObject-Attribute ( @AttributeName(value1, value2)@ )

@@ -30,61 +30,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         #region Edd dataobjects leaf nodes
 
         /// <summary>
-        /// Read as an input by the dependency on SMS_DIGaugeCmd2_1. The user level therefore
-        /// affects the gauge command choices, so keep this field name the same as the string in
-        /// that DependencyAttribute.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Label of the parameter SensorModuleServo_ActInstance.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-
-        /// <summary>
-        /// Label of the parameter SMS_MiddleDensity_1.
-        /// </summary>
-        public EDDFloatDataObject SMS_MiddleDensity_1;
-
-        /// <summary>
-        /// Label of the parameter SMS_UpperDensity_1.
-        /// </summary>
-        public EDDFloatDataObject SMS_UpperDensity_1;
-
-        /// <summary>
-        /// Label of the parameter SMS_DISelector2_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SMS_DISelector2_1;
-
-        /// <summary>
         /// Label of the parameter SMS_SimulationDistance_1.
         /// </summary>
         public EDDFloatDataObject SMS_SimulationDistance_1;
-
-        /// <summary>
-        /// Label of the parameter SMS_DISelector1_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SMS_DISelector1_1;
-
-        /// <summary>
-        /// Label of the parameter SMS_LowerDensity_1.
-        /// </summary>
-        public EDDFloatDataObject SMS_LowerDensity_1;
-
-        /// <summary>
-        /// Label of the parameter STD_LockingState_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Label of the parameter STDEXT_TGDeviceType_1.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Label of the parameter TB1L_LevelInputSelector_1.
-        /// </summary>
-        public EDDEnumerated16DataObject TB1L_LevelInputSelector_1;
 
         /// <summary>
         /// Attributes of the parameter SMS_UpperIFLevelTimestampStr_1.

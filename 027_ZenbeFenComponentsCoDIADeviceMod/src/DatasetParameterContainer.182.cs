@@ -13,19 +13,6 @@ using CoDIA.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		/// <summary>
-		/// These fields are the inputs named in the DependencyAttribute entries below. Renaming or
-		/// removing one breaks every dependency that names it as a string.
-		/// SensorModuleServo_ActInstance is referenced through the "$.Parameters." path rather than
-		/// by its bare name.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-		public EDDU16DataObject SMS_DrumTableCheckDisable_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject TB1L_LevelInputSelector_1;
 
 		/// <summary>
 		/// Bottom detection weight, in grams, with a default of 50 and a range of 0 to 999.9. The

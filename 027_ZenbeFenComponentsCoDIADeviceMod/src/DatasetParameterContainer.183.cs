@@ -37,19 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         #region Kind-Elemente
 
         /// <summary>
-        /// Datenobjekt: SensorModuleServo_ActInstance
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// U32-Datenobjekt
-        /// Default-Wert: 00 00 00 00 hex 0 dez
-        /// Min-Wert: 00 00 00 00 hex = 0 dez
-        /// Max-Wert: FF FF FF FF hex = 4294967295 dez
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-
-        /// <summary>
         /// Datenobjekt: SMS_MoveDisplacerConfirm_1
         ///
         ///  Beschreibung: 
@@ -59,19 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Default-Wert: 80D3 hex 32979 dez
         /// </summary>
         public EDDEnumerated16DataObject SMS_MoveDisplacerConfirm_1;
-
-        /// <summary>
-        /// Datenobjekt: SMS_ManualProfileLevel_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Float-Datenobjekt
-        /// Default-Wert: 447A0000 hex 1000.000 dez
-        /// Min-Wert: C77435C0 hex = -99999.992 dez
-        /// Max-Wert: 477434BF hex = 99999.992 dez
-        /// </summary>
-        public EDDFloatDataObject SMS_ManualProfileLevel_1;
 
         /// <summary>
         /// Datenobjekt: SMS_LowStopDistance_1
@@ -98,19 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Max-Wert: 477434BF hex = 99999.992 dez
         /// </summary>
         public EDDFloatDataObject SMS_LevelStandbyDistance_1;
-
-        /// <summary>
-        /// Datenobjekt: SMS_HighStopDistance_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Float-Datenobjekt
-        /// Default-Wert: 47433C00 hex 49788.000 dez
-        /// Min-Wert: C77435C0 hex = -99999.992 dez
-        /// Max-Wert: 477434BF hex = 99999.992 dez
-        /// </summary>
-        public EDDFloatDataObject SMS_HighStopDistance_1;
 
         /// <summary>
         /// Datenobjekt: SMS_LowStopLevel_1
@@ -174,50 +135,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Max-Wert: 477434BF hex = 99999.992 dez
         /// </summary>
         public EDDFloatDataObject SMS_LevelStandbyLevel_1;
-
-        /// <summary>
-        /// Datenobjekt: STD_LockingState_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Bit-Enumerated-16-Datenobjekt
-        /// Default-Wert: 0000 hex 0 dez
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Datenobjekt: STDEXT_TGDeviceType_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Enumerated-8-Datenobjekt
-        /// Default-Wert: 00 hex 0 dez
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Datenobjekt: SU_DecimalPlacesLength_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Enumerated-16-Datenobjekt
-        /// Default-Wert: 0002 hex 2 dez
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
-        /// Datenobjekt: SU_Length_1
-        ///
-        ///  Beschreibung: 
-        /// Protokoll: Alle
-        ///
-        /// Enumerated-16-Datenobjekt
-        /// Default-Wert: 03E9 hex 1001 dez
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion // Kind-Elemente
 

@@ -26,10 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public  EDDU32DataObject SensorModuleServo_ActInstance;
-    public  EDDEnumerated16DataObject SMS_AutomaticTest_1;
-    public  EDDBitEnumerated16DataObject STD_LockingState_1;
-    public  EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
     private static DataObjectDecoratorAttributeBase[] SMS_HysteresisFactorA_1_Attrs()
     {
       int i = 0;

@@ -16,18 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are looked up by name from the dependency and refresh attributes below, so
-		/// renaming one means changing every string that names it. SensorModuleServo_ActInstance is
-		/// given as a "$.Parameters." path; the others are given as bare names.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
 		public EDDEnumerated16DataObject SMS_SimulationDistanceOn_1;
-		public EDDFloatDataObject SMS_LowStopLevel_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Each factory builds a new attribute array on every call, so no caller shares or changes

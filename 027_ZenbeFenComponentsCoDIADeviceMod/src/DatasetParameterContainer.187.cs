@@ -26,18 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read only by the gauge command dependency, so it affects which gauge commands are
-        /// offered or allowed.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Every dependency in this class names this field by the rooted path
-        /// "$.Parameters.SensorModuleServo_ActInstance". Renaming it means updating each of those
-        /// strings.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
 
         /// <summary>
         /// Input to the table peak tolerance dependency only.
@@ -53,11 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public DatasetParameterContainer.SMS_ProfileDensityPosition_1_Array[] SMS_ProfileDensityPosition_1;
 
         /// <summary>
-        /// Input to the gauge command dependency together with TB1L_LevelInputSelector_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SMS_DISelector1_1;
-
-        /// <summary>
         /// Refreshed after the profile point changes, along with both profile arrays.
         /// </summary>
         public EDDFloatDataObject SMS_ProfileAverageDensity_1;
@@ -68,23 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// </summary>
         [DataObjectContainerArray(50)]
         public DatasetParameterContainer.SMS_ProfileDensity_1_Array[] SMS_ProfileDensity_1;
-
-        /// <summary>
-        /// Input to the dependencies of the table peak tolerance, the reference position and the
-        /// gauge command.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Input to the dependencies of the profile point, reference position, drum table, "make
-        /// sure to" and calibration flag settings.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Input to the gauge command dependency only.
-        /// </summary>
-        public EDDEnumerated16DataObject TB1L_LevelInputSelector_1;
 
 
         /// <summary>

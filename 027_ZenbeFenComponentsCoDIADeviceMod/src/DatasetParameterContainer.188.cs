@@ -20,52 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The public fields below are looked up by name from the string lists in the
-        /// DependencyAttribute and RefreshParametersAttribute entries further down. Renaming a
-        /// field without updating those strings silently detaches the dependency or refresh.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel; 
-        /// <summary>
-        /// This is the only dependency source addressed through the "$.Parameters." path rather
-        /// than a bare name. Every setting in this file lists it first, so changing how it is
-        /// reached affects all of them.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance; 
-        /// <summary>
-        /// The eight DIO operating modes are consumed only by SMS_DISelector1_1. All eight must
-        /// stay listed there, because the dependency list is the only link between them and the
-        /// selector.
-        /// </summary>
-        public EDDEnumerated16DataObject DIO_OperatingMode_1; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_2; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_3; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_4; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_5; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_6; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_7; 
-        public EDDEnumerated16DataObject DIO_OperatingMode_8; 
 
         /// <summary>
         /// This is the target of the refresh declared on SMS_MoveDisplacer2_1. It is re-read after
         /// a calibration step is written, not on its own schedule.
         /// </summary>
         public EDDFloatDataObject SMS_CalMoveDistance_1; 
-
-        /// <summary>
-        /// This is the target of the refresh declared on SMS_LevelStandbyDistance_1. The level is
-        /// re-read whenever the distance is written.
-        /// </summary>
-        public EDDFloatDataObject SMS_LevelStandbyLevel_1; 
-        public EDDBitEnumerated16DataObject STD_LockingState_1; 
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1; 
-        /// <summary>
-        /// Both density unit settings feed SMS_LowerDensity_1, whose default, range, display format
-        /// and unit are all dynamic. Changing either of these can change how the lower density is
-        /// shown and limited.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1; 
-        public EDDEnumerated16DataObject SU_Density_1; 
 
         /// <summary>
         /// The selector uses a dynamic enumerated list rather than a constant one, and its

@@ -15,35 +15,11 @@ using CoDIA.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		/// <summary>
-		/// These field names are referenced by plain string in the DependencyAttribute and
-		/// RefreshParametersAttribute lists below, so renaming a field without updating those
-		/// strings silently breaks the dependency or refresh link.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Every attribute set below lists this parameter as its first dependency in the
-		/// "$.Parameters." path form rather than as a plain field name, so it is resolved from the
-		/// parameter root rather than by local name.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
 		public EDDEnumerated16DataObject SMS_DisplacerType_1;
 		public EDDEnumerated16DataObject SMS_AdcSpanCalibration_1;
 		public EDDEnumerated16DataObject SMS_SetReferencePosition_1;
 		public EDDEnumerated16DataObject SMS_AdcOffsetCalibration_1;
 		public EDDEnumerated16DataObject SMS_AdcZeroCalibration_1;
-		public EDDFloatDataObject SMS_HighStopLevel_1;
-		/// <summary>
-		/// Most writable parameters below depend on this locking state, while the ones marked with
-		/// DeviceReadableWritableAttribute ( true, false ) do not list it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Every attribute set in this file depends on this parameter, so a change to it
-		/// re-evaluates all of their global dependency classes.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		public EDDEnumerated16DataObject TB1L_LevelInputSelector_1;
 
 		/// <summary>
 		/// Default 70 shown with format "6.1f" appears as "  70.0" mm. The range allows 0.0, and

@@ -13,30 +13,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     #region custom data type fields
 
-    /// <summary>
-    /// The names of these fields are repeated as string literals in the DependencyAttribute lists
-    /// below, so a rename must update those strings as well; the compiler will not catch a
-    /// mismatch.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-
     public EDDFloatDataObject AIO_SimulationValue_2;
 
     public EDDEnumerated16DataObject AIO_CurrentMode_2;
 
     public EDDEnumerated16DataObject AIO_SimulationMode_2;
 
-    public EDDEnumerated16DataObject AIO_OperatingMode_2;
-
     #region StandardParameters
 
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-
     #endregion
-
-    public EDDEnumerated16DataObject SU_Current_1;
 
     #endregion
 

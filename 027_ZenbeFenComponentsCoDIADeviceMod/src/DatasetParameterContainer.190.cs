@@ -16,15 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
 
 		#region Attributes
 

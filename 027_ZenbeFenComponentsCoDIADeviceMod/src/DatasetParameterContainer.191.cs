@@ -15,28 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Handles declared as null and listed by path as a dependency source in every attribute
-        /// set below ("$.Parameters.SensorModuleServo_ActInstance"), so renaming it breaks each of
-        /// those path strings without a compile error.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance = null;
-        /// <summary>
-        /// Named as a dependency source only by the last-monitoring timestamp string; renaming it
-        /// breaks that dependency string silently.
-        /// </summary>
-        public EDDEnumerated16DataObject SMS_AutomaticTest_1 = null;
-        /// <summary>
-        /// Named as a dependency source by the writable parameters here (balance following delay,
-        /// displacer weight, commissioning tolerance, static level threshold) but not by the
-        /// read-only ones, which suggests the locking state gates only editable values.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-        /// <summary>
-        /// Named as a dependency source by every parameter below, so the device type takes part in
-        /// each parameter's global dependency evaluation.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1 = null;
 
         /// <summary>
         /// Read-only 16-character timestamp string on command 299. The default is sixteen spaces,

@@ -21,63 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Read by the dependency of SMS_DIGaugeCmd0_1, which lists "LocalUserLevel" by name, so
-		/// the field name is part of that contract.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		/// <summary>
-		/// Every dependency in this file names this field through the path
-		/// "$.Parameters.SensorModuleServo_ActInstance", so it is looked up by container path
-		/// rather than by a sibling name.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-
-		public EDDFloatDataObject SMS_MiddleDensity_1;
-
-		public EDDFloatDataObject SMS_UpperDensity_1;
-
-		public EDDFloatDataObject SMS_LowStopDistance_1;
-
-		public EDDEnumerated16DataObject SMS_DISelector1_1;
-
-		public EDDFloatDataObject SMS_LowerDensity_1;
-
-		public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-
-		/// <summary>
-		/// Listed as a dependency of every writable parameter here that carries a dataset affinity
-		/// or a user level, so a change in locking state reevaluates them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// Every parameter in this file depends on STDEXT_TGDeviceType_1, so a device type change
-		/// reevaluates all of them.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-		/// <summary>
-		/// Together with SU_Density_1 this drives the dynamic unit and display format of
-		/// SMS_MeasuredLowerDensity_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		/// <summary>
-		/// Together with SU_Length_1 this drives the dynamic unit and display format of
-		/// SMS_LowStopLevel_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
-
-		/// <summary>
-		/// Read only by the dependency of SMS_DIGaugeCmd0_1.
-		/// </summary>
-		public EDDEnumerated16DataObject TB1L_LevelInputSelector_1;
 
 		/// <summary>
 		/// Every *_Attrs method builds a fresh array on each call, so callers never share attribute

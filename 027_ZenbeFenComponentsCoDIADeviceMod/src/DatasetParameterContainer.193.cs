@@ -22,38 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Instance
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        /// <summary>
-        /// Compensation distance
-        /// </summary>
-        public EDDFloatDataObject SMS_OMCompensationDistance_1;
-        /// <summary>
-        /// Fluctuation volume
-        /// </summary>
-        public EDDFloatDataObject SMS_OMFluctuationVolume_1;
-        /// <summary>
-        /// Verify count
-        /// </summary>
-        public EDDU32DataObject SMS_OMVerifyCount_1;
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Device type
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        /// <summary>
-        /// Decimal places for density
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        /// <summary>
-        /// Density dimensions
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Default, range and display format are the dynamic variants, and the unit is a

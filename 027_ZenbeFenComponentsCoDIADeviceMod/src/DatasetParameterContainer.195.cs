@@ -30,40 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SMS_OMVerifyCount_1;
         
         /// <summary>
-        /// This field is named by string in the dependency lists of SMS_SettingLowWeight_1 and
-        /// SMS_DisplacerWeightTolerance_1, and in no other shown list.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Every dependency list below names this field by string, so a rename must touch all of
-        /// them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        
-        /// <summary>
         /// The dependency list of SMS_MeasuredMiddleDensity_1 names this field by string. The
         /// dynamic format and unit there change with it.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        
-        /// <summary>
-        /// The dependency list of SMS_MeasuredMiddleDensity_1 names this field by string. It feeds
-        /// that parameter's dynamic unit.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
-        
-        /// <summary>
-        /// The dependency list of SMS_BottomLevel_1 names this field by string. It feeds that
-        /// parameter's dynamic display format.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// The dependency list of SMS_BottomLevel_1 names this field by string. It feeds that
-        /// parameter's dynamic unit.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SMS_BottomLevelTimestampStr_1_Attrs() {
             // Each Attrs method sizes its array to exactly the number of slots it fills. If an

@@ -8,11 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Instance selector read by every dependency rule below; each one names it by the absolute
-		/// path "$.Parameters.SensorModuleServo_ActInstance", while sibling fields are named bare.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SensorModuleServo_ActInstance;
-		/// <summary>
 		/// Refreshed whenever SMS_ManualProfileDistance_1 is written, because that parameter lists
 		/// it in its RefreshParametersAttribute.
 		/// </summary>
@@ -22,30 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// its RefreshParametersAttribute.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SMS_MonitoringCountTimestampStr_1;
-		/// <summary>
-		/// Dependency input for SMS_OMVerifyCount_1, so a change here re-evaluates that counter's
-		/// rule.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_AutomaticTest_1;
-		/// <summary>
-		/// Dependency input for every parameter that carries a dataset affinity, and for the
-		/// hysteresis factor and manual profile distance.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Dependency input shared by every parameter in this container; changing it re-evaluates
-		/// all of their rules.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		/// <summary>
-		/// Together with SU_Length_1, an input to SMS_UpperInterfaceLevel_1, whose display format
-		/// and unit are dynamic rather than constant.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		/// <summary>
-		/// Length unit selector feeding the dynamic unit of SMS_UpperInterfaceLevel_1.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Read-only (readable, not writable) float on HART command 947 that is hidden and never

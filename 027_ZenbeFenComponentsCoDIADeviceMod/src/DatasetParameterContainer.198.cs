@@ -35,11 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated16DataObject SIL_ConfirmFunctionTest_1;
         public EDDStringASCIIDataObject SIL_ReadBackTBLevelValue_1;
         public EDDEnumerated16DataObject SIL_Prepare_1;
-        /// <summary>
-        /// STD_LockingState_1 is the dependency source of the confirmations, the commissioning
-        /// parameter and the nameplate strings below.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Every string regex in this file allows 0x20–0x7E and 0xA1–0xFF, which is printable ASCII

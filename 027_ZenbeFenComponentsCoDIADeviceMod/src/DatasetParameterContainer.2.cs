@@ -15,43 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Public Fields
-
-        /// <summary>
-        /// This timestamp is an ASCII string and is listed as a dependency source for every item-2
-        /// attribute set.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-
-        /// <summary>
-        /// This is the 8-bit enumerated event category of diagnostic item 2. Its value is one input
-        /// to the dependencies that pick between the Failure, Maintenance, Check,
-        /// Out_Of_Specification and NotCategorized attribute sets.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-
-        /// <summary>
-        /// This is the item-3 timestamp. It takes part only in the item-3 dependency lists.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-
-        /// <summary>
-        /// This is a 32-bit enumerated union whose allowed values and label come from whichever
-        /// item-3 attribute set is active. It holds either a device state or a remedy-information
-        /// code, and both use the default 0.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-
-        /// <summary>
-        /// This is the item-2 counterpart of SPV_DiagListItem3Union_1. It also lists itself in its
-        /// own dependencies, so a change to its value is re-evaluated along with the timestamp and
-        /// category.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-
-        /// <summary>
-        /// This is the 8-bit event category for item 3. It feeds only the item-3 dependencies.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         #endregion
 
 

@@ -22,43 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDFloatDataObject AIO_SimulationValue_2;
-
-		public EDDEnumerated16DataObject AIO_InputSelector_2;
-
-		public EDDEnumerated16DataObject AIO_CurrentMode_2;
 
 		public EDDEnumerated16DataObject AIO_AI_ValueUnitGroup_2;
-
-		public EDDEnumerated16DataObject AIO_OperatingMode_2;
-
-		public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_2;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_Volume_1;
-
-		public EDDEnumerated16DataObject SU_Acceleration_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-		public EDDEnumerated16DataObject SU_Time_1;
-
-		public EDDEnumerated16DataObject SU_LevelVelocity_1;
-
-		public EDDEnumerated16DataObject SU_Current_1;
-
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		public EDDEnumerated16DataObject SU_Mass_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 
 		#region Factories

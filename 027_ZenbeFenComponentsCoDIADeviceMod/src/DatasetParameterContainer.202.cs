@@ -512,19 +512,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		///  </summary>
 		///  <value>Type: EDDBitEnumerated32DataObject</value> 
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
-
-		///  <summary>
-		///  The STD_SWOptionActiveOverview_1_1 object. 
-		///  </summary>
-		///  <value>Type: EDDBitEnumerated32DataObject</value> 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-
-		///  <summary>
-		///  The STD_LockingState_1_1 object. 
-		///  </summary>
-		///  <value>Type: EDDBitEnumerated16DataObject</value> 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

@@ -35,16 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
         public EDDEnumerated32DataObject NotCategorized_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject NotCategorized_DiagListItem3Union_Local_MI;
-        /// <summary>
-        /// This uses the fully qualified type, while the other fields use the short names from the
-        /// using directives.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_NewDateAndTimeConfigActive_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
 
         #endregion

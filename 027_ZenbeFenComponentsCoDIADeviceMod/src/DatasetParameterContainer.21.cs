@@ -15,23 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		
 		#region Public Fields
-		 /// <summary>
-		 /// LocalUserLevel and STD_LockingState_1 are read by the dependency classes of several
-		 /// parameters here to decide editability.
-		 /// </summary>
-		 public EDDI32DataObject LocalUserLevel;
-		 public EDDEnumerated16DataObject AIO_InputSelector_2;
-		 public EDDEnumerated16DataObject AIO_CurrentMode_2;
-		 public EDDFloatDataObject AIO_AO_Value100Percent_2;
-		 public EDDEnumerated16DataObject AIO_OperatingMode_2;
-		 public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_2;
-		 public EDDFloatDataObject AIO_InputPortValue_2;
-		 public EDDFloatDataObject AIO_AO_Value0Percent_2;
-		 /// <summary>
-		 /// Lock state shared across the block; the damping, unit selection and error-on-event
-		 /// parameters depend on it.
-		 /// </summary>
-		 public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		
 		#region Private Methods

@@ -17,20 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject AIO_InputSelector_2;
-		public EDDEnumerated16DataObject AIO_CurrentMode_2;
-		public EDDEnumerated16DataObject AIO_OperatingMode_2;
 		public EDDEnumerated16DataObject AIO_ErrorMode_2;
 		public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_2;
-		public EDDEnumerated16DataObject AIP_OperatingMode_1;
 		public EDDFloatDataObject AIP_InputValue_1;
-		public EDDEnumerated16DataObject AIP_MeasuredValueUnit_1;
 		public EDDFloatDataObject AIP_MeasuredValue_1;
 		public EDDEnumerated16DataObject AIP_ValueUnitGroup_1;
 		public EDDEnumerated16DataObject AIP_InputValueUnit_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Current_1;
 
 		//Parameter: AIO_CalibrationValue1_2
 		//Type: EDDFloat (EDDFloatDataObject)

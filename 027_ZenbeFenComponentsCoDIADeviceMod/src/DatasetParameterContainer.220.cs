@@ -26,16 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
  #pragma warning disable 169, 1591
  #line 1 "ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer"
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// These fields are the parameters that the global dependencies below name as strings. A
-        /// rename must be made in both places, because the string references are not checked at
-        /// compile time.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         public EDDEnumerated16DataObject TB2L_OperationModeSelector_1;
         
         /// <summary>

@@ -255,11 +255,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         }
         
         /// <summary>
-        /// Instance reference for the LocalUserLevel data object.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// Instance reference for the AIO_OperatingMode_1 data object.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_OperatingMode_1;
@@ -280,29 +275,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_OperatingMode_2;
         
         /// <summary>
-        /// Instance reference for the MCLG_CLGMode_1 data object.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject MCLG_CLGMode_1;
-        
-        /// <summary>
         /// Instance reference for the SMR_TankType_1 data object.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_TankType_1;
-        
-        /// <summary>
-        /// Instance reference for the STD_SWOptionActiveOverview_1 data object.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        /// <summary>
-        /// Instance reference for the STD_LockingState_1 data object.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Instance reference for the STDEXT_TGDeviceType_1 data object.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
         
         /// <summary>
         /// Instance reference for the HB_TrendClear_1 data object.

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// <summary>
         /// Provides all containers relevant for the parameter Dataset (complete collection of parameters).
         /// </summary>
-        public class DatasetParameterContainer : DataObjectContainerBase
+        public partial class DatasetParameterContainer : DataObjectContainerBase
         {
 			/// <summary>
 			/// These are the paths of the two dataset parameters, in the form
@@ -150,7 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public static EnumItemsList lrcstatus_enum8_list                             = (new LRCStatus_ENUM8()                            ).GetList();
 		public static EnumItemsList mainmeasdesignationselector_enum16_list          = (new MainMeasDesignationSelector_ENUM16()         ).GetList();
 		public static EnumItemsList mainmeasformatselection_enum16_withlegend_list   = (new MainMeasFormatSelection_ENUM16_WithLegend()  ).GetList();
-		public static EnumItemsList mappingrecordingctrl_enum16_list                 = (new MappingRecordingCtrl_ENUM16()                ).GetList();
 		public static EnumItemsList mappingstate_enum16_list                         = (new MappingState_ENUM16()                        ).GetList();
 		public static EnumItemsList maselector_enum16_list                           = (new MASelector_ENUM16()                          ).GetList();
 		public static EnumItemsList mass_enum16_list                                 = (new Mass_ENUM16()                                ).GetList();
@@ -161,11 +160,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public static EnumItemsList nmt8noelementinphase_enum16_list                 = (new NMT8NoElementInPhase_ENUM16()                ).GetList();
 		public static EnumItemsList nmtintervalkind_enum16_list                      = (new NMTIntervalKind_ENUM16()                     ).GetList();
 		public static EnumItemsList nmtlevelinputselector_enum16_list                = (new NMTLevelInputSelector_ENUM16()               ).GetList();
-		/// <summary>
-		/// NoYes exists here in a 16-bit and an 8-bit form as two separate lists. The names differ
-		/// only in the width suffix, so check the suffix when picking one.
-		/// </summary>
-		public static EnumItemsList noyes_enum16_list                                = (new NoYes_ENUM16()                               ).GetList();
 		public static EnumItemsList noyes_enum8_list                                 = (new NoYes_ENUM8()                                ).GetList();
 		/// <summary>
 		/// OffOn comes in a 16-bit and an 8-bit form as two separate lists, named alike except for
@@ -207,7 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// This is a bit list, so it needs BitEnumItemsList to hold what GetList returns.
 		/// </summary>
 		public static BitEnumItemsList swoptionenabledoverview_bit_enum32_list       = (new SWOptionEnabledOverview_BIT_ENUM32()         ).GetList();
-		public static EnumItemsList tanktype_enum16_list                             = (new TankType_ENUM16()                            ).GetList();
 		public static EnumItemsList targetingmode_enum16_list                        = (new TargetingMode_ENUM16()                       ).GetList();
 		public static EnumItemsList tb_pressuretype_enum8_list                       = (new TB_PressureType_ENUM8()                      ).GetList();
 		public static EnumItemsList tb2densitymode_enum16_list                       = (new TB2DensityMode_ENUM16()                      ).GetList();
@@ -259,16 +252,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// look for it by this exact name.
 		/// </summary>
 		public static EnumItemsList devicestates_list                                = (new DeviceStates_ENUM32()                        ).GetList();
-	
-
-			// parameters in Dataset
-			public EDDI32DataObject           LocalUserLevel;
-			/// <summary>
-			/// Both parameter fields are instance fields with no initializer, so a new container
-			/// holds null in each until something assigns them. A read before that assignment gets
-			/// null, not a data object.
-			/// </summary>
-			public EDDEnumerated16DataObject      UpDownloadDatasetParameter;
 
         }
 }

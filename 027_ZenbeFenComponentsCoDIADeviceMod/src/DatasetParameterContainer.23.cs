@@ -14,66 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// LocalUserLevel is the only dependency source of the measured value unit.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		/// <summary>
-		/// Most hidden AIP parameters here list the operating mode as a dependency source.
-		/// </summary>
-		public EDDEnumerated16DataObject AIP_OperatingMode_1;
-
-		public EDDFloatDataObject AIP_MeasuredValue_1;
 
 		public EDDFloatDataObject AIP_CalibrationPoint2Y_1;
 
 		public EDDFloatDataObject AIP_CalibrationPoint1Y_1;
-
-		/// <summary>
-		/// The value unit group is a dependency source of the 100 % value, together with the SU_
-		/// unit selections.
-		/// </summary>
-		public EDDEnumerated16DataObject AIP_ValueUnitGroup_1;
-
-		public EDDEnumerated16DataObject AIP_InputValueUnit_1;
-
-		public EDDFloatDataObject AIP_MeasuredValue_2;
-
-		public EDDFloatDataObject AIP_CalibrationPoint2Y_2;
-
-		public EDDFloatDataObject AIP_CalibrationPoint1Y_2;
-
-		/// <summary>
-		/// The locking state is a dependency source for every dataset-1 parameter in this file.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_Volume_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-		public EDDEnumerated16DataObject SU_Acceleration_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-		public EDDEnumerated16DataObject SU_Time_1;
-
-		public EDDEnumerated16DataObject SU_LevelVelocity_1;
-
-		public EDDEnumerated16DataObject SU_Current_1;
-
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		public EDDEnumerated16DataObject SU_Mass_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// The damping time constant is limited to 0 to 999.9 s. With the "6.1f" format, the

@@ -29,47 +29,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// </summary>
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-				
-		/// <summary>
-		/// User proposed parameter name: 	iom_OperatingMode
-		/// This is the label of the parameter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_OperatingMode_1;
 		
 		/// <summary>
 		/// User proposed parameter name: 	iom_MeasuredValueUnit
 		/// This is the label of the parameter.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_MeasuredValueUnit_1;
-		
-		/// <summary>
-		/// User proposed parameter name: 	MODULE_LockingState
-		/// This is the label of the parameter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
-		/// User proposed parameter name: 	SU_DecimalPlacesTemperature
-		/// This is the label of the parameter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		/// <summary>
-		/// User proposed parameter name: 	SU_Temperature
-		/// This is the label of the parameter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		
-		/// <summary>
-		/// User proposed parameter name: 	SU_TemperatureDiff
-		/// This is the label of the parameter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_TemperatureDiff_1;
-		
-				///<summary>
-		/// This is the built name of the data set parameters from dataset UpDownload.
-		///</summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "UpDownload.Device";
 
 		/// <summary>
 		/// Attributes for the probe temperature hysteresis, kept in the upload/download dataset.
@@ -311,25 +276,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new UserLevelValidityAttribute(5),
 			};
 		}
-	
-		/// <summary>
-		/// The default enumeration list.
-		/// </summary>
-		public static EnumItemsList aiocalmode_enum16_list;
-							
-		/// <summary>
-		/// The default enumeration list.
-		/// </summary>
-		public static EnumItemsList aipcalsource_enum16_list;
-							
-		/// <summary>
-		/// The default enumeration list.
-		/// </summary>
-		public static EnumItemsList okcancel_enum16_list;
-							
-		/// <summary>
-		/// The default enumeration list.
-		/// </summary>
-		public static EnumItemsList rtdconnection_enum16_withlegend_list;
 							}
 }

@@ -14,45 +14,7 @@ using CoDIA.Extension.EDDDataTypes.List;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
   public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-    public EDDI32DataObject                      LocalUserLevel;                           //0
-
-    public EDDEnumerated16DataObject             AIP_OperatingMode_1;                      //1
-
-    public EDDEnumerated16DataObject             AIP_MeasuredValueUnit_1;                  //2
-
-    public EDDFloatDataObject                    AIP_MeasuredValue_1;                      //3
-
-    public EDDEnumerated16DataObject             AIP_ValueUnitGroup_1;                     //4
-
     public EDDEnumerated16DataObject             AIP_ActiveCalibration_1;                  //5
-
-    public EDDBitEnumerated16DataObject          STD_LockingState_1;                       //6
-
-    public EDDEnumerated16DataObject             SU_Volume_1;                              //7
-
-    public EDDEnumerated16DataObject             SU_DecimalPlacesTemperature_1;            //8
-
-    public EDDEnumerated16DataObject             SU_Acceleration_1;                        //9
-
-    public EDDEnumerated16DataObject             SU_Temperature_1;                         //10
-
-    public EDDEnumerated16DataObject             SU_TemperatureDiff_1;                     //11
-
-    public EDDEnumerated16DataObject             SU_VolumeFlow_1;                          //12
-
-    public EDDEnumerated16DataObject             SU_Time_1;                                //13
-
-    public EDDEnumerated16DataObject             SU_LevelVelocity_1;                       //14
-
-    public EDDEnumerated16DataObject             SU_Current_1;                             //15
-
-    public EDDEnumerated16DataObject             SU_Pressure_1;                            //16
-
-    public EDDEnumerated16DataObject             SU_Density_1;                             //17
-
-    public EDDEnumerated16DataObject             SU_Mass_1;                                //18
-
-    public EDDEnumerated16DataObject             SU_Length_1;                              //19
 
 
     /// <summary>

@@ -287,46 +287,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     #endregion Static Members
 
     #region Parameters
-    /// <summary>
-    /// Referenced by name from the AIP_InputValueUnit_1 dependency, so renaming it breaks that
-    /// string reference.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-
-    /// <summary>
-    /// Named in most dependency lists above, so a rename must be applied to every one of those
-    /// strings.
-    /// </summary>
-    public EDDEnumerated16DataObject AIP_OperatingMode_1;
 
     /// <summary>
     /// Refresh target of AIP_CalMode_1, and its name must match that string.
     /// </summary>
     public EDDEnumerated16DataObject AIP_Calibration_1;
-
-    /// <summary>
-    /// Refresh target of AIP_InputValueUnit_1.
-    /// </summary>
-    public EDDFloatDataObject AIP_InputValue_2;
-
-    /// <summary>
-    /// Locking state input for the editable dataset parameters.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-    /// <summary>
-    /// Input for the ProbeMaxTemp dependency, alongside SU_Temperature_1.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-    public EDDEnumerated16DataObject SU_Temperature_1;
-
-    /// <summary>
-    /// Input for the ProbePosition and PositionHysteresis dependencies, alongside SU_Length_1.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-    public EDDEnumerated16DataObject SU_Length_1;
     #endregion Parameters
   }
 }

@@ -38,16 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     #region DeclarativeExpressionModel
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        // Sub Domain
-        
-        public EDDI32DataObject LocalUserLevel;
-        
-        // Parameters
-        
-        public EDDEnumerated16DataObject AIP_OperatingMode_1;
-        
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
-        
         public EDDFloatDataObject AIP_InputValue_2;
         
         public EDDEnumerated16DataObject AIP_MeasuredValueUnit_2;
@@ -57,8 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         public EDDEnumerated16DataObject AIP_ValueUnitGroup_2;
         
         public EDDEnumerated16DataObject AIP_InputValueUnit_2;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         #region DataObject access properties
         #endregion DataObject access properties

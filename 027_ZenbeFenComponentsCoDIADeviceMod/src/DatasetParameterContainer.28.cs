@@ -16,39 +16,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// <summary>Container class for all DatasetParameter dataobjects.</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel is the source of the AIP_MeasuredValueUnit_2 dependency, so changing it
-        /// re-evaluates that unit.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
-
-        public EDDFloatDataObject AIP_MeasuredValue_2;
 
         public EDDFloatDataObject AIP_CalibrationPoint2Y_2;
 
         public EDDFloatDataObject AIP_CalibrationPoint1Y_2;
 
-        public EDDEnumerated16DataObject AIP_ValueUnitGroup_2;
-
-        public EDDEnumerated16DataObject AIP_InputValueUnit_2;
-
-        /// <summary>
-        /// STD_LockingState_1 feeds the dependencies of every writable dataset parameter shown. It
-        /// is the common input that can switch their editability.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         public EDDEnumerated16DataObject SU_Volume_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
         public EDDEnumerated16DataObject SU_Acceleration_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        public EDDEnumerated16DataObject SU_TemperatureDiff_1;
 
         public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
@@ -56,15 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
         public EDDEnumerated16DataObject SU_LevelVelocity_1;
 
-        public EDDEnumerated16DataObject SU_Current_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_Density_1;
-
         public EDDEnumerated16DataObject SU_Mass_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
 
         // Attributes for AIP_TauDamping_2

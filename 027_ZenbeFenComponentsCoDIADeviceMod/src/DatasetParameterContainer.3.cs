@@ -14,13 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-
-    /// <summary>
-    /// The dependency attributes below find this field by the string "SPV_DiagListItem4Union_1".
-    /// Renaming the field without updating those strings breaks the link silently, because the
-    /// compiler does not check string names.
-    /// </summary>
-    public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
     /// <summary>
     /// Referenced by name as the first dependency source of every item 3 attribute set.
     /// </summary>
@@ -29,14 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// Referenced by name as the last dependency source of every item 3 attribute set.
     /// </summary>
     public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-    /// <summary>
-    /// Referenced by name as the first dependency source of every item 4 attribute set.
-    /// </summary>
-    public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-    /// <summary>
-    /// Referenced by name as the second dependency source of every item 4 attribute set.
-    /// </summary>
-    public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
     /// <summary>
     /// Referenced by name as the second dependency source of every item 3 attribute set.
     /// </summary>

@@ -12,23 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        
-        public EDDU16DataObject SMS_DrumTableCheckDisable_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        
-        public EDDEnumerated16DataObject SU_Density_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        public EDDEnumerated16DataObject SU_Length_1;
         
         private static DataObjectDecoratorAttributeBase[] SMS_LowerDensityOffset_1_Attrs()
         {

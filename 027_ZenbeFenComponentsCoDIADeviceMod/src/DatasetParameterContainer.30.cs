@@ -14,25 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are referenced by name in DependencyAttribute and
-        /// RefreshParametersAttribute strings below, so a rename must be matched in those strings.
-        /// Nothing checks a misspelt string when the code compiles.
-        /// </summary>
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
-        public EDDFloatDataObject AIP_InputValue_2;
         public EDDEnumerated16DataObject AIP_Calibration_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
-        /// LocalUserLevel is a dependency source only for AIP_InputValueUnit_2. The other
-        /// parameters depend on the operating mode, locking state and unit selections declared
-        /// above.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Builds the decorators for the gauge current. It is marked not persistent and hidden, and

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Current user level. DIO_ErrorOnEvent_3 depends on it by name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Operating mode of channel 3. Its attributes are not in this file, but every channel 3
@@ -31,14 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated16DataObject DIO_OperatingMode_3;
 
         public EDDEnumerated16DataObject DIO_OperatingMode_4;
-
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-        /// <summary>
-        /// Locking state. Every writable dataset parameter here lists it as a dependency, so the
-        /// lock state takes part in their dependency evaluation.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Relay 1 feedback current for channel 3, in mA and shown with the format "6.1f", so a

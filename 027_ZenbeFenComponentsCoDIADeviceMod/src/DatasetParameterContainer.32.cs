@@ -263,33 +263,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 			ret_val[10] = new UserLevelValidityAttribute(1);
 			return ret_val;
 		}
-
-		/// <summary>
-		/// The unit and decimal-place settings below are the dependency sources named by string in
-		/// the attribute sets above.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
-
-		/// <summary>
-		/// Device type is a dependency of every HTG parameter.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-		/// <summary>
-		/// Bit-enumerated locking state; every editable parameter in this container lists it as a
-		/// dependency.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 	
 	

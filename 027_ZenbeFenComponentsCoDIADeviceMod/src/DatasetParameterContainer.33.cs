@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		
 		// data members
 		public EDDEnumerated16DataObject CIF_Protocol_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		#region Custom Definition
 						
 	#region Enumeration <MHTMS_HTMSMinPressure_1> _min

@@ -34,20 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        // ***************************************
-        // *** Container DataObject Declarations
-        // ***************************************
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject DIO_OperatingMode_1;
         public EDDEnumerated16DataObject DIO_OperatingMode_2;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
-        /// The DependencyAttribute entries below name these fields by string, so renaming a field
-        /// here breaks those links without a compile error. LocalUserLevel, DIO_OperatingMode_1,
-        /// DIO_OperatingMode_2, STD_SWOptionActiveOverview_1 and STD_LockingState_1 are all named
-        /// that way.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Dataset Parameter DataObject (DIO_ErrorOnEvent_1) Attribute List
 

@@ -18,30 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Only the dependency of DIO_ErrorOnEvent_4 names this field. The name is matched by
-        /// string, so renaming it without updating that list breaks the dependency.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// The dependencies of the channel 4 parameters look this field up by the string
-        /// "DIO_OperatingMode_4". The field name and those strings must stay identical.
-        /// </summary>
-        public EDDEnumerated16DataObject DIO_OperatingMode_4;
 
         /// <summary>
         /// Channel 5 counterpart of DIO_OperatingMode_4. The channel 5 dependencies, including
         /// DIO_Polarity_5 and DIO_DampingFactor_5, name it by string.
         /// </summary>
         public EDDEnumerated16DataObject DIO_OperatingMode_5;
-
-        /// <summary>
-        /// Every parameter here that carries a DatasetAffinityAttribute also lists this name in its
-        /// dependency. The shown parameters without that affinity never list it. Keep the two
-        /// consistent when adding a parameter.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DIO_FilterHysteresis_4 Attributes
 		/// <summary>

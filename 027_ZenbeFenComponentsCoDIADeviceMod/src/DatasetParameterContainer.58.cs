@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new DataObjectDecoratorAttributeBase[]
             {
 
-                new CommunicationConfigHARTAttribute(idx: 2678, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2678, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DIO_Polarity_7_1.html"),
                 new ConstantU16DefaultAttribute(1450),
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new ConstantLabelAttribute("DeviceModelResources", "ContactType", "794f5751-ae81-517a-6370-8c8d091c14f0", "Contact type", "no description available" ),
                 new ConstantHelpAttribute("DeviceModelResources", "Polarity_TT", "5d60594a-bc7a-817c-635c-67330a06f524", "Determines the switching behavior of the input or output.", "no description available" ),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2)
+                new UserLevelAttribute(1, 2)
             };
         } // DataObjectDecoratorAttributeBase[] DIO_Polarity_7_Attrs
 
@@ -119,11 +119,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new DataObjectDecoratorAttributeBase[]
             {
 
-                new CommunicationConfigHARTAttribute(idx: 2683, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2683, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DIO_DampingFactor_7_1.html"),
                 new ConstantU8DefaultAttribute(5),
-                new ConstantRangeAttribute(minValue: (byte)1, maxValue: (byte)10),
+                new ConstantRangeAttribute((byte)1, (byte)10),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "7c634c20-a978-fe04-13fe-1826e3111f3d", "s", "UNIT"),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(typeof(DIO_DampingFactor_7_GlobalDep), "DIO_OperatingMode_7", "STD_LockingState_1"),
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new ConstantLabelAttribute("DeviceModelResources", "DampingFactor", "03eacc42-717f-2659-7d76-7c9b632f7780", "Damping factor", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes." ),
                 new ConstantHelpAttribute("DeviceModelResources", "DampingFactor_TT", "ebd5ab74-fd49-6071-8368-868d1d6985ad", "Defines the damping constant.", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes." ),
-                new UserLevelAttribute(minUserLevel : 1, maxUserLevel : 2)
+                new UserLevelAttribute(1, 2)
             };
         } // DataObjectDecoratorAttributeBase[] DIO_DampingFactor_7_Attrs
 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(idx: 2734, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2734, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(255),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new DataObjectDecoratorAttributeBase[]
             {
 
-                new CommunicationConfigHARTAttribute(idx: 2679, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2679, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DIO_InputSelector_7_1.html"),
                 new ConstantU16DefaultAttribute(32989),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new ConstantLabelAttribute("DeviceModelResources", "DigitalInputSelectorX", "04efada7-dde4-8ee2-e9e6-ea736658888d", "Digital input source", "no description available" ),
                 new ConstantHelpAttribute("DeviceModelResources", "InputSelectorDIO_TT", "ebd59069-f8b2-cecb-8d7e-5089697185ad", "Defines which device state is indicated by the digital output.", "no description available" ),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2)
+                new UserLevelAttribute(1, 2)
             };
         } // DataObjectDecoratorAttributeBase[] DIO_InputSelector_7_Attrs
 
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
 
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute(idx: 2692, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2692, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DIO_OutputSimulate_7_1.html"),
                 new ConstantU16DefaultAttribute(32852),
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new ConstantLabelAttribute("DeviceModelResources", "OutputSimulation", "fbd9bdbc-03c6-ba5b-8c7a-8fa85c5f8b9c", "Output simulation", "Sets the output of the DIO to a specific simulated value" ),
                 new ConstantHelpAttribute("DeviceModelResources", "OutputSimulation_TT", "dac6c6b1-f0dd-c1d4-db7b-93864d7da1a6", "Sets the output of the DIO to a specific simulated value.", "Sets the output of the DIO to a specific simulated value" ),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2)
+                new UserLevelAttribute(1, 2)
             };
         } // DataObjectDecoratorAttributeBase[] DIO_OutputSimulate_7_Attrs
 
@@ -297,11 +297,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new DataObjectDecoratorAttributeBase[]
             {
 
-                new CommunicationConfigHARTAttribute(idx: 2689, bitPackedSize: 6),
+                new CommunicationConfigHARTAttribute(2689, 6),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(100),
-                new ConstantRangeAttribute(minValue: (byte)10, maxValue: (byte)100),
+                new ConstantRangeAttribute((byte)10, (byte)100),
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "84502448-6f07-0703-17fa-1c16071e2038", "%", "UNIT"),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(typeof(DIO_FilterWindow_7_GlobalDep), "DIO_OperatingMode_7", "STD_LockingState_1"),
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new ConstantLabelAttribute("DeviceModelResources", "FilterWindow", "0183471a-9966-4d6c-836f-8188557a878d", "Filter window", "The filter places the values into a numerical order, then averages those found inside the filter window to generate the output value, this window is centered on the list so the highest and lowest values are rejected." ),
                 new ConstantHelpAttribute("DeviceModelResources", "FilterWindow_TT", "e3a47848-9070-7377-7c6d-737f687992ab", "Defines the filter window for the analog input.", "The filter places the values into a numerical order, then averages those found inside the filter window to generate the output value, this window is centered on the list so the highest and lowest values are rejected." ),
-                new UserLevelAttribute(minUserLevel: 3, maxUserLevel: 2)
+                new UserLevelAttribute(3, 2)
             };
         } // DataObjectDecoratorAttributeBase[] DIO_FilterWindow_7_Attrs
     }

@@ -16,28 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
         
         /// <summary>
-        /// DIO_ErrorOnEvent_7 names this field by string in its dependency.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// The dependency lists in this class name DIO_OperatingMode_7 and DIO_OperatingMode_8 by
         /// string. Renaming either field breaks every dependency that refers to it.
         /// </summary>
         public EDDEnumerated16DataObject DIO_OperatingMode_7;
         
         public EDDEnumerated16DataObject DIO_OperatingMode_8;
-        
-        /// <summary>
-        /// DIO_UsedForSIL_7 is the only parameter here whose dependency lists this field by string.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        /// <summary>
-        /// Most configured parameters list this field by string in their dependencies, so its name
-        /// must stay unchanged.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DIO_UsedForSIL_7_Attrs()
         {

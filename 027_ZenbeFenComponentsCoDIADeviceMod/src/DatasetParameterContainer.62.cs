@@ -15,28 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel and the fields below are the dependency sources named by string in the
-        /// attribute arrays. Renaming a field silently breaks every DependencyAttribute that lists
-        /// it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject AIO_OperatingMode_1;
-        public EDDEnumerated16DataObject AIO_OperatingMode_2;
-        public EDDEnumerated16DataObject AIP_OperatingMode_1;
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
         public EDDEnumerated16DataObject DISP_UserLevel_1;
-        /// <summary>
-        /// Module availability drives all display settings except the access code and clone flag.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
-        /// STD_LockingState_1 is a dependency source for every display setting except
-        /// DISP_UserLevel_1, whose dependency lists only MDI_ModuleAvailable_4.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
         /// <summary>
         /// Number format is written at HART address 331 and validated against

@@ -62,11 +62,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         typeof(DISP_IsRestoreAvailable_1_GlobalDep),
                         "STD_LockingState_1"),
                     new ConstantLabelAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "IsRestoreAvailable",
-                        resourceGuid: "cef6b8be-10b3-d5ad-e4b3-a1f3beea7984",
-                        text: "Is restore available",
-                        description: "no description available"),
+                        "DeviceModelResources",
+                        "IsRestoreAvailable",
+                        "cef6b8be-10b3-d5ad-e4b3-a1f3beea7984",
+                        "Is restore available",
+                        "no description available"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -91,10 +91,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         (float)999.9),
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstantUnitAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Second_s",
-                        resourceGuid: "72501e4c-ae20-e1f7-1006-132d05042536", 
-                        text: "s", unitKey: "UNIT"),
+                        "DeviceModelResources",
+                        "Second_s",
+                        "72501e4c-ae20-e1f7-1006-132d05042536", 
+                        "s", "UNIT"),
                     new ConstraintAttribute(
                         typeof(FloatMinMaxRule),
                         (float)1e-05),
@@ -104,17 +104,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "DampingDisplay",
-                        resourceGuid: "f3d2c014-9d55-5e48-746c-888f47737c93",
-                        text: "Display damping ",
-                        description: "Damping setting per input on Display"),
+                        "DeviceModelResources",
+                        "DampingDisplay",
+                        "f3d2c014-9d55-5e48-746c-888f47737c93",
+                        "Display damping ",
+                        "Damping setting per input on Display"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "DisplayDamping_TT",
-                        resourceGuid: "e0b77da0-d389-5568-7c67-8c715968989b",
-                        text: "Set display reaction time to fluctuations in the measured value ",
-                        description: "Damping setting per input on Display"),
+                        "DeviceModelResources",
+                        "DisplayDamping_TT",
+                        "e0b77da0-d389-5568-7c67-8c715968989b",
+                        "Set display reaction time to fluctuations in the measured value ",
+                        "Damping setting per input on Display"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -141,11 +141,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "MDI_ModuleAvailable_4"),
                     new ConstantLabelAttribute("DeviceModelResources", "40_ComparisonResult", "5a50dde2-842b-061f-d3a7-f9f889e0d706", "Comparison result (40)", "no description available"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "StateOfCompDisplayAndDevice_TT",
-                        resourceGuid: "a05cf72c-607a-f467-0f0c-3f0c35316d39",
-                        text: "Comparison between present device data and display backup",
-                        description: "no description available"),
+                        "DeviceModelResources",
+                        "StateOfCompDisplayAndDevice_TT",
+                        "a05cf72c-607a-f467-0f0c-3f0c35316d39",
+                        "Comparison between present device data and display backup",
+                        "no description available"),
                     new UserLevelAttribute(1, 4)
             };
         }
@@ -170,17 +170,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Backlight",
-                        resourceGuid: "793d4725-9f74-6845-6d60-7d7ffd0a1d2e",
-                        text: "Backlight",
-                        description: "illuminate the display from the back"),
+                        "DeviceModelResources",
+                        "Backlight",
+                        "793d4725-9f74-6845-6d60-7d7ffd0a1d2e",
+                        "Backlight",
+                        "illuminate the display from the back"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Backlight_TT",
-                        resourceGuid: "3e502f4e-9e8b-4c61-6d69-6a874c633324",
-                        text: "Switch the local display backlight on and off",
-                        description: "illuminate the display from the back"),
+                        "DeviceModelResources",
+                        "Backlight_TT",
+                        "3e502f4e-9e8b-4c61-6d69-6a874c633324",
+                        "Switch the local display backlight on and off",
+                        "illuminate the display from the back"),
                     new UserLevelAttribute(1)
             };
         }
@@ -208,17 +208,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "MDI_ModuleAvailable_4",
                         "STD_LockingState_1"),
                     new ConstantLabelAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Language",
-                        resourceGuid: "4b6b3444-ac78-7244-6b69-1134f50a1a19",
-                        text: "Language",
-                        description: "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
+                        "DeviceModelResources",
+                        "Language",
+                        "4b6b3444-ac78-7244-6b69-1134f50a1a19",
+                        "Language",
+                        "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Language_TT",
-                        resourceGuid: "6c3d4e5b-a295-4b5f-765c-7374f70c1ef5",
-                        text: "Set display language",
-                        description: "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
+                        "DeviceModelResources",
+                        "Language_TT",
+                        "6c3d4e5b-a295-4b5f-765c-7374f70c1ef5",
+                        "Set display language",
+                        "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
                     new UserLevelAttribute(1)
             };
         }
@@ -246,11 +246,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "Separator", "e9c1b1b8-20e4-605e-6d78-6a62556a8399", "Separator", "SeparationCharacter_Selection"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "Separator_TT",
-                        resourceGuid: "c2bac2ce-0fe2-b9b5-8556-4d7f58759e94",
-                        text: "Select decimal separator for displaying numerical values",
-                        description: "SeparationCharacter_Selection"),
+                        "DeviceModelResources",
+                        "Separator_TT",
+                        "c2bac2ce-0fe2-b9b5-8556-4d7f58759e94",
+                        "Select decimal separator for displaying numerical values",
+                        "SeparationCharacter_Selection"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -279,17 +279,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "PVSourceSelector",
-                        resourceGuid: "edacbd2b-8a5a-6c5c-6b58-62816f817d82",
-                        text: "PV source ",
-                        description: "no description available"),
+                        "DeviceModelResources",
+                        "PVSourceSelector",
+                        "edacbd2b-8a5a-6c5c-6b58-62816f817d82",
+                        "PV source ",
+                        "no description available"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "PV_Source_TT",
-                        resourceGuid: "3e543539-9073-5d62-744c-7e93575e2424",
-                        text: "Decides, if the PV configuration is according to an analog output (HART slave) or customized (in case of HART tunneling only).",
-                        description: "no description available"),
+                        "DeviceModelResources",
+                        "PV_Source_TT",
+                        "3e543539-9073-5d62-744c-7e93575e2424",
+                        "Decides, if the PV configuration is according to an analog output (HART slave) or customized (in case of HART tunneling only).",
+                        "no description available"),
                     new UserLevelAttribute(2)
             };
         }
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstraintAttribute(
                         typeof(FloatMinMaxRule),
                         (float)1e-05),
-                    new DynamicUnitAttribute(resourceName: "DeviceModelResources", resourceId: "_unit", resourceGuid: "6c726862-9011-ed07-2828-2d440c241bf9", text: "unit", unitKey: "UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c726862-9011-ed07-2828-2d440c241bf9", "unit", "UNIT"),
                     new DependencyAttribute(
                         typeof(HAIF_PV_100Percent_1_GlobalDep), 
                         "SU_Acceleration_1",
@@ -365,11 +365,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "Value100Percent", "e2e3bdb4-02ac-5c3d-5a61-5054f5234a7c", "100 % value", "100% Value for conversion between PV and PV%"),
                     new ConstantHelpAttribute(
-                        resourceName: "DeviceModelResources",
-                        resourceId: "PV100Percent_TT",
-                        resourceGuid: "e0d7b896-b67f-3e43-33f6-0a3f467e948d",
-                        text: "100% value of the primary variable (PV).",
-                        description: "100% Value for conversion between PV and PV%"),
+                        "DeviceModelResources",
+                        "PV100Percent_TT",
+                        "e0d7b896-b67f-3e43-33f6-0a3f467e948d",
+                        "100% value of the primary variable (PV).",
+                        "100% Value for conversion between PV and PV%"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -427,7 +427,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "PVmASelector", "f1efcd4d-9338-5c37-4f70-2c714d748682", "PV mA selector", "Selection parameter for the PVmA source"),
-                    new ConstantHelpAttribute(resourceName: "DeviceModelResources", resourceId: "PVmASelector_TT", resourceGuid: "f0d6b696-b67f-3e43-7d18-5c776278879c", text: "Assigns a current to the primary HART variable (PV).", description: "Selection parameter for the PVmA source"),
+                    new ConstantHelpAttribute("DeviceModelResources", "PVmASelector_TT", "f0d6b696-b67f-3e43-7d18-5c776278879c", "Assigns a current to the primary HART variable (PV).", "Selection parameter for the PVmA source"),
                     new UserLevelAttribute(1, 2)
             };
         }

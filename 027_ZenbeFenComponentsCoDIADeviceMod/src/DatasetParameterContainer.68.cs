@@ -41,11 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_NMTSoftwareVersion_1;
         
         /// <summary>
-        /// Shows the HART Name of second parameter (SV) received from connected HART device
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValueSVName_1;
-        
-        /// <summary>
         /// Shows if the device is configured NMT8XX or NMS8X. 1 = NMT8XX 2 = NMS8X
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_1;
@@ -59,31 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// This is an input to the dependency of HD_ValueSV_1.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OperatingMode_1;
-        
-        /// <summary>
-        /// This is a bit-enumerated value, and most dependency lists in this container include it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// This is an input to the dependency of HD_NMTTempElemOpen_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// Unit (metric system or iperial system) selection for temperature unit
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        
-        /// <summary>
-        /// Shows the value of the decimal place that NMT CONFIGURATION UNIT is using to send to NMT 8xx and NMS8x
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// Unit (metric system or iperial system) selection for length unit
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         private static DataObjectDecoratorAttributeBase[] HD_NMTBottomPoint_1_Attrs()
         {

@@ -25,13 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// </summary>
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_1;
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_1;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_1;
-        public EDDU16DataObject HD_DeviceType_1;
-        public EDDEnumerated16DataObject HD_DeviceClass_2;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// Level is read only and hidden, and its unit, decimals and visibility are left to
         /// HD_ValueLevel_1_GlobalDep, which is fed by the length unit, length decimals and the

@@ -76,39 +76,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDStringASCIIDataObject HD_ValueTVName_2;
 
         /// <summary>
-        /// BitEnumerated16 DataObject <see cref="STD_LockingState_1" /> for STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Enumerated16 DataObject <see cref="SU_DecimalPlacesDensity_1" /> for SU_DecimalPlacesDensity_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-        /// <summary>
-        /// Enumerated16 DataObject <see cref="SU_Pressure_1" /> for SU_Pressure_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        /// <summary>
-        /// Enumerated16 DataObject <see cref="SU_Density_1" /> for SU_Density_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
-
-        /// <summary>
-        /// Enumerated16 DataObject <see cref="SU_DecimalPlacesLength_1" /> for SU_DecimalPlacesLength_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
         /// Enumerated16 DataObject <see cref="SU_DecimalPlacesPressure_1" /> for SU_DecimalPlacesPressure_1
         /// </summary>
         public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        /// <summary>
-        /// Enumerated16 DataObject <see cref="SU_Length_1" /> for SU_Length_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion Data Objects
 
         #region Attributes

@@ -20,49 +20,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		
-		/// <summary>
-		/// LocalUserLevel is named as a string in the dependency of HD_ValuePVunit_3, so a rename
-		/// must be made in both places.
-		/// </summary>
-		public 	EDDI32DataObject			LocalUserLevel;
 		/// <summary>
 		/// HD_OutputSelectorVaporTemp_2 and the other fields below are looked up by name in the
 		/// DependencyAttribute arrays of this class. Their names are part of how the rules connect,
 		/// not only labels.
 		/// </summary>
 		public 	EDDEnumerated16DataObject			HD_OutputSelectorVaporTemp_2;
-		public 	EDDEnumerated16DataObject			HD_NMTConfigureDevice_2;
-		public 	EDDU16DataObject			HD_DeviceType_2;
 		/// <summary>
 		/// HD_ValuePV_3 through HD_ValuePV_15 are named by string in the refresh list of
 		/// HD_ValuePVunit_3_Attrs. Adding, removing or renaming one here means editing that list
 		/// too.
 		/// </summary>
 		public 	EDDFloatDataObject			HD_ValuePV_3;
-		public 	EDDEnumerated16DataObject			HD_DeviceClass_3;
-		public 	EDDFloatDataObject			HD_ValuePV_4;
-		public 	EDDFloatDataObject			HD_ValuePV_5;
-		public 	EDDFloatDataObject			HD_ValuePV_6;
-		public 	EDDFloatDataObject			HD_ValuePV_7;
-		public 	EDDFloatDataObject			HD_ValuePV_8;
-		public 	EDDFloatDataObject			HD_ValuePV_9;
-		public 	EDDFloatDataObject			HD_ValuePV_10;
-		public 	EDDFloatDataObject			HD_ValuePV_11;
-		public 	EDDFloatDataObject			HD_ValuePV_12;
-		public 	EDDFloatDataObject			HD_ValuePV_13;
-		public 	EDDFloatDataObject			HD_ValuePV_14;
-		public 	EDDFloatDataObject			HD_ValuePV_15;
-		/// <summary>
-		/// Together with SU_Temperature_1, this field sets the format and unit of the temperature
-		/// values that are hidden by default.
-		/// </summary>
-		public 	EDDEnumerated16DataObject			SU_DecimalPlacesTemperature_1;
-		public 	EDDEnumerated16DataObject			SU_Temperature_1;
-		/// <summary>
-		/// This is the unit input for the water bottom level offset.
-		/// </summary>
-		public 	EDDEnumerated16DataObject			SU_Length_1;
 	
 		///<summary>
 		/// Attribute decorator method

@@ -2,12 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Name strings in the DependencyAttribute lists below are spelled exactly like these field
-        /// names, so renaming a field means renaming those strings too. LocalUserLevel is a
-        /// dependency only of the density output selector.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Listed as a dependency of HD_ValuePV_3. That parameter's label path points at
@@ -48,25 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// HD_NMTTempElemShort_3.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_3;
-        
-        /// <summary>
-        /// Listed as a dependency of the density selector, zero adjust, total element count and
-        /// short-element temperature. All of these carry a UserLevelAttribute rather than a
-        /// UserLevelValidityAttribute.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Listed as a dependency of both entries that use DynamicEDDEditDisplayFormatAttribute.
-        /// HD_NMTZeroAdjust_3 has a constant format and does not list it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// Listed as a dependency of HD_ValueTemperature_3 and HD_NMTTempElemShort_3, whose units
-        /// are dynamic.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Attributes for the density output selector. It is the only entry here without

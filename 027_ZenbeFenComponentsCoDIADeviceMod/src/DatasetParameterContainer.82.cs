@@ -14,17 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject HD_ValueTVName_1;
-
-        public EDDEnumerated16DataObject HD_DeviceClass_3;
 
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_3;
 
         public EDDU16DataObject HD_NMTSoftwareVersion_3;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_3;
-
-        public EDDU16DataObject HD_DeviceType_3;
 
         public EDDEnumerated16DataObject HD_ValueTVunit_3;
 
@@ -33,16 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDEnumerated16DataObject HD_OperatingMode_3;
 
         public EDDStringASCIIDataObject HD_ValueTVName_3;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// These are attribute factories for each parameter. The order and the arguments define how

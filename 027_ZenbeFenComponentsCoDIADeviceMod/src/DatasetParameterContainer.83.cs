@@ -14,25 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    public EDDI32DataObject LocalUserLevel;
     public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_3;
-    public EDDU16DataObject HD_DeviceType_3;
     public EDDFloatDataObject HD_ValuePV_4;
     public EDDEnumerated16DataObject HD_DeviceClass_4;
-    public EDDFloatDataObject HD_ValuePV_5;
-    public EDDFloatDataObject HD_ValuePV_6;
-    public EDDFloatDataObject HD_ValuePV_7;
-    public EDDFloatDataObject HD_ValuePV_8;
-    public EDDFloatDataObject HD_ValuePV_9;
-    public EDDFloatDataObject HD_ValuePV_10;
-    public EDDFloatDataObject HD_ValuePV_11;
-    public EDDFloatDataObject HD_ValuePV_12;
-    public EDDFloatDataObject HD_ValuePV_13;
-    public EDDFloatDataObject HD_ValuePV_14;
-    public EDDFloatDataObject HD_ValuePV_15;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
 
     private static DataObjectDecoratorAttributeBase[] HD_DeviceTag_3_Attrs()
     {
@@ -41,7 +25,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // thrown.
         var t3 = new DataObjectDecoratorAttributeBase[11];
         t3[0] = new NotPersistentAttribute();
-        t3[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t3[1] = new DeviceReadableWritableAttribute(true, false);
         t3[2] = new CommunicationConfigHARTAttribute(2844, 2);
         t3[3] = new ConstantHelpLinkAttribute("HD_DeviceTag_3_1.html");
         t3[4] = new ConstantStringDefaultAttribute(
@@ -60,7 +44,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "515a5e62-928b-6861-6d4f-457f4c5af124",
     "Shows the device tag of the transmitter.",
     "no description available");
-        t3[10] = new UserLevelValidityAttribute(userLevelId: 1);
+        t3[10] = new UserLevelValidityAttribute(1);
         return t3;
     }
 
@@ -68,7 +52,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t4 = new DataObjectDecoratorAttributeBase[10];
         t4[0] = new NotPersistentAttribute();
-        t4[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t4[1] = new DeviceReadableWritableAttribute(true, false);
         t4[2] = new CommunicationConfigHARTAttribute(2843, 2);
         t4[3] = new ConstantHelpLinkAttribute("HD_DeviceIdentifier_3_1.html");
         t4[4] = new ConstantEDDEditFormatAttribute("#x");
@@ -84,7 +68,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "e1d2b6d1-f7be-e5a3-bfc5-5c865b5e9793",
     "Shows the device ID of the connected HART device",
     "no description available");
-        t4[9] = new UserLevelValidityAttribute(userLevelId: 1);
+        t4[9] = new UserLevelValidityAttribute(1);
         return t4;
     }
 
@@ -92,7 +76,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t4 = new DataObjectDecoratorAttributeBase[13];
         t4[0] = new NotPersistentAttribute();
-        t4[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t4[1] = new DeviceReadableWritableAttribute(true, false);
         t4[2] = new CommunicationConfigHARTAttribute(3138, 2);
         t4[3] = new NotVisibleAttribute();
         t4[4] = new ConstantHelpLinkAttribute("HD_NMTReference17_3_1.html");
@@ -121,7 +105,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "a35d7e8b-ecb0-3f3d-5a61-7596687a908d",
     "Shows the temperature of internal reference element 17.",
     "no description available");
-        t4[12] = new UserLevelValidityAttribute(userLevelId: 1);
+        t4[12] = new UserLevelValidityAttribute(1);
         return t4;
     }
 
@@ -129,10 +113,10 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t3 = new DataObjectDecoratorAttributeBase[10];
         t3[0] = new NotPersistentAttribute();
-        t3[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t3[1] = new DeviceReadableWritableAttribute(true, false);
         // This entry is read by external command mode, as are the vapor temperature, PV mA and PV
         // unit entries. All other entries here use the plain command configuration.
-        t3[2] = new CommunicationConfigHARTAttribute(517, 2, externalCommandMode: true);
+        t3[2] = new CommunicationConfigHARTAttribute(517, 2, true);
         t3[3] = new ConstantHelpLinkAttribute("HD_DeviceEventCategory_3_1.html");
         // The default of 16 is an 8-bit value and must appear in eventcategory_enum8_list. Unlike
         // the 16-bit lists used elsewhere, this list is constant.
@@ -147,7 +131,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "c1d2b4ce-0005-ecb3-8d5a-42a95789a87b",
     "Indicates the current device status in accordance with VDI/VDE 2650 and NAMUR Recommendation NE 107",
     "no description available");
-        t3[9] = new UserLevelValidityAttribute(userLevelId: 1);
+        t3[9] = new UserLevelValidityAttribute(1);
         return t3;
     }
 
@@ -155,8 +139,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t4 = new DataObjectDecoratorAttributeBase[13];
         t4[0] = new NotPersistentAttribute();
-        t4[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
-        t4[2] = new CommunicationConfigHARTAttribute(2874, 2, externalCommandMode: true);
+        t4[1] = new DeviceReadableWritableAttribute(true, false);
+        t4[2] = new CommunicationConfigHARTAttribute(2874, 2, true);
         t4[3] = new NotVisibleAttribute();
         t4[4] = new ConstantHelpLinkAttribute("HD_ValueVaporTemp_3_1.html");
         t4[5] = new DynamicFloatDefaultAttribute(0f);
@@ -180,7 +164,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "dfd2b78b-f4cc-6b78-7d51-61907088857e",
     "Shows the temperature vaule of the vapor phase measured by the connected HART device.",
     "no description available");
-        t4[12] = new UserLevelValidityAttribute(userLevelId: 1);
+        t4[12] = new UserLevelValidityAttribute(1);
         return t4;
     }
 
@@ -188,7 +172,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t3 = new DataObjectDecoratorAttributeBase[10];
         t3[0] = new NotPersistentAttribute();
-        t3[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t3[1] = new DeviceReadableWritableAttribute(true, false);
         t3[2] = new CommunicationConfigHARTAttribute(305, 2);
         t3[3] = new ConstantHelpLinkAttribute("HD_NMT8LastDiagnostic_3_1.html");
         t3[4] = new ConstantStringDefaultAttribute("            ");
@@ -201,7 +185,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "f6ed9fba-20df-bcb9-81b5-c408e15d878a",
     "Previous diagnostics",
     "no description available");
-        t3[9] = new UserLevelValidityAttribute(userLevelId: 1);
+        t3[9] = new UserLevelValidityAttribute(1);
         return t3;
     }
 
@@ -209,8 +193,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t4 = new DataObjectDecoratorAttributeBase[12];
         t4[0] = new NotPersistentAttribute();
-        t4[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
-        t4[2] = new CommunicationConfigHARTAttribute(2853, 3, externalCommandMode: true);
+        t4[1] = new DeviceReadableWritableAttribute(true, false);
+        t4[2] = new CommunicationConfigHARTAttribute(2853, 3, true);
         t4[3] = new NotVisibleAttribute();
         t4[4] = new ConstantHelpLinkAttribute("HD_ValuePVmA_4_1.html");
         t4[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -230,7 +214,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "6356546e-a672-6079-4945-5480d106f224",
     "Shows the first HART variable (PV) in mA",
     "no description available");
-        t4[11] = new UserLevelValidityAttribute(userLevelId: 1);
+        t4[11] = new UserLevelValidityAttribute(1);
         return t4;
     }
 
@@ -238,8 +222,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t5 = new DataObjectDecoratorAttributeBase[11];
         t5[0] = new NotPersistentAttribute();
-        t5[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
-        t5[2] = new CommunicationConfigHARTAttribute(2855, 3, externalCommandMode: true);
+        t5[1] = new DeviceReadableWritableAttribute(true, false);
+        t5[2] = new CommunicationConfigHARTAttribute(2855, 3, true);
         // Unlike the other entries in this file, this help link is an empty string, so nothing
         // here says which help page the unit selector opens.
         t5[3] = new ConstantHelpLinkAttribute("");
@@ -271,7 +255,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "79404b26-ab89-7358-8664-6e150a111e2e",
     "HART unit",
     "no description available");
-        t5[10] = new UserLevelValidityAttribute(userLevelId: 1);
+        t5[10] = new UserLevelValidityAttribute(1);
         return t5;
     }
 
@@ -279,7 +263,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t4 = new DataObjectDecoratorAttributeBase[11];
         t4[0] = new NotPersistentAttribute();
-        t4[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t4[1] = new DeviceReadableWritableAttribute(true, false);
         t4[2] = new CommunicationConfigHARTAttribute(2867, 3);
         t4[3] = new ConstantHelpLinkAttribute("HD_DeviceName_4_1.html");
         t4[4] = new ConstantStringDefaultAttribute(
@@ -297,7 +281,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "6c394d6f-9889-794e-6768-5d7f52601ef8",
     "Shows the name of the transmitter",
     "no description available");
-        t4[10] = new UserLevelValidityAttribute(userLevelId: 1);
+        t4[10] = new UserLevelValidityAttribute(1);
         return t4;
     }
 
@@ -344,7 +328,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         var t3 = new DataObjectDecoratorAttributeBase[10];
         t3[0] = new NotPersistentAttribute();
-        t3[1] = new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false);
+        t3[1] = new DeviceReadableWritableAttribute(true, false);
         t3[2] = new CommunicationConfigHARTAttribute(304, 3);
         t3[3] = new ConstantHelpLinkAttribute("HD_NMT8DiagnosticCode_4_1.html");
         t3[4] = new ConstantStringDefaultAttribute(
@@ -356,7 +340,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     "d2deb088-28e2-c3be-789c-c783707a9a92",
     "Active diagnostics",
     "no description available");
-        t3[9] = new UserLevelValidityAttribute(userLevelId: 1);
+        t3[9] = new UserLevelValidityAttribute(1);
         return t3;
     }
 }

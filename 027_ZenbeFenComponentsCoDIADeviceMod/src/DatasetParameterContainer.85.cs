@@ -15,29 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         #region DataObjects
 
-        public EDDStringASCIIDataObject HD_ValueQVName_1;
-
-        public EDDEnumerated16DataObject HD_DeviceClass_4;
-
         public EDDEnumerated16DataObject HD_ValueQVunit_4;
 
         public EDDEnumerated16DataObject HD_NMTConfigureDevice_4;
 
         public EDDStringASCIIDataObject HD_ValueQVName_4;
 
-        public EDDU16DataObject HD_DeviceType_4;
-
         public EDDEnumerated16DataObject HD_OperatingMode_4;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 

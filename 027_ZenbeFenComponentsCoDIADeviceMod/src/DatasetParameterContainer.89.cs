@@ -18,21 +18,8 @@ using CoDIA.Services;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x 
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-
-        /// <summary>
-        /// These fields are referenced only by name strings in the DependencyAttribute entries
-        /// below. Each name must stay exactly as spelled there.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_4;
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_4;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_4;
-        public EDDU16DataObject HD_DeviceType_4;
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// The dependency names its three inputs as strings, and they must match field names

@@ -17,17 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     #region DatasetParameterContainer
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read by the dependency of MA_ValueUnit_2, so the user level can affect which unit
-        /// choices are offered.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDFloatDataObject MA_ValueH_2;
-
-        public EDDEnumerated8DataObject MA_Mode_2;
-
-        public EDDEnumerated16DataObject MA_ValueUnit_2;
 
         public EDDFloatDataObject MA_ValueL_2;
 
@@ -46,22 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDFloatDataObject MA_ValueH_3;
 
         public EDDFloatDataObject MA_ValueLL_3;
-
-        public EDDFloatDataObject MA_ValueL_4;
-
-        public EDDFloatDataObject MA_ValueHH_4;
-
-        public EDDFloatDataObject MA_InputValue_4;
-
-        public EDDFloatDataObject MA_ValueH_4;
-
-        public EDDFloatDataObject MA_ValueLL_4;
-
-        /// <summary>
-        /// Lock state, named as a dependency by nearly every parameter here. A change to it
-        /// re-evaluates all of those parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Hysteresis for this alarm's limit values, kept in saved datasets through the dataset

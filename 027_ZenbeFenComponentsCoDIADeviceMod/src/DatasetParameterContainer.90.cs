@@ -92,19 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_15;
         
         /// <summary>
-        /// Definition der Parameter STD_LockingState_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
         /// Definition der Parameter SU_DecimalPlacesTemperature_1.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// Definition der Parameter SU_Temperature_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Definiert die individuellen Attribute für das DataObject 'HD_NMTReference17_4'

@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                 new DynamicUnitAttribute("DeviceModelResources","_unit", "6c705f57-b146-241c-351b-384203df1bfd", "unit", "UNIT"),
-                new DependencyAttribute(typeof(HD_NMTReference0_5_GlobalDep), "SU_DecimalPlacesTemperature_1","HD_DeviceType_5","SU_Temperature_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTReference0_5_GlobalDep), "SU_DecimalPlacesTemperature_1","HD_DeviceType_5","SU_Temperature_1"),
                 new ConstantLabelAttribute("DeviceModelResources","Reference0", "7f3c4b13-a961-5051-5a6d-75926a6d531d", "Reference 0", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "NMTReference0_TT", "6db371ac-875b-463b-6d62-74a35b83858f", "Shows the temperature of internal reference element 0.", "no description available"),
                 new UserLevelValidityAttribute((int)1)
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                 new DynamicUnitAttribute("DeviceModelResources","_unit", "2d232526-8046-eeec-02ca-09340c1930e8", "unit", "UNIT"),
-                new DependencyAttribute(typeof(HD_ValueQV_5_GlobalDep), "HD_DeviceClass_5","HD_OperatingMode_5","HD_ValueQVName_1","HD_ValueQVunit_5"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_ValueQV_5_GlobalDep), "HD_DeviceClass_5","HD_OperatingMode_5","HD_ValueQVName_1","HD_ValueQVunit_5"),
                 new DynamicLabelAttribute("$.Parameters.HD_ValueQVName_5"),
                 new ConstantHelpAttribute("DeviceModelResources", "ValueQV_TT", "796a4d4a-9781-5e60-08e6-001ec5061526", "Shows the fourth HART variable (QV).", "no description available"),
                 new UserLevelValidityAttribute((int)1)
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                 new DynamicUnitAttribute("DeviceModelResources","_unit", "6c705f57-a44d-2324-2824-3e2f0d231bfd", "unit", "UNIT"),
-                new DependencyAttribute(typeof(HD_NMTElementPos_5_GlobalDep), "SU_DecimalPlacesLength_1","SU_Length_1","STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTElementPos_5_GlobalDep), "SU_DecimalPlacesLength_1","SU_Length_1","STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","NMTElemPos", "897f4b13-a95d-383f-2d6e-74994a809c0a", "Element position", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "NMTElementPos_TT", "f3b371ac-875b-4621-7b60-84896d8f5fa3", "Shows the position of the temperature element.", "no description available"),
                 new UserLevelAttribute((int)1, (int)3)
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                 new DynamicUnitAttribute("DeviceModelResources","_unit", "82695a62-5f42-2c22-0f1b-40240a0ff028", "unit", "UNIT"),
-                new DependencyAttribute(typeof(HD_NMTTankLevel_5_GlobalDep), "HD_DeviceClass_5","HD_DeviceType_5","SU_Length_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTTankLevel_5_GlobalDep), "HD_DeviceClass_5","HD_DeviceType_5","SU_Length_1"),
                 new ConstantLabelAttribute("DeviceModelResources","TankLeveltoNMT", "d3bf213d-9e70-5956-435c-8e8f4d7c9a6d", "Tank level to NMT", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "NMTTankLevel_TT", "c07e4747-8662-464c-726f-61706c829090", "Shows the level transfered to NMT.", "no description available"),
                 new UserLevelValidityAttribute((int)2)
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute((int)0x10),
-                new DependencyAttribute(typeof(HD_DeviceInfo_5_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_DeviceInfo_5_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","InformationX_5", "4f6b354c-b074-757a-6d6d-78777161834e", "Information 5", "Binary coded infomation about the device"),
                 new UserLevelAttribute((int)1, (int)2)
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new ConstantU16DefaultAttribute((ushort)0x72f),
                 new DynamicEDDEnumeratedListAttribute(hartdeviceoutputvalue_enum16_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(HD_OutputSelectorLevel_5_GlobalDep), "HD_DeviceClass_5","LocalUserLevel","STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_OutputSelectorLevel_5_GlobalDep), "HD_DeviceClass_5","LocalUserLevel","STD_LockingState_1"),
                 new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","OutputLevel", "03c7c3a0-15f2-7877-7240-7d616f838a92", "Output level", "Selects which device value is output as \'Level\' to the system"),
                 new ConstantHelpAttribute("DeviceModelResources", "OutputSelectorLevel_TT", "cfcca0c3-1410-edd8-99ce-c2fedddbeb02", "Defines which HART variable is the level.", "Selects which device value is output as \'Level\' to the system"),
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new ConstantU16DefaultAttribute((ushort)0x80dd),
                 new DynamicEDDEnumeratedListAttribute(forgetdevice_enum16_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(HD_EnterDeviceNumber_5_GlobalDep), "HD_BlockEnable_1","HD_BlockEnable_2","HD_BlockEnable_3","HD_BlockEnable_4","HD_BlockEnable_5","HD_BlockEnable_6","HD_BlockEnable_7","HD_BlockEnable_8","HD_BlockEnable_9","HD_BlockEnable_10","HD_BlockEnable_11","HD_BlockEnable_12","HD_BlockEnable_13","HD_BlockEnable_14","HD_BlockEnable_15"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_EnterDeviceNumber_5_GlobalDep), "HD_BlockEnable_1","HD_BlockEnable_2","HD_BlockEnable_3","HD_BlockEnable_4","HD_BlockEnable_5","HD_BlockEnable_6","HD_BlockEnable_7","HD_BlockEnable_8","HD_BlockEnable_9","HD_BlockEnable_10","HD_BlockEnable_11","HD_BlockEnable_12","HD_BlockEnable_13","HD_BlockEnable_14","HD_BlockEnable_15"),
                 new ConstantLabelAttribute("DeviceModelResources","ForgetDevice", "cdf7c2a3-1578-6b40-674e-5d9672718c63", "Forget device", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "ForgetDevice_TT", "f8cbadc3-02e2-9b5b-5b49-819c5f7e6878", "With this function an offline device can be deleted from the device list.", "no description available"),
                 new UserLevelAttribute((int)1, (int)2)

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		/// <summary>
-		/// The string dependency lists below name these fields: HD_DeviceClass_5 feeds operating
-		/// mode and PV %. A string literal does not follow a field rename, so change both together.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_DeviceClass_5;
-		/// <summary>
 		/// Named only by the level value's dependency.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OutputSelectorLevel_5;
@@ -28,27 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
 		/// dependencies both name it.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_5;
-		/// <summary>
-		/// The only bit-enumerated source here. The operating mode dependency names it next to
-		/// HD_DeviceClass_5.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Named by the Reference 17 dependency, together with SU_Temperature_1.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		/// <summary>
-		/// Named by the Reference 17 dependency, together with SU_DecimalPlacesTemperature_1.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
-		/// Named by the level value's dependency, together with SU_Length_1.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		/// <summary>
-		/// Two dependencies name it: the level value and the water bottom offset.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Decorators for HD_OperatingMode_5. Every *_Attrs method here is static and builds a new

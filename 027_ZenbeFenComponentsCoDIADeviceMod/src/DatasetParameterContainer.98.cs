@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDFloatDataObject HD_NMTZeroAdjust_6;
 
@@ -42,26 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public EDDFloatDataObject HD_NMTZeroAdjust_11;
 
         public EDDFloatDataObject HD_ValueQV_11;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_12;
-
-        public EDDFloatDataObject HD_ValueQV_12;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_13;
-
-        public EDDFloatDataObject HD_ValueQV_13;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_14;
-
-        public EDDFloatDataObject HD_ValueQV_14;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
-
-        public EDDFloatDataObject HD_ValueQV_15;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_TemperatureDiff_1;
 
         //<<<<<<<<<< Region HD_OutputSelectorVaporTemp_6 Start >>>>>>>>>>
         #region HD_OutputSelectorVaporTemp_6

@@ -12,25 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Shared by every module-info parameter as the first dependency source, given as the
-        /// absolute path "$.Parameters.ModuleInfo_ActInstance". The other dependency sources are
-        /// named relative to the container.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
-        /// <summary>
-        /// Availability flags for the modules in slots 7 and 8. They are the second dependency
-        /// source of every parameter in the matching slot, so the suffix on each dependency path
-        /// must match the suffix of the parameter that declares it.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_7;
-        public EDDU8DataObject MDI_ModuleAvailable_8;
-        /// <summary>
-        /// Extra dependency source only for the writable string parameters (module name, hardware
-        /// revision, serial number). The read-only numeric revisions leave it out, so the locking
-        /// state does not affect them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The attribute builders come in slot pairs: the name suffix _7 or _8 matches the second

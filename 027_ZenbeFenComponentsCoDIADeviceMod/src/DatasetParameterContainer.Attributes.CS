@@ -42,13 +42,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB60, Size: (byte)8 ));
-			Atts.Add( new ConstantHelpLinkAttribute( link: "" ));
-			Atts.Add( new ConstantStringDefaultAttribute( defaultData: (string)"                      " ));
-			Atts.Add( new ConstantStringValidationRegexAttribute( matchExpression: (string)"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$" ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule) ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB60, (byte)8 ));
+			Atts.Add( new ConstantHelpLinkAttribute( "" ));
+			Atts.Add( new ConstantStringDefaultAttribute( (string)"                      " ));
+			Atts.Add( new ConstantStringValidationRegexAttribute( (string)"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$" ));
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule) ));
 			Atts.Add( new EDDStringSizeAttribute( size: (byte)0x16 ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -58,15 +58,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB1F, Size: (byte)8 ));
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_DeviceDate_9_1.html" ));
-			Atts.Add( new ConstantStringDefaultAttribute( defaultData: (string)"--------" ));
-			Atts.Add( new ConstantStringValidationRegexAttribute( matchExpression: (string)"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,10}$" ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule) ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB1F, (byte)8 ));
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_DeviceDate_9_1.html" ));
+			Atts.Add( new ConstantStringDefaultAttribute( (string)"--------" ));
+			Atts.Add( new ConstantStringValidationRegexAttribute( (string)"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,10}$" ));
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule) ));
 			Atts.Add( new EDDStringSizeAttribute( size: (byte)0xA ));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "Device_Date", msgID: "536b3043-c06e-6672-6b3d-70775b171a19", defaultString: "Device date ", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "DeviceDate_TT", helpMsgKey: "6c394d6f-9889-7944-676f-537f59601efd", defaultString: "Shows the date of the connected HART device. (e.g.: the last configuration change)", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "Device_Date", "536b3043-c06e-6672-6b3d-70775b171a19", "Device date ", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "DeviceDate_TT", "6c394d6f-9889-7944-676f-537f59601efd", "Shows the date of the connected HART device. (e.g.: the last configuration change)", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -75,10 +75,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB97, Size: (byte)8 ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB97, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_NMTTempElemOpen_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTTempElemOpen_9_1.html" ));
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Temperature_1", 
 						}))
  );
-			Atts.Add( new DynamicRangeAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"STD_LockingState_1", 
 						"SU_Temperature_1", 
 						}), 
-					min: (float)-3.40282E+38f, max: (float)3.40282E+38f ));
-			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+					(float)-3.40282E+38f, (float)3.40282E+38f ));
+			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -105,8 +105,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Temperature_1", 
 						}))
  );
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), param1: (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -114,18 +114,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"STD_LockingState_1", 
 						"SU_Temperature_1", 
 						}), 
-					bundle: "DeviceModelResources", key: "_unit", msgID: "6c345063-ad8f-7f27-0822-2f4c0d402137", defaultString: "unit", description: "UNIT" ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
-					dependencies: new string[] { 
+					"DeviceModelResources", "_unit", "6c345063-ad8f-7f27-0822-2f4c0d402137", "unit", "UNIT" ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+					new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
 						"HD_NMTConfigureDevice_9", 
 						"STD_LockingState_1", 
 						"SU_Temperature_1", 
 						}));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "NMTTempElemOpen", msgID: "cee9a0bc-0fb6-4a39-444f-6b94477f5f93", defaultString: "Temperature element open", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "NMTTempElemOpen_TT", helpMsgKey: "eaa9c6bd-e0cc-948c-5c57-7f716d519879", defaultString: "Sets the displayed temperature if element is not connected (open).", description: "no description available" ));
-			Atts.Add( new UserLevelAttribute( validLocalUserLevel: (int)1, reqVariableValueOpsLevel: (int)2 ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "NMTTempElemOpen", "cee9a0bc-0fb6-4a39-444f-6b94477f5f93", "Temperature element open", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "NMTTempElemOpen_TT", "eaa9c6bd-e0cc-948c-5c57-7f716d519879", "Sets the displayed temperature if element is not connected (open).", "no description available" ));
+			Atts.Add( new UserLevelAttribute( (int)1, (int)2 ));
 			
 			return Atts.ToArray();
 		}
@@ -133,10 +133,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		private static DataObjectDecoratorAttributeBase[] HD_NMTManualLevel_9_Attrs()
 		{
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xA05, Size: (byte)8 ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xA05, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_NMTManualLevel_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTManualLevel_9_1.html" ));
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -144,35 +144,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"STD_LockingState_1", 
 						}))
  );
-			Atts.Add( new DynamicRangeAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
 						"SU_Length_1", 
 						"STD_LockingState_1", 
 						}), 
-					min: (float)-3.40282E+38f, max: (float)3.40282E+38f ));
+					(float)-3.40282E+38f, (float)3.40282E+38f ));
 			Atts.Add( new ConstantEDDEditDisplayFormatAttribute( format: "6.4f" ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), param1: (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
 						"SU_Length_1", 
 						"STD_LockingState_1", 
 						}), 
-					bundle: "DeviceModelResources", key: "_unit", msgID: "465a665c-a196-2c2c-2422-164434152828", defaultString: "unit", description: "UNIT" ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
-					dependencies: new string[] { 
+					"DeviceModelResources", "_unit", "465a665c-a196-2c2c-2422-164434152828", "unit", "UNIT" ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+					new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
 						"SU_Length_1", 
 						"STD_LockingState_1", 
 						}));
-			Atts.Add( new DatasetAffinityAttribute( index: (int)1, datasets: typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "ManualValue", msgID: "f571583d-836e-384c-5e6c-79a04c706d94", defaultString: "Manual value", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "NMTManualLevel_TT", helpMsgKey: "e8c6b391-ecb0-3f38-5165-8d955e5f70a0", defaultString: "Shows the manual set level.", description: "no description available" ));
-			Atts.Add( new UserLevelAttribute( validLocalUserLevel: (int)2 ));
+			Atts.Add( new DatasetAffinityAttribute( (int)1, typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "ManualValue", "f571583d-836e-384c-5e6c-79a04c706d94", "Manual value", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "NMTManualLevel_TT", "e8c6b391-ecb0-3f38-5165-8d955e5f70a0", "Shows the manual set level.", "no description available" ));
+			Atts.Add( new UserLevelAttribute( (int)2 ));
 			
 			return Atts.ToArray();
 		}
@@ -182,14 +182,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB1A, Size: (byte)8 ));
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_DeviceType_9_1.html" ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB1A, (byte)8 ));
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_DeviceType_9_1.html" ));
 			Atts.Add( new ConstantEDDEditFormatAttribute( format: "#x" ));
 			Atts.Add( new ConstantEDDDisplayFormatAttribute( format: "#x" ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule) ));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "DeviceType", msgID: "536b3043-c06e-6672-6072-7f780e131a19", defaultString: "Device type", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "DeviceTypeHART_TT", helpMsgKey: "c08d4d6f-9889-7954-7f6b-6380425e725d", defaultString: "Shows the device type with which the measuring device is registered with the HART Communication Foundation", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule) ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "DeviceType", "536b3043-c06e-6672-6072-7f780e131a19", "Device type", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "DeviceTypeHART_TT", "c08d4d6f-9889-7954-7f6b-6380425e725d", "Shows the device type with which the measuring device is registered with the HART Communication Foundation", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -199,10 +199,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB29, Size: (byte)8, Indexed: true ));
-			Atts.Add( new ConstantHelpLinkAttribute( link: "" ));
-			Atts.Add( new ConstantU16DefaultAttribute( defaultData: (ushort)0x7CD ));
-			Atts.Add( new DynamicEDDEnumeratedListAttribute( Binding: new ConditionalListBinding((
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB29, (byte)8, true ));
+			Atts.Add( new ConstantHelpLinkAttribute( "" ));
+			Atts.Add( new ConstantU16DefaultAttribute( (ushort)0x7CD ));
+			Atts.Add( new DynamicEDDEnumeratedListAttribute( new ConditionalListBinding((
 								new RefInfo[] {
 									 new RefInfo((typeof( global::unitsindex_enum16_list)), "" ),
 								}), 
@@ -210,14 +210,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					"LocalUserLevel",
 					ListFilterCondition.LogicalOperator.EQ,
 					"2"
-)), listName: "unitsindex_enum16_list" ))
+)), "unitsindex_enum16_list" ))
 ;
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_ValueTVunit_9_GlobalDep), 
-					dependencies: new string[] { 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueTVunit_9_GlobalDep), 
+					new string[] { 
 						"LocalUserLevel", 
 						}));
-			Atts.Add( new RefreshParametersAttribute( triggerDelay: (int)0x1388, paramNames: new string[] { 
+			Atts.Add( new RefreshParametersAttribute( (int)0x1388, new string[] { 
 						"HD_ValueTV_9", 
 						"HD_ValueTV_10", 
 						"HD_ValueTV_11", 
@@ -226,8 +226,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"HD_ValueTV_14", 
 						"HD_ValueTV_15", 
 						} ));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "HartUnit", msgID: "79454b26-ab89-7358-8664-72150a111e2e", defaultString: "HART unit", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "HartUnit", "79454b26-ab89-7358-8664-72150a111e2e", "HART unit", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -235,25 +235,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		private static DataObjectDecoratorAttributeBase[] HD_OutputSelectorPressure_9_Attrs()
 		{
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB30, Size: (byte)8 ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB30, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_OutputSelectorPressure_9_1.html" ));
-			Atts.Add( new ConstantU16DefaultAttribute( defaultData: (ushort)0x72F ));
-			Atts.Add( new DynamicEDDEnumeratedListAttribute( Binding: new BaseBinding( dependencyType: typeof( global::hartdeviceoutputvalue_enum16_list), 
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_OutputSelectorPressure_9_1.html" ));
+			Atts.Add( new ConstantU16DefaultAttribute( (ushort)0x72F ));
+			Atts.Add( new DynamicEDDEnumeratedListAttribute( new BaseBinding( dependencyType: typeof( global::hartdeviceoutputvalue_enum16_list), 
 					dependencies: new string[] { 
-						}), listName: "hartdeviceoutputvalue_enum16_list" ))
+						}), "hartdeviceoutputvalue_enum16_list" ))
 ;
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_OutputSelectorPressure_9_GlobalDep), 
-					dependencies: new string[] { 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_OutputSelectorPressure_9_GlobalDep), 
+					new string[] { 
 						"HD_DeviceClass_9", 
 						"LocalUserLevel", 
 						"STD_LockingState_1", 
 						}));
-			Atts.Add( new DatasetAffinityAttribute( index: (int)1, datasets: typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "OutputPressure", msgID: "03ebd3a2-0de7-ebf1-fbf2-f5d6336e6992", defaultString: "Output pressure", description: "Selects which device value is output as 'Pressure' to the system" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "OutputSelectorPressure_TT", helpMsgKey: "624f121e-596a-eadf-fede-ceadcec00b21", defaultString: "Defines which HART variable is the pressure.", description: "Selects which device value is output as 'Pressure' to the system" ));
-			Atts.Add( new UserLevelAttribute( validLocalUserLevel: (int)1, reqVariableValueOpsLevel: (int)2 ));
+			Atts.Add( new DatasetAffinityAttribute( (int)1, typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "OutputPressure", "03ebd3a2-0de7-ebf1-fbf2-f5d6336e6992", "Output pressure", "Selects which device value is output as 'Pressure' to the system" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorPressure_TT", "624f121e-596a-eadf-fede-ceadcec00b21", "Defines which HART variable is the pressure.", "Selects which device value is output as 'Pressure' to the system" ));
+			Atts.Add( new UserLevelAttribute( (int)1, (int)2 ));
 			
 			return Atts.ToArray();
 		}
@@ -263,40 +263,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB37, Size: (byte)8, Indexed: true ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB37, (byte)8, true ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_ValueDensity_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_ValueDensity_9_1.html" ));
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}))
  );
-			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}))
  );
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), param1: (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}), 
-					bundle: "DeviceModelResources", key: "_unit", msgID: "82716e7a-8046-021c-3129-3333170ff428", defaultString: "unit", description: "UNIT" ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
-					dependencies: new string[] { 
+					"DeviceModelResources", "_unit", "82716e7a-8046-021c-3129-3333170ff428", "unit", "UNIT" ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueDensity_9_GlobalDep), 
+					new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "Density", msgID: "936b253d-8e7c-6d76-816f-672403161e2e", defaultString: "Density", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "ValueDensity_TT", helpMsgKey: "c082474f-a28e-7f71-4c3f-7da06d84ac9d", defaultString: "Shows the density value measured by the connected HART device", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "Density", "936b253d-8e7c-6d76-816f-672403161e2e", "Density", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "ValueDensity_TT", "c082474f-a28e-7f71-4c3f-7da06d84ac9d", "Shows the density value measured by the connected HART device", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -306,15 +306,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB34, Size: (byte)8, Indexed: true ));
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_DeviceStatus_9_1.html" ));
-			Atts.Add( new ConstantU16DefaultAttribute( defaultData: (ushort)0x736 ));
-			Atts.Add( new ConstantEDDEnumeratedListAttribute( listName: "hartdevicestatus_enum16_list" ))
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB34, (byte)8, true ));
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_DeviceStatus_9_1.html" ));
+			Atts.Add( new ConstantU16DefaultAttribute( (ushort)0x736 ));
+			Atts.Add( new ConstantEDDEnumeratedListAttribute( "hartdevicestatus_enum16_list" ))
 ;
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "CommunicationStatus", msgID: "fbbe999e-02e9-e37a-8167-78756a78929e", defaultString: "Communication status", description: "no description available" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "DeviceStatus_TT", helpMsgKey: "c082473d-949c-7d63-6b4e-71946690a797", defaultString: "Shows the operating status of the transmitter.", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "CommunicationStatus", "fbbe999e-02e9-e37a-8167-78756a78929e", "Communication status", "no description available" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "DeviceStatus_TT", "c082473d-949c-7d63-6b4e-71946690a797", "Shows the operating status of the transmitter.", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}
@@ -323,19 +323,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB91, Size: (byte)8 ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB91, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_NMTAccessCode_9_1.html" ));
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTAccessCode_9_1.html" ));
 			Atts.Add( new ConstantRangeAttribute( (ushort)0x0, (ushort)0xFFFF ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule) ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_NMTAccessCode_9_GlobalDep), 
-					dependencies: new string[] { 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule) ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTAccessCode_9_GlobalDep), 
+					new string[] { 
 						"HD_NMTConfigureDevice_9", 
 						"STD_LockingState_1", 
 						}));
-			Atts.Add( new ConstantLabelAttribute( bundle: "DeviceModelResources", label: "AccessCode", msgID: "7e714b17-a950-4e4e-496c-8067777a5d29", defaultString: "Access code", description: "NMT Access Code" ));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "NMTAccessCode_TT", helpMsgKey: "d7b375ac-875b-4619-695c-74a5772d9d8d", defaultString: "Shows the access code to configure the NMT device. Code is read from NMT device at start up.", description: "NMT Access Code" ));
-			Atts.Add( new UserLevelAttribute( validLocalUserLevel: (int)1, reqVariableValueOpsLevel: (int)2 ));
+			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "AccessCode", "7e714b17-a950-4e4e-496c-8067777a5d29", "Access code", "NMT Access Code" ));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "NMTAccessCode_TT", "d7b375ac-875b-4619-695c-74a5772d9d8d", "Shows the access code to configure the NMT device. Code is read from NMT device at start up.", "NMT Access Code" ));
+			Atts.Add( new UserLevelAttribute( (int)1, (int)2 ));
 			
 			return Atts.ToArray();
 		}
@@ -345,10 +345,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			System.Collections.Generic.List<DataObjectDecoratorAttributeBase> Atts = new List<DataObjectDecoratorAttributeBase>();
 			Atts.Add( new NotPersistentAttribute());
 			Atts.Add( new DeviceReadableWritableAttribute( true ));
-			Atts.Add( new CommunicationConfigHARTAttribute( Address: (short)0xB23, Size: (byte)8, Indexed: true ));
+			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB23, (byte)8, true ));
 			Atts.Add( new NotVisibleAttribute());
-			Atts.Add( new ConstantHelpLinkAttribute( link: "HD_ValueTV_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
+			Atts.Add( new ConstantHelpLinkAttribute( "HD_ValueTV_9_1.html" ));
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -359,8 +359,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						}))
  );
 			Atts.Add( new ConstantEDDEditDisplayFormatAttribute( format: "6.4f" ));
-			Atts.Add( new ConstraintAttribute( RuleType: typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), param1: (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( Binding: new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
+			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -369,9 +369,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"HD_ValueTVName_1", 
 						"HD_ValueTVunit_9", 
 						}), 
-					bundle: "DeviceModelResources", key: "_unit", msgID: "2d232526-8046-f1ec-02ce-09340c1930e8", defaultString: "unit", description: "UNIT" ));
-			Atts.Add( new DependencyAttribute( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
-					dependencies: new string[] { 
+					"DeviceModelResources", "_unit", "2d232526-8046-f1ec-02ce-09340c1930e8", "unit", "UNIT" ));
+			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueTV_9_GlobalDep), 
+					new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
 						"HD_NMTSoftwareVersion_9", 
@@ -379,9 +379,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"HD_ValueTVName_1", 
 						"HD_ValueTVunit_9", 
 						}));
-			Atts.Add( new DynamicLabelAttribute( DictEntry: "$.Parameters.HD_ValueTVName_9"));
-			Atts.Add( new ConstantHelpAttribute( bundle: "DeviceModelResources", helpMsgID: "ValueTV_TT", helpMsgKey: "796a4d4d-9781-5e60-08e9-001ec9061526", defaultString: "Shows the third HART variable (TV).", description: "no description available" ));
-			Atts.Add( new UserLevelValidityAttribute( validLocalUserLevel: (int)1 ));
+			Atts.Add( new DynamicLabelAttribute( "$.Parameters.HD_ValueTVName_9"));
+			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "ValueTV_TT", "796a4d4d-9781-5e60-08e9-001ec9061526", "Shows the third HART variable (TV).", "no description available" ));
+			Atts.Add( new UserLevelValidityAttribute( (int)1 ));
 			
 			return Atts.ToArray();
 		}

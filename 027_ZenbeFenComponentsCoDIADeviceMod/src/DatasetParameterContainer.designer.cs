@@ -17,22 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject HD_OutputSelectorDensity_12;
-        public EDDEnumerated16DataObject HD_DeviceClass_12;
         public EDDU16DataObject HD_NMTSoftwareVersion_12;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
-        public EDDU16DataObject HD_DeviceType_12;
-        public EDDFloatDataObject HD_ValueTV_12;
-        public EDDFloatDataObject HD_ValueTV_13;
-        public EDDFloatDataObject HD_ValueTV_14;
-        public EDDFloatDataObject HD_ValueTV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         private static DataObjectDecoratorAttributeBase[] HD_NMTWaterLevelUpdate_12_Attrs()
         {

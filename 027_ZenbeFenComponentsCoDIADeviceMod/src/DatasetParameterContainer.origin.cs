@@ -25,34 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// strings must match these field names exactly, or the dependency silently has no trigger.
         /// </summary>
         public EDDFloatDataObject AIO_SimulationValue_1;
-        public EDDEnumerated16DataObject AIO_InputSelector_1;
-        public EDDEnumerated16DataObject AIO_CurrentMode_1;
         public EDDEnumerated16DataObject AIO_AI_ValueUnitGroup_1;
-        public EDDEnumerated16DataObject AIO_OperatingMode_1;
-        public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_1;
-        public EDDEnumerated16DataObject HAIF_PV_Source_1;
         public EDDEnumerated16DataObject HAIF_PVmA_Selector_1;
-        /// <summary>
-        /// Locking state is a bit-enumerated value and appears in almost every trigger list, so
-        /// locking the device re-evaluates the editability of nearly all parameters here.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// System unit fields: AIO_AI_Value0Percent_1 depends on all of them so its dynamic unit
-        /// follows the selected engineering unit.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Volume_1;
-        public EDDEnumerated16DataObject SU_Acceleration_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Time_1;
-        public EDDEnumerated16DataObject SU_LevelVelocity_1;
-        public EDDEnumerated16DataObject SU_Current_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        public EDDEnumerated16DataObject SU_Mass_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         #region Dynamic attributes
         /// <summary>
         /// Hidden float with a dynamic default and range, so the dependency class can change both

@@ -12,13 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Dataobject definitions
-		
-		/// <summary>
-		/// Shared by the dependency attributes below, which name it by the path
-		/// "$.Parameters.ModuleInfo_ActInstance", so renaming this field breaks those paths, which
-		/// are plain strings.
-		/// </summary>
-		public EDDU32DataObject ModuleInfo_ActInstance;
 		/// <summary>
 		/// The module name, hardware revision and serial number objects list this flag by name in
 		/// their DependencyAttribute, so the name must stay in step with those strings.
@@ -26,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDU8DataObject MDI_ModuleAvailable_5;
 		public EDDU8DataObject MDI_ModuleAvailable_6;
 		public EDDU8DataObject MDI_ModuleAvailable_7;
-		/// <summary>
-		/// Every string-valued module object lists this name as a dependency, alongside the
-		/// module's availability flag.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion DataObject definitions
 

@@ -37,26 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Declarations
-        /// <summary>
-        /// The fields below are referenced by name in DependencyAttribute and
-        /// RefreshParametersAttribute strings. Their names must match those strings exactly.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_7;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_7;
-        public EDDU16DataObject HD_DeviceType_7;
-        public EDDFloatDataObject HD_ValuePV_8;
-        public EDDEnumerated16DataObject HD_DeviceClass_8;
-        public EDDFloatDataObject HD_ValuePV_9;
-        public EDDFloatDataObject HD_ValuePV_10;
-        public EDDFloatDataObject HD_ValuePV_11;
-        public EDDFloatDataObject HD_ValuePV_12;
-        public EDDFloatDataObject HD_ValuePV_13;
-        public EDDFloatDataObject HD_ValuePV_14;
-        public EDDFloatDataObject HD_ValuePV_15;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion 
 
         #region Attribute arrays

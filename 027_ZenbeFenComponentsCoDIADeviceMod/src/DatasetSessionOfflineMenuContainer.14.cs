@@ -34,11 +34,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// is shared with the SetDistance2 menu, so both show the same text. Each keeps its own id
         /// string.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetDirection2_1204211106_1449453625_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetDirection2_1204211106_1449453625_1_Attrs()
         {
             // Holds the constraint marker first, then style, access, item list, label and user
             // level. The other menus use the same layout, so a new menu should copy it.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -46,9 +46,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_SetDirection2_1204211106_1449453625_1_MenuItemsList )),
@@ -71,17 +71,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Action menus it has no NotPrintableAttribute, so it stays in printed output. Visible
         /// from Maintenance level upward.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TemperatureApplication_1210917698_1987816495_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TemperatureApplication_1210917698_1987816495_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_TemperatureApplication_1210917698_1987816495_1_MenuItemsList )),
@@ -103,18 +103,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Group page labelled "Page 1". The "Page1" key is shared by several pages, so every one
         /// of them shows the same caption and only the parent menu tells them apart.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Information_1220406006_214996490_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Information_1220406006_214996490_1_Attrs()
         {
             // Printable Group at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_Information_1220406006_214996490_1_MenuItemsList )),
@@ -135,18 +135,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// Alias menu whose key and text are both "CTSh", used as they stand.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CTSh_1221146054_725648104_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CTSh_1221146054_725648104_1_Attrs()
         {
             // Printable Alias at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_CTSh_1221146054_725648104_1_MenuItemsList )),
@@ -169,11 +169,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// id string and item list type differ. Editing the shared "MoveDisplacer" resource changes
         /// both menus at once.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetDistance2_1226601918_1449453625_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetDistance2_1226601918_1449453625_1_Attrs()
         {
             // NotPrintable together with Action style, the same pairing used by every action menu
             // in this container.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -181,9 +181,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_SetDistance2_1226601918_1449453625_1_MenuItemsList )),
@@ -206,10 +206,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// with two other calibration menus, so they look alike in the menu tree and differ only by
         /// id string and item list.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EnterOffsetWeight_1227765349_1597196885_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EnterOffsetWeight_1227765349_1597196885_1_Attrs()
         {
             // Same attribute set as the other calibration action menus.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -217,9 +217,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_EnterOffsetWeight_1227765349_1597196885_1_MenuItemsList )),
@@ -241,18 +241,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Group page labelled by the "DiagnosticsX" key, whose text is "Diagnostics". The key name
         /// and the shown text differ, so search by key when editing the resource.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticsPage_1230545777_1183416581_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticsPage_1230545777_1183416581_1_Attrs()
         {
             // Printable Group at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_DiagnosticsPage_1230545777_1183416581_1_MenuItemsList )),
@@ -274,18 +274,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Group page under HART info. It uses the common "Page1" caption, but its description
         /// text, "Tooling Page #80", differs from the other pages.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfoPage_1244644675_1273255568_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfoPage_1244644675_1273255568_1_Attrs()
         {
             // Printable Group at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_HARTInfoPage_1244644675_1273255568_1_MenuItemsList )),
@@ -307,10 +307,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Third "Sensor calibration" action menu, for measuring the offset weight. It is
         /// NotPrintable and open to Maintenance level.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetupMeasureOffsetWeight_1251539339_1197423576_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetupMeasureOffsetWeight_1251539339_1197423576_1_Attrs()
         {
             // Same layout as EnterOffsetWeight apart from the item list type and id string.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -318,9 +318,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_SetupMeasureOffsetWeight_1251539339_1197423576_1_MenuItemsList )),
@@ -343,11 +343,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Service rather than Maintenance level, so it is hidden from users at the Maintenance
         /// level alone.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MotorInfo_1266860867_111606028_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MotorInfo_1266860867_111606028_1_Attrs()
         {
             // Here the user level is Service, and EncoderInfo is the only other menu with it.
             // Lowering it to Maintenance would expose these items to more users.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -355,9 +355,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_MotorInfo_1266860867_111606028_1_MenuItemsList )),
@@ -381,11 +381,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// the end of the sequence. The label key is shared with EnterOffsetWeight and
         /// SetupMeasureOffsetWeight.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetupStartSensorCalibration_1271637413_1197423576_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetupStartSensorCalibration_1271637413_1197423576_1_Attrs()
         {
             // NotPrintable Action menu. The description argument here is the only one with real
             // help text, so changing the key alone leaves it untouched.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -393,9 +393,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_SetupStartSensorCalibration_1271637413_1197423576_1_MenuItemsList )),
@@ -417,18 +417,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Alias menu labelled by the "InformationX" key, whose text is "Information". As with
         /// "DiagnosticsX", the key does not match the text.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfo_1273255568_110029005_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfo_1273255568_110029005_1_Attrs()
         {
             // Printable Alias at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_HARTInfo_1273255568_110029005_1_MenuItemsList )),
@@ -449,18 +449,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// Group page with the "Page1" caption, holding the temperature items.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TemperatureApplicationPage_1284433605_1210917698_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TemperatureApplicationPage_1284433605_1210917698_1_Attrs()
         {
             // Printable Group at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_TemperatureApplicationPage_1284433605_1210917698_1_MenuItemsList )),
@@ -481,18 +481,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// <summary>
         /// Group page with the "Page1" caption for the expert density values.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DensityValuesExpertPage_1285073587_2074467043_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DensityValuesExpertPage_1285073587_2074467043_1_Attrs()
         {
             // Printable Group at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_DensityValuesExpertPage_1285073587_2074467043_1_MenuItemsList )),
@@ -514,18 +514,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Alias menu for board information. It stays printable and open to Maintenance level,
         /// unlike MotorInfo.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BoardInfo_1294249394_1870153010_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BoardInfo_1294249394_1870153010_1_Attrs()
         {
             // Printable Alias at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_BoardInfo_1294249394_1870153010_1_MenuItemsList )),
@@ -549,21 +549,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// true, false }. If an entry is added to or removed from either array, check the other one
         /// and the item list type for matching length.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DensityOperation_1299711222_1112618072_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DensityOperation_1299711222_1112618072_1_Attrs()
         {
             // DependencyAttribute names "Parameters.STDEXT_TGDeviceType_1" as the parameter this
             // menu depends on, with the GlobalDep type doing the evaluation. If that parameter is
             // renamed, this path string will not follow it, because it is a plain string checked
             // only at run time.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
                 new EDDMenuConstraintAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Alias),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new DynamicEDDMenuValueListAttribute(
                     typeof ( Offline_DensityOperation_1299711222_1112618072_1_MenuItemsList ),
@@ -602,11 +602,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// Group page for encoder information. It is NotPrintable even though it is a Group, and it
         /// needs Service level like MotorInfo.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EncoderInfo_1309117700_1790818423_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EncoderInfo_1309117700_1790818423_1_Attrs()
         {
             // Service level and NotPrintable both differ from the other Group pages, which are
             // printable and open at Maintenance level.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
 
 
@@ -614,9 +614,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 new NotPrintableAttribute(),
 
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 
                 new ConstantEDDMenuValueListAttribute(
                     typeof ( Offline_EncoderInfo_1309117700_1790818423_1_MenuItemsList )),

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
          // The dependency on Parameters.AIO_MenuName_1 is kept next to the DynamicLabelAttribute
          // on the same path, so a change to that parameter re-evaluates this menu. Renaming one
          // without the other leaves the label or its refresh out of step.
-         attrs[3] = new DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_1_MenuItemsList_GlobalDep), new string[] {
+         attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_1_MenuItemsList_GlobalDep), new string[] {
  "Parameters.AIO_MenuName_1"});
          attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_1_MenuItemsList));
          // The label is read from the parameter at run time, so this menu has no
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
          attrs[0] = new EDDMenuConstraintAttribute();
          attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
          attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 1);
-         attrs[3] = new DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_2_MenuItemsList_GlobalDep), new string[] {
+         attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_2_MenuItemsList_GlobalDep), new string[] {
  "Parameters.AIO_MenuName_2"});
          attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIO_2008156479_1889322133_2_MenuItemsList));
          attrs[5] = new DynamicLabelAttribute("Parameters.AIO_MenuName_2");
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
          attrs[0] = new EDDMenuConstraintAttribute();
          attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
          attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 1);
-         attrs[3] = new DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_1_MenuItemsList_GlobalDep), new string[] {
+         attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_1_MenuItemsList_GlobalDep), new string[] {
  "Parameters.AIP_MenuName_1"});
          attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_1_MenuItemsList));
          attrs[5] = new DynamicLabelAttribute("Parameters.AIP_MenuName_1");
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
          attrs[0] = new EDDMenuConstraintAttribute();
          attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
          attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 1);
-         attrs[3] = new DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_2_MenuItemsList_GlobalDep), new string[] {
+         attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_2_MenuItemsList_GlobalDep), new string[] {
  "Parameters.AIP_MenuName_2"});
          attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogIP_2031710911_1889322133_2_MenuItemsList));
          attrs[5] = new DynamicLabelAttribute("Parameters.AIP_MenuName_2");

@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				dataObject.IsVisible = false;
 				dataObject.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Validity);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.VALIDITY);
 			#endregion
 
 
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				dataObject.IsDeviceWritable = false;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Handling);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.HANDLING);
 			#endregion
 		}
 	}
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				Log.Error(this,"Current item is null! DataObject: " + Enum_9_3.Tag);
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Unit);
-			calcInfo.CheckAttribute(dataObject, Attr.Default);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.UNIT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DEFAULT);
 
 			calcInfo.CheckArgument(Enum_4_3);
 
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					dataObject.EditFormat    = "6.4f" ;
 					break;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.DisplayFormat);
-			calcInfo.CheckAttribute(dataObject, Attr.EditFormat);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DISPLAYFORMAT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.EDITFORMAT);
 			#endregion
 		}
 	}
@@ -218,9 +218,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// is overwritten.
 			dataObject.Min = -3E+38f;
 			dataObject.Max = 3E+38f;
-			calcInfo.CheckAttribute(dataObject, Attr.Unit);
-			calcInfo.CheckAttribute(dataObject, Attr.Range);
-			calcInfo.CheckAttribute(dataObject, Attr.Default);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.UNIT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.RANGE);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DEFAULT);
 			#endregion
 			
 			#region WriteProtection Dependency
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				dataObject.IsDeviceWritable = false;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Handling);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.HANDLING);
 			#endregion
 
 			calcInfo.CheckArgument(Enum_4_3);
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					break;
 
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.DisplayFormat);
-			calcInfo.CheckAttribute(dataObject, Attr.EditFormat);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DISPLAYFORMAT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.EDITFORMAT);
 			}
 	}
 	#endregion
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				dataObject.SetItemValidity(711, false);
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.EDDEnumerationlist);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.ENUMLIST);
 			#endregion
 		}
 	}
@@ -343,8 +343,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				Log.Error(this,"Current item is null! DataObject: " + Enum_5_3.Tag);
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Unit);
-			calcInfo.CheckAttribute(dataObject, Attr.Default);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.UNIT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DEFAULT);
 			#endregion
 			
 			#region IsVisible Dependency
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				dataObject.IsVisible = false;
 				dataObject.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Validity);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.VALIDITY);
 			#endregion
 			
 			#region DCS178 implicitly defined DataObject Dependencies
@@ -395,8 +395,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					break;
 
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.DisplayFormat);
-			calcInfo.CheckAttribute(dataObject, Attr.EditFormat);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DISPLAYFORMAT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.EDITFORMAT);
 			#endregion
 			
 		}
@@ -434,8 +434,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				Log.Error(this,"Current item is null! DataObject: " + Enum_5_3.Tag);
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Unit);
-			calcInfo.CheckAttribute(dataObject, Attr.Default);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.UNIT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DEFAULT);
 			#endregion
 			
 			#region IsVisible Dependency
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				dataObject.IsVisible = false;
 				dataObject.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.Validity);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.VALIDITY);
 			#endregion
 			
 			#region DCS178 implicitly defined DataObject Dependencies
@@ -485,8 +485,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					break;
 
 			}
-			calcInfo.CheckAttribute(dataObject, Attr.DisplayFormat);
-			calcInfo.CheckAttribute(dataObject, Attr.EditFormat);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.DISPLAYFORMAT);
+			calcInfo.CheckAttribute(dataObject, AttributeNameSet.EDITFORMAT);
 			#endregion
 			
 		}

@@ -15,16 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// These six fields are named as text in the DependencyAttribute lists below, so a renamed
-		/// field must be renamed in those strings too.
-		/// </summary>
-		public EDDEnumerated16DataObject AIP_OperatingMode_2;
-		public EDDEnumerated16DataObject AIP_MeasuredValueUnit_2;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
 
 		/// <summary>
 		/// Default 5 lies inside the range 1 to 20. The unit follows SU_TemperatureDiff_1 rather

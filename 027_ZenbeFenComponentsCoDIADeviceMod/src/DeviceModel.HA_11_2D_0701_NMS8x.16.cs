@@ -27,23 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     // DataSet: UpDownloadDatasetParameter
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read by the dependency rule of the ADuC raw value, which names this field by its exact
-        /// name "AIP_OperatingMode_2", so renaming it breaks that link.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_OperatingMode_2;
-        
-        /// <summary>
-        /// Every gas type and gas ratio parameter below names this field as a dependency source, so
-        /// its exact name must be kept.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject MCLG_CLGMode_1;
-        
-        /// <summary>
-        /// Also a dependency source for all gas type and gas ratio parameters, next to
-        /// MCLG_CLGMode_1; the name string in each DependencyAttribute must match it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attributes of the ADuC raw value: it is hidden, not printed and not persisted, so it

@@ -6,19 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         #region Data objects
-        
-        /// <summary>
-        /// Other parameters name these fields by string in their dependency and refresh lists, so a
-        /// renamed field no longer matches those names and the compiler will not flag it.
-        /// LocalUserLevel is the trigger listed for both HART unit selectors below.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// The SV value lists this field as a dependency, while its label is read from the path
-        /// ending in HD_ValueSVName_12 on the field further down. Both names have to stay present
-        /// for the SV entry to resolve.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValueSVName_1;
         /// <summary>
         /// The four zero-adjust fields and the four QV fields are the exact targets of the two
         /// refresh lists below. Adding or dropping a suffix in one place needs the same change in
@@ -38,15 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_14;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_15;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_15;
-        /// <summary>
-        /// Several writable entries below list the locking state as a dependency, so a change here
-        /// makes the framework re-evaluate configure-device, bottom point, level source and element
-        /// selection.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_TemperatureDiff_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         #endregion
         #region Attribute factories
         

@@ -20,24 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are the parameters that the attribute sets below name by string in their
-    /// DependencyAttribute lists, and HD_ValueQVName_13 is also named in a label path. Renaming a
-    /// field breaks those string lookups without any compile error, so the strings must be changed
-    /// together with the field.
-    /// </summary>
-    public EDDStringASCIIDataObject HD_ValueQVName_1;
     public EDDEnumerated16DataObject HD_DeviceClass_13;
     public EDDEnumerated16DataObject HD_ValueQVunit_13;
     public EDDEnumerated16DataObject HD_NMTConfigureDevice_13;
     public EDDStringASCIIDataObject HD_ValueQVName_13;
-    public EDDU16DataObject HD_DeviceType_13;
     public EDDEnumerated16DataObject HD_OperatingMode_13;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_Length_1;
 
     #region "Containter methods"
     /// <summary>

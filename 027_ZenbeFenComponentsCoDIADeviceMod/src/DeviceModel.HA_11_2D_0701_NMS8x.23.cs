@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
         // Adding rootlevel data objects
         #region SensorModuleRadar_ActInstance
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
 
         #endregion
         #region SMR_OutputEchoLost_1
@@ -312,50 +311,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         }
         #endregion
         #region SMR_SmoothingMode_1
-        /// <summary>
-        /// Input to the smoothing window dependency; changing it re-evaluates
-        /// SMR_EcSmoothingWindowSizeLP_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_SmoothingMode_1;
 
         #endregion
         #region SMR_ResetHistoryCtrl_1
-        /// <summary>
-        /// Refreshed after writes of the blocking and empty distances and read by their far-value
-        /// dependencies.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
 
         #endregion
         #region SMR_TankType_1
-        /// <summary>
-        /// Tank type feeds the empty distance far-value dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_TankType_1;
 
         #endregion
         #region STD_LockingState_1
-        /// <summary>
-        /// Locking state appears in nearly every dependency list here, so a change re-evaluates all
-        /// writable settings in this container.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
         #region STDEXT_TGDeviceType_1
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
         #endregion
         #region SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #endregion
         #region SU_Length_1
-        /// <summary>
-        /// Length unit selection; the length settings with a dynamic unit depend on it together
-        /// with SU_DecimalPlacesLength_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion
 
         #endregion

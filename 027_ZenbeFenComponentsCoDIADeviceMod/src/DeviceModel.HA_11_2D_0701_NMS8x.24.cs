@@ -24,15 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are referenced by string in the DependencyAttribute lists below, so
-		/// renaming one breaks those references without a compile error.
-		/// SensorModuleServo_ActInstance is reached through the "$.Parameters." path, while the
-		/// other two are named bare.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
 	#endregion
 

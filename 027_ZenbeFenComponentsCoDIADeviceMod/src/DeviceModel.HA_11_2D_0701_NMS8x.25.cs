@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         //
         
         #region --- class EDDI32LocalUserLevelDataObject ---
-        public EDDI32DataObject LocalUserLevel;
         #endregion
 
         #region --- class EDDFloat100Percent_AIO_AI_1DataObject ---
@@ -69,19 +68,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         #endregion
 
         #region --- class EDDFloat100Percent_HAIF_1DataObject ---
-        public EDDFloatDataObject HAIF_PV_100Percent_1;
         #endregion
 
         #region --- class EDDFloat0Percent_HAIF_1DataObject ---
-        public EDDFloatDataObject HAIF_PV_0Percent_1;
         #endregion
 
         #region --- class EDDBitEnumerated16STD_LockingState_1DataObject ---
-        /// <summary>
-        /// SU_Mass_1 and SU_DecimalPlacesPressure_1 both use this locking state as an input to
-        /// their dependency rules.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region --- class EDDEnumerated16SU_UnitType_1DataObject ---

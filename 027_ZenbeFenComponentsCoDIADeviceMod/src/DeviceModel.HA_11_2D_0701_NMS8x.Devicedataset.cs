@@ -44,12 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		#region PUBLIC PART
 
 		#region IMPLEMENTING CONTAINERS
-
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject DIO_OperatingMode_6;
-		public EDDEnumerated16DataObject DIO_OperatingMode_7;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#endregion

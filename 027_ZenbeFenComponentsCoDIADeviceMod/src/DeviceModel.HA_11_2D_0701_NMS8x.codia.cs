@@ -19,14 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2855, transmissionVariable: 6, isNative: true),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: ""),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2855, 6, true),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: (ushort)1997),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(enumList: unitsindex_enum16_list),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_ValuePVunit_7_GlobalDep), localParameterNames: new string[] { "LocalUserLevel" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(comID: 5000, refreshparameters: new string[]{
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(unitsindex_enum16_list),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_ValuePVunit_7_GlobalDep), new string[] { "LocalUserLevel" }),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, new string[]{
                         "HD_ValuePV_7",
                         "HD_ValuePV_8",
                         "HD_ValuePV_9",
@@ -36,8 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         "HD_ValuePV_13",
                         "HD_ValuePV_14",
                         "HD_ValuePV_15" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "HartUnit", contextID: "79434b26-ab89-7358-8664-6e150a111e2e", value: "HART unit", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HartUnit", "79434b26-ab89-7358-8664-6e150a111e2e", "HART unit", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -51,16 +51,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2867, transmissionVariable: 6),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_DeviceName_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2867, 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_DeviceName_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(value: "                "),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(value: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(limit: 16),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "DeviceName", contextID: "516b3043-c06e-6672-5a5a-7c72f5101a19", value: "Device name", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "DeviceName_TT", contextID: "6c394d6f-9889-794e-6768-5d7f52601efb", value: "Shows the name of the transmitter", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceName", "516b3043-c06e-6672-5a5a-7c72f5101a19", "Device name", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DeviceName_TT", "6c394d6f-9889-794e-6768-5d7f52601efb", "Shows the name of the transmitter", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -73,20 +73,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2865, transmissionVariable: 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2865, 6),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_OutputSelectorDensity_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_OutputSelectorDensity_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: (ushort)1839),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(enumList: hartdeviceoutputvalue_enum16_list),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_OutputSelectorDensity_7_GlobalDep), localParameterNames: new string[]{
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(hartdeviceoutputvalue_enum16_list),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_OutputSelectorDensity_7_GlobalDep), new string[]{
                         "HD_DeviceClass_7",
                         "LocalUserLevel",
                         "STD_LockingState_1" }),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetID: _String_UpDownloadDatasetParameter, datasetaffinity: 1),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "OutputDensity", contextID: "fef0d266-15ec-f9dd-fbfd-7d49595e8f91", value: "Output density", description: "Selects which device value is output as 'Density' to the system"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "OutputSelectorDenisty_TT", contextID: "6b3bd318-150f-deef-01db-78e8baea0a1e", value: "Defines which HART variable is the density.", description: "Selects which device value is output as 'Density' to the system"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(globalUserLevel: 1, localUserLevel: 2)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, 1),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputDensity", "fef0d266-15ec-f9dd-fbfd-7d49595e8f91", "Output density", "Selects which device value is output as 'Density' to the system"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputSelectorDenisty_TT", "6b3bd318-150f-deef-01db-78e8baea0a1e", "Defines which HART variable is the density.", "Selects which device value is output as 'Density' to the system"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
             };
         }
 
@@ -99,15 +99,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 304, transmissionVariable: 6),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_NMT8DiagnosticCode_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(304, 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_NMT8DiagnosticCode_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(value: "            "),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(value: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,12}$"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(limit: 12),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "ActiveDiagnostics", contextID: "d2deb088-28e2-c3be-7b9c-c783707a9a92", value: "Active diagnostics", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,12}$"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(12),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "d2deb088-28e2-c3be-7b9c-c783707a9a92", "Active diagnostics", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -120,19 +120,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2970, transmissionVariable: 6, isNative: true),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_NMTZeroAdjust_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2970, 6, true),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_NMTZeroAdjust_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(value: 0F),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(min: -3.0E+38F, max: 3.0E+38F),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(displayformat: "6.4f"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), resolution: 1E-05F),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "_unit", contextID: "6c705f57-b946-3026-041a-345411241b00", value: "unit", description: "UNIT"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_NMTZeroAdjust_7_GlobalDep), localParameterNames: new string[]{
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-b946-3026-041a-345411241b00", "unit", "UNIT"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTZeroAdjust_7_GlobalDep), new string[]{
                         "HD_NMTZeroAdjustUnit_7",
                         "STD_LockingState_1" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "NMTZeroAdjust", contextID: "01f44b15-a95d-383f-5760-8e9d176b89a4", value: "Zero adjust", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "NMTZeroAdjust_TT", contextID: "f5b373ac-875b-464b-6d7a-8841597ba9ab", value: "Adjusts the offset of the selected temperature element.", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(globalUserLevel: 1, localUserLevel: 3)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NMTZeroAdjust", "01f44b15-a95d-383f-5760-8e9d176b89a4", "Zero adjust", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "NMTZeroAdjust_TT", "f5b373ac-875b-464b-6d7a-8841597ba9ab", "Adjusts the offset of the selected temperature element.", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 3)
             };
         }
 
@@ -145,14 +145,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 3199, transmissionVariable: 6, isNative: true),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: ""),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(3199, 6, true),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: (ushort)32979),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumList: noyes_enum16_list),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "ForgetDevice", contextID: "7f6b233d-9076-7f70-6f6f-626870828182", value: "Forget device", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "ForgetDevice_TT", contextID: "c080473f-a0a2-7763-7c4e-539a70738789", value: "With this function an offline device can be deleted from the device list.", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(globalUserLevel: 1, localUserLevel: 2)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(noyes_enum16_list),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ForgetDevice", "7f6b233d-9076-7f70-6f6f-626870828182", "Forget device", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ForgetDevice_TT", "c080473f-a0a2-7763-7c4e-539a70738789", "With this function an offline device can be deleted from the device list.", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
             };
         }
 
@@ -166,21 +166,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2849, transmissionVariable: 6, isNative: true),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2849, 6, true),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_ValuePV_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_ValuePV_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(value: -99.9999F),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(displayformat: "6.4f"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), resolution: 1E-05F),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "_unit", contextID: "2d232526-8046-edec-02cc-09340c1930e8", value: "unit", description: "UNIT"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_ValuePV_7_GlobalDep), localParameterNames: new string[]{
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-edec-02cc-09340c1930e8", "unit", "UNIT"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_ValuePV_7_GlobalDep), new string[]{
                         "HD_DeviceType_7",
                         "HD_ValuePVName_1",
                         "HD_ValuePVunit_7" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(contextID: "$.Parameters.HD_ValuePVName_7"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "ValuePV_TT", contextID: "796a4d49-9781-5e60-08e5-001ec7061526", value: "Shows the first HART variable (PV).", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("$.Parameters.HD_ValuePVName_7"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ValuePV_TT", "796a4d49-9781-5e60-08e5-001ec7061526", "Shows the first HART variable (PV).", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -194,13 +194,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 303, transmissionVariable: 6, isNative: true),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_NMT8xWBFrequencyRatio_7_1.html"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(displayformat: "6.6f"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), resolution: 1E-05F),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "NMT8xWBFrequencyRatio", contextID: "3159b183-0ad3-b1d0-b9e2-ce9bb3b5c8f3", value: "WB frequency ratio", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(303, 6, true),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_NMT8xWBFrequencyRatio_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.6f"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NMT8xWBFrequencyRatio", "3159b183-0ad3-b1d0-b9e2-ce9bb3b5c8f3", "WB frequency ratio", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -213,14 +213,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 1645, transmissionVariable: 6),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: ""),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1645, 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(value: "                      "),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(value: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(limit: 22),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(22),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -233,15 +233,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 361, transmissionVariable: 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(361, 6),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_NMT8NoElementInPhase_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_NMT8NoElementInPhase_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: (ushort)3865),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumList: nmt8noelementinphase_enum16_list),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_NMT8NoElementInPhase_7_GlobalDep), localParameterNames: new string[] { "HD_NMTConfigureDevice_7" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "NMT8NoElementInPhase", contextID: "d6ef7ab8-00e4-b1cc-b48c-beb3b7b6e9bc", value: "No element in phase", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(globalUserLevel: 1)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(nmt8noelementinphase_enum16_list),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMT8NoElementInPhase_7_GlobalDep), new string[] { "HD_NMTConfigureDevice_7" }),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NMT8NoElementInPhase", "d6ef7ab8-00e4-b1cc-b48c-beb3b7b6e9bc", "No element in phase", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1)
             };
         }
 
@@ -254,20 +254,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2872, transmissionVariable: 6, isNative: true),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2872, 6, true),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_ValueTemperature_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_ValueTemperature_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(value: 0F),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(displayformat: "6.0f"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), resolution: 1E-05F),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "_unit", contextID: "72623c65-d594-5b70-3026-2f511f44513b", value: "unit", description: "UNIT"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_ValueTemperature_7_GlobalDep), localParameterNames: new string[]{
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "72623c65-d594-5b70-3026-2f511f44513b", "unit", "UNIT"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_ValueTemperature_7_GlobalDep), new string[]{
                         "SU_DecimalPlacesTemperature_1",
                         "HD_OutputSelectorTemperature_7",
                         "SU_Temperature_1" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "Temperature", contextID: "f0f2c650-af76-3662-6c60-6b9467857ba0", value: "Temperature", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelvalidity: 1)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Temperature", "f0f2c650-af76-3662-6c60-6b9467857ba0", "Temperature", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -280,18 +280,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 2965, transmissionVariable: 6),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2965, 6),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(value: "HD_NMTTotalNoElement_7_1.html"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HD_NMTTotalNoElement_7_1.html"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(min: (byte)0, max: (byte)255),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(validateRuleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalRefDepType: typeof(HD_NMTTotalNoElement_7_GlobalDep), localParameterNames: new string[]{
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTTotalNoElement_7_GlobalDep), new string[]{
                         "HD_DeviceType_7",
                         "HD_NMTConfigureDevice_7",
                         "STD_LockingState_1" }),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(labelResourceName: "DeviceModelResources", labelResourceKey: "NMTTotalElement", contextID: "f2b6c5a8-26e8-b896-5653-6b7455609860", value: "Total no. element", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(helpResourceName: "DeviceModelResources", helpResourceKey: "NMTTotalNoElement_TT", contextID: "c0d192d3-13da-8eb8-d4b6-b3d34e8a659d", value: "Shows the total amount of configurable temperature elements.", description: "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(globalUserLevel: 1, localUserLevel: 3)
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NMTTotalElement", "f2b6c5a8-26e8-b896-5653-6b7455609860", "Total no. element", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "NMTTotalNoElement_TT", "c0d192d3-13da-8eb8-d4b6-b3d34e8a659d", "Shows the total amount of configurable temperature elements.", "no description available"),
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 3)
             };
         }
         #endregion

@@ -14,29 +14,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDStringASCIIDataObject HD_ValuePVName_1;
 
         public EDDEnumerated16DataObject HD_ValuePVunit_8;
 
         public EDDStringASCIIDataObject HD_ValuePVName_8;
 
-        public EDDEnumerated16DataObject HD_DeviceClass_8;
-
         public EDDEnumerated16DataObject HD_OutputSelectorTemperature_8;
 
         public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_8;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_8;
-
-        public EDDU16DataObject HD_DeviceType_8;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Attribute set for the density output selector. Each array is sized to exactly the number

@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDFloatDataObject myDataObject = DataObject as DataObjects.EDDFloatDataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
   			Log.Debug(this, "IsVisible Dependency: IsAnalogIOOutput");
   			calcInfo.CheckArgument(AIO_Signal_2_1);
   			// Shown and printed only for signal values 1784 and 1559; every other value hides the
@@ -45,9 +45,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDFloatDataObject myDataObject = DataObject as DataObjects.EDDFloatDataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as DataObjects.EDDBitEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
   			Log.Debug(this, "IsVisible Dependency: IsAnalogIOCommon");
   			calcInfo.CheckArgument(AIO_Signal_2_1);
   			// This is the inverse of an output check: the parameter is hidden only for signal
@@ -90,10 +90,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDI32DataObject Operator_Level = _arguments[0] as DataObjects.EDDI32DataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[1] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[2] as DataObjects.EDDBitEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject Operator_Level = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
   			Log.Debug(this, "IsVisible Dependency: IsAnalogIOCommon");
   			calcInfo.CheckArgument(AIO_Signal_2_1);
   			if (AIO_Signal_2_1.Value != 1556 && AIO_Signal_2_1.Value != 1560)
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDI32DataObject Operator_Level = _arguments[0] as DataObjects.EDDI32DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject Operator_Level = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
   			Log.Debug(this, "Parameter: AIO_AI_ValueUnit_2 start IsDynamicEnum Dependency: ");
   			calcInfo.CheckArgument(Operator_Level);
   			// Enumeration entry 711 is offered only from operator level 5 upward; below that it is
@@ -169,9 +169,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDEnumerated8DataObject myDataObject = DataObject as DataObjects.EDDEnumerated8DataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated32DataObject Device_support = _arguments[1] as DataObjects.EDDBitEnumerated32DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject Device_support = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
   			// When the parameter is not online, write access is cleared first and never restored
   			// in this method. The visibility result below does not depend on this step.
   			if (!calcInfo.IsParameterOnline(myDataObject))
@@ -215,9 +215,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDFloatDataObject myDataObject = DataObject as DataObjects.EDDFloatDataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Einheit_Status_2_0 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as DataObjects.EDDBitEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Einheit_Status_2_0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
   			Log.Debug(this, "IsVisible Dependency: IsAnalogIOInputOutputEnabled");
   			calcInfo.CheckArgument(AIO_Einheit_Status_2_0);
   			// Visibility depends on AIO_Einheit_Status_2_0, not on the signal selection. Values
@@ -256,9 +256,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as DataObjects.EDDBitEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
   			Log.Debug(this, "Parameter: AIO_CalMode_2 start WriteProtection Dependency");
   			calcInfo.CheckArgument(AO_tool_0f);
   			// Stricter than the common write lock: bit 0x100 also blocks writing here. Only when
@@ -297,12 +297,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
   	{
   		public override void DoCalculate(CalcInfo calcInfo)
   		{
-  			DataObjects.EDDFloatDataObject myDataObject = DataObject as DataObjects.EDDFloatDataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDEnumerated16DataObject AO_config_0a = _arguments[1] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDEnumerated16DataObject AO_config_0c = _arguments[2] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDEnumerated16DataObject AIO_Einheit_Status_2_0 = _arguments[3] as DataObjects.EDDEnumerated16DataObject;
-  			DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[4] as DataObjects.EDDBitEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject myDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Signal_2_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AO_config_0a = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AO_config_0c = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_Einheit_Status_2_0 = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+  			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject AO_tool_0f = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
   			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
   			calcInfo.CheckArgument(AIO_Signal_2_1);
   			// The unit text is taken from the description of the selected signal entry. If no

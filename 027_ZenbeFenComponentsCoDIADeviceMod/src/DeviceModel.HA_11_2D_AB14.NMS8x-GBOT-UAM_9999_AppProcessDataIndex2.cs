@@ -479,53 +479,8 @@ public MDI_ModuleName_11_GlobalDep(){
 }
 
 
-public class MDI_ModuleSerialNumber_11_GlobalDep : AttributeDependency
+public partial class MDI_ModuleSerialNumber_11_GlobalDep : AttributeDependency
 {
-public override void DoCalculate(CalcInfo calcInfo)
-{
-    // Argument binding
-	EDDStringASCIIDataObject _dataObject = (EDDStringASCIIDataObject) DataObject;
-	EDDU32DataObject _MDI_ModuleCapabilityDescription_11_attributeModuleAvailable = (EDDU32DataObject) _arguments[0];
-	EDDU8DataObject _MDI_ModuleAvailable_11_attributeModuleAvailable = (EDDU8DataObject) _arguments[1];
-	EDDBitEnumerated16DataObject _variableDeviceOperationMode0_7_attributeModuleSerialNumber0_7 = (EDDBitEnumerated16DataObject) _arguments[2];
-  
-    // Generated source code for rule BLVIsNAbyRange
-	calcInfo.CheckArgument(_MDI_ModuleCapabilityDescription_11_attributeModuleAvailable);
-	if (_MDI_ModuleCapabilityDescription_11_attributeModuleAvailable.Value >= 11)
-	{
-		_dataObject.IsNotApplicable = false;
-		Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-		calcInfo.CheckArgument(_MDI_ModuleAvailable_11_attributeModuleAvailable);
-		if (_MDI_ModuleAvailable_11_attributeModuleAvailable.Value == 1) {
-			 _dataObject.IsVisible = true;
-			 _dataObject.IsPrintable = true;
-		} else {
-			 _dataObject.IsVisible = false;
-			 _dataObject.IsPrintable = false;
-		}
-        calcInfo.CheckAttribute(_dataObject, "Validity");
-		Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_11 start WriteProtection Dependency");
-	   	calcInfo.CheckArgument(_variableDeviceOperationMode0_7_attributeModuleSerialNumber0_7);
-	 	if (((_variableDeviceOperationMode0_7_attributeModuleSerialNumber0_7.Value & 256) != 256 ) && ((_variableDeviceOperationMode0_7_attributeModuleSerialNumber0_7.Value & 512) != 512 ) )
-	 	{
-			 _dataObject.IsDeviceWritable = true;
-		}
-		else
-		{
-			 {
-			 _dataObject.IsDeviceWritable = false;
-		
-    }
-		}
-        calcInfo.CheckAttribute(_dataObject, "Handling");
-    }
-    else
-    {
-    	_dataObject.IsNotApplicable = true;
-       	
-    }
-    
-}
 public MDI_ModuleSerialNumber_11_GlobalDep(){
 // The three registrations match argument positions 0, 1 and 2 in DoCalculate. Reordering them
 // would change which object each position receives.
@@ -541,7 +496,7 @@ Dependencies.Add(new Dependencies.Dependency("VariableDeviceOperationMode0_7",De
 /// Presence for level 11 applies only when the capability is 11 or more. As with level 10, it has
 /// no visibility or write rule.
 /// </summary>
-public class MDI_ModuleAvailable_11_GlobalDep : AttributeDependency
+public partial class MDI_ModuleAvailable_11_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
@@ -613,7 +568,7 @@ public MDI_ModuleFirmwareRevision_11_GlobalDep(){
 }
 
 
-public class MDI_ModuleFirmwareBuildNumber_11_GlobalDep : AttributeDependency
+public partial class MDI_ModuleFirmwareBuildNumber_11_GlobalDep : AttributeDependency
 {
 /// <summary>
 /// This follows the level-11 rules for the build number, using direct casts for binding.

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// <summary>
     /// Maps a raw instrument value to a display value, with the unit selected by a numeric code.
     /// </summary>
-    public class ConvertUnits
+    public partial class ConvertUnits
     {
         /// <summary>
         /// Converts Parameters to Actual Units.

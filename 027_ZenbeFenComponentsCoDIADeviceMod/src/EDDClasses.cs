@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"8f796530-bcf1-d4cb-02e8-0f31fd042108",
 											"Serial number (175)",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceSerialNumber_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"d8d8cab6-2e0b-adb6-d0a7-a2de6d6c8795",
 											"The serial number is a unique alphanumerical code identifying the device.\nIt is printed on the nameplate.\nIn combination with the Operations app it allows to access all device related documentation.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceSerialNumber_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Serial number (175)Test "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceSerialNumber_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"8d757239-4a07-0709-100d-0b31f9f81a2c",
 											"Firmware version",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceFirmwareRevision_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"10273f3e-8b52-d0b3-a8a1-c900f4eb0100",
 											"Displays the device firmware version installed.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceFirmwareRevision_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Firmware versionTest "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceFirmwareRevision_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"7b7968ca-4af1-d4cc-02d9-0f35fd061a08",
 											"Device name (176)",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceName_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"b9bb5964-b675-6252-5a49-53726f868782",
 											"Use this function to display the device name. It can also be found on the nameplate.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceName_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Device name (176)Test "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceName_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"7e5b752f-af64-183f-6640-7a922b11191f",
 											"Extended order code 1 (179)",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS1_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"e1edb3c9-19e6-d0a5-c86a-addba4d7b5d0",
 											"The extended order code is an alphanumeric code containing all information to identify the device and its options.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS1_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Extended order code 1 (179)Test "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS1_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"7e5b752f-af64-183d-6640-7a922c11191f",
 											"Extended order code 2 (177)",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS2_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"e1edb3c9-19e6-d0a5-c86a-addba5d7b5d0",
 											"The extended order code is an alphanumeric code containing all information to identify the device and its options.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS2_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Extended order code 2 (177)Test "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS2_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"7e5b752f-af64-183e-6640-7a922d11191f",
 											"Extended order code 3 (178)",
 											"Wizard help text"),
-									   new Font(true, false, true, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS3_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"e1edb3c9-19e6-d0a5-c86a-addba6d7b5d0",
 											"The extended order code is an alphanumeric code containing all information to identify the device and its options.",
 											"Wizard help text"),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS3_1"),
 				new StringMenuListItem(0,
 									   new LocalizedString(
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 											"",
 											"\n*    *    *",
 											"Extended order code 3 (178)Test "),
-									   new Font(false, false, false, 100, Color.Black, Color.Empty),
+									   new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 									   true, "Parameters.STD_ENPDeviceOrderCodeAPS3_1")
 			};
 			// A new array is built on each call, so a caller that changes the returned list does

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "OperatingMode", "7e7103ca-4a10-0efb-15f6-1e28030a0229", "Operating mode", "Wizard help text", new object[0]),
-					new Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "OperatingModeAIO_OH", "cde691ad-06df-bc93-855c-90897a807a94", "Defines the operating mode of the analog I/O module.nn\"4...20mA input'nAnalog input from 1 external devicenn\"4...20mA+HART input'nAnalog and/or HART input from 1 external devicenn\"HART master'nHART input from up to 6 external devicesnn\"4...20mA output'nAnalog outputnn\"HART slave+4...20mA output'nAnalog and/or HART outputnnnnNote:nDepending on the terminals used, the analog I/O module is used in the active or passive mode:nnTerminals 1(-) and 2(+):nPassive: external power supply required on communications linennTerminals 2(-) and 3(+):nActive: no external power required on communications line", "Wizard help text", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "Operating modeWizardEmptyLine", "", "\n*    *    *", "Operating modeTest ", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "CurrentSpan", "1a0c03ca-4a04-1309-15fa-1833e7131628", "Current span", "Wizard help text", new object[0]),
-					new Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "CurrentMode_OH", "c8774b42-cca3-6f3f-867c-69936a896b7c", "Defines the  current span used for measured value transmission.nn\"4...20mA'n4 to 20.5 mAnn\"4...20mA NAMUR'n3.8 to 20.5 mAnn\"4...20mA US'n3.9 to 20.8 mAnn\"Fixed current'nConstant current defined in the \"Fixed current\" parameter", "Wizard help text", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "Current spanWizardEmptyLine", "", "\n*    *    *", "Current spanTest ", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "OperatingMode", "7e7103cb-4a10-0efb-15f6-1e28030a0229", "Operating mode", "Wizard help text", new object[0]),
-					new Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "OperatingModeAIO_OH", "cde691ad-06df-bc93-855c-90897a807a94", "Defines the operating mode of the analog I/O module.nn\"4...20mA input'nAnalog input from 1 external devicenn\"4...20mA+HART input'nAnalog and/or HART input from 1 external devicenn\"HART master'nHART input from up to 6 external devicesnn\"4...20mA output'nAnalog outputnn\"HART slave+4...20mA output'nAnalog and/or HART outputnnnnNote:nDepending on the terminals used, the analog I/O module is used in the active or passive mode:nnTerminals 1(-) and 2(+):nPassive: external power supply required on communications linennTerminals 2(-) and 3(+):nActive: no external power required on communications line", "Wizard help text", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "Operating modeWizardEmptyLine", "", "\n*    *    *", "Operating modeTest ", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "CurrentSpan", "1a0c03cb-4a04-1309-15fa-1833e7131628", "Current span", "Wizard help text", new object[0]),
-					new Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "CurrentMode_OH", "c8774b42-cca3-6f3f-867c-69936a896b7c", "Defines the  current span used for measured value transmission.nn\"4...20mA'n4 to 20.5 mAnn\"4...20mA NAMUR'n3.8 to 20.5 mAnn\"4...20mA US'n3.9 to 20.8 mAnn\"Fixed current'nConstant current defined in the \"Fixed current\" parameter", "Wizard help text", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "Current spanWizardEmptyLine", "", "\n*    *    *", "Current spanTest ", new object[0]),
-					new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{

@@ -25,43 +25,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // help text, so each break starts a new column of the page.
       return new MenuListItem[] 
       {
-        new ParameterMenuListItem(parameterId: "SMS_UpperDensity_1"),
-        new ParameterMenuListItem(parameterId: "SMS_MiddleDensity_1"),
-        new ParameterMenuListItem(parameterId: "SMS_LowerDensity_1"),
-        new ParameterMenuListItem(parameterId: "SMS_ProcessCondition_1"),
-        new ParameterMenuListItem(parameterId: "SMS_BottomOffsetWeight_1"),
-        new ParameterMenuListItem(parameterId: "SMS_TankBottomHittingCounter_1"),
-        new ParameterMenuListItem(parameterId: "SMS_LevelStandbyLevel_1"),
-        new ParameterMenuListItem(parameterId: "SMS_LevelStandbyDistance_1"),
-        new ParameterMenuListItem(parameterId: "SMS_OffsetStandbyDistance_1"),
-        new ParameterMenuListItem(parameterId: "SMS_CompensationWeight_1"),
-        new ParameterMenuListItem(parameterId: "SMS_LiftUpDistance_1"),
-        new ParameterMenuListItem(parameterId: "SMS_HysteresisUpDistance_1"),
+        new ParameterMenuListItem("SMS_UpperDensity_1"),
+        new ParameterMenuListItem("SMS_MiddleDensity_1"),
+        new ParameterMenuListItem("SMS_LowerDensity_1"),
+        new ParameterMenuListItem("SMS_ProcessCondition_1"),
+        new ParameterMenuListItem("SMS_BottomOffsetWeight_1"),
+        new ParameterMenuListItem("SMS_TankBottomHittingCounter_1"),
+        new ParameterMenuListItem("SMS_LevelStandbyLevel_1"),
+        new ParameterMenuListItem("SMS_LevelStandbyDistance_1"),
+        new ParameterMenuListItem("SMS_OffsetStandbyDistance_1"),
+        new ParameterMenuListItem("SMS_CompensationWeight_1"),
+        new ParameterMenuListItem("SMS_LiftUpDistance_1"),
+        new ParameterMenuListItem("SMS_HysteresisUpDistance_1"),
         new ColumnbreakMenuListItem(),
         new ImageMenuListItem(
-			mlia: MenuListItemAttribute.Visible,
-			image: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LevelSettings_726360771_938556068_1_Image"),
-			useLocaleSpecificBitmaps: false),
+			MenuListItemAttribute.Visible,
+			new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LevelSettings_726360771_938556068_1_Image"),
+			false),
         new ImageMenuListItem(
-			mlia: MenuListItemAttribute.Visible,
-			image: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LevelSettings_726360771_938556068_1_LiftUpDistance_Instance_1_Image"),
-			useLocaleSpecificBitmaps: false),
+			MenuListItemAttribute.Visible,
+			new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LevelSettings_726360771_938556068_1_LiftUpDistance_Instance_1_Image"),
+			false),
         new ColumnbreakMenuListItem(),
         new StringMenuListItem(
-			descriptionId: new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CompensationWeight", "88636834-b16c-8104-13fa-1832f5171e29", "Compensation weight", "Wizard help text"),
-			font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: true, italic: false, underline: true, size: 100d, foreColor: System.Drawing.Color.Black),
-			preEvaluate: true,
-			depends: new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/),
+			new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CompensationWeight", "88636834-b16c-8104-13fa-1832f5171e29", "Compensation weight", "Wizard help text"),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black),
+			true,
+			new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/),
         new StringMenuListItem(
-			descriptionId: new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CompensationWeight_OH", "f8e2cebf-2c09-bba7-efc9-c508d2e2cda0", "Shows the difference between the defined weight of the displacer and the actual weight as measured by the device in compensation mode.", "Wizard help text"),
-			font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, italic: false, underline: false, size: 100d, foreColor: System.Drawing.Color.Black),
-			preEvaluate: true,
-			depends: new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/),
+			new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CompensationWeight_OH", "f8e2cebf-2c09-bba7-efc9-c508d2e2cda0", "Shows the difference between the defined weight of the displacer and the actual weight as measured by the device in compensation mode.", "Wizard help text"),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black),
+			true,
+			new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/),
         new StringMenuListItem(
-			descriptionId: new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Compensation weightWizardEmptyLine", "", "\n*    *    *", "Compensation weightTest "),
-			font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, italic: false, underline: false, size: 100d, foreColor: System.Drawing.Color.Black),
-			preEvaluate: true,
-			depends: new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/)
+			new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Compensation weightWizardEmptyLine", "", "\n*    *    *", "Compensation weightTest "),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black),
+			true,
+			new string[]{"Parameters.SMS_CompensationWeight_1"} /*visible*/)
       };
     }
   }
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[] 
       {
-        new ParameterMenuListItem(parameterId: "IOM_ModuleType_2"),
-        new ParameterMenuListItem(parameterId: "IOM_SlotNumber_2")
+        new ParameterMenuListItem("IOM_ModuleType_2"),
+        new ParameterMenuListItem("IOM_SlotNumber_2")
       };
     }
   }

@@ -13,14 +13,14 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
     // 		Enumerated_16 HD_NMTConfigureDevice_12
     // 		BIT_ENUMERATED_16 HD_NMTAccessCode_12Handling
  
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_NMTAccessCode_12 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_12 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_NMTAccessCode_12Handling = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_NMTAccessCode_12 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_12 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_NMTAccessCode_12Handling = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
     
     
-    CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsNMTDeviceConfiguring");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsNMTDeviceConfiguring");
             
              calcInfo.CheckArgument(HD_NMTConfigureDevice_12);
              // Visibility depends only on the operation mode and not on the handling bits.
@@ -34,7 +34,7 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
             }
            calcInfo.CheckAttribute(HD_NMTAccessCode_12, "Validity");
             
-    CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_NMTAccessCode_12 start WriteProtection Dependency");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_NMTAccessCode_12 start WriteProtection Dependency");
              calcInfo.CheckArgument(HD_NMTAccessCode_12Handling);
              // Writing needs both the ReadOnly and the ManDevTable bits to be clear. If either bit
              // is set, the code stays protected whatever the mode.
@@ -45,7 +45,7 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
                  (eHDNMTAccessCode_Handling.DeviceVariableClassManDevTable
                  & HD_NMTAccessCode_12Handling.Value)))
              {
-                         CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HD_NMTAccessCode_12 start IsWriteable Dependency: IsNMTDeviceConfiguring");
+                         global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HD_NMTAccessCode_12 start IsWriteable Dependency: IsNMTDeviceConfiguring");
              calcInfo.CheckArgument(HD_NMTConfigureDevice_12);
              // The mode check runs again here, so write access also follows configuration mode.
              if (((ushort)(eHDNMTMenuOperationMode)HD_NMTConfigureDevice_12.Value) == (ushort)eHDNMTMenuOperationMode.Configuration_Mode)

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 dependentObject.IsVisible = false;
                 dependentObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Validity);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.VALIDITY);
 
             Log.Debug(this, "Parameter: HD_NMTAccessCode_15 start WriteProtection Dependency");
             calcInfo.CheckArgument(deviceConfigurationState);
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 dependentObject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Handling);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.HANDLING);
         }
     }
 }

@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // ordinary value is rejected by range.
             dependentObject.Min = -3e+38f;
             dependentObject.Max = 3e+38f;
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Unit);
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Range);
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Default);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.UNIT);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.RANGE);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.DEFAULT);
 
             Log.Debug(this, "IsVisible Dependency: IsNMTDeviceConfiguringTemp");
             calcInfo.CheckArgument(deviceConfigEnabled);
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 dependentObject.IsVisible = false;
                 dependentObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Validity);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.VALIDITY);
 
             Log.Debug(this, "Parameter: HD_NMTBottomPoint_15 start WriteProtection Dependency");
             calcInfo.CheckArgument(writeProtectObj);
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 dependentObject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Handling);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.HANDLING);
 
             calcInfo.CheckArgument(condition);
             // The format is taken from the first argument, named condition, using the same 33132
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     dependentObject.EditFormat = "6.4f";
                     break;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.DisplayFormat);
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.EditFormat);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.DISPLAYFORMAT);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.EDITFORMAT);
         }
     }
 }

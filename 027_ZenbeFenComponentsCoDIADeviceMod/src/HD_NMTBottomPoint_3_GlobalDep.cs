@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             else
             {
                 // If no item is current, the previous unit text stays and an error is logged.
-                CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _OutputSelectorVaporTemp.Tag);
+                global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _OutputSelectorVaporTemp.Tag);
             }
             // The range is widened to about plus or minus 3.0E38, close to the float limit, so in
             // effect no edit bound applies.

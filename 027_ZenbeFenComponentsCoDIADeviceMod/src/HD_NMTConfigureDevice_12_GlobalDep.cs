@@ -12,13 +12,13 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
     // argument 
     // 		BIT_ENUMERATED_16 HD_NMTConfigureDevice_12Handling
  
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_12 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_NMTConfigureDevice_12Handling = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_12 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_NMTConfigureDevice_12Handling = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
     
     
-    CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_NMTConfigureDevice_12 start WriteProtection Dependency");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_NMTConfigureDevice_12 start WriteProtection Dependency");
              calcInfo.CheckArgument(HD_NMTConfigureDevice_12Handling);
              // The parameter is writable only when neither the ReadOnly bit nor the ManDevTable
              // bit is set in the handling word. Either bit on its own makes it read-only.

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 dependentObject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Handling);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.HANDLING);
         }
     }
 }

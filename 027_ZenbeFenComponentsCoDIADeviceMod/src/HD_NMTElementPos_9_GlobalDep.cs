@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 			calcInfo.CheckArgument(PositionUnitValues);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValue = PositionUnitValues.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValue = PositionUnitValues.GetCurrentItem();
 			// When there is no current item, only an error is logged and Unit keeps its earlier
 			// value.
 			if (PositionUnitValue != null)

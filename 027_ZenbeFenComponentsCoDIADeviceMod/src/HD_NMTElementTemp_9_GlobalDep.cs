@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 			calcInfo.CheckArgument(PositionUnitValues);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValue = PositionUnitValues.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValue = PositionUnitValues.GetCurrentItem();
 			// If no current item is selected, the error is logged and the previous Unit stays in
 			// place.
 			if (PositionUnitValue != null)

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");			
 			calcInfo.CheckArgument(PositionUnitValue);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValueItem = PositionUnitValue.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValueItem = PositionUnitValue.GetCurrentItem();
 			// A missing current item leaves Unit as it was and is only logged.
 			if (PositionUnitValueItem != null)
 			{

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");			
 			calcInfo.CheckArgument(PositionUnitValue);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValueItem = PositionUnitValue.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PositionUnitValueItem = PositionUnitValue.GetCurrentItem();
 			// If there is no current item, the error is logged and Unit is left untouched.
 			if (PositionUnitValueItem != null)
 			{

@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
 
             // check Attribute
-            calcInfo.CheckAttribute(eDDEnumerated16, AttributeName.Validity);
+            calcInfo.CheckAttribute(eDDEnumerated16, AttributeNameSet.VALIDITY);
             #endregion
 
 
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
 
             // check Attribute
-            calcInfo.CheckAttribute(eDDEnumerated16, AttributeName.Handling);
+            calcInfo.CheckAttribute(eDDEnumerated16, AttributeNameSet.HANDLING);
             #endregion
 
 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
 
             // check Attribute
-            calcInfo.CheckAttribute(eDDEnumerated16, AttributeName.EDDEnumerationlist);
+            calcInfo.CheckAttribute(eDDEnumerated16, AttributeNameSet.ENUMLIST);
             #endregion
         }
     }

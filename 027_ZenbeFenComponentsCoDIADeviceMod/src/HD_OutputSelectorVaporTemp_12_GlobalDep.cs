@@ -15,15 +15,15 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
     // 		I32 IODisconnects
     // 		BIT_ENUMERATED_16 HD_OutputSelectorVaporTempHandling_12
  
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PVUnitClass = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject IODisconnects = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_OutputSelectorVaporTempHandling_12 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PVUnitClass = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject IODisconnects = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject HD_OutputSelectorVaporTempHandling_12 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
     
     
-    CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHartDeviceClassGeneric");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHartDeviceClassGeneric");
             
              calcInfo.CheckArgument(DeviceFamily);
              // Only the Generic2B family shows the selector, and every other family hides it.
@@ -37,7 +37,7 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
             }
                   calcInfo.CheckAttribute(PVUnitClass, "Validity");
                   
-             CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_OutputSelectorVaporTemp_12 start WriteProtection Dependency");
+             global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Parameter: HD_OutputSelectorVaporTemp_12 start WriteProtection Dependency");
              calcInfo.CheckArgument(HD_OutputSelectorVaporTempHandling_12);
              // Bit 512 of the handling word marks the selector read-only. For example, 0x0201 has
              // the bit set and blocks writing, while 0x0001 allows it.
@@ -49,7 +49,7 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
             }
                   calcInfo.CheckAttribute(PVUnitClass, "Handling");
                       
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HD_OutputSelectorVaporTemp_12 start IsDynamicEnum Dependency: ");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HD_OutputSelectorVaporTemp_12 start IsDynamicEnum Dependency: ");
              calcInfo.CheckArgument(HD_OutputSelectorVaporTempHandling_12);
              // OFF is offered only when IODisconnects reaches the selector's threshold, which lets
              // the device decide whether the option exists.

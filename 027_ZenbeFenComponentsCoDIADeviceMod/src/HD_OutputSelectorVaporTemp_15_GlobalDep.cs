@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 dependentObject.IsVisible = false;
                 dependentObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Validity);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.VALIDITY);
 
             Log.Debug(this, "Parameter: HD_OutputSelectorVaporTemp_15 start WriteProtection Dependency");
             calcInfo.CheckArgument(writeProtectObj);
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 dependentObject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Handling);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.HANDLING);
 
             Log.Debug(this, "Parameter: HD_OutputSelectorVaporTemp_15 start IsDynamicEnum Dependency: ");
             // The argument checked here is the write-protection object, while the condition below
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 dependentObject.SetItemValidity(5, false);
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.EDDEnumerationlist);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.ENUMLIST);
         }
     }
 }

@@ -48,9 +48,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 Log.Error(this, "Current item is null! DataObject: " + hD_PressureUnit11.Tag);
             }				
             
-            calcInfo.CheckAttribute(eDDFloat, AttributeName.Unit);
+            calcInfo.CheckAttribute(eDDFloat, AttributeNameSet.UNIT);
             
-            calcInfo.CheckAttribute(eDDFloat, AttributeName.Default);
+            calcInfo.CheckAttribute(eDDFloat, AttributeNameSet.DEFAULT);
             #endregion
 
             #region Dependency:Visible
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
 
             // check Attribute
-            calcInfo.CheckAttribute(eDDFloat, AttributeName.Validity);
+            calcInfo.CheckAttribute(eDDFloat, AttributeNameSet.VALIDITY);
             #endregion
 				
 			#region Dependency:Display/EditFormat
@@ -103,8 +103,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					break;
 			}
 			
-			calcInfo.CheckAttribute(eDDFloat, AttributeName.DisplayFormat);
-			calcInfo.CheckAttribute(eDDFloat, AttributeName.EditFormat);
+			calcInfo.CheckAttribute(eDDFloat, AttributeNameSet.DISPLAYFORMAT);
+			calcInfo.CheckAttribute(eDDFloat, AttributeNameSet.EDITFORMAT);
 			#endregion
         }
     }

@@ -15,31 +15,31 @@ using ZenbeFen.Components.CoDIA.Extension.ApplicationModules.DeviceSpecificModul
     // 		Enumerated_16 HD_IsDevicePressureEnabled_12
     // 		Enumerated_16 DeviceFamily
  
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
      // The 'as' casts give null when an argument or the data object has another type, and the
      // member access that follows would then throw.
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject AIBlock_12 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_PressureUnit_12 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_IsDevicePressureEnabled_12 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-     CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject AIBlock_12 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_PressureUnit_12 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_IsDevicePressureEnabled_12 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+     global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamily = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
     
     
-    CoDIA.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
             
                 calcInfo.CheckArgument(DeviceFamily);
-                CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PressureUnitSelectedItem = DeviceFamily.GetCurrentItem();
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem PressureUnitSelectedItem = DeviceFamily.GetCurrentItem();
                  if( PressureUnitSelectedItem != null ) {
                      AIBlock_12.Unit = PressureUnitSelectedItem.Description;
                 } else {
-                    CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DeviceFamily.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DeviceFamily.Tag);
                 }
                 // Unit and Default are reported as changed after the unit step even when no
                 // current item was found and Unit kept its old value.
                 calcInfo.CheckAttribute(AIBlock_12, "Unit");
                 calcInfo.CheckAttribute(AIBlock_12, "Default");
             
-    CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDevicePressureEnabled");
+    global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDevicePressureEnabled");
             
              calcInfo.CheckArgument(HD_IsDevicePressureEnabled_12);
              // Every value other than Disabled counts as enabled, so unknown or new enum values

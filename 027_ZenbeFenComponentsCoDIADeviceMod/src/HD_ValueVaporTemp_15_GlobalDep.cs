@@ -36,8 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 Log.Error(this, "Current item is null! DataObject: " + operationMode.Tag);
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Unit);
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Default);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.UNIT);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.DEFAULT);
 
             Log.Debug(this, "IsVisible Dependency: IsDeviceVaporTempEnabled");
             calcInfo.CheckArgument(condition);
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 dependentObject.IsVisible = false;
                 dependentObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.Validity);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.VALIDITY);
 
 
             calcInfo.CheckArgument(unit);
@@ -90,8 +90,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // Both formats are reported even when no case matched, so dependants still see the
             // attributes as checked.
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.DisplayFormat);
-            calcInfo.CheckAttribute(dependentObject, CommonDataAttributesIndex.EditFormat);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.DISPLAYFORMAT);
+            calcInfo.CheckAttribute(dependentObject, AttributeNameSet.EDITFORMAT);
         }
     }
 }

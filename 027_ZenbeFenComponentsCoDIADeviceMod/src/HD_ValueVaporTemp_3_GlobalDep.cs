@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 // With no current item the unit keeps its previous text and only an error is
                 // logged.
-                CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _OutputSelectorVaporTemp.Tag);
+                global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _OutputSelectorVaporTemp.Tag);
             }
             calcInfo.CheckAttribute(_res, "Unit");
             calcInfo.CheckAttribute(_res, "Default");

@@ -76,15 +76,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // which gates the temperature items. Any nonzero value makes the parameter visible and
       // printable, and zero makes it neither. The two flags always change together here. A zero
       // hides the parameter even when device types or the slot count leave items valid below.
-      if (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElementsInput).Value != (byte)0)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElementsInput).Value != (byte)0)
       {
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsVisible = true;
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsPrintable = true;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsVisible = true;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsPrintable = true;
       }
       else
       {
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsVisible = false;
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsPrintable = false;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsVisible = false;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsPrintable = false;
       }
 
 
@@ -103,13 +103,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // it read-only. For example, 2048 (bit 11 only) leaves it writable, while 1536 (bits 9 and
       // 10) or 4096 alone makes it read-only. All other bits of the field have no effect on this
       // result.
-      if ((((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 1024) != 1024 && (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 512) != 512 && (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 4096) != 4096)
+      if ((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 1024) != 1024 && (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 512) != 512 && (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOField).Value & 4096) != 4096)
       {
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsDeviceWritable = true;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsDeviceWritable = true;
       }
       else
       {
-        ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsDeviceWritable = false;
+        ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)dataObject).IsDeviceWritable = false;
       }
 
 
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       calcInfo.CheckArgument((IDataObjectBase)IOBlock1);
       // The comparison is exact, so a neighbouring value such as 1784 disables the item just like
       // zero does.
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1783 || ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1785)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1783 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1785)
         dataObject.SetItemValidity((ushort)28, true);
       else
         dataObject.SetItemValidity((ushort)28, false);
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsAnalogIO1AvailableAndInput");
 
       calcInfo.CheckArgument((IDataObjectBase)IOBlock1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1783 || ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1785)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1783 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock1).Value == (ushort)1785)
         dataObject.SetItemValidity((ushort)29, true);
       else
         dataObject.SetItemValidity((ushort)29, false);
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsAnalogIO2AvailableAndInput");
 
       calcInfo.CheckArgument((IDataObjectBase)IOBlock2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1783 || ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1785)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1783 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1785)
         dataObject.SetItemValidity((ushort)30, true);
       else
         dataObject.SetItemValidity((ushort)30, false);
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsAnalogIO2AvailableAndInput");
 
       calcInfo.CheckArgument((IDataObjectBase)IOBlock2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1783 || ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1785)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1783 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IOBlock2).Value == (ushort)1785)
         dataObject.SetItemValidity((ushort)31, true);
       else
         dataObject.SetItemValidity((ushort)31, false);
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // for every IPBlock1 value except 1556, so a zero or unset value still enables it. Only the
       // single value 1556 disables it.
       calcInfo.CheckArgument((IDataObjectBase)IPBlock1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IPBlock1).Value != (ushort)1556)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IPBlock1).Value != (ushort)1556)
         dataObject.SetItemValidity((ushort)32, true);
       else
         dataObject.SetItemValidity((ushort)32, false);
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsAnalogIP2Available");
 
       calcInfo.CheckArgument((IDataObjectBase)IPBlock2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IPBlock2).Value != (ushort)1556)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)IPBlock2).Value != (ushort)1556)
         dataObject.SetItemValidity((ushort)33, true);
       else
         dataObject.SetItemValidity((ushort)33, false);
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
       // The int cast widens the byte before comparing, so the thresholds 1 to 24 compare exactly
       // against any stored value from 0 to 255.
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 1 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 1 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)34, true);
       else
         dataObject.SetItemValidity((ushort)34, false);
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 2 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 2 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)35, true);
       else
         dataObject.SetItemValidity((ushort)35, false);
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 3 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 3 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)36, true);
       else
         dataObject.SetItemValidity((ushort)36, false);
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 4 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 4 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)37, true);
       else
         dataObject.SetItemValidity((ushort)37, false);
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 5 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 5 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)38, true);
       else
         dataObject.SetItemValidity((ushort)38, false);
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 6 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 6 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)39, true);
       else
         dataObject.SetItemValidity((ushort)39, false);
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 7 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 7 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)40, true);
       else
         dataObject.SetItemValidity((ushort)40, false);
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 8 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 8 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)41, true);
       else
         dataObject.SetItemValidity((ushort)41, false);
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 9 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 9 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)42, true);
       else
         dataObject.SetItemValidity((ushort)42, false);
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 10 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 10 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)43, true);
       else
         dataObject.SetItemValidity((ushort)43, false);
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 11 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 11 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)44, true);
       else
         dataObject.SetItemValidity((ushort)44, false);
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 12 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 12 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)45, true);
       else
         dataObject.SetItemValidity((ushort)45, false);
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 13 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 13 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)46, true);
       else
         dataObject.SetItemValidity((ushort)46, false);
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 14 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 14 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)47, true);
       else
         dataObject.SetItemValidity((ushort)47, false);
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 15 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 15 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)48, true);
       else
         dataObject.SetItemValidity((ushort)48, false);
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 16 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 16 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)49, true);
       else
         dataObject.SetItemValidity((ushort)49, false);
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 17 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 17 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)50, true);
       else
         dataObject.SetItemValidity((ushort)50, false);
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 18 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 18 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)51, true);
       else
         dataObject.SetItemValidity((ushort)51, false);
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 19 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 19 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)52, true);
       else
         dataObject.SetItemValidity((ushort)52, false);
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 20 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 20 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)53, true);
       else
         dataObject.SetItemValidity((ushort)53, false);
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 21 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 21 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)54, true);
       else
         dataObject.SetItemValidity((ushort)54, false);
@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 22 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 22 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)55, true);
       else
         dataObject.SetItemValidity((ushort)55, false);
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 23 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 23 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)56, true);
       else
         dataObject.SetItemValidity((ushort)56, false);
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
       calcInfo.CheckArgument((IDataObjectBase)NumTempElements);
       calcInfo.CheckArgument((IDataObjectBase)IsTempAvailable);
-      if ((int)((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 24 && ((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
+      if ((int)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)NumTempElements).Value >= 24 && ((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)IsTempAvailable).Value == (byte)1)
         dataObject.SetItemValidity((ushort)57, true);
       else
         dataObject.SetItemValidity((ushort)57, false);
@@ -415,7 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
       // Every device block compares against this same single value, so the fifteen groups stay
       // consistent only if all ninety tests use it.
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)58, true);
       else
         dataObject.SetItemValidity((ushort)58, false);
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice1Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)59, true);
       else
         dataObject.SetItemValidity((ushort)59, false);
@@ -431,7 +431,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice1Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)60, true);
       else
         dataObject.SetItemValidity((ushort)60, false);
@@ -439,7 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice1Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)61, true);
       else
         dataObject.SetItemValidity((ushort)61, false);
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice1Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)62, true);
       else
         dataObject.SetItemValidity((ushort)62, false);
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice1Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType1);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType1).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)63, true);
       else
         dataObject.SetItemValidity((ushort)63, false);
@@ -464,7 +464,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)64, true);
       else
         dataObject.SetItemValidity((ushort)64, false);
@@ -472,7 +472,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)65, true);
       else
         dataObject.SetItemValidity((ushort)65, false);
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)66, true);
       else
         dataObject.SetItemValidity((ushort)66, false);
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)67, true);
       else
         dataObject.SetItemValidity((ushort)67, false);
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)68, true);
       else
         dataObject.SetItemValidity((ushort)68, false);
@@ -504,7 +504,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice2Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType2);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType2).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)69, true);
       else
         dataObject.SetItemValidity((ushort)69, false);
@@ -513,7 +513,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)70, true);
       else
         dataObject.SetItemValidity((ushort)70, false);
@@ -521,7 +521,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)71, true);
       else
         dataObject.SetItemValidity((ushort)71, false);
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)72, true);
       else
         dataObject.SetItemValidity((ushort)72, false);
@@ -537,7 +537,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)73, true);
       else
         dataObject.SetItemValidity((ushort)73, false);
@@ -545,7 +545,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)74, true);
       else
         dataObject.SetItemValidity((ushort)74, false);
@@ -553,7 +553,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice3Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType3);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType3).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)75, true);
       else
         dataObject.SetItemValidity((ushort)75, false);
@@ -562,7 +562,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)76, true);
       else
         dataObject.SetItemValidity((ushort)76, false);
@@ -570,7 +570,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)77, true);
       else
         dataObject.SetItemValidity((ushort)77, false);
@@ -578,7 +578,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)78, true);
       else
         dataObject.SetItemValidity((ushort)78, false);
@@ -586,7 +586,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)79, true);
       else
         dataObject.SetItemValidity((ushort)79, false);
@@ -594,7 +594,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)80, true);
       else
         dataObject.SetItemValidity((ushort)80, false);
@@ -602,7 +602,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice4Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType4);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType4).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)81, true);
       else
         dataObject.SetItemValidity((ushort)81, false);
@@ -611,7 +611,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)82, true);
       else
         dataObject.SetItemValidity((ushort)82, false);
@@ -619,7 +619,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)83, true);
       else
         dataObject.SetItemValidity((ushort)83, false);
@@ -627,7 +627,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)84, true);
       else
         dataObject.SetItemValidity((ushort)84, false);
@@ -635,7 +635,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)85, true);
       else
         dataObject.SetItemValidity((ushort)85, false);
@@ -643,7 +643,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)86, true);
       else
         dataObject.SetItemValidity((ushort)86, false);
@@ -651,7 +651,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice5Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType5);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType5).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)87, true);
       else
         dataObject.SetItemValidity((ushort)87, false);
@@ -660,7 +660,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)88, true);
       else
         dataObject.SetItemValidity((ushort)88, false);
@@ -668,7 +668,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)89, true);
       else
         dataObject.SetItemValidity((ushort)89, false);
@@ -676,7 +676,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)90, true);
       else
         dataObject.SetItemValidity((ushort)90, false);
@@ -684,7 +684,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)91, true);
       else
         dataObject.SetItemValidity((ushort)91, false);
@@ -692,7 +692,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)92, true);
       else
         dataObject.SetItemValidity((ushort)92, false);
@@ -700,7 +700,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice6Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType6);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType6).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)93, true);
       else
         dataObject.SetItemValidity((ushort)93, false);
@@ -709,7 +709,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)94, true);
       else
         dataObject.SetItemValidity((ushort)94, false);
@@ -717,7 +717,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)95, true);
       else
         dataObject.SetItemValidity((ushort)95, false);
@@ -725,7 +725,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)96, true);
       else
         dataObject.SetItemValidity((ushort)96, false);
@@ -733,7 +733,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)97, true);
       else
         dataObject.SetItemValidity((ushort)97, false);
@@ -741,7 +741,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)98, true);
       else
         dataObject.SetItemValidity((ushort)98, false);
@@ -749,7 +749,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice7Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType7);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType7).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)99, true);
       else
         dataObject.SetItemValidity((ushort)99, false);
@@ -758,7 +758,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)100, true);
       else
         dataObject.SetItemValidity((ushort)100, false);
@@ -766,7 +766,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)101, true);
       else
         dataObject.SetItemValidity((ushort)101, false);
@@ -774,7 +774,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)102, true);
       else
         dataObject.SetItemValidity((ushort)102, false);
@@ -782,7 +782,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)103, true);
       else
         dataObject.SetItemValidity((ushort)103, false);
@@ -790,7 +790,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)104, true);
       else
         dataObject.SetItemValidity((ushort)104, false);
@@ -798,7 +798,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice8Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType8);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType8).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)105, true);
       else
         dataObject.SetItemValidity((ushort)105, false);
@@ -807,7 +807,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)106, true);
       else
         dataObject.SetItemValidity((ushort)106, false);
@@ -815,7 +815,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)107, true);
       else
         dataObject.SetItemValidity((ushort)107, false);
@@ -823,7 +823,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)108, true);
       else
         dataObject.SetItemValidity((ushort)108, false);
@@ -831,7 +831,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)109, true);
       else
         dataObject.SetItemValidity((ushort)109, false);
@@ -839,7 +839,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)110, true);
       else
         dataObject.SetItemValidity((ushort)110, false);
@@ -847,7 +847,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice9Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType9);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType9).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)111, true);
       else
         dataObject.SetItemValidity((ushort)111, false);
@@ -856,7 +856,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)112, true);
       else
         dataObject.SetItemValidity((ushort)112, false);
@@ -864,7 +864,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)113, true);
       else
         dataObject.SetItemValidity((ushort)113, false);
@@ -872,7 +872,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)114, true);
       else
         dataObject.SetItemValidity((ushort)114, false);
@@ -880,7 +880,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)115, true);
       else
         dataObject.SetItemValidity((ushort)115, false);
@@ -888,7 +888,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)116, true);
       else
         dataObject.SetItemValidity((ushort)116, false);
@@ -896,7 +896,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice10Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType10);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType10).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)117, true);
       else
         dataObject.SetItemValidity((ushort)117, false);
@@ -905,7 +905,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)118, true);
       else
         dataObject.SetItemValidity((ushort)118, false);
@@ -913,7 +913,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)119, true);
       else
         dataObject.SetItemValidity((ushort)119, false);
@@ -921,7 +921,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)120, true);
       else
         dataObject.SetItemValidity((ushort)120, false);
@@ -929,7 +929,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)121, true);
       else
         dataObject.SetItemValidity((ushort)121, false);
@@ -937,7 +937,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)122, true);
       else
         dataObject.SetItemValidity((ushort)122, false);
@@ -945,7 +945,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice11Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType11);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType11).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)123, true);
       else
         dataObject.SetItemValidity((ushort)123, false);
@@ -954,7 +954,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)124, true);
       else
         dataObject.SetItemValidity((ushort)124, false);
@@ -962,7 +962,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)125, true);
       else
         dataObject.SetItemValidity((ushort)125, false);
@@ -970,7 +970,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)126, true);
       else
         dataObject.SetItemValidity((ushort)126, false);
@@ -978,7 +978,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)127, true);
       else
         dataObject.SetItemValidity((ushort)127, false);
@@ -986,7 +986,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)128, true);
       else
         dataObject.SetItemValidity((ushort)128, false);
@@ -994,7 +994,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice12Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType12);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType12).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)129, true);
       else
         dataObject.SetItemValidity((ushort)129, false);
@@ -1003,7 +1003,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)130, true);
       else
         dataObject.SetItemValidity((ushort)130, false);
@@ -1011,7 +1011,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)131, true);
       else
         dataObject.SetItemValidity((ushort)131, false);
@@ -1019,7 +1019,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)132, true);
       else
         dataObject.SetItemValidity((ushort)132, false);
@@ -1027,7 +1027,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)133, true);
       else
         dataObject.SetItemValidity((ushort)133, false);
@@ -1035,7 +1035,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)134, true);
       else
         dataObject.SetItemValidity((ushort)134, false);
@@ -1043,7 +1043,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice13Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType13);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType13).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)135, true);
       else
         dataObject.SetItemValidity((ushort)135, false);
@@ -1052,7 +1052,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)136, true);
       else
         dataObject.SetItemValidity((ushort)136, false);
@@ -1060,7 +1060,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)137, true);
       else
         dataObject.SetItemValidity((ushort)137, false);
@@ -1068,7 +1068,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)138, true);
       else
         dataObject.SetItemValidity((ushort)138, false);
@@ -1076,7 +1076,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)139, true);
       else
         dataObject.SetItemValidity((ushort)139, false);
@@ -1084,7 +1084,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)140, true);
       else
         dataObject.SetItemValidity((ushort)140, false);
@@ -1092,7 +1092,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice14Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType14);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType14).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)141, true);
       else
         dataObject.SetItemValidity((ushort)141, false);
@@ -1102,7 +1102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)142, true);
       else
         dataObject.SetItemValidity((ushort)142, false);
@@ -1110,7 +1110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)143, true);
       else
         dataObject.SetItemValidity((ushort)143, false);
@@ -1118,7 +1118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)144, true);
       else
         dataObject.SetItemValidity((ushort)144, false);
@@ -1126,7 +1126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)145, true);
       else
         dataObject.SetItemValidity((ushort)145, false);
@@ -1134,7 +1134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)146, true);
       else
         dataObject.SetItemValidity((ushort)146, false);
@@ -1142,7 +1142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: IsDevice15Enabled");
 
       calcInfo.CheckArgument((IDataObjectBase)DeviceType15);
-      if (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)DeviceType15).Value == (ushort)33138)
         dataObject.SetItemValidity((ushort)147, true);
       else
         dataObject.SetItemValidity((ushort)147, false);
@@ -1154,7 +1154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // Items 148 to 155 share one test: all eight are valid when SlotCount is 5 or more, and
       // invalid otherwise. SlotCount is a signed 32-bit value, so zero or a negative count
       // disables them. There is no upper limit, so 5 and 500 give the same result.
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)148, true);
       else
         dataObject.SetItemValidity((ushort)148, false);
@@ -1162,7 +1162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)149, true);
       else
         dataObject.SetItemValidity((ushort)149, false);
@@ -1170,7 +1170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)150, true);
       else
         dataObject.SetItemValidity((ushort)150, false);
@@ -1178,7 +1178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)151, true);
       else
         dataObject.SetItemValidity((ushort)151, false);
@@ -1186,7 +1186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)152, true);
       else
         dataObject.SetItemValidity((ushort)152, false);
@@ -1194,7 +1194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)153, true);
       else
         dataObject.SetItemValidity((ushort)153, false);
@@ -1202,7 +1202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)154, true);
       else
         dataObject.SetItemValidity((ushort)154, false);
@@ -1210,7 +1210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       Log.Debug((object)this, "Parameter: MA_InputSelector_3 start IsDynamicEnum Dependency: ");
 
       calcInfo.CheckArgument((IDataObjectBase)IOField);
-      if (((CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
+      if (((global::CoDIA.Extension.Frameworks.DataObjects.I32DataObject)SlotCount).Value >= 5)
         dataObject.SetItemValidity((ushort)155, true);
       else
         dataObject.SetItemValidity((ushort)155, false);

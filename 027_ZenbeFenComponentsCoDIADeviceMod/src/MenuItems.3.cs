@@ -262,21 +262,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // items reference "Parameters.DIO_OutputSimulate_2", so they follow that parameter on
             // the page.
             list[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSimulation", "7b806c3b-b810-130b-130b-1e12fd102a26", "Output simulation", "Wizard help text"),
-                                                 new Font(true, false, true, 100.0, Color.Black, Color.Empty),
+                                                 new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
                                                  true,
                                                  new string[] {"Parameters.DIO_OutputSimulate_2"});
 
             // The help text uses a bare "n" where a line break is meant, so it renders as written;
             // only the trailing empty-line item below uses a real "\n".
             list[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSimulation_OH", "fddfc1dc-2cfe-abaa-d47a-8fa85f6c95a0", "The digital output consists of two relays connected in series. The selection in this parameter defines the simulated status of these relays as follows:nn\"Disable'nNo simulation. The Discrete Output corresponds to the assigned device state.nn\"Simulating Active'nRelay 1: ClosednRelay 2: ClosednCombined behaviour: Closednn\"Simulating Inactive'nRelay 1: OpennRelay 2: OpennCombined behavior: Opennn\"Fault 1'nRelay 1: ClosednRelay 2: OpennCombined behavior: Opennn\"Fault 2'nRelay 1: OpennRelay 2: ClosednCombined behavior: OpennnnNote:nThe \"Fault 1\" and \"Fault 2\" options can be used to check the correct switching behavior of the two relays.", "Wizard help text"),
-                                                 new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+                                                 new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
                                                  true,
                                                  new string[] {"Parameters.DIO_OutputSimulate_2"});
 
             // This item has an empty resource id, unlike the two items above it, and only adds a
             // spacer line after the help text.
             list[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Output simulationWizardEmptyLine", "", "\n*    *    *", "Output simulationTest "),
-                                                 new Font(false, false, false, 100.0, Color.Black, Color.Empty),
+                                                 new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
                                                  true,
                                                  new string[] { "Parameters.DIO_OutputSimulate_2" });
 

@@ -172,13 +172,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			result[17] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "DeviceTag", "1a0c03ca-4a05-030d-0cf8-0f13f50ab4b9", "Device tag", "Wizard help text"),
-				new Font(true, false, true, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.HO_LongTag_1"});
 			result[18] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "81885562-bc85-5e4a-5a45-636758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.HO_LongTag_1"});
 			// This resource entry has an empty id, unlike the title and body entries. Its text is
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			result[19] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "Device tagWizardEmptyLine", "", "\n*    *    *", "Device tagTest "),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.HO_LongTag_1"});
 			return result;
@@ -252,37 +252,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			result[9] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "FirmwareVersion", "8d757240-4a07-0709-100d-0b31f9f81a2c", "Firmware version", "Wizard help text"),
-				new Font(true, false, true, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleFirmwareRevision_8"});
 			result[10] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "FirmwareVersion_Module_TT", "606c3138-8e3d-0dbf-ede0-f10ad9b4bb09", "Displays the firmware version of the module.", "Wizard help text"),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleFirmwareRevision_8"});
 			result[11] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "Firmware versionWizardEmptyLine", "", "\n*    *    *", "Firmware versionTest "),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleFirmwareRevision_8"});
 			result[12] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "HardwareVersion", "8d757240-4a09-fe09-070d-0b31f9f81a2c", "Hardware version", "Wizard help text"),
-				new Font(true, false, true, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleHardwareRevision_8"});
 			result[13] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "HardwareVersion_Module_TT", "57633138-8e3d-0dbf-ede0-f10ad9b6b501", "Displays the hardware version of the module.", "Wizard help text"),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleHardwareRevision_8"});
 			result[14] = new StringMenuListItem(
 				0,
 				new LocalizedString("DeviceModelResources", "Hardware versionWizardEmptyLine", "", "\n*    *    *", "Hardware versionTest "),
-				new Font(false, false, false, 100, Color.Black, Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 				true,
 				new string[] {"Parameters.MDI_ModuleHardwareRevision_8"});
 			return result;

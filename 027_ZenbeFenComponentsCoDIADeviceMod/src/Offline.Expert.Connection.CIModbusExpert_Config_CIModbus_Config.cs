@@ -22,19 +22,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// its container by the CustomMenuItemsListEntry attribute below. Every parameter name ends in
 	/// _1, so this page only ever touches the first interface's settings.
 	/// </summary>
-	internal class Offline_CIModbus_Config_760168943_873842427_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbus_Config_760168943_873842427_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// The entries are shown in array order: baud rate, parity, device ID, float swap mode,
 			// bus termination. Reordering the array reorders the page.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Baudrate_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Parity_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_DeviceID_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_FloatSwapMode_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_BusTermination_1")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Baudrate_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Parity_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_DeviceID_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_FloatSwapMode_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_BusTermination_1")
 			};
 
 			return resultList;
@@ -50,19 +50,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Same page as the _1 list but for the second interface. The two lists must stay in step,
 	/// entry for entry, with only the suffix changed from _1 to _2.
 	/// </summary>
-	internal class Offline_CIModbus_Config_760168943_873842427_2_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbus_Config_760168943_873842427_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// The parameter names are plain strings, so the compiler does not check them. A name
 			// that does not match a parameter declared elsewhere is only found at run time.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Baudrate_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Parity_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_DeviceID_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_FloatSwapMode_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_BusTermination_2")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Baudrate_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Parity_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_DeviceID_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_FloatSwapMode_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_BusTermination_2")
 			};
 
 			return resultList;

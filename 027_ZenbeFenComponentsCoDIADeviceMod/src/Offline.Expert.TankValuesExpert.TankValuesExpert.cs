@@ -22,15 +22,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// values. Each string must match an existing container class name, or the link cannot be
 	/// resolved.
 	/// </summary>
-	internal class Offline_TankValuesExpert_801959107_499414461_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_TankValuesExpert_801959107_499414461_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TankValuesExpertPage_1137759738_801959107_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DensityValuesExpert_2074467043_801959107_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TB_GPValues_132907935_801959107_1")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TankValuesExpertPage_1137759738_801959107_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DensityValuesExpert_2074467043_801959107_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TB_GPValues_132907935_801959107_1")
 			};
 
 			return resultList;

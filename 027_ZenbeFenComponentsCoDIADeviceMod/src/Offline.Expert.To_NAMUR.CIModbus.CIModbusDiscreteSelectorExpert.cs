@@ -21,20 +21,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Lists the eight discrete selectors for the first Modbus interface. The order 1 to 8 is the
 	/// order in which they are shown.
 	/// </summary>
-	internal class Offline_CIModbusDiscreteSelectorExpert_837981120_2041449654_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbusDiscreteSelectorExpert_837981120_2041449654_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete1Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete2Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete3Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete4Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete5Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete6Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete7Selector_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete8Selector_1")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete1Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete2Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete3Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete4Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete5Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete6Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete7Selector_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete8Selector_1")
 			};
 
 			return resultList;
@@ -49,20 +49,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Second-interface counterpart of the _1 selector list. It must keep the same eight selectors
 	/// with the _2 suffix.
 	/// </summary>
-	internal class Offline_CIModbusDiscreteSelectorExpert_837981120_2041449654_2_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbusDiscreteSelectorExpert_837981120_2041449654_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete1Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete2Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete3Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete4Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete5Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete6Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete7Selector_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete8Selector_2")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete1Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete2Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete3Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete4Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete5Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete6Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete7Selector_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_Discrete8Selector_2")
 			};
 
 			return resultList;

@@ -21,23 +21,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Lists the general-purpose value scaling for the first interface. Each of the four GP values
 	/// has a 0 percent and a 100 percent parameter.
 	/// </summary>
-	internal class Offline_CIModbusGPValuesExpert_799170259_1965633919_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbusGPValuesExpert_799170259_1965633919_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Each value's 0 percent entry comes directly before its 100 percent entry, so each
 			// pair sits together on the page. Adding a fifth value means adding both of its
 			// entries next to each other.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value0Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value100Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value0Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value100Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value0Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value100Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value0Percent_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value100Percent_1")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value0Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value100Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value0Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value100Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value0Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value100Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value0Percent_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value100Percent_1")
 			};
 
 			return resultList;
@@ -52,20 +52,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Second-interface counterpart of the _1 GP values list. It must hold the same eight entries
 	/// in the same order, with the _2 suffix.
 	/// </summary>
-	internal class Offline_CIModbusGPValuesExpert_799170259_1965633919_2_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_CIModbusGPValuesExpert_799170259_1965633919_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value0Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value100Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value0Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value100Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value0Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value100Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value0Percent_2"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value100Percent_2")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value0Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP1Value100Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value0Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP2Value100Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value0Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP3Value100Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value0Percent_2"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CIF_GP4Value100Percent_2")
 			};
 
 			return resultList;

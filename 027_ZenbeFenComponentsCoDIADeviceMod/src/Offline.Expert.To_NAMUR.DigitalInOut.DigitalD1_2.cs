@@ -22,17 +22,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// though the class is named D12. The operating mode, input selector and polarity are shown
 	/// before the two SIL parameters.
 	/// </summary>
-	internal class Offline_DigitalD12_845051368_50330586_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_DigitalD12_845051368_50330586_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_OperatingMode_7"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_InputSelector_7"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_Polarity_7"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_UsedForSIL_7"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_ExpectedSILChain_7")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_OperatingMode_7"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_InputSelector_7"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_Polarity_7"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_UsedForSIL_7"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIO_ExpectedSILChain_7")
 			};
 
 			return resultList;

@@ -21,20 +21,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// Lists the sub-pages of the reference calibration wizard. The items are menus rather than
 	/// parameters, so each string must match the name of a container class declared elsewhere.
 	/// </summary>
-	internal class Offline_SetupReferenceCalibration2_776107197_992269667_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Offline_SetupReferenceCalibration2_776107197_992269667_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// The order is the sequence of steps: start, enter the reference position, place the
 			// displacer, set the reference position, finished. Moving an entry changes the order
 			// in which the user walks through the calibration.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] resultList = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupStartReferenceCalibration_1050297926_776107197_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupEnterReferencePosition_893279415_776107197_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupPlaceDisplacer_1332984498_776107197_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupSetReferencePosition_334298098_776107197_1"),
-				new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupReferenceCalibrationFinished_988462642_776107197_1")
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupStartReferenceCalibration_1050297926_776107197_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupEnterReferencePosition_893279415_776107197_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupPlaceDisplacer_1332984498_776107197_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupSetReferencePosition_334298098_776107197_1"),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SetupReferenceCalibrationFinished_988462642_776107197_1")
 			};
 
 			return resultList;

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 	/// </summary>
 
-	public class OfflineDeviceModelDataset : global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.DatasetMasterOfflineMenuContainer
+	public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
 
 	{
 

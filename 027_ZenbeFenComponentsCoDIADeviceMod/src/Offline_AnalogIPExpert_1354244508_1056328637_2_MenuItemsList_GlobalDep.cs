@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject PV_Secondary_Unit_8fc9242f_57ca_42f0_9b93_b79301c39a97 = (_arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Unnamed1250_b5a757a0_6157_46e3_8c77_dff0ce8d7bd6 = (_arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject PV_Secondary_Unit_8fc9242f_57ca_42f0_9b93_b79301c39a97 = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Unnamed1250_b5a757a0_6157_46e3_8c77_dff0ce8d7bd6 = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
 			#line 1 "Default"
 			calcInfo.CheckArgument(PV_Secondary_Unit_8fc9242f_57ca_42f0_9b93_b79301c39a97);
 			#line 1 "Default"

@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject getMode_49114f78_a870_4dae_a9e9_41ef508b3767 = (_arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject getMode_49114f78_a870_4dae_a9e9_41ef508b3767 = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
 			#line 1 "Default"
 			calcInfo.CheckArgument(getMode_49114f78_a870_4dae_a9e9_41ef508b3767);
 			Log.Debug(this, "Dependency:IsTGDeviceNMS started to change menu item visibility from Offline_DensityOperation_1299711222_1112618072_1");

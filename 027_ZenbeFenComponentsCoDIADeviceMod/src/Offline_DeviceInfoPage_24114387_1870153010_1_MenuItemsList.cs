@@ -62,130 +62,130 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           new ColumnbreakMenuListItem()
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "175_SerialNumber", "8f796530-bcf1-d4cb-02e8-0f31fd042108", "Serial number (175)", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "175_SerialNumber", "8f796530-bcf1-d4cb-02e8-0f31fd042108", "Serial number (175)", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "SerialNumber_OH", "d8d8cab6-2e0b-adb6-d0a7-a2de6d6c8795", "The serial number is a unique alphanumerical code identifying the device.\nIt is printed on the nameplate.\nIn combination with the Operations app it allows to access all device related documentation.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "SerialNumber_OH", "d8d8cab6-2e0b-adb6-d0a7-a2de6d6c8795", "The serial number is a unique alphanumerical code identifying the device.\nIt is printed on the nameplate.\nIn combination with the Operations app it allows to access all device related documentation.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Serial number (175)WizardEmptyLine", "", "\n*    *    *", "Serial number (175)Test ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Serial number (175)WizardEmptyLine", "", "\n*    *    *", "Serial number (175)Test ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceSerialNumber_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "FirmwareVersion", "8d757239-4a07-0709-100d-0b31f9f81a2c", "Firmware version", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "FirmwareVersion", "8d757239-4a07-0709-100d-0b31f9f81a2c", "Firmware version", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "FirmwareVersionNew_OH", "10273f3e-8b52-d0b3-a8a1-c900f4eb0100", "Displays the device firmware version installed.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "FirmwareVersionNew_OH", "10273f3e-8b52-d0b3-a8a1-c900f4eb0100", "Displays the device firmware version installed.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Firmware versionWizardEmptyLine", "", "\n*    *    *", "Firmware versionTest ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Firmware versionWizardEmptyLine", "", "\n*    *    *", "Firmware versionTest ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceFirmwareRevision_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "176_DeviceName", "7b7968ca-4af1-d4cc-02d9-0f35fd061a08", "Device name (176)", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceName_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "176_DeviceName", "7b7968ca-4af1-d4cc-02d9-0f35fd061a08", "Device name (176)", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceName_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "DeviceName_OH", "b9bb5964-b675-6252-5a49-53726f868782", "Use this function to display the device name. It can also be found on the nameplate.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceName_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "DeviceName_OH", "b9bb5964-b675-6252-5a49-53726f868782", "Use this function to display the device name. It can also be found on the nameplate.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceName_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Device name (176)WizardEmptyLine", "", "\n*    *    *", "Device name (176)Test ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceName_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Device name (176)WizardEmptyLine", "", "\n*    *    *", "Device name (176)Test ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceName_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "179_ExtendedOrderCodeX_1", "7e5b752f-af64-183f-6640-7a922b11191f", "Extended order code 1 (179)", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "179_ExtendedOrderCodeX_1", "7e5b752f-af64-183f-6640-7a922b11191f", "Extended order code 1 (179)", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba4d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba4d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Extended order code 1 (179)WizardEmptyLine", "", "\n*    *    *", "Extended order code 1 (179)Test ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Extended order code 1 (179)WizardEmptyLine", "", "\n*    *    *", "Extended order code 1 (179)Test ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS1_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "177_ExtendedOrderCodeX_2", "7e5b752f-af64-183d-6640-7a922c11191f", "Extended order code 2 (177)", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "177_ExtendedOrderCodeX_2", "7e5b752f-af64-183d-6640-7a922c11191f", "Extended order code 2 (177)", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba5d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba5d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Extended order code 2 (177)WizardEmptyLine", "", "\n*    *    *", "Extended order code 2 (177)Test ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Extended order code 2 (177)WizardEmptyLine", "", "\n*    *    *", "Extended order code 2 (177)Test ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS2_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "178_ExtendedOrderCodeX_3", "7e5b752f-af64-183e-6640-7a922d11191f", "Extended order code 3 (178)", "Wizard help text")),
-             font: new Font(isBold: true, isItalic: false, isUnderLine: true, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "178_ExtendedOrderCodeX_3", "7e5b752f-af64-183e-6640-7a922d11191f", "Extended order code 3 (178)", "Wizard help text")),
+             new Font(true, false, true, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba6d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "e1edb3c9-19e6-d0a5-c86a-addba6d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
           ,
           new StringMenuListItem(
-             stringId: 0,
-             text: (new LocalizedString("DeviceModelResources", "Extended order code 3 (178)WizardEmptyLine", "", "\n*    *    *", "Extended order code 3 (178)Test ")),
-             font: new Font(isBold: false, isItalic: false, isUnderLine: false, fontSize: 100, fontColor: Color.Black, fillColor: Color.Empty),
-             isReadOnly: true,
-             parameterReferences: new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
+             0,
+             (new LocalizedString("DeviceModelResources", "Extended order code 3 (178)WizardEmptyLine", "", "\n*    *    *", "Extended order code 3 (178)Test ")),
+             new Font(false, false, false, 100, Color.Black, Color.Empty),
+             true,
+             new string[] {"Parameters.STD_ENPDeviceOrderCodeAPS3_1"})
 
 };
       // Returns the newly built array; nothing else holds a reference to it.
@@ -274,16 +274,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           new ColumnbreakMenuListItem()
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_1_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_1_Image"),
+             false)
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_1_Hysteresis_Instance_1_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_1_Hysteresis_Instance_1_Image"),
+             false)
 
 };
       // Returns the 13 items for alarm 1.
@@ -335,16 +335,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           new ColumnbreakMenuListItem()
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_2_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_2_Image"),
+             false)
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_2_Hysteresis_Instance_1_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_2_Hysteresis_Instance_1_Image"),
+             false)
 
 };
       // Returns the 13 items for alarm 2.
@@ -395,16 +395,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           new ColumnbreakMenuListItem()
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_3_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_3_Image"),
+             false)
           ,
           new ImageMenuListItem(
-             stringId: 0,
-             attribute: MenuListItemAttribute.Default,
-             dataObjectReference: new DataObjectReferenceValue("AlarmX_27521841_1568134491_3_Hysteresis_Instance_1_Image"),
-             isDynamic: false)
+             0,
+             MenuListItemAttribute.Default,
+             new DataObjectReferenceValue("AlarmX_27521841_1568134491_3_Hysteresis_Instance_1_Image"),
+             false)
 
 };
       // Returns the 13 items for alarm 3.

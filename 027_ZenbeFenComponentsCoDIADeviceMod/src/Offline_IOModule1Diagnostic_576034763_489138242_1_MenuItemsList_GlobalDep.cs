@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			//Calculation of 'EDD_IO1_RELAY' for DynamicLabel
-			DataObjects.IDataObject menu = this.DataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.IDataObject menu = this.DataObject;
 			EDDStringASCIIDataObject item = _arguments[0] as EDDStringASCIIDataObject;
 			
 			// The same argument is checked twice. The second call follows the pattern used by the
 			// other dependencies.
 			calcInfo.CheckArgument(item);
 			
-			Infrastructure.Logging.Log.Debug(this, "DynamicLabel Dependency changes Label of parameter. Parameter value must be read");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "DynamicLabel Dependency changes Label of parameter. Parameter value must be read");
 			
 			//Ask for linked Variables. No faults if Attribute is 'NotAvailable'
 			calcInfo.CheckArgument(item);

@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Unnamed1000_c5e6cd6d_0e90_4fba_bdaf_18b23a37696d = (_arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject _this = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Unnamed1000_c5e6cd6d_0e90_4fba_bdaf_18b23a37696d = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject);
 			#line 1 "Default"
 			calcInfo.CheckArgument(Unnamed1000_c5e6cd6d_0e90_4fba_bdaf_18b23a37696d);
 			Log.Debug(this, "DynamicLabel Dependency changes Label of parameter. Parameter value must be read");

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			EDDEnumerated16DataObject variableSimpleEDD_SELF_CHECK_SEQUENCE = _arguments[2] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject variableSimpleEDD_TRIGGER_SELF_CHECK_SEQUENCE = _arguments[3] as EDDEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SelfCheckSequence");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SelfCheckSequence");
 			
 			//Ask for linked Variables. No faults if Attribute is 'NotAvailable'
 			if (variableSimpleEDD_MENU_SELF_CHECK_SEQUENCE.Value >= 1.0)

@@ -43,17 +43,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		
 					new StringMenuListItem(0,
 												new LocalizedString("DeviceModelResources", "DeviceTag", "1a0c03ca-4a05-030d-0cf8-0f13f50ab4b9", "Device tag", "Wizard help text"),
-												new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+												new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 												true,
 												"Parameters.HO_LongTag_1"),
 								new StringMenuListItem(0,
 												new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "81885562-bc85-5e4a-5a45-636758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"),
-												new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+												new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 												true,
 												"Parameters.HO_LongTag_1"),
 								new StringMenuListItem(0,
 												new LocalizedString("DeviceModelResources", "Device tagWizardEmptyLine", "", "\n*    *    *", "Device tagTest "),
-												new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+												new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 												true,
 												"Parameters.HO_LongTag_1")
 					}; ;

@@ -23,7 +23,7 @@ using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.Framework
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	/// <summary>dependencies of DD-conditional VisibilityRelations</summary>
-	public class Online_AnalogIO_IPCalibrationExpert_977792285_1812385628_1_SequenceDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+	public class Online_AnalogIO_IPCalibrationExpert_977792285_1812385628_1_SequenceDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
 	{
 		/// bool to prevent empty inits for buttons
 		private bool _IsInitializationOfButtonsDone=false;
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		private bool WriteParameterFlag=false;
 		private bool _preventRecursion=false;
 		/// Method is overridden so that the sequence waits after a device parameter was written
-		protected override void OnParameterWritten(CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, System.Boolean success)
+		protected override void OnParameterWritten(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, System.Boolean success)
 		{
 			base.OnParameterWritten( parameter, buttonType, success );
 			// The cast throws if the written parameter does not implement
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			base.OnCurrentPageChanged( oldNumber, newNumber );
 		}
 		/// Implementation of the DoCalculate method
-		public override void DoCalculate(object sender, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
+		public override void DoCalculate(object sender, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
 		{
 			// The argument order is fixed by position. Arg0 is the status and command parameter
 			// read and written by every page. Arg1 to Arg4 are only checked for availability.

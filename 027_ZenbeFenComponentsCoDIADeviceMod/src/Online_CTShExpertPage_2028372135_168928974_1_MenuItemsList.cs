@@ -48,13 +48,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             itemlst[7] = new ColumnbreakMenuListItem(0);
             // Heading of the group, using the bold font settings (first and third flags true), as
             // in the other heading entries.
-            itemlst[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CoveredTank", "1a0c03ca-4a04-0d0d-0808-0f23e8042325", "Covered tank", "Wizard help text"), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
+            itemlst[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CoveredTank", "1a0c03ca-4a04-0d0d-0808-0f23e8042325", "Covered tank", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
             // Description entry, using the plain font with all flags false. Its text holds escaped
             // quotes around the option names.
-            itemlst[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CoveredTank_OH", "d27d4b42-c6a7-624c-7770-63926b7f726e", "Determines whether the tank is covered.nnNote:nThe \"Covered\" option is only valid for fixed tank roofs. For a floating roof select \"Open Top\".", "Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
+            itemlst[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CoveredTank_OH", "d27d4b42-c6a7-624c-7770-63926b7f726e", "Determines whether the tank is covered.nnNote:nThe \"Covered\" option is only valid for fixed tank roofs. For a floating roof select \"Open Top\".", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
             // The separator has an empty id and the same "\n*    *    *" text as the separators on
             // other pages.
-            itemlst[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Covered tankWizardEmptyLine", "", "\n*    *    *", "Covered tankTest "), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
+            itemlst[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Covered tankWizardEmptyLine", "", "\n*    *    *", "Covered tankTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
 
             return itemlst;
         }

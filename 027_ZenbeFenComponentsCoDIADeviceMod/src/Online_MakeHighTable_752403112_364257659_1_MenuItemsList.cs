@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             newMenuItemsList[2] = new ColumnbreakMenuListItem(0);
             // The image is looked up by reference name and marked static, so it is not
             // re-evaluated when values change.
-            newMenuItemsList[3] = new ImageMenuListItem(0, MenuListItemAttribute.ShowImage, new DataObjectReferenceValue("MakeHighTable_752403112_364257659_1_Image"), isDynamicImage: false);
+            newMenuItemsList[3] = new ImageMenuListItem(0, MenuListItemAttribute.ShowImage, new DataObjectReferenceValue("MakeHighTable_752403112_364257659_1_Image"), false);
             return newMenuItemsList;
         }
     }

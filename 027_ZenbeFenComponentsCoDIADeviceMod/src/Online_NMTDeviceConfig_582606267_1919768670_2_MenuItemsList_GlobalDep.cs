@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckArgument(variableSimpleEDD_MENU_OPERATION_MODE_VARIABLE);
 			calcInfo.CheckArgument(variableSimpleEDD_MENU_VFD_VARIABLE);
 			
-			Infrastructure.Logging.Log.Debug(this, "Dependency:IsNMTDeviceConfiguringTemp started to change menu item visibility from Online_NMTDeviceConfig_582606267_1919768670_2");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsNMTDeviceConfiguringTemp started to change menu item visibility from Online_NMTDeviceConfig_582606267_1919768670_2");
 			
 			// A value outside this list of four hides item 1, whatever the mode is.
 			if (variableSimpleEDD_MENU_VFD_VARIABLE.Value == 4536 || variableSimpleEDD_MENU_VFD_VARIABLE.Value == 4538 || variableSimpleEDD_MENU_VFD_VARIABLE.Value == 4542 || variableSimpleEDD_MENU_VFD_VARIABLE.Value == 4547)
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			
 			calcInfo.CheckAttribute(menu, "MenuItems");
 			
-			Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu NMTDeviceConfig");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu NMTDeviceConfig");
 		}
 	}
 }

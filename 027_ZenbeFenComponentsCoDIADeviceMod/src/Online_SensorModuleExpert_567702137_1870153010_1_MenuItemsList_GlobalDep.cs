@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			
 			calcInfo.CheckArgument(argument1);
 			
-			Infrastructure.Logging.Log.Debug(this, string.Concat("Dependency:IsTGDeviceNMS", " started to change menu item visibility from ", "Online_SensorModuleExpert_567702137_1870153010_1"));
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, string.Concat("Dependency:IsTGDeviceNMS", " started to change menu item visibility from ", "Online_SensorModuleExpert_567702137_1870153010_1"));
 			
 			// The test is an exact match on 2. Any other value, 0 included, hides the item and
 			// removes it from printing.
@@ -43,12 +43,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// after the validity update.
 			calcInfo.CheckAttribute(derivedMenu, "MenuItems");
 			
-			Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SensorModuleExpert");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SensorModuleExpert");
 			
 			//Calculation of 'Menu Item Visibility Dependencies of menu SensorModuleExpert'
 			EDDMenuDataObject menu = this.DataObject as EDDMenuDataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, string.Concat("Dependency:IsTGDeviceNMS", " started to change menu item visibility from ", "Online_SensorModuleExpert_567702137_1870153010_1"));
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, string.Concat("Dependency:IsTGDeviceNMS", " started to change menu item visibility from ", "Online_SensorModuleExpert_567702137_1870153010_1"));
 			
 			// The same test as above, applied to item 1. Keep the two tests equal, or items 0 and
 			// 1 will disagree for the same input.
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// Reported again because item 1 changed after the first report.
 			calcInfo.CheckAttribute(menu, "MenuItems");
 			
-			Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SensorModuleExpert");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu SensorModuleExpert");
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// only when a module is present, and writable only while neither write-protection bit 0x100
     /// nor 0x200 is set.
     /// </summary>
-    public class MDI_ModuleSerialNumber_11_GlobalDep : AttributeDependency
+    public partial class MDI_ModuleSerialNumber_11_GlobalDep : AttributeDependency
     {
         /// <summary>
         /// A key below 11 only marks the parameter not applicable, so visibility, printing and
@@ -58,7 +58,7 @@ Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
                 }
 // Validity is reported once, after both the visible and printable flags are set, so both are taken
 // up together.
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.VALIDITY);
 Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_11 start WriteProtection Dependency");
                 calcInfo.CheckArgument(d_MDI_ModuleWriteProtection_11);
                 // Both bits must be clear for writing. For example, a value of 0x300 or 0x100
@@ -72,7 +72,7 @@ Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_11 start WriteProtection Depe
                     d_this.IsDeviceWritable = false;
                 }
 // Handling is reported after writability is set, following the same order as validity above.
-calcInfo.CheckAttribute(d_this, AttributeName.Handling);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.HANDLING);
 
             }
             else
@@ -89,24 +89,8 @@ calcInfo.CheckAttribute(d_this, AttributeName.Handling);
     /// Applicability of the module-available flag itself depends only on the family key, with the
     /// same threshold of 11 used by the parameters it controls.
     /// </summary>
-    public class MDI_ModuleAvailable_11_GlobalDep : AttributeDependency
+    public partial class MDI_ModuleAvailable_11_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU8DataObject d_this = this.DataObject as EDDU8DataObject;
-            EDDU32DataObject d_MDI_NMS8xFamilyKey_12 = _arguments[0] as EDDU32DataObject;
-
-            calcInfo.CheckArgument(d_MDI_NMS8xFamilyKey_12);
-            if (d_MDI_NMS8xFamilyKey_12.Value >= 11)
-            {
-d_this.IsNotApplicable = false;
-}
-            else
-            {
-                d_this.IsNotApplicable = true;
-            }
-
-        }
     }
     #endregion 
 
@@ -115,40 +99,8 @@ d_this.IsNotApplicable = false;
     /// Same rules as the serial number, but with no write-protection step, so writability is never
     /// set here.
     /// </summary>
-    public class MDI_ModuleFirmwareBuildNumber_11_GlobalDep : AttributeDependency
+    public partial class MDI_ModuleFirmwareBuildNumber_11_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject d_this = this.DataObject as EDDU16DataObject;
-            EDDU32DataObject d_MDI_NMS8xFamilyKey_12 = _arguments[0] as EDDU32DataObject;
-            EDDU8DataObject d_MDI_ModuleAvailable_11 = _arguments[1] as EDDU8DataObject;
-
-            calcInfo.CheckArgument(d_MDI_NMS8xFamilyKey_12);
-            if (d_MDI_NMS8xFamilyKey_12.Value >= 11)
-            {
-d_this.IsNotApplicable = false;
-
-Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-                calcInfo.CheckArgument(d_MDI_ModuleAvailable_11);
-                if(d_MDI_ModuleAvailable_11.Value == 1)
-                {
-                    d_this.IsVisible = true;
-                    d_this.IsPrintable = true;
-                }
-                else
-                {
-                    d_this.IsVisible = false; 
-                    d_this.IsPrintable = false;
-                }
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
-
-            }
-            else
-            {
-                d_this.IsNotApplicable = true;
-            }
-
-        }
     }
     #endregion 
 

@@ -53,7 +53,7 @@ Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
                     d_this.IsVisible = false; 
                     d_this.IsPrintable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.VALIDITY);
             }
             else
             {
@@ -102,7 +102,7 @@ Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
                     d_this.IsVisible = false; 
                     d_this.IsPrintable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.VALIDITY);
 Log.Debug(this, "Parameter: SMR_MedianFilterDelayTime_1 start WriteProtection Dependency");
                 calcInfo.CheckArgument(d_SMR_SafetyFunctions_1);
                 // All five bits must be clear. For example, a value of 0x0010 passes this test,
@@ -123,7 +123,7 @@ Log.Debug(this, "Parameter: SMR_MedianFilterDelayTime_1 start WriteProtection De
                 {
                     d_this.IsDeviceWritable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Handling);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.HANDLING);
 
             }
             else
@@ -209,9 +209,9 @@ Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEdit
 
 // Default is reported here too, although this method does not set it, so the framework re-reads it
 // after a unit change.
-calcInfo.CheckAttribute(d_this, AttributeName.Unit);
-calcInfo.CheckAttribute(d_this, AttributeName.Range);
-calcInfo.CheckAttribute(d_this, AttributeName.Default);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.UNIT);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.RANGE);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.DEFAULT);
 
 Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
                 calcInfo.CheckArgument(d_SMR_TGDeviceFMR_1);
@@ -225,7 +225,7 @@ Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
                     d_this.IsVisible = false; 
                     d_this.IsPrintable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.VALIDITY);
 Log.Debug(this, "Parameter: SMR_SafetyDistance_1 start WriteProtection Dependency");
                 calcInfo.CheckArgument(d_SMR_SafetyFunctions_1);
                 // Only bits 0x200, 0x400 and 0x1000 block writing here. Unlike the median filter
@@ -239,7 +239,7 @@ Log.Debug(this, "Parameter: SMR_SafetyDistance_1 start WriteProtection Dependenc
                 {
                     d_this.IsDeviceWritable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Handling);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.HANDLING);
 calcInfo.CheckArgument(d_MDI_UnitSelectSCD_11);
                 // The SCD selector only picks the number of decimals, from 0 for 33132 up to 4 for
                 // 33136, always with width 6. Any other value leaves the formats unchanged.
@@ -271,8 +271,8 @@ calcInfo.CheckArgument(d_MDI_UnitSelectSCD_11);
 
                 }
 
-calcInfo.CheckAttribute(d_this, AttributeName.DisplayFormat);
-calcInfo.CheckAttribute(d_this, AttributeName.EditFormat);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.DISPLAYFORMAT);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.EDITFORMAT);
 }
             else
             {
@@ -318,7 +318,7 @@ Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
                     d_this.IsVisible = false; 
                     d_this.IsPrintable = false;
                 }
-calcInfo.CheckAttribute(d_this, AttributeName.Validity);
+calcInfo.CheckAttribute(d_this, AttributeNameSet.VALIDITY);
             }
             else
             {

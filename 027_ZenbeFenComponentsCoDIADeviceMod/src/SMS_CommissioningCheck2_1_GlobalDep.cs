@@ -66,7 +66,7 @@ dependencyParameter.IsPrintable = false;
         }
         
         //refresh visibility
-        calcInfo.CheckAttribute(dependencyParameter, AttributeName.Validity);
+        calcInfo.CheckAttribute(dependencyParameter, AttributeNameSet.VALIDITY);
 
         // Handling is not raised here, since only the validity attribute was recalculated.
         return;

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// only when SMS_EGM_1 is 2. It allows writing only when the parameter is online and no
 	/// blocking ICM_Health bit is set.
 	/// </summary>
-	public class SMS_DisplacerVolume_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_DisplacerVolume_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
         /// <summary>Is called by the framework to calculate the dependency.</summary>
@@ -25,21 +25,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             // The dependency only works on an EDDFloatDataObject. With the "as" cast, a parameter
             // of any other type gives null here, and the first member access below then throws.
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerVolume_1;
-            dosSMS_DisplacerVolume_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerVolume_1;
+            dosSMS_DisplacerVolume_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The argument order is fixed: 0 is SMS_SED_1, 1 is ICM_Health, 2 is SMS_EGM_1.
             // Reordering the referenced elements without changing these indices would cast the
             // wrong objects, and the casts would yield null.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
-            dosICM_Health = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
+            dosICM_Health = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			// SMS_SED_1 is unsigned, so only 0 fails this test. Any nonzero value, such as 1 or 7,
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			// Only the value 2 shows and prints the parameter. Every other enumeration value hides
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckAttribute(dosSMS_DisplacerVolume_1, "Validity");
 			
 //WriteProtection
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerVolume_1 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerVolume_1 start WriteProtection Dependency");
 			
 			calcInfo.CheckArgument(dosICM_Health);
 			// Writing is blocked if any of the bits 0x100, 0x200, 0x400, 0x800 or 0x1000 (mask
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule follows the same logic as SMS_DisplacerVolume_1_GlobalDep: applicability from
 	/// SMS_SED_1, display from SMS_EGM_1, and writability from ICM_Health and the online state.
 	/// </summary>
-	public class SMS_DisplacerVolumeBalance_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_DisplacerVolumeBalance_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
         /// <summary>Is called by the framework to calculate the dependency.</summary>
@@ -133,18 +133,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerVolumeBalance_1;
-            dosSMS_DisplacerVolumeBalance_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerVolumeBalance_1;
+            dosSMS_DisplacerVolumeBalance_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The argument order is 0 SMS_SED_1, 1 ICM_Health, 2 SMS_EGM_1, the same as in
             // SMS_DisplacerVolume_1_GlobalDep.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
-            dosICM_Health = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
+            dosICM_Health = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			if(dosSMS_EGM_1.Value == 2)
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckAttribute(dosSMS_DisplacerVolumeBalance_1, "Validity");
 			
 //WriteProtection
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerVolumeBalance_1 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerVolumeBalance_1 start WriteProtection Dependency");
 			
 			calcInfo.CheckArgument(dosICM_Health);
 			// Any bit in mask 0x1F00 blocks writing. For example, 0x0800 blocks it and 0x0080 does
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule follows the same logic as SMS_DisplacerVolume_1_GlobalDep, applied to
 	/// SMS_DisplacerWeight_1.
 	/// </summary>
-	public class SMS_DisplacerWeight_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_DisplacerWeight_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
         /// <summary>Is called by the framework to calculate the dependency.</summary>
@@ -225,17 +225,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerWeight_1;
-            dosSMS_DisplacerWeight_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DisplacerWeight_1;
+            dosSMS_DisplacerWeight_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The argument order is 0 SMS_SED_1, 1 ICM_Health, 2 SMS_EGM_1.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
-            dosICM_Health = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
+            dosICM_Health = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			if(dosSMS_EGM_1.Value == 2)
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckAttribute(dosSMS_DisplacerWeight_1, "Validity");
 			
 //WriteProtection
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerWeight_1 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DisplacerWeight_1 start WriteProtection Dependency");
 			
 			calcInfo.CheckArgument(dosICM_Health);
 			// Any bit in mask 0x1F00 blocks writing, whatever the online state.
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule sets applicability and visibility only. Writing is cleared while offline but never
 	/// granted here.
 	/// </summary>
-	public class SMS_SEDEUResponseError_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_SEDEUResponseError_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         /// <summary>Is called by the framework to calculate the dependency.</summary>
         /// <param name="CalcInfo">
@@ -314,17 +314,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_SEDEUResponseError_1;
-            dosSMS_SEDEUResponseError_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_SEDEUResponseError_1;
+            dosSMS_SEDEUResponseError_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // This rule has only two arguments: 0 is SMS_SED_1 and 1 is SMS_EGM_1. There is no
             // health argument, so index 1 here is not the same object as in the rules that have
             // three arguments.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			// Only IsVisible is set here. IsPrintable is left unchanged by this rule.
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule sets applicability and visibility only. Writing is cleared while offline but never
 	/// granted here.
 	/// </summary>
-	public class SMS_SEDEUTimeouts_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_SEDEUTimeouts_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         /// <summary>Is called by the framework to calculate the dependency.</summary>
         /// <param name="CalcInfo">
@@ -378,15 +378,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_SEDEUTimeouts_1;
-            dosSMS_SEDEUTimeouts_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_SEDEUTimeouts_1;
+            dosSMS_SEDEUTimeouts_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The arguments are 0 SMS_SED_1 and 1 SMS_EGM_1; this rule has no health argument.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -405,7 +405,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			// Only IsVisible is set; IsPrintable is left unchanged.
@@ -429,7 +429,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule sets applicability, visibility and printing only. It has no online or health
 	/// dependency.
 	/// </summary>
-	public class SMS_DrumTableCalibrationTimeWarning_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_DrumTableCalibrationTimeWarning_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
         /// <summary>Is called by the framework to calculate the dependency.</summary>
@@ -438,15 +438,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DrumTableCalibrationTimeWarning_1;
-            dosSMS_DrumTableCalibrationTimeWarning_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DrumTableCalibrationTimeWarning_1;
+            dosSMS_DrumTableCalibrationTimeWarning_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The arguments are 0 SMS_SED_1 and 1 SMS_EGM_1.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			// This rule makes no online or health test, so writability is never touched here.
@@ -461,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			// Only value 2 shows and prints the parameter.
@@ -487,7 +487,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule follows the same logic as SMS_DisplacerVolume_1_GlobalDep, applied to
 	/// SMS_DrumCircumference_1.
 	/// </summary>
-	public class SMS_DrumCircumference_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_DrumCircumference_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
         /// <summary>Is called by the framework to calculate the dependency.</summary>
@@ -496,17 +496,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DrumCircumference_1;
-            dosSMS_DrumCircumference_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dosSMS_DrumCircumference_1;
+            dosSMS_DrumCircumference_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The argument order is 0 SMS_SED_1, 1 ICM_Health, 2 SMS_EGM_1.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
-            dosICM_Health = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject dosICM_Health;
+            dosICM_Health = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -525,7 +525,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			if(dosSMS_EGM_1.Value == 2)
@@ -541,7 +541,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckAttribute(dosSMS_DrumCircumference_1, "Validity");
 			
 //WriteProtection
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DrumCircumference_1 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DrumCircumference_1 start WriteProtection Dependency");
 			
 			calcInfo.CheckArgument(dosICM_Health);
 			// Any bit in mask 0x1F00 blocks writing. For example, 0x1000 blocks it and 0x0000
@@ -579,7 +579,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	/// This rule sets applicability, visibility and printing. Writing is cleared while offline but
 	/// never granted here.
 	/// </summary>
-	public class SMS_EncoderParityError_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class SMS_EncoderParityError_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         /// <summary>Is called by the framework to calculate the dependency.</summary>
         /// <param name="CalcInfo">
@@ -587,15 +587,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// 	following elements:
         /// 	arguments       0..x	(all elements, which are referenced by the value and limit attribute)
         /// </param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_EncoderParityError_1;
-            dosSMS_EncoderParityError_1 = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject dosSMS_EncoderParityError_1;
+            dosSMS_EncoderParityError_1 = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dosSMS_SED_1;
             // The arguments are 0 SMS_SED_1 and 1 SMS_EGM_1, with no health argument.
-            dosSMS_SED_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
-            dosSMS_EGM_1 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+            dosSMS_SED_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject dosSMS_EGM_1;
+            dosSMS_EGM_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(dosSMS_SED_1);
 			if(dosSMS_SED_1.Value>=1)
@@ -614,7 +614,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 return;
 			}
 			//IsVisible - NMS8x
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
 			
 			calcInfo.CheckArgument(dosSMS_EGM_1);
 			// Only value 2 shows and prints the parameter.

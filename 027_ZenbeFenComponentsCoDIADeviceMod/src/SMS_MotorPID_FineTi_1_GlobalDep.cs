@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         }
         
         //refresh visibility
-        calcInfo.CheckAttribute(dependencyParameter, AttributeName.Validity);
+        calcInfo.CheckAttribute(dependencyParameter, AttributeNameSet.VALIDITY);
     
         //write protection
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           dependencyParameter.IsDeviceWritable = false;
         }
         // Raised after IsDeviceWritable is final so handling is re-evaluated once.
-        calcInfo.CheckAttribute(dependencyParameter, AttributeName.Handling);
+        calcInfo.CheckAttribute(dependencyParameter, AttributeNameSet.HANDLING);
         //write protection done
         return;
       }

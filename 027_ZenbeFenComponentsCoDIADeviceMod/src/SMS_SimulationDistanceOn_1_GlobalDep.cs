@@ -67,7 +67,7 @@ dependencyParameter.IsPrintable = false;
         }
         
         //refresh visibility
-        calcInfo.CheckAttribute(dependencyParameter, AttributeName.Validity);
+        calcInfo.CheckAttribute(dependencyParameter, AttributeNameSet.VALIDITY);
     
         //write protection
 
@@ -92,7 +92,7 @@ dependencyParameter.IsPrintable = false;
           dependencyParameter.IsDeviceWritable = false;
         }
         // Raised after IsDeviceWritable is final so handling is re-evaluated once.
-        calcInfo.CheckAttribute(dependencyParameter, AttributeName.Handling);
+        calcInfo.CheckAttribute(dependencyParameter, AttributeNameSet.HANDLING);
         //write protection done
         return;
       }

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// strings here must be renamed with it, or they point at a name that no longer exists.
 			menuItems[8]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "ActualDiagnostics", "897f7734-ad75-010b-18f6-1603fd041c28", @"Actual diagnostics", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentSysConditionUnion_1"
 				);
 			// Headings use Font(true, false, true, ...) and help texts use Font(false, false,
@@ -69,23 +69,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new LocalizedString("DeviceModelResources", "ActualDiagnostics_OH", "44181f2b-1d07-b5ac-e8dd-df02e208e9f9", @"Displays the currently active diagnostic message.
 
 If there is more than one pending diagnostic event, the message for the diagnostic event with the highest priority is displayed.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentSysConditionUnion_1"
 				);
 			menuItems[10]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "Actual diagnosticsWizardEmptyLine", "", @"
 *    *    *", @"Actual diagnosticsTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentSysConditionUnion_1"
 				);
 			menuItems[11]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "TimestampX", "1a0c03ca-4a15-0704-0809-1e2002130db9", @"Timestamp", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentTimestamp_1"
 				);
 			menuItems[12]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "CurrentTimestamp_OH", "f2e4c4e6-2d00-daa9-bacc-d6966b92877b", @"Displays the timestamp for the currently active diagnostic message.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentTimestamp_1"
 				);
 			// The resource key "TimestampWizardEmptyLine" is used again at index 19 with the same
@@ -93,23 +93,23 @@ If there is more than one pending diagnostic event, the message for the diagnost
 			menuItems[13]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "TimestampWizardEmptyLine", "", @"
 *    *    *", @"TimestampTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_CurrentTimestamp_1"
 				);
 			menuItems[14]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "PreviousDiagnostics", "817a723e-be7a-736f-19fe-193408e61e1b", @"Previous diagnostics", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousSysConditionUnion_1"
 				);
 			menuItems[15]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "PreviousDiagnosticsNew_OH", "693f0547-8a64-4d30-41f6-f7dedcfc11f2", @"Displays the diagnostic message for the last diagnostic event that has ended.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousSysConditionUnion_1"
 				);
 			menuItems[16]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "Previous diagnosticsWizardEmptyLine", "", @"
 *    *    *", @"Previous diagnosticsTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousSysConditionUnion_1"
 				);
 			// This heading repeats the key "TimestampX" and the same GUID as index 11. Both
@@ -117,50 +117,50 @@ If there is more than one pending diagnostic event, the message for the diagnost
 			// the previous timestamp.
 			menuItems[17]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "TimestampX", "1a0c03ca-4a15-0704-0809-1e2002130db9", @"Timestamp", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousTimestamp_1"
 				);
 			menuItems[18]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "PreviousTimestamp_OH", "f8d3badf-3106-deb8-e1bb-f1dcc58ea187", @"Displays the timestamp of the diagnostic message generated for the last diagnostic event that has ended.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousTimestamp_1"
 				);
 			menuItems[19]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "TimestampWizardEmptyLine", "", @"
 *    *    *", @"TimestampTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_PreviousTimestamp_1"
 				);
 			menuItems[20]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "OperatingTimeFromRestart", "8771493d-b97d-6061-886b-7f9a770a0923", @"Operating time from restart", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHoursSinceReset_1"
 				);
 			menuItems[21]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "OperatingTimeFromRestart_OH", "21442c57-a05a-4237-3d04-20f2e4c415fa", @"Indicates how long the device has been in operation since the last time the device was restarted.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHoursSinceReset_1"
 				);
 			menuItems[22]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "Operating time from restartWizardEmptyLine", "", @"
 *    *    *", @"Operating time from restartTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHoursSinceReset_1"
 				);
 			menuItems[23]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "OperatingTime", "877103ca-4a10-0efb-15f6-1e28030a0923", @"Operating time", @"Wizard help text"),
-				new Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHours_1"
 				);
 			menuItems[24]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "OperatingTimeNew_OH", "cdeec6bf-3008-aba5-c06d-7d9475879580", @"Indicates how long the device has been in operation.", @"Wizard help text"),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHours_1"
 				);
 			menuItems[25]=new StringMenuListItem((MenuListItemId)0, 
 				new LocalizedString("DeviceModelResources", "Operating timeWizardEmptyLine", "", @"
 *    *    *", @"Operating timeTest "),
-				new Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.FromArgb(255,0,0,0), Color.Empty),
 				true ,"Parameters.SPV_OperationHours_1"
 				);
 			// Every slot from 0 to 25 is assigned above, so the returned array holds no null

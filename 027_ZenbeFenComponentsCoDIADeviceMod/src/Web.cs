@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         /// this property builds a new EDDListInfo and a new string array, and two reads never
         /// return the same object.
         /// </summary>
-        public static ListInfo Online_NMTElementPosition_1042663624_301798169_InfoList
+        public static EDDListInfo Online_NMTElementPosition_1042663624_301798169_InfoList
         {
             get
             {

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             // The unit argument is checked before GetCurrentItem reads its selection.
             calcInfo.CheckArgument(alarmUnitIndex);
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _item;
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _item;
             _item = alarmUnitIndex.GetCurrentItem();
 
             // If no current item exists, the previous unit is kept and only an error is logged.

@@ -10,7 +10,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new LocalizedString(resourceBase, key, guid, defaultText, description); }
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, Placeholder placeholder)
             : this(resourceBase, key, guid, defaultText.Replace("{0}", DataObjectBase.PlaceholderToken(placeholder)), description) { }
+        /// <summary>A label read at run time from the value of the parameter at the path (the stand-in keeps the path).</summary>
+        public DynamicLabelAttribute(string path) { Path = path; }
+        public string Path { get; private set; }
         public LocalizedString Text { get; private set; }
-        public override void Apply(DataObjectBase target) { target.Label = Text; }
+        public override void Apply(DataObjectBase target) { if (Text != null) target.Label = Text; }
     }
 }

@@ -65,6 +65,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         private IEnumListItem[] _enumItems;
 
         public void SetItemValidity(int index, bool valid) { _itemValidity[index] = valid; }
+        public void SetItemValidity(ulong index, bool valid) { SetItemValidity((int)index, valid); }
         public void SetItemPrintability(int index, bool printable) { _itemPrintability[index] = printable; }
         public bool IsItemValid(int index) { bool v; return !_itemValidity.TryGetValue(index, out v) || v; }
         public bool IsItemPrintable(int index) { bool v; return !_itemPrintability.TryGetValue(index, out v) || v; }

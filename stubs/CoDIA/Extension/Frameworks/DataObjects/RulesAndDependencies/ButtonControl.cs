@@ -19,6 +19,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void Enable() { IsEnabled = true; }
         public void Disable() { IsEnabled = false; }
         public void Show() { IsShown = true; }
+        public void Show(bool shown) { IsShown = shown; }
         public void Hide() { IsShown = false; }
         public void SetLabel(LocalizedString label) { Label = label; }
         public void SetIcon(object icon) { Icon = icon; }

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public DynamicEDDEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
         public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] items, bool[] validity) : base(null) { Items = items; Validity = validity; }
+        public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList items) : this(items.GetCompleteList(), null) { }
         public global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] Items { get; private set; }
         public bool[] Validity { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)

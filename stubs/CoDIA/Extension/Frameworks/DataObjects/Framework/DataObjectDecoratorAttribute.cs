@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: marks a method that provides a data object's decorators (with an optional order).
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    [System.AttributeUsage(System.AttributeTargets.Method | System.AttributeTargets.Property | System.AttributeTargets.Field)]
+    public class DataObjectDecoratorAttribute : System.Attribute
+    {
+        public DataObjectDecoratorAttribute() { }
+        public DataObjectDecoratorAttribute(int order) { Order = order; }
+        public int Order { get; private set; }
+    }
+}
