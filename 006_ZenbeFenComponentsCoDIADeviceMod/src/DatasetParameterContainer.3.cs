@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 	using DataObjects;
 	using Attributes;
 	using PropertyDescribers;
-	public class DatasetParameterContainer : DataObjectContainerBase{
+	public partial class DatasetParameterContainer : DataObjectContainerBase{
 		public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes) {}
 	
 		private static DataObjectDecoratorAttributeBase[] Tag_Attributes()
@@ -41,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 			attributes[8] = new EDDStringSizeAttribute(36); 
 			return attributes; 
 		} 
-		public EDDStringEUCDataObject Tag; 
 		private static DataObjectDecoratorAttributeBase[] LocalUserLevel_Attributes()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4]; 
@@ -192,7 +191,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 			attributes[13] = new RefreshParametersAttribute(new string[]{"$.Parameters.P_IN_Damping"}); 
 			return attributes; 
 		} 
-		public EDDU16DataObject P_IN_Damping; 
 		private static DataObjectDecoratorAttributeBase[] AOUT_LowerRange1_Attributes()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12]; 
@@ -224,8 +222,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 			attributes[11] = new RefreshParametersAttribute(new string[]{"$.Parameters.P_AOUT_UpperRange1","$.Parameters.P_DI_LowerRange1","$.Parameters.P_DI_UpperRange1","$.Parameters.P_MiR_LowerRange1","$.Parameters.P_MiR_UpperRange1"}); 
 			return attributes; 
 		} 
-		public KFloat32DataObject P_AOUT_UpperRange1; 
-		public EDDFloatDataObject P_AOUT_UpperRange2; 
 		private static DataObjectDecoratorAttributeBase[] AOUT_LowerRange2_Attributes()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14]; 
@@ -251,10 +247,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 			attributes[13] = new RefreshParametersAttribute(new string[]{"$.Parameters.P_AOUT_UpperRange2","$.Parameters.P_DI_LowerRange2","$.Parameters.P_DI_UpperRange2","$.Parameters.P_MiR_LowerRange2","$.Parameters.P_MiR_UpperRange2"}); 
 			return attributes; 
 		} 
-		public KFloat32DataObject P_DI_LowerRange1; 
-		public EDDFloatDataObject P_DI_LowerRange2; 
-		public KFloat32DataObject P_DI_UpperRange1; 
-		public EDDFloatDataObject P_DI_UpperRange2; 
 		private static DataObjectDecoratorAttributeBase[] AOUT_SignalRange_Attributes()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8]; 
@@ -272,13 +264,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 			attributes[7] = new DependencyAttribute(typeof(P_AOUT_SignalRange_PostEditAction), new string[]{"$.Parameters.P_MiR_SignalRange"}); 
 			return attributes; 
 		} 
-		public EDDEnumerated16DataObject P_LfUnit; 
-		public KFloat32DataObject P_MiR_LowerRange1; 
-		public EDDFloatDataObject P_MiR_LowerRange2; 
-		public EDDEnumerated16DataObject P_MiR_SignalRange; 
-		public KFloat32DataObject P_MiR_UpperRange1; 
-		public EDDFloatDataObject P_MiR_UpperRange2; 
-		public EDDEnumerated16DataObject P_SYSTEM_TempUnit; 
 	}
 }
 #pragma warning restore 0108

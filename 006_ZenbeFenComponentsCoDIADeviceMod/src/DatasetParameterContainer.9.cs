@@ -19,48 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The relay parameters are arrays of two containers, one per relay. Paths such as
-        /// "$.Parameters.P_Relay_SetPoint[1].Value" in the temperature-unit dependencies index
-        /// these arrays, so changing the count of 2 means updating those path lists too.
-        /// </summary>
-        [DataObjectContainerArray(2)]
-        public P_Relay_Assign_Container[] P_Relay_Assign;
-        [DataObjectContainerArray(2)]
-        public P_Relay_Hysteresis_Container[] P_Relay_Hysteresis;
-        [DataObjectContainerArray(2)]
-        public P_Relay_SetPoint_Container[] P_Relay_SetPoint;
-        [DataObjectContainerArray(2)]
-        public P_Relay_SetPoint2_Container[] P_Relay_SetPoint2;
-        [DataObjectContainerArray(2)]
-        public P_Relay_Unit_Container[] P_Relay_Unit;
-        /// <summary>
-        /// LocalUserLevel is read by the user-level check on the service code. It holds the current
-        /// user level that gates whether that parameter is valid.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDFloatDataObject P_AOUT_LowerRange2;
-        public EDDFloatDataObject P_AOUT_UpperRange2;
-        public EDDFloatDataObject P_DI_LowerRange2;
-        public EDDFloatDataObject P_DI_UpperRange2;
-        /// <summary>
-        /// P_ENP_DeviceTag is written through the post-edit action of the measuring point tag, not
-        /// only edited directly.
-        /// </summary>
-        public EDDStringEUCDataObject P_ENP_DeviceTag;
-        public EDDFloatDataObject P_IN_RefTemp;
-        public EDDFloatDataObject P_MiR_LowerRange2;
-        public EDDFloatDataObject P_MiR_UpperRange2;
-        public EDDFloatDataObject P_OPTIME_MaxTemp;
-        public EDDFloatDataObject P_SENSSPEC_MaxTemp;
-        public EDDFloatDataObject P_SENSSPEC_MinTemp;
-        /// <summary>
-        /// P_SYSTEM_TempUnit is the source for CalculateUnitEnumListFloat on temperature values
-        /// such as P_SENSSPEC_MinTemp, which are marked with DynamicUnitAttribute.
-        /// </summary>
-        public EDDEnumerated16DataObject P_SYSTEM_TempUnit;
-        public EDDEnumerated16DataObject P_SYSTEM_UnitTempDiff;
-        
-        /// <summary>
         /// Minimum temperature is a float whose displayed unit follows P_SYSTEM_TempUnit through
         /// CalculateUnitEnumListFloat. Its value length of 8 fits the "8.2f" format: for example,
         /// -1234.56 is exactly 8 characters. Its visibility is decided by

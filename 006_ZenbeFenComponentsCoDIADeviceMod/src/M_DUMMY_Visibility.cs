@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// For this DataObject MenuDataObject is used. IsPrintable is set accordingly 
     /// to the calculated Visibilty to hide the GUI printing as well.
     /// </summary>
-    public class M_DUMMY_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class M_DUMMY_Visibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
             // Hide is returned unconditionally, so this menu is hidden by default in every state.
-            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            FormatLabel result = new FormatLabel();
             
             return EnVisibility.vs_Hide;
         }
@@ -51,15 +51,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             switch (GetVisibility(m_DataObject))
             {
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                case EnVisibility.vs_Enabled:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = true;
                     break;
                 // For menus there is no greyed-out state, so Disabled hides the menu just like
                 // Hide.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                case EnVisibility.vs_Disabled:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
                     break;
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                case EnVisibility.vs_Hide:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
                     // IsPrintable follows IsVisible after the switch, so a hidden menu is also
                     // left out of printing.

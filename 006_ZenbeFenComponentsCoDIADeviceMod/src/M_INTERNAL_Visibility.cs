@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// For this DataObject MenuDataObject is used. IsPrintable is set accordingly 
     /// to the calculated Visibilty to hide the GUI printing as well.
     /// </summary>
-    public class M_INTERNAL_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class M_INTERNAL_Visibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            FormatLabel result = new FormatLabel();
             
             // Hidden unconditionally, so this menu and its printout are always hidden.
             return EnVisibility.vs_Hide;
@@ -49,14 +49,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             switch (GetVisibility(m_DataObject))
             {
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                case EnVisibility.vs_Enabled:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = true;
                     break;
                 // Menus have no read-only state; Disabled hides as Hide does.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                case EnVisibility.vs_Disabled:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
                     break;
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                case EnVisibility.vs_Hide:
                     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)(m_DataObject)).IsVisible = false;
                     // Printing is tied to the visibility just set, and this must come after the
                     // switch.

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            FormatLabel label = this.DataObject as FormatLabel;
+            FormatLabel label = (object)this.DataObject as FormatLabel;
 
             // While offline the parameter is hidden before any visibility state is consulted.
             if (!calcInfo.IsParameterOnline(target))

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            FormatLabel label = this.DataObject as FormatLabel;
+            FormatLabel label = (object)this.DataObject as FormatLabel;
 
             // There is no online check here, so the item stays visible offline as well.
             Log.Debug(this, "P_ENP_DeviceTag / Visibility");

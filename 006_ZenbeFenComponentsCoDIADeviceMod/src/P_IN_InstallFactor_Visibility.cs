@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            FormatLabel label = this.DataObject as FormatLabel;
+            FormatLabel label = (object)this.DataObject as FormatLabel;
 
             // Offline the parameter is hidden and the switch below is never reached.
             if (!calcInfo.IsParameterOnline(target))

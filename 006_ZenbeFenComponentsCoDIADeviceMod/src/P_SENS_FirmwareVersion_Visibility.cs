@@ -19,20 +19,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Used to calculate the visibility of the DataObject
     /// </summary>
-    public class P_SENS_FirmwareVersion_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class P_SENS_FirmwareVersion_Visibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
         /// <summary>
         /// Determines the visibility of the DataObject
         /// </summary>
-        protected global::CoDIA.Extension.Frameworks.Misc.EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        protected EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            FormatLabel result = new FormatLabel();
 
             // A fixed result, so this parameter is hidden both offline and online; only the
             // offline branch skips the switch.
-            return global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide;
+            return EnVisibility.vs_Hide;
         }
         #endregion Protected Methods
 
@@ -56,17 +56,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Values other than the three handled cases leave the object untouched.
             switch (GetVisibility(calcInfo, m_DataObject))
             {
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                case EnVisibility.vs_Enabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = false;
                     break;
                 // Disabled shows the parameter read-only: visible, with IsUserLevelHandlingFalse
                 // set.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                case EnVisibility.vs_Disabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = true;
                     break;
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                case EnVisibility.vs_Hide:
                     ((DataObjectBase)m_DataObject).IsVisible = false;
                     break;
             }

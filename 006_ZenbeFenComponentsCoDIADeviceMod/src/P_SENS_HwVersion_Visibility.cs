@@ -19,20 +19,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Used to calculate the visibility of the DataObject
     /// </summary>
-    public class P_SENS_HwVersion_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class P_SENS_HwVersion_Visibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
         /// <summary>
         /// Determines the visibility of the DataObject
         /// </summary>
-        protected global::CoDIA.Extension.Frameworks.Misc.EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        protected EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            FormatLabel result = new FormatLabel();
 
             // Disabled is returned unconditionally, so when online this parameter is always shown
             // greyed out.
-            return global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled;
+            return EnVisibility.vs_Disabled;
         }
         #endregion Protected Methods
 
@@ -57,17 +57,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // Not reached with the current GetVisibility; kept so a changed result maps to an
                 // editable parameter.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                case EnVisibility.vs_Enabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = false;
                     break;
                 // The case always taken online here: visible, with IsUserLevelHandlingFalse true
                 // so it cannot be edited.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                case EnVisibility.vs_Disabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = true;
                     break;
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                case EnVisibility.vs_Hide:
                     ((DataObjectBase)m_DataObject).IsVisible = false;
                     break;
             }

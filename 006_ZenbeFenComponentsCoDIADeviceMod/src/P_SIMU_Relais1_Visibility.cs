@@ -19,19 +19,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Used to calculate the visibility of the DataObject
     /// </summary>
-    public class P_SIMU_Relais1_Visibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class P_SIMU_Relais1_Visibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
         /// <summary>
         /// Determines the visibility of the DataObject
         /// </summary>
-        protected global::CoDIA.Extension.Frameworks.Misc.EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        protected EnVisibility GetVisibility(CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel result = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FormatLabel();
+            FormatLabel result = new FormatLabel();
 
             // Hidden unconditionally, so this parameter never appears, online or offline.
-            return global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide;
+            return EnVisibility.vs_Hide;
         }
         #endregion Protected Methods
 
@@ -54,16 +54,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             switch (GetVisibility(calcInfo, m_DataObject))
             {
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled:
+                case EnVisibility.vs_Enabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = false;
                     break;
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Disabled:
+                case EnVisibility.vs_Disabled:
                     ((DataObjectBase)m_DataObject).IsVisible = true;
                     ((DataObjectBase)m_DataObject).IsUserLevelHandlingFalse = true;
                     break;
                 // The case always taken online.
-                case global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Hide:
+                case EnVisibility.vs_Hide:
                     ((DataObjectBase)m_DataObject).IsVisible = false;
                     break;
             }

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Copies the edited tag string into argument 0 after an edit. Argument 0 must be an
     /// EDDStringEUCDataObject, otherwise the cast gives null.
     /// </summary>
-    public class P_SYSTEM_Tag_PostEditAction : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceFarValueDependency
+    public class P_SYSTEM_Tag_PostEditAction : DeviceFarValueDependency
     {
         #region Protected Fields
         /// <summary>

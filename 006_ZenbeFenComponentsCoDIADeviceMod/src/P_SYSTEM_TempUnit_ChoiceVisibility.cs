@@ -19,20 +19,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Used to calculate the visibility of the DataObject.
     /// </summary>
-    public class P_SYSTEM_TempUnit_ChoiceVisibility : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceAttributeDependency
+    public class P_SYSTEM_TempUnit_ChoiceVisibility : DeviceAttributeDependency
     {
         #region Protected Methods
 
         /// <summary>
         /// Determines the visibility of the item given by value.
         /// </summary>
-        protected global::CoDIA.Extension.Frameworks.Misc.EnVisibility GetItemVisibility(int value, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
+        protected EnVisibility GetItemVisibility(int value, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
             // Only item values 8 and 9 are selectable; every other value is hidden, which leaves
             // two temperature unit choices. Example: values 7 and 10 are hidden, 8 and 9 stay.
             if ((value >= 8) && (value <= 9))
             {
-                return global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled;
+                return EnVisibility.vs_Enabled;
             }
             return EnVisibility.vs_Hide;
         }
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // An item counts as valid only for vs_Enabled; Disabled would also mark it
                 // invalid.
-                validityArray[i] = ((GetItemVisibility(((int)(curentEnumItemsList[i].Value)), m_DataObject)) == global::CoDIA.Extension.Frameworks.Misc.EnVisibility.vs_Enabled);
+                validityArray[i] = ((GetItemVisibility(((int)(curentEnumItemsList[i].Value)), m_DataObject)) == EnVisibility.vs_Enabled);
             }
             // The whole validity array is replaced on every calculation, so earlier validity
             // settings are not kept.

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// 10 are 16-bit enumerations and 2 to 7 are 32-bit floats. Reordering the arguments breaks the
     /// casts, which then give null.
     /// </summary>
-    public class P_SYSTEM_TempUnit_PostEditAction : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceFarValueDependency
+    public class P_SYSTEM_TempUnit_PostEditAction : DeviceFarValueDependency
     {
         #region Protected Fields
         /// <summary>

@@ -54,6 +54,9 @@ namespace Host
             Type start = Part.GetTypes().First(t => t.GetCustomAttributes(typeof(DatasetAttribute), false).Any());
             var dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(start);
             Offline = dataset.Model;
+            // A part whose dataset model holds no menus shows them in its offline session (created by its offline GUI port).
+            Type session = Part.GetTypes().FirstOrDefault(t => t.Name == "OfflineDeviceModelDatasetSession" && typeof(DataObjectContainerBase).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null);
+            if (session != null && !Offline.Descendants().OfType<EDDMenuDataObject>().Any()) { Offline = (DataObjectContainerBase)Activator.CreateInstance(session); Offline.Initialize(); }
             Online = null;
             Device = null;
             Console.WriteLine("loaded " + start.FullName + " (" + Offline.GetType().Name + "): "
@@ -151,7 +154,7 @@ namespace Host
         {
             Type type = Require(Part, "dm-load").GetTypes()
                 .Where(t => typeof(OnlineContainerBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
-                .OrderByDescending(t => t.Name.EndsWith("OnlineDeviceModelDataset")).First();
+                .OrderByDescending(t => t.Name.EndsWith(Offline.GetType().Name.EndsWith("Session") ? "OnlineDeviceModelDatasetSession" : "OnlineDeviceModelDataset")).First();
             var online = (OnlineContainerBase)Activator.CreateInstance(type);
             Device = MemoryDevice.Mirroring(online);
             online.Open(Device);

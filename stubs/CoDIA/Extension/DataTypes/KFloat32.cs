@@ -22,5 +22,9 @@ namespace CoDIA.Extension.DataTypes
 
         public string ToString(string format, IFormatProvider provider) { return Value.ToString("F" + DecimalPlaces, provider ?? CultureInfo.InvariantCulture); }
         public override string ToString() { return ToString(null, null); }
+        public static bool operator ==(KFloat32 a, KFloat32 b) { return a.Value == b.Value && a.DecimalPlaces == b.DecimalPlaces; }
+        public static bool operator !=(KFloat32 a, KFloat32 b) { return !(a == b); }
+        public override bool Equals(object o) { return o is KFloat32 k && k == this; }
+        public override int GetHashCode() { return Value.GetHashCode(); }
     }
 }

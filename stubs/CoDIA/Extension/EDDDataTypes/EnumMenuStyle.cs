@@ -470,5 +470,6 @@ namespace CoDIA.Extension.EDDDataTypes
         Section,
         SELECTOR,
         Execute,
+        SYSTEM_GROUP,
     }
 }

@@ -105,5 +105,16 @@ namespace CoDIA.Extension.EDDDataTypes
         dynamic,
         hidden,
         parameter,
+        CM_ALWAYS,
+        CM_MANUELL,
+        DWS,
+        DevMngt,
+        DeviceStatus,
+        Local,
+        OpProcess,
+        ReadOnly,
+        SimpleVar,
+        _Input,
+        _Local_OperateScreen,
     }
 }

@@ -8,7 +8,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 {
     public class SequenceContext : IDisposable
     {
-        public enum SequenceExecutionState { NotStarted, Success, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous, WaitingToActivate, End, Executing, EmbeddedInSupersequence, Done, StandBy }
+        public enum SequenceExecutionState { NotStarted, Success, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous, WaitingToActivate, End, Executing, EmbeddedInSupersequence, Done, StandBy, EXECUTION_SYNCHRONIZED, EXECUTION_FINISHED }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;

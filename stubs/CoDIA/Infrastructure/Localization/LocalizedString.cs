@@ -9,10 +9,16 @@ namespace CoDIA.Infrastructure.Localization
         public string Key { get; private set; }
         public string DefaultText { get; private set; }
         public string Description { get; private set; }
+        public string Uuid { get; private set; }
+        /// <summary>The arguments the text was formatted with (null when none were given).</summary>
+        public object[] StringArgs { get; private set; }
+        public string ResourceNamespace { get { return ResourceBase; } }
+        public string Id { get { return Key; } }
 
         public LocalizedString(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] arguments)
         {
-            ResourceBase = resourceBase; Key = key; Description = description;
+            ResourceBase = resourceBase; Key = key; Description = description; Uuid = guid;
+            StringArgs = arguments != null && arguments.Length > 0 ? arguments : null;
             DefaultText = arguments != null && arguments.Length > 0 ? string.Format(defaultText, arguments) : defaultText;
         }
         public LocalizedString(string text) : this(null, null, null, text, null) { }

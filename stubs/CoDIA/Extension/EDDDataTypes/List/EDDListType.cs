@@ -6,5 +6,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
     public abstract class EDDListType : CoDIAValue
     {
         protected EDDListType() { Value = this; }
+        /// <summary>The number of items (valid or not).</summary>
+        public abstract int GlobalCount { get; }
     }
 }

@@ -11,7 +11,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    public abstract partial class DataObjectBase : IDataObjectBase, IAttribute, IRefreshRelation, IDisposable
+    public abstract partial class DataObjectBase : IDataObjectBase, IAttribute, IRefreshRelation, ISyncPublisher, IDisposable
     {
         public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
 
@@ -26,6 +26,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         protected DataObjectBase(AttributesProvider attributes) { if (attributes != null) AddDecorators(attributes() ?? System.Reflection.CustomAttributeExtensions.GetCustomAttributes<DataObjectDecoratorAttributeBase>(attributes.Method, true)); }
 
         public string Name { get; internal set; }
+        public string BaseName { get { return Name; } }
+        /// <summary>True while the framework builds the object and runs its dependencies for the first time.</summary>
+        public bool Decorating { get; set; }
+        /// <summary>Set by a dependency to take the object out of the user-level handling: shown, but not writable.</summary>
+        public bool IsUserLevelHandlingFalse { get; set; }
+        /// <summary>A line break of a layout (a marker type).</summary>
+        public sealed class CarriageReturn { }
         public DataObjectContainerBase Parent { get; internal set; }
         /// <summary>The path from the model's root, e.g. <c>Parameters.ST1_SensorType_1</c>.</summary>
         public string FullPath { get { return Parent == null || Parent.Parent == null ? Name : Parent.FullPath + "." + Name; } }
@@ -53,7 +60,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Shown and within the current user level.</summary>
         public bool IsValid { get { return IsVisible && !IsUserLevelValidityFalse && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
         /// <summary>Writable by the user: device-writable (where it is a device variable) and within the current user level.</summary>
-        public bool IsWritable { get { return (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
+        public bool IsWritable { get { return !IsUserLevelHandlingFalse && (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
         /// <summary>Communication addresses (protocol, command/slot/index) the online session reads and writes at.</summary>
         public string ReadAddress { get; set; }
         public string WriteAddress { get; set; }
@@ -67,6 +74,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void SetItemValidity(int index, bool valid) { _itemValidity[index] = valid; }
         public void SetItemValidity(ulong index, bool valid) { SetItemValidity((int)index, valid); }
         public void SetItemPrintability(int index, bool printable) { _itemPrintability[index] = printable; }
+        /// <summary>The validity of every item by its position.</summary>
+        public void SetItemValidity(bool[] validity) { for (int i = 0; i < validity.Length; i++) _itemValidity[i] = validity[i]; }
+        /// <summary>The enumeration items as a list.</summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList EnumList { get { return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(EnumItems); } }
         public bool IsItemValid(int index) { bool v; return !_itemValidity.TryGetValue(index, out v) || v; }
         public bool IsItemPrintable(int index) { bool v; return !_itemPrintability.TryGetValue(index, out v) || v; }
 
@@ -220,6 +231,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             if (online?.Device != null && ReadAddress != null && IsDeviceReadable) online.Read(this);
         }
 
+        public void AddListeningSubscriber(ISyncSubscriber subscriber) { AddUsingSubscriber(subscriber); }
+        /// <summary>The instance attribute data objects (none: the stand-in holds attributes as plain properties).</summary>
+        public System.Collections.IEnumerable GetInstanceAttributeDataObjects() { return null; }
         public void AddUsingSubscriber(object subscriber) { if (subscriber is DependencyBase d && !_subscribers.Contains(d)) _subscribers.Add(d); }
         public void RemoveUsingSubscriber(object subscriber) { _subscribers.Remove(subscriber as DependencyBase); }
         public void RemoveListeningSubscriber(object subscriber) { RemoveUsingSubscriber(subscriber); }

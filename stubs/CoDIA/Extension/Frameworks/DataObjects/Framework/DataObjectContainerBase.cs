@@ -12,7 +12,7 @@ using CoDIA.Infrastructure.Logging;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    public class DataObjectContainerBase : DataObjectTreeNode
+    public class DataObjectContainerBase : DataObjectTreeNode, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode
     {
         private const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
@@ -41,7 +41,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         var d = (DataObjectBase)f.GetValue(this);
                         if (d == null && CanCreate(f.FieldType) && f.IsPublic)
                         {
-                            d = (DataObjectBase)Activator.CreateInstance(f.FieldType, true);
+                            d = Create(f.FieldType);
                             d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
                             f.SetValue(this, d);
                         }
@@ -54,7 +54,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         if (array == null && size != null)
                         {
                             array = Array.CreateInstance(f.FieldType.GetElementType(), size.Count);
-                            for (int i = 0; i < size.Count; i++) array.SetValue(Activator.CreateInstance(f.FieldType.GetElementType(), true), i);
+                            for (int i = 0; i < size.Count; i++) array.SetValue(Create(f.FieldType.GetElementType()), i);
                             f.SetValue(this, array);
                         }
                         if (array != null)
@@ -79,7 +79,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         internal override void FillPlaceholders(int index) { base.FillPlaceholders(index); foreach (DataObjectBase c in _children) c.FillPlaceholders(index); }
 
-        private static bool CanCreate(Type t) { return !t.IsAbstract && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null; }
+        private static readonly Type[] WithAttributes = { typeof(AttributesProvider) };
+        private static bool CanCreate(Type t) { return !t.IsAbstract && (t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) ?? t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, WithAttributes, null)) != null; }
+        /// <summary>A data object of the type: by its parameterless constructor, else by the one that takes an attributes provider (given none).</summary>
+        private static DataObjectBase Create(Type t)
+        {
+            var plain = t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            return (DataObjectBase)(plain != null ? plain.Invoke(null) : t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, WithAttributes, null).Invoke(new object[] { null }));
+        }
+
+        public global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase GetDataObject(string name) { return _children.FirstOrDefault(c => c.Name == name); }
+        public void VisitHierarchy(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectVisitor visitor) { foreach (DataObjectBase d in Descendants().ToList()) visitor.Visit(d); }
 
         private void Adopt(DataObjectBase d, string name) { d.Name = name; d.Parent = this; _children.Add(d); }
 
@@ -104,7 +114,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public override DataObjectBase Find(string path)
         {
             if (string.IsNullOrEmpty(path)) return null;
-            if (path.StartsWith("$.")) return Root.FindHere(path.Substring(2));
+            // $.DatasetState.X: a framework object the root offers too.
+            if (path.StartsWith("$.")) return Root.FindHere(path.Substring(2)) ?? FrameworkObjects.FindHere(path.Substring(2));
             if (path.StartsWith("^.")) return FrameworkObjects.FindHere(path.Substring(2));
             for (DataObjectContainerBase c = this; c != null; c = c.Parent)
             {
@@ -139,8 +150,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     var dep = spec.Create(d, (d.Parent ?? this));
                     if (dep != null) d.Dependencies.Add(dep);
                 }
+            // The first run is the forced calculation while the objects are decorated (built).
+            foreach (DataObjectBase d in all) d.Decorating = true;
             foreach (DataObjectBase d in all)
-                foreach (DependencyBase dep in d.Dependencies) dep.Calculate();
+                foreach (DependencyBase dep in d.Dependencies) dep.ForceCalculate();
+            foreach (DataObjectBase d in all) d.Decorating = false;
         }
 
         /// <summary>True when the user level that the path names (or the root's LocalUserLevel) reaches <paramref name="level"/>.</summary>

@@ -12,12 +12,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public FrameworkObjectsContainer(bool online)
         {
             DatasetState.IsOfflineDataset.SetValueUnchecked(!online);
+            DatasetState.IsOnlineDataset.SetValueUnchecked(online);
         }
 
         public class DatasetStateContainer : DataObjectContainerBase
         {
             public BooleanDataObject DataSetLocked;
             public BooleanDataObject IsOfflineDataset;
+            public BooleanDataObject IsOnlineDataset;
         }
 
         public class UserInformationContainer : DataObjectContainerBase

@@ -1,5 +1,9 @@
 // Stand-in for the CoDIA framework: a dependency that sets attributes of its data object.
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    public abstract class AttributeDependency : DependencyBase { }
+    public abstract class AttributeDependency : DependencyBase
+    {
+        /// <summary>The dynamic instance attributes the dependency listens to.</summary>
+        protected readonly System.Collections.ArrayList _linkedattributes = new System.Collections.ArrayList();
+    }
 }

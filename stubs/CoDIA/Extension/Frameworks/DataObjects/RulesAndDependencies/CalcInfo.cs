@@ -24,6 +24,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public DataObjectBase Target { get; private set; }
         /// <summary>True while the data the calculation reads is there (always, in the stand-in).</summary>
         public bool available = true;
+        /// <summary>The parameters the calculation read.</summary>
+        public readonly List<object> accessedParameters = new List<object>();
+        /// <summary>Finds data objects by path from the calculation's data object (its container, for a variable).</summary>
+        public global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation IDataObjectNavigation { get { return Target as DataObjectTreeNode ?? Target?.Parent; } }
 
         public class CalcReason
         {

@@ -40,7 +40,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 if (args[i] == null) Log.Debug(dep, target.Name + ": argument path not found: " + Paths[i]);
             dep.Bind(target, args);
             dep.ArgumentPaths = Paths;
-            dep.Init();
+            // A dependency that cannot subscribe (e.g. an argument is missing) is logged and kept: its runs log the same.
+            try { dep.Init(); }
+            catch (Exception e) { Log.Error(dep, target.Name + ": " + DependencyType.Name + " not subscribed: " + e.Message); }
             return dep;
         }
     }

@@ -7,18 +7,20 @@ using CoDIA.Infrastructure.Logging;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    public abstract class DependencyBase : IDisposable
+    public abstract class DependencyBase : ISyncSubscriber, IDisposable
     {
         private bool _running;
         private bool _forced = true;
         protected object[] _arguments = new object[0];
+        /// <summary>The calculation info of the last (or, before any, the coming) run.</summary>
+        protected CalcInfo _calcInfo;
 
         public DataObjectBase DataObject { get; internal set; }
-        public object[] Arguments { get { return _arguments; } }
+        public IAttribute[] Arguments { get { return Array.ConvertAll(_arguments, a => a as IAttribute); } }
         /// <summary>The paths the arguments were resolved from.</summary>
         public string[] ArgumentPaths { get; internal set; }
 
-        internal void Bind(DataObjectBase dataObject, object[] arguments) { DataObject = dataObject; _arguments = arguments; }
+        internal void Bind(DataObjectBase dataObject, object[] arguments) { DataObject = dataObject; _arguments = arguments; _calcInfo = new CalcInfo(this); }
 
         /// <summary>Subscribes to every argument; a dependency that overrides it subscribes itself.</summary>
         public virtual void Init()
@@ -40,13 +42,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             try
             {
                 PerformDbCChecks();
-                DoCalculate(new CalcInfo(this, _forced));
+                DoCalculate(_calcInfo = new CalcInfo(this, _forced));
             }
             catch (Exception e) { Log.Error(this, GetType().Name + " on " + DataObject?.Name + ": " + e.Message); }
             finally { _running = false; _forced = false; }
         }
 
-        public abstract void DoCalculate(CalcInfo calcInfo);
+        /// <summary>The calculation (none for a dependency that computes in ForceCalculate only).</summary>
+        public virtual void DoCalculate(CalcInfo calcInfo) { }
         /// <summary>Calculates now, whatever changed.</summary>
         public virtual void ForceCalculate() { Calculate(); }
 

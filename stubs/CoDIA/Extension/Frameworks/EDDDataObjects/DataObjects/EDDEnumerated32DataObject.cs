@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-    public class EDDEnumerated32DataObject : U32DataObject, IEDDDataObject
+    public class EDDEnumerated32DataObject : U32DataObject, IEDDDataObject, IEDDEnumeratedDataObject, global::CoDIA.Extension.Frameworks.DataObjects.ParameterValues.EnumerationValueObject
     {
         public EDDEnumerated32DataObject() { }
         /// <summary>A variable that starts with <paramref name="value"/>.</summary>

@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-    public class EDDEnumerated8DataObject : U8DataObject, IEDDDataObject
+    public class EDDEnumerated8DataObject : U8DataObject, IEDDDataObject, IEDDEnumeratedDataObject, global::CoDIA.Extension.Frameworks.DataObjects.ParameterValues.EnumerationValueObject
     {
         public EDDEnumerated8DataObject() { }
         /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>

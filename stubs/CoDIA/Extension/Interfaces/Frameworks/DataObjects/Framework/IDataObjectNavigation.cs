@@ -4,5 +4,8 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     public interface IDataObjectNavigation
     {
         IAttribute FindDataObject(string path);
+        /// <summary>The container at the path; the index-th container below this one.</summary>
+        IDataObjectTreeNode FindSubnode(string path);
+        IDataObjectTreeNode GetSubnode(int index);
     }
 }

@@ -4,5 +4,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     public interface IPublishingReasons
     {
         bool ValueChanged { get; }
+        bool ValueWrittenToDevice { get; }
     }
 }

@@ -3,6 +3,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
 {
     public interface ISyncPublisher
     {
+        void AddListeningSubscriber(ISyncSubscriber subscriber);
         int NumberOfUsingSubscribers { get; }
     }
 }

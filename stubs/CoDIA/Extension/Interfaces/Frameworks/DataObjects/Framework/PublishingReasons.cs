@@ -7,5 +7,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         /// <summary>The reason a data object marked to be read again publishes.</summary>
         public static readonly PublishingReasons CreateToBeRead = new PublishingReasons();
         public bool ValueChanged { get; private set; }
+        public bool ValueWrittenToDevice { get; private set; }
     }
 }
