@@ -8,5 +8,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         bool ToBeRead { get; set; }
         /// <summary>Set by user-level rules: the object is not valid / not writable for the current user level.</summary>
         bool IsUserLevelValidityFalse { get; set; }
+        bool IsUserLevelHandlingFalse { get; set; }
     }
 }
