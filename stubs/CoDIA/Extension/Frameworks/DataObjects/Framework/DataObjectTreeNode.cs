@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public DataObjectBase FindDataObject(string path) { return Find(path); }
         IAttribute IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
         public IDataObjectTreeNode FindSubnode(string path) { return Find(path) as IDataObjectTreeNode; }
+        public IDataObjectTreeNode FindSubnode(string address, int instance) { return Find("$.Parameters." + address + "[" + instance + "]") as IDataObjectTreeNode; }
         public IDataObjectTreeNode GetSubnode(int index) { return System.Linq.Enumerable.ElementAtOrDefault(System.Linq.Enumerable.OfType<IDataObjectTreeNode>((this as DataObjectContainerBase)?.Children ?? new DataObjectBase[0]), index); }
     }
 }

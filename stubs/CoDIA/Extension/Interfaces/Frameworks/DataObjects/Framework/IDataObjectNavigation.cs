@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         IAttribute FindDataObject(string path);
         /// <summary>The container at the path; the index-th container below this one.</summary>
         IDataObjectTreeNode FindSubnode(string path);
+        /// <summary>The element <paramref name="instance"/> of the parameter array <paramref name="address"/> (null when none).</summary>
+        IDataObjectTreeNode FindSubnode(string address, int instance);
         IDataObjectTreeNode GetSubnode(int index);
     }
 }
