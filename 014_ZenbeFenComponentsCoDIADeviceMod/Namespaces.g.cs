@@ -442,8 +442,6 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypeExtensions { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypeNS { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypeNS.Attributes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypeNS.BasicDataTypes { }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypelib.DS60 { }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypelib.ENUM16_PA_UNIT { }
 namespace CoDIA.Extension.EDDDataTypes.EDDItems { }
 namespace CoDIA.Extension.EDDDataTypes.EDDL { }
 namespace CoDIA.Extension.EDDDataTypes.EDDSource.EDDContainer { }
@@ -499,6 +497,7 @@ namespace CoDIA.Extension.EDDDataTypes.Parameters.Items { }
 namespace CoDIA.Extension.EDDDataTypes.Primitive { }
 namespace CoDIA.Extension.EDDDataTypes.PrimitiveDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Profibus { }
+namespace CoDIA.Extension.EDDDataTypes.Properties { }
 namespace CoDIA.Extension.EDDDataTypes.PropertyCollection { }
 namespace CoDIA.Extension.EDDDataTypes.QML { }
 namespace CoDIA.Extension.EDDDataTypes.Qualifiers { }
@@ -1289,6 +1288,8 @@ namespace CoDIA.Extension.Frameworks.Deployment.DeviceApplicationModules.BaseMod
 namespace CoDIA.Extension.Frameworks.Deployment.DeviceApplicationModules.BaseModules.Framework { }
 namespace CoDIA.Extension.Frameworks.Deployment.DeviceApplicationModules.Helper { }
 namespace CoDIA.Extension.Frameworks.Device { }
+namespace CoDIA.Extension.Frameworks.Device.Items { }
+namespace CoDIA.Extension.Frameworks.Device.Tx.Services { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Attributes { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
@@ -1437,6 +1438,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AtomicTypes.Stri
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Base { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BitEnumerations { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Clients { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Commands { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Common { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Complex { }
@@ -1479,6 +1481,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependen
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Service.Dialogs { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Service.Method.StateTable { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Systems.Devices.Commands { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitHandling { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitHandling.UnitHelper { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Values { }
@@ -1520,6 +1524,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Decorators.ResponseCodeDecor
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Decorators.SiUnit { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Decorators.StandardConstantLabel { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Decorators.StandardConstantValue { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DefaultTrees { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceAttachmentContainer { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceBasedDataObjects { }
@@ -1598,6 +1603,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interface { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Item { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ItemFiles { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ItemFragments { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ListItem { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Localization { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Managers { }
@@ -1652,6 +1658,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.SaveRestore { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Services { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Services.Metadata { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Services.Provider { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.StandardTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Statements { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Statements.Factories { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.SubIndex { }
@@ -1781,6 +1788,11 @@ namespace CoDIA.Extension.Interfaces.DataTypes.CollectionTypes.Interfaces { }
 namespace CoDIA.Extension.Interfaces.DataTypes.Framework { }
 namespace CoDIA.Extension.Interfaces.Device { }
 namespace CoDIA.Extension.Interfaces.Device.DMIO { }
+namespace CoDIA.Extension.Interfaces.Device.Interfaces { }
+namespace CoDIA.Extension.Interfaces.Device.Interfaces.Interface { }
+namespace CoDIA.Extension.Interfaces.Device.Interfaces.Items { }
+namespace CoDIA.Extension.Interfaces.Device.Interfaces.Object { }
+namespace CoDIA.Extension.Interfaces.Device.Tx.Service { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules.DeviceApplicationModules.EDD.Framework.DataObjects { }
@@ -1829,9 +1841,11 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EddContent { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Exceptions { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Attribute { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Exceptions { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Extension { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.GuiCommunication.EventManagement { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Item { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.General { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Logic { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Menu { }
@@ -1957,6 +1971,7 @@ namespace CoDIA.Extension.Services.Context { }
 namespace CoDIA.Extension.Services.Converters { }
 namespace CoDIA.Extension.Services.DataContracts.ConditionEvaluation { }
 namespace CoDIA.Extension.Services.DataModel { }
+namespace CoDIA.Extension.Services.DataObject { }
 namespace CoDIA.Extension.Services.DataObject.Framework { }
 namespace CoDIA.Extension.Services.DataObjects { }
 namespace CoDIA.Extension.Services.DataObjects.Framework.Constraints { }

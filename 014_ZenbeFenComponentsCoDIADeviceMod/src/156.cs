@@ -32,7 +32,6 @@ using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.AdjustUtilitie
 using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.Dev_Parameters;
 using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.Calculation;
 using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DeviceUtilities;
-using static ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.GeneratedDataObjects.Enumerations;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {

@@ -4,19 +4,13 @@ using global::System.Reflection;
 using global::System.Collections.Generic;
 using global::System.ComponentModel;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework.AttributeProviders;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using _CBP = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitPatternDataObject;
 using _CO = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDChannelDataObject;
 using _CAF = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDControlAccessFlagsDataObject;
 using _HE = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDHelpDataObject;
 using _HI = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDHelpInfoDataObject;
 using _I = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
-using _CM_A = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.ACTION;
-using _CM_SI = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.MenuItem.SimpleItem;
-using _CM_WU = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.MenuItem.WriteOnceItem;
-using _CM_SEPA = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.MenuItem.SeparatorItem;
-using _CM_R = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.ApplicationRelation;
-using _CM_I = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject.MenuItem;
 using _CM = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 using _CRI = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferenceInfoDataObject;
 using _S = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringDataObject;
@@ -24,7 +18,6 @@ using _UPLOAD_INFO = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjec
 using _W = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDWindowDataObject;
 using pb = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusDeviceModelBase;
 using ecs = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Ethernet.EthernetCommunicationServiceDeviceModelBase;
-using _GEDOM_A = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.GeneratorAttributesDataObjectBase;
 using _GEDM_A = global::CoDIA.Extension.Models.EquipmentDescription.GeneratorAttributesDataModelBase;
 using _GEDSM_A = global::CoDIA.Extension.Models.EquipmentDescription.GeneratorAttributesScriptModelBase;
 

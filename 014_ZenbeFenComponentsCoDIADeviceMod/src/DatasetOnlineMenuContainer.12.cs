@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.PostProcessing;
     using global::CoDIA.Extension.Frameworks.DataObjects.DomainFramework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 
     public partial class DatasetOnlineMenuContainer : ProfibusOnlineSessionBase

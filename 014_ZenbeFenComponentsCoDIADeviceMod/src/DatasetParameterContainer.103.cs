@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // the path "$.Parameters.io.io_sp_04_unit", and the type io_sp_04_value_global_dep
                 // is handed the listed paths. Renaming or moving the unit parameter must update
                 // this path string, because nothing checks it at compile time.
-                global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute_3 = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.ioContainer.io_sp_04_value_global_dep), new string[] {
+                global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute_3 = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(io_sp_04_value_global_dep), new string[] {
                         "$.Parameters.io.io_sp_04_unit"});
                 attrs_.Add(dependencyAttribute_3);
                 // The unit text is taken at run time, not from a constant. Keep this attribute

@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1997)));
                 // The unit's handling changes with the calculation mode, through the dependency
                 // class named here.
-                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_difference_cond_unit_global_dep), new string[] {
+                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_difference_cond_unit_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 // The resource key must match the parameter name. The two trailing strings are the
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(199)), false, ((byte)(4)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_degased_cond_range_end_of_range_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_degased_cond_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_degased_cond_range_end_of_range", "bea04b57-3166-11e6-97f2-70e2840a3eaa", "Degased Conductivity.Range.End_of_Range", "Degased Conductivity.Range.End_of_Range");
                 return attrs;
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(203)), true, ((byte)(4)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_difference_cond_measurement_status_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_difference_cond_measurement_status_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_difference_cond_measurement_status", "bea04b0f-3166-11e6-9b4a-70e2840a3eaa", "Difference Conductivity.Status", "Difference Conductivity.Status");
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(202)), false, ((byte)(4)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_difference_range_end_of_range_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_difference_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_difference_range_end_of_range", "be9ddad9-3166-11e6-a783-70e2840a3eaa", "Difference.Range.End_of_Range", "Difference.Range.End_of_Range");
                 return attrs;
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(208)), false, ((byte)(0)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_ph_calculation_range_begin_of_range_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_ph_calculation_range_begin_of_range_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_begin_of_range", "be8aee6b-3166-11e6-9549-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
                 return attrs;
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This depends on the unit parameter as well as the mode. That lets the dynamic
                 // unit below be re-evaluated when mathematic01_math_ph_calculation_unit changes.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_ph_calculation_pv_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_ph_calculation_pv_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode",
                             "$.Parameters.mathematic01.mathematic01_math_ph_calculation_unit"});
                 // The unit is dynamic, not a constant. It is resolved with the dependency class
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(206)), true, ((byte)(4)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_ph_calculation_measurement_status_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_ph_calculation_measurement_status_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 // The status is shown through the DS60_Enumerated8 list. The difference
                 // conductivity status and the redundancy status use the same list, so editing that
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The displayed unit follows mathematic01_math_difference_unit through this
                 // dependency, as well as the calculation mode.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_difference_pv_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_difference_pv_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode",
                             "$.Parameters.mathematic01.mathematic01_math_difference_unit"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69cf860-3166-11e6-be1a-70e2840a3eaa", "unit", "UNIT");
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Listing difference_cond_unit here is what ties this value's dynamic unit to that
                 // unit setting.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_difference_cond_pv_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_difference_cond_pv_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode",
                             "$.Parameters.mathematic01.mathematic01_math_difference_cond_unit"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69cf862-3166-11e6-8942-70e2840a3eaa", "unit", "UNIT");
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 // This uses the same raw default as the difference conductivity unit, and is
                 // checked against the same ENUM16_PA_UNIT_Enumerated16 list.
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1997)));
-                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_ph_calculation_unit_global_dep), new string[] {
+                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_ph_calculation_unit_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_unit", "c69cf863-3166-11e6-8bcb-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit");
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(209)), true, ((byte)(4)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.mathematic01Container.mathematic01_math_redundancy_measurement_status_global_dep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic01_math_redundancy_measurement_status_global_dep), new string[] {
                             "$.Parameters.mathematic01.mathematic01_math_calculation_mode"});
                 attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_measurement_status", "beba89ef-3166-11e6-8168-70e2840a3eaa", "Redundancy.Status", "Redundancy.Status");

@@ -2,7 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {
     using CoDIA.Extension.Frameworks.DataObjects.Framework;
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
     using System;
     using System.Linq;

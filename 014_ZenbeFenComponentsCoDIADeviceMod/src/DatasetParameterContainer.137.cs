@@ -2,9 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {
 	
 	
-	using ENUM16_PA_UNIT_Enumerated16 = global::CoDIA.Extension.EDDDataTypes.EDDDataTypelib.ENUM16_PA_UNIT;
 	using ENUM16_PA_UNIT_Enumerated16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	using DS60_Enumerated8 = global::CoDIA.Extension.EDDDataTypes.EDDDataTypelib.DS60;
 	using DS60_Enumerated8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects;

@@ -472,7 +472,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 							true, false),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-							typeof(DatasetParameterContainer.meas_cond07Container.meas_cond07_cond_temperature_damped_range_begin_of_range_global_dep),  
+							typeof(meas_cond07_cond_temperature_damped_range_begin_of_range_global_dep),  
 							new string[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 						    "DeviceModelResources", 
@@ -502,7 +502,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
 							1001),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-							typeof(DatasetParameterContainer.meas_cond07Container.meas_cond07_cond_temperature_damped_unit_global_dep),  
+							typeof(meas_cond07_cond_temperature_damped_unit_global_dep),  
 							new string[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
 							typeof(ENUM16_PA_UNIT_Enumerated16)),

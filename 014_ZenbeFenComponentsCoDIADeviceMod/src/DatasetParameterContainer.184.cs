@@ -27,7 +27,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 109, true, 0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_0_pv_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_0_pv_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type",
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_voltage_damped_unit_0"
@@ -50,7 +50,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 112, true, 4),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_1_measurement_status_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_1_measurement_status_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -71,7 +71,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 87, false, 4),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_range_0_end_of_range_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_range_0_end_of_range_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -91,7 +91,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 117, false, 0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_range_2_begin_of_range_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_range_2_begin_of_range_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -109,7 +109,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 135, false, 0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_raw_range_0_begin_of_range_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_raw_range_0_begin_of_range_global_dep), new[] {
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
 ,
@@ -126,7 +126,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 105, false, 0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_range_2_begin_of_range_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_range_2_begin_of_range_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -146,7 +146,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Att
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_unit_1_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_unit_1_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -166,7 +166,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Att
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_unit_2_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_unit_2_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -187,7 +187,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Att
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_unit_3_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_unit_3_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -207,7 +207,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 85, true, 0),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_0_pv_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_0_pv_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type",
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_concentration_damped_unit_0"
@@ -230,7 +230,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Att
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_2_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_meas_mode_electrode_2_global_dep), new[] {
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
 ,
@@ -249,7 +249,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Att
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_1_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_meas_mode_electrode_1_global_dep), new[] {
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
 ,
@@ -267,7 +267,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 103, true, 4),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_2_measurement_status_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_2_measurement_status_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -285,7 +285,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 118, true, 4),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_3_measurement_status_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_3_measurement_status_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })
@@ -305,7 +305,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 109, true, 4),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
- new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_0_measurement_status_global_dep), new[] {
+ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_0_measurement_status_global_dep), new[] {
 	 @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
 	 @"$.Parameters.sensor04.sensor04_active_sensor_type"
 })

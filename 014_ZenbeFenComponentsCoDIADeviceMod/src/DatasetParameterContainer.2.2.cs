@@ -5,7 +5,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Converters;
 using CoDIA.Extension.Frameworks.RuntimeProxies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Utilities;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.DataTypes.Validators;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // last slot argument of 4, and is shown through the DS60 8-bit enumeration. It is
                 // re-evaluated whenever sensor02_active_sensor_type changes.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(10, 90, true, 4),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new DependencyAttribute(typeof(meas_ph02_orp_mv_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_orp_mv_measurement_status", "beba89b4-3166-11e6-a391-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status")};
+                    new CommunicationConfigPROFIBUSSlotAttribute(10, 90, true, 4),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new DependencyAttribute(typeof(meas_ph02_orp_mv_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_orp_mv_measurement_status", "beba89b4-3166-11e6-a391-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status")};
                                 
             }
 
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // defaults to 1240 until a value is read from the device. This slot entry passes
                 // no fourth argument, unlike the range entries.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(10, 82, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1240),new DependencyAttribute(typeof(meas_ph02_ph_mv_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_mv_damped_unit", "c5bad5c3-3166-11e6-baf1-70e2840a3eaa", "Raw value.Unit", "Raw value.Unit")};
+                    new CommunicationConfigPROFIBUSSlotAttribute(10, 82, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1240),new DependencyAttribute(typeof(meas_ph02_ph_mv_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_mv_damped_unit", "c5bad5c3-3166-11e6-baf1-70e2840a3eaa", "Raw value.Unit", "Raw value.Unit")};
                                 
             }
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The rH status uses the same DS60 enumeration as the other status values and sits
                 // at 4 in index 87, next to the rH primary value at 0.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(10, 87, true, 4),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new DependencyAttribute(typeof(meas_ph02_rh_meas_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_rh_meas_measurement_status", "be756a63-3166-11e6-a1af-70e2840a3eaa", "rH.Status", "rH.Status")};
+                    new CommunicationConfigPROFIBUSSlotAttribute(10, 87, true, 4),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new DependencyAttribute(typeof(meas_ph02_rh_meas_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_rh_meas_measurement_status", "be756a63-3166-11e6-a1af-70e2840a3eaa", "rH.Status", "rH.Status")};
                                 
             }
 
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The reference impedance unit uses the same PA unit enumeration, with 1209 as its
                 // default and its own index 106.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(10, 106, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1209),new DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "c5bad5c9-3166-11e6-816d-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+                    new CommunicationConfigPROFIBUSSlotAttribute(10, 106, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1209),new DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "c5bad5c9-3166-11e6-816d-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
                                 
             }
         }

@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
 						new ConstantU16DefaultAttribute( ((ushort)(34013)) ),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_turbidity_unit_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_turbidity_unit_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantEDDEnumeratedListAttribute( typeof(ENUM16_PA_UNIT_Enumerated16) ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_turbidity_unit", "c6daebc6-3166-11e6-8dab-70e2840a3eaa", "Turbidity.Unit", "Turbidity.Unit" ),
 					};
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 199, true, ((byte)(4))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_interface_measurement_status_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_interface_measurement_status_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantEDDEnumeratedListAttribute( typeof(DS60_Enumerated8) ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_interface_measurement_status", "be9ddac7-3166-11e6-b693-70e2840a3eaa", "Interface.Status", "Interface.Status" ),
 					};
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
 						new ConstantU8DefaultAttribute( ((byte)(1)) ),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_turbidity_meas_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
-						new ConstantEDDEnumeratedListAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_turbidity_meas_Enumerated8) ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_turbidity_meas_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new ConstantEDDEnumeratedListAttribute( typeof(meas_uis04_uis_turbidity_meas_Enumerated8) ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_turbidity_meas", "c6daebc7-3166-11e6-bb40-70e2840a3eaa", "Measurement Mode", "Measurement Mode" ),
 					};
 			}
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 201, false, ((byte)(4))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_interface_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_interface_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_interface_range_end_of_range", "be81518b-3166-11e6-834e-70e2840a3eaa", "Interface.Range.End_of_Range", "Interface.Range.End_of_Range" ),
 					};
 			}
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
 						new ConstantU16DefaultAttribute( ((ushort)(1010)) ),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_interface_unit_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_interface_unit_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantEDDEnumeratedListAttribute( typeof(ENUM16_PA_UNIT_Enumerated16) ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_interface_unit", "c6daebc8-3166-11e6-9e77-70e2840a3eaa", "Interface.Unit", "Interface.Unit" ),
 					};
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 204, false, ((byte)(0))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_turbidity_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_turbidity_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_turbidity_range_begin_of_range", "be64c886-3166-11e6-a7f2-70e2840a3eaa", "Turbidity.Range.Begin_of_Range", "Turbidity.Range.Begin_of_Range" ),
 					};
 			}
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 199, true, ((byte)(0))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_interface_pv_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_uis04.meas_uis04_uis_interface_unit", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_interface_pv_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_uis04.meas_uis04_uis_interface_unit", } ),
 						new DynamicUnitAttribute( "DeviceModelResources", "_unit", "c6daebc9-3166-11e6-b9f1-70e2840a3eaa", "unit", "UNIT" ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_interface_pv", "be9ddac6-3166-11e6-9ee6-70e2840a3eaa", "Interface.PV", "Interface.PV" ),
 					};
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 202, true, ((byte)(0))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_turbidity_pv_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_unit", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_turbidity_pv_global_dep), new string[] { "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_uis04.meas_uis04_uis_turbidity_unit", } ),
 						new DynamicUnitAttribute( "DeviceModelResources", "_unit", "c6daebca-3166-11e6-acae-70e2840a3eaa", "unit", "UNIT" ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_turbidity_pv", "be7f0749-3166-11e6-8061-70e2840a3eaa", "Turbidity.PV", "Turbidity.PV" ),
 					};
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 20, 201, false, ((byte)(0))),
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_uis_interface_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_uis_interface_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new ConstantLabelAttribute( "DeviceModelResources", "meas_uis04_uis_interface_range_begin_of_range", "be81518a-3166-11e6-b4a7-70e2840a3eaa", "Interface.Range.Begin_of_Range", "Interface.Range.Begin_of_Range" ),
 					};
 			}
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DeviceReadableWritableAttribute( true, false ),
 						new NoConstraintsAttribute(),
 						new ConstantU16DefaultAttribute( Convert.ToUInt16(0) ),
-						new RulesAndDependencies.DependencyAttribute( typeof(DatasetParameterContainer.meas_uis04Container.meas_uis04_st_rev_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
+						new RulesAndDependencies.DependencyAttribute( typeof(meas_uis04_st_rev_global_dep), new string[] { "$.Parameters.sensor04.sensor04_active_sensor_type", } ),
 						new RulesAndDependencies.RefreshParametersAttribute( new string[] { "meas_uis04_uis_turbidity_unit", "meas_uis04_uis_interface_measurement_status", "meas_uis04_uis_turbidity_meas", "meas_uis04_uis_interface_range_end_of_range", "meas_uis04_uis_interface_unit", "meas_uis04_uis_turbidity_range_begin_of_range", "meas_uis04_uis_interface_pv", "meas_uis04_uis_turbidity_pv", "meas_uis04_uis_interface_range_begin_of_range", "meas_uis04_uis_turbidity_range_end_of_range", "meas_uis04_uis_turbidity_measurement_status", } ),
 						new ConstantLabelAttribute( "DeviceModelResources", "st_rev", "c6daebcb-3166-11e6-8e6a-70e2840a3eaa", "ST_REV", "ST_REV" ),
 						new ConstantHelpAttribute( "DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter." ),

@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 36,false),
-           new EDDDeviceReadableWritableAttribute( true,true),
+           new DeviceReadableWritableAttribute( true,true),
                     new NoConstraintsAttribute(),
            new ConstantU8DefaultAttribute(1),
            new UserLevelHandlingAttribute( 1,"$.Parameters.LocalUserLevel"),
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 37,false),
-           new EDDDeviceReadableWritableAttribute( true,true),
+           new DeviceReadableWritableAttribute( true,true),
                     new NoConstraintsAttribute(),
            new ConstantU8DefaultAttribute(System.Convert.ToByte(0)),
            new DependencyAttribute(typeof(di02_fsafe_value_d_global_dep),"$.Parameters.di02.di02_fsafe_type"),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 24,false,6,0),
-           new EDDDeviceReadableWritableAttribute( true,true),
+           new DeviceReadableWritableAttribute( true,true),
                     new NoConstraintsAttribute(),
            new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
            new UserLevelHandlingAttribute( 1,"$.Parameters.LocalUserLevel"),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 22,true,1,0),
-           new EDDDeviceReadableWritableAttribute( true,false),
+           new DeviceReadableWritableAttribute( true,false),
                     new NoConstraintsAttribute(),
            new ConstantU8DefaultAttribute(152),
            new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 23,false,2,0),
-           new EDDDeviceReadableWritableAttribute( true,false),
+           new DeviceReadableWritableAttribute( true,false),
                     new NoConstraintsAttribute(),
            new ConstantU16DefaultAttribute(0),
            new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 26,true,0,0),
-           new EDDDeviceReadableWritableAttribute( true,false),
+           new DeviceReadableWritableAttribute( true,false),
                     new NoConstraintsAttribute(),
            new ConstantU8DefaultAttribute(System.Convert.ToByte(0)),
            new ConstantLabelAttribute(   "DeviceModelResources","di02_out_d_value","be6983aa-3166-11e6-bbaa-70e2840a3eaa", "Out.Value","Out.Value"),
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
             return new DataObjectDecoratorAttributeBase[]{
            new CommunicationConfigPROFIBUSSlotAttribute( 0x12, 24,false,8,0),
-           new EDDDeviceReadableWritableAttribute( true,true),
+           new DeviceReadableWritableAttribute( true,true),
                     new NoConstraintsAttribute(),
            new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
            new UserLevelHandlingAttribute( 1,"$.Parameters.LocalUserLevel"),

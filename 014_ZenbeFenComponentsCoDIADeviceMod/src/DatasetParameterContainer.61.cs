@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 36),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 36),
 					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(1),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot: 22, offset: 37),
+					new CommunicationConfigPROFIBUSSlotAttribute(22, 37),
 					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(Convert.ToByte(0)),

@@ -1,5 +1,5 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.ExtensionProvider;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {
@@ -8,8 +8,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 	using global::CoDIA.Extension.EDDDataTypes.DataObjects;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.ExtensionProvider;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.DataTypes.Service.VariableValueDataTypes;
 	using global::CoDIA.Extension.Interfaces.DataObject;
 	using global::CoDIA.Extension.Interfaces.DataObjectReference;

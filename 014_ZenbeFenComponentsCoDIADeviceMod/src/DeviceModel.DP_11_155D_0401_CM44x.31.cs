@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)165, true, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)175, false),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)173, false, (byte)0),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)164, false, (byte)0),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)179, false, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)168, true, (byte)0),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)162, true, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)161, false, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -524,7 +524,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)180, true),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -560,7 +560,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)176, false, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -597,7 +597,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)173, false, (byte)4),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
@@ -634,7 +634,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)166, false),
 					#endregion
 					
-					#region EDDDeviceReadableWritableAttribute
+					#region DeviceReadableWritableAttribute
 					new DeviceReadableWritableAttribute(true,false),
 					#endregion
 					
