@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // Visibility and printability are always set together, so each CheckAttribute sees
                 // a consistent pair.
-                calcInfo.CheckAttribute(depObject, EDDA.Validity);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Validity);
 
 
                 Log.Debug(this, "Parameter: BATCHP_BatchInputSelector_5 start IsWriteable Dependency: IsSwOptionBatching");
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // Writability follows the same bit as visibility, so a hidden selector is never
                 // writable here.
-                calcInfo.CheckAttribute(depObject, EDDA.Handling);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Handling);
 
             }
             else // Compatibility to older devices

@@ -51,9 +51,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     // no unit ever narrows it.
                     depObject.Min = -3e+38f;
                     depObject.Max = 3e+38f;
-                    calcInfo.CheckAttribute(depObject, EDDA.Unit);
-                    calcInfo.CheckAttribute(depObject, EDDA.Range);
-                    calcInfo.CheckAttribute(depObject, EDDA.Default);
+                    calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Unit);
+                    calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Range);
+                    calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Default);
                 }
 
                 Log.Debug(this, "IsVisible Dependency: IsBatchInputSelectorNotOff");
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     depObject.IsVisible = false;
                     depObject.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Validity);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Validity);
 
 
                 Log.Debug(this, "Parameter: BATCHP_BatchQuantity_5 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 {
                     depObject.IsDeviceWritable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Handling);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Handling);
 
 
             }

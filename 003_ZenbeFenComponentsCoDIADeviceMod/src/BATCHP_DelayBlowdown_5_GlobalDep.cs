@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // Validity is reported after both IsVisible and IsPrintable are set, so they are
                 // raised together.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Validity);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Validity);
                 
                 Log.Debug(this, "Parameter: BATCHP_DelayBlowdown_5 start IsWriteable Dependency: IsBatchInputNotOffAndOneLevelBlowdown");
             
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // Handling is reported only after IsDeviceWritable has been assigned on both
                 // branches.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Handling);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Handling);
             
             }
             else

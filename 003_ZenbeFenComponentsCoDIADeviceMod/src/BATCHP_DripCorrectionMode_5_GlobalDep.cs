@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     depObject.IsVisible = false;
                     depObject.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Validity);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Validity);
 
 
                 Log.Debug(this, "Parameter: BATCHP_DripCorrectionMode_5 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 {
                     depObject.IsDeviceWritable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Handling);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Handling);
 
 
                 Log.Debug(this, "Parameter: BATCHP_DripCorrectionMode_5 start IsDynamicEnum Dependency: ");
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // One enumeration-list check covers both item changes, so it comes after both are
                 // set.
-                calcInfo.CheckAttribute(depObject, EDDA.EDDEnumerationlist);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.EDDEnumerationlist);
             }
             else // Compatibility to older devices
             {

@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsPrintable = false;
                 }
                 // Validity is reported once both display flags hold their final values.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Validity);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Validity);
                 
                 Log.Debug(this, "Parameter: BATCHP_DurationBlowdown_5 start IsWriteable Dependency: IsBatchInputNotOffAndOneLevelBlowdown");
             
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsDeviceWritable = false;
                 }
                 // Handling is signalled after writability is settled.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Handling);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Handling);
             
             }
             else

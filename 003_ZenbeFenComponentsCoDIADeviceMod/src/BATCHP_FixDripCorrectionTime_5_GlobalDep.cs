@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     depObject.IsVisible = false;
                     depObject.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Validity);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Validity);
 
 
                 Log.Debug(this, "Parameter: BATCHP_FixDripCorrectionTime_5 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 {
                     depObject.IsDeviceWritable = false;
                 }
-                calcInfo.CheckAttribute(depObject, EDDA.Handling);
+                calcInfo.CheckAttribute(depObject, DataObjectAttributeType.Handling);
             }
             else // Compatibility to older devices
             {

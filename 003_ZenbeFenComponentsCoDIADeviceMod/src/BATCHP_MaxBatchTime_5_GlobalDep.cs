@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsPrintable = false;
                 }
                 // Validity is reported after both display flags are set.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Validity);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Validity);
                 
                 Log.Debug(this, "Parameter: BATCHP_MaxBatchTime_5 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
             
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsDeviceWritable = false;
                 }
                 // Handling is reported after writability is decided.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Handling);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Handling);
             
             }
             else

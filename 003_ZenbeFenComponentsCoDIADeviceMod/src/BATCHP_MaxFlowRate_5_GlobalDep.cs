@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 }
                 // Unit, Range and Default are reported together after the switch, so dependents
                 // see a unit and range that belong together.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Unit);
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Range);
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Default);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Unit);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Range);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Default);
                 
                 Log.Debug(this, "IsVisible Dependency: IsBatchInputSelectorNotOff");
             
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsVisible = false;
                     xObjectReadback.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Validity);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Validity);
                 
                 Log.Debug(this, "Parameter: BATCHP_MaxFlowRate_5 start IsWriteable Dependency: IsBatchInputSelectorNotOff");
             
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                     xObjectReadback.IsDeviceWritable = false;
                 }
                 // Handling is reported after IsDeviceWritable is set on both branches.
-                calcInfo.CheckAttribute(xObjectReadback, AttributeTag.Handling);
+                calcInfo.CheckAttribute(xObjectReadback, DataObjectAttributeType.Handling);
             
             }
             else

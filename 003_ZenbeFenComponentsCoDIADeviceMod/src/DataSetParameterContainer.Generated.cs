@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			CODIA::Framework.DataObjectContainerBase
 	{
 		/// <summary>
-		/// Several parameters below name this field in their dependency lists as the string
-		/// "STD_LockingState_1", so renaming it breaks those links without a compile error.
-		/// </summary>
-		public DO::DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// Status is marked not persistent, so it is only read from the device and never stored
 		/// with a saved data set. The default is four zero bytes, matching the string size of 4; if
 		/// one changes, change the other.
@@ -54,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 				new EAttr::UserLevelValidityAttribute(1)};
 			return res;
 		}
-		public DO::DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// BoardZeroPoint has no default, and its range is plus or minus 3e+38 rather than 3.4e+38.
 		/// The format 6.0f shows whole numbers only, so 12.7 is shown as 13, while the stored value
@@ -75,9 +69,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 				new EAttr::UserLevelAttribute(4)};
 			return res;
 		}
-		public DO::DataObjects.EDDFloatDataObject SU_UserDensityOffset_1;
-		public DO::DataObjects.EDDFloatDataObject SU_UserDensityFactor_1;
-		public DO::DataObjects.EDDEnumerated16DataObject SU_Density_1;
 		/// <summary>
 		/// InputGain defaults to 24.5, which the 6.4f format shows as 24.5000. Its range of plus or
 		/// minus 3.4e+38 spans nearly the whole float range, so in practice only the min/max rule

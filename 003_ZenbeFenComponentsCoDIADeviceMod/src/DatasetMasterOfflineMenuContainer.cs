@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.OfflineIdentificationAreaMenu_MenuItemsList))
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.OfflineIdentificationAreaMenuItemsList))
             };
         }
 
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.OfflineIdentificationAreaParameter_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.OfflineIdentificationAreaParameterItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_PARAMETERS")
             };
         }
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.IdentificationAreaMenuImageLeftMenu_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.IdentificationAreaMenuImageLeftItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_LEFT_IMAGE")
             };
         }
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.IdentificationAreaMenuImageRightMenu_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.IdentificationAreaMenuImageRightItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_RIGHT_IMAGE")
             };
         }
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// <summary>
         /// This is a second top-level page that uses the same label text as OfflineDeviceMenu. Its
         /// items come from Root_PageWithImage_MenuItemsList rather than
-        /// RootOfflineMenu_MenuItemsList, and it has no entry-root marker.
+        /// RootOfflineMenuItemsList, and it has no entry-root marker.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] RootPageWithDeviceImage_Attrs() 
         {
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.STANDARD_MENU_PAGE_WITH_BANNER_AND_REFERENCED_SUBMENUS),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.RootOfflineMenu_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.RootOfflineMenuItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuEntryRootAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_MENU_ACCESS_READ_WRITE),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Dosimass_Offline", "e21a1c2b-2a2f-380a-3e13-11e8f61248ac", "Dosimass", "Offline menu")

@@ -15,17 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject BatchProfile_ActInstance;
         public EDDEnumerated16DataObject BATCHP_BatchStages_4;
         public EDDEnumerated16DataObject BATCHP_DripCorrectionMode_4;
         public EDDEnumerated16DataObject BATCHP_BatchInputSelector_4;
         public EDDEnumerated16DataObject BATCHP_BatchStages_5;
         public EDDEnumerated16DataObject BATCHP_BatchUnit_5;
-        public EDDEnumerated16DataObject BATCHP_BatchInputSelector_5;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
 
         /// <summary>

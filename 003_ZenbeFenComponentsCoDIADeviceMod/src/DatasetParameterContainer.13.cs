@@ -24,11 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     {
         #region --- Parameters -----------------------------------------------------------------------------
 
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDU32DataObject BatchProfile_ActInstance;
 
-        public EDDEnumerated16DataObject BATCHP_BatchStages_5;
 
         public EDDEnumerated16DataObject BATCHP_BatchInputSelector_5;
 
@@ -40,11 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 
         public EDDEnumerated16DataObject BATCHP_BatchInputSelector_6;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         #endregion
 

@@ -31,49 +31,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Named in DependencyAttribute by its string name, so renaming this field silently breaks
-        /// the dependencies on the locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// The SU_ fields are looked up by name from the DependencyAttribute lists of the raw flow
-        /// parameters; keep the names in sync with those lists.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 
-        /// <summary>
-        /// Enumerated unit selection for volume flow; raw volume flow reformats its value when this
-        /// changes.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        /// <summary>
-        /// Temperature unit selection that drives the unit of the all-time maximum tube
-        /// temperature.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 
-        /// <summary>
-        /// Enumerated unit selection for mass flow; raw mass flow reformats its value when this
-        /// changes.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 
         /// <summary>
         /// Only the demo-mode entries and the calibration-like entries (di, MaxAmpStdDev) depend on

@@ -20,27 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// The string "LocalUserLevel" in Dev_SaveDelivery_1_Attrs refers to this field by name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Dev_SaveDelivery_1_Attrs lists this field's own name in its refresh list.
         /// </summary>
         public EDDEnumerated16DataObject Dev_SaveDelivery_1;
         
-        /// <summary>
-        /// The refresh entry in Dev_DateTimeFormat_1_Attrs refers to this field by the string
-        /// "Dev_CalTimeString_1".
-        /// </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
         
-        /// <summary>
-        /// The dependency entries for Dev_NominalDiameter_1 and Dev_DateTimeFormat_1 refer to this
-        /// field by the string "STD_LockingState_1".
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fixed-size array and fills every slot by index. The array

@@ -45,17 +45,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       public EDDEnumerated16DataObject Dev_AcknowledgeDefaulted_1;
       public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
       /// <summary>
-      /// The calibration time and the totalizer reset both name this field in their dependency
-      /// lists.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      /// <summary>
       /// TIC_Value_1 to TIC_Value_3 are re-read after a totalizer reset through the refresh list of
       /// Dev_ResetAllTotalizers_1.
       /// </summary>
       public EDDFloatDataObject TIC_Value_1;
-      public EDDFloatDataObject TIC_Value_2;
-      public EDDFloatDataObject TIC_Value_3;
       
       /// <summary>
       /// Builds the decorators for the calibration date/time string. It is marked NotPersistent and

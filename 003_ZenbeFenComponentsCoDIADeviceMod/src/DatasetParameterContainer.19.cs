@@ -36,53 +36,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// <summary>Managed DataObject to access the device parameter FLOW_SimulationSelector_1.</summary>
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
 
-        /// <summary>Managed DataObject to access the device parameter FLOW_SimulationValue_1.</summary>
-        public EDDFloatDataObject FLOW_SimulationValue_1;
 
         /// <summary>Managed DataObject to access the device parameter FLOW_MaxMeasVarValue_1.</summary>
         public EDDFloatDataObject FLOW_MaxMeasVarValue_1;
 
-        /// <summary>Managed DataObject to access the device parameter STD_LockingState_1.</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserMassFlowPerMinuteFactor_1.</summary>
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserVolumeFlowPerSecondFactor_1.</summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserMassFlowPerHourFactor_1.</summary>
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserVolumeFlowPerHourFactor_1.</summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_VolumeFlow_1.</summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserVolumeFlowPerMinuteFactor_1.</summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_MassFlow_1.</summary>
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserDensityOffset_1.</summary>
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserVolumeFlowPerDayFactor_1.</summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserMassFlowPerDayFactor_1.</summary>
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserMassFlowPerSecondFactor_1.</summary>
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_UserDensityFactor_1.</summary>
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
-        /// <summary>Managed DataObject to access the device parameter SU_Density_1.</summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         private static DataObjectDecoratorAttributeBase[] FLOW_InstallationDirection_1_Attrs() {
             // The array length must equal the number of attributes assigned below; adding an
@@ -98,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Every writable configuration parameter here depends on STD_LockingState_1, so the
             // device locking state is evaluated before the value can be edited.
-            attributes[5] = new DependencyAttribute(typeof(FLOW_InstallationDirection_1_GlobalDep), "STD_LockingState_1");
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_InstallationDirection_1_GlobalDep), "STD_LockingState_1");
             // Installation direction and the sixth output scale belong to dataset 1; the
             // monitoring and low flow cut-off parameters belong to dataset 3.
             attributes[6] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
@@ -119,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[2] = new ConstantU16DefaultAttribute(((UInt16)(33004u)));
             attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(MeasVarMonitoringSelector_ENUM16));
             attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[5] = new DependencyAttribute(typeof(FLOW_MeasVarMonitoringSelector_1_GlobalDep), "STD_LockingState_1");
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_MeasVarMonitoringSelector_1_GlobalDep), "STD_LockingState_1");
             // The min and max limits are re-read after the monitored variable changes because
             // their unit and default follow the chosen variable; the min limit also lists this
             // selector as a dependency.
@@ -157,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[6] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "24689996-9e94-4259-55f5-0b1d221a2a1f", "unit", "UNIT");
             // Density unit, factor and offset are listed so the displayed copy and its dynamic
             // unit are re-evaluated whenever any of these three changes.
-            attributes[7] = new DependencyAttribute(typeof(FLOW_Out3Value_1_GlobalDep), "SU_Density_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1");
+            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_Out3Value_1_GlobalDep), "SU_Density_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "Density", "49618396-8b8c-6369-5157-5a6e4e8eb2f2", "Density", @"Copy of the measured value provided by the 3rd output");
             attributes[9] = new UserLevelValidityAttribute(1);
             return attributes;
@@ -172,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Only the lock state is a dependency; the hysteresis parameter depends on this
             // selector, not the other way round.
-            attributes[5] = new DependencyAttribute(typeof(FLOW_FlowMonitoringSelector_1_GlobalDep), "STD_LockingState_1");
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_FlowMonitoringSelector_1_GlobalDep), "STD_LockingState_1");
             attributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "23553b1d-6c47-7949-5126-adb0bae5fa11", "Assign process variable", @"no description available");
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableLowFlowCutOff_TT", "8b958bc0-b1cd-b7a8-9808-19381d478567", "Select process variable for low flow cut off", @"no description available");
@@ -192,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // Volume flow is shown in the unit picked by SU_VolumeFlow_1, and the per-day,
             // per-hour, per-minute and per-second user factors all trigger re-evaluation of this
             // copy.
-            attributes[7] = new DependencyAttribute(typeof(FLOW_Out2Value_1_GlobalDep), "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_VolumeFlow_1");
+            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_Out2Value_1_GlobalDep), "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_VolumeFlow_1");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "VolumeFlow", "b8d88396-8b8c-6369-6361-5870527f7f5e", "Volume flow", @"Copy of the measured value provided by the 2nd output");
             attributes[9] = new UserLevelValidityAttribute(1);
             return attributes;
@@ -219,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "698ab09d-9a7f-518c-a45e-6371291b4652", "unit", "UNIT");
             // The dependency list pairs the monitored-variable selector with the density unit,
             // factor and offset, and STD_LockingState_1 controls whether the value can be edited.
-            attributes[8] = new DependencyAttribute(typeof(FLOW_MinMeasVarValue_1_GlobalDep), "SU_Density_1", "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1");
+            attributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_MinMeasVarValue_1_GlobalDep), "SU_Density_1", "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1");
             attributes[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[10] = new ConstantLabelAttribute("DeviceModelResources", "LowValuePartialFilledPipeDetection", "3c1d5034-6675-3e11-5150-201ff41d5857", "Low value partial filled pipe detection", @"no description available");
             attributes[11] = new ConstantHelpAttribute("DeviceModelResources", "LowValuePartFilledPipeDet_TT", "14414346-6e3b-3b43-4ea5-bc86cac4e5ec", "Enter lower limit value for deactivating partialy filled pipe detection", @"no description available");
@@ -245,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
             // This parameter depends on the flow monitoring selector, so its state follows the
             // process variable chosen for low flow cut-off.
-            attributes[8] = new DependencyAttribute(typeof(FLOW_LowFlowHysteresis_1_GlobalDep), "FLOW_FlowMonitoringSelector_1", "STD_LockingState_1");
+            attributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_LowFlowHysteresis_1_GlobalDep), "FLOW_FlowMonitoringSelector_1", "STD_LockingState_1");
             attributes[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[10] = new ConstantLabelAttribute("DeviceModelResources", "OffValueLowFlowCutoff", "244a6426-670d-1cd4-cbc6-d6aac1e2e4a8", "Off value low flow cutoff", @"no description available");
             attributes[11] = new ConstantHelpAttribute("DeviceModelResources", "OffValueLowFlowCutoff_TT", "3d49206c-705e-38ce-e4e4-a3c7d3c4adf0", "Enter off value for low flow cut off", @"no description available");
@@ -262,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[2] = new ConstantU16DefaultAttribute(((UInt16)(33004u)));
             attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(SimulationSelector_ENUM16));
             attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[5] = new DependencyAttribute(typeof(FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1");
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1");
             // The selector names itself as well as the simulation value, so after a write both are
             // read back; removing itself from the list would leave a stale selector value on
             // screen.
@@ -284,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[6] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "24689996-9e94-4259-55f3-0b1d221a2a1f", "unit", "UNIT");
             // Mass flow is shown in the unit picked by SU_MassFlow_1, and each per-time user
             // factor triggers re-evaluation of the copy.
-            attributes[7] = new DependencyAttribute(typeof(FLOW_Out1Value_1_GlobalDep), "SU_MassFlow_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerSecondFactor_1");
+            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_Out1Value_1_GlobalDep), "SU_MassFlow_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerSecondFactor_1");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "MassFlow", "49618396-8b8c-6369-5a53-5f6e2b86a868", "Mass flow", @"Copy of the measured value provided by the 1st output");
             attributes[9] = new UserLevelValidityAttribute(1);
             return attributes;
@@ -302,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             attributes[3] = new ConstantRangeAttribute(0f, 3.4E+38f);
             attributes[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
-            attributes[6] = new DependencyAttribute(typeof(FLOW_Out6Scale_1_GlobalDep), "STD_LockingState_1");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FLOW_Out6Scale_1_GlobalDep), "STD_LockingState_1");
             attributes[7] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureFactor", "bbd5ddd3-ecef-d7d8-d357-596b4a8c9a6a", "Temperature factor", @"Scale of measured value #6");
             attributes[9] = new UserLevelAttribute(1, 2);

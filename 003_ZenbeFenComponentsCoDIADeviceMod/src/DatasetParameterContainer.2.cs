@@ -1,13 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// XmlSerializer skips this field, so its value is not written to or read from the XML
-        /// dataset. The same holds for every field below.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ModuleDecoratorAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ModuleInformation_SPV_DiagListItem2Union.ModuleInformationDataObject))]
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         
         /// <summary>
         /// The event category is an 8-bit enumerated object, narrower than the 32-bit union entry
@@ -17,13 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
         [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ModuleDecoratorAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ModuleInformation_SPV_Diagnosis.ModuleInformationDataObject))]
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
-        /// <summary>
-        /// The timestamp is kept as an ASCII string, not a numeric type, so any ordering or parsing
-        /// is left to the consumers of this field.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ModuleDecoratorAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ModuleInformation_SPV_Diagnosis.ModuleInformationDataObject))]
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         
         /// <summary>
         /// This is the category of item 3, referenced by name in every item 3 dependency list
@@ -49,13 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
         [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ModuleDecoratorAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ModuleInformation_SPV_Diagnosis.ModuleInformationDataObject))]
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         
-        /// <summary>
-        /// This is the category of item 2. The item 2 dependency lists name it between the
-        /// timestamp and the union field.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ModuleDecoratorAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ModuleInformation_SPV_Diagnosis.ModuleInformationDataObject))]
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         
         /// <summary>
         /// This is the 32-bit union entry of item 3. Six builders below (Failure, Maintenance,

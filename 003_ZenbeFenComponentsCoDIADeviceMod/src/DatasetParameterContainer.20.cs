@@ -11,25 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using ComponentsCoDIADeviceModelCDI_11_0101_8BE = ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE;
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
         private static DataObjectDecoratorAttributeBase[] FLOW_PositivZeroReturn_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[8]{new CommunicationConfigCDIReadWriteAttribute(((ushort)(18)), ((ushort)(35)), 00), new ConstantHelpLinkAttribute("FLOW_PositivZeroReturn_1_1.html"), new ConstantU16DefaultAttribute(((ushort)(33004))), new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(FLOW_PositivZeroReturn_1_GlobalDep), "STD_LockingState_1"), new ConstantLabelAttribute("DeviceModelResources", "FlowOverride", "add5fcf2-da16-07ce-e4cf-c5d254736988", "Flow override", "no description available"), new UserLevelAttribute(1, 2)};
         }

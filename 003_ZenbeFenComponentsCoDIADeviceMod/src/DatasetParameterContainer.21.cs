@@ -14,25 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency lists below name these objects by string. Renaming a field without
-        /// updating those strings detaches the dependency.
-        /// </summary>
-        public EDDU32DataObject Modbus_ActInstance;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers do not share one
         /// instance.
         /// </summary>

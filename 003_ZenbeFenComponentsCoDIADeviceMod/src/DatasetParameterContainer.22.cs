@@ -62,19 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// </remarks></summary>
         public EDDEnumerated16DataObject MB_IntByteOrder_1;
 
-        /// <summary>
-        /// Current locking status of the device.
-        /// <remarks>
-        /// EDDParameter Label is STD_LockingState_1, Object Type is EDDBitEnumerated16
-        /// </remarks></summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Selects a SW option for the active view, which has been closed, but is still instantiated.
-        /// <remarks>
-        /// EDDParameter Label is STD_SWOptionActiveOverview_1, Object Type is EDDBitEnumerated32
-        /// </remarks></summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         #endregion
 
         #region private methods

@@ -14,13 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
         {
-            public EDDI32DataObject LocalUserLevel;
 
-            public EDDU32DataObject Modbus_ActInstance;
 
             public EDDU8DataObject MDI_ModuleAvailable_1;
 
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
             private static DataObjectDecoratorAttributeBase[] MB_ScaledInt16VolumeTotalValue_1_Attrs()
             {

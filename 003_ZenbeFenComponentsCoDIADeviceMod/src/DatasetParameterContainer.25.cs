@@ -9,17 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// error.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance;
-        /// <summary>
-        /// Listed by name as a dependency input for the _1 serial number, build number and software
-        /// revision. Renaming it silently breaks those string references.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
-        /// <summary>
-        /// Listed by name as a dependency input for the serial numbers, the hardware revision and
-        /// the module name, which are the string parameters with UserLevelAttribute(3, 4).
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute set for the firmware build number of the first module instance. Its only

@@ -32,12 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public EDDEnumerated16DataObject PFS_OperatingMode_2;
     public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
     /// <summary>
-    /// STD_LockingState_1 is listed as a dependency of every attribute set shown. Keep it in the
-    /// list for any new PFS parameter so the parameter reacts to the locking state like its
-    /// neighbours.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
     /// STD_FieldbusType_1 appears in every dependency list, next to the instance path. Its values
     /// are defined by the enum type, not here.
     /// </summary>
@@ -53,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
     public EDDEnumerated16DataObject SU_VolumeFlow_1;
     public EDDEnumerated16DataObject SU_Temperature_1;
-    public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
     public EDDEnumerated16DataObject SU_MassFlow_1;
     public EDDFloatDataObject SU_UserDensityOffset_1;
     public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
@@ -93,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "OperatingMode", "dbd2f3ef-c00c-fade-6628-533a766fa982", "Operating mode", "Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks"),
         // Help: LabelGroup="DeviceModelResources", EntryName="OperatingModeOutput_TT", UniqueID="c5d8e9c5-10e8-edb8-bbd5-a3f1d4e8dbfc", Text="Define the output as a pulse, frequency or switch output", ModelText="Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks", 
         new ConstantHelpAttribute("DeviceModelResources", "OperatingModeOutput_TT", "c5d8e9c5-10e8-edb8-bbd5-a3f1d4e8dbfc", "Define the output as a pulse, frequency or switch output", "Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks"),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // The order inside the array follows the same layout in every method: communication,
       // visibility, help link, default, value constraints, dependencies, dataset affinity, labels,
@@ -133,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "FailureMode", "9acaec03-0cf3-e5e8-b8ca-58546938986b", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
         // Help: LabelGroup="DeviceModelResources", EntryName="FailureModeOutputs_TT", UniqueID="1d265111-f7d3-f7bb-e8b5-c2e399ede4da", Text="Define output behavior in alarm condition", ModelText="Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll.", 
         new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "1d265111-f7d3-f7bb-e8b5-c2e399ede4da", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // The dependency list is the one for PFS_OperatingMode_2 plus PFS_OperatingMode_2 and
       // PFS_StateMode_2 themselves. The failure mode therefore depends on both the output mode and
@@ -176,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "SwitchOffValue", "a5caf7fe-fdf8-e9c9-d3b2-abbcebe0fd57", "Switch-off value", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs"),
         // Help: LabelGroup="DeviceModelResources", EntryName="SwitchOffValue_TT", UniqueID="12dcf803-fcd7-d8d6-d0b9-b5f1d1ddbbc6", Text="Enter measured value for the switch-off point ", ModelText="Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs", 
         new ConstantHelpAttribute("DeviceModelResources", "SwitchOffValue_TT", "12dcf803-fcd7-d8d6-d0b9-b5f1d1ddbbc6", "Enter measured value for the switch-off point ", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs"),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // The range is the full float span, so FloatMinMaxRule rejects almost nothing beyond NaN and
       // infinity. The 1E-05 tolerance only matters near float.MinValue and float.MaxValue. The
@@ -218,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "AssignDiagnosticClass", "3740d8ca-fbf3-fcf6-e5db-c784bd9c18f5", "Assign diagnostic behavior", "Message selector"),
         // Help: LabelGroup="DeviceModelResources", EntryName="AssignDiagnosticBehaviorSwitchOutput_TT", UniqueID="957b8873-4b62-6f5d-5d3e-cc3901617766", Text="Select diagnostic behavior for switch output", ModelText="Message selector", 
         new ConstantHelpAttribute("DeviceModelResources", "AssignDiagnosticBehaviorSwitchOutput_TT", "957b8873-4b62-6f5d-5d3e-cc3901617766", "Select diagnostic behavior for switch output", "Message selector"),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // The default 0x8085 has to stay a member of MessageSelector_ENUM16 for the enum constraint
       // to accept the untouched value.
@@ -259,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "MinimumValueFrequencyRange", "2a064b5d-4273-6d41-412a-2a203fedfef4", "Minimum frequency value", "Previous: AnfangsFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Anfangsfrequenz festgelegt."),
         // Help: LabelGroup="DeviceModelResources", EntryName="MinimumFrequencyValue_TT", UniqueID="f6383843-756d-3c51-3b0e-c2d8daee19f2", Text="Enter minimum frequency", ModelText="Previous: AnfangsFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Anfangsfrequenz festgelegt.", 
         new ConstantHelpAttribute("DeviceModelResources", "MinimumFrequencyValue_TT", "f6383843-756d-3c51-3b0e-c2d8daee19f2", "Enter minimum frequency", "Previous: AnfangsFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Anfangsfrequenz festgelegt."),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // The range is constant and does not follow the instance. Unlike
       // PFS_FrequencyInputSelector_2, this parameter has no refresh entry, so changing it does not
@@ -298,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "AssignStatus", "8ad4f600-f2ee-eaf4-cdcd-ddd17c656b84", "Assign status", "PFS-State: Selector for mode state value."),
         // Help: LabelGroup="DeviceModelResources", EntryName="AssignStatus_TT", UniqueID="c7dbf9f7-f2d8-04d0-ebeb-cae1aa9f8957", Text="Select device status for switch output", ModelText="PFS-State: Selector for mode state value.", 
         new ConstantHelpAttribute("DeviceModelResources", "AssignStatus_TT", "c7dbf9f7-f2d8-04d0-ebeb-cae1aa9f8957", "Select device status for switch output", "PFS-State: Selector for mode state value."),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // Its dependency inputs match those of PFS_MessageSelector_2 and PFS_StateFailsafeMode_2.
       // All three depend on the operating mode and the state mode.
@@ -340,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "AssignFrequencyOutput", "39312649-2683-8668-57b7-9fc0d2de200a", "Assign frequency output", "Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
         // Help: LabelGroup="DeviceModelResources", EntryName="AssignFrequencyOutput_TT", UniqueID="240b432b-8774-775a-3502-0ed8cf000f06", Text="Select process variable for frequency output", ModelText="Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!", 
         new ConstantHelpAttribute("DeviceModelResources", "AssignFrequencyOutput_TT", "240b432b-8774-775a-3502-0ed8cf000f06", "Select process variable for frequency output", "Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // PFS_FrequencyMinFrequency_2 and PFS_FrequencyFailsafeValue_2 both list
       // PFS_FrequencyInputSelector_2 as an input. Changing the selector therefore reaches those
@@ -383,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         new ConstantLabelAttribute("DeviceModelResources" , "FailureFrequencyValue", "233c1073-0951-7162-55c9-bf8dd0d01420", "Failure frequency", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
         // Help: LabelGroup="DeviceModelResources", EntryName="FailureFrequency_TT", UniqueID="2ff46d17-4847-fbf2-e7cd-86d6c1f325ef", Text="Enter frequency output value in alarm condition", ModelText="Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde.", 
         new ConstantHelpAttribute("DeviceModelResources", "FailureFrequency_TT", "2ff46d17-4847-fbf2-e7cd-86d6c1f325ef", "Enter frequency output value in alarm condition", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
-        new UserLevelAttribute(UserLevelID.Service, UserLevelID.Device),
+        new UserLevelAttribute(UserLevel.Service, UserLevel.Device),
       };
       // Besides the frequency inputs, the dependency list includes PFS_FrequencyFailsafeMode_2.
       // This value is grouped under the failsafe mode that selects it, not only under the

@@ -11,25 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The timestamp, event category and union fields of each item are looked up by name from
-		/// the DependencyAttribute strings below, so these names must stay in step with those
-		/// strings.
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		/// <summary>
-		/// The event category is an 8-bit enumeration, narrower than the union value that depends
-		/// on it.
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-		/// <summary>
-		/// The item 5 and item 4 union values are 32-bit enumerations, which matches the U32
-		/// defaults and ENUM32 lists below.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-		/// <summary>
 		/// Each factory below returns a fresh eight-slot array. Slots 0 to 7 are filled in the same
 		/// order in every method: help link, access, dependency, default, enumeration, constraint,
 		/// user level, label. Changing the size without filling every slot leaves null entries in

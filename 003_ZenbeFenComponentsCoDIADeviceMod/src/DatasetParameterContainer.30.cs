@@ -16,21 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the instances referred to by name in the DependencyAttribute lists
-        /// below. Renaming one means updating every string that refers to it, because those names
-        /// are plain strings and the compiler cannot check them.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
-        public EDDEnumerated16DataObject PFS_OperatingMode_2;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
         public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
-        public EDDEnumerated16DataObject SU_Mass_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDEnumerated16DataObject SU_Volume_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         /// <summary>
         /// Pulse value has no fixed default or limits: the default (0) and the range (full float
         /// span) are Dynamic attributes, and its unit is dynamic as well. The dependency list names

@@ -13,9 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     {
         // ---------------------------------------------------
 		// REF: Productline_STD_Generated.xhd R-COM.0.0e 
-        // STD_LockingState_1
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // ---------------------------------------------------
 		// REF: Productline_STD_Generated.xhd R-COM.0.0e 
@@ -33,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,73,0);
@@ -108,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,64,0);
@@ -145,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,56,0);
@@ -183,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,10,0);
@@ -271,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,53,0);
@@ -307,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,55,0);
@@ -399,7 +397,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,70,0);
@@ -441,7 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 
             // Rights
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(readability: true, writeability: false);
+            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
             // Mapping
             attrs[1] = new DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(0,38,0);

@@ -19,17 +19,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 	// D00033 - Dataset Parameter Container
 	public partial class DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 
-	// D-04712 - LocalUserLevel
-	public EDDI32DataObject								LocalUserLevel;
 
 	// D-00277 - StateInput_ActInstance
 	public EDDU32DataObject								StateInput_ActInstance;
 
-	// D-00119 - STD_LockingState_1
-	public EDDBitEnumerated16DataObject					STD_LockingState_1;
 
-	// D-00050 - STD_SWOptionActiveOverview_1
-	public EDDBitEnumerated32DataObject					STD_SWOptionActiveOverview_1;
 
 
 	/// <summary>
@@ -349,11 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 	// D-09574 - SPV_ClearEventList_1
 	public EDDEnumerated16DataObject					SPV_ClearEventList_1;
 
-	// SPV_DiagItem1EventCategory_1
-	public EDDEnumerated8DataObject						SPV_DiagItem1EventCategory_1;
 
-	// SPV_DiagListItem1Union_1
-	public EDDEnumerated32DataObject					SPV_DiagListItem1Union_1;
 
 
 	/// <summary>

@@ -14,32 +14,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are referred to by name from the string lists in DependencyAttribute and
-        /// RefreshParametersAttribute below. Renaming one means updating every string that names
-        /// it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         

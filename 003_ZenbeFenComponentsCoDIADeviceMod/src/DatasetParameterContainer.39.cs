@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 41,
-                    subIndex: 0x00),
+                    29,
+                    41,
+                    0x00),
                 new ConstantHelpLinkAttribute("SU_UserVolumeFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.000000f),
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new RefreshParametersAttribute("SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayText_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourText_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteText_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondText_1", "SU_Volume_1", "SU_VolumeFlow_1"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","UserVolumeFactor","d1cbf3f2-e1fb-fad1-e6d7-bdafcc6c8e94","User volume factor","no description available"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         #endregion
@@ -52,9 +52,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 56,
-                    subIndex: 0x00),
+                    29,
+                    56,
+                    0x00),
                 new ConstantHelpLinkAttribute("SU_UserDensityFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.000000f),
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new RefreshParametersAttribute("SU_Density_1"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","UserDensityFactor","c6e5c4fa-0ee6-fcee-04b7-bdd1a0e5d098","User density factor","no description available"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         #endregion
@@ -79,9 +79,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 55,
-                    subIndex: 0x00),
+                    29,
+                    55,
+                    0x00),
                 new ConstantHelpLinkAttribute("SU_UserDensityText_1_1.html"),
                 new ConstantStringDefaultAttribute("User dens."),
                 new ConstantStringValidationRegexAttribute("^.{0,10}$"),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new RefreshParametersAttribute("SU_Density_1"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","UserDensityText","a5d8ee09-09f5-11e3-efd9-8f6e508a6e97","User density text","no description available"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         #endregion
@@ -105,12 +105,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(remoteReadable: true, remoteWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 52,
-                    subIndex: 0x00),
+                    29,
+                    52,
+                    0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User vol./d"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -130,12 +130,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(remoteReadable: true, remoteWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 43,
-                    subIndex: 0x00),
+                    29,
+                    43,
+                    0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User vol./s"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -157,12 +157,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 29,
-                    elementIndex: 8,
-                    subIndex: 0x00),
+                    29,
+                    8,
+                    0x00),
                 new ConstantHelpLinkAttribute("SU_Density_1_1.html"),
-                new ConstantU16DefaultAttribute((ushort)Density_ENUM16.kg_l),
-                new DynamicEDDEnumeratedListAttribute(enumListType: typeof(Density_ENUM16)),
+                new ConstantU16DefaultAttribute((ushort)Density_ENUM16.Density_ENUM16_List.Density_kiloGram_per_Liter),
+                new DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SU_Density_1_GlobalDep), new []{"STD_LockingState_1","SU_UserDensityText_1" }),
                 new RefreshParametersAttribute("C4W_RawDensity_1", "C4W_DensityAdjustSetValue1_1", "FLOW_Out3Value_1", "FLOW_MinMeasVarValue_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "FLOW_MaxMeasVarValue_1", "C4W_DensityAdjustSetValue2_1", "FLOW_SimulationValue_1"),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","DensityUnit","6c5f4880-6a92-a08a-7f76-52567281a234","Density unit","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","DensityUnit_TT","a62d7a6f-968e-9982-9460-4f787282988d","Select density unit","no description available"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         #endregion
@@ -185,8 +185,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort)Density_ENUM16.kg_l),
-                new DynamicEDDEnumeratedListAttribute(enumListType: typeof(Density_ENUM16)),
+                new ConstantU16DefaultAttribute((ushort)Density_ENUM16.Density_ENUM16_List.Density_kiloGram_per_Liter),
+                new DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             };
         }
@@ -204,10 +204,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    useFloatTransfer: true,
-                    recordID: 30,
-                    elementIndex: 22,
-                    subIndex: 0x00),
+                    true,
+                    30,
+                    22,
+                    0x00),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_Value_1_1.html"),
                 new DynamicFloatDefaultAttribute(0f),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new DynamicUnitAttribute("DeviceModelResources","_unit","5c7d4448-5540-4945-4d18-f9fac6043a2e","unit","UNIT"),
                 new DependencyAttribute(typeof(TIC_Value_1_GlobalDep), new []{"TIC_Channel_1","TIC_MassUnit_1","STD_LockingState_1","SU_UserMassFactor_1","SU_UserVolumeFactor_1","TIC_VolumeUnit_1" }),
                 new ConstantLabelAttribute("DeviceModelResources","TotalizerValueX_1","b789d5a6-95a1-9384-7360-59644d72a69a","Totalizer value 1","Previous: SummenZaehlerWert, Aufsummierter Wert"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 3),
+                new UserLevelAttribute(1, 3),
             };
         }
         #endregion
@@ -232,13 +232,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(
-                    recordID: 30,
-                    elementIndex: 7,
-                    subIndex: 0x00),
+                    30,
+                    7,
+                    0x00),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_MassUnit_1_1.html"),
-                new ConstantU16DefaultAttribute((ushort)Mass_ENUM16.kg),
-                new DynamicEDDEnumeratedListAttribute(enumListType: typeof(Mass_ENUM16)),
+                new ConstantU16DefaultAttribute((ushort)Mass_ENUM16.Mass_ENUM16_List.Mass_kiloGram),
+                new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(TIC_MassUnit_1_GlobalDep), new []{"TIC_Channel_1","STD_LockingState_1","SU_UserMassText_1" }),
                 new RefreshParametersAttribute("TIC_Value_1", "TIC_Value_2", "TIC_Value_3", "TIC_PresetQuantity_1", "TIC_PresetQuantity_2", "TIC_PresetQuantity_3"),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","MassUnit","61698b80-578c-7f79-7d59-4957608c3815","Mass unit","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","MassUnit_TT","5c707a5c-906d-8880-7757-50667d776e82","Select mass unit","no description available"),
-                new UserLevelAttribute(minUserLevel: 1, maxUserLevel: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         #endregion
@@ -260,8 +260,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort)Mass_ENUM16.kg),
-                new DynamicEDDEnumeratedListAttribute(enumListType: typeof(Mass_ENUM16)),
+                new ConstantU16DefaultAttribute((ushort)Mass_ENUM16.Mass_ENUM16_List.Mass_kiloGram),
+                new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             };
         }

@@ -33,11 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 
         public EDDEnumerated16DataObject STD_UDLOperationCode_1;
 
-        public EDDU16DataObject STD_AccessCode_1;
 
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 

@@ -17,19 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 	
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// Locking state appears in the dependencies of every device parameter here, so each of
-		/// them is re-evaluated whenever the lock changes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDStringASCIIDataObject SU_UserVolumeText_1;
 		
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 		
-		public EDDFloatDataObject TIC_Value_1;
 		
 		public EDDEnumerated16DataObject TIC_MassUnit_1;
 		
@@ -49,19 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 		
 		public EDDFloatDataObject TIC_Value_2;
 		
-		public EDDEnumerated16DataObject TIC_MassUnit_2;
 		
-		public EDDEnumerated16DataObject TIC_Channel_2;
 		
-		public EDDFloatDataObject TIC_PresetQuantity_2;
 		
-		public EDDEnumerated16DataObject TIC_VolumeUnit_2;
 		
-		public EDDFloatDataObject TIC_Value_3;
 		
-		public EDDEnumerated16DataObject TIC_Channel_3;
 		
-		public EDDFloatDataObject TIC_PresetQuantity_3;
 		
 		/// <summary>
 		/// Process variable assignment for totalizer 1. A change refreshes the mass and volume

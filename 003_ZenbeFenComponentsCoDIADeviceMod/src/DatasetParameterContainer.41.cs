@@ -18,19 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
         #region Dataset parameter
-        /// <summary>
-        /// Fields from other blocks that totalizer 2 rules read by name. The locking state appears
-        /// in every dependency list here, and the user texts and factors feed the unit rules.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDStringASCIIDataObject SU_UserMassText_1;
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
-        /// <summary>
-        /// Totalizer 2 value. Both unit selectors refresh it, and so does the control command.
-        /// </summary>
-        public EDDFloatDataObject TIC_Value_2;
         public EDDEnumerated16DataObject TIC_MassUnit_2;
         /// <summary>
         /// Attribute set for the mass unit of totalizer 2. It has a device address but is hidden,
@@ -193,14 +180,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         };
         return _TIC_Control_2_Attrs;
         }
-        /// <summary>
-        /// Totalizer 3 fields are declared here without attributes. They are named in the refresh
-        /// and dependency lists of the totalizer 2 units, so renaming them breaks those string
-        /// references.
-        /// </summary>
-        public EDDFloatDataObject TIC_Value_3;
-        public EDDEnumerated16DataObject TIC_Channel_3;
-        public EDDFloatDataObject TIC_PresetQuantity_3;
         /// <summary>
         /// Attributes for the overflow counter of totalizer 2. The device raises this count when
         /// the float range of the totalizer value is exceeded and lowers it on negative overflow.

@@ -27,15 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
 
-    /// <summary>
-    /// Bit enumerated
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    /// <summary>
-    /// String ASCII
-    /// </summary>
-    public EDDStringASCIIDataObject SU_UserMassText_1;
 
     /// <summary>
     /// String ASCII

@@ -55,7 +55,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 
         // integrations
         public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		
 		/// <summary>
 		/// One wrapper class per parameter, each holding a single element. The label's {0}

@@ -34,30 +34,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         return new DataObjectDecoratorAttributeBase[] { 
     new DeviceReadableWritableAttribute(true, false),
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 148, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    148, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstantUnitAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "Volt_V", 
-    resourceKeyGuid: "617c5687-667f-6cf7-1802-e6fc0de51825", 
-    unitRelationGuid: "V", 
-    typeInfo: "UNIT"), 
+    "DeviceModelResources", 
+    "Volt_V", 
+    "617c5687-667f-6cf7-1802-e6fc0de51825", 
+    "V", 
+    "UNIT"), 
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_RawASens2_Array", 
-    resourceKeyGuid: "7aa8de1f-3d32-6007-2b31-1d3009541765", 
-    defaultString: "RawASens2 {0}", 
-    defaultDescription: "no description available", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_RawASens2_Array", 
+    "7aa8de1f-3d32-6007-2b31-1d3009541765", 
+    "RawASens2 {0}", 
+    "no description available", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -78,24 +78,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new DeviceReadableWritableAttribute(true, false),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 153, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    153, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute("C4W_SpvDampingStdDev_1_1.html"),
     new ConstantEDDEditDisplayFormatAttribute("6.6f"),
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "SupervisionDampingStandardDeviationX_Array", 
-    resourceKeyGuid: "92a2b3b5-cdc7-e3b8-eb09-42250958346d", 
-    defaultString: "Tube damping fluctuation {0}", 
-    defaultDescription: "no description available", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "SupervisionDampingStandardDeviationX_Array", 
+    "92a2b3b5-cdc7-e3b8-eb09-42250958346d", 
+    "Tube damping fluctuation {0}", 
+    "no description available", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -116,27 +116,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 125, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    125, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantRangeAttribute(
-    lowerBound: (byte)0, 
-    upperBound: (byte)255), 
+    (byte)0, 
+    (byte)255), 
     new ConstraintAttribute(typeof(U8MinMaxRule)), 
     new DependencyAttribute(
     dependencyType: typeof(C4W_RANFZDisable_1_GlobalDep)), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_RANFZDisable_Array", 
-    resourceKeyGuid: "72a5cf91-a2e6-d57f-53fe-f82bec174d5b", 
-    defaultString: "RANFZDisable {0}", 
-    defaultDescription: "Recursive Adaptive Noise Filter Disable for Phase " +
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_RANFZDisable_Array", 
+    "72a5cf91-a2e6-d57f-53fe-f82bec174d5b", 
+    "RANFZDisable {0}", 
+    "Recursive Adaptive Noise Filter Disable for Phase " +
     " (0:enable, 1:disable)", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -157,26 +157,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 130, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    130, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantRangeAttribute(
-    lowerBound: (byte)0, 
-    upperBound: (byte)255), 
+    (byte)0, 
+    (byte)255), 
     new ConstraintAttribute(typeof(U8MinMaxRule)), 
     new DependencyAttribute(
     dependencyType: typeof(C4W_NotchFilterEnable_1_GlobalDep)), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_NotchFilterEnable_Array", 
-    resourceKeyGuid: "f6e221d0-dfdd-b99a-7496-9d877d8b94bc", 
-    defaultString: "NotchFilterEnable {0}", 
-    defaultDescription: "Notch enable (0:off 1:enable)", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_NotchFilterEnable_Array", 
+    "f6e221d0-dfdd-b99a-7496-9d877d8b94bc", 
+    "NotchFilterEnable {0}", 
+    "Notch enable (0:off 1:enable)", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -197,30 +197,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         return new DataObjectDecoratorAttributeBase[] { 
     new DeviceReadableWritableAttribute(true, false),
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: true, 
-    communicationChannel: 26, 
-    arrayIndex: 9, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(true, 
+    26, 
+    9, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantEDDEditDisplayFormatAttribute("6.3f"),
     new ConstantUnitAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "microMeter_µm", 
-    resourceKeyGuid: "b9d4a8ec-c301-856a-596f-5570788ca387", 
-    unitRelationGuid: "µm", 
-    typeInfo: "UNIT"), 
+    "DeviceModelResources", 
+    "microMeter_µm", 
+    "b9d4a8ec-c301-856a-596f-5570788ca387", 
+    "µm", 
+    "UNIT"), 
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_PhysicalSensorAmplitude_Array", 
-    resourceKeyGuid: "d60009ec-2542-6710-e8d5-d50d1b3c45e9", 
-    defaultString: "PhysicalSensorAmplitude {0}", 
-    defaultDescription: "This is the actual physical oscillation amplitude.", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_PhysicalSensorAmplitude_Array", 
+    "d60009ec-2542-6710-e8d5-d50d1b3c45e9", 
+    "PhysicalSensorAmplitude {0}", 
+    "This is the actual physical oscillation amplitude.", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -240,29 +240,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 210, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    210, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantRangeAttribute(
-    lowerBound: -3e+38f, 
-    upperBound: 3e+38f), 
+    -3e+38f, 
+    3e+38f), 
     new ConstantEDDEditDisplayFormatAttribute("6.12f"),
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DependencyAttribute(
     dependencyType: typeof(C4W_kmXn_1_GlobalDep)), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_kmn_Array", 
-    resourceKeyGuid: "04253545-6a5a-6260-cdc9-d3b6dbd7feef", 
-    defaultString: "kmn {0}", 
-    defaultDescription: "no description available", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_kmn_Array", 
+    "04253545-6a5a-6260-cdc9-d3b6dbd7feef", 
+    "kmn {0}", 
+    "no description available", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -283,30 +283,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         return new DataObjectDecoratorAttributeBase[] { 
     new DeviceReadableWritableAttribute(true, false),
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 164, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    164, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstantUnitAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "Volt_V", 
-    resourceKeyGuid: "60729887-667f-6cf7-1802-e70c0cf91129", 
-    unitRelationGuid: "V", 
-    typeInfo: "UNIT"), 
+    "DeviceModelResources", 
+    "Volt_V", 
+    "60729887-667f-6cf7-1802-e70c0cf91129", 
+    "V", 
+    "UNIT"), 
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_SpvULimit_Array", 
-    resourceKeyGuid: "7ea7d461-3e41-5f1b-2435-1c275a532b5e", 
-    defaultString: "SpvULimit {0}", 
-    defaultDescription: "no description available", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_SpvULimit_Array", 
+    "7ea7d461-3e41-5f1b-2435-1c275a532b5e", 
+    "SpvULimit {0}", 
+    "no description available", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       public EDDFloatDataObject C4W_SpvULimit_1 =
@@ -325,36 +325,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         // dependency, label or level.
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 110, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    110, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantFloatDefaultAttribute(-0.001F), 
     new ConstantRangeAttribute(
-    lowerBound: -3e+38f, 
-    upperBound: 3e+38f), 
+    -3e+38f, 
+    3e+38f), 
     new ConstantEDDEditDisplayFormatAttribute("6.6f"),
     new ConstantUnitAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "A_A", 
-    resourceKeyGuid: "5c7d899a-7895-886a-7d70-566435497e23", 
-    unitRelationGuid: "A", 
-    typeInfo: "UNIT"), 
+    "DeviceModelResources", 
+    "A_A", 
+    "5c7d899a-7895-886a-7d70-566435497e23", 
+    "A", 
+    "UNIT"), 
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DependencyAttribute(
     dependencyType: typeof(C4W_MinExciterCurrent_1_GlobalDep)), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_MinExciterCurrent_Array", 
-    resourceKeyGuid: "240029c9-ddbb-bace-89aa-a297857f70ae", 
-    defaultString: "MinExciterCurrent {0}", 
-    defaultDescription: "Minimum (negative) excitation current [A rms]", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_MinExciterCurrent_Array", 
+    "240029c9-ddbb-bace-89aa-a297857f70ae", 
+    "MinExciterCurrent {0}", 
+    "Minimum (negative) excitation current [A rms]", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       public EDDFloatDataObject C4W_MinExciterCurrent_1 =
@@ -370,31 +370,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 36, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    36, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantFloatDefaultAttribute(3.2F), 
     new ConstantRangeAttribute(
-    lowerBound: -3.4e+38f, 
-    upperBound: 3.4e+38f), 
+    -3.4e+38f, 
+    3.4e+38f), 
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DependencyAttribute(typeof(C4W_Kra_1_GlobalDep), 
-    uris: new string[] {
+    new string[] {
        "$.Parameters.STD_LockingState_1"}), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_Kra_Array", 
-    resourceKeyGuid: "0b1e3b65-535d-8bdf-c4d9-a3bfe2d1d4d5", 
-    defaultString: "Kra {0}", 
-    defaultDescription: "Amplitude controller coefficient.", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_Kra_Array", 
+    "0b1e3b65-535d-8bdf-c4d9-a3bfe2d1d4d5", 
+    "Kra {0}", 
+    "Amplitude controller coefficient.", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>
@@ -414,29 +414,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       {
         return new DataObjectDecoratorAttributeBase[] { 
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(enumDefinitionIsReadable: false, 
-    communicationChannel: 26, 
-    arrayIndex: 106, 
-    bitfieldInArrayIndex: 0, 
-    dimensionPlaceHolder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
-    dimensionPlaceHolderMeaning: global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
+    new CommunicationConfigCDIReadWriteAttribute(false, 
+    26, 
+    106, 
+    0, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.First, 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Replace),
     new ConstantHelpLinkAttribute(""),
     new ConstantRangeAttribute(
-    lowerBound: -3e+38f, 
-    upperBound: 3e+38f), 
+    -3e+38f, 
+    3e+38f), 
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstraintAttribute(
-    violationLevelType: typeof(FloatMinMaxRule), 
-    valueAsObject: 0.00001F), 
+    typeof(FloatMinMaxRule), 
+    0.00001F), 
     new DependencyAttribute(
     dependencyType: typeof(C4W_ReservedFloat_1_GlobalDep)), 
     new DynamicLabelAttribute(
-    resourceName: "DeviceModelResources", 
-    memberName: "UniversalFillerWithDimension_ReservedFloat_Array", 
-    resourceKeyGuid: "8faabaa8-b6d4-afb9-7e64-971250604a65", 
-    defaultString: "ReservedFloat {0}", 
-    defaultDescription: "no description available", 
-    placeholder: global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
+    "DeviceModelResources", 
+    "UniversalFillerWithDimension_ReservedFloat_Array", 
+    "8faabaa8-b6d4-afb9-7e64-971250604a65", 
+    "ReservedFloat {0}", 
+    "no description available", 
+    global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.AllDimensions),
     new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
       }
       /// <summary>

@@ -2,9 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject BatchProfile_ActInstance;
 	
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject Batch_ActInstance;
 	
@@ -14,13 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 	
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BATCHP_BatchUnit_1;
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BATCHP_BatchInputSelector_1;
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
 	
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] BATCH_CurrentDripQuantity_1_Attrs()
 		{

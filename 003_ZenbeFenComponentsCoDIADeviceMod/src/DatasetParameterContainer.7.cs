@@ -17,11 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		public EDDI32DataObject LocalUserLevel;
 		
-		public EDDU32DataObject BatchProfile_ActInstance;
 		
-		public EDDEnumerated16DataObject BATCHP_BatchStages_1;
 		
 		public EDDEnumerated16DataObject BATCHP_BatchInputSelector_1;
 		
@@ -33,11 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 		
 		public EDDEnumerated16DataObject BATCHP_BatchInputSelector_2;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 		
 		private static DataObjectDecoratorAttributeBase[] BATCHP_StartStage2_1_Attrs()
 		{

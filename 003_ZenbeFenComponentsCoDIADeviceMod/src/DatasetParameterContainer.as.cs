@@ -2,11 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// This field is named in the dependency list of C4W_ResetMinMaxRecords_1, so renaming it
-		/// would break that string lookup.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
 		///<summary>
 		///Minimum temperature measurement value	All-time minimum value of measuring tube temperature.
@@ -40,17 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_Progress_1;
 
-		/// <summary>
-		/// Most settings here name this field as a dependency, so a change in the device locking
-		/// state re-evaluates them all.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// The temperature setting is named as a dependency by the temperature limits. Their unit
-		/// is dynamic and follows it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// Builds the decorators for the all-time minimum tube temperature. The array length of 10
 		/// must equal the number of slots filled. An unfilled slot stays null, and an extra one
@@ -301,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			attributeBaseArray[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ZeroPointAdjustmentControl_TT", "2f105c2c-6971-3e2b-6a23-3f532a4a4365", "Start zero point adjustment", "Control parameter for Zeropoint Adjust.");
 			// User level 2 is enough to start an adjustment, which is lower than level 4 for the
 			// sensor constants.
-			attributeBaseArray[9] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.UserLevelAttribute(2);
+			attributeBaseArray[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(2);
 			return attributeBaseArray;
 		}
 		/// <summary>

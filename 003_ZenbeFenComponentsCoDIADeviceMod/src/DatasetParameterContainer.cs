@@ -53,19 +53,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_1","34243e35-5233-13b2-dada-cfa9cbe701e7","Diagnostics 1","Diagnostics 1"),
 				};
@@ -82,19 +82,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752d-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -110,19 +110,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_1","1a435349-6751-5925-4e12-e3b8b3e1f4c6","Diagnostics 1","Diagnostics 1"),
 				};
@@ -138,19 +138,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752d-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -166,19 +166,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_1","1a144327-07d5-ead5-f7a0-bbe4d1cc06e3","Diagnostics 1","Diagnostics 1"),
 				};
@@ -194,19 +194,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752d-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -222,19 +222,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_1","6247293d-5670-3446-8253-0c430d3c3e4f","Diagnostics 1","Diagnostics 1"),
 				};
@@ -250,19 +250,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep),"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752d-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -279,19 +279,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem2Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep),"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_2","34243e35-5234-13b2-dada-cfaacbe701e7","Diagnostics 2","Diagnostics 2"),
 				};
@@ -307,19 +307,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem2Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep),"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752e-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -335,19 +335,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem2Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep),"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_2","1a435349-6751-5925-4e13-e3b8b3e1f4c7","Diagnostics 2","Diagnostics 2"),
 				};
@@ -363,19 +363,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem2Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep),"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(RemedyInformation_ENUM32)
+						typeof(RemedyInformation_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","ac8ab94d-752e-5b6c-3832-38303517616f","Remedy information","Remedy information"),
 				};
@@ -391,19 +391,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			{
 					new ConstantHelpLinkAttribute(@"SPV_DiagListItem2Union_1_1.html"),
 					new  DeviceReadableWritableAttribute(
-						deviceIsReadable: true,
-						deviceIsWritable: false
+						true,
+						false
 					),
 					new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep),"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 					new ConstantU32DefaultAttribute(
-						defaultValue: unchecked((uint)(0))
+						unchecked((uint)(0))
 					),
 					new ConstantEDDEnumeratedListAttribute(
-						enumList: typeof(DeviceStates_ENUM32)
+						typeof(DeviceStates_ENUM32)
 					),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new UserLevelValidityAttribute(
-						userLevelDegree: 1
+						1
 					),
 					new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_2","1a144328-07d5-ead5-f7a1-bbe4d1cc06e3","Diagnostics 2","Diagnostics 2"),
 				};

@@ -21,9 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
 
         #region Properties
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject TIC_Value_3;
-        public EDDEnumerated16DataObject TIC_Channel_3;
         public EDDEnumerated16DataObject TIC_Control_3;
         #endregion
         /// <summary>

@@ -13,12 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// initializers, or C# refuses to compile. Adding or removing an attribute means changing
         /// the [6] or [7] as well.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_4_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_4_Attrs()
         {
             // The array mixes a menu constraint, style, access, item list type, label and user
             // level. The item list type must be the matching nested _MenuItemsList with the same
             // numeric suffix, so that the page shows its own items.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -31,9 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// This is the same layout as profile 4. Only the item list type, resource key, identifier
         /// and fallback text advance to 5.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_5_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_5_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -46,9 +46,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// This is the same layout as profile 4. Only the item list type, resource key, identifier
         /// and fallback text advance to 6.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_6_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfileX_355499975_697021231_6_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -61,9 +61,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// The user-specific units page uses MethodAccess style. Its level 1 makes it visible at
         /// the lowest user level used in this file.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ArbitraryUnits_358753815_1012299316_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ArbitraryUnits_358753815_1012299316_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -72,9 +72,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_OutputValues_359665482_1854475706_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_OutputValues_359665482_1854475706_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -87,9 +87,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// Group style here, unlike the MethodAccess pages above, lays the items out as a group
         /// instead of an access entry.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EmptyPipeDetPage_373016845_154751816_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EmptyPipeDetPage_373016845_154751816_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -103,9 +103,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// page out of printed output, and level 4 limits it to higher user levels. Removing the
         /// attribute without shrinking the array to [6] fails to compile.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CyclicTransmissionPage_397947992_1978406533_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CyclicTransmissionPage_397947992_1978406533_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
                 new EDDMenuConstraintAttribute(), 
                 new NotPrintableAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
@@ -120,9 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// above use MethodAccess with the same labels. Changing one series does not change the
         /// other.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -134,9 +134,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// <summary>
         /// This is the same as profile 1 with suffix, key, identifier and text set to 2.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_2_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_2_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -148,9 +148,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// <summary>
         /// This is the same as profile 1 with suffix, key, identifier and text set to 3.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_3_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_3_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -163,9 +163,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// This is the same as profile 1 with suffix, key, identifier and text set to 4. It shares
         /// its resource key with the BatchProfileX_4 page.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_4_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_4_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -178,9 +178,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// This is the same as profile 1 with suffix, key, identifier and text set to 5. It shares
         /// its resource key with the BatchProfileX_5 page.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_5_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_5_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -193,9 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// This is the same as profile 1 with suffix, key, identifier and text set to 6. It shares
         /// its resource key with the BatchProfileX_6 page.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_6_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BatchProfile_402553494_355499975_6_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -208,9 +208,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// The diagnostic handling page is shown as MethodAccess at level 1, so every user level
         /// used here can reach it.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EventHandling_414131171_1354255253_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EventHandling_414131171_1354255253_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodAccess), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// The sensor settings page has seven attributes, including NotPrintable. Level 4 keeps it
         /// from users below that level.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensSettingsPage_417711108_138479464_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensSettingsPage_417711108_138479464_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
                 new EDDMenuConstraintAttribute(), 
                 new NotPrintableAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
@@ -239,9 +239,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// The ADC page has the same seven attribute layout as the sensor settings page: not
         /// printable and level 4.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ADC_436049837_1064126728_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ADC_436049837_1064126728_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
                 new EDDMenuConstraintAttribute(), 
                 new NotPrintableAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
@@ -255,9 +255,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// The low flow cut off page is a printable Group page at level 1, so it has six
         /// attributes.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LowFlowCutoffPage_437986299_956782817_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LowFlowCutoffPage_437986299_956782817_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]{
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), 
@@ -271,9 +271,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// Lowering the level exposes it to more users. Dropping NotPrintable also requires
         /// changing the array length to [6].
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SystemLoadPage_448496599_2062307054_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SystemLoadPage_448496599_2062307054_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]{
                 new EDDMenuConstraintAttribute(), 
                 new NotPrintableAttribute(), 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group), 

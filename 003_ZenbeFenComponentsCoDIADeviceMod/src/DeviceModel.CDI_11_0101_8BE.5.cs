@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			calcInfo.CheckArgument(Upload_Root_Param_SafetyMode);
 			calcInfo.CheckArgument(Upload_Root_Param_DLSecurityLockStatus);
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Upload started to change menu item visibility from UploadParameterItemsList");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Upload started to change menu item visibility from UploadParameterItemsList");
 
 			// Dataset count unlocks items 17 to 22 cumulatively: a count of 3 makes 17, 18 and 19
 			// valid and 20 to 22 invalid, and a count of 0 hides all six.
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			// fails on the first Value access.
 			EDDEnumerated16DataObject Download_Root_Param_DLModeRET = (_arguments[0] as EDDEnumerated16DataObject);
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 
 			if (Download_Root_Param_DLModeRET.Value == 0)
 			{

@@ -31,15 +31,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // index and this value changed together.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)7, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)7, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_BatchInputSelector_3_1.html"),
                 /*[04]*/ new ConstantU16DefaultAttribute((ushort)33004),
                 /*[05]*/ new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BatchInputSelector_ENUM16)),
-                /*[06]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchInputSelector_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "STD_SWOptionActiveOverview_1"),
-                /*[08]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("BATCHP_BatchQuantity_1", "BATCHP_BatchQuantity_2", "BATCHP_BatchQuantity_3", "BATCHP_BatchQuantity_4", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCHP_BatchUnit_3", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_3", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"),
-                /*[09]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[06]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchInputSelector_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "STD_SWOptionActiveOverview_1"),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("BATCHP_BatchQuantity_1", "BATCHP_BatchQuantity_2", "BATCHP_BatchQuantity_3", "BATCHP_BatchQuantity_4", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCHP_BatchUnit_3", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_3", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[10]*/ new ConstantLabelAttribute("DeviceModelResources", "InputSelectorX", "1f96deb3-030e-1dee-a8c1-b0aeacece506", "Input selector", "no description available"),
                 /*[11]*/ new UserLevelAttribute(UserLevel.Expert),
             };
@@ -60,16 +60,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // which the dynamic unit and range are evaluated against.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)20, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)20, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_MaxFlowRate_3_1.html"),
                 /*[04]*/ new DynamicFloatDefaultAttribute(0f),
-                /*[05]*/ new AA.DynamicRangeAttribute(float.MinValue, float.MaxValue),
+                /*[05]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(float.MinValue, float.MaxValue),
                 /*[06]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
                 /*[08]*/ new DynamicUnitAttribute("DeviceModelResources", "_unit", "58685787-aa8e-8999-5909-212b2d174634", "unit", "UNIT"),
-                /*[09]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_MaxFlowRate_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "SU_MassFlow_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "STD_SWOptionActiveOverview_1", "SU_VolumeFlow_1"),
-                /*[10]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_MaxFlowRate_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "SU_MassFlow_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "STD_SWOptionActiveOverview_1", "SU_VolumeFlow_1"),
+                /*[10]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[11]*/ new ConstantLabelAttribute("DeviceModelResources", "MaximumFlowRate", "d8bbf0d6-0aee-0bcc-c8ca-704333658a8a", "Maximum flow rate", "no description available"),
                 /*[12]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -89,16 +89,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // number of stages takes part in its evaluation.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)18, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)18, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_DurationBlowdown_3_1.html"),
                 /*[04]*/ new ConstantFloatDefaultAttribute(1f),
-                /*[05]*/ new AA.ConstantRangeAttribute(0f, 100f),
+                /*[05]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 100f),
                 /*[06]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 /*[07]*/ new ConstantUnitAttribute("DeviceModelResources", "Second_s", "c77d8d97-a362-8174-8c4a-4c6363486d91", "s", "UNIT"),
-                /*[08]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
-                /*[09]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DurationBlowdown_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
-                /*[10]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DurationBlowdown_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
+                /*[10]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[11]*/ new ConstantLabelAttribute("DeviceModelResources", "BlowOutDuration", "c4a3f7f9-0dea-e9e6-b5e3-aeb4d1dbd7d6", "Blow out duration", "no description available"),
                 /*[12]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -119,15 +119,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // own identifier string. Each attribute instance keeps a distinct identifier.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)17, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)17, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_DelayBlowdown_3_1.html"),
-                /*[04]*/ new AA.ConstantRangeAttribute(0f, 100f),
+                /*[04]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 100f),
                 /*[05]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 /*[06]*/ new ConstantUnitAttribute("DeviceModelResources", "Second_s", "54826694-a497-7974-8c54-3c1f545c2a2c", "s", "UNIT"),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
-                /*[08]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DelayBlowdown_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
-                /*[09]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DelayBlowdown_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[10]*/ new ConstantLabelAttribute("DeviceModelResources", "BlowOutDelay", "ced8dfd8-07e0-0fd6-d2e7-464319634b91", "Blow out delay", "no description available"),
                 /*[11]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -148,14 +148,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // change with the drip correction mode and the current user level.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)12, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)12, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_DripMedianFilterDepth_3_1.html"),
                 /*[04]*/ new ConstantU16DefaultAttribute((ushort)1670),
                 /*[05]*/ new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.FilterDepth_ENUM16)),
-                /*[06]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DripMedianFilterDepth_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_DripCorrectionMode_3", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
-                /*[08]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[06]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_DripMedianFilterDepth_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_DripCorrectionMode_3", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[09]*/ new ConstantLabelAttribute("DeviceModelResources", "FilterDepthDripMedian", "35293f4f-2e43-3f42-1e36-18ca8fdbbd0c", "Filter depth drip median", "no description available"),
                 /*[10]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -175,15 +175,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // setting applies.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)15, (byte)2),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)15, (byte)2),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_StartStage2_3_1.html"),
-                /*[04]*/ new AA.ConstantRangeAttribute(0f, 100f),
+                /*[04]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 100f),
                 /*[05]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 /*[06]*/ new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "657d779c-9687-7a37-7419-3c11f4f73921", "%", "UNIT"),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
-                /*[08]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_StartStage2_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
-                /*[09]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_StartStage2_3_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_3", "BATCHP_BatchStages_3", "STD_SWOptionActiveOverview_1"),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[10]*/ new ConstantLabelAttribute("DeviceModelResources", "StartLevelX_2", "c8bef0ea-00fa-f1ca-6656-0b43397879a6", "Start level 2", "no description available"),
                 /*[11]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -203,16 +203,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // start level uses index 15 with argument 2.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)16, (byte)3),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)16, (byte)3),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_StopStage2_4_1.html"),
                 /*[04]*/ new ConstantFloatDefaultAttribute(100f),
-                /*[05]*/ new AA.ConstantRangeAttribute(0f, 100f),
+                /*[05]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 100f),
                 /*[06]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 /*[07]*/ new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "635c9889-9c85-4764-4945-02ebf4f7392f", "%", "UNIT"),
-                /*[08]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
-                /*[09]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_StopStage2_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "BATCHP_BatchStages_4", "STD_SWOptionActiveOverview_1"),
-                /*[10]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_StopStage2_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "BATCHP_BatchStages_4", "STD_SWOptionActiveOverview_1"),
+                /*[10]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[11]*/ new ConstantLabelAttribute("DeviceModelResources", "StopLevelX_2", "c7e6cf02-dff3-c938-612b-37375a738880", "Stop level 2", "no description available"),
                 /*[12]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -233,16 +233,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // chosen batch unit.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)8, (byte)3),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)8, (byte)3),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_BatchQuantity_4_1.html"),
                 /*[04]*/ new DynamicFloatDefaultAttribute(0f),
-                /*[05]*/ new AA.DynamicRangeAttribute(-3e+38f, 3e+38f),
+                /*[05]*/ new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-3e+38f, 3e+38f),
                 /*[06]*/ new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1e-05),
                 /*[08]*/ new DynamicUnitAttribute("DeviceModelResources", "_unit", "7c7d9d87-697f-8a93-9e7a-1d0d2b265354", "unit", "UNIT"),
-                /*[09]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchQuantity_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "BATCHP_BatchUnit_4", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
-                /*[10]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[09]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchQuantity_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "BATCHP_BatchUnit_4", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
+                /*[10]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[11]*/ new ConstantLabelAttribute("DeviceModelResources", "BatchQuantity", "dbc6e7c3-11ef-0fee-d4df-ca431a634982", "Batch quantity", "no description available"),
                 /*[12]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };
@@ -263,14 +263,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             // stage counts can vary with the user level.
             DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[]
             {
-                /*[01]*/ new Communication.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)14, (byte)3),
+                /*[01]*/ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)166, (ushort)14, (byte)3),
                 /*[02]*/ new NotVisibleAttribute(),
                 /*[03]*/ new ConstantHelpLinkAttribute("BATCHP_BatchStages_4_1.html"),
                 /*[04]*/ new ConstantU16DefaultAttribute((ushort)1672),
                 /*[05]*/ new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BatchStages_ENUM16)),
-                /*[06]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                /*[07]*/ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchStages_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
-                /*[08]*/ new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                /*[06]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                /*[07]*/ new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCHP_BatchStages_4_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_4", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
+                /*[08]*/ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 /*[09]*/ new ConstantLabelAttribute("DeviceModelResources", "BatchLevels", "cfafe4ea-00fa-0d6b-7556-0c4328657b84", "Batch levels", "no description available"),
                 /*[10]*/ new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert),
             };

@@ -33,12 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         /// SU_Temperature_1 changes.
         /// </summary>
         public EDDFloatDataObject C4W_RawTemperature_1;
-        public EDDFloatDataObject C4W_MeasTempMin_1;
         public EDDFloatDataObject C4W_MaxTemperature_1;
-        public EDDFloatDataObject C4W_MeasTempMax_1;
         public EDDFloatDataObject C4W_MinTemperature_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDFloatDataObject FLOW_Out6Value_1;
         /// <summary>
         /// Limit, frequency and pulse selectors per output. Each decides whether the matching value
@@ -51,23 +47,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         public EDDFloatDataObject PFS_PulseValue_1;
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_2;
         public EDDFloatDataObject PFS_StateSwitchOnValue_2;
-        public EDDFloatDataObject PFS_FrequencyMaxValue_2;
         public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
         public EDDFloatDataObject PFS_StateSwitchOffValue_2;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
         public EDDFloatDataObject PFS_PulseValue_2;
-        /// <summary>
-        /// The locking state is a global dependency of every editable unit setting here.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerDay_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// Offline shadow copies of the unit selectors, with no device address of their own.
         /// </summary>
@@ -79,13 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerSecond_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerMinute_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
         public EDDEnumerated16DataObject SU_Volume_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerDayText_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerSecondText_1;
@@ -100,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 15, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 15, 0),
                 new ConstantHelpLinkAttribute("SU_Temperature_1_1.html"),
                 new ConstantU16DefaultAttribute(1001),
                 new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16)),
@@ -143,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 46, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 46, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User vol./min"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -163,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 17, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 17, 0),
                 new ConstantHelpLinkAttribute("SU_UserMassText_1_1.html"),
                 new ConstantStringDefaultAttribute("User mass"),
                 new ConstantStringValidationRegexAttribute("^.{0,10}$"),
@@ -186,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 34, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 34, 0),
                 new ConstantHelpLinkAttribute("SU_Mass_1_1.html"),
                 new ConstantU16DefaultAttribute(1088),
                 new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16)),
@@ -228,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 47, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 47, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1.0f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -247,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 20, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 20, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User mass/s"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -265,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 40, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 40, 0),
                 new ConstantHelpLinkAttribute("SU_UserVolumeText_1_1.html"),
                 new ConstantStringDefaultAttribute("User vol."),
                 new ConstantStringValidationRegexAttribute("^.{0,10}$"),
@@ -289,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(index: 29, length: 23, subindex: 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 23, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User mass/min"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
     /// <summary>
     ///This class represents the online dataset in DeviceModel
     ///</summary>
-    public class OnlineDeviceModelDataset : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DatasetMasterOnlineMenuContainer
+    public class OnlineDeviceModelDataset : DatasetMasterOnlineMenuContainer
     {
             /// <summary>
 	        ///This field holds the parameters of the dataset

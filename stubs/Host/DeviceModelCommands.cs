@@ -86,7 +86,7 @@ namespace Host
         {
             string range = d.RangeMin == null ? "" : " [" + d.RangeMin + " .. " + d.RangeMax + "]";
             return d.FullPath + " '" + d.Label + "' = " + d.ValueText + (d.Unit == null ? "" : " " + d.Unit) + range
-                + (d.IsVisible ? "" : " hidden") + (d.IsWritable ? " writable" : " read-only");
+                + (d.IsVisible ? "" : " hidden") + (d.IsWritable ? " writable" : " read-only") + (d.IsNotApplicable ? " not applicable" : "");
         }
 
         public static void Params(string filter)
@@ -112,14 +112,14 @@ namespace Host
             }
         }
 
-        private static readonly string[] StateNames = { "value", "unit", "range", "visible", "writable", "items" };
+        private static readonly string[] StateNames = { "value", "unit", "range", "visible", "writable", "items", "applicable" };
 
-        /// <summary>What the user sees of a data object: value, unit, range, shown, writable, item validity (+/-).</summary>
+        /// <summary>What the user sees of a data object: value, unit, range, shown, writable, item validity (+/-), applicable.</summary>
         private static string[] State(DataObjectBase d)
         {
             int items = d is EDDMenuDataObject m ? m.Items.Length : d.EnumItems.Length;
             return new[] { d.ValueText, d.Unit?.ToString(), d.RangeMin + ".." + d.RangeMax, d.IsVisible.ToString(), d.IsWritable.ToString(),
-                string.Concat(Enumerable.Range(0, items).Select(i => d.IsItemValid(i) ? "+" : "-")) };
+                string.Concat(Enumerable.Range(0, items).Select(i => d.IsItemValid(i) ? "+" : "-")), (!d.IsNotApplicable).ToString() };
         }
 
         /// <summary>Shows a menu (the root menu without a name): its items with their validity.</summary>

@@ -11,5 +11,10 @@ namespace CoDIA.Extension.EDDDataTypes
         /// <summary>The first level above the device's own (as Operator).</summary>
         Level1 = 1,
         user = 1,
+        BASIC_LEVEL = 5,
+        Development = 6,
+        Expert = 7,
+        Local = 9,
+        SENIOR_SERVICE_LEVEL = 10,
     }
 }

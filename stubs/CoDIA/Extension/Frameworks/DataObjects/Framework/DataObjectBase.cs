@@ -74,6 +74,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void SetItemValidity(int index, bool valid) { _itemValidity[index] = valid; }
         public void SetItemValidity(ulong index, bool valid) { SetItemValidity((int)index, valid); }
         public void SetItemPrintability(int index, bool printable) { _itemPrintability[index] = printable; }
+        public void SetItemPrintability(ulong index, bool printable) { SetItemPrintability((int)index, printable); }
         /// <summary>The validity of every item by its position.</summary>
         public void SetItemValidity(bool[] validity) { for (int i = 0; i < validity.Length; i++) _itemValidity[i] = validity[i]; }
         /// <summary>The enumeration items as a list.</summary>
@@ -238,6 +239,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void RemoveUsingSubscriber(object subscriber) { _subscribers.Remove(subscriber as DependencyBase); }
         public void RemoveListeningSubscriber(object subscriber) { RemoveUsingSubscriber(subscriber); }
         public void SetItemDescription(int index, LocalizedString description) { var items = (IEnumListItem[])EnumItems.Clone(); items[index] = new EnumListItem((ulong)index, items[index].Value, description); _enumItems = items; }
+        public LocalizedString GetItemDescription(int index) { return EnumItems[index].Description; }
         public int NumberOfUsingSubscribers { get { return _subscribers.Count; } }
 
         protected void Publish()

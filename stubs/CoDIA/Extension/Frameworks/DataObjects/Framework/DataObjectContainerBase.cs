@@ -70,7 +70,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     if (names.Contains(name) || _children.Any(c => c.Name == name)) continue;
                     var attrs = (DataObjectDecoratorAttributeBase[])m.Invoke(null, null);
                     DataObjectBase d = attrs.Any(a => a is EDDMenuValueListAttributeBase) ? new EDDMenuDataObject()
-                        : attrs.Any(a => a is EDDImagePathAttributeBase) ? (DataObjectBase)new EDDImageDataObject() : null;
+                        : attrs.Any(a => a is EDDImagePathAttributeBase) ? (DataObjectBase)new EDDImageDataObject() : FieldlessDataObjects.For(attrs);
                     if (d == null) continue;
                     d.AddDecorators(attrs);
                     Adopt(d, name);

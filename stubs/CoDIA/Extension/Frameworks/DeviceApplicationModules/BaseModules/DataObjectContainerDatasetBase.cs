@@ -13,6 +13,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             model.Initialize();
         }
 
+        /// <summary>A dataset whose format is not given (the default, unstructured).</summary>
+        public DataObjectContainerDatasetBase(DataObjectContainerBase model) : this(model, default(DatasetFormat)) { }
+
         public DataObjectContainerBase Model { get; private set; }
         public DatasetFormat Format { get; private set; }
     }

@@ -9,6 +9,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>The level to see the value and the level to change it.</summary>
         public UserLevelAttribute(long readLevel, long writeLevel) : this(writeLevel) { ReadLevel = readLevel; }
         public UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel readLevel, global::CoDIA.Extension.EDDDataTypes.UserLevel writeLevel) : this((long)readLevel, (long)writeLevel) { }
+        public UserLevelAttribute(long readLevel, long writeLevel, string userLevelPath) : this(writeLevel, userLevelPath) { ReadLevel = readLevel; }
+        /// <summary>A level of another level enumeration (by its number on the same scale).</summary>
+        public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
+        public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
         public long ReadLevel { get; private set; }
         public long Level { get; private set; }
         public string Path { get; private set; }

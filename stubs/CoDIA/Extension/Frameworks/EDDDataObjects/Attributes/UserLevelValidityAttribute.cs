@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
         public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level) : this((long)level) { }
+        public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }

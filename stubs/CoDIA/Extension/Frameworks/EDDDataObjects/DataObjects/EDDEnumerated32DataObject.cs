@@ -9,5 +9,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>A variable that starts with <paramref name="value"/>.</summary>
         public EDDEnumerated32DataObject(uint value) { StoreValue(value); }
         public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The data object of the field <paramref name="name"/> (its decorators are those of the owner's name_Attrs).</summary>
+        public EDDEnumerated32DataObject(string name) { Name = name; }
     }
 }

@@ -6,5 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         public EDDStringASCIIDataObject() { }
         public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The data object of the field <paramref name="name"/> (its decorators are those of the owner's name_Attrs).</summary>
+        public EDDStringASCIIDataObject(string name) { Name = name; }
     }
 }

@@ -19,8 +19,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
             _instance = first is Placeholder p ? DataObjectBase.PlaceholderToken(p) : System.Convert.ToInt32(first).ToString();
         }
         public CommunicationConfigCDIReadWriteAttribute(int group, int id) : this(group, id, 0) { }
+        /// <summary>A leading true marks a variable the device only lets read (it has no write address).</summary>
+        public CommunicationConfigCDIReadWriteAttribute(bool readOnly, int group, int id, int instance) : this(group, id, instance) { ReadOnly = readOnly; }
+        public CommunicationConfigCDIReadWriteAttribute(bool readOnly, int group, int id, int instance, Placeholder placeholder, PlaceholderMeaning meaning)
+            : this(group, id, meaning == PlaceholderMeaning.ArrayIndex ? Placeholder.ArrayIndex : placeholder) { ReadOnly = readOnly; }
+        public bool ReadOnly { get; private set; }
         public ushort Group { get; private set; }
         public ushort Id { get; private set; }
-        public override void Apply(DataObjectBase target) { target.ReadAddress = target.WriteAddress = "CDI " + Group + "/" + Id + "/" + _instance; }
+        public override void Apply(DataObjectBase target) { target.ReadAddress = "CDI " + Group + "/" + Id + "/" + _instance; target.WriteAddress = ReadOnly ? null : target.ReadAddress; }
     }
 }

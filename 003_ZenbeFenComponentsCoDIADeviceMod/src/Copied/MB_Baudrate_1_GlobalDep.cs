@@ -1,0 +1,54 @@
+// Copied from part 004 (004_ZenbeFenComponentsCoDIADeviceMod/src/DataObjects.cs): no reference can serve, that part is not in the build.
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+    /// <summary>
+    /// Applies the lock rule and also switches enumeration entry 8 on or off depending on
+    /// argument0.
+    /// </summary>
+    public class MB_Baudrate_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var baseItem = DataObject as EDDEnumerated16DataObject;
+
+            var argument0 = _arguments[0] as EDDI32DataObject;
+            var argument1 = _arguments[1] as EDDBitEnumerated16DataObject;
+
+            Log.Debug(this, "Parameter: MB_Baudrate_1 start WriteProtection Dependency");
+
+            
+			calcInfo.CheckArgument(argument1);
+            if (((argument1.Value & 0x100) != 256) && ((argument1.Value & 0x200) != 512))
+            {
+	           baseItem.IsDeviceWritable = true;
+            }
+            else
+            {
+	           baseItem.IsDeviceWritable = false;
+            }
+			calcInfo.CheckAttribute(baseItem, "Handling");
+
+            Log.Debug(this, "Parameter: MB_Baudrate_1 start IsDynamicEnum Dependency: ");
+
+            
+			calcInfo.CheckArgument(argument1);
+            // Entry 8 is offered only when argument0 is 4 or more. A value of 3 or less hides it.
+            if (argument0.Value >= 4)
+            {
+                baseItem.SetItemValidity((ushort)8, true);
+            }
+            else
+            {
+                baseItem.SetItemValidity((ushort)8, false);
+            }
+
+			// The "EDDEnumerationlist" attribute is reported because the set of valid entries may
+			// have changed.
+			calcInfo.CheckAttribute(baseItem, "EDDEnumerationlist");
+        }
+    }
+}

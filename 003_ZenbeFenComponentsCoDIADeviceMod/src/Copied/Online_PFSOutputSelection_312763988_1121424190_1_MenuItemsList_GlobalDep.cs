@@ -1,0 +1,41 @@
+// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/Dependencies.cs): no reference can serve, that part is not in the build.
+using System;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+ /// <summary>
+ /// Dependency: Menu Item Visibility Dependencies of menu PFSOutputSelection
+ /// </summary>
+ public class Online_PFSOutputSelection_312763988_1121424190_1_MenuItemsList_GlobalDep : AttributeDependency {
+   /// <summary>
+   /// The PFS value alone decides item 0 of the PFSOutputSelection menu. This class and the other
+   /// three PFSOutputSelection classes apply the identical rule.
+   /// </summary>
+   public override void DoCalculate(CalcInfo calcInfo) {
+    // Get data access
+    EDDMenuDataObject dataObjectEDDMenuDataObject_1121424190 = DataObject as EDDMenuDataObject;
+    EDDU32DataObject dataObjectEDDU32DataObject_3107658717 = _arguments[0] as EDDU32DataObject;
+    // Validate
+    calcInfo.CheckArgument(dataObjectEDDU32DataObject_3107658717);
+    // Change Attribute Behaviour
+    Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_PFSOutputSelection_312763988_1121424190_1");
+    // Any nonzero PFS value shows and prints item 0, and zero hides it.
+    if(dataObjectEDDU32DataObject_3107658717.Value>=1) {
+     dataObjectEDDMenuDataObject_1121424190.SetItemValidity(0,true);
+     dataObjectEDDMenuDataObject_1121424190.SetItemPrintability(0,true);
+    } else
+    {
+     dataObjectEDDMenuDataObject_1121424190.SetItemValidity(0,false);
+     dataObjectEDDMenuDataObject_1121424190.SetItemPrintability(0,false);
+    }
+    // Update DataObject-to-Calculate
+    calcInfo.CheckAttribute(dataObjectEDDMenuDataObject_1121424190, "MenuItems");
+    Log.Debug(this, "Menu Item Visibility Dependencies of menu PFSOutputSelection");
+   }
+  }
+}

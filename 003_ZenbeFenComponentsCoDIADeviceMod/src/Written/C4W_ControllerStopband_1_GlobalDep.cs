@@ -1,0 +1,89 @@
+// Written for part 003 from C4W_DensityAdjustState_1_GlobalDep (part 034, 034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DependenciesAndUnits.cs), a dependency of its block with the same arguments: it stood nowhere.
+using System;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules;
+using global::CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
+{
+	public class C4W_ControllerStopband_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+
+			EDDEnumerated16DataObject _SelectList = this.DataObject as EDDEnumerated16DataObject;
+			EDDI32DataObject _DensityOffset_global = _arguments[0] as EDDI32DataObject;
+
+			Log.Debug(this, "Parameter: C4W_ControllerStopband_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_DensityOffset_global);
+			
+			// Every item from 0 to 4 takes the same threshold test. Once the offset argument
+			// reaches 5, all five are selectable; below 5, none are. Items beyond index 4 are
+			// never changed here.
+			if (_DensityOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(0, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(0, false);
+			}
+											
+			Log.Debug(this, "Parameter: C4W_ControllerStopband_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_DensityOffset_global);
+			
+			if (_DensityOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(1, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(1, false);
+			}
+											
+			Log.Debug(this, "Parameter: C4W_ControllerStopband_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_DensityOffset_global);
+			
+			if (_DensityOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(2, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(2, false);
+			}
+											
+			Log.Debug(this, "Parameter: C4W_ControllerStopband_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_DensityOffset_global);
+			
+			if (_DensityOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(3, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(3, false);
+			}
+											
+			Log.Debug(this, "Parameter: C4W_ControllerStopband_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_DensityOffset_global);
+			
+			if (_DensityOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(4, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(4, false);
+			}
+																	
+			// Announces the changed item validity under "EDDEnumerationlist" so the selection list
+			// is rebuilt.
+			calcInfo.CheckAttribute(_SelectList, "EDDEnumerationlist");
+									
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: user levels of an EDD (on the UserLevel scale: 1 reads, 2 writes, higher does more).
+namespace CoDIA.Extension.EDDDataTypes
+{
+    public enum EnumUserLevel
+    {
+        USER_LEVEL_OPERATOR = 1, OperatorLevel = 1, MaintenanceLevel = 2, ServiceLevel = 3, ToolingLevel = 4,
+        USER_LEVEL_REPAIR_SPECIALIST = 3, USER_LEVEL_MANAGER = 4, USER_LEVEL_NOT_ALLOWED_TO_USE_ON_DEVICE = 5,
+        Operator = 1, Maintenance = 2, Expert = 3, Privilege = 3,
+    }
+}
