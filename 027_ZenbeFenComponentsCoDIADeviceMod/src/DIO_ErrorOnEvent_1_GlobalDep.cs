@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 currentDataObject.IsVisible = false;
                 currentDataObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Validity);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.VALIDITY);
 
             #region Property Write Protection
 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 currentDataObject.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Handling);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.HANDLING);
 
 
             #endregion
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // Reported under the enumeration-list category so the changed item validity is picked
             // up separately from visibility and handling.
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.EDDEnumerationlist);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.ENUMLIST);
 
             #endregion
 

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 currentDataObject.IsVisible = false;
                 currentDataObject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Validity);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.VALIDITY);
 
 
 

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             // Reported under the handling category after IsDeviceWritable is set, on both
             // branches.
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Handling);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.HANDLING);
 
 
             #endregion

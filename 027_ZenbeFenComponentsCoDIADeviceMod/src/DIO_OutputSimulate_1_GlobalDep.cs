@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // The validity attributes are reported only after both IsVisible and IsPrintable are
             // set, so they always change together.
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Validity);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.VALIDITY);
 
             #region Property Write Protection
 
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 currentDataObject.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Handling);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.HANDLING);
 
 
             #endregion

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // Validity is reported before the write-protection step; the two categories are
             // checked separately.
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Validity);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.VALIDITY);
 
             #region Property Write Protection
 
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 currentDataObject.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(currentDataObject, AttributeCategorie.Handling);
+            calcInfo.CheckAttribute(currentDataObject, AttributeNameSet.HANDLING);
 
 
             #endregion

@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTemp_846996499_318164734_13_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6e8b26b-7748-241c-091e-396e576e6678","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -40,8 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTemp_846996499_318164734_14_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6e8b26b-7748-241c-091e-396e576e6678","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -56,8 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTemp_846996499_318164734_15_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6e8b26b-7748-241c-091e-396e576e6678","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_LevelOperation_852018728_1112618072_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Level","e8fbe4d7-7546-353f-291b-246e5a456283","Level","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -90,8 +90,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new DataObjectAttributes.NotPrintableAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DeviceNetIOMDiagnostics5Page_865617695_1650104876_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","32eaaba3-e0ab-a4b0-9f82-9cc5b7b5ade0","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel),
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage1_868583058_2066043291_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","b0a6433c-7a43-383e-311c-37786d526a8f","Page 1","Tooling Page #50.1"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -122,8 +122,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DigitalB34_873772390_648173977_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","504a493d-7b40-4135-2e51-4e9b67390722","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -138,8 +138,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbus_Config_873842427_290119959_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Configuration","f7eae0dc-0bb3-9375-a27c-a7ea66394475","Configuration","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -153,8 +153,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbus_Config_873842427_290119959_2_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Configuration","f7eae0dc-0bb3-9375-a27c-a7ea66394475","Configuration","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -168,8 +168,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIV1_ConfigExpert_885171680_2064159171_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","90edd1d2-1ee5-781f-ee13-146e61403c61","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -183,8 +183,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIV1_ConfigExpert_885171680_2064159171_2_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","90edd1d2-1ee5-781f-ee13-146e61403c61","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -201,8 +201,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new DataObjectAttributes.NotPrintableAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.DisabledIfLocked),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisabledIfLocked),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SetupEnterReferencePosition_893279415_776107197_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","ReferenceCalibration","4422111a-1e1c-0b0b-ee07-166c754557f5","Reference calibration","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationParameters_898774477_1326291317_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","CalibrationParameters","12f81811-4a3e-1d3e-3b2f-44d2c6b0b0d2","Calibration parameters","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadOnly),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadOnly),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_IOModule4Page_899453242_295902324_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6ac703e-7d47-2714-2f15-446e8225538b","Page 1","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel),
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationExpert_904609492_741355607_1_MenuItemsList)),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","Administration","2924b6b0-fdde-d5df-d9b4-b0e9d5a7acd5","Administration","no description available"),
 				new EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel),
@@ -267,8 +267,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_DeviceCheck_905735412_1183416581_1_MenuItemsList), new Boolean[2]{false,false}, new Boolean[2]{false,false}),
 				new DataObjectConstraints.DependencyAttribute(typeof(Online_DeviceCheck_905735412_1183416581_1_MenuItemsList_GlobalDep), "Parameters.STDEXT_TGDeviceType_1"),
 				new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources","DeviceCheck","dcac85ac-dca4-a043-2c19-33706a6b7b97","Device check","no description available"),
@@ -287,8 +287,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			return new DataObjectDecoratorAttributeBase[]
         			{
 				new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.ReadWrite),
-				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.None),
+				new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ReadWrite),
+				new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 				new DataObjectConstraints.DependencyAttribute(typeof(Online_AlarmSubX_911395454_453236964_1_MenuItemsList_GlobalDep), "Parameters.MA_MenuName_1"),
 				new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_AlarmSubX_911395454_453236964_1_MenuItemsList)),
 				new DataObjectAttributes.DynamicLabelAttribute("Parameters.MA_MenuName_1"),

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				{
 					global::CoDIA.Infrastructure.Logging.Log.Error(this,"Current item is null! DataObject: "+Unit_2.Tag);
 				}
-				switch (Unit_2.Value)
+				switch ((ulong)Unit_2.Value)
 				{
 				
 					// The base range is -200..5000. Other units divide both ends by a fixed ratio.
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				// Both the display format and the edit format take their decimal count from the
 				// setup selector. The codes 0x816C..0x8170 map to 0 through 4 decimals with a
 				// width of 6. Any other code keeps the previous formats.
-				switch(Setup_Unit_1.Value)
+				switch((ulong)Setup_Unit_1.Value)
 				{
 					case (ulong)0x816C:
 						MyDataObject.DisplayFormat = "6.0f";
@@ -194,7 +194,7 @@ public override void DoCalculate(Ndd.CalcInfo calcInfo)
 				}
 				// This uses the same unit-to-range table as the upper interface. Changing one
 				// table without the other makes the two limits differ.
-				switch (Unit_3.Value)
+				switch ((ulong)Unit_3.Value)
 				{
 				
 					case (ulong)0x03F4:
@@ -270,7 +270,7 @@ public override void DoCalculate(Ndd.CalcInfo calcInfo)
 
 				// The formats come from the setup selector, not from the unit, so the decimal
 				// count does not change when the unit changes.
-				switch(PressureUnitSetupSelector_1.Value)
+				switch((ulong)PressureUnitSetupSelector_1.Value)
 				{
 					case (ulong)0x816C:
 						MyDataObject.DisplayFormat = "6.0f";
@@ -331,7 +331,7 @@ public override void DoCalculate(Ndd.CalcInfo calcInfo)
 				{
 					global::CoDIA.Infrastructure.Logging.Log.Error(this,"Current item is null! DataObject: "+Unit_BottomLevel1_1.Tag);
 				}
-				switch (Unit_BottomLevel1_1.Value)
+				switch ((ulong)Unit_BottomLevel1_1.Value)
 				{
 				
 					// The bottom level uses a range that is symmetric around zero, base -200..200.
@@ -416,7 +416,7 @@ public override void DoCalculate(Ndd.CalcInfo calcInfo)
 				calcInfo.CheckArgument((IDataObjectBase)PressureUnitSetupSelector_1);
 				// The same 0..4 decimal mapping applies here. Unlisted codes leave the formats
 				// unchanged.
-				switch(PressureUnitSetupSelector_1.Value)
+				switch((ulong)PressureUnitSetupSelector_1.Value)
 				{
 					case (ulong)0x816C:
 						MyDataObject.DisplayFormat = "6.0f";

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			}
 			// VALIDITY is reported after both flags are assigned, so dependents re-evaluate
 			// against the final pair.
-			calcInfo.CheckAttribute( MA_TauDamping, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_TauDamping, AttributeNameSet.VALIDITY );
 			#endregion
             
 			#region IsDeviceWritable
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_TauDamping.IsDeviceWritable = false;
 			// HANDLING is the attribute kind reported for write-protection changes, as opposed to
 			// VALIDITY for visibility.
-			calcInfo.CheckAttribute( MA_TauDamping, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_TauDamping, AttributeNameSet.HANDLING );
 			#endregion
 		}
 	}
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			}
 			// This reports the HANDLING change after the final assignment, so the framework sees
 			// the settled value, not the provisional one from the early online check.
-			calcInfo.CheckAttribute( MA_AlarmLLEvent, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_AlarmLLEvent, AttributeNameSet.HANDLING );
 			#endregion
 		}
 	}
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				MA_AlarmHHEvent.IsDeviceWritable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmHHEvent, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_AlarmHHEvent, AttributeNameSet.HANDLING );
 			#endregion
 		}
 	}
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				MA_AlarmHEvent.IsDeviceWritable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmHEvent, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_AlarmHEvent, AttributeNameSet.HANDLING );
 			#endregion
 		}
 	}
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				MA_AlarmLEvent.IsDeviceWritable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmLEvent, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_AlarmLEvent, AttributeNameSet.HANDLING );
 			#endregion
 		}
 	}
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_Mode.IsDeviceWritable = true;
 			else
 				MA_Mode.IsDeviceWritable = false;
-			calcInfo.CheckAttribute( MA_Mode, DOItemKind.HANDLING );
+			calcInfo.CheckAttribute( MA_Mode, AttributeNameSet.HANDLING );
 			
 			#endregion
 		}
@@ -358,8 +358,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				Log.Error( this, "Current item is null! DataObject: " + MA_BaseUnit.Tag );
 			// UNIT and DEFAULT are reported on both paths, including when the unit was left
 			// unchanged.
-			calcInfo.CheckAttribute(MA_InputValue, DOItemKind.UNIT );
-			calcInfo.CheckAttribute(MA_InputValue, DOItemKind.DEFAULT );
+			calcInfo.CheckAttribute(MA_InputValue, AttributeNameSet.UNIT );
+			calcInfo.CheckAttribute(MA_InputValue, AttributeNameSet.DEFAULT );
 
 			#endregion
 			
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_InputValue.IsVisible = false;
 				MA_InputValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_InputValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_InputValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -414,7 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmHHValue.IsVisible = false;
 				MA_AlarmHHValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmHHValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmHHValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -450,7 +450,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmHValue.IsVisible = false;
 				MA_AlarmHValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmHValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmHValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -486,7 +486,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmHorHHValue.IsVisible = false;
 				MA_AlarmHorHHValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmHorHHValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmHorHHValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -522,7 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmLValue.IsVisible = false;
 				MA_AlarmLValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmLValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmLValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -558,7 +558,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmLLValue.IsVisible = false;
 				MA_AlarmLLValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmLLValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmLLValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}
@@ -595,7 +595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				MA_AlarmLorLLValue.IsVisible = false;
 				MA_AlarmLorLLValue.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute( MA_AlarmLorLLValue, DOItemKind.VALIDITY );
+			calcInfo.CheckAttribute( MA_AlarmLorLLValue, AttributeNameSet.VALIDITY );
 			#endregion
 		}
 	}

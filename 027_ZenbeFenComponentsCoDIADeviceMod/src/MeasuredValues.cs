@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // Visibility is reported under Validity, so this check must follow the IsVisible and
             // IsPrintable settings above.
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Validity);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.VALIDITY);
 
             //   WriteProtection Dependency: 
             Log.Debug(this, "Parameter: TB2L_OperationModeSelector_1 start WriteProtection Dependency");
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             }
             // Write access is reported under Handling; it is computed independently of visibility,
             // so a hidden parameter can still carry a writable flag.
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Handling);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.HANDLING);
 
             //   IsDynamicEnum Dependency: 
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 outdataobject.SetItemValidity(1, false);
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.EDDEnumerationlist);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.ENUMLIST);
         }
     }
     #endregion
@@ -176,10 +176,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 // still runs so the refresh sequence is unchanged.
                 Log.Error(this, "Current item is null! DataObject: " + sensorUnits.Tag);
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Unit);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.UNIT);
 
             // set default value
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Default);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.DEFAULT);
 
             //   display format Dependency: 
             calcInfo.CheckArgument(pvUnit);
@@ -213,8 +213,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             // Both formats are checked even when the switch matched no case, so the check always
             // sees the current values.
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.DisplayFormat);
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.EditFormat);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.DISPLAYFORMAT);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.EDITFORMAT);
         }
     }
     
@@ -254,10 +254,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 // follows.
                 Log.Error(this, "Current item is null! DataObject: " + sensorUnits.Tag);
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Unit);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.UNIT);
 
             // set default value
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Default);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.DEFAULT);
 
             //   display format Dependency: 
             calcInfo.CheckArgument(pvUnit);
@@ -287,8 +287,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     break;
             }
 
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.DisplayFormat);
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.EditFormat);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.DISPLAYFORMAT);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.EDITFORMAT);
         }
     }
 
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 outdataobject.IsVisible = false;
                 outdataobject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Validity);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.VALIDITY);
 
             //   WriteProtection Dependency: 
             Log.Debug(this, "Parameter: TB2L_DIPFreezeEnabled_1 start WriteProtection Dependency");
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 outdataobject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Handling);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.HANDLING);
         }
     }
     #endregion
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 outdataobject.IsVisible = false;
                 outdataobject.IsPrintable = false;
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Validity);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.VALIDITY);
 
             //   WriteProtection Dependency: 
             Log.Debug(this, "Parameter: TB2L_CLGEnabled_1 start WriteProtection Dependency");
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
                 outdataobject.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(outdataobject, AttributeTypes.Handling);
+            calcInfo.CheckAttribute(outdataobject, AttributeNameSet.HANDLING);
         }
     }
     #endregion

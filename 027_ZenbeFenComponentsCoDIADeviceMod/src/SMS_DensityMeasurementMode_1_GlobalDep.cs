@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     this.DataObject.IsVisible = false;
                     this.DataObject.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Validity);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.VALIDITY);
 				
 
 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     // HW/SW write either protected or bench calibration procedure is running => write access denied
                     this.DataObject.IsDeviceWritable = false;
                 }
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Handling);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.HANDLING);
 			}
 			else
 			{

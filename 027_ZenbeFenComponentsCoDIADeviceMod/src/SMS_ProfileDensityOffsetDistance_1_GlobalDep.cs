@@ -128,9 +128,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     case (ushort)IfcMeasuringUnit_T_DENSITY.Values._i_0x_03F3:
                         break;
                 }
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Unit);
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Range);
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Default);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.UNIT);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.RANGE);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.DEFAULT);
 
                 //IDCLI[3.6]:[IsVisible: Parameter SMS_TG_Device_Mode is NMS]
                 Log.Debug(this, "IsVisible Dependency: IsTGDeviceNMS");
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     this.DataObject.IsVisible = false;
                     this.DataObject.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Validity);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.VALIDITY);
 				
 
 
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     // HW/SW write either protected or bench calibration procedure is running => write access denied
                     this.DataObject.IsDeviceWritable = false;
                 }
-                calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.Handling);
+                calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.HANDLING);
 
 				//IDCLI[2.3.2]
 				calcInfo.CheckArgument(aSMS_MST_11);
@@ -211,8 +211,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         theSMS_ProfileDensityOffsetDistance_1.EditFormat = "6.4f";
                         break;
 				}
-				calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.DisplayFormat);
-				calcInfo.CheckAttribute(this.DataObject, EDDAttributeNames.EditFormat);
+				calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.DISPLAYFORMAT);
+				calcInfo.CheckAttribute(this.DataObject, AttributeNameSet.EDITFORMAT);
 			}
 			else
 			{

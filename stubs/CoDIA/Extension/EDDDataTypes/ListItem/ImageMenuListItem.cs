@@ -7,6 +7,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image) : base(image.Reference, qualifier) { }
         public ImageMenuListItem(string imagePath) : base(imagePath) { }
+        public ImageMenuListItem(object place, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public override string Kind { get { return "image"; } }
     }
 }

@@ -6,6 +6,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         public DataObjectDecoratorAttribute() { }
         public DataObjectDecoratorAttribute(int order) { Order = order; }
+        /// <summary>A decorator marked with its own number (as "8.6.1") and order.</summary>
+        public DataObjectDecoratorAttribute(string id, int order) : this(order) { Id = id; }
+        public string Id { get; private set; }
         public int Order { get; private set; }
     }
 }
