@@ -54,6 +54,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace CoDIA.Extension.EDDDataTypes.Profinet { }
 namespace CoDIA.Extension.EDDDataTypes.ProtocolSpecific.CDI { }
 namespace CoDIA.Extension.EDDDataTypes.Templates { }
+namespace CoDIA.Extension.EDDDataTypes.Utilities { }
 namespace CoDIA.Extension.EDDDataTypes.Validation { }
 namespace CoDIA.Extension.EDDDataTypes.Values { }
 namespace CoDIA.Extension.EDDDataTypes.Visibility { }
@@ -89,6 +90,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Container { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObject2Model { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.BasicDataTypes.PointFloat { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.CDI { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.CDI.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Commands { }
@@ -124,7 +126,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CrossReferences.Conta
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CrossReferences.Queries { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CrossReferences.Reporting { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DTMInformation { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DynamicProperties { }
@@ -161,6 +162,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.EDDIDataTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommunicationStatusExceptionFactory { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD.ParameterClasses { }
@@ -374,6 +376,11 @@ namespace ZenbeFen.Components.CoDIA.DataTypes { }
 namespace ZenbeFen.Components.CoDIA.DeviceApplicationModule.Services.Implementation { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.BaseResources.ResetLevel_ENUM16 { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.BaseResources.SWOptionEnabledOverview_BIT_ENUM32 { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.BaseResources.UDLFeature_BIT_ENUM16 { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.BaseResources.UDLStatus_ENUM16 { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.BaseResources.UserLevel_ENUM16 { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.Datasets { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.Dep { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.EDD.Attributes { }

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Supplies the items of the scaled integer configuration page. Every call builds a new array,
 	/// so a caller may change the returned array without affecting later calls.
 	/// </summary>
-	internal class Online_ScaledIntegerConfigPage_1365811076_976520986_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_ScaledIntegerConfigPage_1365811076_976520986_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_MainElectronicTemperature_1377815273_882679735_1_MenuItemsList"
 
-	internal class Online_MainElectronicTemperature_1377815273_882679735_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_MainElectronicTemperature_1377815273_882679735_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// <summary>
 	/// A one-item list that shows a single parameter directly instead of opening a submenu.
 	/// </summary>
-	internal class Online_HeartbeatMonitoringResultExpert_1391426156_119562683_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_HeartbeatMonitoringResultExpert_1391426156_119562683_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_Viscosity_1400319416_1645818079_1_MenuItemsList"
 
-	internal class Online_Viscosity_1400319416_1645818079_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_Viscosity_1400319416_1645818079_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_TotalInventoryCounterExpert_1403155563_882533553_1_MenuItemsList"
 
-	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Differs from the _1 and _3 variants only in the page it opens, whose name ends in _2. Mixing
 	/// up the suffixes would link a menu to the wrong page without any error.
 	/// </summary>
-	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_TotalInventoryCounterExpert_1403155563_882533553_3_MenuItemsList"
 
-	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_3_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_TotalInventoryCounterExpert_1403155563_882533553_3_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_ProcessValuesExpert_1404910661_470353988_1_MenuItemsList"
 
-	internal class Online_ProcessValuesExpert_1404910661_470353988_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_ProcessValuesExpert_1404910661_470353988_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_MediumTemperature_1410721913_882679735_1_MenuItemsList"
 
-	internal class Online_MediumTemperature_1410721913_882679735_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_MediumTemperature_1410721913_882679735_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_Concentration_1421280085_1645818079_1_MenuItemsList"
 
-	internal class Online_Concentration_1421280085_1645818079_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_Concentration_1421280085_1645818079_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_HeartbeatVerificationResultExpert_1422363970_129948740_1_MenuItemsList"
 
-	internal class Online_HeartbeatVerificationResultExpert_1422363970_129948740_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_HeartbeatVerificationResultExpert_1422363970_129948740_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_ViscosityTemperatureCompensation_1423871995_1400319416_1_MenuItemsList"
 
-	internal class Online_ViscosityTemperatureCompensation_1423871995_1400319416_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_ViscosityTemperatureCompensation_1423871995_1400319416_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Lists the unit selection parameters. Each flow unit sits directly before its matching
 	/// quantity unit, mass flow before mass for example.
 	/// </summary>
-	internal class Online_SystemUnitsPage_1428311663_494523137_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_SystemUnitsPage_1428311663_494523137_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Lists five values: four numbered output values, with number 6 directly after 3, followed by
 	/// a pressure parameter with a different prefix.
 	/// </summary>
-	internal class Online_ProcessValuesCompatibilityPage_1442026495_977679873_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_ProcessValuesCompatibilityPage_1442026495_977679873_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_KinematicViscosityExpert_1449266727_469941484_1_MenuItemsList"
 
-	internal class Online_KinematicViscosityExpert_1449266727_469941484_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_KinematicViscosityExpert_1449266727_469941484_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_ZeroPointAdjustmentSelectionExpert_1453271411_732696324_1_MenuItemsList"
 
-	internal class Online_ZeroPointAdjustmentSelectionExpert_1453271411_732696324_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_ZeroPointAdjustmentSelectionExpert_1453271411_732696324_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Lists one severity/status class parameter per diagnostic event. Adding an event means adding
 	/// one name and raising the array size by one.
 	/// </summary>
-	internal class Online_EventClassConfigurationPage_1460675987_1767103922_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_EventClassConfigurationPage_1460675987_1767103922_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -401,7 +401,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_NonVolatileMemoryPage_1479197797_2062307054_1_MenuItemsList"
 
-	internal class Online_NonVolatileMemoryPage_1479197797_2062307054_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_NonVolatileMemoryPage_1479197797_2062307054_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -430,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// The current condition and timestamp come before the previous ones, each condition directly
 	/// followed by its own timestamp, and the two operating hour counters come last.
 	/// </summary>
-	internal class Online_DiagnosticsPage_1506925551_862378087_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_DiagnosticsPage_1506925551_862378087_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -453,7 +453,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	#region EDD Menu Items List "Online_SignalProcessing_1509799949_490280226_1_MenuItemsList"
 
-	internal class Online_SignalProcessing_1509799949_490280226_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_SignalProcessing_1509799949_490280226_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	/// Holds two parameters, so the array size is 2. Adding a setting needs both a new assignment
 	/// and a larger size.
 	/// </summary>
-	internal class Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 		#region IEDDMenuItemsListProvider Members
 

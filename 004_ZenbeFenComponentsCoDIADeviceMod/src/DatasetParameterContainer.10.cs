@@ -31,15 +31,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
 		public EDDFloatDataObject C4W_DensityAdjustOffset_1;
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
-		public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 		public EDDFloatDataObject C4W_DensityAdjustFactor_1;
 		public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
 		public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
 		public EDDU8DataObject Dev_Progress_1;
 		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDFloatDataObject SU_UserDensityOffset_1;
 		public EDDFloatDataObject SU_UserDensityFactor_1;
 		public EDDEnumerated16DataObject SU_Density_1;

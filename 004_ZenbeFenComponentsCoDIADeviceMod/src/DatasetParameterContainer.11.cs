@@ -59,12 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
         #region child container references
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Unit selector for the temperature-type parameters; C4W_MaxElectronicsTemp_1 names it as
-        /// a dependency, so renaming this field breaks that dependency string.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Unit selector for reference density; C4W_RawRefDensity_1 depends on it by this exact
         /// field name, and its dynamic unit follows this selection.

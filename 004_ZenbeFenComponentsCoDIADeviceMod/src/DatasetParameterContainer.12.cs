@@ -10,21 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 
 		/// <summary>
-		/// The RigidityControl dependency names this field, so a change to it re-runs that
-		/// parameter's dependency.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The Frequency2Min dependency names this field, so renaming it means updating that string
-		/// list too.
-		/// </summary>
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
-		/// <summary>
-		/// The ReLow dependency watches this locking state; the name must match the string in its
-		/// DependencyAttribute.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// The mass flow factors for second, minute, hour and day, together with SU_MassFlow_1,
 		/// make up the dependency list of RawMassFlow. Each name must stay spelled exactly as it
 		/// appears there.

@@ -18,13 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
         /// These four fields are named by string in the DependencyAttribute lists below, so
         /// renaming one breaks those references without a compile error.
         /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_TemperatureMode_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_TemperatureMode_1;
         
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each Attrs method builds a fixed-size array, so the size passed to new must equal the

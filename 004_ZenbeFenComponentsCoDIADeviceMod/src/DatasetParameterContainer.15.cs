@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         #region public variables
 
-        /// <summary>
-        /// Set from outside this block; the zero-point state entry lists it as a dependency input,
-        /// so its dependency is re-run whenever the user level changes.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
 		public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
 
@@ -77,17 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 				, new UserLevelAttribute(4)
 			};
 		}
-		/// <summary>
-		/// Not used by any attribute set in this block except as a refresh target of the zero-point
-		/// state.
-		/// </summary>
-		public EDDU8DataObject Dev_Progress_1;
 
-		/// <summary>
-		/// The locking state is a dependency input for several entries here, so a change to it
-		/// re-runs those entries' dependencies.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attribute set for the measured zero flow used to correct the electronics zero point. It
@@ -182,11 +167,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 				, new UserLevelValidityAttribute(1)
 			};
 		}
-		/// <summary>
-		/// The temperature unit selection feeds the minimum temperature's dependency, which drives
-		/// its dynamic default, range and unit.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Attribute set for the board calibration factor. The default is 1.0 and the range is 0.0
@@ -314,10 +294,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 				, new UserLevelAttribute(1, 2)
 			};
 		}
-		/// <summary>
-		/// A 32-bit bit-enumerated option set that feeds the X2 dependency.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		/// Attribute set for sensor integrity, a read-only, non-printable value valid from user

@@ -14,17 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 		public EDDFloatDataObject C4W_CalibrationFactor_1;
-		public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
-		public EDDFloatDataObject C4W_DensityAdjustOffset_1;
-		public EDDFloatDataObject C4W_DensityAdjustFactor_1;
-		public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
-		public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
 		public EDDStringASCIIDataObject Dev_DefaultedParameter_1;
 		public EDDFloatDataObject Dev_NewCalibrationFactor_1;
 		public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
-		public EDDU8DataObject Dev_Progress_1;
 		/// <summary>
 		/// The size 15 must match the index range used in the refresh list of
 		/// Dev_NewCalibrationFactor_1, which runs from [0] to [14].
@@ -41,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		public EDDStringASCIIDataObject Dev_CalTimeString_1;
 		public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
 		public EDDEnumerated16DataObject Dev_AcknowledgeDefaulted_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SU_Concentration_1;
 		public EDDFloatDataObject SU_UserConcentrationOffset_1;
 		public EDDFloatDataObject SU_UserConcentrationFactor_1;

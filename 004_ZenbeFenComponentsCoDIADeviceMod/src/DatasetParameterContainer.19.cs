@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// User level seen locally. Dev_SaveDelivery_1 depends on it, so it must be populated
-		/// before that list is built.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		/// Hour limits. Dev_CalTimeHour_1 reads these to set its range, and both the hour and AM/PM
@@ -24,26 +19,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 		public EDDU8DataObject Dev_CalLoLimitHours_1;
 
-		/// <summary>
-		/// Calibration day. It is refreshed whenever the year is written.
-		/// </summary>
-		public EDDU8DataObject Dev_CalTimeDay_1;
 
 		public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
 
 		public EDDEnumerated16DataObject Dev_SaveDelivery_1;
 
-		/// <summary>
-		/// Text form of the calibration time. It is refreshed whenever the date/time format is
-		/// written.
-		/// </summary>
-		public EDDStringASCIIDataObject Dev_CalTimeString_1;
 
-		/// <summary>
-		/// Locking state. The calibration date, time and format parameters all list it as a
-		/// dependency, so a lock change re-evaluates each of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Diagnostic timing value in seconds, read-only on the device and not printed. The float

@@ -21,40 +21,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         #region members
 
-        /// <summary>DataObject "Calib.Factor" [Index: 55 Subindex: 28] </summary>
-        public EDDFloatDataObject C4W_CalibrationFactor_1;
 
-        /// <summary>DataObject "Defaulted Parameter" [Index: 55 Subindex: 76] </summary>
-        public EDDStringASCIIDataObject Dev_DefaultedParameter_1;
 
-        /// <summary>DataObject "New calibration factor" [Index: 55 Subindex: 71] </summary>
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1;
 
-        /// <summary>DataObject "Calibration history counter" [Index: 55 Subindex: 25] </summary>
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
 
-        /// <summary>Array for CalibrationFactor [Index: 55 First Subindex: 43 Last Subindex: 57] </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
 
-        /// <summary>Array for CalTimeString [Index: 55 First Subindex: 58 Last Subindex: 72] </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
 
-        /// <summary>DataObject "CalibrationDateTime" [Index: 55 Subindex: 73] [Not persistent] </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
 
-        /// <summary>DataObject "NewCalFactorState" [Index: 55 Subindex: 70] </summary>
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
 
-        /// <summary>DataObject "Confirm defaulted parameter" [Index: 55 Subindex: 67] [Not persistent] </summary>
-        public EDDEnumerated16DataObject Dev_AcknowledgeDefaulted_1;
 
         /// <summary>DataObject "Reset all totalizers" [Index: 55 Subindex: 13] [Not persistent] </summary>
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
 
-        /// <summary>DataObject "Locking State" [Index: 55 Subindex: 12000] </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>DataObject "Signal Index Totalizer" [Index: 55 Subindex: 88] </summary>
         public EDDFloatDataObject TIC_Value_1;

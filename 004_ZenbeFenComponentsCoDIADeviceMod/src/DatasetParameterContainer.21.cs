@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        /// <summary>
-        /// Field names are also referenced as plain strings in the DependencyAttribute and
-        /// RefreshParametersAttribute lists below. Renaming a field without updating those strings
-        /// is not caught by the compiler.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Listed as a dependency of FLOW_ForcedRefDensity_1, so a change here reaches the fixed
@@ -26,43 +20,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MaxMeasVarValue_1;
 
-        /// <summary>
-        /// Every setting with a DependencyAttribute in this file names this field, except the two
-        /// output values.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Dependency input for the two settings that carry NotVisibleAttribute,
-        /// FLOW_DampingViscosity_1 and FLOW_In7DampingTime_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// The four SU_UserVolumeFlowPer*Factor fields and SU_VolumeFlow_1 together form the
-        /// dependency list of FLOW_Out2Value_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 
-        /// <summary>
-        /// SU_UserDensityOffset_1, SU_UserDensityFactor_1 and SU_Density_1 are the dependency list
-        /// of FLOW_Out3Value_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityOffset_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_RefDensity_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityFactor_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Each *_Attrs method builds the attribute set for one setting. The array length must

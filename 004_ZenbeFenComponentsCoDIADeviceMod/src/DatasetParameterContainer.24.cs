@@ -14,25 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
     //This class is used to envelop datasets that the device is using
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_DynamicViscosity_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDEnumerated16DataObject SU_RefDensity_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
         
         #region local methods
 

@@ -19,18 +19,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The fields below are the entries that other entries name as strings in their dependency
-        /// and refresh lists. Those names must match these field names exactly.
-        /// </summary>
-        public EDDU8DataObject Dev_Progress_1;
         public EDDEnumerated16DataObject HBT_RecordFactoryAir_1;
         public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1;
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         public EDDFloatDataObject IC_Value_1;
         public EDDEnumerated16DataObject IC_Unit_1;
         public EDDEnumerated16DataObject IC_Unit_1_Local;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject SU_UserMassText_1;
         public EDDFloatDataObject SU_UserMassFactor_1;
 

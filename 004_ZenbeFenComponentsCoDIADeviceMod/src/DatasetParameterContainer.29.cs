@@ -25,13 +25,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
 	public partial class DatasetParameterContainer: DataObjectContainerBase {
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The dependency attributes below refer to this field and to LocalUserLevel by name as
-		/// strings. Renaming either field without updating those strings breaks the lookups, and
-		/// the compiler will not catch it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	#region added
 		/// <summary>
 		/// Live values such as flow, density and totalizer carry

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		/// </summary>
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 		
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 		
 		/// <summary>
 		/// The default of 0u comes from ConstantU32DefaultAttribute. It only fits because this
@@ -28,11 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		/// </summary>
 		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 		
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 		
 		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 		
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 		
 		/// <summary>
 		/// The Diagnostics 4 attribute sets for the maintenance, check and out-of-specification

@@ -310,16 +310,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         
         #region FieldDefinitions
         
-        /// <summary>
-        /// LocalUserLevel, MDI_ModuleAvailable_1 and STD_LockingState_1 are named by string in the
-        /// DependencyAttribute entries above. Renaming any of these fields means updating those
-        /// strings as well.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDU8DataObject MDI_ModuleAvailable_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
     }
 }

@@ -25,17 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         /**DataObjects from DatasetParameterContainer**/
         public EDDU32DataObject ModuleInfo_ActInstance;
-        /// <summary>
-        /// The dependencies below refer to this field by its exact name, so renaming it also means
-        /// changing those strings.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_1;
         public EDDU8DataObject MDI_ModuleAvailable_2;
-        /// <summary>
-        /// The locking state feeds the dependency checks of the serial numbers, hardware revision,
-        /// module name and manufacturer ID, so changing its encoding affects all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region DataObject Setup for MDI_ModuleSerialNumber_1
         /// <summary>
         /// Builds a new attribute array on every call, so callers never share or change one list

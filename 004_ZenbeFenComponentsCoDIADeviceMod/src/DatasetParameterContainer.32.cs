@@ -19,25 +19,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Source for the dependency of the enabled options overview; changing this value
-		/// reevaluates which option bits are presented.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Dependency source for serial number, order codes, UDL operation and license code, so a
-		/// change in locking state reevaluates whether those can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		
 		public EDDU32DataObject STD_LicenseCode_1;
-		/// <summary>
-		/// Reread after a license code write, together with the enabled overview, so the shown
-		/// active options match the device.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		/// Device tag is read-only from the tool and holds up to 32 characters. The default is

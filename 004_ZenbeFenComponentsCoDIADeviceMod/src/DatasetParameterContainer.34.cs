@@ -46,18 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
         
-        /// <summary>
-        /// LocalUserLevel is referenced by name in the dependency of STD_CDIBaudrate_1, so it must
-        /// keep this exact spelling.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// STD_LockingState_1 is named as the dependency source for the order code, the two
-        /// severity class parameters and the clear-event-list command; a rename must be carried
-        /// into each of those string arrays.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// SPV_ClearEventList_1 is named in its own refresh list, so the command is reread after it

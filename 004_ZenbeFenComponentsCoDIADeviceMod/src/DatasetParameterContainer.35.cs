@@ -30,17 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI;
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
-		/// <summary>
-		/// STD_LockingState_1 is the input of the global dependencies on the diagnostic 913 and 835
-		/// behaviour and on the alarm delay, so these three follow the locking state.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 		public EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
 		/// <summary>
 		/// Event categories are read-only and use EventCategory_ENUM8 with default 0; entries 1 and

@@ -25,21 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
         /// <summary>
-        /// STD_LockingState_1 is the shared dependency source for every SevStatusClass parameter
-        /// and is referenced by its name as a string.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// SPV_DiagItem4EventCategory_1 and SPV_DiagListItem4Union_1 are refreshed by name from
-        /// SPV_DiagItem4Timestamp_1.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        /// <summary>
         /// SPV_CurrentSysConditionUnion_1 and SPV_CurrentEventCategory_1 are refreshed by name from
         /// SPV_CurrentTimestamp_1.
         /// </summary>
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_CurrentEventCategory_1;
 
 

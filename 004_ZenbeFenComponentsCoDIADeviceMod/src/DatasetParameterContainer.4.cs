@@ -38,9 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
         public  EDDEnumerated16DataObject STD_UDLOperationCode_1;
         public  EDDU16DataObject STD_AccessCode_1;
         public  EDDEnumerated16DataObject STD_UserLevel_1;
-        public  EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public  EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public  EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
 
         /// <summary>

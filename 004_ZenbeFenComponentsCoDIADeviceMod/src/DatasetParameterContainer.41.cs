@@ -24,24 +24,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// </summary>
         public EDDFloatDataObject C4W_RawMassFlow_1;
         public EDDFloatDataObject FLOW_Out1Value_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDFloatDataObject FLOW_Out12Value_1;
         public EDDFloatDataObject FLOW_Out11Value_1;
         public EDDFloatDataObject FLOW_LowFlowLimit_1;
-        /// <summary>
-        /// Locking state. Nearly every system-unit parameter here lists this one in its global
-        /// dependency, so changing it re-evaluates their access.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerDay_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerMinuteText_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerSecond_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerMinute_1;
         /// <summary>
@@ -51,11 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
         public EDDEnumerated16DataObject SU_KinematicViscosity_1;
         public EDDEnumerated16DataObject SU_Volume_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerDayText_1;
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerSecondText_1;
 

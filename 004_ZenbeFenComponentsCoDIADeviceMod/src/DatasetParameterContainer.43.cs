@@ -27,45 +27,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_Out3Value_1;
         
-        /// <summary>
-        /// Lower limit for density measurement with valid accuracy
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MinMeasVarValue_1;
         
-        /// <summary>
-        /// Value of the density simulation
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_SimulationValue_1;
         
-        /// <summary>
-        /// Upper limit for density measurement with valid accuracy
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MaxMeasVarValue_1;
         
-        /// <summary>
-        /// Device locking status.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Parameter that selects the valid dynamic viscosity unit for the fluid viscosity dependent tube damping compensation. If this parameter is set to User dyn visc, the unit displayed in the parameter body is the unit of the parameter U_UserDynamicViscosityText
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DynamicViscosity_1;
         
-        /// <summary>
-        /// This parameter sets the user-specific unit text for mass and mass flow. Mass flow is always presented per second.Example:User=kgsMFC300:Mass [kgs]
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserMassText_1;
         
-        /// <summary>
-        /// This parameter provides the conversion factor for mass / mass flow from the device internal kg to the Mass Unit selected with Mass unit.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
         
-        /// <summary>
-        /// This parameter provides the conversion offset for density from the device internal kg/m3 to the Density unit selected with Density unit. 
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityOffset_1;
         
         /// <summary>
         /// This parameter sets the user-specific factor for volume / volume flow from m3 to a Volume unit.
@@ -77,30 +45,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
         
-        /// <summary>
-        /// This parameter provides the conversion factor for density from the device internal kg/m3 to the Density unit selected with Density unit. 
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityFactor_1;
         
         /// <summary>
         /// This parameter sets the user-specific density text. Example:User=dens.MFC300:Density [dens.]
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserDensityText_1;
         
-        /// <summary>
-        /// Device density calculation basis unit.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
         
         /// <summary>
         /// (ATTR NOT H5WRITE) Device density calculation basis unit.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1_Local;
         
-        /// <summary>
-        /// The parameter indicates the magnitude of the totalizer 1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_Value_1;
         
         /// <summary>
         /// This parameter selects the totalizer mass unit for all 3 Easy Modbus LC totalizer.
@@ -132,25 +88,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_VolumeUnit_1;
         
-        /// <summary>
-        /// The parameter indicates the magnitude of the totalizer 2.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_Value_2;
         
         /// <summary>
         /// This parameter sets the preset value for totalizer 2. If the value is reached, a notification is set.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_2;
         
-        /// <summary>
-        /// The parameter indicates the magnitude of the totalizer 3.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_Value_3;
         
-        /// <summary>
-        /// This parameter sets the preset value for totalizer 3. If the value is reached, a notification is set.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_3;
         
         /// <summary>
         /// The default of 1 leaves values unchanged until the user enters a factor. The range of

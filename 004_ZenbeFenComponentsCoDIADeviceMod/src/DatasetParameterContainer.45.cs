@@ -19,29 +19,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 	{
 		#region EDDDataObjects
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		public EDDStringASCIIDataObject SU_UserMassText_1;
 
-		public EDDEnumerated16DataObject SU_Concentration_1;
 
-		public EDDFloatDataObject SU_UserMassFactor_1;
 
 		public EDDStringASCIIDataObject SU_UserCorrVolumeText_1;
 
-		public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 
-		public EDDFloatDataObject TIC_Value_1;
 
-		public EDDFloatDataObject TIC_PresetQuantity_1;
 
 		public EDDEnumerated16DataObject TIC_Channel_2;
 
-		public EDDFloatDataObject TIC_Value_2;
 
 		public EDDEnumerated16DataObject TIC_MassUnit_2;
 
@@ -51,13 +41,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
 		public EDDEnumerated16DataObject TIC_CorrectedVolumeUnit_2_Local;
 
-		public EDDFloatDataObject TIC_PresetQuantity_2;
 
 		public EDDEnumerated16DataObject TIC_VolumeUnit_2;
 
-		public EDDFloatDataObject TIC_Value_3;
 
-		public EDDFloatDataObject TIC_PresetQuantity_3;
 
 		#endregion
 

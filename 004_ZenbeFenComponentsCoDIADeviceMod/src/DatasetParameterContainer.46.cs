@@ -11,33 +11,12 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are the targets named as strings in the DependencyAttribute and
-    /// RefreshParametersAttribute lists below. Renaming a field requires renaming every string that
-    /// refers to it.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-    public EDDStringASCIIDataObject SU_UserMassText_1;
-    public EDDEnumerated16DataObject SU_Concentration_1;
     public EDDStringASCIIDataObject SU_UserVolumeText_1;
-    public EDDFloatDataObject SU_UserMassFactor_1;
-    public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-    public EDDFloatDataObject SU_UserVolumeFactor_1;
-    public EDDFloatDataObject TIC_Value_1;
-    public EDDFloatDataObject TIC_PresetQuantity_1;
-    public EDDFloatDataObject TIC_Value_2;
-    public EDDEnumerated16DataObject TIC_Channel_2;
-    public EDDFloatDataObject TIC_PresetQuantity_2;
     public EDDEnumerated16DataObject TIC_VolumeUnit_2_Local;
     public EDDEnumerated16DataObject TIC_Control_2;
-    public EDDFloatDataObject TIC_Value_3;
     public EDDEnumerated16DataObject TIC_MassUnit_3;
     public EDDEnumerated16DataObject TIC_MassUnit_3_Local;
     public EDDEnumerated16DataObject TIC_Channel_3;
-    public EDDEnumerated16DataObject TIC_CorrectedVolumeUnit_3;
-    public EDDFloatDataObject TIC_PresetQuantity_3;
-    public EDDEnumerated16DataObject TIC_VolumeUnit_3;
 
     /// <summary>
     /// Changing this unit triggers a refresh of all three totalizer values and all three preset

@@ -163,34 +163,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         [UserLevel(UserLevel.Owner)]
         public EDDEnumerated16DataObject TIC_Control_3;
 
-        /// <summary>
-        /// This field and the ones after it carry no attributes here. They are named in the
-        /// dependency and refresh lists above, so the field names must match those strings exactly.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDStringASCIIDataObject SU_UserCorrVolumeText_1;
 
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
-        public EDDFloatDataObject TIC_Value_1;
 
-        public EDDFloatDataObject TIC_PresetQuantity_1;
 
-        public EDDFloatDataObject TIC_Value_2;
 
-        public EDDFloatDataObject TIC_PresetQuantity_2;
 
-        public EDDFloatDataObject TIC_Value_3;
 
-        public EDDEnumerated16DataObject TIC_MassUnit_3;
 
-        public EDDEnumerated16DataObject TIC_Channel_3;
     }
 }

@@ -48,7 +48,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         {
         }
 
-        public EDDI32DataObject LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] MaxCountPrintableMenuParameter_Attrs()
         {
@@ -60,7 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             return attrs;
         }
 
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter; 
         /// <summary>
         /// These paths are matched as text against the parameter tree, so renaming the
         /// LocalUserLevel or UpDownloadDatasetParameter field without changing its string here

@@ -22,21 +22,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B {
         
         public EDDEnumerated16DataObject C4W_FluidSelection_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDFloatDataObject SU_UserPressureOffset_1;
         
-        public EDDFloatDataObject SU_UserPressureFactor_1;
         
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        public EDDFloatDataObject SU_UserDensityFactor_1;
         
-        public EDDEnumerated16DataObject SU_Density_1;
         
         /// <summary>
         /// This builds the attribute set for one data object. A new array is created on each call,

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         
         #region class definition
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
         
         #region attribute getter methods

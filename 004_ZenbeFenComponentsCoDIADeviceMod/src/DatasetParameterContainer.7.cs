@@ -15,17 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the parameters that the DependencyAttribute entries below refer to by
-        /// name. They are listed here so those names resolve in this part of the class.
-        /// </summary>
-        public EDDEnumerated16DataObject C4W_PressureMode_1;
- 		public EDDU8DataObject C4W_Mode2OscillationControl_1;
- 		public EDDBitEnumerated16DataObject STD_LockingState_1;
- 		public EDDEnumerated16DataObject SU_Temperature_1;
- 		public EDDFloatDataObject SU_UserPressureOffset_1;
- 		public EDDFloatDataObject SU_UserPressureFactor_1;
- 		public EDDEnumerated16DataObject SU_Pressure_1;
 
 		/// <summary>
 		/// Attribute builder for the tube temperature supervision threshold. It has 11 entries, and

@@ -32,10 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		#region EDDBitEnumerated16DataObjects
-        /// <summary>
-        /// Standard.Locking State
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion EDDBitEnumerated16DataObjects
 
 		#region EDDEnumerated16DataObjects

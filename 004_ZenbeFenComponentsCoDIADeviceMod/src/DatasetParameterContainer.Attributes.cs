@@ -20,15 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// compile error, so the strings must be changed along with the field.
         /// </summary>
         public EDDEnumerated16DataObject C4W_GasType_1;
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DynamicViscosity_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// The SpvATestSens1 entry is addressed at 0x1A/0xD3.

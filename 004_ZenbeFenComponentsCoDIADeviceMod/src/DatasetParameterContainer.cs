@@ -20,18 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     /// string, an 8-bit event category and a 32-bit enumerated union. The static methods below
     /// supply per-category attribute sets for the union values.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Item 1 and item 2 fields are named in the dependency lists below, so their names are
-        /// part of that contract.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         /// <summary>
         /// Builds the decorator set for diagnostic list item 1 in the failure category. It returns
         /// a new array on each call, so callers may not rely on sharing one instance. The

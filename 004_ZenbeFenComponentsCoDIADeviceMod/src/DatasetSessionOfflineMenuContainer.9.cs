@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             // Level 4 is the highest level used in this file, so this menu is visible to fewer
             // users than the level 1 and 2 entries. The level is checked against the session's
             // local user level parameter.
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ReservedFloats_1612751727_138479464_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ReservedFloatX", "2319313f-0dc0-bbb5-cac0-09ead88d887b", "Reserved float", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_FormulaNames_1627550142_530754070_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Names", "b5aad0bc-d9c4-d8d1-c0d2-8e3a36271c3c", "Names", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_SensProperties_1635201968_1828870972_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Properties", "1b2cabc2-c1cf-adc8-bac7-04e8c79a9e98", "Properties", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DampingFilterPage_1638120712_138479464_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"DampingFilter", "15f62f2f-2c0d-2699-9eb0-e5b6d1ceb1c6", "Viscosity damping filter", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_LowFlowCutOffSelection_1652693260_1121424190_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"LowFlowCutoff", "472c7744-5c0c-34e0-ebfa-37f2009c80c9", "Low flow cut off", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DisplayOperation_1654082446_0_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayOperation", "50c1f9f4-03e3-e7d5-b7bd-09e0d3d9aba0", "Display/operation", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_Totalizers_1656662337_1854475706_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"TotalizerX", "ba9ec6e8-e7fc-fccb-c186-e19fa9832a3c", "Totalizer", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_FormulaValues_1690765605_530754070_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"CalculatedValues", "0d103639-1051-bac4-d7b4-18d0999e7aa2", "Calculated values", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DeviceInfoPage1_1692626498_1961183064_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"DeviceInformationX_1", "2a0e2830-0328-2704-1500-5440ceb9797f", "Device information 1", "Tooling Page #36.1");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_OscillationDamping_1698123121_882679735_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"OscillationDamping", "3e103d28-2042-fcfe-05d5-59304ec3c5de", "Oscillation damping", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_EmptyPipeDetectionSelection_1706249590_563428578_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"PartiallyFilledPipeDetection", "7483a685-9fde-bc63-9895-9b6e98445e86", "Partially filled pipe detection", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ProcessParametersPage_1708772557_1142674156_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ProcessParameters", "52475258-311d-fbfc-00f1-36101205341e", "Process parameters", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ViscosityTemperatureCompensation_1723171653_1423871995_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"TemperatureCompensation", "f87c7fad-8c81-9d60-747f-d6acb3ab9789", "Temperature compensation", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"SystemUnits", "5d5c6352-0d1c-1f07-10dd-e0a8999fc5b4", "System units", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DiagnosticList_1748125528_862378087_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsList", "071f1729-3848-de9e-abb6-0ae7d1a28d9c", "Diagnostic list", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ProcessValuesPage_1752801226_1135896965_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ProcessVariables", "2315132a-3721-0ffe-0eeb-75a5d6cdb7ce", "Process variables", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
         /// <summary>
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Dynamic);
             ret[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_EventClassConfiguration_1767103922_414131171_1_MenuItemsList));
             ret[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"EventLevel", "1b666741-6835-2312-d2f8-d09c9d958adf", "Diagnostic behavior", "no description available");
-            ret[5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ret;
         }
     }

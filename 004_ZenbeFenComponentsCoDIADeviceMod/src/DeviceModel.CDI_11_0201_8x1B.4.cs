@@ -33,6 +33,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             return attributeBaseArray;
         }
         
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     }
 }

@@ -18,27 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         #region Public Fields
         
-        /// <summary>
-        /// This field is named in several DependencyAttribute lists, so renaming it breaks those
-        /// string references.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Referenced by name from the dependency of C4W_OscDamping2Min_1.
-        /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
         
-        /// <summary>
-        /// Referenced by name from several threshold dependencies and from the gas type dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         #endregion
         

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)0),
-                    new UserLevelHandlingAttribute((byte)global::CoDIA.Extension.DataTypes.BasicDataTypes.UserLevel.Expert,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((byte)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert,"$.Parameters.LocalUserLevel"),
                     new ConstantEDDEnumeratedListAttribute(typeof(mathematic02_math_calculation_mode_Enumerated8)),
                     new ConstantLabelAttribute(@"DeviceModelResources", "mathematic02_math_calculation_mode", "c69aae73-3166-11e6-b5ed-70e2840a3eaa", "Calculation Mode","Calculation Mode")
                 };

@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     //the attribute decorator for specifying the dependency for "meas_turbidity03_tu_temperature_damped_range_begin_of_range" 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                       typeof(meas_turbidity03_tu_temperature_damped_range_begin_of_range_global_dep),
-                      pathSpecifiers: new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
+                      new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         @"DeviceModelResources",
                         @"meas_turbidity03_tu_temperature_damped_range_begin_of_range",
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     //the attribute decorator for specifying the dependency for "meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range" 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                       typeof(meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range_global_dep),
-                      pathSpecifiers: new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
+                      new string[] { @"$.Parameters.sensor03.sensor03_active_sensor_type" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         @"DeviceModelResources",
                         @"meas_turbidity03_tu_turbidity_percent_damped_range_end_of_range",

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			calcInfo.CheckArgument(NRF_PMV_Unit);
 
 			// --- get the Description of the EnumListItem
-			ListItem.EnumListItem thisOption = NRF_PMV_Unit.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem thisOption = NRF_PMV_Unit.GetCurrentItem();
 			// With no current option, the unit text is left as it was rather than being cleared.
 			if (thisOption != null)
 			{

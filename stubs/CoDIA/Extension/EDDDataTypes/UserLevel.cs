@@ -8,6 +8,7 @@ namespace CoDIA.Extension.EDDDataTypes
         Maintenance = 2,
         Specialist = 3,
         Service = 4,
+        Owner = 14,
         /// <summary>The first level above the device's own (as Operator).</summary>
         Level1 = 1,
         user = 1,
