@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHartDevices_1408513746_1007469071_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "96adbcb0-bfa8-e2c0-c7be-c4d36341476e", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_DateTimePage_1412875736_110366852_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "b075423d-7440-3641-2b07-389a73526a8f", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceTestSMSExpert_1413722053_653658160_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "9d99b5d4-16d9-dbb2-5617-375559494e47", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_PressureOperation_1417451247_1112618072_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Pressure", "bed6d5e7-19fa-e3a2-a487-44765428425f", "Pressure", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceNetIOMDiagnostics4Page_1427464382_2027338764_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "32eaac9d-ddb2-a6b3-a381-9bc3b6b5ade0", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_SetupHighTableCalibration_1429812083_1965670334_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"DrumCalibration", "22220ef7-3e2d-0a10-18ae-9d130ae498b6", "Drum calibration", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_AIPCalSequenceErrorExpert_1436731357_1446138721_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"CalSeqError", "02201ff1-5cb4-8e8b-47b6-bce702d9dbca", "Calibration sequence error", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_AIPCalSequenceErrorExpert_1436731357_1446138721_2_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"CalSeqError", "02201ff1-5cb4-8e8b-47b6-bce702d9dbca", "Calibration sequence error", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_HTMSExpert_1440446083_912780600_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "53474343-7c41-2914-1122-659f8a784722", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                      })
                 , new DynamicEDDMenuValueListAttribute("Sequence_AnalogIPCalibrationExpert_1446138721_1354244508_1_Container", typeof(Online_AnalogIPCalibrationExpert_1446138721_1354244508_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"UserCalibration", "23171a12-4e1c-1b06-e5c4-c9efe5caa5c1", "User calibration", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                      })
                 , new DynamicEDDMenuValueListAttribute("Sequence_AnalogIPCalibrationExpert_1446138721_1354244508_2_Container", typeof(Online_AnalogIPCalibrationExpert_1446138721_1354244508_2_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"UserCalibration", "23171a12-4e1c-1b06-e5c4-c9efe5caa5c1", "User calibration", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDiagnostics_1447795003_1783409321_1_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "e4e0e99c-754e-241e-0617-37685e417487", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDiagnostics_1447795003_1783409321_2_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "e4e0e99c-754e-241e-0617-37685e417487", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x {
                 , new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read)
                 , new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDiagnostics_1447795003_1783409321_3_MenuItemsList))
                 , new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", "e4e0e99c-754e-241e-0617-37685e417487", "Page 1", @"no description available")
-                , new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
             };
         }
     }

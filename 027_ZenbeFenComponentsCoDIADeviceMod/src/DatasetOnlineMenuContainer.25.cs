@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new DependencyAttribute(typeof(Online_AnalogIO_IPCalibrationExpert_977792285_1812385628_2_PrintableDep), "Parameters.AIO_CalMode_2", "Parameters.AIO_StartCalibrationSequence_2", "Parameters.AIO_CalibrationValue1_2", "Parameters.AIO_AI_ValueMA_2", "Parameters.AIO_CalSeqError_2"),
                     new DynamicEDDMenuValueListAttribute("Sequence_AnalogIO_IPCalibrationExpert_977792285_1812385628_2_Container", typeof(Online_AnalogIO_IPCalibrationExpert_977792285_1812385628_2_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "UserCalibration", "441a101a-4111-1406-0dfb-1403e4c5c3ea", "User calibration", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_EnterCalValue1ResHighExpert_987841304_1446138721_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "511fd707-4922-f603-f2f6-cb6cddbde10d", "Calibration value", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_EnterCalValue1ResHighExpert_987841304_1446138721_2_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "511fd707-4922-f603-f2f6-cb6cddbde10d", "Calibration value", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_SetupReferenceCalibrationFinished_988462642_776107197_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "ReferenceCalibration", "b7a9b88d-de5f-3213-10ea-d72e370ff53b", "Reference calibration", "WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time."),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationX_992269667_1223569821_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Calibration", "dbd7b49f-eaa8-a4a7-3018-4160914d729d", "Calibration", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.MaintenanceExperienced, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MaintenanceExperienced, _String_Parameters_LocalUserLevel)};
         }
         
         private static DataObjectDecoratorAttributeBase[] Online_LevelReferenceCheck_994619772_1183416581_1_Attrs()
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_LevelReferenceCheck_994619772_1183416581_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "LRCX", "bdb1a7ae-f8cc-aad0-521b-206b573a455e", "LRC", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_LevelReferenceCheck_994619772_230610508_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "LRCX", "b8b1d59b-febd-bf78-521c-22635a37445d", "LRC", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_999531116_1969488259_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Page1", "bfafacb8-e5b3-66c4-7f8d-e418c3462e5e", "Page 1", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         private static DataObjectDecoratorAttributeBase[] Online_CIV1InputSelectorExpert_999531116_1969488259_2_Attrs()
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_999531116_1969488259_2_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Page1", "bfafacb8-e5b3-66c4-7f8d-e418c3462e5e", "Page 1", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_SetupMakeLowTable_1002906062_1965670334_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "34c9b6e0-26ee-a69d-a88d-81d7c1aa8ad4", "Drum calibration", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_SetupStartDrumCalibration_1003123505_1965670334_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "322b16f7-3e2d-0a10-18ae-a81e04eeb899", "Drum calibration", "WriteBlk on this parameter starts calibration.  Value written is used as user message at end of sequence."),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_LevelApplicationPage2_1007348048_1774109306_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Page2", "abc3adab-e8c4-b5d5-bf81-6f6f65443f57", "Page 2", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                                 true, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false}),
                     new DependencyAttribute(typeof(Online_InputOutputHartDevices_1007469071_1889322133_1_MenuItemsList_GlobalDep), "Parameters.HD_BlockEnable_1", "Parameters.HD_BlockEnable_2", "Parameters.HD_BlockEnable_3", "Parameters.HD_BlockEnable_4", "Parameters.HD_BlockEnable_5", "Parameters.HD_BlockEnable_6", "Parameters.HD_BlockEnable_7", "Parameters.HD_BlockEnable_8", "Parameters.HD_BlockEnable_9", "Parameters.HD_BlockEnable_10", "Parameters.HD_BlockEnable_11", "Parameters.HD_BlockEnable_12", "Parameters.HD_BlockEnable_13", "Parameters.HD_BlockEnable_14", "Parameters.HD_BlockEnable_15", "Parameters.HM_NumDevices_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "HartDevices", "fa1db5b1-bbaa-e2b8-c7c9-d3e6c8bfb8d3", "HART devices", "sub-menu for accessing HART Device blocks"),
-                    new UserLevelValidityAttribute(EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.BasicUseOnly, _String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.AccessMethode),
                     new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceNetIOMDiagnositcs1_1011556780_986566549_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "XDiagnostics_IOM", "12f81417-40f8-fb2d-b899-cef0bbe293bd", "IOM diagnostics", "no description available"),
-                    new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)};
         }
     }
 }

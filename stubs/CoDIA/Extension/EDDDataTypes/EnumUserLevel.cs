@@ -6,5 +6,6 @@ namespace CoDIA.Extension.EDDDataTypes
         USER_LEVEL_OPERATOR = 1, OperatorLevel = 1, MaintenanceLevel = 2, ServiceLevel = 3, ToolingLevel = 4,
         USER_LEVEL_REPAIR_SPECIALIST = 3, USER_LEVEL_MANAGER = 4, USER_LEVEL_NOT_ALLOWED_TO_USE_ON_DEVICE = 5,
         Operator = 1, Maintenance = 2, Expert = 3, Privilege = 3,
+        BasicUseOnly = 1, MaintenanceExperienced = 2, Service = 4, Classified = 5,
     }
 }
