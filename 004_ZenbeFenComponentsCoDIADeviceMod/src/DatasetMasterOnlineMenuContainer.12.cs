@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             // item list to the parameter path "Parameters.C4W_Mode2OscillationControl_1", so that
             // path must match the parameter's name exactly. Remove the dependency, and the dynamic
             // list above has nothing tied to it.
-            deviceMenu[4] = new DependencyAttribute(typeof(Online_OscillationDamping2_2014334775_882679735_1_MenuItemsList_GlobalDep), new string[] {  "Parameters.C4W_Mode2OscillationControl_1" });
+            deviceMenu[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_OscillationDamping2_2014334775_882679735_1_MenuItemsList_GlobalDep), new string[] {  "Parameters.C4W_Mode2OscillationControl_1" });
             // The key "TorsionOscillationDamping" differs from the method name
             // "OscillationDamping2". The fallback text is kept exactly as written, including its
             // trailing space.

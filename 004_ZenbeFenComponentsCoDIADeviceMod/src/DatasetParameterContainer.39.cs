@@ -148,14 +148,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			result[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			// The watched list includes the four user unit texts, so edits to those texts reach
 			// this enumeration through the global dependency.
-			result[5] = new DependencyAttribute(typeof(SU_CorrVolumeFlow_1_GlobalDep), new string[] {"STD_LockingState_1", "SU_UserCorrVolumeFlowPerDayText_1", "SU_UserCorrVolumeFlowPerHourText_1", "SU_UserCorrVolumeFlowPerMinuteText_1", "SU_UserCorrVolumeFlowPerSecondText_1" });
+			result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CorrVolumeFlow_1_GlobalDep), new string[] {"STD_LockingState_1", "SU_UserCorrVolumeFlowPerDayText_1", "SU_UserCorrVolumeFlowPerHourText_1", "SU_UserCorrVolumeFlowPerMinuteText_1", "SU_UserCorrVolumeFlowPerSecondText_1" });
 			// After the unit changes, these values are read again so they are shown in the new
 			// unit. The same four names also appear in the offline-unit dependency.
 			result[6] = new RefreshParametersAttribute(new string[] {"FLOW_LowFlowLimit_1", "FLOW_Out4Value_1", "C4W_RawCorrVolumeFlow_1", "FLOW_SimulationValue_1" });
 			// This list begins with the _Local copy and also includes the four user
 			// corrected-volume-flow factors. Every parameter in the refresh list above is also
 			// listed here.
-			result[7] = new DependencyAttribute(typeof(SU_CorrVolumeFlow_1_OfflineUnitDep), new string[] {"SU_CorrVolumeFlow_1_Local", "C4W_RawCorrVolumeFlow_1", "FLOW_SimulationValue_1", "FLOW_LowFlowLimit_1", "FLOW_Out4Value_1", "SU_UserCorrVolumeFlowPerSecondFact_1", "SU_UserCorrVolumeFlowPerMinuteFact_1", "SU_UserCorrVolumeFlowPerHourFact_1", "SU_UserCorrVolumeFlowPerDayFact_1" });
+			result[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CorrVolumeFlow_1_OfflineUnitDep), new string[] {"SU_CorrVolumeFlow_1_Local", "C4W_RawCorrVolumeFlow_1", "FLOW_SimulationValue_1", "FLOW_LowFlowLimit_1", "FLOW_Out4Value_1", "SU_UserCorrVolumeFlowPerSecondFact_1", "SU_UserCorrVolumeFlowPerMinuteFact_1", "SU_UserCorrVolumeFlowPerHourFact_1", "SU_UserCorrVolumeFlowPerDayFact_1" });
 			result[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			result[9] = new ConstantLabelAttribute(@"DeviceModelResources", @"CorrectedVolumeFlowUnit", @"3375575c-d7f4-c8d8-cac0-e2987bbae603", @"Corrected volume flow unit", @"no description available");
 			result[10] = new ConstantHelpAttribute(@"DeviceModelResources", @"CorrectedVolumeFlowUnit_TT", @"586b7c2c-2726-13cb-cfa2-b68bb1ecf1c4", @"Select corrected volume flow unit", @"no description available");
@@ -190,9 +190,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			result[2] = new ConstantU16DefaultAttribute(1353);
 			result[3] = new DynamicEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16));
 			result[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-			result[5] = new DependencyAttribute(typeof(SU_VolumeFlow_1_GlobalDep), new string[] {"STD_LockingState_1", "SU_UserVolumeFlowPerDayText_1", "SU_UserVolumeFlowPerHourText_1", "SU_UserVolumeFlowPerMinuteText_1", "SU_UserVolumeFlowPerSecondText_1" });
+			result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_VolumeFlow_1_GlobalDep), new string[] {"STD_LockingState_1", "SU_UserVolumeFlowPerDayText_1", "SU_UserVolumeFlowPerHourText_1", "SU_UserVolumeFlowPerMinuteText_1", "SU_UserVolumeFlowPerSecondText_1" });
 			result[6] = new RefreshParametersAttribute(new string[] {"FLOW_LowFlowLimit_1", "FLOW_Out2Value_1", "C4W_RawVolumeFlow_1", "FLOW_SimulationValue_1" });
-			result[7] = new DependencyAttribute(typeof(SU_VolumeFlow_1_OfflineUnitDep), new string[] {"SU_VolumeFlow_1_Local", "FLOW_Out2Value_1", "FLOW_SimulationValue_1", "C4W_RawVolumeFlow_1", "FLOW_LowFlowLimit_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerDayFactor_1" });
+			result[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_VolumeFlow_1_OfflineUnitDep), new string[] {"SU_VolumeFlow_1_Local", "FLOW_Out2Value_1", "FLOW_SimulationValue_1", "C4W_RawVolumeFlow_1", "FLOW_LowFlowLimit_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerDayFactor_1" });
 			result[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			result[9] = new ConstantLabelAttribute(@"DeviceModelResources", @"VolumeFlowUnit", @"ee07dbbf-e20c-002e-4e2a-856e5e786762", @"Volume flow unit", @"no description available");
 			result[10] = new ConstantHelpAttribute(@"DeviceModelResources", @"VolumeFlowUnit_TT", @"e9efdfd7-e909-c7a3-8d45-8c6e6f6d5180", @"Select volume flow unit", @"no description available");
@@ -229,11 +229,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			result[3] = new ConstantU16DefaultAttribute(1162);
 			result[4] = new DynamicEDDEnumeratedListAttribute(typeof(DynamicViscosity_ENUM16));
 			result[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-			result[6] = new DependencyAttribute(typeof(SU_DynamicViscosity_1_GlobalDep), new string[] {"STD_LockingState_1", "STD_SWOptionActiveOverview_1", "SU_UserDynamicViscosityText_1" });
+			result[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_GlobalDep), new string[] {"STD_LockingState_1", "STD_SWOptionActiveOverview_1", "SU_UserDynamicViscosityText_1" });
 			result[7] = new RefreshParametersAttribute(new string[] {"FLOW_Out7Value_1", "C4W_RawViscosity_1", "C4W_RawViscosityTempComp_1", "FLOW_Out9Value_1", "FLOW_SimulationValue_1" });
 			// Besides the _Local copy, this list includes a factor and an offset for the user
 			// viscosity unit. The flow factors above have no offset.
-			result[8] = new DependencyAttribute(typeof(SU_DynamicViscosity_1_OfflineUnitDep), new string[] {"SU_DynamicViscosity_1_Local", "C4W_RawViscosity_1", "FLOW_Out9Value_1", "FLOW_SimulationValue_1", "FLOW_Out7Value_1", "C4W_RawViscosityTempComp_1", "SU_UserDynamicViscosityFactor_1", "SU_UserDynamicViscosityOffset_1" });
+			result[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_OfflineUnitDep), new string[] {"SU_DynamicViscosity_1_Local", "C4W_RawViscosity_1", "FLOW_Out9Value_1", "FLOW_SimulationValue_1", "FLOW_Out7Value_1", "C4W_RawViscosityTempComp_1", "SU_UserDynamicViscosityFactor_1", "SU_UserDynamicViscosityOffset_1" });
 			result[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			result[10] = new ConstantLabelAttribute(@"DeviceModelResources", @"DynamicViscosityUnit", @"6a7357c1-d702-e5d5-d5a0-f9ee9fbadca1", @"Dynamic viscosity unit", @"no description available");
 			result[11] = new ConstantHelpAttribute(@"DeviceModelResources", @"DynamicViscosityUnit_TT", @"566b4121-34ee-10d6-afb9-0dafb1e290fb", @"Select dynamic viscosity unit", @"no description available");
@@ -269,11 +269,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			// other unit parameters.
 			result[3] = new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16));
 			result[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-			result[5] = new DependencyAttribute(typeof(SU_Temperature_1_GlobalDep), new string[] {"STD_LockingState_1" });
+			result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Temperature_1_GlobalDep), new string[] {"STD_LockingState_1" });
 			// These twenty parameters are the same set as the offline-unit dependency below, minus
 			// the _Local copy. Add or remove a name in both lists together.
 			result[6] = new RefreshParametersAttribute(new string[] {"C4W_MaxTemperature_1", "C4W_ElecTempMax_1", "C4W_ViscosityReferenceTemperature_1", "C4W_RawTemperature_1", "C4W_CarrierPipeTemperature_1", "C4W_MeasTempMin_1", "C4W_CarrTempMin_1", "C4W_MaxElectronicsTemp_1", "C4W_MaxCarrTemp_1", "C4W_ElectronicsTemperature_1", "C4W_InputTemperature_1", "C4W_MinCarrTemp_1", "C4W_ElecTempMin_1", "C4W_CarrTempMax_1", "FLOW_SimulationValue_1", "FLOW_Out6Value_1", "FLOW_ReferenceTemperature_1", "C4W_MeasTempMax_1", "C4W_MinElectronicsTemp_1", "C4W_MinTemperature_1" });
-			result[7] = new DependencyAttribute(typeof(SU_Temperature_1_OfflineUnitDep), new string[] {"SU_Temperature_1_Local", "C4W_ElecTempMax_1", "C4W_RawTemperature_1", "C4W_CarrierPipeTemperature_1", "C4W_MeasTempMin_1", "C4W_MaxTemperature_1", "C4W_ElectronicsTemperature_1", "C4W_MinCarrTemp_1", "C4W_CarrTempMin_1", "C4W_ElecTempMin_1", "FLOW_SimulationValue_1", "C4W_MaxElectronicsTemp_1", "FLOW_ReferenceTemperature_1", "C4W_MeasTempMax_1", "C4W_InputTemperature_1", "C4W_ViscosityReferenceTemperature_1", "FLOW_Out6Value_1", "C4W_MinElectronicsTemp_1", "C4W_MinTemperature_1", "C4W_MaxCarrTemp_1", "C4W_CarrTempMax_1" });
+			result[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Temperature_1_OfflineUnitDep), new string[] {"SU_Temperature_1_Local", "C4W_ElecTempMax_1", "C4W_RawTemperature_1", "C4W_CarrierPipeTemperature_1", "C4W_MeasTempMin_1", "C4W_MaxTemperature_1", "C4W_ElectronicsTemperature_1", "C4W_MinCarrTemp_1", "C4W_CarrTempMin_1", "C4W_ElecTempMin_1", "FLOW_SimulationValue_1", "C4W_MaxElectronicsTemp_1", "FLOW_ReferenceTemperature_1", "C4W_MeasTempMax_1", "C4W_InputTemperature_1", "C4W_ViscosityReferenceTemperature_1", "FLOW_Out6Value_1", "C4W_MinElectronicsTemp_1", "C4W_MinTemperature_1", "C4W_MaxCarrTemp_1", "C4W_CarrTempMax_1" });
 			result[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			result[9] = new ConstantLabelAttribute(@"DeviceModelResources", @"TemperatureUnit", @"db19f4e4-dff2-00c5-9433-6a6754716889", @"Temperature unit", @"no description available");
 			result[10] = new ConstantHelpAttribute(@"DeviceModelResources", @"TemperatureUnit_TT", @"fb0905d4-d009-0095-a17e-d964686e786d", @"Select temperature unit", @"no description available");

@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
         /// LocalUserLevel or UpDownloadDatasetParameter field without changing its string here
         /// breaks resolution, and nothing checks that at compile time.
         /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+        private const string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
         private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
 
 		/// <summary>
