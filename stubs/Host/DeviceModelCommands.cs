@@ -154,7 +154,8 @@ namespace Host
         {
             Type type = Require(Part, "dm-load").GetTypes()
                 .Where(t => typeof(OnlineContainerBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
-                .OrderByDescending(t => t.Name.EndsWith(Offline.GetType().Name.EndsWith("Session") ? "OnlineDeviceModelDatasetSession" : "OnlineDeviceModelDataset")).First();
+                // The online session where the offline side is a session or holds no menus (a fragment's menus are in its online session).
+                .OrderByDescending(t => t.Name.EndsWith(Offline.GetType().Name.EndsWith("Session") || !Offline.Descendants().OfType<EDDMenuDataObject>().Any() ? "OnlineDeviceModelDatasetSession" : "OnlineDeviceModelDataset")).First();
             var online = (OnlineContainerBase)Activator.CreateInstance(type);
             Device = MemoryDevice.Mirroring(online);
             online.Open(Device);

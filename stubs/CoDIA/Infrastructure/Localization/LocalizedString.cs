@@ -24,5 +24,9 @@ namespace CoDIA.Infrastructure.Localization
         public LocalizedString(string text) : this(null, null, null, text, null) { }
 
         public override string ToString() { return DefaultText; }
+        /// <summary>The text (its default text).</summary>
+        public static explicit operator string(LocalizedString text) { return text?.DefaultText; }
+        /// <summary>A text that is not localized.</summary>
+        public static implicit operator LocalizedString(string text) { return text == null ? null : new LocalizedString(text); }
     }
 }

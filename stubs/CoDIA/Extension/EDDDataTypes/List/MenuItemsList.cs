@@ -26,6 +26,8 @@ namespace CoDIA.Extension.EDDDataTypes.List
         }
 
         public MenuListItem[] GetCompleteList() { return _items; }
+        /// <summary>The number of items.</summary>
+        public int Count { get { return _items.Length; } }
         public bool[] GetValidities() { return _validities; }
         public bool[] GetIsPrintableFlags() { return _printable; }
 

@@ -112,5 +112,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         Dimmed = 225,
         DisplayChangedMarkerIcon = 226,
         Method = 227,
+        Empty = 0,
     }
 }

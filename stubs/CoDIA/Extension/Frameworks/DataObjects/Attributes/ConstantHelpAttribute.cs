@@ -3,7 +3,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class ConstantHelpAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
-        public ConstantHelpAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description); }
+        /// <summary>The description may be left out; further texts, where the default text is empty, give the default
+        /// text and description (resource base, key, guid, "", "", text, description).</summary>
+        public ConstantHelpAttribute(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] more)
+        {
+            if (string.IsNullOrEmpty(defaultText) && more.Length > 0 && more[0] is string) { defaultText = (string)more[0]; description = more.Length > 1 ? more[1] as string : description; }
+            Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description);
+        }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Help = Text; }
     }

@@ -3,8 +3,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class ConstantLabelAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
-        public ConstantLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description); }
+        /// <summary>The description may be left out; further texts, where the default text is empty, give the default
+        /// text and description (resource base, key, guid, "", "", text, description).</summary>
+        public ConstantLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] more)
+        {
+            if (string.IsNullOrEmpty(defaultText) && more.Length > 0 && more[0] is string) { defaultText = (string)more[0]; description = more.Length > 1 ? more[1] as string : description; }
+            Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description);
+        }
         /// <summary>The arguments (resource base, key, guid, default text, description) given as one array.</summary>
+        /// <summary>The default text and description given as one array.</summary>
+        public ConstantLabelAttribute(string resourceBase, string key, string guid, string[] texts) : this(resourceBase, key, guid, texts[0], texts.Length > 1 ? texts[1] : null) { }
         public ConstantLabelAttribute(object[] arguments) : this((string)arguments[0], (string)arguments[1], (string)arguments[2], (string)arguments[3], (string)arguments[4]) { }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Label = Text; }

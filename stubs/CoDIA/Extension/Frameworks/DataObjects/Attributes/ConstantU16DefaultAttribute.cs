@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantU16DefaultAttribute : DefaultAttributeBase
     {
         public ConstantU16DefaultAttribute(ushort value) : base(value) { }
+        /// <summary>The value with its bytes as the device sends them (as read and as written).</summary>
+        public ConstantU16DefaultAttribute(ushort value, byte[] readBytes, byte[] writeBytes) : base(value) { }
     }
 }

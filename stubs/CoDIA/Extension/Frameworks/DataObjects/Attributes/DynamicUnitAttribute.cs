@@ -6,5 +6,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         /// <summary>The unit is set by the data object's dependencies alone.</summary>
         public DynamicUnitAttribute() : base(null, null, null, null, null) { }
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) : base(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat) { }
+        /// <summary>With a further argument (none, or the text where the fourth is empty).</summary>
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more)
+            : base(unitID, unitLocalID, unitLocalGuid, string.IsNullOrEmpty(constantUnit) && more != null ? useNumberFormat : constantUnit, string.IsNullOrEmpty(constantUnit) && more != null ? more : useNumberFormat) { }
     }
 }

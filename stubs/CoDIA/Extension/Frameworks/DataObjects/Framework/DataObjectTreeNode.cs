@@ -10,6 +10,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The data object at <paramref name="path"/> (see DataObjectContainerBase.Find); null when none.</summary>
         public abstract DataObjectBase Find(string path);
         public DataObjectBase FindDataObject(string path) { return Find(path); }
+        /// <summary>The top of the tree this node is in (its root container).</summary>
+        public DataObjectContainerBase ToplevelTreenode { get { return Root; } }
         IAttribute IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
         public IDataObjectTreeNode FindSubnode(string path) { return Find(path) as IDataObjectTreeNode; }
         public IDataObjectTreeNode FindSubnode(string address, int instance) { return Find("$.Parameters." + address + "[" + instance + "]") as IDataObjectTreeNode; }

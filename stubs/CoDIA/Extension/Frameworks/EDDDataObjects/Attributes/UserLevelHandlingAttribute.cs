@@ -4,6 +4,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class UserLevelHandlingAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public UserLevelHandlingAttribute(long level, string userLevelPath) { Level = level; Path = userLevelPath; }
+        public UserLevelHandlingAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level, string userLevelPath) : this((long)level, userLevelPath) { }
+        /// <summary>A level given by another user level enumeration (its value).</summary>
+        public UserLevelHandlingAttribute(System.Enum level, string userLevelPath) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.RequiredUserLevel = Level; target.UserLevelPath = Path; }

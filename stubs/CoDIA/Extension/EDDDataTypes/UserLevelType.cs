@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA framework: the user levels by type (the members the parts name), valued as UserLevel.
+namespace CoDIA.Extension.EDDDataTypes
+{
+    public enum UserLevelType
+    {
+        Service = UserLevel.Service,
+    }
+}
