@@ -18,7 +18,9 @@ namespace CoDIA.BasicDataTypes.DBObjects.Helper { }
 namespace CoDIA.BasicDataTypes.Data { }
 namespace CoDIA.BasicDataTypes.DataObjects { }
 namespace CoDIA.BasicDataTypes.DataObjects.Variants { }
+namespace CoDIA.BasicDataTypes.DataType { }
 namespace CoDIA.BasicDataTypes.DataTypes { }
+namespace CoDIA.BasicDataTypes.DataTypes.StandardElements { }
 namespace CoDIA.BasicDataTypes.Design { }
 namespace CoDIA.BasicDataTypes.EDDDataTypes { }
 namespace CoDIA.BasicDataTypes.EventInfoServices { }
@@ -56,6 +58,7 @@ namespace CoDIA.DataTypes { }
 namespace CoDIA.DeviceApplicationModules { }
 namespace CoDIA.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { }
 namespace CoDIA.DeviceApplicationModules.Framework { }
+namespace CoDIA.DeviceApplicationModules.Resources.DeviceModelResources { }
 namespace CoDIA.Diagnostics { }
 namespace CoDIA.EDD.EDDInfrastructure.Model.ModelObjects { }
 namespace CoDIA.EDDDataTypes { }
@@ -150,6 +153,7 @@ namespace CoDIA.Extension.DataTypes.LimitedString.Text { }
 namespace CoDIA.Extension.DataTypes.LimitedString.Url { }
 namespace CoDIA.Extension.DataTypes.MeasuringAndPerformance { }
 namespace CoDIA.Extension.DataTypes.MenuStructure { }
+namespace CoDIA.Extension.DataTypes.MixedTypeList { }
 namespace CoDIA.Extension.DataTypes.NoteAndWarning { }
 namespace CoDIA.Extension.DataTypes.Options { }
 namespace CoDIA.Extension.DataTypes.Parameter { }
@@ -336,6 +340,7 @@ namespace CoDIA.Extension.EDDDataTypes.DDS { }
 namespace CoDIA.Extension.EDDDataTypes.DDS.Grammar { }
 namespace CoDIA.Extension.EDDDataTypes.DataObjects { }
 namespace CoDIA.Extension.EDDDataTypes.DataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.DateTime { }
 namespace CoDIA.Extension.EDDDataTypes.Dependencies { }
 namespace CoDIA.Extension.EDDDataTypes.Device { }
 namespace CoDIA.Extension.EDDDataTypes.DeviceDescription { }
@@ -366,6 +371,9 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataObjects.Variable { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Device { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDList { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.ImageList { }
+namespace CoDIA.Extension.EDDDataTypes.EDDFloat { }
+namespace CoDIA.Extension.EDDDataTypes.EDDFloatConfirmEachChildSideOne { }
 namespace CoDIA.Extension.EDDDataTypes.EDDI { }
 namespace CoDIA.Extension.EDDDataTypes.EDDI.Parser { }
 namespace CoDIA.Extension.EDDDataTypes.EDDI.ParserItems { }
@@ -395,6 +403,7 @@ namespace CoDIA.Extension.EDDDataTypes.Expression.Function_Expressions { }
 namespace CoDIA.Extension.EDDDataTypes.Expression.Operators { }
 namespace CoDIA.Extension.EDDDataTypes.Expression.PreDefExpressRef { }
 namespace CoDIA.Extension.EDDDataTypes.Expressions { }
+namespace CoDIA.Extension.EDDDataTypes.FE_Bool { }
 namespace CoDIA.Extension.EDDDataTypes.FormalRuleCheck { }
 namespace CoDIA.Extension.EDDDataTypes.Framework { }
 namespace CoDIA.Extension.EDDDataTypes.Generic { }
@@ -418,6 +427,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem.Columns { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem.Lists { }
 namespace CoDIA.Extension.EDDDataTypes.Lists { }
 namespace CoDIA.Extension.EDDDataTypes.Managers { }
+namespace CoDIA.Extension.EDDDataTypes.Math { }
 namespace CoDIA.Extension.EDDDataTypes.Menu { }
 namespace CoDIA.Extension.EDDDataTypes.MenuItem { }
 namespace CoDIA.Extension.EDDDataTypes.MenuItems { }
@@ -457,6 +467,7 @@ namespace CoDIA.Extension.EDDDataTypes.Symbol { }
 namespace CoDIA.Extension.EDDDataTypes.Toolbar { }
 namespace CoDIA.Extension.EDDDataTypes.Translation { }
 namespace CoDIA.Extension.EDDDataTypes.Types { }
+namespace CoDIA.Extension.EDDDataTypes.Types.ProtocolSpecific.Profibus { }
 namespace CoDIA.Extension.EDDDataTypes.Unit { }
 namespace CoDIA.Extension.EDDDataTypes.Utilities { }
 namespace CoDIA.Extension.EDDDataTypes.Utils { }
@@ -468,6 +479,7 @@ namespace CoDIA.Extension.EDDDataTypes.Visitor { }
 namespace CoDIA.Extension.EDDDataTypes.WizardResultClasses { }
 namespace CoDIA.Extension.EDDDataTypes.WriteCommand { }
 namespace CoDIA.Extension.EDDDataTypes.YyDataTypes { }
+namespace CoDIA.Extension.EDDXmlSchema.Globals.Local.Proxy.P1.XmlSchemaEnumProvider { }
 namespace CoDIA.Extension.Enums { }
 namespace CoDIA.Extension.Exceptions { }
 namespace CoDIA.Extension.Extension { }
@@ -496,6 +508,7 @@ namespace CoDIA.Extension.Frameworks.ConstraintsAndInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.API { }
 namespace CoDIA.Extension.Frameworks.DataObjects.APL { }
+namespace CoDIA.Extension.Frameworks.DataObjects.APL.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Abstract { }
 namespace CoDIA.Extension.Frameworks.DataObjects.AccessRights { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Actions { }
@@ -524,6 +537,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.EventClient { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ExpressionFramework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.FrameworkSpecific { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Local { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.ParameterValueListDecoratorAttribute { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Types.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Types.DataObjects.General { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Types.DataObjects.Storage { }
@@ -565,8 +579,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ComponentSpecific.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Compositions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.BitEnumValueList { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Classes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.EnumValueList { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.EnumValueRange { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Enums { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.ValueRange { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Core { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DDIintegration { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DDInfos { }
@@ -607,6 +625,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules.EventSchedule
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Services { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.VFD { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Validation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ValidationRules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectsContainer { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectsCreator.ProtocolSpecific.Profibus { }
@@ -633,6 +652,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DeviceModel.EDDActions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceModel.EDDVariables { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceModel.UserInterface { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceOverview { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Diagnose { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Domain { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Domains { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Domains.IomDomain { }
@@ -679,10 +699,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationProtocol
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationProtocols.Hart { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationProtocols.Profibus { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBlocks { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectFramework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectFramework.Primitives { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectStatus { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTemplates { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTemplates.Menu { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTemplates.Table { }
@@ -794,6 +816,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Annot
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.Structures { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.BasicDataTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.CommunicationConfigDevice { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DeviceDescription { }
@@ -825,6 +848,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependenci
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyDescriptors { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyDescriptors.Containers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyDescriptors.Modules { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Expressions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ObjectPropertyRules { }
@@ -861,11 +885,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.StringByPath.DocumentReference.
 namespace CoDIA.Extension.Frameworks.DataObjects.StringByPath.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.SubSystems { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Support.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Formats { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.NumberFormatNamespace { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.OptionHandling { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Support.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Units { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Validation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support.Visitor { }
@@ -964,9 +990,11 @@ namespace CoDIA.Extension.Frameworks.EDD { }
 namespace CoDIA.Extension.Frameworks.EDD.EDDDataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDBackend { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.AlarmSumStructure_BIT_ENUM16 { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Aspects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Collections { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DataFormatLengthModifierAttribute { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DataTypes.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DataVisibility { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DeviceModelResources { }
@@ -974,6 +1002,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Dynamic { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDEnabling { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDEquals { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDValidity { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ListAttribute { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Metadata { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ScopeAttributes { }
@@ -984,6 +1013,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Types.DataObjects
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Types.ModuleConstraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UI { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.BasicDataTypes.EDDTypeDataObjects { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.BasicDataTypes.SupportedTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BuildingBlocks { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ClientInformation { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Collections { }
@@ -992,9 +1023,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Common.Exceptions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Compiler.Classes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants.DataObjectConstants { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ContainersFactory { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Copy_ENUM32 { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DD { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DIBuiltIn_ENUM16 { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataLocation.Path.EDDPathFragments { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObject { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectReferences { }
@@ -1036,6 +1070,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Containers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DI { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataExchange { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataExchange.DataboxPacking { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypeResolution { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies.DependencyRulesCommands { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies.Eventing { }
@@ -1053,6 +1088,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Devices.EDDDevic
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Devices.EDDDeviceVariables { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDCommon { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDElementContentESAs { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStructuredDataObject { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDToDataObjectFacade.DataObjectAccessor { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDToDataObjectFacade.FixLiterals { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVariables.Profibus { }
@@ -1165,6 +1201,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extraction { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extraction.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework.AttributeHelpers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Functions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Generated { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.HART.Attributes { }
@@ -1187,6 +1224,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.ModularityTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Modules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Modules.ModuleConstraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Narrowing { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.NormalState_ENUM16 { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Operations { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters.OperationalAction { }
@@ -1207,6 +1245,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Providers.ProtocolSpecific.P
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Proxies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Qualifiers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.References { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Release_ENUM16 { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RemoteExecution { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Resources { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { }
@@ -1600,6 +1639,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Types.BaseModules.DataObject
 namespace CoDIA.Frameworks.EDDDataObjects.Framework { }
 namespace CoDIA.Frameworks.EDDDataObjects.RulesAndDependencies { }
 namespace CoDIA.Frameworks.ExtensionModules { }
+namespace CoDIA.Frameworks.ExtensionModules.ICoDITypeNames { }
 namespace CoDIA.Frameworks.Frameworks.DataObjects.DataAttributes { }
 namespace CoDIA.Frameworks.Frameworks.DeviceDescription.DeviceDescriptionObjects { }
 namespace CoDIA.Frameworks.Frameworks.DeviceDescription.DeviceDescriptionObjects.Enums { }
@@ -1665,6 +1705,7 @@ namespace CoDIA.Infrastructure.ProfibusManifold { }
 namespace CoDIA.Infrastructure.RandomStringGenerator { }
 namespace CoDIA.Infrastructure.Resource { }
 namespace CoDIA.Infrastructure.Resources { }
+namespace CoDIA.Infrastructure.Resources.Resource { }
 namespace CoDIA.Infrastructure.Serialization.Verification { }
 namespace CoDIA.Infrastructure.Services { }
 namespace CoDIA.Infrastructure.Singletons { }
@@ -1814,6 +1855,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Container.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls.Custom { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DataObjects { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DataObjects.RulesAndDependencies { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DeviceModelResourceProviderLocator { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.FieldUnit_Handling { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Resources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_USER { }
@@ -1829,6 +1872,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Enums { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Types { }
+namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Types.ProtocolSpecific.Profibus { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.CommunicationContext { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Attributes { }
@@ -1871,6 +1915,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.DialogTe
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.EDDEventsSupport { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.EDDEventsSupport.EDDEvents.DataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Framework { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.IconInformation { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Proxies { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Services { }
@@ -1900,6 +1945,8 @@ namespace ZenbeFen.Components.CoDIA.Services { }
 namespace ZenbeFen.Components.CoDIA.Services.DataAccess { }
 namespace ZenbeFen.Components.CoDIA.Translation { }
 namespace ZenbeFen.Components.coDIA.Extension.ModuleLibrarian.Interfaces { }
+namespace ZenbeFen.EDDAPI.ParameterAPIInterfaces.IHartParameter { }
+namespace ZenbeFen.EDDAPI.ParameterAPIInterfaces.IProfibusParameter { }
 namespace ZenbeFen.Guid.Categories.PA15580201_2128756270_1658150715.GuidCS { }
 namespace ZenbeFen.Guid.Globals { }
 namespace ZenbeFen.Service.CoDIA.Services.Technology.TypeInformation { }

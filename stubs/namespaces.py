@@ -74,6 +74,12 @@ def part_namespaces(folder):
         parts = name.split(".")
         if not any(".".join(parts[:i]) in types for i in range(1, len(parts) + 1)):
             out.add(name)
+    # The namespaces declared for full names exist for the compiler too: a using line inside a namespace
+    # whose first name is one of them resolves there (it hides an alias of that name).
+    for name in out:
+        parts = name.split(".")
+        known.update(".".join(parts[:i]) for i in range(1, len(parts) + 1))
+    for name, inside, is_global in usings:
         if is_global or not inside:
             continue
         first, scope = name.split(".")[0], inside.split(".")

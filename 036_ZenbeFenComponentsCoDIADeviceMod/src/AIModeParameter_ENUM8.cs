@@ -30,9 +30,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // through this list, never used as the mode value.
             var list = new EnumItemsList(
               new IEnumListItem[] {
-                        new EnumListItem( 0, 8, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.Auto)),
-                        new EnumListItem( 1, 16, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.Man)),
-                        new EnumListItem( 2, 128, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.OutOfService))});
+                        new EnumListItem( 0, 8, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.Auto)),
+                        new EnumListItem( 1, 16, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.Man)),
+                        new EnumListItem( 2, 128, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.OutOfService))});
             return list;
         }
         #endregion

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Each raw value is a single bit: 2, 8, 16, 32 and 128. The members are not declared in
         /// numeric order.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AOModeParameter_ENUM8_List : uint
         {
             AOModeParameter_Auto = 8,

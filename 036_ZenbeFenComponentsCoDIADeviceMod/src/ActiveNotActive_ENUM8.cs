@@ -26,8 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // even though its value (2) is higher than NotActive (0).
             var list = new EnumItemsList(
               new IEnumListItem[] {
-                        new EnumListItem( 0, 2, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.Active)),
-                        new EnumListItem( 1, 0, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.NotActive))});
+                        new EnumListItem( 0, 2, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.Active)),
+                        new EnumListItem( 1, 0, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.NotActive))});
             return list;
         }
         #endregion

@@ -35,13 +35,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // directly to the stored value.
             var list = new EnumItemsList(
               new IEnumListItem[] {
-                        new EnumListItem( 0, 0, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.GOOD_Ok)),
-                        new EnumListItem( 1, 1, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.GOOD_MaintenanceRequired)),
-                        new EnumListItem( 2, 2, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.GOOD_MaintenanceDemanded)),
-                        new EnumListItem( 3, 3, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.UNCERTAIN_MaintenanceDemanded)),
-                        new EnumListItem( 4, 4, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.BAD_MaintenanceAlarm)),
-                        new EnumListItem( 5, 5, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.UNCERTAIN_ProcessRelated)),
-                        new EnumListItem( 6, 6, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.BAD_ProcessRelated))});
+                        new EnumListItem( 0, 0, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.GOOD_Ok)),
+                        new EnumListItem( 1, 1, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.GOOD_MaintenanceRequired)),
+                        new EnumListItem( 2, 2, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.GOOD_MaintenanceDemanded)),
+                        new EnumListItem( 3, 3, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.UNCERTAIN_MaintenanceDemanded)),
+                        new EnumListItem( 4, 4, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.BAD_MaintenanceAlarm)),
+                        new EnumListItem( 5, 5, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.UNCERTAIN_ProcessRelated)),
+                        new EnumListItem( 6, 6, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.BAD_ProcessRelated))});
             return list;
         }
         #endregion

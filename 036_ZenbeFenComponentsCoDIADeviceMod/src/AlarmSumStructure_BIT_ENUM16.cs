@@ -34,12 +34,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // gives 4608, shown as both HiHi and Lo set.
             var list = new BitEnumItemsList(
               new IBitEnumListItem[] {
-                        new BitEnumListItem( 0, 256, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.DiscreteAlarm)),
-                        new BitEnumListItem( 1, 512, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.AlarmStateHiHiLimit)),
-                        new BitEnumListItem( 2, 1024, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.AlarmStateHi)),
-                        new BitEnumListItem( 3, 2048, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.AlarmStateLoLoLimit)),
-                        new BitEnumListItem( 4, 4096, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.AlarmStateLo)),
-                        new BitEnumListItem( 5, 32768, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), Resources.UpdateEvent))});
+                        new BitEnumListItem( 0, 256, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.DiscreteAlarm)),
+                        new BitEnumListItem( 1, 512, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.AlarmStateHiHiLimit)),
+                        new BitEnumListItem( 2, 1024, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.AlarmStateHi)),
+                        new BitEnumListItem( 3, 2048, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.AlarmStateLoLoLimit)),
+                        new BitEnumListItem( 4, 4096, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.AlarmStateLo)),
+                        new BitEnumListItem( 5, 32768, LocalizedString.FromResource(LocalizedString.PrepareBasicStringRawUsage(), global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Properties.Resources.UpdateEvent))});
             return list;
         }
         #endregion

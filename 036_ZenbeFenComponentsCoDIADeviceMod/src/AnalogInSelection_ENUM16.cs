@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// This enumeration adds None, two unfiltered distances and four analog outputs to the
         /// input selector set, and it leaves out the two diagnostics outputs.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AnalogInSelection_ENUM16_List : uint
         {
             /// <summary>

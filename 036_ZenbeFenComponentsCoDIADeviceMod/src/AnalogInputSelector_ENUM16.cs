@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// one place must be changed in the other, or a value read from the device will not map
         /// back to a named member.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AnalogInputSelector_ENUM16_List : uint
         {
                                                     /// <summary>

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// <summary>
         /// The enumeration has one member, and GetList holds one matching item.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AnalogOutputInSelector_ENUM16_List : uint
         {
                                 AnalogOutputInSelector_None = 32989

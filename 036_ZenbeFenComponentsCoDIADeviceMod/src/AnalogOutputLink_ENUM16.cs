@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Raw values 32801 to 32804 match the analog output members of the analog input selection
         /// enumeration.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AnalogOutputLink_ENUM16_List : uint
         {
             AnalogOutputLink_None = 32989,

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// </summary>
     public class AnalogOutputOutSelector_ENUM16 : IEDDEnumerationListProvider
     {
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AnalogOutputOutSelector_ENUM16_List : uint
         {
                                 AnalogOutputOutSelector_None = 32989

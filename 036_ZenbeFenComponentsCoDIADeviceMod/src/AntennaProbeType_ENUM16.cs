@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// The raw values are not in list order. Rod is 33304 and Rope is 33303, and the coaxial
         /// centering disc is 1562 while the other disc variants are above 33000.
         /// </summary>
-        [Description("no description available")]
+        [System.ComponentModel.Description("no description available")]
         public enum AntennaProbeType_ENUM16_List : uint
         {
             AntennaProbeType_Coax = 33302,

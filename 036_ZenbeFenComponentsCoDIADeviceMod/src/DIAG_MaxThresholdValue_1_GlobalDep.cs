@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                     Log.Debug(this,"Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
         calcInfo.CheckArgument(Unit_IndexSensorPrimaryVariable);
 
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = Unit_IndexSensorPrimaryVariable.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = Unit_IndexSensorPrimaryVariable.GetCurrentItem();
 
             // With no current item the unit keeps its previous text and only an error is logged,
             // so the range and visibility steps still run.

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                     Log.Debug(this,"Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
         calcInfo.CheckArgument(Unit_IndexSensorPrimaryVariable);
 
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = Unit_IndexSensorPrimaryVariable.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = Unit_IndexSensorPrimaryVariable.GetCurrentItem();
 
             // Without a current item the unit is left unchanged and the problem is only logged.
             if (currentItem != null)

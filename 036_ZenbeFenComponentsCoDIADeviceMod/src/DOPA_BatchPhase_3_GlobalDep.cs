@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate( CalcInfo calcInfo )
         {
-            DataTypes.EDDU16DataObject DOPA_BatchPhase_3 = this.DataObject as DataTypes.EDDU16DataObject;
-            DataTypes.EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes.EDDBitEnumerated16DataObject;
+            DataTypes::EDDU16DataObject DOPA_BatchPhase_3 = this.DataObject as DataTypes::EDDU16DataObject;
+            DataTypes::EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes::EDDBitEnumerated16DataObject;
 			Infrastruktur.Logging.Log.Debug( this, "Parameter: DOPA_BatchPhase_3 start WriteProtection Dependency" );
             // Checked before the Value is read.
             calcInfo.CheckArgument( batchOperate_3 );

@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate( CalcInfo calcInfo )
         {
-            DataTypes.EDDU16DataObject DOPA_BatchRUP_3 = this.DataObject as DataTypes.EDDU16DataObject;
-            DataTypes.EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes.EDDBitEnumerated16DataObject;
+            DataTypes::EDDU16DataObject DOPA_BatchRUP_3 = this.DataObject as DataTypes::EDDU16DataObject;
+            DataTypes::EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes::EDDBitEnumerated16DataObject;
 			Infrastruktur.Logging.Log.Debug( this, "Parameter: DOPA_BatchRUP_3 start WriteProtection Dependency" );
             // The argument is validated before the bit tests use it.
             calcInfo.CheckArgument( batchOperate_3 );

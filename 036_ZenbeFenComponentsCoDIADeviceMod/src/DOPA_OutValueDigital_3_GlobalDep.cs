@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate( CalcInfo calcInfo )
         {
-            DataTypes.EDDU8DataObject DOPA_OutValueDigital_3 = this.DataObject as DataTypes.EDDU8DataObject;
-            DataTypes.EDDEnumerated8DataObject simulateEnable_3 = _arguments[0] as DataTypes.EDDEnumerated8DataObject;
+            DataTypes::EDDU8DataObject DOPA_OutValueDigital_3 = this.DataObject as DataTypes::EDDU8DataObject;
+            DataTypes::EDDEnumerated8DataObject simulateEnable_3 = _arguments[0] as DataTypes::EDDEnumerated8DataObject;
 			Infrastruktur.Logging.Log.Debug( this, "Parameter: DOPA_OutValueDigital_3 start IsWriteable Dependency: IsDOModeMan" );
             // The argument is validated before its Value is compared.
             calcInfo.CheckArgument( simulateEnable_3 );

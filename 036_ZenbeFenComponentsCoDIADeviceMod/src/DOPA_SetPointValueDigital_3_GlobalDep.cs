@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate( CalcInfo calcInfo )
         {
-            DataTypes.EDDU8DataObject DOPA_SetPointValueDigital_3 = this.DataObject as DataTypes.EDDU8DataObject;
-            DataTypes.EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes.EDDBitEnumerated16DataObject;
+            DataTypes::EDDU8DataObject DOPA_SetPointValueDigital_3 = this.DataObject as DataTypes::EDDU8DataObject;
+            DataTypes::EDDBitEnumerated16DataObject batchOperate_3 = _arguments[0] as DataTypes::EDDBitEnumerated16DataObject;
 			Infrastruktur.Logging.Log.Debug( this, "Parameter: DOPA_SetPointValueDigital_3 start WriteProtection Dependency" );
             // The argument is checked before its Value is used.
             calcInfo.CheckArgument( batchOperate_3 );

@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataTypes.EDDU8DataObject DOPA_SimulateEnabled_3 = this.DataObject as DataTypes.EDDU8DataObject;
-            DataTypes.EDDBitEnumerated16DataObject simulateEnable_3 = _arguments[0] as DataTypes.EDDBitEnumerated16DataObject;
+            DataTypes::EDDU8DataObject DOPA_SimulateEnabled_3 = this.DataObject as DataTypes::EDDU8DataObject;
+            DataTypes::EDDBitEnumerated16DataObject simulateEnable_3 = _arguments[0] as DataTypes::EDDBitEnumerated16DataObject;
             // An offline parameter starts out read-only.
             if (!calcInfo.IsParameterOnline(DOPA_SimulateEnabled_3)) 
             {

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             attrs[0] = new NoConstraintsAttribute();
             // The image is looked up by file name under the ImageResources key. The name must
             // match the resource exactly, including its extension.
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"2_1_Sol_BuildUpNo.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "2_1_Sol_BuildUpNo.gif");
             // The text after the colon picks one choice value of the parameter, so this image
             // shows only while that choice is selected. The No, PleaseSelect and Yes builders
             // share one parameter and differ only in this suffix and the image name.
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] ApplicationAdjustments1S_1312558958_1756125851_1_HeavyBuildUp_Instance_1_PleaseSelect_Image_Attrs() /* 1312558958*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"2_1_Sol_BuildUp.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "2_1_Sol_BuildUp.gif");
             // This suffix differs from the No and Yes suffixes. It keeps the neutral build-up
             // image visible only while the placeholder choice is active, before a real answer is
             // picked.
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] ApplicationAdjustments1S_1312558958_1756125851_1_HeavyBuildUp_Instance_1_Yes_Image_Attrs() /* 1312558958*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"2_1_Sol_BuildUpYes.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "2_1_Sol_BuildUpYes.gif");
             // This suffix must stay distinct from the No and PleaseSelect suffixes so that exactly
             // one of the three images matches a given selection.
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_HeavyBuildUp_1:33138");
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // page.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"ProgressBar6.png");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
             return attrs;
         } // AdditionalSettings4c_1314948974_1756125851_1_Progress_Image_Attrs()
 
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1314948974_1756125851_1_SimulateDiagCode_Instance_1_Image_Attrs() /* 1314948974*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_3_All_DeviceAlarm.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_DeviceAlarm.gif");
             // There is no colon suffix here, so visibility follows the parameter itself rather
             // than one of its choices. The image appears together with that parameter's controls,
             // whatever value it holds.
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1314948974_1756125851_1_SimulatMode_Instance_1_Image_Attrs() /* 1314948974*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_3_All_MeasurementVariableFieldbus.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
             // This shares its image with the SimulatValue builder. Each parameter still needs its
             // own visibility binding so the image follows whichever control is shown.
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.LE_SimulatMode_1");
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1314948974_1756125851_1_SimulatValue_Instance_1_Image_Attrs() /* 1314948974*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_3_All_MeasurementVariableFieldbus.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.LE_SimulatValue_1");
             return attrs;
         } // AdditionalSettings4c_1314948974_1756125851_1_SimulatValue_Instance_1_Image_Attrs()
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1314948974_1756125851_1_StateSimulationMode_Instance_1_Image_Attrs() /* 1314948974*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_3_All_SwitchOutputStatus.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.PFS_StateSimulationMode_1");
             return attrs;
         } // AdditionalSettings4c_1314948974_1756125851_1_StateSimulationMode_Instance_1_Image_Attrs()
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1314948974_1756125851_1_StateSimulationValue_Instance_1_Image_Attrs() /* 1314948974*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_3_All_SwitchOutputStatus.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.PFS_StateSimulationValue_1");
             return attrs;
         } // AdditionalSettings4c_1314948974_1756125851_1_StateSimulationValue_Instance_1_Image_Attrs()
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] EchoThresholdPage_1316117758_1279126667_1_Image_Attrs() /* 1316117758*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_FP_envelope.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_envelope.gif");
             return attrs;
         } // EchoThresholdPage_1316117758_1279126667_1_Image_Attrs()
 
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] DiagnosticListExpertPage_1319184116_1058115230_1_Image_Attrs() /* 1319184116*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Diagnostic_Diaglist_Eventlog.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_Diaglist_Eventlog.gif");
             return attrs;
         } // DiagnosticListExpertPage_1319184116_1058115230_1_Image_Attrs()
 
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] FeedThroughInfoPage_1340653986_2018361287_1_Image_Attrs() /* 1340653986*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Geraete_modulinformation.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Geraete_modulinformation.gif");
             return attrs;
         } // FeedThroughInfoPage_1340653986_2018361287_1_Image_Attrs()
 
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MinMaxValuesPage1_1342285791_1031608000_1_Image_Attrs() /* 1342285791*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Diagnostic_recorddata_maxmin.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_recorddata_maxmin.gif");
             return attrs;
         } // MinMaxValuesPage1_1342285791_1031608000_1_Image_Attrs()
 
@@ -202,28 +202,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogOutputPage2_1356618865_1138635712_1_Image_Attrs() /* 1356618865*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_conf_info_out.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_conf_info_out.gif");
             return attrs;
         } // AnalogOutputPage2_1356618865_1138635712_1_Image_Attrs()
 
         private static DataObjectDecoratorAttributeBase[] AnalogOutputPage2_1356618865_1138635712_2_Image_Attrs() /* 1356618865*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_conf_info_out.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_conf_info_out.gif");
             return attrs;
         } // AnalogOutputPage2_1356618865_1138635712_2_Image_Attrs()
 
         private static DataObjectDecoratorAttributeBase[] AnalogOutputPage2_1356618865_1138635712_3_Image_Attrs() /* 1356618865*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_conf_info_out.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_conf_info_out.gif");
             return attrs;
         } // AnalogOutputPage2_1356618865_1138635712_3_Image_Attrs()
 
         private static DataObjectDecoratorAttributeBase[] AnalogOutputPage2_1356618865_1138635712_4_Image_Attrs() /* 1356618865*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_conf_info_out.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_conf_info_out.gif");
             return attrs;
         } // AnalogOutputPage2_1356618865_1138635712_4_Image_Attrs()
 
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] StatusOutPageExpert_1359396719_1723160125_1_Image_Attrs() /* 1359396719*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"setupstatusoutp.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "setupstatusoutp.gif");
             return attrs;
         } // StatusOutPageExpert_1359396719_1723160125_1_Image_Attrs()
 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] ExtInputPage_1362570453_1368903192_1_Image_Attrs() /* 1362570453*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"Sens_out_com_PP_extInp.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_extInp.gif");
             return attrs;
         } // ExtInputPage_1362570453_1368903192_1_Image_Attrs()
 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PageDeviceCheck_1371957712_2042101705_1_Image_Attrs() /* 1371957712*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"diagnostic.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "diagnostic.gif");
             return attrs;
         } // PageDeviceCheck_1371957712_2042101705_1_Image_Attrs()
 
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] FoamDetectionPage1_1375192075_1015094731_1_Progress_Image_Attrs() /* 1375192075*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"ProgressBar1of4.png");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar1of4.png");
             return attrs;
         } // FoamDetectionPage1_1375192075_1015094731_1_Progress_Image_Attrs()
 
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] FoamDetectionPage1_1375192075_1015094731_1_Hysteresis_Instance_1_Image_Attrs() /* 1375192075*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"fmp_fd_1_0_Hysteresis.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "fmp_fd_1_0_Hysteresis.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.DIAG_Hysteresis_1");
             return attrs;
         } // FoamDetectionPage1_1375192075_1015094731_1_Hysteresis_Instance_1_Image_Attrs()
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] FoamDetectionPage1_1375192075_1015094731_1_MaxThresholdValue_Instance_1_Image_Attrs() /* 1375192075*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"fmp_fd_1_0_Upper_limit.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "fmp_fd_1_0_Upper_limit.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.DIAG_MaxThresholdValue_1");
             return attrs;
         } // FoamDetectionPage1_1375192075_1015094731_1_MaxThresholdValue_Instance_1_Image_Attrs()
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] FoamDetectionPage1_1375192075_1015094731_1_MinThresholdValue_Instance_1_Image_Attrs() /* 1375192075*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"fmp_fd_1_0_Lower_limit.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "fmp_fd_1_0_Lower_limit.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.DIAG_MinThresholdValue_1");
             return attrs;
         } // FoamDetectionPage1_1375192075_1015094731_1_MinThresholdValue_Instance_1_Image_Attrs()
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] ProbeLengthCorrectionExpert_1389301938_1170783003_1_Image_Attrs() /* 1389301938*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"setupprobelength.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "setupprobelength.gif");
             return attrs;
         } // ProbeLengthCorrectionExpert_1389301938_1170783003_1_Image_Attrs()
 
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4bLiquid_1401972348_1756125851_1_Progress_Image_Attrs() /* 1401972348*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"ProgressBar6.png");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
             return attrs;
         } // AdditionalSettings4bLiquid_1401972348_1756125851_1_Progress_Image_Attrs()
 
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4bLiquid_1401972348_1756125851_1_VerifySettingsSimulation_Instance_1_No_Image_Attrs() /* 1401972348*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_4a_Liq_FMP_SimulationNo.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_4a_Liq_FMP_SimulationNo.gif");
             // This uses the same choice suffix as the No image for Local_HeavyBuildUp_1, so both
             // parameters encode No with one value. Keep them in step if either enumeration
             // changes.
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4bLiquid_1401972348_1756125851_1_VerifySettingsSimulation_Instance_1_Yes_Image_Attrs() /* 1401972348*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_4a_Liq_FMP_SimulationYes.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_4a_Liq_FMP_SimulationYes.gif");
             // This matches the Yes suffix used for Local_HeavyBuildUp_1. Unlike that parameter,
             // this pair has no placeholder image, so neither image shows until No or Yes is
             // chosen.
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings5a_1409446029_1756125851_1_Image_Attrs() /* 1409446029*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"6_4_All_ReferenceCurve.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_4_All_ReferenceCurve.gif");
             return attrs;
         } // AdditionalSettings5a_1409446029_1756125851_1_Image_Attrs()
 
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings5a_1409446029_1756125851_1_Progress_Image_Attrs() /* 1409446029*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"ProgressBar6.png");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
             return attrs;
         } // AdditionalSettings5a_1409446029_1756125851_1_Progress_Image_Attrs()
 
@@ -382,7 +382,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] BuildUpDetectionFMPPage3_1414118351_178452557_1_Progress_Image_Attrs() /* 1414118351*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"ProgressBar3of4.png");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3of4.png");
             return attrs;
         } // BuildUpDetectionFMPPage3_1414118351_178452557_1_Progress_Image_Attrs()
 
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] BuildUpDetectionFMPPage3_1414118351_178452557_1_AlarmDelay_Instance_1_Image_Attrs() /* 1414118351*/  {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDImagePathAttribute(resourceKey:"ImageResources", imageName:"fmp_bd_3_2_Alarm_delay.gif");
+            attrs[1] = new ConstantEDDImagePathAttribute("ImageResources", "fmp_bd_3_2_Alarm_delay.gif");
             attrs[2] = new ParameterSelectedForVisibilityAttribute("Parameters.DIAG_AlarmDelay_1");
             return attrs;
         } // BuildUpDetectionFMPPage3_1414118351_178452557_1_AlarmDelay_Instance_1_Image_Attrs()

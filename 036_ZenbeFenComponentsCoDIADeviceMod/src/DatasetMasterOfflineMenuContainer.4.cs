@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // The menu is valid only when the user level held in _String_Parameters_LocalUserLevel
             // satisfies Expert. Changing EnumUserLevel here changes who can see the page, not what
             // it contains.
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // with the page number: 9287 for page 1 through 9787 for page 6. A new page needs its
             // own identifier; copying one from a sibling page would give two pages the same one.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_1__4", "55568750-9287-3c22-e413-0b4c39194d28", "Analog input 1-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page4_166231725_1487396856_2_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_2__4", "55568750-9387-3c22-e413-0b4c39194d28", "Analog input 2-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page4_166231725_1487396856_3_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_3__4", "55568750-9487-3c22-e413-0b4c39194d28", "Analog input 3-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page4_166231725_1487396856_4_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_4__4", "55568750-9587-3c22-e413-0b4c39194d28", "Analog input 4-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page4_166231725_1487396856_5_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_5__4", "55568750-9687-3c22-e413-0b4c39194d28", "Analog input 5-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page4_166231725_1487396856_6_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_6__4", "55568750-9787-3c22-e413-0b4c39194d28", "Analog input 6-4", "Tooling Page #85.4");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage1_181464123_1586379683_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "ee12d57f-dfd4-a0d1-d5a8-c5b3c8c0b7b9", "Simulation 1", "Tooling Page #44");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage1_187316632_1003199969_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_1", "0ff40ee8-5044-0026-3ecd-bca894c69faf", "Device information 1", "Tooling Page #36.1");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DigitalInputsExpert_188175613_199076882_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "DiscreteInputs", "fdf3eced-5a47-0ca6-a7be-d3eaf400cac5", "Discrete inputs", "no description available");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "Expert", "72643537-839d-5c66-7576-f9132e22021e", "Expert", "no description available");
             // Raising this gate to Expert would hide the whole submenu from Operators. That
             // includes the Operator-level pages listed in its item list.
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorPropertiesPage1_202483022_1170783003_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_1", "3ff8f8f0-4e32-fb1b-1101-0644284c15bf", "Sensor properties 1", "Tooling Page #74.1");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoExpert_209591525_1270675639_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "09f716d5-550d-3324-26ea-d7d4b1a3aba5", "Device information", "no description available");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return result;
         }
         /// <summary>
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LinPage_SphereExpert_222631992_2127960746_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "Sphere", "fc9b9662-e7c3-81aa-9c7d-d1ddf4fac6de", "Sphere", "Tooling Page #11a");
-            result[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
             return result;
         }
         #endregion Attribute methods

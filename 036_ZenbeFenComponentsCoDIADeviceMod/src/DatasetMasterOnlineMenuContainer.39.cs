@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 // The nested MenuItemsList type of the matching menu class supplies the entries,
                 // so renaming or moving that class breaks this typeof reference at compile time
                 // rather than at run time.
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Sensor_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Sensor_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Display_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Display_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Trend_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Trend_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_2.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_2_MenuItemsList)); 
         
                 return result; 
         }
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_3.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_3_MenuItemsList)); 
         
                 return result; 
         }
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_4.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogOutput_Menu_Instance_4_MenuItemsList)); 
         
                 return result; 
         }
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_2.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_2_MenuItemsList)); 
         
                 return result; 
         }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_3.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_3_MenuItemsList)); 
         
                 return result; 
         }
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_4.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_4_MenuItemsList)); 
         
                 return result; 
         }
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_5.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_5_MenuItemsList)); 
         
                 return result; 
         }
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_6.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AnalogInput_Menu_Instance_6_MenuItemsList)); 
         
                 return result; 
         }
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Physical_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Physical_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_2.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_2_MenuItemsList)); 
         
                 return result; 
         }
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_3.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_3_MenuItemsList)); 
         
                 return result; 
         }
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_4.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DigitalOutput_Menu_Instance_4_MenuItemsList)); 
         
                 return result; 
         }
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 result[0] = new NoConstraintsAttribute();
                 result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU); 
                 result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DISPLAY); 
-                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_Menu_Instance_1.MenuItemsList)); 
+                result[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_Menu_Instance_1_MenuItemsList)); 
         
                 return result; 
         }

@@ -12,12 +12,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// This page has no label and no user level entry, so only its style, access and item list
         /// are defined here.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments4_321865240_1756125851_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments4_321865240_1756125851_1_Attrs()
 		{
 			// The array length must equal the number of slots filled below. A shorter array throws
 			// IndexOutOfRangeException on assignment, and a longer one leaves null entries in the
 			// returned attributes.
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[4];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[4];
             // Every page in this file puts the menu constraint in slot 0, ahead of style, access
             // and item list. Keep this order consistent when adding pages.
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		
         
      
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments4_321865240_1756125851_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments4_321865240_1756125851_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[7];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[7];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			// Wizard style presents the items as guided steps, not as a free page.
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WizardPageAsMenuItem);
@@ -57,9 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// Wizard page for the I/O module, with the same seven-slot layout as the measurement
 			/// adjustment wizard.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_Wizard_IOModule_332142371_453421363_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_Wizard_IOModule_332142371_453421363_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[7];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[7];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WizardPageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -76,9 +76,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// The confirmation sequence uses eight slots, more than any other page here, because
 			/// it carries both a sequence dependency and a printable dependency.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_SILSequence_332656954_702931765_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_SILSequence_332656954_702931765_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[8];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[8];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			// Sequence style gives a step-by-step confirmation flow, and its items come from the
 			// sequence container rather than from a fixed list.
@@ -105,9 +105,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// <summary>
 			/// Module pages use manual style and level 3, the highest user level in this file.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_ModuleDisplay_339972853_1270675639_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_ModuleDisplay_339972853_1270675639_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[6];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualPageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -123,9 +123,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		
         
      
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_MinMaxValuesPage2_340856546_1031608000_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_MinMaxValuesPage2_340856546_1031608000_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[6];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -143,9 +143,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// Liquid-level variant of the measurement adjustment wizard, with the same style,
 			/// access and user level layout as the general wizard page.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments2LiqLevel_364309631_1756125851_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments2LiqLevel_364309631_1756125851_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[7];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[7];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WizardPageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -160,9 +160,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		
         
      
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_ModuleSensor_376910545_1270675639_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_ModuleSensor_376910545_1270675639_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[6];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualPageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -175,9 +175,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		
         
      
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_MediumPage_391020784_1004263975_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_MediumPage_391020784_1004263975_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[6];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -190,9 +190,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		
         
      
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_PhysicalBlockPage1_394234632_867687221_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_PhysicalBlockPage1_394234632_867687221_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[6];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -210,9 +210,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// This record page has no user level entry, so its visibility is not filtered by user
 			/// level in the way the other pages are.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_Record_ModeBlk_489327037_394234632_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_Record_ModeBlk_489327037_394234632_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[5];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[5];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithoutHeaderAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);
@@ -229,9 +229,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			/// Advanced diagnostics is the only page here whose dynamic item list is driven by one
 			/// named parameter instead of a sequence container.
 			/// </summary>
-			private static Framework.DataObjectDecoratorAttributeBase[] Online_AdvancedDiagnostics_405209695_1270675639_1_Attrs()
+			private static Framework::DataObjectDecoratorAttributeBase[] Online_AdvancedDiagnostics_405209695_1270675639_1_Attrs()
 		{
-			Framework.DataObjectDecoratorAttributeBase[] ret = new Framework.DataObjectDecoratorAttributeBase[7];
+			Framework::DataObjectDecoratorAttributeBase[] ret = new Framework::DataObjectDecoratorAttributeBase[7];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			ret[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ManualPageAsMenuItem);
 			ret[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadConfigure);

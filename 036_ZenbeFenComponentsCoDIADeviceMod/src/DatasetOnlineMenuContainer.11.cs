@@ -6,13 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase
     {
         
-        /// <summary>
-        /// This is the single key that every UserLevelValidityAttribute in this class checks its
-        /// required level against. It is resolved once, when the type is initialised, and shared by
-        /// all pages. Renaming the underlying parameter affects every page gated by user level
-        /// here.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = Convert_0 ("{622481ee-c473-4ef8-e293-c3a0cf03d220}");
         
         /// <summary>
         /// The Attrs methods build a fresh decorator array on each call. The linearization sphere

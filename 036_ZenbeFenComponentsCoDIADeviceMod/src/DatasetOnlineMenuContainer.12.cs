@@ -36,10 +36,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedDiagnosticsPage1_561450460_405209695_1_MenuItemsList)),
@@ -71,10 +71,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedDiagnosticsPage1_561450460_405209695_2_MenuItemsList)),
@@ -107,10 +107,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ProbeAdjustment2GPC_569118981_1756125851_1_MenuItemsList)),
@@ -146,10 +146,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ApplicationAdjustments2I_578359432_1756125851_1_MenuItemsList)),
@@ -185,10 +185,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_DeviceInformation1_578634160_1015094731_1_MenuItemsList)),
@@ -223,10 +223,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SelectionWindow )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_DeviceInformation3_587019200_1756125851_1_MenuItemsList)),
@@ -260,10 +260,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_IOInfoPage_590868287_1448947495_1_MenuItemsList)),
@@ -295,10 +295,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_DistancePage1_594139984_1916908951_1_MenuItemsList)),
@@ -330,10 +330,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_InterfaceExpertPage1_600218531_922749674_1_MenuItemsList)),
@@ -365,10 +365,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoPage_613257029_209591525_1_MenuItemsList)),
@@ -400,10 +400,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GroupMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GroupMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_2089108003_613257029_1_MenuItemsList)),
@@ -431,10 +431,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValuesPage4_617135331_1031608000_1_MenuItemsList)),
@@ -466,10 +466,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_SetupPage_617771931_1497092110_1_MenuItemsList)),
@@ -500,10 +500,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_SetupPage_617771931_1497092110_2_MenuItemsList)),
@@ -534,10 +534,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_SetupPage_617771931_1497092110_3_MenuItemsList)),
@@ -568,10 +568,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_SetupPage_617771931_1497092110_4_MenuItemsList)),
@@ -603,10 +603,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			new EDDMenuConstraintAttribute(),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
-			new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
+			new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.LevelMenu )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
-			new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
+			new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) ( (int)global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Name )),
 			
 			//CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
 			new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_SetupPage_617771931_1497092110_5_MenuItemsList)),

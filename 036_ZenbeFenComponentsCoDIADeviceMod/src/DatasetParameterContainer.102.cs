@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 #region variable declaration
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
-			public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-			public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-			public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-			public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-			public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 #endregion
 
 

@@ -23,31 +23,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		#region DataObjects
 		
 		
-		/// <summary>
-		/// Holds the local user level; the four channel-assignment parameters name it as a
-		/// dependency input, so their enum lists and validity are evaluated against it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		
-		/// <summary>
-		/// Measurement mode is an input to each channel-assignment dependency, so changing it can
-		/// change which channel choices are offered.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		/// <summary>
-		/// Software option overview feeds every dependency in this region; trend interval,
-		/// clearing, storage time, max entries and channel assignment all re-evaluate when it
-		/// changes.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		/// <summary>
-		/// Locking state is a dependency input for the editable trend parameters, so they follow
-		/// the device lock.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Trend clear is the one parameter here both listed among the data objects and given a
@@ -67,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// the trend interval.
 			var attrs = new DataObjectDecoratorAttributeBase[] {
 				new DeviceReadableWritableAttribute(),
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 27, SubIndex: 31),
+				new CommunicationConfigPROFIBUSSlotAttribute(27, 31),
 				new ConstantHelpLinkAttribute(string.Empty),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -84,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			var attrs = new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(),
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 24),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 24),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(string.Empty),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -101,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 8),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 8),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_TrendClear_1_1.html"),
 				new ConstantU16DefaultAttribute(32823),
@@ -121,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] HB_TrendInterval_1_Attrs()
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 9),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 9),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_TrendInterval_1_1.html"),
 				new ConstantFloatDefaultAttribute(30f),
@@ -145,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			var attrs = new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(),
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 25),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 25),
 				new ConstantHelpLinkAttribute(string.Empty),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
 				new UserLevelValidityAttribute(1)
@@ -160,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] HB_InputSelector4_1_Attrs()
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 5),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 5),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_InputSelector4_1_1.html"),
 				new ConstantU16DefaultAttribute(33004),
@@ -176,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] HB_InputSelector3_1_Attrs()
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 4),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 4),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_InputSelector3_1_1.html"),
 				new ConstantU16DefaultAttribute(33004),
@@ -192,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] HB_InputSelector2_1_Attrs()
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 3),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 3),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_InputSelector2_1_1.html"),
 				new ConstantU16DefaultAttribute(33004),
@@ -208,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] HB_InputSelector1_1_Attrs()
         {
 			var attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 2),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 2),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"HB_InputSelector1_1_1.html"),
 				new ConstantU16DefaultAttribute(33004),
@@ -230,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			var attrs = new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(),
-				new CommunicationConfigPROFIBUSSlotAttribute(Index: 26, SubIndex: 12),
+				new CommunicationConfigPROFIBUSSlotAttribute(26, 12),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(string.Empty),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),

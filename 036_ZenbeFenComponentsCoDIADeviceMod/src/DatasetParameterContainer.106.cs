@@ -2,11 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// This holds the level that the UserLevelAttribute entries in the nested arrays compare
-        /// against, through the _String_Parameters_LocalUserLevel path.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// DatasetAffinityAttribute entries refer to this selector by path. The uint passed with

@@ -309,20 +309,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return __ret;
         }
         
-        /// <summary>
-        /// These fields are the targets named in the DependencyAttribute and
-        /// RefreshParametersAttribute string arrays; renaming one breaks those lookups by name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
         
         public EDDU16DataObject AIPA_OutUnit_3;
         
         public EDDStringASCIIDataObject AIPA_OutUnitText_3;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

@@ -15,16 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// OutValue names this field by string in its DependencyAttribute, so renaming it means
-		/// changing that string too.
-		/// </summary>
-		public EDDEnumerated8DataObject AIPA_TargetMode_3;
-		/// <summary>
-		/// Every writable parameter here except OutValue names this field by string in its
-		/// DependencyAttribute, so a rename must update all of those strings.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// This is a read-only parameter: DeviceReadableWritableAttribute is (true, false), and it

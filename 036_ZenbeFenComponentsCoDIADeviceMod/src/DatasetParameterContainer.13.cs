@@ -16,13 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Named in the dependency attributes below; changing its name breaks every
-        /// DependencyAttribute that refers to it by this string.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         #region " Attribute factories "
         

@@ -16,18 +16,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are named as strings in the DependencyAttribute and
-		/// RefreshParametersAttribute lists below, so each field name has to stay in step with
-		/// those strings.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated8DataObject AIPA_FailSafeType_3;
 		public EDDEnumerated8DataObject AIPA_TargetMode_3;
 		public EDDU16DataObject AIPA_OutUnit_4;
 		public EDDStringASCIIDataObject AIPA_OutUnitText_4;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// The state and value entries carry DeviceReadableWritableAttribute(true, false) and
 		/// UserLevelValidityAttribute. They have no DatasetAffinityAttribute and no lock

@@ -15,9 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
-        public EDDEnumerated8DataObject AIPA_TargetMode_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 

@@ -32,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_FailSafeType_4;
 		public EDDEnumerated8DataObject AIPA_TargetMode_4;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#region Initialization
 
 		/// <summary>

@@ -286,7 +286,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public readonly EDDU16DataObject AIPA_OutUnit_5 = new EDDU16DataObject();
         public readonly EDDStringASCIIDataObject AIPA_OutUnitText_5 = new EDDStringASCIIDataObject();
-        public readonly EDDEnumerated16DataObject SB_MeasurementMode_1 = new EDDEnumerated16DataObject();
-        public readonly EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
     }
 }

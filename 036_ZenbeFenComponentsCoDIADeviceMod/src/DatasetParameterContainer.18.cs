@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
 	public EDDEnumerated8DataObject AIPA_TargetMode_5;
 
 
-	/// <summary>
-	/// Locking state that the writable settings below name as their dependency source, so a change
-	/// to it re-evaluates each of them.
-	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	static DataObjectDecoratorAttributeBase[] AIPA_LoAlmValue_5_Attrs(){
 		

@@ -17,23 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		public EDDStringASCIIDataObject Tag;
 		/// <summary>
 		/// AIPA_FailSafeValue_5 names this field as a dependency by string, so its name must stay
 		/// in step with that attribute.
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_FailSafeType_5;
-		/// <summary>
-		/// AIPA_OutStatus_5 names this field as a dependency by string, so its name must stay in
-		/// step with that attribute.
-		/// </summary>
-		public EDDEnumerated8DataObject AIPA_TargetMode_5;
-		/// <summary>
-		/// Several dependencies below name this field by the string "STD_LockingState_1". The
-		/// compiler does not check those strings, so renaming this field needs the same change in
-		/// every DependencyAttribute.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Decorators for the analog input tag description: a 32-character string at slot 5, index

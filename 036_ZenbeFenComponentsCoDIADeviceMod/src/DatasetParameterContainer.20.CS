@@ -18,15 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDU16DataObject AIPA_OutUnit_6;
 
         public EDDStringASCIIDataObject AIPA_OutUnitText_6;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] AIPA_LinType_5_Attrs()
         {

@@ -247,11 +247,5 @@ private static DataObjectDecoratorAttributeBase[] AIPA_HiHiAlmValue_6_Attrs()
 			attrs[6] = new UserLevelValidityAttribute((int)(UserLevelAttribute.UserLevelEnum.OPERATE));
 			return attrs;
 		}
-/// <summary>
-/// Fields are referenced by name in the dependency string arrays above, so their names must stay in
-/// step with those strings.
-/// </summary>
-public EDDEnumerated8DataObject AIPA_TargetMode_6;
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 }
 }

@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-      /// <summary>
-      /// Device tag string; unlike the AIPA_ members below, this field carries no slot, range or
-      /// lock rule in this part of the class.
-      /// </summary>
-      public EDDStringASCIIDataObject Tag;
 
       /// <summary>
       /// Named as an input to the dependency of AIPA_FailSafeValue_6, so a change to this
@@ -46,12 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       /// </summary>
       public EDDEnumerated8DataObject AIPA_TargetMode_6;
 
-      /// <summary>
-      /// Locking state bit field listed as a dependency input by every lock-aware parameter here;
-      /// renaming it means updating each of those string arrays, since they refer to it by name,
-      /// not by reference.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
       /// <summary>
       /// Lower limit float at slot 6, index 41. The default equals the bottom of its own range,

@@ -290,16 +290,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		}
 
 
-		/// <summary>
-		/// A reference to the property AOPA_TargetMode_1
-		/// </summary>
-		public EDDEnumerated8DataObject AOPA_TargetMode_1;
 
 
-		/// <summary>
-		/// A reference to the property STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 		/// <summary>

@@ -25,15 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Tag is declared here and is not referenced by any attribute set in this file.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
-        /// Many attribute sets name this field by string in their DependencyAttribute, so renaming
-        /// it breaks those dependencies without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region AOPA_ReadbackStatus_1_Attrs
     /// <summary>
     /// Read-only parameter: DeviceReadableWritableAttribute(true,false) and ReadOnly on the
@@ -45,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     return new DataObjectDecoratorAttributeBase[8]
     {
     new DeviceReadableWritableAttribute(true,false),
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 141, ReadOnly: true),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 141, true),
     new ConstantHelpLinkAttribute("AOPA_ReadbackStatus_1_1.html"),
     new ConstantEDDEditFormatAttribute("#x"),
     new ConstantEDDDisplayFormatAttribute("#x"),
@@ -68,10 +59,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     new NotPersistentAttribute(),
     new DeviceReadableWritableAttribute(true,false),
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 144, ReadOnly: true),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 144, true),
     new ConstantHelpLinkAttribute("AOPA_RCASOutValue_1_1.html"),
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-    new ConstraintAttribute(typeof(FloatMinMaxRule), Value: 0.00001f),
+    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
     new ConstantLabelAttribute("DeviceModelResources", "RCASOutValue", "c5bbbfbb-26f8-2741-2232-505a494c646a", "RCAS out value", "no description available"),
     new UserLevelValidityAttribute(1)
     };
@@ -90,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     return new DataObjectDecoratorAttributeBase[8]
     {
     new DeviceReadableWritableAttribute(true,false),
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 157, ReadOnly: true),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 157, true),
     new ConstantHelpLinkAttribute("AOPA_OutStatusEnumGoUnBa_1_1.html"),
     new ConstantU8DefaultAttribute(128),
     new ConstantEDDEnumeratedListAttribute(typeof(StatusQualityGoUnBa_ENUM8)),
@@ -112,12 +103,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 19),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 19),
     new ConstantHelpLinkAttribute("AOPA_Strategy_1_1.html"),
     new ConstantRangeAttribute((ushort)0,(ushort)0xffff),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
     new DependencyAttribute(typeof(AOPA_Strategy_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "Strategy", "4158814d-757d-1556-6334-727da0a3231a", "Strategy", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -136,13 +127,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     // removing an attribute needs the size changed too or the build fails.
     return new DataObjectDecoratorAttributeBase[9]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 137),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 137),
     new ConstantHelpLinkAttribute("AOPA_PVLowerRangeValue_1_1.html"),
     new ConstantRangeAttribute((float)-3.4e+38,(float)3.4e+38),
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-    new ConstraintAttribute(typeof(FloatMinMaxRule), Value: 0.00001f),
+    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
     new DependencyAttribute(typeof(AOPA_PVLowerRangeValue_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "PVScaleLowerRange", "97b6bdb0-1fea-73a7-c9a4-e5ccdba3f7d2", "PV scale lower range", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -155,12 +146,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 133),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 133),
     new ConstantHelpLinkAttribute("AOPA_BatchPhase_1_1.html"),
     new ConstantRangeAttribute((ushort)0,(ushort)0xffff),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
     new DependencyAttribute(typeof(AOPA_BatchPhase_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "BatchPhase", "9fbe6961-a97d-f241-3334-726a8e7c8d6f", "Batch phase", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -178,11 +169,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 134, ReadOnly: true),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 134, true),
     new ConstantHelpLinkAttribute("AOPA_SetPointValue_1_1.html"),
     new ConstantRangeAttribute((float)-3.4e+38,(float)3.4e+38),
     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-    new ConstraintAttribute(typeof(FloatMinMaxRule), Value: 0.00001f),
+    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
     new DependencyAttribute(typeof(AOPA_SetPointValue_1_GlobalDep),"STD_LockingState_1"),
     new ConstantLabelAttribute("DeviceModelResources", "SetPointValue", "aecdf09a-07f6-acac-5004-5d6b8fa06284", "Set point value", "no description available"),
     new UserLevelAttribute(1,2)
@@ -200,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 158),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 158),
     new ConstantHelpLinkAttribute("AOPA_SimulateEnableEnum_1_1.html"),
     new ConstantU8DefaultAttribute(0),
     new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM8)),
@@ -218,13 +209,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[9]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 40),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 40),
     new ConstantHelpLinkAttribute("AOPA_FailSafeType_1_1.html"),
     new ConstantU8DefaultAttribute(1),
     new ConstantEDDEnumeratedListAttribute(typeof(FailSafeMode_ENUM8)),
     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
     new DependencyAttribute(typeof(AOPA_FailSafeType_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "FailSafeType", "a3bcc1bb-2ef3-2741-2232-446c8f8d815a", "Fail safe type", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -241,14 +232,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[10]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 18),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 18),
     new ConstantHelpLinkAttribute("AOPA_TagDesc_1_1.html"),
     new ConstantStringDefaultAttribute("                                "),
     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
     new EDDStringSizeAttribute(32),
     new DependencyAttribute(typeof(AOPA_TagDesc_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 5, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(5, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "TagDescription", "b8c3d51f-a372-2349-3538-717c9888767f", "Tag description", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -265,13 +256,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[9]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 39),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 39),
     new ConstantHelpLinkAttribute("AOPA_FailSafeTime_1_1.html"),
     new ConstantRangeAttribute(0f,999f),
     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-    new ConstraintAttribute(typeof(FloatMinMaxRule), Value: 0.00001f),
+    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
     new DependencyAttribute(typeof(AOPA_FailSafeTime_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "FailSafeTime", "a3bcc1ab-1bf0-2741-2232-446c8f8d815a", "Fail safe time", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -287,12 +278,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 131),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 131),
     new ConstantHelpLinkAttribute("AOPA_BatchRUP_1_1.html"),
     new ConstantRangeAttribute((ushort)0,(ushort)0xffff),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
     new DependencyAttribute(typeof(AOPA_BatchRUP_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc6b6-e9cd-76b2-c89b-cacefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -308,12 +299,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     return new DataObjectDecoratorAttributeBase[8]
     {
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 52),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 52),
     new ConstantHelpLinkAttribute("AOPA_IncreaseClose_1_1.html"),
     new ConstantRangeAttribute((byte)0,(byte)0xff),
     new ConstraintAttribute(typeof(U8MinMaxRule)),
     new DependencyAttribute(typeof(AOPA_IncreaseClose_1_GlobalDep),"STD_LockingState_1"),
-    new DatasetAffinityAttribute(Dataset_Index: 7, Dataset_Name: _String_UpDownloadDatasetParameter),
+    new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new ConstantLabelAttribute("DeviceModelResources", "IncreaseClose", "9ed7d274-1dfc-a8ac-5004-5d57a17ea670", "Increase close", "no description available"),
     new UserLevelAttribute(1,2)
     };
@@ -331,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     return new DataObjectDecoratorAttributeBase[6]
     {
     new DeviceReadableWritableAttribute(true,false),
-    new CommunicationConfigPROFIBUSSlotAttribute(PH: 11, SI: 17),
+    new CommunicationConfigPROFIBUSSlotAttribute(11, 17),
     new ConstantHelpLinkAttribute("AOPA_StRev_1_1.html"),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
     new ConstantLabelAttribute("DeviceModelResources", "StaticRevision", "a9226741-b87f-364b-5425-638ea27d908b", "Static revision", "no description available"),

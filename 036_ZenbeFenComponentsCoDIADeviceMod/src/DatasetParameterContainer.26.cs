@@ -14,15 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The names of these fields appear as plain strings in the DependencyAttribute lists
-        /// below, so renaming a field means updating every string that names it. The compiler will
-        /// not catch a mismatch.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated8DataObject AOPA_FailSafeType_2;
         public EDDEnumerated8DataObject AOPA_TargetMode_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         /// <summary>
@@ -78,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return new DataObjectDecoratorAttributeBase[]
                     {
                         new DeviceReadableWritableAttribute(true, false),
-                        new CommunicationConfigPROFIBUSSlotAttribute(12, 48, directUpdate: true),
+                        new CommunicationConfigPROFIBUSSlotAttribute(12, 48, true),
                         new ConstantHelpLinkAttribute("AOPA_SetPointDeviation_2_1.html"),
                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -97,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(12, 152, directUpdate: true),
+                        new CommunicationConfigPROFIBUSSlotAttribute(12, 152, true),
                         new ConstantHelpLinkAttribute("AOPA_OutStatus_2_1.html"),
                         new ConstantU8DefaultAttribute(128),
                         new ConstantRangeAttribute((byte)0x00, (byte)0xFF),

@@ -16,7 +16,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 			
 
 			#region AOPA_SetPointStatus_2 ConstructionInfo Creation

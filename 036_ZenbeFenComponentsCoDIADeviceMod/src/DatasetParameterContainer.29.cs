@@ -24,15 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject AOPA_FailSafeType_3;
 
-        /// <summary>
-        /// Data object 'AOPA_TargetMode_3'.
-        /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_3;
 
-        /// <summary>
-        /// Data object 'STD_LockingState_1'.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
 
         /// <summary>

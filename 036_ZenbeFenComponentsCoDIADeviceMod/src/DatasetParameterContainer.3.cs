@@ -30,9 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         #region SPV_DiagListItem3Union_1 Union Members

@@ -27,11 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
 
 		public EDDEnumerated8DataObject AOPA_TargetMode_3;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static DataObjectDecoratorAttributeBase[] AOPA_SimulateEnableEnum_3_Attrs()
 		{

@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{
 	    #region Class Members
-	    /// <summary>
-	    /// The dependency attributes below name this field by the string "STD_LockingState_1"
-	    /// rather than by reference. Renaming the field compiles cleanly but breaks that link, so
-	    /// the string literals must be changed with it.
-	    /// </summary>
-	    public EDDBitEnumerated16DataObject STD_LockingState_1;
 	    #endregion Class Members
 
         #region Initialization

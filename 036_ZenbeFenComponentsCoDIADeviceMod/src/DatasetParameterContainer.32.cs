@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_4 = null;
         /// <summary>
-        /// Locking state field; named as a dependency source by most writable parameters here, so
-        /// they are evaluated against it together.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-        /// <summary>
         /// Not persistent, so this value is not saved with the dataset. The pair true, false marks
         /// it as read-only on the device, and it is shown in hex through "#x".
         /// </summary>

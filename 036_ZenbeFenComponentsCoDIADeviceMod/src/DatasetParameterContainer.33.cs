@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Every parameter that has a DependencyAttribute names this field by the string
-        /// "STD_LockingState_1". The name is not checked by the compiler, so renaming the field
-        /// means updating each of those strings by hand.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute set for the Out unit parameter at PROFIBUS slot 14, index 155. The range 0 to

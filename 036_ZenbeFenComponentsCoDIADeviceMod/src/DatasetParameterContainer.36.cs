@@ -46,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       /// DIPA_FailSafeValue_1 names this field as a dependency input, alongside STD_LockingState_1.
       /// </summary>
       public EDDEnumerated8DataObject DIPA_FailSafeType_1;
-      /// <summary>
-      /// Almost every writable parameter in this block lists this field as its only dependency
-      /// input. Changing its name or type affects all of them at once.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		#endregion
 		

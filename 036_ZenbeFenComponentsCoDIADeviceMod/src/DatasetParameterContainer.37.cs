@@ -2,25 +2,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-                /// <summary>
-                /// Field for the instrument's ASCII tag string; the attribute sets below decorate
-                /// other parameters of this container and do not refer to it.
-                /// </summary>
-                public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
-                /// <summary>
-                /// The fail-safe output status attribute set names this field as the source of its
-                /// dependency, so renaming it means renaming that string too, or the dependency is
-                /// wired to a member that no longer exists.
-                /// </summary>
-                public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DIPA_TargetMode_1;
                 
-                /// <summary>
-                /// Most attribute sets in this class name this field as the source of their
-                /// dependency, so its name is a contract: renaming it without changing every
-                /// "STD_LockingState_1" string leaves those dependencies pointing at nothing.
-                /// </summary>
-                public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
                 /// <summary>
                 /// Attribute set for the hexadecimal out status. It is the only one here that

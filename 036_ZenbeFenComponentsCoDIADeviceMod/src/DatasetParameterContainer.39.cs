@@ -26,11 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated8DataObject DIPA_TargetMode_3;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] DIPA_BatchPhase_2_Attrs()
         {

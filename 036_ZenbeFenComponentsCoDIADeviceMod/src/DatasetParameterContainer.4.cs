@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// <shortdesc>
     /// This container comprises the online dataset.
     ///</shortdesc>
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
         /// Diagnostics 5 entry for the Maintenance category, enumerating device states.

@@ -43,10 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         public EDDEnumerated8DataObject DIPA_FailSafeType_3; //DIPA_FailSafeType_3
 
         // Bit enumerated types ///////////////////
-        /// <summary>
-        /// dataset: Parameter
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1; // STD_LockingState_1
 
         #region privets
         /// <summary>
@@ -62,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_BatchOperation_3_1.html"),
                 new ConstantRangeAttribute((UInt16)0, (UInt16)65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_BatchOperation_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_BatchOperation_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","BatchOperation", "93b0ddc5-18f3-a2b4-cea0-3166688d9971", "Batch operation", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -101,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_AlertKey_3_1.html"),
                 new ConstantRangeAttribute((byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_AlertKey_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_AlertKey_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","AlertKey", "2756814d-777d-0648-5645-72519696341a", "Alert key", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -163,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_FailSafeValue_3_1.html"),
                 new ConstantRangeAttribute((byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_FailSafeValue_3_GlobalDep), "DIPA_FailSafeType_3", "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_FailSafeValue_3_GlobalDep), "DIPA_FailSafeType_3", "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","FailSafeValue", "9ebdd29a-07f6-afa6-5006-5d51878a9a4c", "Fail safe value", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -188,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantEDDEditFormatAttribute("#x"),
                 new ConstantEDDDisplayFormatAttribute("#x"),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_OutStatus_3_GlobalDep), "DIPA_TargetMode_3"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_OutStatus_3_GlobalDep), "DIPA_TargetMode_3"),
                 new ConstantLabelAttribute("DeviceModelResources","OutStatusHEX", "85aad561-a351-242b-6647-51889ba08a8d", "Out status HEX", "no description available"),
                 new UserLevelAttribute(1),
                 };
@@ -206,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_SimulateValueDigital_3_1.html"),
                 new ConstantRangeAttribute((byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_SimulateValueDigital_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_SimulateValueDigital_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","SimulateValue", "70c4c0ad-1300-a6a2-a9a1-bbe20ffb0971", "Simulate value", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -247,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_Strategy_3_1.html"),
                 new ConstantRangeAttribute((UInt16)0, (UInt16)65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_Strategy_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_Strategy_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","Strategy", "4158814d-777d-1850-6334-727da0a3231a", "Strategy", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -266,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantHelpLinkAttribute("DIPA_BatchPhase_3_1.html"),
                 new ConstantRangeAttribute((UInt16)0, (UInt16)65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DIPA_BatchPhase_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_BatchPhase_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","BatchPhase", "9fbe6961-a97d-f73b-3334-726a8e7c8d6f", "Batch phase", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -287,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantU8DefaultAttribute( (byte)0 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(EnableDisable_ENUM8) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
-                new DependencyAttribute(typeof(DIPA_SimulateEnableEnum_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_SimulateEnableEnum_3_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","SimulateEnabled", "90cedaa8-1fe0-9bad-9b86-cdef08e9ce71", "Simulate enabled", "no description available"),
                 new UserLevelAttribute(1, 2),
                 };
@@ -306,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantU8DefaultAttribute( (byte)2 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(FailSafeMode_ENUM8) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
-                new DependencyAttribute(typeof(DIPA_FailSafeType_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_FailSafeType_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), // dataset 7 - Parameter (Hidden)
                 new ConstantLabelAttribute("DeviceModelResources","FailSafeType", "a3bcc1bb-2ef3-2a3b-2432-446c8f8d815a", "Fail safe type", "no description available"),
                 new UserLevelAttribute(1, 2),
@@ -331,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(32),
-                new DependencyAttribute(typeof(DIPA_TagDesc_3_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIPA_TagDesc_3_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(5, _String_UpDownloadDatasetParameter), // dataset 5 - Parameter
                 new ConstantLabelAttribute("DeviceModelResources","TagDescription", "b8c3d521-a372-2643-3538-717c9888767f", "Tag description", "no description available"),
                 new UserLevelAttribute(1, 2),

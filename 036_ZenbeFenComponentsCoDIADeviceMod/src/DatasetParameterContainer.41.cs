@@ -40,11 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject DIPA_TargetMode_4;
 
-        /// <summary>
-        /// Most DIPA parameters name this field as a string in their DependencyAttribute. Renaming
-        /// it without updating those strings breaks the link to the locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Only this parameter uses slot 0x09. All the others in this file use slot 0x0A.

@@ -18,18 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// <summary>The class defines the data object container for the dataset DatasetParameter.</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Tag and the three fields below are the data objects that this part of the container
-        /// holds directly. The attribute arrays that follow describe further parameters, which are
-        /// looked up by name.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// DIPA_OutStatus_4 names this field as its only dependency. Keep the field name and that
-        /// string in step.
-        /// </summary>
-        public EDDEnumerated8DataObject DIPA_TargetMode_4;
 
         /// <summary>
         /// DIPA_FailSafeValue_4 depends on this field by name, together with the locking state. Its
@@ -37,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject DIPA_FailSafeType_4;
 
-        /// <summary>
-        /// Every writable parameter below lists STD_LockingState_1 as a dependency. Renaming this
-        /// field breaks those string references without a compile error, because they are plain
-        /// strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         #region Attributes for Decorator definitions

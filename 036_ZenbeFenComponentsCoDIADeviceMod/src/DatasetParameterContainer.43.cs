@@ -63,12 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			};
         }
         /// <summary>
-        /// STD_LockingState_1 has no initializer in this part of the class. Most dependencies here
-        /// name it by the string "STD_LockingState_1", so renaming the field requires changing
-        /// those strings too.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Fail safe type defaults to 1 and is validated against FailSafeMode_ENUM8 at slot 15,
         /// index 36.
         /// </summary>

@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DOPA_FailSafeType_1;
 
-        /// <summary>
-        /// Every writable parameter below names this field by the string "STD_LockingState_1" in
-        /// its DependencyAttribute. Changing the field name silently breaks those lock-state
-        /// dependencies.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject
-            STD_LockingState_1;
 
         #endregion
 

@@ -30,19 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		 /// <summary>
-		 /// Field names here are the strings the Dependency attributes below refer to. Renaming a
-		 /// field without changing those strings breaks the link with no compile error.
-		 /// </summary>
-		 public EDDStringASCIIDataObject Tag;
 		 public EDDEnumerated8DataObject DOPA_TargetMode_2;
-		 public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// This is the dataset group name shared by every DatasetAffinity entry in this file.
-		/// Parameters that should be uploaded or downloaded together must pass this same string.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
     /// <summary>
     /// Builds the decorators for RCAS out status at slot 0x0F, index 0x8F. No default, range or

@@ -19,20 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Only Tag, DOPA_FailSafeType_2 and STD_LockingState_1 are declared as fields here. The
-        /// dependency attributes below name the latter two by string, so renaming either field
-        /// means changing those strings too.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
         public EDDEnumerated8DataObject DOPA_FailSafeType_2;
         
-        /// <summary>
-        /// Almost every writable parameter below lists this field in its DependencyAttribute. A
-        /// change to it therefore reaches nearly every dependency class in this container.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Each *_Attrs method returns the attribute set for one parameter. The first two bytes of

@@ -30,11 +30,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 /// name as a string, so renaming it means updating those strings too.
 /// </summary>
 public EDDEnumerated8DataObject DOPA_TargetMode_3;
-/// <summary>
-/// Most settings here list this field by name as their dependency, so renaming it means updating
-/// every one of those string references.
-/// </summary>
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 #region DataObject-specific Attribute-Functions
 

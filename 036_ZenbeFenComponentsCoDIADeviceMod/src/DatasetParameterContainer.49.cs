@@ -250,11 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             };
         }
 
-        /// <summary>
-        /// Every writable parameter in this class names this object in its dependency list. A
-        /// change to the locking state therefore re-runs all of their global dependency rules.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Returns attribute collection for DataObject "DOPA_RCASInValueDigital_3"

@@ -13,20 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-        /// <summary>
-        /// The dependency rules name these fields by string, so renaming a field here means
-        /// changing every DependencyAttribute and RefreshParametersAttribute string that refers to
-        /// it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel	= null;
 
         public EDDU16DataObject AIPA_OutUnit_1	= null;
 
         public EDDStringASCIIDataObject AIPA_OutUnitText_1	= null;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1	= null;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1	= null;
 
         #region Attribute declarations
 

@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Lock parameter that the writable dataset parameters below depend on. Its name is
-        /// referenced as a string literal in each DependencyAttribute, so keep those literals in
-        /// step with this field name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each builder returns a fresh attribute array for a single data object. The order inside

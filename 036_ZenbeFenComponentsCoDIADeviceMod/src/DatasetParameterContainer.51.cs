@@ -16,25 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{
-		/// <summary>
-		/// These fields are the objects named by the string lists in the DependencyAttribute and
-		/// RefreshParametersAttribute entries below, so renaming a field also means updating every
-		/// string that names it.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		public EDDEnumerated8DataObject DOPA_FailSafeType_4;
-		public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-		public EDDU8DataObject DISP_IsRestoreAvailable_1;
-		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-		public EDDU8DataObject DISP_IsCloneAvailable_1;
-		public EDDEnumerated16DataObject DISP_BackupAction_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		/// <summary>
-		/// Every writable DOPA and DISP setting below, except DISP_BackupStatus_1, lists
-		/// "STD_LockingState_1" as a dependency, so this field's value feeds their GlobalDep rules.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region data object decorator attribute definitions
 

@@ -22,27 +22,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
         /// </summary>
         public EDDEnumerated16DataObject DISP_UserLevel_1;
         
-        /// <summary>
-        /// Module availability is an input to every hidden display setting except the access code
-        /// and the fixed displayed input.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
         /// <summary>
         /// Only the three backlight objects depend on the module ID.
         /// </summary>
         public EDDU16DataObject MDI_ModuleID_4;
         
-        /// <summary>
-        /// Only the two input selectors depend on the measurement mode.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        /// <summary>
-        /// Every attribute set in this file lists STD_LockingState_1 as a dependency, so the
-        /// locking state takes part in evaluating each display setting.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The access code is the only setting here bounded by an integer range (0 to 9999) checked

@@ -26,20 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		//Im folgenden stehen alle Parameter vom Typ <Dataset> deiner Spezifikation
 		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 		/// <summary>
-		/// Dependency attributes below refer to this field by its exact name as a string. A rename
-		/// has to be repeated in every DependencyAttribute list.
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		/// <summary>
 		/// Feeds the dynamic language list of DISP_Language_1.
 		/// </summary>
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-		/// <summary>
-		/// Input to the dependencies of nearly every display setting here. Only
-		/// DISP_StateOfCompDisplayAndDevice_1 and DISP_LockingState_1 do without it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Each call builds a fresh attribute array, so callers never share or mutate one instance.
 		/// </summary>

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region LE_FullScale_1
-        /// <summary>
-        /// Several of these fields are referenced by name in dependency and refresh lists further
-        /// down. Renaming one means editing those string arrays too.
-        /// </summary>
-        public EDDFloatDataObject LE_FullScale_1;
 
         #endregion
 
@@ -29,12 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         #endregion
 
         #region LE_CstLinType_1
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
         #endregion
 
         #region LE_CustomUnit_1
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
         #endregion
 
@@ -44,42 +37,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         #endregion
 
         #region PFS_StateSwitchOnValue_1
-        public EDDFloatDataObject PFS_StateSwitchOnValue_1;
 
         #endregion
 
         #region PFS_StateSwitchOffValue_1
-        public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 
         #endregion
 
         #region STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 
         #region SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #endregion
 
         #region SU_Length_1
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 
         #region SU_CustomVolumeScale_1
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
         #endregion
 
         #region SU_LevelWithConversion_1
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
         #endregion
 
         #region SU_CustomVolumeOffset_1
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #endregion
 

@@ -15,26 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The dependency and refresh attributes below name these fields by string, so a renamed
-		/// field also needs its name changed inside those strings, or the link is lost without any
-		/// compile error.
-		/// </summary>
-		public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-		public EDDEnumerated16DataObject LE_CT_ActTable_1;
 		public EDDEnumerated16DataObject LE_ScndBinInToDo1_1;
 		public EDDEnumerated16DataObject LE_ScndBinInSel2_1;
 		public EDDEnumerated16DataObject LE_ScndBinInSel1_1;
-		public EDDEnumerated16DataObject LE_CT_EditMode_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		public EDDEnumerated16DataObject LE_LimiterMode_1;
 		public EDDEnumerated16DataObject LE_PrimBinInToDo1_1;
-		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 		
 		/// <summary>
 		/// Index 92 holds input 2 and index 93 holds input 1, so the index order is the reverse of

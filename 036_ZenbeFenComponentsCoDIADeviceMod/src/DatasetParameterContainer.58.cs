@@ -25,13 +25,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     public EDDEnumerated16DataObject LE_SimulatMode_1;
     public EDDEnumerated16DataObject LE_CstLinType_1;
     public EDDEnumerated16DataObject LE_CustomUnit_1;
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_Length_1;
-    public EDDFloatDataObject SU_CustomVolumeScale_1;
     public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-    public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
     /// <summary>
     /// Slot 44, index 137, lying in dataset 7. The offset may range from -200000 to 200000 and

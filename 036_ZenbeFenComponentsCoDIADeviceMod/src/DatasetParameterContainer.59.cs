@@ -26,27 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields named in the DependencyAttribute and RefreshParametersAttribute lists below refer
-        /// to these members by their exact names, so renaming a field breaks those string
-        /// references.
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         public EDDFloatDataObject LE_CstFullValue_1;
         public EDDEnumerated16DataObject LE_CT_ActTable_1;
         public EDDFloatDataObject LE_SimulatValue_1;
         public EDDFloatDataObject LE_CstEmptyValue_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
         public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
             
         /// <summary>
         /// Slot 44, index 97 on the bus. The range is symmetric at plus or minus 9.999999E+06, and

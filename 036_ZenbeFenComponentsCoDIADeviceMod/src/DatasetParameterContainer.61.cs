@@ -25,25 +25,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         #region Parameter instance definitions
         
-        /// <summary>
-        /// EDD variable LE_CstFullValue_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstFullValue_1;
         
         /// <summary>
         /// EDD variable LE_PrimBinInSel2_1
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_PrimBinInSel2_1;
         
-        /// <summary>
-        /// EDD variable LE_CstLinType_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstLinType_1;
         
-        /// <summary>
-        /// EDD variable LE_CustomUnit_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CustomUnit_1;
         
         /// <summary>
         /// EDD variable LE_ResetDragInd_1
@@ -60,35 +48,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject PHYS_AdjEventSEchoLostAlarm_1;
         
-        /// <summary>
-        /// EDD variable SB_MeasurementMode_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        /// <summary>
-        /// EDD variable STD_LockingState_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// EDD variable SU_DecimalPlacesLength_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
-        /// <summary>
-        /// EDD variable SU_CustomVolumeScale_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeScale_1;
         
-        /// <summary>
-        /// EDD variable SU_LevelWithConversion_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
-        /// <summary>
-        /// EDD variable SU_CustomVolumeOffset_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         #endregion
         

@@ -20,24 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	
 	{
 		//Parameters for upDown dataset
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		/// <summary>
-		/// These fields are the targets of the dependency name strings used in the attribute arrays
-		/// below.
-		/// </summary>
-		public EDDFloatDataObject LE_CstFullValue_1;
-		public EDDEnumerated16DataObject LE_CT_ActTable_1;
-		public EDDFloatDataObject LE_CstEmptyValue_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 		public EDDEnumerated16DataObject LE_PrimBinInSel1_1;
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
-		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 
 		/// <summary>

@@ -20,31 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
-    /// Dependencies pass this field by name as "LocalUserLevel". The field name must stay exactly
-    /// as it is.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    /// <summary>
     /// Every field below is referenced by its exact name from DependencyAttribute strings in the
     /// decorators. Rename a field only together with every one of those strings.
     /// </summary>
     public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
     public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;
-    public EDDEnumerated16DataObject Local_RecordMapping_1;
-    public EDDEnumerated16DataObject Local_TankEmpty_1;
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-    public EDDEnumerated16DataObject SB_MediumType_1;
-    public EDDEnumerated16DataObject SB_TankType_1;
-    public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
     public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-    /// <summary>
-    /// A bit-enumerated field. Tube diameter and probe-length-modified both depend on it.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_Length_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
 
     /// <summary>
     /// Decorates the data object 'Local_VerificationMessage_1' with attributes

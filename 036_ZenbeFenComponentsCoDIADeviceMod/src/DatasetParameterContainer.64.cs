@@ -15,30 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Local_DistanceCorrect_1.
-        /// </summary>
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 
-        /// <summary>
-        /// Local_TankEmpty_1.
-        /// </summary>
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
 
-        /// <summary>
-        /// LocalUserLevel.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// PulseFrequencyState_ActInstance.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        /// <summary>
-        /// STD_LockingState_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes of Local_AnalogPathTestAmplitMaxValue_1.

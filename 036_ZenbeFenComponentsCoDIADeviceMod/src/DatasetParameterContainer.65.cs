@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// The fields below are referred to by name from the DependencyAttribute lists. Their
-        /// identifiers therefore act as string keys.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         
@@ -28,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         
         public EDDEnumerated16DataObject Local_TankEmpty_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the decorator set for Local_SilParameterChanged_1. It is the only parameter in

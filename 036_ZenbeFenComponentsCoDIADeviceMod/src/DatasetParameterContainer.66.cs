@@ -15,18 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Each public field below is looked up by name in DependencyAttribute arguments, so renaming a
     /// field breaks every dependency that lists it as a string.
     /// </summary>
-    public class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         // Needed DataObjects (for Rules or Dependencies)
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         public EDDEnumerated16DataObject Local_ProbeLengthModified_1;
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
-        public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
         public EDDU16DataObject STD_ResetWriteProtection_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region Factory Methods
         /// <summary>

@@ -18,18 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject Local_RecordMapping_1;
 		public EDDEnumerated16DataObject Local_UserLevel_1;
 		public EDDEnumerated16DataObject Local_DistanceCorrect_1;
-		public EDDEnumerated16DataObject Local_TankEmpty_1;
 		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
 		public EDDU16DataObject STD_AccessCode_1;
 		public EDDEnumerated16DataObject STD_UserLevel_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// The range spans roughly the full single-precision float range, so only the 1E-05
 		/// tolerance given to FloatMinMaxRule affects the check.

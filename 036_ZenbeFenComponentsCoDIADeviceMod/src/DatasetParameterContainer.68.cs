@@ -28,13 +28,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
         public EDDU8DataObject MDI_ModuleAvailable_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_2;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MTRDPA_AlertKey_1_Attrs()
         {

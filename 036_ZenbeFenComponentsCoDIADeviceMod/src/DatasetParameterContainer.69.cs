@@ -13,16 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Availability flag for module 4. The module-4 parameters list it by name as a dependency.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// Locking state named as a dependency by every module-name, serial and hardware-revision
-        /// string. Its field name must match those dependency strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Module 4 name string, PROFIBUS slot 34, index 23. The dependency also names the locking

@@ -34,23 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         #region vars
 
 
-        /// <summary>
-        /// Plain field with no attributes attached here; the dependency lists below reach
-        /// parameters only by name string, so renaming this field or the ones after it breaks those
-        /// links without a compile error.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated8DataObject AIPA_FailSafeType_1;
-        /// <summary>
-        /// Named by the OutStatus dependency, so that parameter is re-evaluated whenever the target
-        /// mode changes rather than when the locking state changes.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_1;
-        /// <summary>
-        /// Named by nearly every dependency list in this file, so a change in the locking state
-        /// re-evaluates almost all parameters of this block.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

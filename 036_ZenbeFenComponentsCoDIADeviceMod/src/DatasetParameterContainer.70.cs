@@ -33,15 +33,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     ///</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Field names listed in a DependencyAttribute refer to these members by their exact
-        /// identifier, so renaming a field breaks every attribute array that names it as a string.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_5;
         public EDDStringASCIIDataObject PHYS_OEMIdentNumSelTxtFMPOldDevice_1;
         public EDDStringASCIIDataObject PHYS_OEMIdentNumSelTxtFMPManufacturer_1;
         public EDDU8DataObject PHYS_IsStateWaitPrm_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Build counter read from the module, never written by the tool:

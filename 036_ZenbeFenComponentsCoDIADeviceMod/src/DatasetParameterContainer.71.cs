@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject PHYS_HwSwBusAddressing_1;
 
-        /// <summary>
-        /// Almost every writable parameter in this container lists this field by name in its
-        /// DependencyAttribute. Renaming it silently detaches all of those dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Named as a refresh target by the device tag attributes. The field name and that string

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // regex bound and EDDStringSize(16).
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 0x00, 141, true ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_IdentNumberString_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( "                " ),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // EDDStringSize. The value is read-only, so a real revision replaces it on read.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 24 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_SoftwareRev_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( "00.00.00        " ),
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // U8MinMaxRule here. The default 136 applies only until the device value is read.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 124 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_PermittedMode_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute( 136 ),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // parameter is read-only.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 62 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_CheckConfiguration_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute( 0 ),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // default must agree. It is read-only to the device.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 33 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_DeviceCertification_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( "                                " ),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // validity level is 2, whereas most parameters here use 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 139 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule ) ),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // device value replaces the default on read.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 130 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_FeatureSupported_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute( 0x01000000u ),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // equal to EDDStringSize(32) and within the {0,32} regex bound.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 59 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_ProfileRevision_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( "3.02                            " ),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // decimal 5464. The parameter is read-only to the device.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 61 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_IdentNumber_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute( 0x1558 ),
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 152 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute( 2 ),
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // spaces. The regex and the string size must change together.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( readable: true, writable: false ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( slot: 0x00, index: 25 ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "PHYS_HardwareRev_1_1.html" ),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( "00.00.00        " ),

@@ -15,36 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields named as dependency sources in the attribute sets below. The names given to
-        /// DependencyAttribute and RefreshParametersAttribute have to match these field names
-        /// exactly.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
         public EDDU8DataObject STD_FactoryDataValid_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         /// <summary>
         /// Operating mode, in slot 0 at index 21 with a default of 8. Only values listed in
         /// PhysicalModeParameter_ENUM8 pass validation. The dependency on STD_LockingState_1 lets
@@ -53,13 +30,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PHYS_TargetMode_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0, 21),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_TargetMode_1_1.html" },
+            new ConstantHelpLinkAttribute("PHYS_TargetMode_1_1.html"),
             new ConstantU8DefaultAttribute(8),
             new ConstantEDDEnumeratedListAttribute(typeof(PhysicalModeParameter_ENUM8)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PHYS_TargetMode_1_GlobalDep), "STD_LockingState_1"),
             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "TargetMode", Id = "b4a37752-a97d-023a-4e46-70808b9e767a", DefaultText = "Target mode", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "TargetMode", "b4a37752-a97d-023a-4e46-70808b9e767a", "Target mode", "no description available"),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -71,12 +48,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PHYS_FactoryReset_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0, 35),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_FactoryReset_1_1.html" },
+            new ConstantHelpLinkAttribute("PHYS_FactoryReset_1_1.html"),
             new ConstantU16DefaultAttribute(32823),
             new DynamicEDDEnumeratedListAttribute(typeof(FactoryReset_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PHYS_FactoryReset_1_GlobalDep), "STD_FactoryDataValid_1","LocalUserLevel","STD_LockingState_1"),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "FactoryReset_LangNeutral", Id = "2929bfc6-1df7-a486-8cb2-abbaee051af9", DefaultText = "Factory reset", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "FactoryReset_LangNeutral", "2929bfc6-1df7-a486-8cb2-abbaee051af9", "Factory reset", "no description available"),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -88,14 +65,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PHYS_AdjEventSEchoLostAlarm_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0, 146),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_AdjEventSEchoLostAlarm_1_1.html" },
+            new ConstantHelpLinkAttribute("PHYS_AdjEventSEchoLostAlarm_1_1.html"),
             new ConstantU8DefaultAttribute(5),
             new ConstantEDDEnumeratedListAttribute(typeof(AdjEventSEchoLost_ENUM8)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PHYS_AdjEventSEchoLostAlarm_1_GlobalDep)),
             new RefreshParametersAttribute("SPV_PreviousSysConditionUnion_1","SPV_CurrentTimestamp_1","SPV_DiagItem1Timestamp_1","SPV_DiagItem2Timestamp_1","SPV_DiagItem3Timestamp_1","SPV_DiagItem4Timestamp_1","SPV_DiagItem5Timestamp_1","SPV_PreviousTimestamp_1","SPV_CurrentSysConditionUnion_1","SPV_DiagItem5EventCategory_1","SPV_DiagListItem5Union_1","SPV_DiagItem4EventCategory_1","SPV_DiagListItem4Union_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1","SPV_DiagItem2EventCategory_1","SPV_DiagListItem2Union_1","SPV_DiagItem1EventCategory_1","SPV_DiagListItem1Union_1"),
             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources" , Key = "StatusEchoLost", Id = "2233ada0-dcf5-9abe-bbc7-b6ddd2fdb4fd", DefaultText = "Status echo lost", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "StatusEchoLost", "2233ada0-dcf5-9abe-bbc7-b6ddd2fdb4fd", "Status echo lost", "no description available"),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM)
         };
         /// <summary>
@@ -106,14 +83,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PHYS_Message_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(0, 37),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_Message_1_1.html" },
+            new ConstantHelpLinkAttribute("PHYS_Message_1_1.html"),
             new ConstantStringDefaultAttribute("                                "),
             new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
             new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-            new EDDStringSizeAttribute(eddASCIIStringSize : 32),
+            new EDDStringSizeAttribute(32),
             new DependencyAttribute(typeof(PHYS_Message_1_GlobalDep), "STD_LockingState_1"),
             new DatasetAffinityAttribute(5, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "DeviceMessage", Id = "aabb671f-a362-3651-6348-635f8f9ea868", DefaultText = "Device message", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "DeviceMessage", "aabb671f-a362-3651-6348-635f8f9ea868", "Device message", "no description available"),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -125,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             new DeviceReadableWritableAttribute(true, false),
             new ConstantHelpLinkAttribute(""),
             new ConstraintAttribute(typeof(U16MinMaxRule)),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources" , Key = "ConfigurationCounter", Id = "e1e34216-9165-13b3-cf9d-dfee1cf60bef", DefaultText = "Configuration counter", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "e1e34216-9165-13b3-cf9d-dfee1cf60bef", "Configuration counter", "no description available"),
             new UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -134,12 +111,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PHYS_Diagnosis_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigPROFIBUSSlotAttribute(0, 29, isReadOnly:true),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_Diagnosis_1_1.html" },
+            new CommunicationConfigPROFIBUSSlotAttribute(0, 29, true),
+            new ConstantHelpLinkAttribute("PHYS_Diagnosis_1_1.html"),
             new ConstantU32DefaultAttribute(0),
             new ConstantEDDBitEnumeratedListAttribute(typeof(DiagnosisMask_BIT_ENUM32)),
             new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "DiagnosticsX_LangNeutral", Id = "aed7c9c0-efb0-9e86-b1ab-daeb10ed0a7d", DefaultText = "Diagnostics", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_LangNeutral", "aed7c9c0-efb0-9e86-b1ab-daeb10ed0a7d", "Diagnostics", "no description available"),
             new UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -150,11 +127,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PHYS_DiagnosisMask_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute(0, 31),
-            new ConstantHelpLinkAttribute { HelpLink = "PHYS_DiagnosisMask_1_1.html" },
+            new ConstantHelpLinkAttribute("PHYS_DiagnosisMask_1_1.html"),
             new ConstantU32DefaultAttribute(0),
             new ConstantEDDBitEnumeratedListAttribute(typeof(DiagnosisMask_BIT_ENUM32)),
             new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "DiagnosticsMask", Id = "bad7e5ca-f4f2-91a7-cc81-5d4d977a9082", DefaultText = "Diagnostics mask", DefaultHelp = "no description available" },
+            new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsMask", "bad7e5ca-f4f2-91a7-cc81-5d4d977a9082", "Diagnostics mask", "no description available"),
             new UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -165,14 +142,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PFS_StateFailsafeMode_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(30, 24),
             new NotVisibleAttribute(),
-            new ConstantHelpLinkAttribute { HelpLink = "PFS_StateFailsafeMode_1_1.html" },
+            new ConstantHelpLinkAttribute("PFS_StateFailsafeMode_1_1.html"),
             new ConstantU16DefaultAttribute(32988),
             new ConstantEDDEnumeratedListAttribute(typeof(SFailsafeMode_ENUM16_WithLegend)),	
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PFS_StateFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_StateMode_1", "STD_LockingState_1"),
             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "61_FailureMode", Id = "9ca0d5ca-12f9-a88b-b0c4-bbfd578b5d1d", DefaultText = "Failure mode (61)", DefaultHelp="Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."},
-            new ConstantHelpAttribute { ResourceKey_DefaultText ="DeviceModelResources", Key = "FailureModeOutputs_TT", Id = "022bf7bf-eae3-78ba-b3bf-e6c70ed7dccf", DefaultText = "Define output behavior in alarm condition" ,DefaultHelp = "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."},
+            new ConstantLabelAttribute("DeviceModelResources", "61_FailureMode", "9ca0d5ca-12f9-a88b-b0c4-bbfd578b5d1d", "Failure mode (61)", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
+            new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "022bf7bf-eae3-78ba-b3bf-e6c70ed7dccf", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -181,14 +158,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PFS_StateOutValue_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigPROFIBUSSlotAttribute(30, 12, isReadOnly:true),
-            new ConstantHelpLinkAttribute { HelpLink = "PFS_StateOutValue_1_1.html" },
+            new CommunicationConfigPROFIBUSSlotAttribute(30, 12, true),
+            new ConstantHelpLinkAttribute("PFS_StateOutValue_1_1.html"),
             new ConstantU16DefaultAttribute( 32988),
             new ConstantEDDEnumeratedListAttribute(typeof(PFSStateOutput_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PFS_StateOutValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance"),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "SwitchStatus", Id = "a4d9bfc3-2607-3638-2550-45b08fa08a5d", DefaultText = "Switch status", DefaultHelp="Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"},
-            new ConstantHelpAttribute { ResourceKey_DefaultText = "DeviceModelResources" , Key = "CurrentSwitchStatus_TT", Id = "9fc2dcd9-10dc-798b-c09c-fd0c0bd6d38f", DefaultText = "Shows the current switch output status", DefaultHelp="Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"},
+            new ConstantLabelAttribute("DeviceModelResources", "SwitchStatus", "a4d9bfc3-2607-3638-2550-45b08fa08a5d", "Switch status", "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
+            new ConstantHelpAttribute("DeviceModelResources", "CurrentSwitchStatus_TT", "9fc2dcd9-10dc-798b-c09c-fd0c0bd6d38f", "Shows the current switch output status", "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
             new UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -200,16 +177,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PFS_StateSwitchOffDelay_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(30, 15),
             new NotVisibleAttribute(),
-            new ConstantHelpLinkAttribute { HelpLink = "PFS_StateSwitchOffDelay_1_1.html" },
+            new ConstantHelpLinkAttribute("PFS_StateSwitchOffDelay_1_1.html"),
             new ConstantFloatDefaultAttribute(0),
             new ConstantRangeAttribute(0, 100),
-            new ConstantEDDEditDisplayFormatAttribute { Format = "6.1f"},
+            new ConstantEDDEditDisplayFormatAttribute("6.1f"),
             new ConstantUnitAttribute("DeviceModelResources", "Second_s", "4e727265-8675-2d2a-6551-749f984e7490", "s", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new DependencyAttribute(typeof(PFS_StateSwitchOffDelay_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_LimitCheckSelector_1", "PFS_StateMode_1", "STD_LockingState_1"),
             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "59_SwitchOffDelay", Id = "0293dba4-24d6-aba2-a0a5-c401e3f0c4b9", DefaultText = "Switch-off delay (59)",  DefaultHelp = "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert." },
-            new ConstantHelpAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "SwitchOffDelay_TT", Id = "b8d2e9c4-eec4-9390-a9b6-e00112adc8c4", DefaultText = "Define delay for the switch-off of status output", DefaultHelp = "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert." },
+            new ConstantLabelAttribute("DeviceModelResources", "59_SwitchOffDelay", "0293dba4-24d6-aba2-a0a5-c401e3f0c4b9", "Switch-off delay (59)", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
+            new ConstantHelpAttribute("DeviceModelResources", "SwitchOffDelay_TT", "b8d2e9c4-eec4-9390-a9b6-e00112adc8c4", "Define delay for the switch-off of status output", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
         /// <summary>
@@ -220,13 +197,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PFS_StateValueSelector_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(30, 23),
             new NotVisibleAttribute(),
-            new ConstantHelpLinkAttribute { HelpLink = "PFS_StateValueSelector_1_1.html" },
+            new ConstantHelpLinkAttribute("PFS_StateValueSelector_1_1.html"),
             new ConstantU16DefaultAttribute(33004),
             new ConstantEDDEnumeratedListAttribute(typeof(StateValueSelector_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(PFS_StateValueSelector_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_StateMode_1", "STD_LockingState_1"),
             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
-            new ConstantLabelAttribute { ResourceKey_DefaultText = "DeviceModelResources", Key = "AssignStatus", Id = "b0d0e6ba-06d6-b19f-cbda-d4ab855d863d", DefaultText = "Assign status", DefaultHelp = "PFS-State: Selector for mode state value." },
+            new ConstantLabelAttribute("DeviceModelResources", "AssignStatus", "b0d0e6ba-06d6-b19f-cbda-d4ab855d863d", "Assign status", "PFS-State: Selector for mode state value."),
             new UserLevelAttribute(global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.OEM,global::CoDIA.Extension.Frameworks.DataTypes.EDDUserLevelEnumeration.Operator)
         };
     }

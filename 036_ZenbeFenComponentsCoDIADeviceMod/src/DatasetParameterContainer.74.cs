@@ -21,29 +21,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         public EDDEnumerated16DataObject    PFS_StateSimulationMode_1;
         public EDDEnumerated16DataObject    PFS_StateMode_1;
         public EDDFloatDataObject           PFS_StateSwitchOffValue_1;
-        public EDDEnumerated16DataObject    SB_MeasurementMode_1;
         public EDDFloatDataObject           SB_PresentProbeLengthDrag_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject    SU_Length_1;
         public EDDFloatDataObject           SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject    SU_Temperature_1;
         public EDDFloatDataObject           SU_CustomVolumeOffset_1;
 
-        /// <summary>
-        /// The upload/download reference names the dataset "DatasetParameter" with revision 1.0 and
-        /// lists only PulseFrequencyState_ActInstance as parameter(0); every attribute set below
-        /// that declares DatasetAffinityAttribute(7, ...) shares this one string, so editing it
-        /// changes dataset membership for all of them at once.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter =
-            "// -------------------------------------------------------------------------------------\n" +
-			"// Reference for Upload and Download\n" +
-			"// -------------------------------------------------------------------------------------\n" +
-			"dataset_name()      = \"DatasetParameter\";\n" +
-			"dataset_datatype()  = \"DeviceModelDefinition\";\n" +
-			"dataset_revision()  = 1.0;\n" +
-			"// -------------------------------------------------------------------------------------\n" +
-			"parameter(0)        = \"PulseFrequencyState_ActInstance\";";
 
         /// <summary>
         /// Every attribute set in this file addresses PROFIBUS slot 30; the second argument is the

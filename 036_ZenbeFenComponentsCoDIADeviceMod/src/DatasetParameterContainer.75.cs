@@ -18,53 +18,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase 
 	{
-		/// <summary>
-		/// The dependency lists match this field by its plain name string, so renaming the field
-		/// silently breaks SB_MappingRecordingCtrl_1 and SB_BlockDistanceMeasMode_1.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Two dependency lists refer to this field as
-		/// "$.Parameters.PulseFrequencyState_ActInstance", while every other name is bare. New
-		/// entries should use the same prefixed form.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-		/// <summary>
-		/// LE_FullScale_1 is listed as a dependency of the switch-off value, together with the unit
-		/// fields below, so renaming any of them breaks that list's string match.
-		/// </summary>
-		public EDDFloatDataObject LE_FullScale_1;
 		public EDDEnumerated16DataObject Local_VerificationClock_1;
-		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-		/// <summary>
-		/// Both the blocking distance mode and the capacitance phase angle depend on this field by
-		/// name.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		/// <summary>
-		/// Listed by name as a dependency of the switch-off value.
-		/// </summary>
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-		public EDDEnumerated16DataObject SB_FirstEchoMode_1;
 		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		/// <summary>
 		/// This is the only dependency source of SB_CrustDetectionRatio_1.
 		/// </summary>
 		public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
 		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-		/// <summary>
-		/// Most descriptors below list STD_LockingState_1 as a dependency. Changing its name or
-		/// type affects all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
 		/// <summary>
 		/// Descriptor for the simulated status output value. The default 32988 is a raw 16-bit enum

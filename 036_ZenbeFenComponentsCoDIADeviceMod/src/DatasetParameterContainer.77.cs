@@ -336,14 +336,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// still lists the old name.
         /// </summary>
         public EDDFloatDataObject Local_PresentProbeLengthDrag_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
         public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
         public EDDFloatDataObject SB_PresentProbeLengthEE_1;
         public EDDFloatDataObject SB_IsolatedProbeDiameterDrag_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
     }
 }

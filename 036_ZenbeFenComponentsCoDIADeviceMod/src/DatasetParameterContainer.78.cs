@@ -42,33 +42,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public EDDEnumerated8DataObject PHYS_AdjEventSLevelInSafetyDistance_1;
 
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-    public EDDEnumerated16DataObject SB_TargetingMode_1;
 
     public EDDFloatDataObject SB_CalibrationWindowSize_1;
 
-    public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-    /// <summary>
-    /// The software-option bit set is a dependency input only for the reference curve save
-    /// parameter.
-    /// </summary>
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-    /// <summary>
-    /// The locking state appears in most dependency lists below, so editability of those parameters
-    /// can change whenever this value changes.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    /// <summary>
-    /// The decimal places and the length unit drive every parameter below whose format and unit
-    /// attributes are Dynamic.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-    public EDDEnumerated16DataObject SU_Length_1;
 
     /// <summary>
     /// Every _Attrs method returns a new array on each call. The order of entries follows the same

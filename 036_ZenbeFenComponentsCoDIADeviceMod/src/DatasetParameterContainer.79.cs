@@ -29,12 +29,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// tolerance.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)38, Slot=(byte)96,  },
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)38, (byte)96),
 				new ConstantHelpLinkAttribute(""){  },
-				new ConstantU16DefaultAttribute(){ Default=(System.UInt16)8,  },
-				new ConstantRangeAttribute(){ Min=(System.UInt16)1, Max=(System.UInt16)50,  },
-				new ConstraintAttribute(typeof(U16MinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=new object[]{},  },
-				new DependencyAttribute(typeof(SB_TTReliableCount_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"STD_LockingState_1",} ,  },
+				new ConstantU16DefaultAttribute((System.UInt16)8),
+				new ConstantRangeAttribute((System.UInt16)1, (System.UInt16)50),
+				new ConstraintAttribute(typeof(U16MinMaxRule)),
+				new DependencyAttribute(typeof(SB_TTReliableCount_1_GlobalDep), new string[]{"STD_LockingState_1",}),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "TankTraceReliableCount", "25bed096-06f8-aeb2-c079-bed0ce020cc9", "Tank trace reliable count", "tank trace reliable count for recalculation"),
 				new UserLevelAttribute(3),
@@ -53,18 +53,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// with SB_UpperMediumFixDC_1. Both the Operator and Fitter user levels are listed.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)40, Slot=(byte)169,  },
-				new NotVisibleAttribute { ReadableWritable= new System.Boolean[] { true, true, true, true, true, true }},
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)40, (byte)169),
+				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SB_TubeDiameter_1_1.html"){  },
-				new DynamicFloatDefaultAttribute(){ Default=(float)0.0384,  },
-				new DynamicRangeAttribute(){ Min=(float)0, Max=(float)32.80512,  },
+				new DynamicFloatDefaultAttribute((float)0.0384),
+				new DynamicRangeAttribute((float)0, (float)32.80512),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "575d405c-ac81-5f69-26f5-2846523d560b", "unit", "UNIT"),
-				new DependencyAttribute(typeof(SB_TubeDiameter_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SB_AntennaProbeType_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1", "SB_TankType_1",} ,  },
+				new DependencyAttribute(typeof(SB_TubeDiameter_1_GlobalDep), new string[]{"SB_AntennaProbeType_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1", "SB_TankType_1",}),
 				new DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "14_TubeDiameter", "b2b7e9b8-2be2-7734-311a-737b9f5e904b", "Tube diameter (14)", "tube diameter"),
-				new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Operator, (int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Fitter),
+				new UserLevelAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Fitter),
 			};
 		}
 		/// <summary>
@@ -81,18 +81,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// other.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)41, Slot=(byte)45,  },
-				new NotVisibleAttribute { ReadableWritable= new System.Boolean[] { true, true, true, true, true, true }},
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)41, (byte)45),
+				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SB_EopSearchMode_1_1.html"){  },
-				new ConstantU16DefaultAttribute(){ Default=(System.UInt16)32977,  },
+				new ConstantU16DefaultAttribute((System.UInt16)32977),
 				new ConstantEDDEnumeratedListAttribute(typeof(EOPSearchMode_ENUM16)),
-				new ConstraintAttribute(typeof(EDDEnumValidationRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=new object[]{},  },
-				new DependencyAttribute(typeof(SB_EopSearchMode_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",} ,  },
-				new RefreshParametersAttribute() { Parameters=new string[]{"SB_ResetHistoryCtrl_1"}  },
-				new DependencyAttribute(typeof(SB_EopSearchMode_1_OfflineDep)){ GlobalDataElementtNames=new string[]{"SB_ResetHistoryCtrl_1",} ,  },
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SB_EopSearchMode_1_GlobalDep), new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",}),
+				new RefreshParametersAttribute(new string[]{"SB_ResetHistoryCtrl_1"}),
+				new DependencyAttribute(typeof(SB_EopSearchMode_1_OfflineDep), new string[]{"SB_ResetHistoryCtrl_1",}),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "EopSearchMode", "a2c1a2cc-0de8-3306-5f1c-7da56b82848a", "EOP search mode", "end-of-probe search mode"),
-				new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Fitter),
+				new UserLevelAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Fitter),
 			};
 		}
 		/// <summary>
@@ -106,14 +106,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// The literal English text acts as the fallback display string.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)42, Slot=(byte)104,  },
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)42, (byte)104),
 				new ConstantHelpLinkAttribute(""){  },
-				new ConstantFloatDefaultAttribute(){ Default=(float)1000,  },
-				new ConstantRangeAttribute(){ Min=(float)0, Max=(float)99999,  },
+				new ConstantFloatDefaultAttribute((float)1000),
+				new ConstantRangeAttribute((float)0, (float)99999),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "a46c736c-ae5f-246a-3464-75768751906a", "mV", "UNIT"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
-				new DependencyAttribute(typeof(SB_RefEchoWindowMaxAmpl_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"STD_LockingState_1",} ,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
+				new DependencyAttribute(typeof(SB_RefEchoWindowMaxAmpl_1_GlobalDep), new string[]{"STD_LockingState_1",}),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "RefMaxAmpl", "85bfdc9f-150e-62a3-e891-719b767a5b74", "Ref max. ampl", "maximal amplitude of the reference echo"),
 				new UserLevelAttribute(3),
@@ -130,12 +130,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// matches the other device read-only entries in this file.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(){ DeviceReadableFlag=true, DeviceWritableFlag=false,  },
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)41, Slot=(byte)0,  },
-				new NotVisibleAttribute { ReadableWritable= new System.Boolean[] { true, true, true, true, true, true }},
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)41, (byte)0),
+				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""){  },
-				new ConstraintAttribute(typeof(U32MinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=new object[]{},  },
-				new DependencyAttribute(typeof(SB_CapacityModuleSoftwareVersion_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"STD_SWOptionActiveOverview_1",} ,  },
+				new ConstraintAttribute(typeof(U32MinMaxRule)),
+				new DependencyAttribute(typeof(SB_CapacityModuleSoftwareVersion_1_GlobalDep), new string[]{"STD_SWOptionActiveOverview_1",}),
 				new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevisionCapacitance", "8171b397-926c-02c8-3dd1-45835d685b57", "Software revision capacitance", "capacity module software version"),
 				new UserLevelValidityAttribute(3),
 			};
@@ -151,17 +151,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// SB_MediumType_1 and SB_MeasurementMode_1, so the two lists have to be kept in step.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)38, Slot=(byte)90,  },
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)38, (byte)90),
 				new ConstantHelpLinkAttribute("SB_TargetingMode_1_1.html"){  },
-				new ConstantU16DefaultAttribute(){ Default=(System.UInt16)32958,  },
+				new ConstantU16DefaultAttribute((System.UInt16)32958),
 				new DynamicEDDEnumeratedListAttribute(typeof(TargetingMode_ENUM16)),
-				new ConstraintAttribute(typeof(EDDEnumValidationRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=new object[]{},  },
-				new DependencyAttribute(typeof(SB_TargetingMode_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",} ,  },
-				new RefreshParametersAttribute() { Parameters=new string[]{"SB_EchoHoldOn_1", "SB_MaxAssociationCountTrack_1", "SB_MaxAssociationCountUnknownTrack_1"}  },
-				new DependencyAttribute(typeof(SB_TargetingMode_1_OfflineDep)){ GlobalDataElementtNames=new string[]{"SB_ProcessProperty_1", "SB_MediumType_1", "SB_MeasurementMode_1", "SB_MaxAssociationCountTrack_1", "SB_MaxAssociationCountUnknownTrack_1", "SB_EchoHoldOn_1",} ,  },
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SB_TargetingMode_1_GlobalDep), new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",}),
+				new RefreshParametersAttribute(new string[]{"SB_EchoHoldOn_1", "SB_MaxAssociationCountTrack_1", "SB_MaxAssociationCountUnknownTrack_1"}),
+				new DependencyAttribute(typeof(SB_TargetingMode_1_OfflineDep), new string[]{"SB_ProcessProperty_1", "SB_MediumType_1", "SB_MeasurementMode_1", "SB_MaxAssociationCountTrack_1", "SB_MaxAssociationCountUnknownTrack_1", "SB_EchoHoldOn_1",}),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "EvaluationMode", "b3c7c3aa-18e7-9806-5f2b-769898929783", "Evaluation mode", "targeting mode 0- only static algorithm. 1 - only data association. 2 - with tank trace"),
-				new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Operator, (int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Fitter),
+				new UserLevelAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Fitter),
 			};
 		}
 		/// <summary>
@@ -175,14 +175,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// available more widely than the settable entries.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(){ DeviceReadableFlag=true, DeviceWritableFlag=false,  },
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)42, Slot=(byte)113, Readonly=true,  },
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)42, (byte)113, true),
 				new ConstantHelpLinkAttribute(""){  },
-				new DynamicFloatDefaultAttribute(){ Default=(float)0,  },
+				new DynamicFloatDefaultAttribute((float)0),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "442f6e72-a56d-6423-051b-32594646250b", "unit", "UNIT"),
-				new DependencyAttribute(typeof(SB_EopDistance_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1",} ,  },
+				new DependencyAttribute(typeof(SB_EopDistance_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1",}),
 				new ConstantLabelAttribute("DeviceModelResources", "EopDistance", "a0c46b53-a34f-331a-6f47-529e7c959688", "Eop distance", "EOP Distance"),
 				new UserLevelValidityAttribute(1),
 			};
@@ -198,14 +198,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// SU_Length_1 and SU_DecimalPlacesLength_1, so they belong with the length unit.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)41, Slot=(byte)39,  },
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)41, (byte)39),
 				new ConstantHelpLinkAttribute(""){  },
-				new DynamicFloatDefaultAttribute(){ Default=(float)0,  },
-				new DynamicRangeAttribute(){ Min=(float)-3.2805119, Max=(float)3280.8367,  },
+				new DynamicFloatDefaultAttribute((float)0),
+				new DynamicRangeAttribute((float)-3.2805119, (float)3280.8367),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c72775c-6867-6462-6d7a-285b4a244734", "unit", "UNIT"),
-				new DependencyAttribute(typeof(SB_InactiveLength_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1",} ,  },
+				new DependencyAttribute(typeof(SB_InactiveLength_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1",}),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "InactiveLength", "b7a2b9c1-1af9-b09c-313a-5694898f9f85", "Inactive length", "Inactive length of antenna [mm]"),
 				new UserLevelAttribute(3),
@@ -223,13 +223,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(){  },
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)41, Slot=(byte)21, Readonly=true,  },
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)41, (byte)21, true),
 				new ConstantHelpLinkAttribute(""){  },
-				new ConstantFloatDefaultAttribute(){ Default=(float)2047.5,  },
-				new ConstantRangeAttribute(){ Min=(float)0, Max=(float)3.4e+38,  },
+				new ConstantFloatDefaultAttribute((float)2047.5),
+				new ConstantRangeAttribute((float)0, (float)3.4e+38),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
-				new DependencyAttribute(typeof(SB_DigitsAt0mVdB_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"STD_LockingState_1",} ,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
+				new DependencyAttribute(typeof(SB_DigitsAt0mVdB_1_GlobalDep), new string[]{"STD_LockingState_1",}),
 				new UserLevelAttribute(3),
 			};
 		}
@@ -243,15 +243,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// The label text gives the unit as [pF], which agrees with the ConstantUnitAttribute.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(){ DeviceReadableFlag=true, DeviceWritableFlag=false,  },
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)38, Slot=(byte)23, Readonly=true,  },
-				new NotVisibleAttribute { ReadableWritable= new System.Boolean[] { true, true, true, true, true, true }},
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)38, (byte)23, true),
+				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SB_FilteredCapacity_1_1.html"){  },
-				new ConstantFloatDefaultAttribute(){ Default=(float)0,  },
+				new ConstantFloatDefaultAttribute((float)0),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstantUnitAttribute("DeviceModelResources", "picoFarad_pF", "285f7f5e-9a7b-376b-462c-6aa9702a270a", "pF", "UNIT"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
-				new DependencyAttribute(typeof(SB_FilteredCapacity_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SB_MeasurementMode_1",} ,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
+				new DependencyAttribute(typeof(SB_FilteredCapacity_1_GlobalDep), new string[]{"SB_MeasurementMode_1",}),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuredCapacity", "b5a6cec2-e8e2-adaa-dca0-ad0a8682957e", "Measured capacitance", "filtered capacity [pF]"),
 				new UserLevelValidityAttribute(1),
 			};
@@ -268,19 +268,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// value. This entry has no RefreshParametersAttribute.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(){ DwSize=(byte)38, Slot=(byte)54,  },
-				new NotVisibleAttribute { ReadableWritable= new System.Boolean[] { true, true, true, true, true, true }},
+				new CommunicationConfigPROFIBUSSlotAttribute((byte)38, (byte)54),
+				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SB_UpperMediumFixDC_1_1.html"){  },
-				new ConstantFloatDefaultAttribute(){ Default=(float)2,  },
-				new ConstantRangeAttribute(){ Min=(float)1, Max=(float)100,  },
+				new ConstantFloatDefaultAttribute((float)2),
+				new ConstantRangeAttribute((float)1, (float)100),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
-				new ConstraintAttribute(typeof(FloatMinMaxRule)){ ReservedItem1=new object[]{}, ReservedItem2=new object[]{}, ReservedItem3=new object[]{}, ReservedItem4=(float)1e-05,  },
-				new DependencyAttribute(typeof(SB_UpperMediumFixDC_1_GlobalDep)){ GlobalDataElementtNames=new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",} ,  },
-				new DependencyAttribute(typeof(SB_UpperMediumFixDC_1_OfflineDep)){ GlobalDataElementtNames=new string[]{"SB_UpperMediumDCValueDrag_1", "SB_IsolatedProbeDiameterDrag_1", "SB_IsolatedProbeDiameter_1", "SB_ResetHistoryCtrl_1",} ,  },
+				new ConstraintAttribute(typeof(FloatMinMaxRule)),
+				new DependencyAttribute(typeof(SB_UpperMediumFixDC_1_GlobalDep), new string[]{"SB_MeasurementMode_1", "STD_LockingState_1",}),
+				new DependencyAttribute(typeof(SB_UpperMediumFixDC_1_OfflineDep), new string[]{"SB_UpperMediumDCValueDrag_1", "SB_IsolatedProbeDiameterDrag_1", "SB_IsolatedProbeDiameter_1", "SB_ResetHistoryCtrl_1",}),
 				new DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "5_DcValue", "96bbe9d0-ef87-4c19-4346-40945f89536e", "DC value (5)", "upper medium fix dielectric constant value"),
 				new ConstantHelpAttribute("DeviceModelResources", "DC_TT", "416a7f3f-a08a-0735-5533-6e6e7a647b5e", "DC: Dielectric constant", "upper medium fix dielectric constant value"),
-				new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Operator, (int)ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.UserLevel.Fitter),
+				new UserLevelAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Fitter),
 			};
 		}
 	}

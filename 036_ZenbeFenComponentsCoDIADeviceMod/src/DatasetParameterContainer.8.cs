@@ -15,15 +15,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDU16DataObject AIPA_OutUnit_2;
 		
 		public EDDStringASCIIDataObject AIPA_OutUnitText_2;
 		
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Each *_Attrs method builds the decorator list for one parameter; the array length must

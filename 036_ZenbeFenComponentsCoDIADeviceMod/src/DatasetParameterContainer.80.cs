@@ -30,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
 		
-		/// <summary>
-		/// The fields below are referenced by name in the dependency lists of the attribute
-		/// factories. Renaming a field without updating those strings breaks the dependency lookup.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		public EDDEnumerated16DataObject SB_FirstEchoMode_1;
 		public EDDEnumerated16DataObject SB_AnalogPathTestStart_1;
 		public EDDEnumerated16DataObject SB_MediumType_1;
@@ -42,23 +37,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		/// <summary>
 		/// This flags word is the sole trigger for SB_ApplicationParameterChanged_1.
 		/// </summary>
-		public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-		/// <summary>
-		/// Most writable parameters here depend on this locking state, so every change to it
-		/// re-evaluates them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Together with SU_Length_1, this drives the dynamic format, unit and range of the
-		/// length-based parameters.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		/// <summary>
 		/// Changes to this field re-evaluate the dynamic range and unit of
 		/// SB_MinSensorModuleTemperature_1.
 		/// </summary>
 		public EDDEnumerated16DataObject SU_Temperature_1;
+		public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
 		/// <summary>
 		/// Default, display format and unit are all dynamic here, driven by
 		/// SU_DecimalPlacesLength_1 and SU_Length_1. Unlike the other length parameters,
@@ -72,15 +56,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[] {
 					new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(43, 41, true),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.Attributes.DynamicFloatDefaultAttribute(0F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::Attributes.DynamicFloatDefaultAttribute(0F),
 					new EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(@"6.0f"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "746e9e90-c0a0-7f6e-835a-40909f6b8e82", "unit", "UNIT"),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MultipleEchoPosition_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new DataObjects::Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "746e9e90-c0a0-7f6e-835a-40909f6b8e82", "unit", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MultipleEchoPosition_1_GlobalDep), new string[] {
 								"SU_DecimalPlacesLength_1",
 								"SU_Length_1"}),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MultipleEchoPosition", "03154739-1dde-afad-aeb6-e510f7efd6da", "Multiple echo position", "multiple echo position[mm]"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "MultipleEchoPosition", "03154739-1dde-afad-aeb6-e510f7efd6da", "Multiple echo position", "multiple echo position[mm]"),
 					new EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
 		}
 		/// <summary>
@@ -93,16 +77,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		private static DataObjectDecoratorAttributeBase[] SB_AnalogPathTestStart_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(40, 253),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@"SB_AnalogPathTestStart_1_1.html"),
-					new DataObjects.Attributes.ConstantU16DefaultAttribute(32979),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@"SB_AnalogPathTestStart_1_1.html"),
+					new DataObjects::Attributes.ConstantU16DefaultAttribute(32979),
 					new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AnalogPathTestStart_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AnalogPathTestStart_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, new string[] {
 								"SB_AnalogPathTestResult_1",
 								"SB_AnalogPathTestStart_1"}),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StartSelfCheck", "b1c6e2b6-fcf6-b48e-b79c-e4fdfb588849", "Start self check", "switch for analog path test"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "StartSelfCheck", "b1c6e2b6-fcf6-b48e-b79c-e4fdfb588849", "Start self check", "switch for analog path test"),
 					new EDDDataObjects.Attributes.UserLevelAttribute(1, 2)};
 		}
 		/// <summary>
@@ -113,16 +97,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		private static DataObjectDecoratorAttributeBase[] SB_TTRMSEThreshold_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(41, 62),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.Attributes.ConstantFloatDefaultAttribute(4F),
-					new DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 100F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::Attributes.ConstantFloatDefaultAttribute(4F),
+					new DataObjects::DataObjects.Attributes.ConstantRangeAttribute(0F, 100F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
-					new DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "57638265-a67e-2751-2645-161218fc160e", "%", "UNIT"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TTRMSEThreshold_1_GlobalDep), new string[] {
+					new DataObjects::Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "57638265-a67e-2751-2645-161218fc160e", "%", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TTRMSEThreshold_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
 					new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TT_RMSE_Threshold", "97a8ccb5-1500-a5ac-c786-becf666a5947", "TT RMSE threshold", "maximum accepted RMSE for TT Regression "),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "TT_RMSE_Threshold", "97a8ccb5-1500-a5ac-c786-becf666a5947", "TT RMSE threshold", "maximum accepted RMSE for TT Regression "),
 					new EDDDataObjects.Attributes.UserLevelAttribute(3)};
 		}
 		/// <summary>
@@ -134,16 +118,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(40, 229),
 					new EDDDataObjects.Attributes.NotVisibleAttribute(),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 100F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::DataObjects.Attributes.ConstantRangeAttribute(0F, 100F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
-					new DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "b6927c45-a079-2b57-5a6f-5c6e8e8a951d", "%", "UNIT"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FixFactFromHighestEcho_1_GlobalDep), new string[] {
+					new DataObjects::Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "b6927c45-a079-2b57-5a6f-5c6e8e8a951d", "%", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FixFactFromHighestEcho_1_GlobalDep), new string[] {
 								"SB_FirstEchoMode_1",
 								"STD_LockingState_1"}),
 					new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "c5c2bdc4-fefa-af82-c8b3-ebc8cfe409e8", "First echo factor", "first echo factor from Max Echo"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "c5c2bdc4-fefa-af82-c8b3-ebc8cfe409e8", "First echo factor", "first echo factor from Max Echo"),
 					new EDDDataObjects.Attributes.UserLevelAttribute(3)};
 		}
 		/// <summary>
@@ -156,14 +140,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 					new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(38, 21, true),
 					new EDDDataObjects.Attributes.NotVisibleAttribute(),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@"SB_AbsoluteInterfaceAmplitude_1_1.html"),
-					new DataObjects.Attributes.ConstantFloatDefaultAttribute(0F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@"SB_AbsoluteInterfaceAmplitude_1_1.html"),
+					new DataObjects::Attributes.ConstantFloatDefaultAttribute(0F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
-					new DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "92d1e293-09e5-7a55-4735-7fa49d96aa80", "mV", "UNIT"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AbsoluteInterfaceAmplitude_1_GlobalDep), new string[] {
+					new DataObjects::Attributes.ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "92d1e293-09e5-7a55-4735-7fa49d96aa80", "mV", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AbsoluteInterfaceAmplitude_1_GlobalDep), new string[] {
 								"SB_MeasurementMode_1"}),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AbsoluteInterfaceAmplitude", "2b044e28-3c53-e0d9-4418-1b848d6b4e62", "Absolute interface amplitude", "absolute interface amplitude [mV]"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "AbsoluteInterfaceAmplitude", "2b044e28-3c53-e0d9-4418-1b848d6b4e62", "Absolute interface amplitude", "absolute interface amplitude [mV]"),
 					new EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
 		}
 		/// <summary>
@@ -174,16 +158,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		private static DataObjectDecoratorAttributeBase[] SB_MinSensorModuleTemperature_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(38, 36, true),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@"SB_MinSensorModuleTemperature_1_1.html"),
-					new DataObjects.Attributes.DynamicFloatDefaultAttribute(200F),
-					new DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-150F, 200F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@"SB_MinSensorModuleTemperature_1_1.html"),
+					new DataObjects::Attributes.DynamicFloatDefaultAttribute(200F),
+					new DataObjects::DataObjects.Attributes.DynamicRangeAttribute(-150F, 200F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7ad2f0d0-f4e5-7791-7989-8eccc99c7474", "unit", "UNIT"),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MinSensorModuleTemperature_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new DataObjects::Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7ad2f0d0-f4e5-7791-7989-8eccc99c7474", "unit", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MinSensorModuleTemperature_1_GlobalDep), new string[] {
 								"STD_LockingState_1",
 								"SU_Temperature_1"}),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinElectronicsTemperature", "2f3f1e30-2e58-fa14-28fb-437d567669fc", "Min. electronics temperature", "minimal sensor module temperature"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "MinElectronicsTemperature", "2f3f1e30-2e58-fa14-28fb-437d567669fc", "Min. electronics temperature", "minimal sensor module temperature"),
 					new EDDDataObjects.Attributes.UserLevelAttribute(1, 5)};
 		}
 		/// <summary>
@@ -197,13 +181,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 					new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(38, 66, true),
 					new EDDDataObjects.Attributes.NotVisibleAttribute(),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@"SB_ApplicationParameterChanged_1_1.html"),
-					new DataObjects.Attributes.ConstantU16DefaultAttribute(247),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@"SB_ApplicationParameterChanged_1_1.html"),
+					new DataObjects::Attributes.ConstantU16DefaultAttribute(247),
 					new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ApplicationParameterChanged_ENUM16)),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ApplicationParameterChanged_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ApplicationParameterChanged_1_GlobalDep), new string[] {
 								"SB_ApplicationParameterChangedFlags_1"}),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ApplicationParameter", "2e302d22-6612-13dc-520e-620407c502d1", "Application parameter ", "parameter of application changed"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "ApplicationParameter", "2e302d22-6612-13dc-520e-620407c502d1", "Application parameter ", "parameter of application changed"),
 					new EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
 		}
 		/// <summary>
@@ -217,17 +201,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(41, 57),
 					new EDDDataObjects.Attributes.NotVisibleAttribute(),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@"SB_InterfaceMeasuringMode_1_1.html"),
-					new DataObjects.Attributes.ConstantU16DefaultAttribute(33106),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@"SB_InterfaceMeasuringMode_1_1.html"),
+					new DataObjects::Attributes.ConstantU16DefaultAttribute(33106),
 					new EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(InterfaceProperty_ENUM16)),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_InterfaceMeasuringMode_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_InterfaceMeasuringMode_1_GlobalDep), new string[] {
 								"SB_MeasurementMode_1",
 								"SB_MediumType_1",
 								"STD_LockingState_1"}),
 					new EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InterfaceProperty", "e22a18c1-1af6-bbad-caac-d9d60cfdfdcb", "Interface property", "clear interface: DC is calculated; emulsion: DC is given by a parameter"),
-					new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "InterfaceMeasuringMode_TT", "06f94d1c-7f5e-011c-1021-adfefcf6f7ac", "Description of interface", "clear interface: DC is calculated; emulsion: DC is given by a parameter"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "InterfaceProperty", "e22a18c1-1af6-bbad-caac-d9d60cfdfdcb", "Interface property", "clear interface: DC is calculated; emulsion: DC is given by a parameter"),
+					new DataObjects::Attributes.ConstantHelpAttribute("DeviceModelResources", "InterfaceMeasuringMode_TT", "06f94d1c-7f5e-011c-1021-adfefcf6f7ac", "Description of interface", "clear interface: DC is calculated; emulsion: DC is given by a parameter"),
 					new EDDDataObjects.Attributes.UserLevelAttribute(1, 2)};
 		}
 		/// <summary>
@@ -239,13 +223,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		private static DataObjectDecoratorAttributeBase[] SB_EchoThresholdAttenuationConstEE_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(42, 251),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.Attributes.DynamicFloatDefaultAttribute(10F),
-					new DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0F, 3280.8367F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::Attributes.DynamicFloatDefaultAttribute(10F),
+					new DataObjects::DataObjects.Attributes.DynamicRangeAttribute(0F, 3280.8367F),
 					new EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(@"6.0f"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "e4f695b6-0b9a-b1e5-dfc3-e4c6b88eb9a3", "unit", "UNIT"),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoThresholdAttenuationConstEE_1_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new DataObjects::Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "e4f695b6-0b9a-b1e5-dfc3-e4c6b88eb9a3", "unit", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoThresholdAttenuationConstEE_1_GlobalDep), new string[] {
 								"SU_DecimalPlacesLength_1",
 								"SU_Length_1",
 								"STD_LockingState_1"}),
@@ -261,17 +245,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(41, 2),
 					new EDDDataObjects.Attributes.NotVisibleAttribute(),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.Attributes.ConstantFloatDefaultAttribute(0.01F),
-					new DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::Attributes.ConstantFloatDefaultAttribute(0.01F),
+					new DataObjects::DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.2f"),
-					new DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "microSiemens_per_centiMeter_µS/cm", "7fd29c93-d5e3-9467-5976-78a0a079a069", "µS/cm", "UNIT"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UpperMediumConductivity_1_GlobalDep), new string[] {
+					new DataObjects::Attributes.ConstantUnitAttribute("DeviceModelResources", "microSiemens_per_centiMeter_µS/cm", "7fd29c93-d5e3-9467-5976-78a0a079a069", "µS/cm", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UpperMediumConductivity_1_GlobalDep), new string[] {
 								"SB_MeasurementMode_1",
 								"STD_LockingState_1"}),
 					new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-					new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "17_ConductivityUpperPhase", "140532fc-2f52-f7f8-4c10-6c6715fcf9ed", "Conductivity upper phase (17)", "upper medium conductivity"),
+					new DataObjects::Attributes.ConstantLabelAttribute("DeviceModelResources", "17_ConductivityUpperPhase", "140532fc-2f52-f7f8-4c10-6c6715fcf9ed", "Conductivity upper phase (17)", "upper medium conductivity"),
 					new EDDDataObjects.Attributes.UserLevelAttribute(3)};
 		}
 		/// <summary>
@@ -281,13 +265,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		private static DataObjectDecoratorAttributeBase[] SB_EchoThresholdNearEE_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 					new ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(42, 250),
-					new DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
-					new DataObjects.Attributes.ConstantFloatDefaultAttribute(21F),
-					new DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 9999F),
+					new DataObjects::Attributes.ConstantHelpLinkAttribute(@""),
+					new DataObjects::Attributes.ConstantFloatDefaultAttribute(21F),
+					new DataObjects::DataObjects.Attributes.ConstantRangeAttribute(0F, 9999F),
 					new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
-					new DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "58667e69-9b60-2853-583a-4c934a7fa161", "mV", "UNIT"),
-					new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
-					new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoThresholdNearEE_1_GlobalDep), new string[] {
+					new DataObjects::Attributes.ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "58667e69-9b60-2853-583a-4c934a7fa161", "mV", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoThresholdNearEE_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
 					new EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 					new EDDDataObjects.Attributes.UserLevelAttribute(3)};

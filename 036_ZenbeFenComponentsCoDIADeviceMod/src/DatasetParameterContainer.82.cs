@@ -20,35 +20,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>Element mapping recording</summary>
-        public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 
-        /// <summary>Measurement mode</summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>Element empty capacity</summary>
         public EDDFloatDataObject SB_EmptyCapacity_1;
 
-        /// <summary>Element targeting mode</summary>
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
 
-        /// <summary>Element distance selection control</summary>
-        public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 
         /// <summary>Element upper medium fix dielectric constant range</summary>
         public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
 
-        /// <summary>Element calibration distance mode</summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        /// <summary>Element locking state</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>Element decimal places</summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        /// <summary>Element unit length</summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// This has no PROFIBUS slot and no dataset membership, so it is neither addressed on the

@@ -20,21 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Fields named in the DependencyAttribute string lists below. Each name string must stay
-        /// identical to its field name.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        /// <summary>
-        /// Every editable setting here lists this field as a dependency source, apart from the
-        /// three read-only displays.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
         /// Decorator set for one setting. Each factory builds a new array on every call, so callers
         /// never share attribute instances.
         /// </summary>

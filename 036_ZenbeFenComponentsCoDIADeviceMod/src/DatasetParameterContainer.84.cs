@@ -15,24 +15,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency lists refer to this field by its exact name as a string.
-        /// SB_RefineMaximaMaxEchoWidth_1, SB_UpperMediumFixDCExpert_1 and
-        /// SB_SimulationInterfaceDistance_1 list it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDEnumerated16DataObject SB_EcStatisticOn_1;
         /// <summary>
         /// SB_ReferenceCurveTSString_1 names this field through nameof in its refresh list, so a
         /// rename is caught at compile time there, unlike the string dependency lists.
         /// </summary>
         public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1;
-        /// <summary>
-        /// SB_UpperMediumFixDCExpert_1 names this field in its refresh list. Its label calls that
-        /// parameter a copy of this value for expert users.
-        /// </summary>
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
         #region SB_RefineMaximaMaxEchoWidth_1
 
@@ -138,11 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         }
         #endregion
 
-        /// <summary>
-        /// Many parameters below list this field by the string "STD_LockingState_1" in their
-        /// dependency list, so renaming it needs every such string changed to match.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region SB_ReferenceCurveTSString_1
         
@@ -180,12 +163,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         
         #endregion
 
-        /// <summary>
-        /// Every length parameter with a dynamic unit lists this field and SU_Length_1 as
-        /// dependencies by name.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region SB_UpperMediumFixDCExpert_1
         
@@ -375,12 +352,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         }
         #endregion
 
-        public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
-        /// <summary>
-        /// SB_ReferenceCurveTSString_1 depends on this field, and it is the only dependency that
-        /// parameter has.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #region SB_SimulationInterfaceDistance_1
         

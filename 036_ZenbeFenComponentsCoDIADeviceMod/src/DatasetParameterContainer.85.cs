@@ -33,39 +33,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
 		public EDDFloatDataObject SB_FillingVelocity_1;
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
 		public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
 
-		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
 
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 
-		public EDDEnumerated16DataObject SB_MediumType_1;
 
 		public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
 
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 
 		public EDDFloatDataObject SB_DrainingVelocity_1;
 
 		public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
 
-		public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
-		public EDDEnumerated16DataObject SB_TankType_1;
 
 		public EDDFloatDataObject SB_MedianFilterDelayTime_1;
 
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Merge echo distance, read and written at PROFIBUS slot 40, index 239. Range, default,

@@ -23,17 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       /// </summary>
       public EDDFloatDataObject SB_EopReflectionFactorNear_1;
       public EDDFloatDataObject SB_EopRangeUpperArea_1;
-      public EDDEnumerated16DataObject SB_MeasurementMode_1;
       public EDDEnumerated16DataObject SB_EopEvaluation_1;
       public EDDFloatDataObject SB_EopReflectionAttenuation_1;
-      public EDDEnumerated16DataObject SB_EopSearchMode_1;
-      public EDDEnumerated16DataObject SB_TargetingMode_1;
-      public EDDEnumerated16DataObject SB_MediumType_1;
       public EDDFloatDataObject SB_EopReflectionFactorFar_1;
       public EDDEnumerated16DataObject SB_ProcessProperty_1;
       public EDDFloatDataObject SB_BpReflectionFactor_1;
       public EDDEnumerated16DataObject SB_EchoThresholdRecalcCtrl_1;
-      public EDDEnumerated16DataObject SB_AntennaProbeType_1;
       //
       // SB_BinType_1
       //
@@ -90,13 +85,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       //
       // STD_LockingState_1
       //
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      /// <summary>
-      /// Length unit and decimal places drive the dynamic default, range, format and unit of every
-      /// length parameter that lists them as dependencies.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-      public EDDEnumerated16DataObject SU_Length_1;
       //
       // SB_SignalNear_1
       //

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		/// with that string, since the compiler does not check it.
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_TargetMode_2;
-		/// <summary>
-		/// Every writable parameter in this block names this field as its dependency source.
-		/// Renaming it silently detaches all of those dependencies.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#region DataObjectPropertyAttributes
 		
 #region DataObjectPropertyAttributes for: AIPA_SimulateStatus_2

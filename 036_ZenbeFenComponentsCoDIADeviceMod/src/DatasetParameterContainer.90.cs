@@ -45,11 +45,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                                                     new ConstantRangeAttribute(0f, 999999.9f),
                                                                     new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                                                                     new ConstantUnitAttribute("DeviceModelResources", "Second_s", "52636365-a977-365a-5d6d-798d647e890f", "s", "UNIT"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f), 
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
                                                                     new DependencyAttribute(typeof(SB_MovingTimeThreshold_1_GlobalDep), "STD_LockingState_1"), 
                                                                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "MovingTimeThreshold", resourceidentValueKey: "2139d6b0-14e4-a2b5-cda2-e212f2caf0b6", defaultcontent: "Moving time threshold", defaulttoolTipContent: "moving time threshold [s] "),
-                                                                    new UserLevelAttribute(userLevelId : 3)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "MovingTimeThreshold", "2139d6b0-14e4-a2b5-cda2-e212f2caf0b6", "Moving time threshold", "moving time threshold [s] "),
+                                                                    new UserLevelAttribute(3)
                                                                };
 
             // The attribute array is built anew on each call, so callers never share one instance.
@@ -77,9 +77,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                                                     new ConstantEDDEnumeratedListAttribute(typeof(UseCalculatedDcValue_ENUM16)),
                                                                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                                                     new DependencyAttribute(typeof(SB_UseCalculatedDcValue_1_GlobalDep), "SB_MeasurementMode_1", "STD_LockingState_1"),
-                                                                    new RefreshParametersAttribute(nameOrIndent: "SB_UpperMediumFixDC_1"), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "UseCalculatedDcValue", resourceidentValueKey: "083d440b-0bee-7bad-c2a9-f205d1bcc2be", defaultcontent: "Use calculated DC value", defaulttoolTipContent: "no description available"),
-                                                                    new UserLevelAttribute(userLevelId : 1, validUserLevelId : 2)
+                                                                    new RefreshParametersAttribute("SB_UpperMediumFixDC_1"), 
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "UseCalculatedDcValue", "083d440b-0bee-7bad-c2a9-f205d1bcc2be", "Use calculated DC value", "no description available"),
+                                                                    new UserLevelAttribute(1, 2)
                                                                };
 
             // The array order matches the declaration order used by the other entries in this
@@ -101,17 +101,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // floor of 0.00001 in FloatMinMaxRule sits above the range minimum of 0.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x2a, subindex: 0x79, readIndentified: true),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x2a, 0x79, true),
                                                                     new NotVisibleAttribute(), 
                                                                     new ConstantHelpLinkAttribute(""), 
-                                                                    new DynamicFloatDefaultAttribute(defaultValue : 0.016f),
+                                                                    new DynamicFloatDefaultAttribute(0.016f),
                                                                     new DynamicRangeAttribute(0f, 32.8084f),
                                                                     new ConstantEDDEditDisplayFormatAttribute("6.6f"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f),
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                                                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "a6d8c1cf-0d95-7996-9285-77bc8a6f9346", "unit", "UNIT"), 
                                                                     new DependencyAttribute(typeof(SB_IsolatedProbeDiameterDrag_1_GlobalDep), "SU_Length_1", "SB_MeasurementMode_1", "STD_LockingState_1"), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "IsolatedProbeDiameterDrag", resourceidentValueKey: "040e1ef7-673a-f022-331c-30805c43ecec", defaultcontent: "Calculated diameter isolated probe ", defaulttoolTipContent: "Probe diameter with isolation drag"),
-                                                                    new UserLevelAttribute(userLevelId: 3)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "IsolatedProbeDiameterDrag", "040e1ef7-673a-f022-331c-30805c43ecec", "Calculated diameter isolated probe ", "Probe diameter with isolation drag"),
+                                                                    new UserLevelAttribute(3)
                                                                };
 
             return attributes;
@@ -131,18 +131,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // entries.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new DeviceReadableWritableAttribute(device: true, application: false),
+                                                                    new DeviceReadableWritableAttribute(true, false),
     
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x26, subindex: 0x0c, readIndentified: true),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x26, 0x0c, true),
                                                                     new NotVisibleAttribute(), 
                                                                     new ConstantHelpLinkAttribute("SB_EopShift_1_1.html"),
-                                                                    new DynamicFloatDefaultAttribute(defaultValue : 0f),
+                                                                    new DynamicFloatDefaultAttribute(0f),
                                                                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f),
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                                                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "5a6c7871-5724-1023-141a-282b3917f205", "unit", "UNIT"), 
                                                                     new DependencyAttribute(typeof(SB_EopShift_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "SB_TbrEopOn_1"), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "EopShift", resourceidentValueKey: "5050394d-898d-4428-6840-74a918202b0c", defaultcontent: "EOP shift", defaulttoolTipContent: "end-of-probe shift [mm]"),
-                                                                    new UserLevelValidityAttribute(userLevelId: 1)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "EopShift", "5050394d-898d-4428-6840-74a918202b0c", "EOP shift", "end-of-probe shift [mm]"),
+                                                                    new UserLevelValidityAttribute(1)
                                                                };
 
             return attributes;
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // sets of names.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x28, subindex: 0xc6),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x28, 0xc6),
                                                                     new ConstantHelpLinkAttribute(""), 
                                                                     new ConstantU16DefaultAttribute(33304),
                                                                     new ConstantEDDEnumeratedListAttribute(typeof(AntennaProbeType_ENUM16)),
@@ -173,8 +173,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                                                     new RefreshParametersAttribute("SB_AdaptFilterConstantMax_1", "SB_AdaptFilterConstantMin_1", "SB_BinType_1", "SB_DrainingVelocity_1", "SB_EchoHoldDelay_1", "SB_EchoHoldOn_1", "SB_EcStatisticDown_1", "SB_EcStatisticUp_1", "SB_EopEvaluation_1", "SB_EopRangeUpperArea_1", "SB_EopReflectionAttenuation_1", "SB_EopReflectionFactorFar_1", "SB_EopReflectionFactorNear_1", "SB_EopSearchMode_1", "SB_FillingVelocity_1", "SB_FirstEchoMode_1", "SB_FixFactFromHighestEcho_1", "SB_InnovationAtFilterConstantMin_1", "SB_MappingGapToLn_1", "SB_MappingRecordingCtrl_1", "SB_MaxAssociationCountTrack_1", "SB_MeasurementMode_1", "SB_MedianFilterDelayTime_1", "SB_MediumType_1", "SB_ProcessProperty_1", "SB_ResetHistoryCtrl_1", "SB_SpecialProcessCondition_1", "SB_TankType_1", "SB_TargetingMode_1", "SB_UpperMediumFixDC_1", "SB_UpperMediumFixDCRange_1", "SB_WeightLength_1"),
                                                                     new DependencyAttribute(typeof(SB_AntennaProbeType_1_OfflineDep), "SB_WeightLength_1", "SB_MeasurementMode_1", "SB_MappingRecordingCtrl_1", "SU_Length_1", "SB_TankType_1"),
                                                                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "SensorType", resourceidentValueKey: "9bd5cbc9-1ad7-4d45-6532-3e987d8b9e7a", defaultcontent: "Sensor type", defaulttoolTipContent: "antenna / probe type"),
-                                                                    new UserLevelAttribute(userLevelId : 3)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "SensorType", "9bd5cbc9-1ad7-4d45-6532-3e987d8b9e7a", "Sensor type", "antenna / probe type"),
+                                                                    new UserLevelAttribute(3)
                                                                };
 
             // This entry is the bus-backed counterpart of SB_AntennaProbeType_1_Local.
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                                                     new DynamicEDDEnumeratedListAttribute(typeof(AntennaProbeType_ENUM16)),
                                                                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                                                     new DependencyAttribute(typeof(SB_AntennaProbeType_1_Local_OfflineDep), "SB_AntennaProbeType_1"),
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "SensorType", resourceidentValueKey: "9bd5cbc9-1ad7-4d45-6532-3e987d8b9e7a", defaultcontent: "Sensor type", defaulttoolTipContent: "antenna / probe type")
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "SensorType", "9bd5cbc9-1ad7-4d45-6532-3e987d8b9e7a", "Sensor type", "antenna / probe type")
                                                                };
 
             return attributes;
@@ -217,15 +217,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // it is not part of the up/download dataset.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new DeviceReadableWritableAttribute(device: true, application: false),
+                                                                    new DeviceReadableWritableAttribute(true, false),
     
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x2a, subindex: 0xf5, readIndentified: true),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x2a, 0xf5, true),
                                                                     new ConstantHelpLinkAttribute("SB_TT_State_1_1.html"),
                                                                     new ConstantU16DefaultAttribute(288),
                                                                     new ConstantEDDEnumeratedListAttribute(typeof(TT_State_ENUM16)),
                                                                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "TankTraceState", resourceidentValueKey: "b5b5394d-987f-4240-5458-54877d7f977b", defaultcontent: "Tank trace state", defaulttoolTipContent: "no description available"),
-                                                                    new UserLevelValidityAttribute(userLevelId: 1)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "TankTraceState", "b5b5394d-987f-4240-5458-54877d7f977b", "Tank trace state", "no description available"),
+                                                                    new UserLevelValidityAttribute(1)
                                                                };
 
             return attributes;
@@ -250,11 +250,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                                                     new ConstantRangeAttribute(0f, 60f),
                                                                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                                                                     new ConstantUnitAttribute("DeviceModelResources", "Second_s", "c472746f-7b77-2f53-674b-6c9b8b85396e", "s", "UNIT"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f), 
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
                                                                     new DependencyAttribute(typeof(SB_MedianFilterDelayTime_1_GlobalDep), "STD_LockingState_1"), 
                                                                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "DeadTime", resourceidentValueKey: "a4a1e1b4-1bb6-a2ae-c658-58929b7e8f1d", defaultcontent: "Dead time", defaulttoolTipContent: "median filter delay time"),
-                                                                    new UserLevelAttribute(userLevelId : 1, validUserLevelId : 2)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "DeadTime", "a4a1e1b4-1bb6-a2ae-c658-58929b7e8f1d", "Dead time", "median filter delay time"),
+                                                                    new UserLevelAttribute(1, 2)
                                                                };
 
             return attributes;
@@ -272,18 +272,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // entry at subindex 0x14 carries (0).
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new DeviceReadableWritableAttribute(device: true, application: false),
+                                                                    new DeviceReadableWritableAttribute(true, false),
     
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x26, subindex: 0x12, readIndentified: true),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x26, 0x12, true),
                                                                     new NotVisibleAttribute(), 
                                                                     new ConstantHelpLinkAttribute("SB_FilteredInterfaceDistance_1_1.html"),
-                                                                    new DynamicFloatDefaultAttribute(defaultValue : 0f),
+                                                                    new DynamicFloatDefaultAttribute(0f),
                                                                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f),
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                                                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "a9e5e3c7-0f8a-4e88-a88b-92b88c668f4b", "unit", "UNIT"), 
                                                                     new DependencyAttribute(typeof(SB_FilteredInterfaceDistance_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "SB_MeasurementMode_1"), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "10_InterfaceDistance", resourceidentValueKey: "09e33f07-7d23-d8f8-12ab-c0001ff7f6dc", defaultcontent: "Interface distance (10)", defaulttoolTipContent: "filtered interface distance [mm]"),
-                                                                    new UserLevelValidityAttribute(userLevelId: 1)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "10_InterfaceDistance", "09e33f07-7d23-d8f8-12ab-c0001ff7f6dc", "Interface distance (10)", "filtered interface distance [mm]"),
+                                                                    new UserLevelValidityAttribute(1)
                                                                };
 
             return attributes;
@@ -300,15 +300,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // whether statistics are switched on.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x28, subindex: 0xd7),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x28, 0xd7),
                                                                     new NotVisibleAttribute(), 
                                                                     new ConstantHelpLinkAttribute(""), 
                                                                     new ConstantRangeAttribute((ushort)0, (ushort)30),
                                                                     new ConstraintAttribute(typeof(U16MinMaxRule)), 
                                                                     new DependencyAttribute(typeof(SB_EcStatisticUp_1_GlobalDep), "SB_EcStatisticOn_1", "STD_LockingState_1"), 
                                                                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "EnvelopeStatisticsUp", resourceidentValueKey: "b4b8e5b2-0ef7-a67a-c87f-e3e30f85a57f", defaultcontent: "Envelope statistics up", defaulttoolTipContent: "statistic up of envelope"),
-                                                                    new UserLevelAttribute(userLevelId: 3)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "EnvelopeStatisticsUp", "b4b8e5b2-0ef7-a67a-c87f-e3e30f85a57f", "Envelope statistics up", "statistic up of envelope"),
+                                                                    new UserLevelAttribute(3)
                                                                };
 
             return attributes;
@@ -324,18 +324,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // validity, which is user level 3 here rather than 1.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                                                                 {
-                                                                    new DeviceReadableWritableAttribute(device: true, application: false),
+                                                                    new DeviceReadableWritableAttribute(true, false),
     
-                                                                    new CommunicationConfigPROFIBUSSlotAttribute(index: 0x26, subindex: 0x14, readIndentified: true),
+                                                                    new CommunicationConfigPROFIBUSSlotAttribute(0x26, 0x14, true),
                                                                     new NotVisibleAttribute(), 
                                                                     new ConstantHelpLinkAttribute(""), 
-                                                                    new DynamicFloatDefaultAttribute(defaultValue : 0f),
+                                                                    new DynamicFloatDefaultAttribute(0f),
                                                                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), minValue : 0.00001f),
+                                                                    new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                                                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "93cbb4c1-1fe1-bade-6c5f-94ccbeabb56d", "unit", "UNIT"), 
                                                                     new DependencyAttribute(typeof(SB_NotFilteredInterfaceDistance_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "SB_MeasurementMode_1"), 
-                                                                    new ConstantLabelAttribute(resourceidentTagKey: "DeviceModelResources", resourcekey: "0_UnfilteredDistanceInterface", resourceidentValueKey: "8d9da27d-9c55-ec0e-0414-2870203d7867", defaultcontent: "Unfiltered interface distance (0)", defaulttoolTipContent: "not filtered interface distance [mm]"),
-                                                                    new UserLevelValidityAttribute(userLevelId: 3)
+                                                                    new ConstantLabelAttribute("DeviceModelResources", "0_UnfilteredDistanceInterface", "8d9da27d-9c55-ec0e-0414-2870203d7867", "Unfiltered interface distance (0)", "not filtered interface distance [mm]"),
+                                                                    new UserLevelValidityAttribute(3)
                                                                };
 
             return attributes;

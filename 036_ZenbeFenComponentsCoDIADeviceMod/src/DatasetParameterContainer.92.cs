@@ -22,16 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The SB_ and STD_ fields are referenced by name from the string arrays passed to
-        /// DependencyAttribute. Renaming a field without updating those strings breaks the link,
-        /// and the compiler does not catch it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Confirmation entries carry no DeviceReadableWritableAttribute, unlike the read-back
         /// entries, and their value list is the fixed NoYes_ENUM16 set. The help link is empty, so
         /// no help page is attached.

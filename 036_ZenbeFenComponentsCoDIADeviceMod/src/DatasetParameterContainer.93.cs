@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
     public partial class DatasetParameterContainer : DataObjectContainerBase
         {
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDEnumerated16DataObject SIL_Commissioning_1;
-        public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         private static DataObjectDecoratorAttributeBase[] SIL_SilParameterChanged_1_Attrs()
             {
             // Confirmation-style NoYes parameters in this container share the default 32979 and

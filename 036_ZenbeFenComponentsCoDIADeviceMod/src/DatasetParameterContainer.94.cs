@@ -13,15 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The names of these four fields are also used as plain strings in the DependencyAttribute
-        /// lists below. Renaming a field without updating those strings breaks the dependency
-        /// lookups, and the compiler will not catch it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region Attribute factories
         

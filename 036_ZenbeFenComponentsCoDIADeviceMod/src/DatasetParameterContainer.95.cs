@@ -43,29 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 					new UserLevelValidityAttribute(((ushort)(1)))
 				};
 		}
-		/// <summary>
-		/// These fields are named by string in the DependencyAttribute lists below. Renaming a
-		/// field without changing those strings breaks the link between the dependency and its
-		/// source object.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-		/// <summary>
-		/// This is read only by the dependency of SBS_PresentCalibrationDistance_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-		/// <summary>
-		/// The "6.0f" formats next to this dependency are Dynamic attributes. The shown value is
-		/// only the starting format, and the global dependency may recompute it from this
-		/// decimal-places setting.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		/// <summary>
-		/// This is the only temperature unit input. SBS_ElectronicTemperature_1 depends on it
-		/// alone.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// The unit and format follow SU_Length_1 and SU_DecimalPlacesLength_1 through the global

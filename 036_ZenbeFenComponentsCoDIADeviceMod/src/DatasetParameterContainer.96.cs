@@ -13,15 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This unit parameter is named by string in the dependency lists below, so renaming this
-        /// field would silently break those dependencies.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Attributes for the calculated level, read from slot 24, index 36. NotPersistent keeps it

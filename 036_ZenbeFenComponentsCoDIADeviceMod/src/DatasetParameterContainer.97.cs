@@ -43,14 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject LE_OutputMode_1;
         /// <summary>
-        /// Gets the instance of parameter 'LE_SimulatMode_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
-        /// <summary>
-        /// Gets the instance of parameter 'LE_CstLinType_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        /// <summary>
         /// Gets the instance of parameter 'LE_ScndVmaxFill_1'.
         /// </summary>
         public EDDFloatDataObject LE_ScndVmaxFill_1;
@@ -95,10 +87,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDFloatDataObject SB_AdditionalMeasurementRange_1;
         /// <summary>
-        /// Gets the instance of parameter 'SB_BrokenProbeDetectionOn_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_BrokenProbeDetectionOn_1;
-        /// <summary>
         /// Gets the instance of parameter 'SIL_Commissioning_1'.
         /// </summary>
         public EDDEnumerated16DataObject SIL_Commissioning_1;
@@ -111,29 +99,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject SIL_SILState_1;
         /// <summary>
-        /// Gets the instance of parameter 'STD_ResetWriteProtection_1'.
-        /// </summary>
-        public EDDU16DataObject STD_ResetWriteProtection_1;
-        /// <summary>
-        /// Gets the instance of parameter 'STD_AccessCode_1'.
-        /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
-        /// <summary>
         /// Gets the instance of parameter 'STD_SWOptionActiveOverview_1'.
         /// </summary>
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
-        /// Gets the instance of parameter 'STD_UserLevel_1'.
-        /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
-        /// <summary>
         /// Gets the instance of parameter 'STD_SetWriteProtection_1'.
         /// </summary>
         public EDDU16DataObject STD_SetWriteProtection_1;
-        /// <summary>
-        /// Gets the instance of parameter 'STD_LockingState_1'.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Gets the instance of parameter 'SPV_SimulationEvent_1'.
         /// </summary>

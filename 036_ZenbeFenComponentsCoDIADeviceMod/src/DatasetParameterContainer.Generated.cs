@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Bit-enumerated 16-bit locking state; every writable descriptor below names this field by
-        /// the string "STD_LockingState_1" in its DependencyAttribute, so renaming the field breaks
-        /// those dependencies without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Range spans roughly the full single-precision span (±3.4e38); FloatMinMaxRule gets a

@@ -14,9 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /* public EDDDataObject(s) */ public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /* public EDDDataObject(s) */ public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        /* public EDDDataObject(s) */ public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         /* public EDDDataObject(s) */ public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
         private static DataObjectDecoratorAttributeBase[] Local_BuildUpDetection_1_Attrs()

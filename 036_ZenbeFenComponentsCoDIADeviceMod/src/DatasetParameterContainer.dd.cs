@@ -19,21 +19,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		/// </summary>
 		public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
 		
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
 		public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
 		
-		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
 		
 		public EDDFloatDataObject SB_HighBlockDistance_1;
 		
-		public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// The display format here is constant and SU_DecimalPlacesLength_1 is not a dependency, so

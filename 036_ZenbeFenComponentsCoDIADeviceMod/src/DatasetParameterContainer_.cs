@@ -20,7 +20,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     public EDDU8DataObject MDI_ModuleAvailable_2;
     public EDDU8DataObject MDI_ModuleAvailable_3;
     public EDDU8DataObject MDI_ModuleAvailable_4;
-    public EDDBitEnumerated16DataObject  STD_LockingState_1;
 
     /// <summary>
     /// The slot number picks the module: 32 is module 2, 33 is module 3 and 34 is module 4. The

@@ -24,12 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         #region DataObject UpDownloadDataset_Parameter
         
-        /// <summary>
-        /// Bit-enumerated write-lock state; every parameter below that declares a
-        /// DependencyAttribute names this field by the string "STD_LockingState_1", so renaming it
-        /// breaks those links without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion DataObject
 
         /// <summary>

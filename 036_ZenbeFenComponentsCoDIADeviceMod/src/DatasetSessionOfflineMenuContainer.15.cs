@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// calls. No UserLevelValidityAttribute is included, so this array places no user-level
         /// restriction on the menu.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_Record_Batch_1405191212_1356618865_4_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_Record_Batch_1405191212_1356618865_4_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.ValueOnly),
@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the offline "Set point" record menu. It has the same shape as the
         /// Batch menu and also carries no user-level restriction.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_Record_SetPoint_964156421_1356618865_4_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_Record_SetPoint_964156421_1356618865_4_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.ValueOnly),
@@ -60,9 +60,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the offline "PV scale" record menu. It has the same shape as the Batch
         /// menu and also carries no user-level restriction.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_Record_PVScale_786284527_1356618865_4_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_Record_PVScale_786284527_1356618865_4_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.ValueOnly),
@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the expert Simulation record menu. This is one of only two menus in
         /// this part whose item list is dynamic.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_SimulationExpert_1359339487_1270675639_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_SimulationExpert_1359339487_1270675639_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -98,9 +98,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the expert "Switch output" submenu. Its internal name says StatusOut,
         /// but its label reads "Switch output".
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_StatusOutPageExpert_1359396719_1723160125_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_StatusOutPageExpert_1359396719_1723160125_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Page-level "External input" entry in SubMenu style. It shares the resource key
         /// "ExternalInput" with the Record menu below and is told apart from it only by its GUID.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_ExtInputPage_1362570453_1368903192_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_ExtInputPage_1362570453_1368903192_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
@@ -137,9 +137,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// but a different GUID and a different item list. Keep both Maintenance levels in step so
         /// a user does not see one without the other.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_ExternalInput_1368903192_1667704006_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_ExternalInput_1368903192_1667704006_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -155,9 +155,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// <summary>
         /// Attribute set for the expert "Device check" submenu.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_PageDeviceCheck_1371957712_2042101705_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_PageDeviceCheck_1371957712_2042101705_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
@@ -174,9 +174,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the expert "Data logging" record menu. Its internal name says Trend,
         /// but its label reads "Data logging".
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_TrendExpert_1372159947_1270675639_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_TrendExpert_1372159947_1270675639_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -194,9 +194,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// The only Command-style menu in this part. Its internal name says SILDeactReenterCode,
         /// but its label reads "Deactivate WHG". It is restricted to Expert level.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_SILDeactReenterCode_1384645268_1166749670_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_SILDeactReenterCode_1384645268_1166749670_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Command),
@@ -213,9 +213,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the "Probe length correction" submenu. It is available from
         /// Maintenance level.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_ProbeLengthCorrectionExpert_1389301938_1170783003_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_ProbeLengthCorrectionExpert_1389301938_1170783003_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
@@ -232,9 +232,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Attribute set for the expert "Information" record menu. The resource key carries an X
         /// suffix ("InformationX").
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_Info_1404275411_1667704006_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_Info_1404275411_1667704006_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -250,9 +250,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// <summary>
         /// Attribute set for the expert "Sensor diagnostics" record menu.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_SensorDiagnostic_1413160605_1667704006_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_SensorDiagnostic_1413160605_1667704006_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -270,9 +270,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// list type, a resource key ending in the same number, and its own GUID. When adding or
         /// editing one, change all three together.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_1_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_1_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -289,9 +289,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Analog input 2. It has the same shape as input 1; only the suffix, item list type, key
         /// and GUID differ.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_2_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_2_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -308,9 +308,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Analog input 3. It has the same shape as input 1; only the suffix, item list type, key
         /// and GUID differ.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_3_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_3_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
@@ -327,9 +327,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// Analog input 4. It has the same shape as input 1; only the suffix, item list type, key
         /// and GUID differ.
         /// </summary>
-        private static Framework.DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_4_Attrs()
+        private static Framework::DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Values_1414345795_1086830813_4_Attrs()
         {
-            Framework.DataObjectDecoratorAttributeBase[] attributes = new Framework.DataObjectDecoratorAttributeBase[]
+            Framework::DataObjectDecoratorAttributeBase[] attributes = new Framework::DataObjectDecoratorAttributeBase[]
             {
                 new EDDMenuConstraintAttribute(),
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),

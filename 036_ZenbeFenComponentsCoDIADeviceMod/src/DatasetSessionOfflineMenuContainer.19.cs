@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DigitalInputPage2_1592042242_1824350369_4_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"DiscreteInputXY_LangNeutral_4__2", @"4f74604b-8a88-5242-f434-410f3f15282c", @"Discrete input 4-2", @"Tooling Page #86.2"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_PhysicalBlockPage3_1608121415_867687221_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"PhysicalBlock", @"da0919b4-48c6-80cb-a3cb-daf6baeda9b7", @"Physical block", @"Tooling Page #84.3"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SafetySettings_1610664558_702931765_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"SafetySettingsX", @"1602f7ab-06ef-c0cd-eada-84b6bdc59ebf", @"Safety settings", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayExpert_1611940557_244909996_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayX", @"98b4a994-18fd-cee1-c3ad-864658554651", @"Display", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Debug_1625139106_1667704006_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"Debug", @"c4363b0e-755c-1c35-3332-30715f797488", @"Debug", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_PBInfoPage_1625588588_688453310_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"PROFIBUS_PA_Info", @"bda7b585-ecc6-778c-9a86-70b0749aa1e0", @"PROFIBUS PA info", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorPropertiesPage4_1636858002_1170783003_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"SensorPropertiesX_4", @"3ff8f8f0-4e32-fb1b-1101-0644284c18c2", @"Sensor properties 4", @"Tooling Page #74.4"),
-				new UserLevelValidityAttribute(EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetupPage_1668720728_702931765_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"AdvancedSetup", @"001210d2-d9ce-c0b2-b7d9-c2e2dcc4929f", @"Advanced setup", @"Tooling Page #7"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Display_2_1681321390_242040907_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayX_2", @"c8f1d476-fed0-7892-6536-2a4b4f5c6c5c", @"Display 2", @"Tooling Page #28.2"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_BusAddress_1701980896_33101320_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"DeviceAddress", @"c7edd3ae-17c5-8398-a697-9eb65d553d54", @"Device address", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_PulseFreqStatOutExpert_1723160125_1268906581_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"SwitchOutput", @"2d3a04ca-3d46-f61b-fcac-a69403e1ecec", @"Switch output", @"no description available"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_GasPhaseCompensationPage_1742906519_466010330_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"GasPhaseCompensation", @"a39e38db-552e-d506-1016-f32b2455172f", @"Gas phase compensation", @"Tooling Page #60"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -478,7 +478,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_FirstEchoFactorPage_1754452350_1177825082_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"FirstEchoFactor", @"d70814c5-181f-f31d-17d3-90def8fce396", @"First echo factor", @"Tooling Page #67"),
-				new UserLevelValidityAttribute(EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Privilege, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_EnvelopeDiagnosticsPage_1783397423_770344056_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"EnvelopeDiagnostics", @"3a4739c3-44fa-ef05-0e14-13265b4a2463", @"Envelope diagnostics", @"Toolin Page #105"),
-				new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 
@@ -539,7 +539,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorDiagnosticPage2_1783910545_1413160605_1_MenuItemsList)),
 				new ConstantLabelAttribute(@"DeviceModelResources", @"SensorDiagnosticsX_2", @"3fece6d3-3a2c-0014-2110-fb34434543f2", @"Sensor diagnostics 2", @"Tooling Page #61.2"),
-				new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel),
 				 
 				 
 				 

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.RecordWith1SubItems ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Record_ModeBlk_191019738_1962429489_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_ModeBlk_191019738_1962429489_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "ModeBlkLabel", "b45c671f-a36b-3146-5615-6a7d807d894d", "Block Mode", "Record")
 			}; 
             return attrs;
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AnalogOutputPage1_1962429489_1138635712_2_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AnalogOutputPage1_1962429489_1138635712_2_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AnalogOutputXY_LangNeutral_2__1", "73678228-9d84-23fc-0746-28fa5821fd36", "Analog output 2-1", "Tooling Page #87.1"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.RecordWith1SubItems ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Record_ModeBlk_191019738_1962429489_2_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_ModeBlk_191019738_1962429489_2_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "ModeBlkLabel", "b45c6720-a36b-3146-5615-6a7d807d894d", "Block Mode", "Record")
 			}; 
             return attrs;
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AnalogOutputPage1_1962429489_1138635712_3_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AnalogOutputPage1_1962429489_1138635712_3_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AnalogOutputXY_LangNeutral_3__1", "73678229-9d84-23fc-0746-28fa5821fd36", "Analog output 3-1", "Tooling Page #87.1"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.RecordWith1SubItems ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Record_ModeBlk_191019738_1962429489_3_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_ModeBlk_191019738_1962429489_3_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "ModeBlkLabel", "b45c6721-a36b-3146-5615-6a7d807d894d", "Block Mode", "Record")
 			}; 
             return attrs;
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AnalogOutputPage1_1962429489_1138635712_4_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AnalogOutputPage1_1962429489_1138635712_4_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AnalogOutputXY_LangNeutral_4__1", "7367822a-9d84-23fc-0746-28fa5821fd36", "Analog output 4-1", "Tooling Page #87.1"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.RecordWith1SubItems ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Record_ModeBlk_191019738_1962429489_4_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_ModeBlk_191019738_1962429489_4_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "ModeBlkLabel", "b45c6722-a36b-3146-5615-6a7d807d894d", "Block Mode", "Record")
 			}; 
             return attrs;
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_DeviceCheckExpertPage_1962859503_1463504072_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DeviceCheckExpertPage_1962859503_1463504072_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "DeviceCheck", "26dee4db-3a29-ccad-a39e-9ee5afeee3dd", "Device check", "no description available"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LevelSetupPage_2007522627_33101320_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_LevelSetupPage_2007522627_33101320_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "LevelX", "839ad899-14eb-b2d4-c061-2d4d4c58334b", "Level", "Tooling Page #4a"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Method ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_DeviceCheck_2042101705_284169456_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DeviceCheck_2042101705_284169456_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "DeviceCheck", "c28cd2b3-0bf3-b076-a39b-8eb3545c3b45", "Device check", "no description available"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_PhysicalBlockPage2_2074919847_867687221_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_PhysicalBlockPage2_2074919847_867687221_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "PhysicalBlock", "da0919b4-48c6-80cb-a3cb-daf6b9eda9b7", "Physical block", "Tooling Page #84.2"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AdvancedDiagnosticsPage2_2118930363_405209695_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AdvancedDiagnosticsPage2_2118930363_405209695_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AdvancedDiagnosticsXY_1__2", "b289633e-727a-2c3d-0416-1321266ff843", "Advanced diagnostics 1-2", "Tooling Page #102.2"),
 				new UserLevelValidityAttribute( 2, _String_Parameters_LocalUserLevel)
 			}; 
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AdvancedDiagnosticsPage2_2118930363_405209695_2_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AdvancedDiagnosticsPage2_2118930363_405209695_2_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AdvancedDiagnosticsXY_2__2", "b289633e-737a-2c3d-0416-1321266ff843", "Advanced diagnostics 2-2", "Tooling Page #102.2"),
 				new UserLevelValidityAttribute( 2, _String_Parameters_LocalUserLevel)
 			}; 
@@ -318,9 +318,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Method ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LinearizationExpert_2127960746_1667704006_1_MenuItemsList),
+				new DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_LinearizationExpert_2127960746_1667704006_1_MenuItemsList),
 				    new Boolean[] {true, false, false, false, false, false, false}, new Boolean[] {true, false, false, false, false, false, false}),
-				new DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LinearizationExpert_2127960746_1667704006_1_MenuItemsList_GlobalDep), new String[] { "Parameters.LE_CstLinType_1"}) ,
+				new DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_LinearizationExpert_2127960746_1667704006_1_MenuItemsList_GlobalDep), new String[] { "Parameters.LE_CstLinType_1"}) ,
 				new ConstantLabelAttribute ("DeviceModelResources", "Linearization", "101f18e4-4c32-f99f-7ed9-b6e800f9c2b0", "Linearization", "no description available"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_SimulationExpertPage3_2128756544_1359339487_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_SimulationExpertPage3_2128756544_1359339487_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "SimulationX_3", "2b0c16e5-550c-ef0a-cfac-a5d0d3efe4c0", "Simulation 3", "Tooling Page #103.1"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LinearizationPage_Cylindrical_2135639196_1075354982_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_LinearizationPage_Cylindrical_2135639196_1075354982_1_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "HorizontalCylinder", "7f7e846f-c9d3-2f45-2d04-002b1503f327", "Horizontal cylinder", "Tooling Page #11d"),
 				new UserLevelValidityAttribute( 2, _String_Parameters_LocalUserLevel)
 			}; 
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Method ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Compare_MENU_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Compare_MENU_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "AdditionalFunctions", "ddd4795a-7d81-3351-6462-5097875e8082", "Additional functions", "Additional functions for Compare"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 
@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Record ),
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.View ), 
-				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Additional_Function_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Additional_Function_MenuItemsList)),
 				new ConstantLabelAttribute ("DeviceModelResources", "Linearization", "bdbeed86-cba1-7e88-7b90-a2b1b38ba286", "Linearization", "Compare menu"),
 				new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel)
 			}; 

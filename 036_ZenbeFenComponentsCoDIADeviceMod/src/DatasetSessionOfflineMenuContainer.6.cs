@@ -28,29 +28,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_2_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_2_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 2-3'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_2__3",
-              labelStringKey           : "55568750-9387-3c21-e413-0b4c39184d28",
-              labelString              : "Analog input 2-3",
-              descriptionLabelString   : "Tooling Page #85.3"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_2__3",
+              "55568750-9387-3c21-e413-0b4c39184d28",
+              "Analog input 2-3",
+              "Tooling Page #85.3"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -69,29 +69,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_3_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_3_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 3-3'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_3__3",
-              labelStringKey           : "55568750-9487-3c21-e413-0b4c39184d28",
-              labelString              : "Analog input 3-3",
-              descriptionLabelString   : "Tooling Page #85.3"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_3__3",
+              "55568750-9487-3c21-e413-0b4c39184d28",
+              "Analog input 3-3",
+              "Tooling Page #85.3"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -108,29 +108,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_4_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_4_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 4-3'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_4__3",
-              labelStringKey           : "55568750-9587-3c21-e413-0b4c39184d28",
-              labelString              : "Analog input 4-3",
-              descriptionLabelString   : "Tooling Page #85.3"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_4__3",
+              "55568750-9587-3c21-e413-0b4c39184d28",
+              "Analog input 4-3",
+              "Tooling Page #85.3"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -146,29 +146,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_5_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_5_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 5-3'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_5__3",
-              labelStringKey           : "55568750-9687-3c21-e413-0b4c39184d28",
-              labelString              : "Analog input 5-3",
-              descriptionLabelString   : "Tooling Page #85.3"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_5__3",
+              "55568750-9687-3c21-e413-0b4c39184d28",
+              "Analog input 5-3",
+              "Tooling Page #85.3"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -184,29 +184,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_6_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page3_287782444_1487396856_6_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 6-3'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_6__3",
-              labelStringKey           : "55568750-9787-3c21-e413-0b4c39184d28",
-              labelString              : "Analog input 6-3",
-              descriptionLabelString   : "Tooling Page #85.3"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_6__3",
+              "55568750-9787-3c21-e413-0b4c39184d28",
+              "Analog input 6-3",
+              "Tooling Page #85.3"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -226,29 +226,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_MappingExpertPage2_302870520_1292232450_1_MenuItemsList)
+              typeof(Offline_MappingExpertPage2_302870520_1292232450_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Mapping 2'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "MappingX_2",
-              labelStringKey           : "fdfdae83-e0be-93a5-b2b0-c2f0b9eaacae",
-              labelString              : "Mapping 2",
-              descriptionLabelString   : "Tooling Page #66.2"
+              "DeviceModelResources",
+              "MappingX_2",
+              "fdfdae83-e0be-93a5-b2b0-c2f0b9eaacae",
+              "Mapping 2",
+              "Tooling Page #66.2"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 3                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              3                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -265,29 +265,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_EchoFineAdjustmentPage_321387975_1464333906_1_MenuItemsList)
+              typeof(Offline_EchoFineAdjustmentPage_321387975_1464333906_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Echo fine adjustment'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "EchoFineAdjustment",
-              labelStringKey           : "3c1905bb-3e05-f812-201c-0425521e45c1",
-              labelString              : "Echo fine adjustment",
-              descriptionLabelString   : "Tooling Page #68"
+              "DeviceModelResources",
+              "EchoFineAdjustment",
+              "3c1905bb-3e05-f812-201c-0425521e45c1",
+              "Echo fine adjustment",
+              "Tooling Page #68"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 3                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              3                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -304,29 +304,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_MediumPage_391020784_1004263975_1_MenuItemsList)
+              typeof(Offline_MediumPage_391020784_1004263975_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Medium'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "Medium",
-              labelStringKey           : "caa2cba3-0df9-8a31-3336-2c514e4f3d56",
-              labelString              : "Medium",
-              descriptionLabelString   : "Tooling Page #54"
+              "DeviceModelResources",
+              "Medium",
+              "caa2cba3-0df9-8a31-3336-2c514e4f3d56",
+              "Medium",
+              "Tooling Page #54"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -344,29 +344,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_PhysicalBlockPage1_394234632_867687221_1_MenuItemsList)
+              typeof(Offline_PhysicalBlockPage1_394234632_867687221_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Physical block'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "PhysicalBlock",
-              labelStringKey           : "da0919b4-48c6-80cb-a3cb-daf6b8eda9b7",
-              labelString              : "Physical block",
-              descriptionLabelString   : "Tooling Page #84.1"
+              "DeviceModelResources",
+              "PhysicalBlock",
+              "da0919b4-48c6-80cb-a3cb-daf6b8eda9b7",
+              "Physical block",
+              "Tooling Page #84.1"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -385,24 +385,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_Record_Out_886577290_409333164_1_MenuItemsList)
+              typeof(Offline_Record_Out_886577290_409333164_1_MenuItemsList)
             ),
             //Type = 'Record'  | Label = 'Output'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "OutLabel",
-              labelStringKey           : "3b407d62-907f-2441-5dd2-fd143a2c21d6",
-              labelString              : "Output",
-              descriptionLabelString   : "Record"
+              "DeviceModelResources",
+              "OutLabel",
+              "3b407d62-907f-2441-5dd2-fd143a2c21d6",
+              "Output",
+              "Record"
             ),
           };
         }
@@ -418,24 +418,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_Record_PVScale_380788636_409333164_1_MenuItemsList)
+              typeof(Offline_Record_PVScale_380788636_409333164_1_MenuItemsList)
             ),
             //Type = 'Record'  | Label = 'PV scale'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "PVScale",
-              labelStringKey           : "4856671f-a36e-182f-5434-6a7a1b0b2507",
-              labelString              : "PV scale",
-              descriptionLabelString   : "Record"
+              "DeviceModelResources",
+              "PVScale",
+              "4856671f-a36e-182f-5434-6a7a1b0b2507",
+              "PV scale",
+              "Record"
             ),
           };
         }
@@ -457,37 +457,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISP
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISP
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef  : typeof(Offline_AdvancedDiagnostics_405209695_1270675639_1_MenuItemsList),
-              propertyMethodAccess               : new bool[]      {   true, false, false, false},
-              propertyLocalUserLevelDependency   : new bool[]      {   true, false, false, false}
+              typeof(Offline_AdvancedDiagnostics_405209695_1270675639_1_MenuItemsList),
+              new bool[]      {   true, false, false, false},
+              new bool[]      {   true, false, false, false}
             ),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute
             (
-              dependantType: typeof(Offline_AdvancedDiagnostics_405209695_1270675639_1_MenuItemsList_GlobalDep),
-              fieldNames   : new string[]     {
+              typeof(Offline_AdvancedDiagnostics_405209695_1270675639_1_MenuItemsList_GlobalDep),
+              new string[]     {
                    "Parameters.DIAG_InputSelectorAnalogInput_1"}
             ),
             //Type = 'Page'  | Label = 'Advanced diagnostics 1'  | DescriptionLabel = 'no description available'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AdvancedDiagnosticsXY_1",
-              labelStringKey           : "2a06ddbb-4023-f712-1f49-19406755250e",
-              labelString              : "Advanced diagnostics 1",
-              descriptionLabelString   : "no description available"
+              "DeviceModelResources",
+              "AdvancedDiagnosticsXY_1",
+              "2a06ddbb-4023-f712-1f49-19406755250e",
+              "Advanced diagnostics 1",
+              "no description available"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 2                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              2                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -509,37 +509,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISP
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISP
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef  : typeof(Offline_AdvancedDiagnostics_405209695_1270675639_2_MenuItemsList),
-              propertyMethodAccess               : new bool[]      {   true, false, false, false},
-              propertyLocalUserLevelDependency   : new bool[]      {   true, false, false, false}
+              typeof(Offline_AdvancedDiagnostics_405209695_1270675639_2_MenuItemsList),
+              new bool[]      {   true, false, false, false},
+              new bool[]      {   true, false, false, false}
             ),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute
             (
-              dependantType: typeof(Offline_AdvancedDiagnostics_405209695_1270675639_2_MenuItemsList_GlobalDep),
-              fieldNames   : new string[]     {
+              typeof(Offline_AdvancedDiagnostics_405209695_1270675639_2_MenuItemsList_GlobalDep),
+              new string[]     {
                    "Parameters.DIAG_InputSelectorAnalogInput_2"}
             ),
             //Type = 'Page'  | Label = 'Advanced diagnostics 2'  | DescriptionLabel = 'no description available'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AdvancedDiagnosticsXY_2",
-              labelStringKey           : "2b06ddbb-4023-f712-1f49-19406755250e",
-              labelString              : "Advanced diagnostics 2",
-              descriptionLabelString   : "no description available"
+              "DeviceModelResources",
+              "AdvancedDiagnosticsXY_2",
+              "2b06ddbb-4023-f712-1f49-19406755250e",
+              "Advanced diagnostics 2",
+              "no description available"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 2                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              2                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -557,29 +557,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_AnalogInput_X_Page2_409333164_1487396856_1_MenuItemsList)
+              typeof(Offline_AnalogInput_X_Page2_409333164_1487396856_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Analog input 1-2'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "AnalogInputXY_LangNeutral_1__2",
-              labelStringKey           : "55568750-9287-3c20-e413-0b4c39174d28",
-              labelString              : "Analog input 1-2",
-              descriptionLabelString   : "Tooling Page #85.2"
+              "DeviceModelResources",
+              "AnalogInputXY_LangNeutral_1__2",
+              "55568750-9287-3c20-e413-0b4c39174d28",
+              "Analog input 1-2",
+              "Tooling Page #85.2"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -596,29 +596,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PAGE
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_MinMaxValuesPage2_340856546_1031608000_1_MenuItemsList)
+              typeof(Offline_MinMaxValuesPage2_340856546_1031608000_1_MenuItemsList)
             ),
             //Type = 'Page'  | Label = 'Min/max values 2'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "MinMaxValuesX_2",
-              labelStringKey           : "1407fbef-3c1a-c1b0-b1d2-cd9adfc970a1",
-              labelString              : "Min/max values 2",
-              descriptionLabelString   : "Tooling Page #101.2"
+              "DeviceModelResources",
+              "MinMaxValuesX_2",
+              "1407fbef-3c1a-c1b0-b1d2-cd9adfc970a1",
+              "Min/max values 2",
+              "Tooling Page #101.2"
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute
             (
-              userLevel                : 1                                   ,
-              userLevelMethod          : _String_Parameters_LocalUserLevel   
+              1                                   ,
+              _String_Parameters_LocalUserLevel   
             ),
           };
         }
@@ -635,24 +635,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_Record_Batch_468237343_409333164_1_MenuItemsList)
+              typeof(Offline_Record_Batch_468237343_409333164_1_MenuItemsList)
             ),
             //Type = 'Record'  | Label = 'Batch'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "Batch",
-              labelStringKey           : "3b226730-a592-2544-f0d2-fd07262c250e",
-              labelString              : "Batch",
-              descriptionLabelString   : "Record"
+              "DeviceModelResources",
+              "Batch",
+              "3b226730-a592-2544-f0d2-fd07262c250e",
+              "Batch",
+              "Record"
             ),
           };
         }
@@ -672,24 +672,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute
             (
-              menuStyle                : global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RECORD
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute
             (
-              methodAccess             : global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
+              global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.CONSTANT
             ),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute
             (
-              propertyValueListMenuItemsTypeDef : typeof(Offline_Record_ModeBlk_489327037_394234632_1_MenuItemsList)
+              typeof(Offline_Record_ModeBlk_489327037_394234632_1_MenuItemsList)
             ),
             //Type = 'Record'  | Label = 'Block Mode'
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute
             (
-              resourceName             : "DeviceModelResources",
-              labelStringID            : "ModeBlkLabel",
-              labelStringKey           : "b45c671f-a36b-403f-5f27-6a7d807d894d",
-              labelString              : "Block Mode",
-              descriptionLabelString   : "Record"
+              "DeviceModelResources",
+              "ModeBlkLabel",
+              "b45c671f-a36b-403f-5f27-6a7d807d894d",
+              "Block Mode",
+              "Record"
             ),
           };
         }

@@ -24,22 +24,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             // The entry list is given as a Type rather than an instance. The referenced
             // MenuItemsList class must exist under exactly this name, so renaming it or this
             // method's suffix must be done in both places.
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_3_MenuItemsList) };
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_3_MenuItemsList));
             // The label GUIDs of the analog input pages step through one digit of the second group
             // (9487, 9587, 9687, 9787) while the rest stays fixed. Keep a new page's ObjectId
             // distinct from every sibling, or two menus will carry the same object identity.
             // Guid.Parse runs each time this method is called and throws FormatException if the
             // string is not a valid GUID.
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 3-1", ObjectId = global::System.Guid.Parse("55568750-9487-3c1f-e413-0b4c39164d28"), Namespace = "DeviceModelResources", Identifier = "AnalogInputXY_LangNeutral_3__1", Info = "Tooling Page #85.1" };
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_3__1", "55568750-9487-3c1f-e413-0b4c39164d28", "Analog input 3-1", "Tooling Page #85.1");
             // UserLevel 1 is paired with the shared local user level parameter name. The
             // configuration and advanced diagnostics pages below use 2 instead, so changing a
             // number here changes which menus are tied to the higher level.
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -54,14 +54,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             attrs[0] = new EDDMenuConstraintAttribute() { };
             // VariableList style is used for every Record menu here, while the pages use Menu.
             // Keep that split when adding a record or a page.
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.VariableList };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_Record_ModeBlk_841546225_530883883_3_MenuItemsList) };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableList);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ModeBlk_841546225_530883883_3_MenuItemsList));
             // All four Block Mode records share the resource Identifier "ModeBlkLabel" and the
             // same text, so the ObjectId is what tells them apart. Each copy differs from its
             // siblings in one hex digit of the first group (b45c6721 through b45c6724). A new copy
             // needs a GUID not used by any other menu in this class.
-            attrs[4] = new ConstantLabelAttribute() { Value = "Block Mode", ObjectId = global::System.Guid.Parse("b45c6721-a36b-3140-5615-6a7d807d894d"), Namespace = "DeviceModelResources", Identifier = "ModeBlkLabel", Info = "Record" };
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "b45c6721-a36b-3140-5615-6a7d807d894d", "Block Mode", "Record");
 
             return attrs;
         }
@@ -74,11 +74,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_4_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 4-1", ObjectId = global::System.Guid.Parse("55568750-9587-3c1f-e413-0b4c39164d28"), Namespace = "DeviceModelResources", Identifier = "AnalogInputXY_LangNeutral_4__1", Info = "Tooling Page #85.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_4_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_4__1", "55568750-9587-3c1f-e413-0b4c39164d28", "Analog input 4-1", "Tooling Page #85.1");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -91,10 +91,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.VariableList };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_Record_ModeBlk_841546225_530883883_4_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Block Mode", ObjectId = global::System.Guid.Parse("b45c6722-a36b-3140-5615-6a7d807d894d"), Namespace = "DeviceModelResources", Identifier = "ModeBlkLabel", Info = "Record" };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableList);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ModeBlk_841546225_530883883_4_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "b45c6722-a36b-3140-5615-6a7d807d894d", "Block Mode", "Record");
 
             return attrs;
         }
@@ -103,11 +103,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_5_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 5-1", ObjectId = global::System.Guid.Parse("55568750-9687-3c1f-e413-0b4c39164d28"), Namespace = "DeviceModelResources", Identifier = "AnalogInputXY_LangNeutral_5__1", Info = "Tooling Page #85.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_5_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_5__1", "55568750-9687-3c1f-e413-0b4c39164d28", "Analog input 5-1", "Tooling Page #85.1");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -116,10 +116,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.VariableList };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_Record_ModeBlk_841546225_530883883_5_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Block Mode", ObjectId = global::System.Guid.Parse("b45c6723-a36b-3140-5615-6a7d807d894d"), Namespace = "DeviceModelResources", Identifier = "ModeBlkLabel", Info = "Record" };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableList);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ModeBlk_841546225_530883883_5_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "b45c6723-a36b-3140-5615-6a7d807d894d", "Block Mode", "Record");
 
             return attrs;
         }
@@ -128,11 +128,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_6_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 6-1", ObjectId = global::System.Guid.Parse("55568750-9787-3c1f-e413-0b4c39164d28"), Namespace = "DeviceModelResources", Identifier = "AnalogInputXY_LangNeutral_6__1", Info = "Tooling Page #85.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page1_530883883_1487396856_6_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_6__1", "55568750-9787-3c1f-e413-0b4c39164d28", "Analog input 6-1", "Tooling Page #85.1");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -141,10 +141,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.VariableList };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_Record_ModeBlk_841546225_530883883_6_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Block Mode", ObjectId = global::System.Guid.Parse("b45c6724-a36b-3140-5615-6a7d807d894d"), Namespace = "DeviceModelResources", Identifier = "ModeBlkLabel", Info = "Record" };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableList);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ModeBlk_841546225_530883883_6_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "b45c6724-a36b-3140-5615-6a7d807d894d", "Block Mode", "Record");
 
             return attrs;
         }
@@ -157,13 +157,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_ConfigurationBackupDispExpertPage_537901851_238262714_1_MenuItemsList) };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ConfigurationBackupDispExpertPage_537901851_238262714_1_MenuItemsList));
             // The Info text is stored as given and is not part of the Identifier; the resource
             // lookup uses the Namespace and Identifier pair.
-            attrs[4] = new ConstantLabelAttribute() { Value = "Configuration backup display", ObjectId = global::System.Guid.Parse("f88a5e57-9689-9092-7aa3-6fb4d4a85979"), Namespace = "DeviceModelResources", Identifier = "ConfigurationBackupDisplay", Info = "Tooling Page #51" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 2, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "f88a5e57-9689-9092-7aa3-6fb4d4a85979", "Configuration backup display", "Tooling Page #51");
+            attrs[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AdvancedDiagnosticsPage1_561450460_405209695_1_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Advanced diagnostics 1-1", ObjectId = global::System.Guid.Parse("b289623e-727a-2c3c-0416-1321266ff843"), Namespace = "DeviceModelResources", Identifier = "AdvancedDiagnosticsXY_1__1", Info = "Tooling Page #102.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 2, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage1_561450460_405209695_1_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__1", "b289623e-727a-2c3c-0416-1321266ff843", "Advanced diagnostics 1-1", "Tooling Page #102.1");
+            attrs[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -190,11 +190,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AdvancedDiagnosticsPage1_561450460_405209695_2_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Advanced diagnostics 2-1", ObjectId = global::System.Guid.Parse("b289623e-737a-2c3c-0416-1321266ff843"), Namespace = "DeviceModelResources", Identifier = "AdvancedDiagnosticsXY_2__1", Info = "Tooling Page #102.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 2, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage1_561450460_405209695_2_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__1", "b289623e-737a-2c3c-0416-1321266ff843", "Advanced diagnostics 2-1", "Tooling Page #102.1");
+            attrs[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -206,11 +206,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_DistancePage1_594139984_1916908951_1_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Distance 1", ObjectId = global::System.Guid.Parse("a59d9b87-e3f5-c4a6-c3a1-96a8adbd7245"), Namespace = "DeviceModelResources", Identifier = "DistanceX_1", Info = "Tooling Page #59.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DistancePage1_594139984_1916908951_1_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DistanceX_1", "a59d9b87-e3f5-c4a6-c3a1-96a8adbd7245", "Distance 1", "Tooling Page #59.1");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -223,11 +223,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_InterfaceExpertPage1_600218531_922749674_1_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Interface", ObjectId = global::System.Guid.Parse("fefb0074-b7d6-929d-a9d5-93e600f0a5e3"), Namespace = "DeviceModelResources", Identifier = "Interface", Info = "Tooling Page #72.1" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_InterfaceExpertPage1_600218531_922749674_1_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Interface", "fefb0074-b7d6-929d-a9d5-93e600f0a5e3", "Interface", "Tooling Page #72.1");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -240,11 +240,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_DeviceInfoPage_613257029_209591525_1_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Device information", ObjectId = global::System.Guid.Parse("f9f4120d-6033-c3d1-cbc6-75b0baccb1ad"), Namespace = "DeviceModelResources", Identifier = "DeviceInformationX", Info = "no description available" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage_613257029_209591525_1_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "f9f4120d-6033-c3d1-cbc6-75b0baccb1ad", "Device information", "no description available");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -257,12 +257,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.VariableList };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_Record_ENPDeviceOrderCodeAPS_2089108003_613257029_1_MenuItemsList) };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableList);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ENPDeviceOrderCodeAPS_2089108003_613257029_1_MenuItemsList));
             // The "@1" in the label text is kept exactly as written; any substitution of it
             // happens outside this class.
-            attrs[4] = new ConstantLabelAttribute() { Value = "Extended order code @1", ObjectId = global::System.Guid.Parse("e518180e-2be7-a7bd-8dc4-97eabab1ecbe"), Namespace = "DeviceModelResources", Identifier = "ExtendedOrderCodeX", Info = "Record" };
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "e518180e-2be7-a7bd-8dc4-97eabab1ecbe", "Extended order code @1", "Record");
 
             return attrs;
         }
@@ -274,11 +274,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_MinMaxValuesPage4_617135331_1031608000_1_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Min/max values 4", ObjectId = global::System.Guid.Parse("1407fbef-3c1a-c3b0-b1d2-cd9cdfc970a1"), Namespace = "DeviceModelResources", Identifier = "MinMaxValuesX_4", Info = "Tooling Page #101.4" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MinMaxValuesPage4_617135331_1031608000_1_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX_4", "1407fbef-3c1a-c3b0-b1d2-cd9cdfc970a1", "Min/max values 4", "Tooling Page #101.4");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -291,14 +291,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_SetupPage_617771931_1497092110_1_MenuItemsList) };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_SetupPage_617771931_1497092110_1_MenuItemsList));
             // Identifier AnalogInputX_LangNeutral_1 differs from the
             // AnalogInputXY_LangNeutral_n__1 form used by the Page1 menus. Each resource key must
             // match its own form exactly.
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 1", ObjectId = global::System.Guid.Parse("9395b653-92ad-5230-10df-ef012b510239"), Namespace = "DeviceModelResources", Identifier = "AnalogInputX_LangNeutral_1", Info = "Tooling Page #38" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "9395b653-92ad-5230-10df-ef012b510239", "Analog input 1", "Tooling Page #38");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }
@@ -311,11 +311,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 
             attrs[0] = new EDDMenuConstraintAttribute() { };
-            attrs[1] = new ConstantEDDMenuStyleAttribute() { Value = EnumMenuStyle.Menu };
-            attrs[2] = new ConstantEDDMenuAccessAttribute() { Value = EnumMenuMethodAccess.ReadOnly };
-            attrs[3] = new ConstantEDDMenuValueListAttribute() { Value = typeof(Offline_AnalogInput_X_SetupPage_617771931_1497092110_2_MenuItemsList) };
-            attrs[4] = new ConstantLabelAttribute() { Value = "Analog input 2", ObjectId = global::System.Guid.Parse("9395b653-92ad-5231-10df-ef012b510239"), Namespace = "DeviceModelResources", Identifier = "AnalogInputX_LangNeutral_2", Info = "Tooling Page #38" };
-            attrs[5] = new UserLevelValidityAttribute() { UserLevel = 1, UserLevelStringParameterName = _String_Parameters_LocalUserLevel };
+            attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
+            attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_SetupPage_617771931_1497092110_2_MenuItemsList));
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_2", "9395b653-92ad-5231-10df-ef012b510239", "Analog input 2", "Tooling Page #38");
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
             return attrs;
         }

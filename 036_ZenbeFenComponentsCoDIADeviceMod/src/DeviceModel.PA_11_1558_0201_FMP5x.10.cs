@@ -50,21 +50,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 			var simulationUnit =
-				this._arguments[ 0 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var displayDigits =
-				this._arguments[ 1 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var volumeUnit =
-				this._arguments[ 2 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 2 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var simulationType =
-				this._arguments[ 3 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 3 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var writeProtection =
-				this._arguments[ 4 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+				this._arguments[ 4 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 			var argument5 =
-				this._arguments[ 5 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this._arguments[ 5 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 			var argument6 =
-				this._arguments[ 6 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this._arguments[ 6 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
 			// attribute calculation.
 			if ( !calcInfo.IsParameterOnline( dataObject ) )
@@ -304,13 +304,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var linearizationType =
-				this._arguments[ 0 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var measuringMode =
-				this._arguments[ 1 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var writeProtection =
-				this._arguments[ 2 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+				this._arguments[ 2 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			// attribute calculation.
 			if ( !calcInfo.IsParameterOnline( dataObject ) )
@@ -426,7 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var argument0 = this._arguments[ 0 ];
 			var argument1 = this._arguments[ 1 ];
 			var argument2 = this._arguments[ 2 ];
@@ -444,7 +444,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var argument0 = this._arguments[ 0 ];
 			var argument1 = this._arguments[ 1 ];
 			var argument2 = this._arguments[ 2 ];
@@ -463,11 +463,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 			var measuringMode =
-				this._arguments[ 0 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var writeProtection =
-				this._arguments[ 1 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			// attribute calculation.
 			if ( !calcInfo.IsParameterOnline( dataObject ) )
@@ -536,11 +536,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 			var measuringMode =
-				this._arguments[ 0 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var argument1 =
-				this._arguments[ 1 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
 			// attribute calculation.
 			Log.Debug( this, "IsVisible Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity" );
@@ -569,11 +569,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate( CalcInfo calcInfo )
 		{
 			var dataObject =
-				this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var measuringMode =
-				this._arguments[ 0 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var argument1 =
-				this._arguments[ 1 ] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
 			// attribute calculation.
 			Log.Debug( this, "IsVisible Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity" );

@@ -24,19 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
 		
-		/// <summary>
-		/// The OutValue dependency names this field by string. Only OutValue reacts to it; the
-		/// other parameters depend on the locking state.
-		/// </summary>
-		public EDDEnumerated8DataObject AOPA_TargetMode_4;
 		
-		/// <summary>
-		/// This field name appears as a string in nearly every DependencyAttribute below. Keep the
-		/// name and those strings in step.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		
 	

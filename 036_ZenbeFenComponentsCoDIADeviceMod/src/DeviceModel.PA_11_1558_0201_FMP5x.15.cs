@@ -14,19 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		/// <summary>
-		/// The tag is a printable ASCII string field. Its attribute set is not part of this file.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		/// <summary>
 		/// Out status and out value digital name this field in their dependency attributes, so its
 		/// name must stay in step with those strings.
 		/// </summary>
 		public EDDEnumerated8DataObject DOPA_TargetMode_4;
-		/// <summary>
-		/// Most dependency attributes below name this field by its exact string, so renaming it
-		/// breaks those dependencies without any compile error.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 		/// <summary>

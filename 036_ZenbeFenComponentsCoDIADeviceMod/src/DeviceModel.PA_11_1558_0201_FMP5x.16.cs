@@ -12,39 +12,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The fields below are the dependency sources named by string in the attribute lists, so
-        /// renaming a field also means changing those strings.
-        /// </summary>
-        public EDDU16DataObject AIPA_OutUnit_1;
 
-        public EDDStringASCIIDataObject AIPA_OutUnitText_1;
 
-        public EDDFloatDataObject LE_CstFullValue_1;
 
-        public EDDFloatDataObject LE_CstEmptyValue_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-        public EDDEnumerated16DataObject LE_LimiterMode_1;
 
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         private static DataObjectDecoratorAttributeBase[] LE_ScndMaxFS_Val_1_Attrs()
         {

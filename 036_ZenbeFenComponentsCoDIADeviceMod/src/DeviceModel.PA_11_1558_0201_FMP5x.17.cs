@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer
 		: DataObjectContainerBase
 	{
-		/// <summary>
-		/// Referenced by its field name in the dependency list of SB_MeasurementOnSelector_1.
-		/// Renaming this field would break that string lookup without a compile error.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel = new EDDI32DataObject();
 
 		/// <summary>
 		/// Referenced by name in the far-value dependency of SB_FilteredDistance_1. The
@@ -33,31 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
 		public EDDEnumerated16DataObject Local_SensorModuleVoltageVerification_1 = new EDDEnumerated16DataObject(typeof(OffOn_GenericBool_Constant_VectorParameterTagTypes));
 
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1 = new EDDFloatDataObject(DefaultConstant: true);
 
-		public EDDEnumerated16DataObject SB_TbrEopOn_1 = new EDDEnumerated16DataObject(typeof(OffOn_GenericBool_Constant_VectorParameterTagTypes));
 
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1 = new EDDEnumerated16DataObject(typeof(OffOn_GenericBool_Constant_VectorParameterTagTypes));
 
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1 = new EDDEnumerated16DataObject(typeof(SB_CalibrationDistanceMode_VectorParameterTagTypes));
 
-		public EDDEnumerated8DataObject STD_FieldbusType_1 = new EDDEnumerated8DataObject(typeof(PhyBusConstants_VP_10000000819520));
 
-		/// <summary>
-		/// STD_LockingState_1 is named in most dependency lists below, so changes to its name or
-		/// tag type reach nearly every parameter here.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(typeof(SecurityLockingControl_VectorParameterTagTypes));
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject(typeof(SU_DecimalPlacesLength_VectorParameterTagTypes));
 
-		/// <summary>
-		/// This name appears in many dependency lists below. Each list looks it up by string, so a
-		/// rename must be repeated in every list.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject(typeof(SU_Length_VectorParameterTagTypes));
 
-		public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(typeof(SU_Temperature_VectorParameterTagTypes));
 
 		#region Definition
 

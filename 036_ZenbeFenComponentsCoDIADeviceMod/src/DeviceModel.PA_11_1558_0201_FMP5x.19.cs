@@ -6,49 +6,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		/// <summary>
-		/// Integer user level of the current session, read as a dependency input by
-		/// SB_SaveHistoryValueOnSelector_1, which also carries UserLevelAttribute( 1, 2); the level
-		/// decides whether that selector is shown and editable.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-		/// <summary>
 		/// Local copy of the installation check result; it is the only input of
 		/// SB_ICInstallationCheckResult_1_FarValueDep, so the device value follows changes made to
 		/// this object.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_ICInstallationCheckResult_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
-		/// <summary>
-		/// Result of the installation check; SB_ICTargetEchoInMeasZoneTooWeak_1 depends on it, so
-		/// the two must change together.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_UpperMediumFixDC_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_UpperMediumFixDCExpert_1;
-		/// <summary>
-		/// Range selector for the fixed upper medium DC value; SB_MediumGroup_1 both refreshes it
-		/// and feeds it to an offline dependency, so it is kept in step with the medium group even
-		/// without a device connection.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STD_FieldbusType_1;
-		/// <summary>
-		/// Bit-enumerated locking state; nearly every writable parameter here lists it as a
-		/// dependency, so a change to it re-evaluates all of them.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Decimal place selection for length values; it drives the SU_DecimalPlaces_Factor1 term
-		/// in dynamic ranges and the display format of length parameters.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		/// <summary>
-		/// Length unit code. The dynamic unit expressions map 0 to mm, 1 to cm, 2 to dm, 3 to m, 4
-		/// to in, 5 to ft and 6 to a custom unit; any other code shows '----'. Range bounds are
-		/// scaled by this unit, so changing it changes the accepted limits of dependent parameters.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Attributes of the HF cable lost-contact threshold in mV: slot 41, index 88; default 315

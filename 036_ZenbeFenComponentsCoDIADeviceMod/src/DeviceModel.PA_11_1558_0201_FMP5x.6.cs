@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalInputPage2_1592042242_1824350369_4_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiscreteInputXY_LangNeutral_4__2", "6062415a-aa69-df37-41da-29283b200624", "Discrete input 4-2", "Tooling Page #86.2"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiscreteInputXY_LangNeutral_4__2", "6062415a-aa69-df37-41da-29283b200624", "Discrete input 4-2", "Tooling Page #86.2"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Record_Batch_82070812_1592042242_4_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Batch", "3b256730-a592-2844-f0d2-fd07262c250e", "Batch", "Record"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Batch", "3b256730-a592-2844-f0d2-fd07262c250e", "Batch", "Record"),
             };
         }
 
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Record_Out_223843612_1592042242_4_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407d62-886a-263e-563f-fd143a2c21d9", "Output Discrete", "Record"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407d62-886a-263e-563f-fd143a2c21d9", "Output Discrete", "Record"),
             };
         }
 
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Record_Simulate_1407936909_1592042242_4_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Simulate", "3d656d4d-787d-1845-5e48-6a79a28a3712", "Simulate", "Record"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Simulate", "3d656d4d-787d-1845-5e48-6a79a28a3712", "Simulate", "Record"),
             };
         }
 
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "42182cca-5646-0915-0fca-19f91d283df8", "Check output / signal", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "42182cca-5646-0915-0fca-19f91d283df8", "Check output / signal", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_PhysicalBlockPage3_1608121415_867687221_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PhysicalBlock", "19cbfe98-d8f2-8ece-dac2-a401bcab91b8", "Physical block", "Tooling Page #84.3"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PhysicalBlock", "19cbfe98-d8f2-8ece-dac2-a401bcab91b8", "Physical block", "Tooling Page #84.3"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettings_1610664558_702931765_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "f7c2bcc1-19f4-d5dd-8482-a7d8b1b3ccb1", "Safety settings", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "f7c2bcc1-19f4-d5dd-8482-a7d8b1b3ccb1", "Safety settings", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayExpert_1611940557_244909996_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a9abcecf-2709-aeb0-8612-426859454f64", "Display", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a9abcecf-2709-aeb0-8612-426859454f64", "Display", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "3924282b-7659-213b-2d4c-589891829686", "Sensor", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "3924282b-7659-213b-2d4c-589891829686", "Sensor", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Debug_1625139106_1667704006_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Debug", "3b252c2e-745c-1e35-303d-498c877c7be5", "Debug", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Debug", "3b252c2e-745c-1e35-303d-498c877c7be5", "Debug", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("3"), _String_Parameters_LocalUserLevel),
             };
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_PBInfoPage_1625588588_688453310_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PROFIBUS_PA_Info", "b59ca398-cfb3-8589-707c-5eadb4d47457", "PROFIBUS PA info", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PROFIBUS_PA_Info", "b59ca398-cfb3-8589-707c-5eadb4d47457", "PROFIBUS PA info", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SensorPropertiesPage4_1636858002_1170783003_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_4", "f8080504-5442-fb04-0610-125f2bb6f5a8", "Sensor properties 4", "Tooling Page #74.4"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_4", "f8080504-5442-fb04-0610-125f2bb6f5a8", "Sensor properties 4", "Tooling Page #74.4"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("3"), _String_Parameters_LocalUserLevel),
             };
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "1df608f0-323e-fe0e-29f1-dfc2ddde9ed0", "Check output / signal", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "1df608f0-323e-fe0e-29f1-dfc2ddde9ed0", "Check output / signal", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "ecbfb978-dac4-9099-9a7b-a9c57d4f937a", "Mainboard module", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "ecbfb978-dac4-9099-9a7b-a9c57d4f937a", "Mainboard module", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetupPage_1668720728_702931765_1_MenuItemsList)),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "10e990a0-19d9-a2dc-c2ae-c6d7a593b6c1", "Advanced setup", "Tooling Page #7"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "10e990a0-19d9-a2dc-c2ae-c6d7a593b6c1", "Advanced setup", "Tooling Page #7"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 
                 new DependencyAttribute(typeof(Online_HeartbeatMonitoringWizards_1677632243_1878070516_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1", "Parameters.SB_MediumType_1"),
                 
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatMonitoring", "ac90283a-462f-fa21-e9f1-122c1f23632d", "Heartbeat Monitoring", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatMonitoring", "ac90283a-462f-fa21-e9f1-122c1f23632d", "Heartbeat Monitoring", "no description available"),
                 
                 new UserLevelValidityAttribute(System.Convert.ToInt32("1"), _String_Parameters_LocalUserLevel),
             };

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     using P=CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using X=CoDIA.Extension.EDDDataTypes.Types.ProtocolSpecific.Profibus;
     
-    public partial class DatasetOnlineMenuContainer : P.ProfibusOnlineSessionBase
+    public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase
     {
         /// <summary>
         /// Builds the decorators for the Hold image of the error mode page. These are the
@@ -29,16 +29,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
             // Every method puts NoConstraintsAttribute in slot 0, so a consumer can rely on slot 0
             // being the constraint and slot 1 being the image.
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // "ImageResources" names the resource set that the file is looked up in. The file name
             // must match an entry there exactly, including its extension, because this page mixes
             // .gif and .png files.
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "6_2_All_LastValidValue.gif");
             // The text after the colon picks one option of LE_ErrorMode_1, so this image appears
             // only while that option is the selected value. The Ramp image next to it keys on a
             // different suffix of the same parameter, so the two images appear separately.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.LE_ErrorMode_1:32928"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.LE_ErrorMode_1:32928"
                         );
             return dataObjectCollection;
         }
@@ -50,12 +50,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments4_321865240_1756125851_1_ErrorMode_Instance_1_Ramp_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "6_2_All_RampAtEchoLost.gif");
             // This suffix must stay different from the Hold entry's suffix. If both used the same
             // one, both images would be visible together for that selection.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.LE_ErrorMode_1:33177"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.LE_ErrorMode_1:33177"
                         );
             return dataObjectCollection;
         }
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Two slots, one for the constraint and one for the image. Adding a visibility rule
             // means growing this array to three.
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "1_0_ProtokollHeartbeatIO.gif");
             return dataObjectCollection;
         }
@@ -83,8 +83,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] IOModule_332142371_453421363_1_Progress_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "ProgressBar3of4.png");
             return dataObjectCollection;
         }
@@ -92,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MinMaxValuesPage2_340856546_1031608000_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Diagnostic_recorddata_maxmin.gif");
             return dataObjectCollection;
         }
@@ -105,8 +105,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_Progress_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "ProgressBar4.png");
             return dataObjectCollection;
         }
@@ -114,13 +114,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_DistanceToMediumSurface_Instance_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_DistanceToMediumSurface.gif");
             // There is no colon suffix here, so the rule names the whole parameter rather than one
             // of its options. A maintainer should not add an option suffix by analogy with the
             // entries that have one.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceToMediumSurface_1"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceToMediumSurface_1"
                         );
             return dataObjectCollection;
         }
@@ -128,11 +128,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_FilteredDistance_Instance_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_Distance.gif");
             // Same whole-parameter form as the distance-to-surface image, with no option suffix.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_FilteredDistance_1"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_FilteredDistance_1"
                         );
             return dataObjectCollection;
         }
@@ -144,13 +144,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_DistanceCorrect_Instance_1_No_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_DisplayDistanceCorrectNo.gif");
             // The suffixes 32979, 451 and 33138 go with the No, PleaseSelect and Yes images of
             // DistanceCorrect. RecordMapping and TankEmpty use the same three suffixes in the same
             // pairing, so a change to one of them should be checked against all three parameters.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:32979"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:32979"
                         );
             return dataObjectCollection;
         }
@@ -162,11 +162,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_DistanceCorrect_Instance_1_PleaseSelect_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_DisplayDistanceCorrect.gif");
             // Suffix 451 is the PleaseSelect entry in all three trios on this page.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:451"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:451"
                         );
             return dataObjectCollection;
         }
@@ -174,10 +174,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_DistanceCorrect_Instance_1_Yes_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_DisplayDistanceCorrectYes.gif");
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:33138"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:33138"
                         );
             return dataObjectCollection;
         }
@@ -189,12 +189,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_RecordMapping_Instance_1_No_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_RecordNewMapNo.gif");
             // Suffix 32979 pairs with the No image here, as it does for DistanceCorrect and
             // TankEmpty.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:32979"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:32979"
                         );
             return dataObjectCollection;
         }
@@ -202,10 +202,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_RecordMapping_Instance_1_PleaseSelect_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_RecordNewMapQuestion.gif");
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:451"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:451"
                         );
             return dataObjectCollection;
         }
@@ -213,11 +213,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_RecordMapping_Instance_1_Yes_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_RecordNewMapYes.gif");
             // Suffix 33138 pairs with the Yes image here, as it does for the other two trios.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:33138"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:33138"
                         );
             return dataObjectCollection;
         }
@@ -229,10 +229,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_TankEmpty_Instance_1_No_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_UncoveredTankEmptyNo.gif");
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:32979"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:32979"
                         );
             return dataObjectCollection;
         }
@@ -240,11 +240,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_TankEmpty_Instance_1_PleaseSelect_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_UncoveredTankEmptyQuestion.gif");
             // The Question picture goes with suffix 451, just as it does for RecordMapping.
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:451"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:451"
                         );
             return dataObjectCollection;
         }
@@ -252,10 +252,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_364309631_1756125851_1_TankEmpty_Instance_1_Yes_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[3];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "4_2_Liq_UncoveredTankEmptyYes.gif");
-            dataObjectCollection[2] = new O.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:33138"
+            dataObjectCollection[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:33138"
                         );
             return dataObjectCollection;
         }
@@ -263,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] MediumPage_391020784_1004263975_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_FP_medium.gif");
             return dataObjectCollection;
         }
@@ -276,8 +276,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] PhysicalBlockPage1_394234632_867687221_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -289,8 +289,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -298,8 +298,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_2_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -307,8 +307,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_3_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -316,8 +316,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_4_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -325,8 +325,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_5_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -334,8 +334,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page2_409333164_1487396856_6_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -346,8 +346,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] InterfaceExpertPage2_417735619_922749674_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_FP_envelope.gif");
             return dataObjectCollection;
         }
@@ -359,8 +359,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] LinearizationPage_Sphere_463972796_1075354982_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "setuplinsphere.gif");
             return dataObjectCollection;
         }
@@ -371,8 +371,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] EnvelopeCurvePage1_470650749_788206421_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_FP_envelope.gif");
             return dataObjectCollection;
         }
@@ -383,8 +383,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] LinearizationPage_Table_471519740_1075354982_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "setuplintableFMP.gif");
             return dataObjectCollection;
         }
@@ -395,8 +395,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] LinearizationPage_Pyramid_484950525_1075354982_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "setuplinpyramidbottom.gif");
             return dataObjectCollection;
         }
@@ -408,8 +408,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page1_530883883_1487396856_1_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }
@@ -417,8 +417,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] AnalogInput_X_Page1_530883883_1487396856_2_Image_Attrs()
         {
             DataObjectDecoratorAttributeBase[] dataObjectCollection = new DataObjectDecoratorAttributeBase[2];
-            dataObjectCollection[0] = new C.NoConstraintsAttribute();
-            dataObjectCollection[1] = new E.ConstantEDDImagePathAttribute("ImageResources"
+            dataObjectCollection[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            dataObjectCollection[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources"
                         , "Sens_out_com_PP_conf_info_out.gif");
             return dataObjectCollection;
         }

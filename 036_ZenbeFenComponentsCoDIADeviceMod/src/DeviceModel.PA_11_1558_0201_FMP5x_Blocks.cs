@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ColumnbreakMenuListItem(),
                 new ImageMenuListItem(0, MenuListItemAttribute.Exapnded, new DataObjectReferenceValue(@"AnalogInput_X_Page2_409333164_1487396856_2_Image")),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc4-00d4-072633262712"), new Font(true, false, true), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_2"),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new Font(false), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_2")
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc4-00d4-072633262712"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.AIPA_Channel_2"),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false), true, "Parameters.AIPA_Channel_2")
             };
         }
     }
@@ -110,8 +110,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ColumnbreakMenuListItem(),
                 new ImageMenuListItem(0, MenuListItemAttribute.Exapnded, new DataObjectReferenceValue(@"AnalogInput_X_Page2_409333164_1487396856_3_Image")),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc5-00d4-072633262712"), new Font(true, false, true), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_3"),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new Font(false), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_3")
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc5-00d4-072633262712"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.AIPA_Channel_3"),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false), true, "Parameters.AIPA_Channel_3")
             };
         }
     }
@@ -191,8 +191,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ColumnbreakMenuListItem(),
                 new ImageMenuListItem(0, MenuListItemAttribute.Exapnded, new DataObjectReferenceValue(@"AnalogInput_X_Page2_409333164_1487396856_4_Image")),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc6-00d4-072633262712"), new Font(true, false, true), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_4"),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new Font(false), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_4")
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc6-00d4-072633262712"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.AIPA_Channel_4"),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false), true, "Parameters.AIPA_Channel_4")
             };
         }
     }
@@ -272,8 +272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ColumnbreakMenuListItem(),
                 new ImageMenuListItem(0, MenuListItemAttribute.Exapnded, new DataObjectReferenceValue(@"AnalogInput_X_Page2_409333164_1487396856_5_Image")),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc7-00d4-072633262712"), new Font(true, false, true), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_5"),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new Font(false), emptyStringIfTextIsNotFound: true, "Parameters.AIPA_Channel_5")
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc7-00d4-072633262712"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.AIPA_Channel_5"),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false), true, "Parameters.AIPA_Channel_5")
             };
         }
     }

@@ -180,13 +180,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x{
 			"3f59555d-a883-dfc3-00d6-0e35181d2318",
 			"EOP search mode",
 			"Wizard help text"),
-		new Font(
-			italic: true,
-			bold: false,
+		new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			true,
+			false,
 			underline: true,
-			sizePercent: 100d,
-			color: Color.Black,
-			backgroundColor: Color.Empty),
+			100d,
+			Color.Black,
+			Color.Empty),
 		true,
 		"Parameters.SB_EopSearchMode_1");
 			// The key, the identifier string and the English text together form one localized
@@ -214,13 +214,13 @@ To be selected if the probe is reliably grounded.
 'Negative EOP high resolution'
 Not recommended. Customized solution only.",
 			"Wizard help text"),
-		new Font(
-			italic: false,
-			bold: false,
+		new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			false,
+			false,
 			underline: false,
-			sizePercent: 100d,
-			color: Color.Black,
-			backgroundColor: Color.Empty),
+			100d,
+			Color.Black,
+			Color.Empty),
 		true,
 		"Parameters.SB_EopSearchMode_1");
 			return results;

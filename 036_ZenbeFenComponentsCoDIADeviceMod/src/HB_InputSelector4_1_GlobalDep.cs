@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module HB_InputSelector4_1 Dependencies
 
             //Device level PARAMETER: HB_InputSelector4_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
                 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
                 // Only bit 0 counts; a value such as 0x5 enables the parameter and 0x4 hides it.
                 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)
@@ -51,14 +51,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Target Atrribute Name: Validity
 			calcInfo.CheckAttribute(me, "Validity"); 
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start WriteProtection Dependency");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start WriteProtection Dependency");
 calcInfo.CheckArgument(Cfg_HW_LockWriteAccess);
 // Writable only when both bits 256 and 512 are clear; if either lock bit is set, the parameter
 // stays read-only regardless of the diagnostic bit.
 if((Cfg_HW_LockWriteAccess.Value & 256) != 256 && (Cfg_HW_LockWriteAccess.Value & 512) != 512)
 {
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
 // Writability needs the same bit 0 that controls visibility, so a hidden parameter is never
 // writable.
@@ -79,7 +79,7 @@ else
 
 // Target Atrribute Name: Handling
 calcInfo.CheckAttribute(me, "Handling");
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	// Items 4, 5, 7, 13 and 14 share this condition: they are valid only for modes 32940 or 32938.
 	if(Cfg_MeasMode.Value == (uint)32940 || Cfg_MeasMode.Value == (uint)32938)  
@@ -91,7 +91,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(4, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	if(Cfg_MeasMode.Value == (uint)32940 || Cfg_MeasMode.Value == (uint)32938)  
 	{
@@ -102,7 +102,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(5, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	if(Cfg_MeasMode.Value == (uint)32940 || Cfg_MeasMode.Value == (uint)32938)  
 	{
@@ -113,7 +113,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(7, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	// Item 10 is narrower than its neighbours: only mode 32940 enables it.
 	if(Cfg_MeasMode.Value == (uint)32940)  
@@ -125,7 +125,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(10, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	if(Cfg_MeasMode.Value == (uint)32940 || Cfg_MeasMode.Value == (uint)32938)  
 	{
@@ -136,7 +136,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(13, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	if(Cfg_MeasMode.Value == (uint)32940 || Cfg_MeasMode.Value == (uint)32938)  
 	{
@@ -147,7 +147,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 		me.SetItemValidity(14, false);  
 	}
 
-Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeLevelOrInterfaceWithCapa");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: IsMeasurementModeLevelOrInterfaceWithCapa");
 	calcInfo.CheckArgument( Cfg_MeasMode);
 	// Item 18 uses a different pair, 32940 or 32949, so it is not the same condition as the items
 	// above.
@@ -162,7 +162,7 @@ Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Depe
 
 {
 	//calc SetItem(19):
-	Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: ");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_InputSelector4_1 start IsDynamicEnum Dependency: ");
 		calcInfo.CheckArgument( HystECOutTag);
 		// The value is cast to int and compared with 3, so 3 or more enables item 19 and any
 		// negative value disables it.

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module HB_TrendClear_1 Dependencies
 
             //Device level PARAMETER: HB_TrendClear_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
                 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
                 // Bit 0 alone decides; other bits in the 32-bit value are ignored.
                 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)
@@ -47,14 +47,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Target Atrribute Name: Validity
 			calcInfo.CheckAttribute(me, "Validity"); 
 
-Logging.Log.Debug(this, "Parameter: HB_TrendClear_1 start WriteProtection Dependency");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_TrendClear_1 start WriteProtection Dependency");
 calcInfo.CheckArgument(Cfg_HW_LockWriteAccess);
 // Either lock bit set forces IsDeviceWritable false, and then the diagnostic bit is not consulted
 // for writing.
 if((Cfg_HW_LockWriteAccess.Value & 256) != 256 && (Cfg_HW_LockWriteAccess.Value & 512) != 512)
 {
 
-Logging.Log.Debug(this, "Parameter: HB_TrendClear_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_TrendClear_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
 // Repeats the visibility test, so writability can never be granted while the item is hidden.
 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)  

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module HB_TrendInterval_1 Dependencies
 
             //Device level PARAMETER: HB_TrendInterval_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
                 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
                 // Bit 0 set shows and prints the interval; clear hides both.
                 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)
@@ -47,14 +47,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Target Atrribute Name: Validity
 			calcInfo.CheckAttribute(me, "Validity"); 
 
-Logging.Log.Debug(this, "Parameter: HB_TrendInterval_1 start WriteProtection Dependency");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_TrendInterval_1 start WriteProtection Dependency");
 calcInfo.CheckArgument(Cfg_HW_LockWriteAccess);
 // Writing requires both lock bits 256 and 512 to be clear; a value of 768 or either bit alone
 // blocks it.
 if((Cfg_HW_LockWriteAccess.Value & 256) != 256 && (Cfg_HW_LockWriteAccess.Value & 512) != 512)
 {
 
-Logging.Log.Debug(this, "Parameter: HB_TrendInterval_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
+global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: HB_TrendInterval_1 start IsWriteable Dependency: IsHistoROMTrendAvailable");
 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
 // Diagnostic bit 0 must also be set for the interval to be writable.
 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)  

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module HB_TrendStorageTime_1 Dependencies
 
             //Device level PARAMETER: HB_TrendStorageTime_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
                 calcInfo.CheckArgument( Cfg_DevDiagMeasurement);
                 // Visible and printable exactly when bit 0 is set.
                 if( (Cfg_DevDiagMeasurement.Value & 1u) == 1u)

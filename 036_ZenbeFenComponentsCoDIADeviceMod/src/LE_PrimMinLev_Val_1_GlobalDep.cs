@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       // value leaves the unit and range unchanged, but they are still checked below.
       switch (enumerated16DataObject.Value)
       {
-        case 33169u:
+        case 33169:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem = unitArgument.GetCurrentItem();
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 33170u:
+        case 33170:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem2 = unitArgument.GetCurrentItem();
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 33171u:
+        case 33171:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem3 = unitArgument.GetCurrentItem();
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 32929u:
+        case 32929:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem4 = unitArgument.GetCurrentItem();
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 33183u:
+        case 33183:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem5 = unitArgument.GetCurrentItem();
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
           }
         // This is the only mode that takes its unit from the fourth argument instead of the
         // second.
-        case 32989u:
+        case 32989:
           {
             calcInfo.CheckArgument(alternateUnitArgument);
             EnumListItem currentItem6 = alternateUnitArgument.GetCurrentItem();
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 33188u:
+        case 33188:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem7 = unitArgument.GetCurrentItem();
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             dataObject.Max = 9999999f;
             break;
           }
-        case 33084u:
+        case 33084:
           {
             calcInfo.CheckArgument(unitArgument);
             EnumListItem currentItem8 = unitArgument.GetCurrentItem();
@@ -185,25 +185,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       // gives "6.2f", which shows two decimals. An unlisted value keeps the previous formats.
       switch (formatArgument.Value)
       {
-        case 33132u:
+        case 33132:
           // Display and edit formats are always set together, so the shown value and the edited
           // value have the same number of decimals.
           dataObject.DisplayFormat = "6.0f";
           dataObject.EditFormat = "6.0f";
           break;
-        case 33133u:
+        case 33133:
           dataObject.DisplayFormat = "6.1f";
           dataObject.EditFormat = "6.1f";
           break;
-        case 33134u:
+        case 33134:
           dataObject.DisplayFormat = "6.2f";
           dataObject.EditFormat = "6.2f";
           break;
-        case 33135u:
+        case 33135:
           dataObject.DisplayFormat = "6.3f";
           dataObject.EditFormat = "6.3f";
           break;
-        case 33136u:
+        case 33136:
           dataObject.DisplayFormat = "6.4f";
           dataObject.EditFormat = "6.4f";
           break;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module Local_BuildUpDetection_1 Dependencies
 
             //Device level PARAMETER: Local_BuildUpDetection_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHeartbeatMonitoringAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHeartbeatMonitoringAvailable");
                 // Only the bit with value 64 is tested, so 0x40 shows the method and 0x3F hides
                 // it.
                 if( (Cfg_RadarOptions.Value & 64u) == 64u)

@@ -5,9 +5,9 @@ using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
-    public class Local_DeactivateBuildUpDetection_1_FarValueDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class Local_DeactivateBuildUpDetection_1_FarValueDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             //	BuildUpMode
             EDDBitEnumerated8DataObject sourceDO = this.DataObject as EDDBitEnumerated8DataObject;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // Module Local_FoamDetection_1 Dependencies
 
             //Device level PARAMETER: Local_FoamDetection_1
-            Logging.Log.Debug(this, "IsVisible Dependency: IsHeartbeatMonitoringAvailable");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsHeartbeatMonitoringAvailable");
                 // Only bit 64 matters here; other option bits do not change visibility.
                 if( (Cfg_RadarOptions.Value & 64u) == 64u)
                 {

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     ///Callback for far value dependency
     ///</summary>
     /// <param name="calcInfo">The calc info.</param>
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
       // Get argument data objects
       EDDEnumerated16DataObject command = (EDDEnumerated16DataObject)this.DataObject;
@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
           {
             // Online, the value goes to the device so it takes effect there; offline, only the
             // local copy is set.
-            calcInfo.WriteValueToDevice(Local_SecurityLevel_0, new CoDIA.BasicDataTypes.U16Value(11));
+            calcInfo.WriteValueToDevice(Local_SecurityLevel_0, new global::CoDIA.BasicDataTypes.U16Value(11));
           }
           else
             Local_SecurityLevel_0.Value = 11;     

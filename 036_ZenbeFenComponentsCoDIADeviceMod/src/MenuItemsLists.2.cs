@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return new MenuListItem[]
             {
                 new ImageMenuListItem(new DataObjectReferenceValue("OutputSettingsPAFF1a_1472527268_1756125851_1_Progress_Image"), MenuListItemAttribute.AlignCenter),
-                new StringMenuListItem(new LocalizedString( "DeviceModelResources", "OutputSettings", "868f8ab9-f101-c9b9-7899-bedeb4b1bbd0", "Output settings" , "Wizard help text"),new Font(bold : true, size:16,color:"#00597A")),
+                new StringMenuListItem(new LocalizedString( "DeviceModelResources", "OutputSettings", "868f8ab9-f101-c9b9-7899-bedeb4b1bbd0", "Output settings" , "Wizard help text"),new Font(bold : true, 16,"#00597A")),
                 new RowbreakMenuListItem(),
                 new MenuMenuListItem ("Online_OutputSettingsPAFF1a_1472527268_1756125851_1"),
             };

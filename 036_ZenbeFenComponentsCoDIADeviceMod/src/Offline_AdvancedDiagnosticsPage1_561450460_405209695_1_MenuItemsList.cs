@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
                     new ParameterMenuListItem("DIAG_InputSelectorDigitalInput_1"),
                     new ParameterMenuListItem("DIAG_LogicalBlock_1"),
                     new ColumnbreakMenuListItem(0),
-                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue(
+                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(
                                 "AdvancedDiagnosticsPage1_561450460_405209695_1_Image"), false)};
         }
     }

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
                     new ParameterMenuListItem("AIPA_TargetMode_4"),
                     new MenuMenuListItem("Offline_Record_ModeBlk_841546225_530883883_4"),
                     new ColumnbreakMenuListItem(0),
-                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue(
+                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(
                                 "AnalogInput_X_Page1_530883883_1487396856_4_Image"), false)};
         }
     }

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x {
                     new ParameterMenuListItem("DISP_BackupStatus_1"),
                     new ParameterMenuListItem("DISP_StateOfCompDisplayAndDevice_1"),
                     new ColumnbreakMenuListItem(0),
-                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue(
+                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(
                                 "ConfigurationBackupDispExpertPage_537901851_238262714_1_Image"), false)};
         }
     }

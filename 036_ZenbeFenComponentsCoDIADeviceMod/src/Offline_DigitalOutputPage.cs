@@ -144,11 +144,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// The bold heading and the help text below share the binding
 			// "Parameters.LE_ResetDragInd_1", the same parameter as entry 6, so both texts belong
 			// to that reset action; renaming the parameter means changing all three places.
-			menuItemsList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6966-9c1e-dfc3-00e3-04382a2c0f0f",  "Reset min./max.", "Wizard help text"), new Font(true, false, true, 100,  Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
+			menuItemsList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6966-9c1e-dfc3-00e3-04382a2c0f0f",  "Reset min./max.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100,  Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
 			// Same binding and "Wizard help text" category as the heading above, but drawn in
 			// regular weight; the resource key and the GUID identify the string in
 			// "DeviceModelResources" and should stay paired.
-			menuItemsList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1ebaf-f0fe-a2bc-d2c6-c0c49e789088",  "Resets the drag indicator of the selected process variable.", "Wizard help text"), new Font(false, false, false, 100,  Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
+			menuItemsList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1ebaf-f0fe-a2bc-d2c6-c0c49e789088",  "Resets the drag indicator of the selected process variable.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100,  Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
 			return menuItemsList;
 		} // of GetList
 

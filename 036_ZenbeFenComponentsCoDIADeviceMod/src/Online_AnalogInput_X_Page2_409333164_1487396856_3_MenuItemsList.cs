@@ -35,8 +35,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             	/*09*/new ColumnbreakMenuListItem(0),
             	/*10*/new ImageMenuListItem(0/*displayWidth*/, MenuListItemAttribute.Selectable, new DataObjectReferenceValue("AnalogInput_X_Page2_409333164_1487396856_3_Image")/*image*/, false/*hideFrame*/),
             	/*11*/new ColumnbreakMenuListItem(0),
-            	/*12*/new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc5-00d4-072633262712", "Channel", "Wizard help text"), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[1] { "Parameters.AIPA_Channel_3" }),
-            	/*13*/new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814", "Assigns a measured variable to the AI block.", "Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[1] { "Parameters.AIPA_Channel_3" })
+            	/*12*/new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc5-00d4-072633262712", "Channel", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[1] { "Parameters.AIPA_Channel_3" }),
+            	/*13*/new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3f518c687814", "Assigns a measured variable to the AI block.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[1] { "Parameters.AIPA_Channel_3" })
             };
 
             // A new array is built on every call, so a caller that changes it leaves later calls

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
         //Condition 1:
 			calcInfo.CheckArgument( Cfg_HW_IN_NumberOfAnalogInputs);
-        Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			// Entry index n is shown only when at least n+1 inputs exist; for example, a count of
 			// 3 enables entries 0, 1 and 2 and disables entries 3, 4 and 5.
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 1u)  
@@ -55,9 +55,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckAttribute(me, "MenuItems");
 
         //Condition 2:
-        Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 
-	Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 2u)  
 			{
 				me.SetItemValidity(1, true);
@@ -71,9 +71,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckAttribute(me, "MenuItems");
 
         //Condition 3:
-        Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 
-	Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 3u)  
 			{
 				me.SetItemValidity(2, true);
@@ -87,9 +87,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckAttribute(me, "MenuItems");
 
         //Condition 4:
-        Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 
-	Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 4u)  
 			{
 				me.SetItemValidity(3, true);
@@ -103,9 +103,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckAttribute(me, "MenuItems");
 
         //Condition 5:
-        Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 
-	Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			// Entry 4 needs at least five inputs.
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 5u)  
 			{
@@ -120,9 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckAttribute(me, "MenuItems");
 
         //Condition 6:
-        Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+        global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 
-	Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:isAnalogInputRunTimeInstance started to change menu item visibility from Online_AnalogInputsExpert_23103618_199076882_1");
 			// The highest entry, index 5, needs at least six inputs; counts above six enable
 			// nothing more.
 			if(Cfg_HW_IN_NumberOfAnalogInputs.Value >= 6u)  
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			}
 			calcInfo.CheckAttribute(me, "MenuItems");
 
-	Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
+	global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu AnalogInputsExpert");
 }
 
 }

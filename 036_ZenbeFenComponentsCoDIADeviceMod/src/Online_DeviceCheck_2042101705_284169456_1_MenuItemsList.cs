@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 class Online_DeviceCheck_2042101705_284169456_1_MenuItemsList:IEDDMenuItemsListProvider
 {
 
-   public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+   public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
    {
       MenuListItem[] menuList=new MenuListItem[1];
             

@@ -33,11 +33,11 @@ new ColumnbreakMenuListItem(0),
 new ImageMenuListItem(0, (MenuListItemAttribute)(64), new DataObjectReferenceValue("DeviceInfoPage1_187316632_1003199969_1_Image"), false),
 new ColumnbreakMenuListItem(0),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTag", "3d5808ed-441e-dfc3-00d5-043b2e1b27f9", "Device tag", "Wizard help text", new Object[]{
-}), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.STD_ENPDeviceTag_1"
 }),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTagPA_OH", "bcb7b6b6-e9cd-3057-5167-7473766d5a6c", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text", new Object[]{
-}), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.STD_ENPDeviceTag_1"
 })
 			};

@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                                         _preventRecursion = true;
                                         // The result string in _arguments[24] is cleared locally
                                         // before a new run.
-                                        HeartbeatVerificationWiz1100Do0001.Value = "";
+                                        HeartbeatVerificationWiz1100Do0001.Value = new byte[0];
                                         _preventRecursion = false;
                                     }
 

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 class Online_LinearizationExpert_2127960746_1667704006_1_MenuItemsList:IEDDMenuItemsListProvider
 {
 
-   public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+   public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
    {
       // Seven entries fill indexes 0 to 6. Adding a linearization page requires enlarging this
       // array.

@@ -43,19 +43,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("ResetMinMaxValues_1805924205_453421363_1_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6966-9c1e-dfc3-00e3-04382a2c0f0f", "Reset min./max.", "Wizard help text", new object[0]), new Font(bold: true, underline: false, italic: true, 100.0, Color.Black, Color.Empty), true, new string[]
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6966-9c1e-dfc3-00e3-04382a2c0f0f", "Reset min./max.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: true, false, true, 100.0, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.LE_ResetDragInd_1"
                 }),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1ebaf-f0fe-a2bc-d2c6-c0c49e789088", "Resets the drag indicator of the selected process variable.", "Wizard help text", new object[0]), new Font(bold: false, underline: false, italic: false, 100.0, Color.Black, Color.Empty), true, new string[]
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1ebaf-f0fe-a2bc-d2c6-c0c49e789088", "Resets the drag indicator of the selected process variable.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, false, false, 100.0, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.LE_ResetDragInd_1"
                 }),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "4a3e6966-9883-4d34-00e3-04382a2c0f0f", "Reset min./max. temp.", "Wizard help text", new object[0]), new Font(bold: true, underline: false, italic: true, 100.0, Color.Black, Color.Empty), true, new string[]
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "4a3e6966-9883-4d34-00e3-04382a2c0f0f", "Reset min./max. temp.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: true, false, true, 100.0, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.SB_ResetDragIndicators_1"
                 }),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "d0e3d8cd-dcfb-9bae-d1db-c6eb0a0fe5bb", "Resets the drag indicator of the electronics temperature.", "Wizard help text", new object[0]), new Font(bold: false, underline: false, italic: false, 100.0, Color.Black, Color.Empty), true, new string[]
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "d0e3d8cd-dcfb-9bae-d1db-c6eb0a0fe5bb", "Resets the drag indicator of the electronics temperature.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, false, false, 100.0, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.SB_ResetDragIndicators_1"
                 })
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // The same resource key "ResetMinMaxX" is used here and on the reset page but with a
             // different GUID, so the two entries are separate localization records that can be
             // translated independently.
-            array[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "edb9df9a-e8c7-7482-ae91-205c5b556886", "Reset min./max.", "Wizard help text", new object[0]), new Font(bold: true, underline: false, italic: false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
+            array[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "edb9df9a-e8c7-7482-ae91-205c5b556886", "Reset min./max.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
             array[2] = new RowbreakMenuListItem(0);
             array[3] = new MenuMenuListItem("Online_ResetMinMaxValues_1805924205_453421363_1");
             return array;
@@ -192,8 +192,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             {
                 new ParameterMenuListItem("SIL_ReadBackSBMeasurementModeEnum_1"),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "c8ea01af-f8db-9a8b-8c43-427457165b76", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text", new object[0]), new Font(bold: false, underline: false, italic: false, 100.0, Color.Black, Color.Empty)),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(bold: false, underline: false, italic: false, 100.0, Color.Black, Color.Empty))
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "c8ea01af-f8db-9a8b-8c43-427457165b76", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, false, false, 100.0, Color.Black, Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: false, false, false, 100.0, Color.Black, Color.Empty))
             };
             return array2;
         }

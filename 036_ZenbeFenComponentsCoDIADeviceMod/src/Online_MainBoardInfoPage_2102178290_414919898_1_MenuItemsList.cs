@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 class Online_MainBoardInfoPage_2102178290_414919898_1_MenuItemsList:IEDDMenuItemsListProvider
 {
 
-   public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+   public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
    {
       // The length of 8 covers the six parameters, the break and the image, at indexes 0 to 7.
       MenuListItem[] menuList=new MenuListItem[8];

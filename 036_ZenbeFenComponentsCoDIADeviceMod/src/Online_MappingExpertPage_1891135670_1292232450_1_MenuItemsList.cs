@@ -47,13 +47,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
                     new ColumnbreakMenuListItem(0),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "9_DistanceX" /*9_DistanceX*/, "4a546d46-441e-dfc3-00ca-fd092e2b3607", "Distance (9)"), new Font(true, false, true), true, "Parameters.SB_FilteredDistance_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "9_DistanceX" /*9_DistanceX*/, "4a546d46-441e-dfc3-00ca-fd092e2b3607", "Distance (9)"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.SB_FilteredDistance_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FilteredDistance_OH" /*FilteredDistance_OH*/, "b6d5db9a-f301-b0cd-dcd3-c6cfd3dcea7f", "Distance between lower edge of flange or thread and medium surface."), new Font(), true, "Parameters.SB_FilteredDistance_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FilteredDistance_OH" /*FilteredDistance_OH*/, "b6d5db9a-f301-b0cd-dcd3-c6cfd3dcea7f", "Distance between lower edge of flange or thread and medium surface."), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(), true, "Parameters.SB_FilteredDistance_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "29_MappingEndPoint" /*29_MappingEndPoint*/, "455f6f33-b282-3033-6932-4c2412193216", "Mapping end point (29)"), new Font(true, false, true), true, "Parameters.SB_MappingEndPointCtrl_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "29_MappingEndPoint" /*29_MappingEndPoint*/, "455f6f33-b282-3033-6932-4c2412193216", "Mapping end point (29)"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.SB_MappingEndPointCtrl_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MappingEndPointCtrl_OH" /*MappingEndPointCtrl_OH*/, "21422719-61db-7dcf-dfc6-b0ef0709d4d0", "Defines up to which distance the new mapping  has to be recorded.\n\nRemark: Make sure the level signal is not covered by the mapping."), new Font(), true, "Parameters.SB_MappingEndPointCtrl_1")
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MappingEndPointCtrl_OH" /*MappingEndPointCtrl_OH*/, "21422719-61db-7dcf-dfc6-b0ef0709d4d0", "Defines up to which distance the new mapping  has to be recorded.\n\nRemark: Make sure the level signal is not covered by the mapping."), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(), true, "Parameters.SB_MappingEndPointCtrl_1")
 
                     #endregion
                 };

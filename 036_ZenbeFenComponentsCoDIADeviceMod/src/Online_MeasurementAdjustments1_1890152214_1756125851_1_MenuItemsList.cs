@@ -46,17 +46,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
                     new ColumnbreakMenuListItem(0),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments1_OH" /*MeasurementAdjustments1_OH*/, "5fcf4bad-1ff3-4c8e-cfb3-e7e1f7f3120b", "'Empty calibration' and 'Full calibration' define the measuring span."), new Font()),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments1_OH" /*MeasurementAdjustments1_OH*/, "5fcf4bad-1ff3-4c8e-cfb3-e7e1f7f3120b", "'Empty calibration' and 'Full calibration' define the measuring span."), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font()),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine" /*WizardEmptyLine*/, "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new Font()),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine" /*WizardEmptyLine*/, "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font()),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "3_EmptyCalibration" /*3_EmptyCalibration*/, "1f527457-a690-4138-6934-6c0a3228361f", "Empty calibration (3)"), new Font(true, false, true), true, "Parameters.LE_Empty_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "3_EmptyCalibration" /*3_EmptyCalibration*/, "1f527457-a690-4138-6934-6c0a3228361f", "Empty calibration (3)"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.LE_Empty_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Empty_OH" /*Empty_OH*/, "3e437f62-ba9d-2847-5502-fd0a3228361f", "Distance between process connection and minimum level (0%)."), new Font(), true, "Parameters.LE_Empty_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Empty_OH" /*Empty_OH*/, "3e437f62-ba9d-2847-5502-fd0a3228361f", "Distance between process connection and minimum level (0%)."), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(), true, "Parameters.LE_Empty_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "4_FullCalibration" /*4_FullCalibration*/, "3d5d7150-b67f-542d-6f34-fd0b3a242ee8", "Full calibration (4)"), new Font(true, false, true), true, "Parameters.LE_Full_1"),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "4_FullCalibration" /*4_FullCalibration*/, "3d5d7150-b67f-542d-6f34-fd0b3a242ee8", "Full calibration (4)"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true), true, "Parameters.LE_Full_1"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Full_OH" /*Full_OH*/, "25737e5e-a573-11f7-0d02-fd0b3a242e05", "Distance between minimum level (0%) and maximum level (100%)."), new Font(), true, "Parameters.LE_Full_1")
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Full_OH" /*Full_OH*/, "25737e5e-a573-11f7-0d02-fd0b3a242e05", "Distance between minimum level (0%) and maximum level (100%)."), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(), true, "Parameters.LE_Full_1")
 
                     #endregion
                 };

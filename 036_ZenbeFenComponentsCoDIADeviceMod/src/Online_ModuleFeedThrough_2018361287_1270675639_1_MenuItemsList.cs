@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 class Online_ModuleFeedThrough_2018361287_1270675639_1_MenuItemsList:IEDDMenuItemsListProvider
 {
 
-   public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+   public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
    {
       MenuListItem[] menuList=new MenuListItem[1];
             

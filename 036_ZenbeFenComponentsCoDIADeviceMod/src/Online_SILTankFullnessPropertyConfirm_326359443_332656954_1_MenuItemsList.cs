@@ -27,10 +27,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ColumnbreakMenuListItem(0),
 				 new StringMenuListItem(0,
 new LocalizedString("DeviceModelResources", "SILConfirm_OH", "c8ce89b7-0a0e-d4da-eedb-8ba989563d6c", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"),
-new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
 				 new StringMenuListItem(0,
 new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " "),
-new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty))
+new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty))
 			};
 		}
 		#endregion

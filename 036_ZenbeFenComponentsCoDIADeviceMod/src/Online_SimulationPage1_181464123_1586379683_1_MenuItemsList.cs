@@ -29,19 +29,19 @@ new ColumnbreakMenuListItem(0),
 new ImageMenuListItem(0, (MenuListItemAttribute)(64), new DataObjectReferenceValue("SimulationPage1_181464123_1586379683_1_Image"), false),
 new ColumnbreakMenuListItem(0),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "45_AssignMeasurementSimulation", "b8cbb6c7-0f01-c336-6533-39927a7e9e7c", "Assign measurement variable (45)", "Wizard help text", new Object[]{
-}), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.LE_SimulatMode_1"
 }),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "a4d7beb0-f289-284b-766f-73848f998481", "Defines the process variable to be simulated.", "Wizard help text", new Object[]{
-}), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.LE_SimulatMode_1"
 }),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueProcessVariable", "4b546d61-b774-4136-6949-629d9f1d1218", "Process variable value", "Wizard help text", new Object[]{
-}), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.LE_SimulatValue_1"
 }),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatValue_OH", "a1deddb8-12e8-7657-606b-6b8d9a86ab68", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text", new Object[]{
-}), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]{
 "Parameters.LE_SimulatValue_1"
 })
 			};

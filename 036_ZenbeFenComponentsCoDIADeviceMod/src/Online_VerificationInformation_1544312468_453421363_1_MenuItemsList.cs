@@ -23,9 +23,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             itemArray1[4] = new ColumnbreakMenuListItem(0);
             // This help text carries no parameter binding, unlike the texts on the basic setup
             // page.
-            itemArray1[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation_OH", "3c3337b8-cde1-83ad-9dcc-dbfefc18fedd", "The parameters of this page are included in the verification report.\n\n'Date/time'\nThe current system time of the computer.\n\n'Notes'\nAllows to add an optional remark which will be included in the verification report.", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty));
+            itemArray1[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation_OH", "3c3337b8-cde1-83ad-9dcc-dbfefc18fedd", "The parameters of this page are included in the verification report.\n\n'Date/time'\nThe current system time of the computer.\n\n'Notes'\nAllows to add an optional remark which will be included in the verification report.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty));
             // The trailing blank line pads the end of the help column.
-            itemArray1[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty));
+            itemArray1[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty));
             return itemArray1;
         }
     }

@@ -36,13 +36,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             myMenuListItems[4] = new StringMenuListItem(
                 0,
                 new LocalizedString("DeviceModelResources", "HeartbeatWelcomePage_OH", "c19dc595-2514-bfa6-616d-6c7c5b428241", "This wizard is used to start an automatic verification of the device functionality.\nThe results can be documented as a verification report.\n\nStarting the verification:\nAfter clicking 'Next', various device parameters are queried from the device.\nFurthermore, several self-checks of the device are performed.\n\nNote:\nThe verification can only be started if the device has been in operation for at least 6 minutes.", "Wizard help text"),
-                new Font(false, false, false, 100, Color.Black, Color.Empty));
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
             // Its default text is a single space, so it works as an empty line under the help
             // text.
             myMenuListItems[5] = new StringMenuListItem(
                 0,
                 new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1229afa9b8c0", " ", " "),
-                new Font(false, false, false, 100, Color.Black, Color.Empty));
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
             return myMenuListItems;
         }
     }

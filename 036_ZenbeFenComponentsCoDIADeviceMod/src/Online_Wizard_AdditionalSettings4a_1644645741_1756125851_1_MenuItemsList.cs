@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // FromArgb(0,89,122), matching the other wizard frame pages.
             return new MenuListItem[] {
             new ImageMenuListItem(0,MenuListItemAttribute.Inline,new DataObjectReferenceValue("AdditionalSettings4a_1644645741_1756125851_1_Progress_Image"),false),
-            new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","0e1efdc8-d5ec-be89-b6b1-a7d7a98dcac5","Check output / signal","Wizard help text"),new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty)),
+            new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","0e1efdc8-d5ec-be89-b6b1-a7d7a98dcac5","Check output / signal","Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty)),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_AdditionalSettings4a_1644645741_1756125851_1")
 };

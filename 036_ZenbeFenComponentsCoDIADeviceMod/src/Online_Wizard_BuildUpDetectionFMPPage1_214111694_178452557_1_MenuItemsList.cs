@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return new MenuListItem[]
                 {
 					new ImageMenuListItem(0, MenuListItemAttribute.HorizontalCenterAligned, new DataObjectReferenceValue("BuildUpDetectionFMPPage1_214111694_178452557_1_Progress_Image"), false)
-					, new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "BuildUpDetectionLevelRange", "0a07ccf1-5f0a-203c-42df-0c3cfe0837b8", "Build-up detection - level range", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty))
+					, new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "BuildUpDetectionLevelRange", "0a07ccf1-5f0a-203c-42df-0c3cfe0837b8", "Build-up detection - level range", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty))
 					, new RowbreakMenuListItem()
 					, new MenuMenuListItem("Online_BuildUpDetectionFMPPage1_214111694_178452557_1")
                 };

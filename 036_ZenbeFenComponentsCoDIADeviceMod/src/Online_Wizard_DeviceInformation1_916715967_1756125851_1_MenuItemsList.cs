@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             subListItems[0] = new ImageMenuListItem(0, MenuListItemAttribute.HorizontalLeft, new DataObjectReferenceValue("DeviceInformation1_916715967_1756125851_1_Progress_Image"), false);
             // Title font is size 200, twice the 100 used for body text, in the colour given by RGB
             // 0, 89, 122.
-            subListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationX", "211cce88-11be-63a8-80a8-aad6bbb6b0f7", "Device information", "Wizard help text", new object[0]), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            subListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationX", "211cce88-11be-63a8-80a8-aad6bbb6b0f7", "Device information", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             // The row break keeps the embedded page below the title row rather than next to it.
             subListItems[2] = new RowbreakMenuListItem(0);
             // The name must equal the online menu page name exactly, or the wizard step has no

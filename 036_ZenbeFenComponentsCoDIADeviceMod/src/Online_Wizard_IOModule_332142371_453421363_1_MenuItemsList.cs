@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ImageMenuListItem(0, MenuListItemAttribute.Visible , new DataObjectReferenceValue("IOModule_332142371_453421363_1_Progress_Image"), false, new ConditionalVisibilityInfo()),
 				 new StringMenuListItem(0,
 new LocalizedString("DeviceModelResources", "IOModule", "3622250b-8477-3362-7663-74654ad2e8e6", "I/O module", "Wizard help text"),
-new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0x00, 0x59, 0x7a), System.Drawing.Color.Empty)),
+new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0x00, 0x59, 0x7a), System.Drawing.Color.Empty)),
 				new RowbreakMenuListItem(0),
 				new MenuMenuListItem("Online_IOModule_332142371_453421363_1")
 			};

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         {
             return new MenuListItem[] {
             new ImageMenuListItem(0,MenuListItemAttribute.Inline,new DataObjectReferenceValue("Mainboard_1665350930_453421363_1_Progress_Image"),false),
-            new StringMenuListItem(0,new LocalizedString("DeviceModelResources","ModuleMainboard","998f8792-d88c-2f7e-6081-708931365157","Mainboard module","Wizard help text"),new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty)),
+            new StringMenuListItem(0,new LocalizedString("DeviceModelResources","ModuleMainboard","998f8792-d88c-2f7e-6081-708931365157","Mainboard module","Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty)),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_Mainboard_1665350930_453421363_1")
 };

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
                     new ImageMenuListItem(0, MenuListItemAttribute.DRAW_IMAGE_FIT, "MeasurementAdjustments1_1890152214_1756125851_1_Progress_Image"),
 
-                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments" /*MeasurementAdjustments*/, "f0fe0702-7162-3c4c-1350-1ccfc67cb8c5", "Measurement adjustments"), new Font(true, false, false, 200, Color.FromArgb(0x0, 0x59, 0x7A))),
+                    new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments" /*MeasurementAdjustments*/, "f0fe0702-7162-3c4c-1350-1ccfc67cb8c5", "Measurement adjustments"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0x0, 0x59, 0x7A))),
 
                     new RowbreakMenuListItem(0),
 

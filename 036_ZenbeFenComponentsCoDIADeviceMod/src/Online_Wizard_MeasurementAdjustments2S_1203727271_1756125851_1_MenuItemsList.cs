@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             list[0] = new ImageMenuListItem(0, MenuListItemAttribute.WHOLEROW, new DataObjectReferenceValue("MeasurementAdjustments2S_1203727271_1756125851_1_Progress_Image"), false);
             // The title is built with a different Font flag set, size value 200.0 and colour
             // RGB(0, 89, 122), unlike the help texts that use 100.0 and black.
-            list[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "21d804fa-4573-2b58-f83c-4e4ac083b4be", "Measurement adjustments", "Wizard help text"), new Font(true, false, false, 200.0d, Color.FromArgb(0, 89, 122), Color.Empty));
+            list[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "21d804fa-4573-2b58-f83c-4e4ac083b4be", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0d, Color.FromArgb(0, 89, 122), Color.Empty));
             list[2] = new RowbreakMenuListItem(0);
             // The menu is resolved by this name, which must match the page definition for map
             // recording.

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 class Online_Wizard_MeasurementAdjustments3a1_2054858399_1756125851_1_MenuItemsList:IEDDMenuItemsListProvider
 {
 
-   public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+   public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
    {
       MenuListItem[] menuList=new MenuListItem[4];
                         
@@ -28,7 +28,7 @@ class Online_Wizard_MeasurementAdjustments3a1_2054858399_1756125851_1_MenuItemsL
       // The title is drawn at size 200, twice the 100 used by page headings elsewhere.
       menuList[1]=new StringMenuListItem(0,
                                                     new LocalizedString("DeviceModelResources","MeasurementAdjustments","1a09ddf7-3e47-3c47-062f-187c3b7dbbba","Measurement adjustments","Wizard help text"),
-                                                    new Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty));
+                                                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0,89,122),Color.Empty));
             
       // Forces the embedded menu onto a new row below the progress picture and the title.
       menuList[2]=new RowbreakMenuListItem(0);

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			return new MenuListItem[]{
 new ImageMenuListItem(0, (MenuListItemAttribute)(64), new DataObjectReferenceValue("MeasurementAdjustments3bInt_176307534_1756125851_1_Progress_Image"), false),
 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "1dfd0702-153d-092c-062b-21687a2a30bb", "Measurement adjustments", "Wizard help text", new Object[]{
-}), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
+}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
 new RowbreakMenuListItem(0),
 new MenuMenuListItem("Online_MeasurementAdjustments3bInt_176307534_1756125851_1")
 			};

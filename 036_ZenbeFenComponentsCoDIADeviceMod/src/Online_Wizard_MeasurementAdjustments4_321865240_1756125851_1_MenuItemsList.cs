@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new ImageMenuListItem(0, MenuListItemAttribute.Visible , new DataObjectReferenceValue("MeasurementAdjustments4_321865240_1756125851_1_Progress_Image"), false, new ConditionalVisibilityInfo()),
 				 new StringMenuListItem(0,
 new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "f0fe0702-7162-3c4c-1650-1ccfc67cb8c5", "Measurement adjustments", "Wizard help text"),
-new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0x00, 0x59, 0x7a), System.Drawing.Color.Empty)),
+new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0x00, 0x59, 0x7a), System.Drawing.Color.Empty)),
 				new RowbreakMenuListItem(0),
 				new MenuMenuListItem("Online_MeasurementAdjustments4_321865240_1756125851_1")
 			};

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             subListItems[0] = new ImageMenuListItem(0, MenuListItemAttribute.HorizontalLeft, new DataObjectReferenceValue("ResetMinMaxValues_918334932_1756125851_1_Progress_Image"), false);
             // The resource key matches the heading on the online page, but the identifier differs,
             // so the two entries are kept as separate resource records.
-            subListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "dfc7d0c1-c9c4-9770-96b2-7a5e5d277573", "Reset min./max.", "Wizard help text", new object[0]), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            subListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "dfc7d0c1-c9c4-9770-96b2-7a5e5d277573", "Reset min./max.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             subListItems[2] = new RowbreakMenuListItem(0);
             subListItems[3] = new MenuMenuListItem("Online_ResetMinMaxValues_918334932_1756125851_1");
             return subListItems;

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             itemArray1[0] = new ImageMenuListItem(0, MenuListItemAttribute.Labelpos_left, new DataObjectReferenceValue("VerificationInformation_1544312468_453421363_1_Progress_Image"), false);
             // The title style, bold at size 200 in the color (0, 0x59, 0x7a), is shared by all
             // wizard step frames.
-            itemArray1[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation", "e703082a-746f-2356-3c33-1ac4c6ab9fc2", "Verification information", "Wizard help text", new object[0]), new Font(true, false, false, 200.0, Color.FromArgb(0, 0x59, 0x7a), Color.Empty));
+            itemArray1[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation", "e703082a-746f-2356-3c33-1ac4c6ab9fc2", "Verification information", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 0x59, 0x7a), Color.Empty));
             itemArray1[2] = new RowbreakMenuListItem(0);
             // The name must match the page class name without the "_MenuItemsList" suffix.
             itemArray1[3] = new MenuMenuListItem("Online_VerificationInformation_1544312468_453421363_1");

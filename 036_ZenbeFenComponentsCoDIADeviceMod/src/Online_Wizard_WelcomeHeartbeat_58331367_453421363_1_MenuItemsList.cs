@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             myMenuListItems[1] = new StringMenuListItem(
                 0,
                 new LocalizedString("DeviceModelResources", "HeartbeatVerification", "4846be87-dac9-79a4-a37e-a1c2e4bdf0e4", "Heartbeat Verification", "Wizard help text"),
-                new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             // The row break keeps the nested welcome content below the header and not beside it.
             myMenuListItems[2] = new RowbreakMenuListItem(
                 0);

@@ -57,62 +57,62 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				// Item 8 further down needs 32940 alone.
 				if (measurementMode.Value == 32940 || measurementMode.Value == 32938)
 				{
-					target.SetItemValidity(3, bValidity: true);
+					target.SetItemValidity(3, true);
 				}
 				else
 				{
-					target.SetItemValidity(3, bValidity: false);
+					target.SetItemValidity(3, false);
 				}
 				Log.Debug(this, "Parameter: PFS_LimitCheckSelector_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 				calcInfo.CheckArgument(measurementMode);
 				if (measurementMode.Value == 32940 || measurementMode.Value == 32938)
 				{
-					target.SetItemValidity(4, bValidity: true);
+					target.SetItemValidity(4, true);
 				}
 				else
 				{
-					target.SetItemValidity(4, bValidity: false);
+					target.SetItemValidity(4, false);
 				}
 				Log.Debug(this, "Parameter: PFS_LimitCheckSelector_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 				calcInfo.CheckArgument(measurementMode);
 				if (measurementMode.Value == 32940 || measurementMode.Value == 32938)
 				{
-					target.SetItemValidity(5, bValidity: true);
+					target.SetItemValidity(5, true);
 				}
 				else
 				{
-					target.SetItemValidity(5, bValidity: false);
+					target.SetItemValidity(5, false);
 				}
 				Log.Debug(this, "Parameter: PFS_LimitCheckSelector_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
 				calcInfo.CheckArgument(measurementMode);
 				// This is the only entry limited to mode 32940. Mode 32938 leaves item 8 invalid.
 				if (measurementMode.Value == 32940)
 				{
-					target.SetItemValidity(8, bValidity: true);
+					target.SetItemValidity(8, true);
 				}
 				else
 				{
-					target.SetItemValidity(8, bValidity: false);
+					target.SetItemValidity(8, false);
 				}
 				Log.Debug(this, "Parameter: PFS_LimitCheckSelector_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 				calcInfo.CheckArgument(measurementMode);
 				if (measurementMode.Value == 32940 || measurementMode.Value == 32938)
 				{
-					target.SetItemValidity(10, bValidity: true);
+					target.SetItemValidity(10, true);
 				}
 				else
 				{
-					target.SetItemValidity(10, bValidity: false);
+					target.SetItemValidity(10, false);
 				}
 				Log.Debug(this, "Parameter: PFS_LimitCheckSelector_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 				calcInfo.CheckArgument(measurementMode);
 				if (measurementMode.Value == 32940 || measurementMode.Value == 32938)
 				{
-					target.SetItemValidity(12, bValidity: true);
+					target.SetItemValidity(12, true);
 				}
 				else
 				{
-					target.SetItemValidity(12, bValidity: false);
+					target.SetItemValidity(12, false);
 				}
 				// Registers the enumeration list as recalculated once every item's validity has
 				// been set.

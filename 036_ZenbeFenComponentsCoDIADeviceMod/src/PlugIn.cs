@@ -22,28 +22,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Fills targeting mode, signal treatment, DC range, fixed range, DepixT, medium group and
     /// probe diameter from the chosen special process condition and related settings.
     /// </summary>
-    public class SB_SpecialProcessCondition_1_OfflineDep : Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_SpecialProcessCondition_1_OfflineDep : Extension::Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(Extension::Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             // Each argument is fetched by position with an as-cast. The order of _arguments must
             // match the order the dependency was registered with, or the cast yields null and the
             // first property access throws.
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_SpecialProcessCondition_1 = this.DataObject as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_Category_3 = _arguments[0] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_1 = _arguments[1] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_SignalTreatment_2 = _arguments[2] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_TargetingMode_1 = _arguments[3] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MEG_3 = _arguments[4] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MediumGroup_1 = _arguments[5] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_IsolatedProbeDiameter_1 = _arguments[6] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_AcousticProperties_1 = _arguments[7] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = _arguments[8] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_SurfaceMedium_2 = _arguments[9] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_ProcessDevelopment_1 = _arguments[10] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_ProcessPhase_1 = _arguments[11] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixRange_1 = _arguments[12] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MeasuringRangeUnit_1 = _arguments[13] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_SpecialProcessCondition_1 = this.DataObject as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_Category_3 = _arguments[0] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_1 = _arguments[1] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_SignalTreatment_2 = _arguments[2] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_TargetingMode_1 = _arguments[3] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MEG_3 = _arguments[4] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MediumGroup_1 = _arguments[5] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_IsolatedProbeDiameter_1 = _arguments[6] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_AcousticProperties_1 = _arguments[7] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = _arguments[8] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_SurfaceMedium_2 = _arguments[9] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_ProcessDevelopment_1 = _arguments[10] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_ProcessPhase_1 = _arguments[11] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixRange_1 = _arguments[12] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MeasuringRangeUnit_1 = _arguments[13] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             
 				// A new calculation helper is created on each run, so no state is kept between
 				// calls.
@@ -52,8 +52,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				// Every DepixT default below is a factor times this value. For example, if the
 				// conversion returned 0.1 for the chosen unit, the factor 250 would give 25.
 				float focusRangeInUnit = pOfflineCalculation.Convert_MM_To_Unit(pSB_MeasuringRangeUnit_1.Value);
-            (this.DataObject.Parent as Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_TargetingMode_1");
-               (this.DataObject.Parent as Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_EopSearchMode_1");
+            (this.DataObject.Parent as Extension::Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_TargetingMode_1");
+               (this.DataObject.Parent as Extension::Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_EopSearchMode_1");
             // Rules run only for offline edits that change this value. They are skipped during
             // upload, download and restore so that values read from or written to the device are
             // not replaced by defaults.
@@ -365,13 +365,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// <summary>
     /// Maps the medium group onto the upper medium DC range.
     /// </summary>
-    public class SB_MediumGroup_1_OfflineDep : Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_MediumGroup_1_OfflineDep : Extension::Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(Extension::Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MediumGroup_1 = this.DataObject as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = _arguments[0] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            	(this.DataObject.Parent as Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_UpperMediumFixDCRange_1");
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MediumGroup_1 = this.DataObject as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = _arguments[0] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            	(this.DataObject.Parent as Extension::Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_UpperMediumFixDCRange_1");
 
             if ((!calcInfo.IsParameterOnline(pSB_MediumGroup_1)) &&
                 (!IsUpOrDownloadActive()) &&
@@ -396,17 +396,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Sets the DepixT_4 threshold from the selected DC range. For the first two ranges, MEG, fixed
     /// range, acoustic properties and the isolated probe value also count.
     /// </summary>
-    public class SB_UpperMediumFixDCRange_1_OfflineDep : Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_UpperMediumFixDCRange_1_OfflineDep : Extension::Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(Extension::Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = this.DataObject as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_4 = _arguments[0] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixRange_1 = _arguments[1] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MEG_34 = _arguments[2] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_AcousticProperties_1 = _arguments[3] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_IsolatedProbe_5 = _arguments[4] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            	(this.DataObject.Parent as Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_UpperMediumFixDC_1");
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixDCRange_1 = this.DataObject as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_4 = _arguments[0] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_UpperMediumFixRange_1 = _arguments[1] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_MEG_34 = _arguments[2] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_AcousticProperties_1 = _arguments[3] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_IsolatedProbe_5 = _arguments[4] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            	(this.DataObject.Parent as Extension::Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_UpperMediumFixDC_1");
 
             if ((!calcInfo.IsParameterOnline(pSB_UpperMediumFixDCRange_1)) &&
                 (!IsUpOrDownloadActive()) &&
@@ -499,16 +499,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Copies the upper medium DC value into DepixT_3, resets DepixT_4 to the reference value and
     /// forces the DepixT mode.
     /// </summary>
-    public class SB_UpperMediumFixDC_1_OfflineDep : Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_UpperMediumFixDC_1_OfflineDep : Extension::Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(Extension::Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_UpperMediumFixDC_1 = this.DataObject as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_3 = _arguments[0] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_4 = _arguments[1] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixTReference_1 = _arguments[2] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_DepixTMode_2 = _arguments[3] as Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            	(this.DataObject.Parent as Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_IsolatedProbeDiameter_1");
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_UpperMediumFixDC_1 = this.DataObject as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_3 = _arguments[0] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixT_4 = _arguments[1] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject pSB_DepixTReference_1 = _arguments[2] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pSB_DepixTMode_2 = _arguments[3] as Extension::Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            	(this.DataObject.Parent as Extension::Frameworks.DataObjects.Framework.DataObjectTreeNode).FindDataObject("SB_IsolatedProbeDiameter_1");
 
             if ((!calcInfo.IsParameterOnline(pSB_UpperMediumFixDC_1)) &&
                 (!IsUpOrDownloadActive()) &&

@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.InternalPintara;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
-	public class ProfibusBMCP : ProfibusBMCPBase
+	public partial class ProfibusBMCP : ProfibusBMCPBase
 	{
         /// <summary>
         /// One array instance serves every slot of every ProfibusBMCP, because each ChannelSlot

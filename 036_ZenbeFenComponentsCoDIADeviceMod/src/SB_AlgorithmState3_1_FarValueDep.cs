@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     ///Callback for far value dependency
     ///</summary>
     /// <param name="calcInfo">The calc info.</param>
-    public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
       // Get argument data objects
       EDDU16DataObject TargetItem = (EDDU16DataObject)this.DataObject;

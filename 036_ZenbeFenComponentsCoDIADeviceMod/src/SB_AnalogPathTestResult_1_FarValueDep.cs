@@ -9,9 +9,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Maps the analog path test result onto the first dependent enumeration; the mapping is one
     /// way and never reads the target.
     /// </summary>
-    public class SB_AnalogPathTestResult_1_FarValueDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_AnalogPathTestResult_1_FarValueDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             //	AnalogPathTestResult
             EDDEnumerated16DataObject sourceDO = this.DataObject as EDDEnumerated16DataObject;

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // ends up read-only whatever the protection bits hold.
             if (!calcInfo.IsParameterOnline(dataObjectReferenced))  { dataObjectReferenced.IsDeviceWritable = false; }
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SB_BrokenProbeDetectionOn_1 start WriteProtection Dependency");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SB_BrokenProbeDetectionOn_1 start WriteProtection Dependency");
             // The argument is registered before its Value is read, so a change to the
             // write-protection object triggers this dependency again.
             calcInfo.CheckArgument(doWriteProtected);

@@ -9,9 +9,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// Copies the filtered distance unchanged into the first argument; no other argument is
     /// touched.
     /// </summary>
-    public class SB_FilteredDistance_1_FarValueDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_FilteredDistance_1_FarValueDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             //	FilteredDistance
             EDDFloatDataObject sourceDO = this.DataObject as EDDFloatDataObject;

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // get referenced DataObjects
             EDDEnumerated16DataObject eddICCheck = _arguments[0] as EDDEnumerated16DataObject;
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsICInstallationCheckResultDone");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsICInstallationCheckResultDone");
             // Registers the installation-check parameter as an input, so a change to its value
             // re-evaluates visibility.
             calcInfo.CheckArgument(eddICCheck);

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // get referenced DataObjects
             EDDEnumerated16DataObject eddMeasMode = _arguments[1] as EDDEnumerated16DataObject;
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsMeasurementModeAnyInterfaceANDICDone");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsMeasurementModeAnyInterfaceANDICDone");
             // Both inputs are registered, so a change to either the check value or the measurement
             // mode re-evaluates visibility.
             calcInfo.CheckArgument(eddICCheck);

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             }
             Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
             calcInfo.CheckArgument(mySensorModuleTemperatureUnit);
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem myEnumItem = mySensorModuleTemperatureUnit.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem myEnumItem = mySensorModuleTemperatureUnit.GetCurrentItem();
             // With no current unit item, the unit text keeps its previous value and only an error
             // is logged; the range below is still set from the numeric unit code.
             if (myEnumItem != null)

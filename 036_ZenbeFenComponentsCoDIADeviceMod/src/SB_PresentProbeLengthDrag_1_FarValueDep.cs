@@ -5,9 +5,9 @@ using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
-    public class SB_PresentProbeLengthDrag_1_FarValueDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SB_PresentProbeLengthDrag_1_FarValueDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             //	PresentProbeLength
             EDDFloatDataObject sourceDO = this.DataObject as EDDFloatDataObject;

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             calcInfo.CheckArgument(secondArgument);
             
             // The unit text comes from the description of the selected enumeration item.
-            ListItem.EnumListItem modeValue = secondArgument.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem modeValue = secondArgument.GetCurrentItem();
             
             // If no item matches the current unit value, the previous unit text is kept and only
             // an error is logged.

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             //(Level/Interface Interface and Capacitance depending on medium)
 
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SB_TargetUsedForDistanceCalculation_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SB_TargetUsedForDistanceCalculation_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
             // Registers the measurement mode as an input, so a mode change re-evaluates which list
             // items are offered.
             calcInfo.CheckArgument(MeasMode);

@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
             // Only argument 1 is used. Arguments 0 and 2 are read but not used.
-            IDataObjectBase p_SILLockDistanceMinMaxArgument = _arguments[0];
+            IDataObjectBase p_SILLockDistanceMinMaxArgument = (IDataObjectBase)_arguments[0];
             EDDEnumerated16DataObject p_SB_SensorLengthUnits_1Argument = _arguments[1] as EDDEnumerated16DataObject;
-            IDataObjectBase p_HART_LowerRangeValueSILArgument = _arguments[2];
+            IDataObjectBase p_HART_LowerRangeValueSILArgument = (IDataObjectBase)_arguments[2];
 
             Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
             calcInfo.CheckArgument(p_SB_SensorLengthUnits_1Argument);

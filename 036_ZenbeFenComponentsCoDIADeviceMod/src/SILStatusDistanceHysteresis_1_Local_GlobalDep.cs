@@ -25,9 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;            
         // Argument positions match the SIL lock rule: min/max, sensor length units, then lower
         // range value.
-        IDataObjectBase p_SILStatusDistanceMinMaxArgument = _arguments[0];
+        IDataObjectBase p_SILStatusDistanceMinMaxArgument = (IDataObjectBase)_arguments[0];
         EDDEnumerated16DataObject p_SB_SensorLengthUnits_1Argument = _arguments[1] as EDDEnumerated16DataObject;
-        IDataObjectBase p_HART_LowerRangeValueSILArgument = _arguments[2];
+        IDataObjectBase p_HART_LowerRangeValueSILArgument = (IDataObjectBase)_arguments[2];
         }
     }  
 }

@@ -22,20 +22,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// The 'as' casts return null when an object has a different type. A null then fails
 			// with a NullReferenceException on its first Value access, before any status is
 			// written.
-			DataObjects.EDDU32DataObject thisObject =  this.DataObject as  DataObjects.EDDU32DataObject;
-			DataObjects.EDDEnumerated16DataObject arg1 = _arguments[0] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDU32DataObject arg2 = _arguments[1] as  DataObjects.EDDU32DataObject;
-			DataObjects.EDDU32DataObject arg3 = _arguments[2] as  DataObjects.EDDU32DataObject;
-			DataObjects.EDDU32DataObject arg4 = _arguments[3] as  DataObjects.EDDU32DataObject;
-			DataObjects.EDDU32DataObject arg5 = _arguments[4] as  DataObjects.EDDU32DataObject;
-			DataObjects.EDDEnumerated16DataObject arg6 = _arguments[5] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg7 = _arguments[6] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg8 = _arguments[7] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg9 = _arguments[8] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg10 = _arguments[9] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg11 = _arguments[10] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg12 = _arguments[11] as  DataObjects.EDDEnumerated16DataObject;
-			DataObjects.EDDEnumerated16DataObject arg13 = _arguments[12] as  DataObjects.EDDEnumerated16DataObject;
+			DataObjects::EDDU32DataObject thisObject =  this.DataObject as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDEnumerated16DataObject arg1 = _arguments[0] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDU32DataObject arg2 = _arguments[1] as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDU32DataObject arg3 = _arguments[2] as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDU32DataObject arg4 = _arguments[3] as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDU32DataObject arg5 = _arguments[4] as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDEnumerated16DataObject arg6 = _arguments[5] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg7 = _arguments[6] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg8 = _arguments[7] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg9 = _arguments[8] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg10 = _arguments[9] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg11 = _arguments[10] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg12 = _arguments[11] as  DataObjects::EDDEnumerated16DataObject;
+			DataObjects::EDDEnumerated16DataObject arg13 = _arguments[12] as  DataObjects::EDDEnumerated16DataObject;
 			// Each status entry is set by a pair of ifs. The second if is the exact negation of
 			// the first over the same code list, so exactly one of the two assignments runs. A
 			// code added to or removed from one list has to be changed in its partner too. If it

@@ -492,7 +492,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_LineMappingX_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_LineMappingX_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}
@@ -509,7 +509,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_LineMappingY_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_LineMappingY_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}
@@ -526,7 +526,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_EopMappingX_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_EopMappingX_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}
@@ -543,7 +543,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_EopMappingY_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_EopMappingY_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}
@@ -560,7 +560,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_InitMappingX_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_InitMappingX_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}
@@ -577,7 +577,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Cyclic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-				new ConstantEDDMenuValueListAttribute(typeof(SB_InitMappingY_ArrayElement_1_1_Menu_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(SB_InitMappingY_ArrayElement_1_1_MenuItemsList))
 			};
 			
 		}

@@ -128,8 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 throw new ExecutionNotStartedException();
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-            DataAccessService.WriteRequestData[] writeRequests = default(DataAccessService.WriteRequestData[]);
-            DataAccessService.WriteRequestData[] writeRequestData = default(DataAccessService.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequests = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequestData = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
             ushort udlStatus = default(ushort);
             // Position 0 is a fresh start with nothing saved. Any other position is a resume, and
             // the locals pushed at label_11 are popped here in reverse push order. The pop order
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             if (context.ExecutionPosition != 0)
             {
                 udlStatus = (ushort)context.PopObject();
-                writeRequestData = (DataAccessService.WriteRequestData[])context.PopObject();
-                writeRequests = (DataAccessService.WriteRequestData[])context.PopObject();
+                writeRequestData = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
+                writeRequests = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
             }
             switch (context.ExecutionPosition)
             {
@@ -165,11 +165,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                         goto case 2;
                     }
 
-                    writeRequestData = new DataAccessService.WriteRequestData[1];
+                    writeRequestData = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[1];
                     // This writes the same constant that Pre Download stores in SerienNrParameter
                     // when the serial numbers match. It goes to the online server, not the offline
                     // dataset.
-                    writeRequestData[0] = new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.OfflineConfiguration_SelectionOk_Local"), 0, new U16Value((ushort)33138));
+                    writeRequestData[0] = new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.OfflineConfiguration_SelectionOk_Local"), 0, new U16Value((ushort)33138));
                     writeRequests = writeRequestData;
                     this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                     context.Yield();
@@ -382,14 +382,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
             CoDIAException sequenceResult = default(CoDIAException);
-            DataAccessService.WriteRequestData[] writeRequests = default(DataAccessService.WriteRequestData[]);
-            DataAccessService.WriteRequestData[] writeRequestData = default(DataAccessService.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequests = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequestData = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
             // Resume path: the pop order is the reverse of the pushes at label_3. The bool
             // parameters come back through SequenceParameters, not through the stack.
             if (context.ExecutionPosition != 0)
             {
-                writeRequestData = (DataAccessService.WriteRequestData[])context.PopObject();
-                writeRequests = (DataAccessService.WriteRequestData[])context.PopObject();
+                writeRequestData = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
+                writeRequests = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
                 sequenceResult = (CoDIAException)context.PopObject();
             }
             switch (context.ExecutionPosition)
@@ -424,10 +424,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                         goto label_1;
                     }
 
-                    writeRequestData = new DataAccessService.WriteRequestData[1];
+                    writeRequestData = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[1];
                     // This value is the one Pre Download stores when the serial numbers differ.
                     // Here it is written to the offline server after a cancelled or failed upload.
-                    writeRequestData[0] = new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.OfflineConfiguration_SelectionOk_Local"), 0, new U16Value((ushort)32979));
+                    writeRequestData[0] = new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.OfflineConfiguration_SelectionOk_Local"), 0, new U16Value((ushort)32979));
                     writeRequests = writeRequestData;
                     this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                     context.Yield();
@@ -1170,18 +1170,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 throw new ExecutionNotStartedException();
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-            DataAccessService.WriteRequestData[] writeRequests = default(DataAccessService.WriteRequestData[]);
-            DataAccessService.WriteRequestData[] writeRequestData = default(DataAccessService.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequests = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequestData = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
             if (context.ExecutionPosition != 0)
             {
-                writeRequestData = (DataAccessService.WriteRequestData[])context.PopObject();
-                writeRequests = (DataAccessService.WriteRequestData[])context.PopObject();
+                writeRequestData = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
+                writeRequests = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
             }
             switch (context.ExecutionPosition)
             {
                 case 0:
-                    writeRequestData = new DataAccessService.WriteRequestData[1];
-                    writeRequestData[0] = new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.STD_UDLOperationCode_1"), 0, new U16Value(opcode));
+                    writeRequestData = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[1];
+                    writeRequestData[0] = new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.STD_UDLOperationCode_1"), 0, new U16Value(opcode));
                     writeRequests = writeRequestData;
                     this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                     context.Yield();
@@ -1854,12 +1854,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 throw new ExecutionNotStartedException();
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-            DataAccessService.WriteRequestData[] writeRequests = default(DataAccessService.WriteRequestData[]);
-            DataAccessService.WriteRequestData[] writeRequestData = default(DataAccessService.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequests = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequestData = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
             if (context.ExecutionPosition != 0)
             {
-                writeRequestData = (DataAccessService.WriteRequestData[])context.PopObject();
-                writeRequests = (DataAccessService.WriteRequestData[])context.PopObject();
+                writeRequestData = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
+                writeRequests = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
             }
             switch (context.ExecutionPosition)
             {
@@ -1903,10 +1903,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                     _restoreDatasetSelection = true;
                     _DatasetSelectionBackup = ((U16DataObject)((OfflineDeviceModelDataset)this.Dataset).Parameters.UpDownloadDatasetParameter).Value;
 
-                    writeRequestData = new DataAccessService.WriteRequestData[1];
+                    writeRequestData = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[1];
                     // This writes the constant 2 to UpDownloadDatasetParameter through the offline
                     // server. The result of the write is not checked.
-                    writeRequestData[0] = new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.UpDownloadDatasetParameter"), 0, new U16Value(OFFLINE_DEFAULT_DATASET_SELECTION));
+                    writeRequestData[0] = new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.UpDownloadDatasetParameter"), 0, new U16Value(OFFLINE_DEFAULT_DATASET_SELECTION));
                     writeRequests = writeRequestData;
                     this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                     context.Yield();
@@ -1974,12 +1974,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 throw new ExecutionNotStartedException();
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-            DataAccessService.WriteRequestData[] writeRequests = default(DataAccessService.WriteRequestData[]);
-            DataAccessService.WriteRequestData[] writeRequestData = default(DataAccessService.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequests = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
+            global::CoDIA.Services.Application.DataAccess.WriteRequestData[] writeRequestData = default(global::CoDIA.Services.Application.DataAccess.WriteRequestData[]);
             if (context.ExecutionPosition != 0)
             {
-                writeRequestData = (DataAccessService.WriteRequestData[])context.PopObject();
-                writeRequests = (DataAccessService.WriteRequestData[])context.PopObject();
+                writeRequestData = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
+                writeRequests = (global::CoDIA.Services.Application.DataAccess.WriteRequestData[])context.PopObject();
             }
             switch (context.ExecutionPosition)
             {
@@ -1988,8 +1988,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 
                     if (_restoreDatasetSelection == true)
                     {
-                        writeRequestData = new DataAccessService.WriteRequestData[1];
-                        writeRequestData[0] = new DataAccessService.WriteRequestData(new DataObjectReferenceValue("Parameters.UpDownloadDatasetParameter"), 0, new U16Value(_DatasetSelectionBackup));
+                        writeRequestData = new global::CoDIA.Services.Application.DataAccess.WriteRequestData[1];
+                        writeRequestData[0] = new global::CoDIA.Services.Application.DataAccess.WriteRequestData(new DataObjectReferenceValue("Parameters.UpDownloadDatasetParameter"), 0, new U16Value(_DatasetSelectionBackup));
                         writeRequests = writeRequestData;
                         this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                         context.Yield();

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			if (!calcInfo.IsParameterOnline(dataObject))
 				dataObject.IsDeviceWritable = false;
 	
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutStatus_2 start IsWriteable Dependency: IsAOModeMan");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutStatus_2 start IsWriteable Dependency: IsAOModeMan");
 
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutUpperRangeValue_2 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutUpperRangeValue_2 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
 			EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutLowerRangeValue_2 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutLowerRangeValue_2 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
                 EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutUnit_2 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutUnit_2 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutDecimalPoint_2 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutDecimalPoint_2 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_SimulateEnableEnum_2 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_SimulateEnableEnum_2 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_TagDesc_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_TagDesc_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_Strategy_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_Strategy_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_AlertKey_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_AlertKey_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
             EDDBitEnumerated16DataObject argument0 = this._arguments[0] as EDDBitEnumerated16DataObject;
 			
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_TargetMode_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_TargetMode_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			if (!calcInfo.IsParameterOnline(dataObject))
 				dataObject.IsDeviceWritable = false;
 	
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_InChannel_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_InChannel_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			if (!calcInfo.IsParameterOnline(dataObject))
 				dataObject.IsDeviceWritable = false;
 	
-			Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutChannel_3 start WriteProtection Dependency");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AOPA_OutChannel_3 start WriteProtection Dependency");
 			
 			// check arguments...
 			calcInfo.CheckArgument(argument0);

@@ -4,16 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency classes name this field by its string "AOPA_TargetMode_2". Renaming the field
-        /// without updating those strings breaks the link.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AOPA_TargetMode_2;
-        /// <summary>
-        /// Most parameters below list "STD_LockingState_1" as their dependency source. The field
-        /// name and those strings must stay identical.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Every method in this file builds a new array on each call, listing one parameter's

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Locking state that the global dependencies of the writable, dataset-bound parameters
-        /// below are tied to by the name "STD_LockingState_1"; renaming this field breaks those
-        /// dependency lookups, which match on the string, not the symbol.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns the complete decorator set for one parameter of the digital

@@ -33,7 +33,7 @@ namespace Host
             commands["dm-read"] = a => Read(a[0]);
             commands["dm-write"] = a => Write(a[0], string.Join(" ", a.Skip(1)));
             commands["dm-press"] = a => Press(a[0], a[1]);
-            commands["dm-device"] = a => { var d = Find(a[0]); Require(Device, "dm-online").Values[d.ReadAddress] = d.Convert(string.Join(" ", a.Skip(1))); Console.WriteLine("device " + d.ReadAddress + " = " + Device.Values[d.ReadAddress]); };
+            commands["dm-device"] = a => { var d = Find(a[0]); Require(Device, "dm-online").Values[d.ReadAddress] = d.ConvertValue(string.Join(" ", a.Skip(1))); Console.WriteLine("device " + d.ReadAddress + " = " + Device.Values[d.ReadAddress]); };
         }
 
         /// <summary>Loads a device model part (by part number, folder or assembly name) and creates its [Dataset] class.</summary>

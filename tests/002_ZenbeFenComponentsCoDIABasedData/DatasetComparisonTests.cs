@@ -39,7 +39,7 @@ namespace Tests.DatasetComparison
         private void SetInDevice(string name, string value)
         {
             var d = _online.Find("Parameters." + name);
-            _device.Values[d.ReadAddress] = d.Convert(value);
+            _device.Values[d.ReadAddress] = d.ConvertValue(value);
         }
 
         private static DatasetMetaInformation Online { get { return DatasetMetaInformation.Online(); } }

@@ -7,5 +7,7 @@ namespace CoDIA.Extension.EDDDataTypes
     {
         public EDDMenuStyle() : base("MENU") { }
         public EDDMenuStyle(string style) : base(style) { }
+        /// <summary>A menu drawn by a plug-in: its kind, assembly, class and configuration.</summary>
+        public static EDDMenuStyle PLUGIN(string kind, string assembly, string type, string configuration) { return new EDDMenuStyle("PLUGIN " + type); }
     }
 }

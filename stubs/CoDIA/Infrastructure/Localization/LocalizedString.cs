@@ -15,13 +15,18 @@ namespace CoDIA.Infrastructure.Localization
         public string ResourceNamespace { get { return ResourceBase; } }
         public string Id { get { return Key; } }
 
-        public LocalizedString(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] arguments)
+        public LocalizedString(string resourceBase, string key, string guid, string defaultText = null, string description = null, params object[] arguments)
         {
+            defaultText = defaultText ?? key;
             ResourceBase = resourceBase; Key = key; Description = description; Uuid = guid;
             StringArgs = arguments != null && arguments.Length > 0 ? arguments : null;
             DefaultText = arguments != null && arguments.Length > 0 ? string.Format(defaultText, arguments) : defaultText;
         }
         public LocalizedString(string text) : this(null, null, null, text, null) { }
+        /// <summary>How a resource text is to be used (raw: as it stands).</summary>
+        public static string PrepareBasicStringRawUsage() { return "raw"; }
+        /// <summary>A text read from a resource (the text given).</summary>
+        public static LocalizedString FromResource(string usage, string text) { return new LocalizedString(text); }
 
         public override string ToString() { return DefaultText; }
         /// <summary>The text (its default text).</summary>

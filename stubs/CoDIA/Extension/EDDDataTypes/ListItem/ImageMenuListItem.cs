@@ -6,8 +6,17 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image) : base(image.Reference, qualifier) { }
-        public ImageMenuListItem(string imagePath) : base(imagePath) { }
+        public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, ConditionalVisibilityInfo visibility = null) : base(image.Reference, qualifier) { }
+        /// <summary>An image placed by an attribute or a relevance.</summary>
+        public ImageMenuListItem(object place, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel = false) : base(image.Reference, qualifier) { }
+        public ImageMenuListItem(MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel = false) : base(image.Reference, qualifier) { }
+        public ImageMenuListItem(int index, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public ImageMenuListItem(object place, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
+        public ImageMenuListItem(DataObjectReferenceValue image) : base(image.Reference) { }
+        public const MenuListItemAttribute IMAGE_MENUITEMATTRIBUTE_16BITRGB = MenuListItemAttribute.None;
+        public enum ImageFrameStyle { None, Shadow }
+        public ImageMenuListItem(string imagePath) : base(imagePath) { }
+        public ImageMenuListItem(DataObjectReferenceValue image, MenuListItemAttribute qualifier) : base(image.Reference, qualifier) { }
         public override string Kind { get { return "image"; } }
     }
 }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
     public abstract class MenuListItem
     {
+        /// <summary>The index of an item that takes no place of its own.</summary>
+        public const int NULL_ID = -1;
         protected MenuListItem(string reference, MenuListItemAttribute qualifier = MenuListItemAttribute.None, LocalizedString text = null)
         {
             Reference = reference; Qualifier = qualifier; Text = text;

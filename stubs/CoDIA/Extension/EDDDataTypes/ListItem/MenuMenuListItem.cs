@@ -4,6 +4,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class MenuMenuListItem : ComplexMenuListItem
     {
         public MenuMenuListItem(string menu) : base(menu) { }
+        public MenuMenuListItem(string menu, MenuListItemAttribute qualifier) : base(menu, qualifier) { }
         /// <summary>A menu named by the parts of its path.</summary>
         public MenuMenuListItem(string[] path) : base(string.Join(".", path)) { }
         public override string Kind { get { return "menu"; } }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ParameterMenuListItem(string parameter) : base(parameter) { }
         public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier) : base(parameter, qualifier) { }
         public ParameterMenuListItem(int index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
+        public ParameterMenuListItem(byte index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(short index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(ushort index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(Placement placement, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }

@@ -8,6 +8,19 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(int index, LocalizedString text) : base(null, MenuListItemAttribute.None, text) { }
         public StringMenuListItem(MenuListItemAttribute qualifier, LocalizedString text) : base(null, qualifier, text) { }
         public StringMenuListItem(Placement placement, LocalizedString text) : base(null, MenuListItemAttribute.None, text) { }
+        /// <summary>A text in a font; with <paramref name="showsValues"/>, followed by the values of <paramref name="parameters"/>.</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters)
+            : base(null, MenuListItemAttribute.None, text) { Font = font; Parameters = parameters; }
+        /// <summary>A text placed by an attribute, a relevance or an alignment.</summary>
+        public StringMenuListItem(object place, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
+        public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
+        /// <summary>A text with the values of <paramref name="parameters"/> and a document it links to.</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(index, text, font, showsValues, parameters) { Document = document; }
+        public string Document { get; private set; }
+        public enum HorizontalAlignment { Left, Center, Right }
+        public global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font Font { get; private set; }
+        /// <summary>The parameters whose values the text shows (none for a plain text).</summary>
+        public string[] Parameters { get; private set; }
         public override string Kind { get { return "text"; } }
     }
 }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable) { Readable = deviceReadable; Writable = deviceWritable; }
         /// <summary>One flag for both: the device lets the variable be read and written, or neither.</summary>
         public DeviceReadableWritableAttribute(bool deviceReadableWritable) : this(deviceReadableWritable, deviceReadableWritable) { }
+        /// <summary>Readable and writable.</summary>
+        public DeviceReadableWritableAttribute() : this(true, true) { }
         /// <summary>With a third flag: the value is read again before it is shown.</summary>
         public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable, bool readBeforeShown) : this(deviceReadable, deviceWritable) { }
         public bool Readable { get; private set; }

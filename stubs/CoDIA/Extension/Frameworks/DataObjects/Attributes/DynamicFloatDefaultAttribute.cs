@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class DynamicFloatDefaultAttribute : DefaultAttributeBase
     {
         public DynamicFloatDefaultAttribute(float value) : base(value) { }
+        /// <summary>A default given as text (a number).</summary>
+        public DynamicFloatDefaultAttribute(string value) : base(float.Parse(value, System.Globalization.CultureInfo.InvariantCulture)) { }
     }
 }

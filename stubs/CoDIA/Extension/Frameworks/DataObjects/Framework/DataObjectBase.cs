@@ -79,6 +79,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void SetItemValidity(bool[] validity) { for (int i = 0; i < validity.Length; i++) _itemValidity[i] = validity[i]; }
         /// <summary>The enumeration items as a list.</summary>
         public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList EnumList { get { return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(EnumItems); } }
+        /// <summary>Gives the item at the index another text.</summary>
+        public void SetItemDescription(int index, LocalizedString description) { var items = (IEnumListItem[])EnumItems.Clone(); items[index] = new EnumListItem((ulong)index, items[index].Value, description); _enumItems = items; }
+        public LocalizedString GetItemDescription(int index) { return EnumItems[index].Description; }
         public bool IsItemValid(int index) { bool v; return !_itemValidity.TryGetValue(index, out v) || v; }
         public bool IsItemPrintable(int index) { bool v; return !_itemPrintability.TryGetValue(index, out v) || v; }
 
@@ -146,7 +149,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public virtual void ApplyRange(object min, object max) { }
         protected virtual void StoreValue(object value) { throw new InvalidOperationException(Name + " holds no value"); }
         /// <summary>Puts a value in place without rules, device or subscribers (a rule's candidate).</summary>
-        internal void StoreRaw(object value) { StoreValue(Convert(value)); }
+        internal void StoreRaw(object value) { StoreValue(ConvertValue(value)); }
         /// <summary>The text of the last error a rule set on the object.</summary>
         public LocalizedString ErrorHelp { get; set; }
 
@@ -164,12 +167,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 Label = new LocalizedString(Label.ResourceBase, Label.Key, null, fill(Label.DefaultText), Label.Description);
         }
 
-
         /// <summary>Checks the rules, writes the value to the device when the object belongs to an open online
         /// session, stores it and tells the subscribed dependencies when it changed.</summary>
         public void SetObjectValue(object value)
         {
-            value = Convert(value);
+            value = ConvertValue(value);
             foreach (ConstraintAttribute rule in Rules)
             {
                 string refusal = rule.Check(this, value);
@@ -182,14 +184,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Stores a value without the rules (a value read from the device, a default).</summary>
         public void SetValueUnchecked(object value)
         {
-            value = Convert(value);
+            value = ConvertValue(value);
             object old = ObjectValue;
             StoreValue(value);
             if (!Equals(old, value) && !(old is Array && value is Array && string.Join(",", (byte[])old) == string.Join(",", (byte[])value)))
                 Publish();
         }
 
-        public object Convert(object value)
+        public object ConvertValue(object value)
         {
             Type t = ValueType;
             if (value == null || t == null || t.IsInstanceOfType(value)) return value;
@@ -238,8 +240,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void AddUsingSubscriber(object subscriber) { if (subscriber is DependencyBase d && !_subscribers.Contains(d)) _subscribers.Add(d); }
         public void RemoveUsingSubscriber(object subscriber) { _subscribers.Remove(subscriber as DependencyBase); }
         public void RemoveListeningSubscriber(object subscriber) { RemoveUsingSubscriber(subscriber); }
-        public void SetItemDescription(int index, LocalizedString description) { var items = (IEnumListItem[])EnumItems.Clone(); items[index] = new EnumListItem((ulong)index, items[index].Value, description); _enumItems = items; }
-        public LocalizedString GetItemDescription(int index) { return EnumItems[index].Description; }
         public int NumberOfUsingSubscribers { get { return _subscribers.Count; } }
 
         protected void Publish()

@@ -36,15 +36,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 foreach (FieldInfo f in t.GetFields(Fields))
                 {
                     names.Add(f.Name);
-                    if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType))
+                    if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType) || f.GetValue(this) is DataObjectBase)
                     {
-                        var d = (DataObjectBase)f.GetValue(this);
+                        var d = f.GetValue(this) as DataObjectBase;
                         if (d == null && CanCreate(f.FieldType) && f.IsPublic)
                         {
                             d = Create(f.FieldType);
                             d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
                             f.SetValue(this, d);
                         }
+                        // A field without decorators of its own takes those of its static X_Attrs provider.
+                        if (d != null && d.Decorators.Count == 0) d.AddDecorators(DataObjectBase.AttributesOf(t, f.Name)());
                         if (d != null && d.Parent == null) Adopt(d, f.Name);
                     }
                     else if (f.FieldType.IsArray && typeof(DataObjectBase).IsAssignableFrom(f.FieldType.GetElementType()))

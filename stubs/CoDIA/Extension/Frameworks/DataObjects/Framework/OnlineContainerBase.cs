@@ -39,7 +39,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             if (Device == null || d.WriteAddress == null) return;
             if (!d.IsDeviceWritable) throw new ConstraintViolationException(d.Name + ": the device does not let it be written now");
+            d.WriteError = true;
             Device.Write(d.WriteAddress, value);
+            d.WriteError = false;
         }
     }
 }

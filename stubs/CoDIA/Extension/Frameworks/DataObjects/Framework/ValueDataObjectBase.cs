@@ -27,7 +27,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         /// <summary>Sets the default and the value it starts with.</summary>
         public override object DefaultValue { get { return Default; } }
-        public override void ApplyDefault(object value) { Default = (T)Convert(value); _value = Default; }
-        public override void ApplyRange(object min, object max) { if (min != null) Min = (T)Convert(min); if (max != null) Max = (T)Convert(max); }
+        public override void ApplyDefault(object value) { Default = (T)ConvertValue(value); _value = Default; }
+        public override void ApplyRange(object min, object max) { if (min != null) Min = (T)ConvertValue(min); if (max != null) Max = (T)ConvertValue(max); }
     }
 }

@@ -17,11 +17,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public object Icon { get; private set; }
 
         public void Enable() { IsEnabled = true; }
+        public void Enable(bool enabled) { IsEnabled = enabled; }
         public void Disable() { IsEnabled = false; }
         public void Show() { IsShown = true; }
         public void Show(bool shown) { IsShown = shown; }
         public void Hide() { IsShown = false; }
         public void SetLabel(LocalizedString label) { Label = label; }
         public void SetIcon(object icon) { Icon = icon; }
+        public LocalizedString HelpText { get; private set; }
+        /// <summary>The text shown while the button's step runs.</summary>
+        public LocalizedString BusyText { get; private set; }
+        public void SetHelp(LocalizedString help) { HelpText = help; }
+        public void SetBusyText(LocalizedString text) { BusyText = text; }
     }
 }

@@ -59,6 +59,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Reads the argument from the device first when the model is online and connected.</summary>
         public void RequireArgumentRefresh(object argument) { RefreshParameter(argument); }
 
+        /// <summary>Sets a data object's value (in an open online session it goes to the device).</summary>
+        public void WriteValueToDevice(object dataObject, global::CoDIA.BasicDataTypes.CoDIAValue value) { (dataObject as DataObjectBase)?.SetObjectValue(value.Value); }
+        /// <summary>Sets a data object back to its default value.</summary>
+        public void ResetDataObjectValue(object dataObject) { var d = dataObject as DataObjectBase; if (d?.DefaultValue != null) d.SetObjectValue(d.DefaultValue); }
         public void RefreshParameter(object dataObject) { (dataObject as DataObjectBase)?.RefreshDesired(); }
         /// <summary>Reads a parameter of an online model again from the device.</summary>
         public void RefreshOnlineParameter(object dataObject) { RefreshParameter(dataObject); }

@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] Paths { get; private set; }
 
         public DependencyAttribute(Type dependencyType, params string[] paths) { DependencyType = dependencyType; Paths = paths ?? new string[0]; }
+        /// <summary>On a dependency executor class: its pattern group, the EDD element (id, kind) and parameter it serves, descriptions.</summary>
+        public DependencyAttribute(string patternGroup, int elementId, Type elementKind, string parameter, params string[] descriptions) { Paths = new string[0]; }
         /// <summary>Paths with "{0}": filled with the index of the array element the data object stands in.</summary>
         public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] paths) : this(dependencyType, paths) { }
 

@@ -7,7 +7,7 @@ using CoDIA.Infrastructure.Logging;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    public abstract class DependencyBase : ISyncSubscriber, IDisposable
+    public abstract class DependencyBase : Dependency, ISyncSubscriber, IDisposable
     {
         private bool _running;
         private bool _forced = true;
@@ -21,6 +21,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] ArgumentPaths { get; internal set; }
 
         internal void Bind(DataObjectBase dataObject, object[] arguments) { DataObject = dataObject; _arguments = arguments; _calcInfo = new CalcInfo(this); }
+
+        public override void AddArgument(object argument)
+        {
+            var arguments = new object[_arguments.Length + 1];
+            _arguments.CopyTo(arguments, 0);
+            arguments[_arguments.Length] = argument;
+            _arguments = arguments;
+        }
+
+        public override void AttachTo(DataObjectBase target)
+        {
+            DataObject = target;
+            target.Dependencies.Add(this);
+            Init();
+            Calculate();
+        }
 
         /// <summary>Subscribes to every argument; a dependency that overrides it subscribes itself.</summary>
         public virtual void Init()

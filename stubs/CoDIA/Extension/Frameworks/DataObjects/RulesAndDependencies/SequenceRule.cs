@@ -65,11 +65,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Told when a parameter the wizard asked for has been read (after a button's step).</summary>
         protected virtual void OnParameterRead(IDataObjectBase parameter, EButtonType buttonType, bool success) { }
 
+        /// <summary>Told when a parameter the wizard asked for has been written (after a button's step).</summary>
+        protected virtual void OnParameterWritten(IDataObjectBase parameter, EButtonType buttonType, bool success) { }
+
         /// <summary>Sets the validity of an item of the wizard's menu.</summary>
         protected void SetItemValidity(int index, bool valid) { DataObject?.SetItemValidity(index, valid); }
 
         /// <summary>Shows page <paramref name="page"/> (the page numbers are the wizard's own).</summary>
         public void JumpTo(int page) { SetCurrentPage(page); }
+        /// <summary>Shows the next / the previous page.</summary>
+        public void JumpToNext() { SetCurrentPage(CurrentPage + 1); }
+        public void JumpToPrevious() { SetCurrentPage(CurrentPage - 1); }
 
         /// <summary>Restores the defaults of the wizard's arguments.</summary>
         public void RestoreDefaults()
@@ -99,6 +105,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             bool ok = false;
             try { d.SetObjectValue(value.Value); ok = true; }
             catch (System.Exception e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, "write " + d?.Name + ": " + e.Message); }
+            OnParameterWritten(d, button, ok);
             _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });
         }
     }

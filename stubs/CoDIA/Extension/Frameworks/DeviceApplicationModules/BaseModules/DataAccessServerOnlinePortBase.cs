@@ -8,6 +8,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     public abstract class DataAccessServerOnlinePortBase : DynamicPortBase
     {
         protected DataAccessServerOnlinePortBase(bool flag, DataObjectContainerBase session) : base(flag) { Session = session; }
+        protected DataAccessServerOnlinePortBase(bool flag) : this(flag, null) { }
 
         /// <summary>The online session the port serves (none for a port without session).</summary>
         public DataObjectContainerBase Session { get; private set; }

@@ -44,6 +44,19 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             };
             CoRoutine.ExecuteSequence(context, seconds, subdivision);
         }
+        /// <summary>Shows the progress of <paramref name="phase"/> for a time the device needs (the stand-in's device needs none), then finishes with success.</summary>
+        protected void Sequence_GenerateProgress(SequenceContext context, ProgressPhase phase, int durationMs, int stepMs) { FinishNow(context); }
+        /// <summary>Connects again after the device restarted, reading <paramref name="status"/> (the stand-in's device stays connected), then finishes with success.</summary>
+        protected void Sequence_ReconnectAfterDeviceReset(SequenceContext context, global::CoDIA.BasicDataTypes.DataObjectReferenceValue status) { FinishNow(context); }
+        private static void FinishNow(SequenceContext context)
+        {
+            context.ContextInformation.SequenceFunction = c =>
+            {
+                c.SetSequenceResult(global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success);
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            };
+            CoRoutine.ExecuteSequence(context);
+        }
         /// <summary>The offline dataset the port uploads into / downloads from (the host sets it).</summary>
         public DataObjectContainerBase Dataset { get; set; }
         /// <summary>The data access servers of the online and offline sessions (the host hands them in).</summary>

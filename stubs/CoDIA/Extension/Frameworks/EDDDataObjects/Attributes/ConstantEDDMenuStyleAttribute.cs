@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle style) { Style = style; }
         public ConstantEDDMenuStyleAttribute(string customStyle) { CustomStyle = customStyle; }
+        public ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EDDMenuStyle style) : this(style.Value as string) { }
         /// <summary>The argument given as a one-element array.</summary>
         public ConstantEDDMenuStyleAttribute(object[] arguments) : this((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)arguments[0]) { }
         public global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle Style { get; private set; }

@@ -4,5 +4,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class ConstantEDDVariableStyleAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public ConstantEDDVariableStyleAttribute(string style) { }
+        public ConstantEDDVariableStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EDDVariableStyle style) { }
     }
 }

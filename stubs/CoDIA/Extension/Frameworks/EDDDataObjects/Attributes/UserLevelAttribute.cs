@@ -13,6 +13,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>A level of another level enumeration (by its number on the same scale).</summary>
         public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
+        /// <summary>The levels by the names some device models give them.</summary>
+        public static class UserLevel { public const int AllAccess = 1, OperatorLocked = 2; }
+        public static class UserLevelEnum { public const int OPERATE = 1, MAINTENANCE = 2; }
+        public static class UserLevelType { public const int Normal = 1, NormalRange = 1; }
         public long ReadLevel { get; private set; }
         public long Level { get; private set; }
         public string Path { get; private set; }

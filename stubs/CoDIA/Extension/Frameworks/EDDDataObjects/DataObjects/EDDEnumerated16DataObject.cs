@@ -8,6 +8,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated16DataObject() { }
         /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
         public EDDEnumerated16DataObject(bool flag, uint value) { StoreValue((ushort)value); }
+        /// <summary>An enumerated variable whose items come from <paramref name="listProvider"/>.</summary>
+        public EDDEnumerated16DataObject(System.Type listProvider) { ListProvider = listProvider; }
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/>, with the given decorators or those of the owner's name_Attrs.</summary>
+        public EDDEnumerated16DataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { }
     }
 }

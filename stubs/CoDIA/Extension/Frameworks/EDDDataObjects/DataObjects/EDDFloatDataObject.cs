@@ -3,11 +3,15 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-    public class EDDFloatDataObject : FloatDataObject, IEDDDataObject
+    public class EDDFloatDataObject : FloatDataObject, IEDDDataObject, global::CoDIA.Extension.Frameworks.Base.DataObjects.IDataObjectFloat
     {
         public EDDFloatDataObject() { }
         /// <summary>A float that starts with <paramref name="value"/>.</summary>
         public EDDFloatDataObject(float value) { StoreValue(value); }
+        /// <summary>A float whose default stays as declared (<paramref name="DefaultConstant"/>).</summary>
+        public EDDFloatDataObject(bool DefaultConstant) { }
         public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/>, with the given decorators or those of the owner's name_Attrs.</summary>
+        public EDDFloatDataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { }
     }
 }

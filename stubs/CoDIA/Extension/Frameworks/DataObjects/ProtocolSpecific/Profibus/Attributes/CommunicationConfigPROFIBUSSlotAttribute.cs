@@ -1,0 +1,21 @@
+// Stand-in for the CoDIA framework: the PROFIBUS slot and index a variable is read and written at
+// (and its byte offset where it is a member of a record at that index).
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
+{
+    public class CommunicationConfigPROFIBUSSlotAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly = false, int offset = 0) { Slot = slot; Index = index; ReadOnly = readOnly; Offset = offset; }
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusAccessType access) : this(slot, index) { }
+        /// <summary>A variable of an array element: its index follows the element's (placeholder).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder placeholder) : this(slot, index) { }
+        /// <summary>Slot and index written as plain numbers.</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(int slot, byte index, bool readOnly, int offset = 0) : this((byte)slot, index, readOnly, offset) { }
+        public byte Slot { get; private set; }
+        public byte Index { get; private set; }
+        public bool ReadOnly { get; private set; }
+        public int Offset { get; private set; }
+        /// <summary>The address the device stand-in keys the variable by, e.g. "PROFIBUS 12/141" or "PROFIBUS 9/98+4".</summary>
+        public string Address { get { return "PROFIBUS " + Slot + "/" + Index + (Offset > 0 ? "+" + Offset : ""); } }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ReadAddress = target.WriteAddress = Address; }
+    }
+}

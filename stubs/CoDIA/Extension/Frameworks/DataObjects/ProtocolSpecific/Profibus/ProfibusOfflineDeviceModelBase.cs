@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: the offline model of a PROFIBUS device.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
+{
+    public class ProfibusOfflineDeviceModelBase : DataObjectContainerBase
+    {
+        public ProfibusOfflineDeviceModelBase() { }
+        public ProfibusOfflineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
+    }
+}

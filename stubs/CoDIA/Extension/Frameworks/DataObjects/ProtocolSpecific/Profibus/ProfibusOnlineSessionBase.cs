@@ -1,0 +1,11 @@
+// Stand-in for the CoDIA framework: an online session on a PROFIBUS device (reads/writes go to the device at the PROFIBUS slot/index addresses).
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
+{
+    public class ProfibusOnlineSessionBase : OnlineContainerBase
+    {
+        public ProfibusOnlineSessionBase() { }
+        public ProfibusOnlineSessionBase(AttributesProvider myAttributes) : base(myAttributes) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CoDIA framework: the edit and display format of a variable, which dependencies may change.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public class DynamicEDDEditDisplayFormatAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    {
+        public DynamicEDDEditDisplayFormatAttribute(string format) { Format = format; }
+        public string Format { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.EditFormat = target.DisplayFormat = Format; }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the CoDIA framework: the EDD element kind of an unsigned 32-bit variable (named by dependency executors).
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDData
+{
+    public class EDDU32Data { }
+}

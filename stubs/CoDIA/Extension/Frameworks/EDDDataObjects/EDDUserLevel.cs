@@ -1,0 +1,9 @@
+// Stand-in for the CoDIA framework: the EDDUserLevel constants (the members the device models name).
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+    public static class EDDUserLevel
+    {
+        public const int PrimaryVariables = 1;
+        public const int Setup = 2;
+    }
+}
