@@ -7,10 +7,10 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 {
-    /// <summary>What the batch dependencies share: a batch value applies while the batch instance (argument 0)
-    /// is present and is shown while the batching option (bit 0x2000 of STD_SWOptionActiveOverview_1) is active,
-    /// as BATCHP_BatchQuantity_N_GlobalDep does for the profile values.</summary>
-    internal static class BatchDependencyRules
+    /// <summary>What these dependencies share: a value of a block applies while the block's instance (argument 0) is
+    /// present and is shown while its option (bit 0x2000 of STD_SWOptionActiveOverview_1) is active, as
+    /// BATCHP_BatchQuantity_N_GlobalDep does for the batch profiles and SI_EventLevel_1_GlobalDep for the state input.</summary>
+    internal static class BlockDependencyRules
     {
         public static bool Applies(CalcInfo calcInfo, DependencyBase dep, object instance)
         {
@@ -86,21 +86,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         }
     }
 
-    public class BATCH_BatchSum_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Quantity(calcInfo, this); } }
-    public class BATCH_LastBatchSum_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Quantity(calcInfo, this); } }
-    public class BATCH_CurrentDripQuantity_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Quantity(calcInfo, this); } }
-    public class BATCH_LastDripQuantity_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Quantity(calcInfo, this); } }
-    public class BATCH_BatchControl_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Selection(calcInfo, this); } }
-    public class BATCH_BatchProfileSelector_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Selection(calcInfo, this); } }
+    public class BATCH_BatchSum_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Quantity(calcInfo, this); } }
+    public class BATCH_LastBatchSum_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Quantity(calcInfo, this); } }
+    public class BATCH_CurrentDripQuantity_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Quantity(calcInfo, this); } }
+    public class BATCH_LastDripQuantity_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Quantity(calcInfo, this); } }
+    public class BATCH_BatchControl_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Selection(calcInfo, this); } }
+    public class BATCH_BatchProfileSelector_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Selection(calcInfo, this); } }
 
     /// <summary>Unit of the raw volume flow from SU_VolumeFlow_1 (argument 4), as C4W_RawMassFlow_1_GlobalDep takes
     /// the mass flow unit; the user factors (arguments 0..3) only make it recalculate.</summary>
-    public class C4W_RawVolumeFlow_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.UnitFrom(calcInfo, this, _arguments[4]); } }
+    public class C4W_RawVolumeFlow_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.UnitFrom(calcInfo, this, _arguments[4]); } }
 
     /// <summary>Lock (STD_LockingState_1, argument 0) and unit (SU_Temperature_1, argument 1).</summary>
     public class C4W_MaxTemperature_1_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Unlocked(calcInfo, this, _arguments[0]); BatchDependencyRules.UnitFrom(calcInfo, this, _arguments[1]); }
+        public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Unlocked(calcInfo, this, _arguments[0]); BlockDependencyRules.UnitFrom(calcInfo, this, _arguments[1]); }
     }
 
     /// <summary>Resetting the min/max records: unlocked (argument 1) and from user level 2 on (argument 0).</summary>
@@ -110,17 +110,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
         {
             var level = _arguments[0] as EDDI32DataObject;
             calcInfo.CheckArgument(level);
-            if (BatchDependencyRules.Unlocked(calcInfo, this, _arguments[1]) && level.Value < 2) DataObject.IsDeviceWritable = false;
+            if (BlockDependencyRules.Unlocked(calcInfo, this, _arguments[1]) && level.Value < 2) DataObject.IsDeviceWritable = false;
         }
     }
 
     /// <summary>The zero point adjustment command: unlocked (argument 0); its state (argument 1) only makes it recalculate.</summary>
-    public class C4W_ZeroPointAdjustControl_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Unlocked(calcInfo, this, _arguments[0]); } }
+    public class C4W_ZeroPointAdjustControl_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Unlocked(calcInfo, this, _arguments[0]); } }
 
     /// <summary>The new calibration factor: unlocked (argument 1); its state (argument 0) only makes it recalculate.</summary>
-    public class Dev_NewCalibrationFactor_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BatchDependencyRules.Unlocked(calcInfo, this, _arguments[1]); } }
+    public class Dev_NewCalibrationFactor_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Unlocked(calcInfo, this, _arguments[1]); } }
 
     /// <summary>Array elements without arguments: written only online, as C4W_OutputSamplingRate_1_GlobalDep does.</summary>
     public class C4W_kmXn_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { if (!calcInfo.IsParameterOnline(DataObject)) DataObject.IsDeviceWritable = false; } }
     public class C4W_ReservedFloat_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { if (!calcInfo.IsParameterOnline(DataObject)) DataObject.IsDeviceWritable = false; } }
+
+    /// <summary>Values and identity of the Modbus block: applicable while its instance (argument 0) is present, as
+    /// SI_EventLevel_1_GlobalDep decides for its block (the other Modbus dependencies add the lock).</summary>
+    public class MB_IdentityMajorMinorRevision_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_IdentityProductCode_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16DensityValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16MassFlowValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16MassTotalValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16TemperatureValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16VolumeFlowValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+    public class MB_ScaledInt16VolumeTotalValue_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Applies(calcInfo, this, _arguments[0]); } }
+
+    /// <summary>Applicable while the block's instance (argument 0) is present, shown while its option (argument 1) is active.</summary>
+    public abstract class OptionDependency : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            if (!BlockDependencyRules.Applies(calcInfo, this, _arguments[0])) return;
+            DataObject.IsVisible = DataObject.IsPrintable = BlockDependencyRules.OptionActive(calcInfo, _arguments[1]);
+            calcInfo.CheckAttribute(DataObject, "Validity");
+        }
+    }
+    public class MB_TxTime_1_GlobalDep : OptionDependency { }
+    public class MB_TxMaxTime_1_GlobalDep : OptionDependency { }
+    public class SI_InputValue_1_GlobalDep : OptionDependency { }
 }

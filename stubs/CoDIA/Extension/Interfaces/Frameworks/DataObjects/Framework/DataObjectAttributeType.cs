@@ -8,8 +8,8 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         public const int Unit = 2;
         public const int DisplayFormat = 3;
         public const int EditFormat = 4;
-        public const int Range = 3;
-        public const int Default = 4;
-        public const int EDDEnumerationlist = 5;
+        public const int Range = 5;
+        public const int Default = 6;
+        public const int EDDEnumerationlist = 7;
     }
 }

@@ -1,0 +1,84 @@
+// Part 003 (CDI device model CDI_11_0101_8BE): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in at the CDI addresses), then the
+// part's own rules and branches the jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel003
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("003"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var d = P("BATCHP_DurationBlowdown_4");   // an X_Attrs provider without a field: a float by its default
+            Assert.IsType<EDDFloatDataObject>(d);
+            Assert.Equal("Blow out duration = 1 s [0..100] at CDI 166/18/3",
+                d.Label + " = " + d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "] at " + d.ReadAddress);
+            Assert.Single(DeviceModelCommands.Parameters(DeviceModelCommands.Model), p => p.Name == "LocalUserLevel");
+            Assert.Equal("Off (33004)", P("BATCHP_BatchInputSelector_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            P("STD_SWOptionActiveOverview_1").SetObjectValue("8192");   // batching option
+            P("BATCHP_BatchInputSelector_1").SetObjectValue("33122");   // volume flow: the volume units become valid
+            Assert.True(P("BATCHP_BatchQuantity_1").IsVisible);
+            P("BATCHP_BatchUnit_1").SetObjectValue("1040");
+            Assert.Equal("ml", P("BATCHP_BatchQuantity_1").Unit.ToString());
+            Assert.Throws<ConstraintViolationException>(() => P("BATCHP_BatchUnit_1").SetObjectValue("1088"));   // kg: not a volume
+            P("BatchProfile_ActInstance").SetObjectValue("0");
+            Assert.True(P("BATCHP_BatchQuantity_1").IsNotApplicable);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("BATCHP_DurationBlowdown_4").SetObjectValue("150"));
+            Assert.Contains("out of range 0 .. 100", e.Message);
+            Assert.Equal(1f, P("BATCHP_DurationBlowdown_4").ObjectValue);
+        }
+
+        [Fact]
+        public void Menus_RootUploadAndIdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_1654082446_0_1, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Equal("Setup", Menu("Offline_Setup_1121424190_0_1").Label.ToString());
+            Assert.Equal(39, Menu("Upload_Root").Items.Length);
+            Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters",
+                string.Join(", ", Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference)));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheCdiAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 18/98/0"] = 4.5f;
+            DeviceModelCommands.Read("FLOW_In1DampingTime_1");
+            Assert.Equal(4.5f, P("FLOW_In1DampingTime_1").ObjectValue);
+            DeviceModelCommands.Write("FLOW_In1DampingTime_1", "2.5");
+            Assert.Equal(2.5f, DeviceModelCommands.Device.Values["CDI 18/98/0"]);
+            DeviceModelCommands.Write("FLOW_In1DampingTime_1", "150");
+            Assert.Equal(2.5f, DeviceModelCommands.Device.Values["CDI 18/98/0"]);
+            // The hardware lock read from the device (STD_LockingState_1, bit 256) makes the value read-only.
+            DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)256;
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.Throws<ConstraintViolationException>(() => DeviceModelCommands.Online.Write(P("FLOW_In1DampingTime_1"), "3"));
+        }
+
+        [Fact]
+        public void CdiAddress_WithALeadingTrue_IsReadOnly()
+        {
+            var readOnly = DeviceModelCommands.Parameters(DeviceModelCommands.Model).First(p => p.ReadAddress == "CDI 55/47/0");
+            Assert.Null(readOnly.WriteAddress);
+            Assert.Equal("CDI 18/98/0", P("FLOW_In1DampingTime_1").WriteAddress);
+        }
+    }
+}
