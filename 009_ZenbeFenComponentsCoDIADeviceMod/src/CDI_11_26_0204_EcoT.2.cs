@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			EDDEnumerated8DataObject DO = this.DataObject as EDDEnumerated8DataObject;
-			IEDD target = DataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 			FormatLabel R_FormatLabel = new FormatLabel(calcInfo);
 		
 			// The complete list is used, not only the currently allowed items, so the description
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 		    // When the parameter is not online the object is hidden and not printed, and
 		    // GetVisibility is never consulted.
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			EDDEnumerated8DataObject DO = this.DataObject as EDDEnumerated8DataObject;
-			IEDD target = DataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 			FormatLabel R_FormatLabel = new FormatLabel(calcInfo);
 		
 			// Same scheme as the lock-account texts: one slot per item of the complete list,
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 		    // Nothing runs while the object is being decorated or during upload, download or
 		    // restore, so loaded values are not treated as user edits.
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 		    // Skipped while decorating or during transfer and restore, so only an interactive edit
 		    // reaches the log line.
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAV_FMT / Visibility");
 		
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 		    // Hidden and not printed when offline, because the test is a device action rather than
 		    // a stored setting.
@@ -391,7 +391,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 		    // The reset below must not run during decorating, transfer or restore, or loading a
 		    // value would overwrite it.
@@ -461,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAVC_DR / Visibility");
 		
@@ -531,7 +531,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAVC_ID / Visibility");
 		
@@ -574,7 +574,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAVC_IP / Visibility");
 		
@@ -649,7 +649,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAVC_PT / Visibility");
 		
@@ -692,7 +692,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WDAVC_PW / Visibility");
 		
@@ -747,7 +747,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 		
 			DataObjectBase DO = this.DataObject as DataObjectBase;
-		    IEDD target = DataObject;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject;
 		
 			Log.Debug(this, "P_WEB_BAT / Visibility");
 		

@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
             // The visibility rule gets the same placeholder as the address, so it can hide points
             // beyond the number of table entries in use.
-            baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_Visibility), Placeholder.C);
-            baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX29_DynamicLabel));
+            baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX29_Visibility), Placeholder.C);
+            baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX29_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX30_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX30_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX30_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX31_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX31_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX31_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -156,8 +156,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2020", "8bdac5aa-9701-4d08-ba2a-5ff82060082e", "x-Wert der Linearisierung (Wert, der vom Eingang des Geräts kommt).z.B. 10cm entspricht 20 Liter --> geben Sie 10 ein.", "2020");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4475", "d6c3fcd6-c157-46db-b7e5-6918e354b98e", "x-Wert {0}", "4475");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALX32_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX32_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX32_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -195,8 +195,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY01_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY01_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY01_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -222,8 +222,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY02_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY02_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY02_DynamicLabel));
                 return baseAttributes;
             }
         }
@@ -249,8 +249,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 baseAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
                 baseAttributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
                 baseAttributes[10] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
-                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_Visibility), Placeholder.C);
-                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EH.DeviceModel.DataAccess.TSV29302_Edited.P_L_VALY03_DynamicLabel));
+                baseAttributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY03_Visibility), Placeholder.C);
+                baseAttributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY03_DynamicLabel));
                 return baseAttributes;
             }
         }

@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
           new ConstantHelpAttribute("DeviceModelResources", "1521", "7be148c7-0114-4353-bcb0-e4a0682a2968", "Beschreibung des Zustands, wenn der Digitaleingang nicht aktiviert ist. Dieser Text wird in der Anzeige eingeblendet bzw. gespeichert.", "1521"),
           new ConstantLabelAttribute("DeviceModelResources", "855", "09107c51-55c7-4cd5-a629-0acca81a9448", "Bezeichnung `L`", "855"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_LOW_Visibility), (Placeholder) 7),
           new ConstraintAttribute(typeof (P_M_LOW_Check))
         };
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
           new ConstantHelpAttribute("DeviceModelResources", "1524", "ece8d8ca-0804-4ee5-8e5d-974976b1ef43", "Beschreibung bei Zustandsänderung von Low auf High. Meldetext wird gespeichert (z.B. Start Befüllung).", "1524"),
           new ConstantLabelAttribute("DeviceModelResources", "857", "1bdc48d3-d989-44ea-8108-f36d5ce54d73", "Meldetext L->H", "857"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_LH_Visibility), (Placeholder) 7)
         };
       }
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (EDDEnumValidationRule)),
           new ConstantHelpAttribute("DeviceModelResources", "2609", "a3cda534-e00f-44fb-8886-9235574d0088", "Die Mathematikkanäle werden alle 100 ms neu berechnet.Je nach Speicherzyklus werden aus den berechneten Werten die ausgewählten Daten ermittelt/gespeichert:", "2609"),
           new ConstantLabelAttribute("DeviceModelResources", "682", "9464d873-2f78-42fc-9e91-d5dcde757694", "Aufzeichnungsart", "682"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_MODE_Visibility), (Placeholder) 7),
           new DependencyAttribute(typeof (P_M_MODE_ChoiceVisibility)),
           new ConstraintAttribute(typeof (P_M_MODE_Check))
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (EDDEnumValidationRule)),
           new ConstantHelpAttribute("DeviceModelResources", "1984", "24ddee6c-a52a-47ab-a8f3-d3ce2236f37c", "Wählen Sie aus, welcher Grenzwert über diesen Steuereingang ein- bzw. ausgeschaltet werden soll.", "1984"),
           new ConstantLabelAttribute("DeviceModelResources", "1795", "6329fdba-d025-4229-929a-b671c5252c17", "Grenzwert", "1795"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_LIMIT_Visibility), (Placeholder) 7),
           new DependencyAttribute(typeof (P_M_LIMIT_ChoiceVisibility)),
           new DependencyAttribute(typeof (P_M_LIMIT_ChoiceText))
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (EDDEnumValidationRule)),
           new ConstantHelpAttribute("DeviceModelResources", "2864", "7b670018-819b-4d59-b2f1-a787e0468d94", "Bitte Druckeingang auswählen. Bei Auswahl von \"ausgeschaltet\" wird der Sattdampfzustand aufgrund der Temperatur berechnet.", "2864"),
           new ConstantLabelAttribute("DeviceModelResources", "702", "0ab961f3-ab93-47cd-89e2-48f693dca869", "Druck", "702"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_PRESS_Visibility), (Placeholder) 7),
           new DependencyAttribute(typeof (P_M_PRESS_ChoiceVisibility)),
           new DependencyAttribute(typeof (P_M_PRESS_ChoiceText))
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
           new ConstantHelpAttribute("DeviceModelResources", "499", "19fdbb3d-f5eb-4436-a559-4970647a8534", "Messstellenname (z.B. \"Pumpe\") bzw. Beschreibung der mit diesem Eingang durchgeführten Funktion (z.B. \"Störmeldung\").", "499"),
           new ConstantLabelAttribute("DeviceModelResources", "605", "c845bb6d-f105-4981-8e9d-59f90cf53140", "Kanalbezeichnung", "605"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_NAME_Visibility), (Placeholder) 7),
           new ConstraintAttribute(typeof (P_M_NAME_Check))
         };
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (EDDEnumValidationRule)),
           new ConstantHelpAttribute("DeviceModelResources", "2883", "21415da6-d5e0-498e-b407-357c44841754", "Sattdampftemperatur = Kondensattemperatur erreicht, dadurch Teilkondensation des Dampfes, d.h. Nassdampf.", "2883"),
           new ConstantLabelAttribute("DeviceModelResources", "2882", "ac00edaf-4e72-499f-8116-ca863eedd526", "Nassdampfalarm", "2882"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_NASSD_Visibility), (Placeholder) 7)
         };
       }
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           new ConstraintAttribute(typeof (EDDEnumValidationRule)),
           new ConstantHelpAttribute("DeviceModelResources", "1957", "04c83c4f-342a-41c5-9f8a-669a24d1e9ce", "Legen Sie fest, mit welchem Wert das Gerät weiterarbeitet (bei Berechnungen), im Fall dass der gemessene Wert ungültig ist (z.B. Leitungsbruch).", "1957"),
           new ConstantLabelAttribute("DeviceModelResources", "2811", "7a98419a-6f45-45fa-88e3-1a7964168e29", "Bei Fehler", "2811"),
-          new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV"),
+          new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
           new DependencyAttribute(typeof (P_M_ONERR_Visibility), (Placeholder) 7)
         };
       }

@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The same level mask 32959 and path "$.Parameters.P_FCACTLEV" appear on every
 			// editable entry in this file. Changing one without the others makes access rules
 			// differ between parameters.
-			attributes[8] = new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV");
+			attributes[8] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
 			return attributes;
 		}
 		private static DataObjectDecoratorAttributeBase[] SLF_ON_Attributes()
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "1000218", "6490b16e-a10b-421e-9d87-8f938dc1af74", "Überwachung einschalten. Nur bei Geräte mit HART verfügbar.<nl/>Anweisungen zum Inbetriebnahme der Überwachung in der Bedienungsanleitung beachen.", "1000218");
 			attributes[7] = new DynamicLabelAttribute("DeviceModelResources", "1000217", "eb513324-cb84-40ca-af4e-b13bf7a36b70", "Überwachen", "1000217");
-			attributes[8] = new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV");
+			attributes[8] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
 			// This entry is shown through IsDevice2_Visibility rather than Online_Visibility,
 			// which the counters use. Its help text says monitoring exists only on devices with
 			// HART.
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "1000220", "1b422698-61bc-4256-aa84-c0b162fa137e", "Gibt an wie oft eine erkannte Selbstkalibrierung gespeichert werden soll.", "1000220");
 			attributes[7] = new DynamicLabelAttribute("DeviceModelResources", "1000219", "f1dd566d-3319-4f94-bb68-400643721f8e", "Ereignis speichern", "1000219");
-			attributes[8] = new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV");
+			attributes[8] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
 			attributes[9] = new DependencyAttribute(typeof(IsDevice2_Visibility));
 			return attributes;
 		}
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "4440", "f320fbfe-7dd5-4d3a-9e1f-5e2748ceccfc", "Wenn eingeschaltet, wird einmal am Tag eine Uhrzeitsynchronisation per SNTP durchgeführt.<nl/>Achtung:<nl/>Nur per Ethernet möglich.<nl/>Port 123 muss in der Firewall freigeschaltet sein.<nl/>Für die Genauigkeit des Zeitservers ist der Anwender/Netzwerkadministrator verantwortlich.", "4440");
 			attributes[7] = new DynamicLabelAttribute("DeviceModelResources", "4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "4398");
-			attributes[8] = new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV");
+			attributes[8] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
 			return attributes;
 		}
 		private static DataObjectDecoratorAttributeBase[] SNTP_CHK_Attributes()
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "4499", "8f20afa3-e3d2-46a3-b552-03cf3ff9d3d6", "Test der SNTP-Einstellungen.<nl/>Achtung: Der Test kann einige Zeit dauern. Sie erhalten am Gerät eine Meldung sobald der Test beendet wurde.", "4499");
 			// The label is constant here, unlike the dynamic labels of the other editable entries.
 			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "4498", "81c0303c-2231-462b-9cae-d3ab33536afd", "Jetzt synchronisieren", "4498");
-			attributes[8] = new EvvavexUserLevelValidityAttribute(32959U, "$.Parameters.P_FCACTLEV");
+			attributes[8] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
 			// This is the only entry here with its own post-edit action, visibility rule and
 			// check. The help text says the device reports when the test finishes, so the action
 			// does not wait for the result.

@@ -12,6 +12,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public abstract class DeviceAttributeDependencyBase : AttributeDependency
     {
+        /// <summary>Instance numbers and enumeration values the rules name as words (instance ZERO is the first).</summary>
+        protected const ushort ZERO = 0, ONE = 1, THREE = 3;
         public override void Init()
         {
             bool myDependencyFoundInArguments = false;

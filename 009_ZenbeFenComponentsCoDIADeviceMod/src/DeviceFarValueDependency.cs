@@ -14,6 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public abstract class DeviceFarValueDependency : FarValueDependency
 	{
+        /// <summary>Instance numbers and enumeration values the rules name as words (instance ZERO is the first).</summary>
+        protected const ushort ZERO = 0, ONE = 1, THREE = 3;
         public bool _calculateFar = false;
 
         protected DataObjectBase target;

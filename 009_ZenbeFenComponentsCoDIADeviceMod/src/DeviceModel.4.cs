@@ -42,7 +42,7 @@ public class P_SNTP_CHK_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // Offline, the trigger is hidden and left out of the printout. Online, GetVisibility always
       // returns vs_Enabled, so it is shown and editable.
@@ -93,7 +93,7 @@ public class P_SNTP_CHK_PostEditAction : DeviceFarValueDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // Nothing is reset while the object is being decorated or during an upload, download or
       // restore. Otherwise a value read from the device or a backup would be cleared right after
@@ -167,7 +167,7 @@ public class P_SNTP_SRV_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // This class has no online gate, so the server field follows P_SNTP in offline editing as
       // well.
@@ -224,7 +224,7 @@ public class P_SNTPDHCP_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // Hidden and not printed offline, whatever P_SNTP and P_DHCP hold.
       if (!calcInfo.IsParameterOnline(dop))
@@ -277,7 +277,7 @@ public class P_STATBUSY_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       if (!calcInfo.IsParameterOnline(dop))
       {
@@ -336,7 +336,7 @@ public class P_STATINFO_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       if (!calcInfo.IsParameterOnline(dop))
       {
@@ -506,7 +506,7 @@ public class P_STD_CYCL_ChoiceVisibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       EDDEnumerated8DataObject eddDataObject  = DataObject as EDDEnumerated8DataObject;
-      DataPointBase            formulaDataPoint = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase            formulaDataPoint = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       Log.Debug(this, "P_STD_CYCL / ChoiceVisibility");
 
@@ -553,7 +553,7 @@ public class P_SUBNET_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // The parameter is hidden and not printed when calcInfo reports it as online. GetVisibility
       // decides only in the other case.
@@ -657,7 +657,7 @@ public class P_SZ_DATE_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // The date is hidden and not printed offline, even in manual or automatic mode.
       if (!calcInfo.IsParameterOnline(dop))
@@ -721,7 +721,7 @@ public class P_SZ_DAY_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // There is no online gate here, so the day is also handled offline. P_SZ_DATE is not.
       Log.Debug(this, "P_SZ_DAY / Visibility");
@@ -779,7 +779,7 @@ public class P_SZ_MONTH_Visibility : DeviceAttributeDependency
       base.DoCalculate(calcInfo);
 
       DataObjectBase dop = DataObject as DataObjectBase;
-      DataPointBase  dp  = DataObject as DataPointBase;
+      global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase  dp  = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
       // There is no online gate, so the month also follows P_SZNZMODE offline.
       Log.Debug(this, "P_SZ_MONTH / Visibility");

@@ -6,6 +6,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public abstract class DeviceValueConstraintBase : ValueConstraintBase
     {
+        /// <summary>Instance numbers and enumeration values the rules name as words (instance ZERO is the first).</summary>
+        protected const ushort ZERO = 0, ONE = 1, THREE = 3;
         protected DataObjectBase target;
         protected DeviceGetterSetter gs;
 

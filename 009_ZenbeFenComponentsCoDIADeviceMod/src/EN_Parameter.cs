@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		 /// </summary>
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		 /// </summary>
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -520,7 +520,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -585,7 +585,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -657,7 +657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -725,7 +725,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;
@@ -788,7 +788,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region IEnum Provider implementation
 		 public string GetItem(int i)
         {
-            ILocalizableString value = null;
+            LocalizedString value = null;
             EnumItemsList ret = this.GetList();
             IEnumListItem enumListItem = ret[i];
             value = enumListItem.Description;

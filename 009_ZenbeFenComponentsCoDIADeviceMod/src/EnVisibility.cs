@@ -16,6 +16,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// 不可用
         /// </summary>
-        vs_Disabled
+        vs_Disabled,
+        /// <summary>
+        /// Not yet decided: the start value of a rule's result before its checks set one.
+        /// </summary>
+        vs_Undefined
     }
 }

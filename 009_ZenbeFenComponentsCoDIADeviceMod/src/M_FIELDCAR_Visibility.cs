@@ -35,7 +35,7 @@ public class M_FIELDCAR_Visibility : DeviceAttributeDependency
 		base.DoCalculate(calcInfo);
 
 		EDDMenuDataObject target = DataObject as EDDMenuDataObject;
-		EDDParameterDataObject parameter = DataObject as EDDParameterDataObject;
+		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 		global::CoDIA.Infrastructure.Logging.Log.Debug( this, "M_FIELDCAR / Visibility" );
 
 		// Only vs_Hide is returned, so the menu is never visible or printable; the other branches

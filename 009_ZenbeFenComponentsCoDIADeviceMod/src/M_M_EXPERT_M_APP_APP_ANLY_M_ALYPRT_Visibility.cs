@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// The target is cast without a null check, so the bound object must be a menu.
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Logging
 			Log.Debug(this, "M_M_EXPERT_M_APP_APP_ANLY_M_ALYPRT / Visibility");

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// There is no IsDevice2 guard here, and the target is cast without a null check.
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Logging
 			Log.Debug(this, "M_M_EXPERT_M_APP_APP_GRP_APP_GRPX / Visibility");

@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// There is no IsDevice2 guard here, so this rule applies on every device type.
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Logging
 			Log.Debug(this, "M_M_EXPERT_M_APP_APP_GW_APP_LMT / Visibility");

@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Unlike its sibling rules, this rule has no IsDevice2 guard, so visibility here
 			// depends only on the parameters.
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Logging
 			Log.Debug(this, "M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL / Visibility");

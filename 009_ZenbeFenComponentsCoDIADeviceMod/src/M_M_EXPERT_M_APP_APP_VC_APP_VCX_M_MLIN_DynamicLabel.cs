@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Labels are touched only when the calculation reports the data as available, so an
 			// unavailable read leaves the label as it was.

@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The target is used without a null check, so this rule must be attached to a menu
 			// data object.
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Logging
 			Log.Debug(this, "M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN / Visibility");

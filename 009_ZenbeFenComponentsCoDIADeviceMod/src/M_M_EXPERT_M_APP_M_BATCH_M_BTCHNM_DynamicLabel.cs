@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDMenuDataObject Target = this.DataObject as EDDMenuDataObject;
-			EDDDataObjectBase TargetDD = this.DataObject as EDDDataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase TargetDD = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// Labels are updated only when the data is reported as available.
 			if (calcInfo.available == true)

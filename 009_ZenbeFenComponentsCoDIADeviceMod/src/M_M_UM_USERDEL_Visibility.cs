@@ -43,7 +43,7 @@ public class M_M_UM_USERDEL_Visibility : DeviceAttributeDependency
 		// The cast gives null unless the rule sits on a menu object, and every later branch then
 		// writes through target.
 		EDDMenuDataObject target = DataObject as EDDMenuDataObject;
-		EDDParameterDataObject parameter = DataObject as EDDParameterDataObject;
+		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 		global::CoDIA.Infrastructure.Logging.Log.Debug( this, "M_M_UM_USERDEL / Visibility" );
 
 		// Any call where gs.IsDevice2() is false hides the delete-user menu and leaves it out of

@@ -66,7 +66,7 @@ public class M_M_UM_USER_X_DynamicLabel : DeviceAttributeDependency
 		base.DoCalculate(calcInfo);
 
 		EDDMenuDataObject target = DataObject as EDDMenuDataObject;
-		EDDParameterDataObject parameter = DataObject as EDDParameterDataObject;
+		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 		// The label is only rewritten while calcInfo.available is set; otherwise the current label
 		// stays.

@@ -35,7 +35,7 @@ public class M_M_UM_USER_X_UM_OLDPW_Visibility : DeviceAttributeDependency
 		base.DoCalculate(calcInfo);
 
 		EDDMenuDataObject target = DataObject as EDDMenuDataObject;
-		EDDParameterDataObject parameter = DataObject as EDDParameterDataObject;
+		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 		global::CoDIA.Infrastructure.Logging.Log.Debug( this, "M_M_UM_USER_X_UM_OLDPW / Visibility" );
 
 		// No device check is made here, as the result is vs_Hide on every device type.

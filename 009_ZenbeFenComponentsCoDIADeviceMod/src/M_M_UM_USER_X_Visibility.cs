@@ -47,7 +47,7 @@ public class M_M_UM_USER_X_Visibility : DeviceAttributeDependency
 		base.DoCalculate(calcInfo);
 
 		EDDMenuDataObject target = DataObject as EDDMenuDataObject;
-		EDDParameterDataObject parameter = DataObject as EDDParameterDataObject;
+		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 		global::CoDIA.Infrastructure.Logging.Log.Debug( this, "M_M_UM_USER_X / Visibility" );
 
 		// Any call where gs.IsDevice2() is false hides the menu and leaves it out of print, before

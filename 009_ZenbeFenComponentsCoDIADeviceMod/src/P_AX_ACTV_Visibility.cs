@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			DataObjectBase targetObject = (DataObjectBase)this.DataObject as DataObjectBase;
-			KEnumDataObject targetEnum = this.DataObject as KEnumDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase targetEnum = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// DoCalculate still runs the full visibility mapping, so a future change to
 			// GetVisibility needs nothing else.

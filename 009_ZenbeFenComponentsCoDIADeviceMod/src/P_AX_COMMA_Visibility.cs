@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			DataObjectBase targetObject = (DataObjectBase)this.DataObject as DataObjectBase;
-			KEnumDataObject targetEnum = this.DataObject as KEnumDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase targetEnum = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			Log.Debug(this, "P_AX_COMMA / Visibility");
 

@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
             DataObjectBase target = DataObject as DataObjectBase;
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             Log.Debug(this, "P_BAT_DIG / Visibility");
 
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             Log.Debug(this, "P_BAT_DIG / ChoiceVisibility");
 
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             FormatLabel fmtLab = new FormatLabel(calcInfo);
 
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
             DataObjectBase target = DataObject as DataObjectBase;
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             Log.Debug(this, "P_BAT_DIGS / Visibility");
 
@@ -600,7 +600,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             Log.Debug(this, "P_BAT_DIGS / ChoiceVisibility");
 
@@ -667,7 +667,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
 
             // das Ziel-DataObject in den Datentyp des DataObject wandeln
-            EDDAnyDataObject target2 = DataObject as EDDAnyDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target2 = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
             FormatLabel fmtLab = new FormatLabel(calcInfo);
 

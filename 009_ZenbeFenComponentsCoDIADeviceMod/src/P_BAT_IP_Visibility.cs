@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate (calcInfo);
 			DataObjectBase data = this.DataObject as DataObjectBase;
-			SequenceBase correspondingSequence = this.DataObject as SequenceBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase correspondingSequence = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_BAT_IP / Visibility");
 			EnVisibility newValue = GetVisibility(calcInfo, data);
 			switch (newValue)

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate (calcInfo);
 			DataObjectBase data = this.DataObject as DataObjectBase;
-			SequenceBase correspondingSequence = this.DataObject as SequenceBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase correspondingSequence = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			if (data.Decorating || IsUpOrDownloadActive() || IsRestoreActive())
 				return;
 			Log.Debug(this, "P_BAT_NO / PostEditAction");

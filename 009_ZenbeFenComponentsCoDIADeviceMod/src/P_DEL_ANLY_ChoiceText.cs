@@ -42,12 +42,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDEnumerated8DataObject _target = target as EDDEnumerated8DataObject;
             
-            switch ((DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items)value) 
+            switch ((EN_ResetAnalysis_List.Items)value) 
             {
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_0: return gs.GetFormatChoiceText(_target, item, 1);
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_1: return gs.GetFormatChoiceText(_target, item, 2);
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_2: return gs.GetFormatChoiceText(_target, item, 3);
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_3: return gs.GetFormatChoiceText(_target, item, 4);
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_0: return gs.GetFormatChoiceText(_target, item, 1);
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_1: return gs.GetFormatChoiceText(_target, item, 2);
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_2: return gs.GetFormatChoiceText(_target, item, 3);
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_3: return gs.GetFormatChoiceText(_target, item, 4);
 
                 default    : break;
             }

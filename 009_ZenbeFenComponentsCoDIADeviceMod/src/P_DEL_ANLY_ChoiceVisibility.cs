@@ -42,17 +42,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetItemVisibility(int value, DataObjectBase target)
         {
 
-            switch ((DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items)value) 
+            switch ((EN_ResetAnalysis_List.Items)value) 
             {
 
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Off: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_TotalCounter: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_AllCounter: return EnVisibility.vs_Enabled;
+                case EN_ResetAnalysis_List.Items.ranly_Off: return EnVisibility.vs_Enabled;
+                case EN_ResetAnalysis_List.Items.ranly_TotalCounter: return EnVisibility.vs_Enabled;
+                case EN_ResetAnalysis_List.Items.ranly_AllCounter: return EnVisibility.vs_Enabled;
 
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_0: 
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_0: 
                     // Analysis_0 follows P_SA_MODE1. The index is shifted by one, and the same
                     // shift holds for 1 to MODE2, 2 to MODE3 and 3 to MODE4.
-                    if( gs.GetValueEnum8("P_SA_MODE1",0) != (byte)DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No )
+                    if( gs.GetValueEnum8("P_SA_MODE1",0) != (byte)EN_YesNo_List.Items.yn_No )
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -61,8 +61,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
 
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_1: 
-                    if( gs.GetValueEnum8("P_SA_MODE2",0) != (byte)DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No )
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_1: 
+                    if( gs.GetValueEnum8("P_SA_MODE2",0) != (byte)EN_YesNo_List.Items.yn_No )
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return EnVisibility.vs_Hide;
                     }
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_2: 
-                    if( gs.GetValueEnum8("P_SA_MODE3",0) != (byte)DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No )
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_2: 
+                    if( gs.GetValueEnum8("P_SA_MODE3",0) != (byte)EN_YesNo_List.Items.yn_No )
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return EnVisibility.vs_Hide;
                     }
-                case DataAccessLib.Interfaces.EN_ResetAnalysis_List.Items.ranly_Analysis_3: 
-                    if( gs.GetValueEnum8("P_SA_MODE4",0) != (byte)DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No )
+                case EN_ResetAnalysis_List.Items.ranly_Analysis_3: 
+                    if( gs.GetValueEnum8("P_SA_MODE4",0) != (byte)EN_YesNo_List.Items.yn_No )
                     {
                         return EnVisibility.vs_Enabled;
                     }

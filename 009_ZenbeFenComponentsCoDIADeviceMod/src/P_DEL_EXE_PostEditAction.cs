@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				gs.RefreshValue("P_EDT_NAME", i);
 			}
 
-			if( target.Value == (byte) DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_Yes ) 
+			if( target.Value == (byte) EN_YesNo_List.Items.yn_Yes ) 
 			{
 				// Uses the global instance of this object, not instance 0.
 				gs.RefreshValue("P_DEL_SLCT",(ushort)_this.GlobalInstanceNumber);

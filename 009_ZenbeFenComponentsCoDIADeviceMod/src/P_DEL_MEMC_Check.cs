@@ -38,9 +38,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected string Check(EDDEnumerated8DataObject target)
         {
-            if( target.Value == (byte) DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_Yes )
+            if( target.Value == (byte) EN_YesNo_List.Items.yn_Yes )
             {
-                if( gs.GetValueEnum8("P_STATBUSY",0) != (byte) DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No ) // Busy
+                if( gs.GetValueEnum8("P_STATBUSY",0) != (byte) EN_YesNo_List.Items.yn_No ) // Busy
                 {
                     return "ERR_DEVICE_BUSY";
                 }

@@ -43,17 +43,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Include this line to get access to all local variables
             FormatLabel v = new FormatLabel(calcInfo);
             
-            switch((DataAccessLib.Interfaces.EN_YesNo_List.Items)gs.GetValueEnum8("P_DEL_MEM",0)) 
+            switch((EN_YesNo_List.Items)gs.GetValueEnum8("P_DEL_MEM",0)) 
             { 
-                case DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_Yes : 
+                case EN_YesNo_List.Items.yn_Yes : 
                     // Any busy value other than No locks the confirmation.
-                    if( gs.GetValueEnum8("P_STATBUSY",0) != (byte) DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No ) // Busy
+                    if( gs.GetValueEnum8("P_STATBUSY",0) != (byte) EN_YesNo_List.Items.yn_No ) // Busy
                     {
                         return EnVisibility.vs_Disabled;
                     }
                     return EnVisibility.vs_Enabled; 
 
-                case DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_No : 
+                case EN_YesNo_List.Items.yn_No : 
                 // No and any unknown value both hide the confirmation.
                 default : return EnVisibility.vs_Hide;
             }     

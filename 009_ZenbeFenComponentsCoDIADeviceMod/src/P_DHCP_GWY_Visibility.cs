@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Include this line to get access to all local variables
             FormatLabel v = new FormatLabel(calcInfo);
             
-            if( gs.GetValueEnum8("P_DHCP",0) == (byte) DataAccessLib.Interfaces.EN_YesNo_List.Items.yn_Yes )
+            if( gs.GetValueEnum8("P_DHCP",0) == (byte) EN_YesNo_List.Items.yn_Yes )
             {
                 return EnVisibility.vs_Disabled;
             }

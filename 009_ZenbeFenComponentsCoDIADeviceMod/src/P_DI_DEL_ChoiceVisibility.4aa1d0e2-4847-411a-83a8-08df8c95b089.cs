@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // calculation algorithm:
             EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
-            GEN_DeviceModelGlobalVariableAccess parameter = this.DataObject as GEN_DeviceModelGlobalVariableAccess;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 
             Log.Debug(this, "P_DI_DEL / ChoiceVisibility");

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // calculation algorithm:
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            GEN_DeviceModelGlobalVariableAccess parameter = this.DataObject as GEN_DeviceModelGlobalVariableAccess;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 
 

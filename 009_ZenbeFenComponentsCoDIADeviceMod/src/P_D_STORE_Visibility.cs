@@ -46,11 +46,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             // The instance of the target selects which P_D_SIGNAL entry is read, so each digital
             // input is judged by its own function and never by input 0.
-            switch ((DataAccessLib.Interfaces.EN_DigFunction_List.Items)gs.GetValueEnum8("P_D_SIGNAL",(ushort) target.LocalInstanceNumber))
+            switch ((EN_DigFunction_List.Items)gs.GetValueEnum8("P_D_SIGNAL",(ushort) target.LocalInstanceNumber))
             {
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_ControlInput: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_OnOffMessage: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_MsgOpTime: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_ControlInput: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_OnOffMessage: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_MsgOpTime: return EnVisibility.vs_Enabled;
                 default : return EnVisibility.vs_Hide;
             }    
         }

@@ -43,12 +43,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Include this line to get access to all local variables
             FormatLabel v = new FormatLabel(calcInfo);
             
-            switch ((DataAccessLib.Interfaces.EN_DigFunction_List.Items)gs.GetValueEnum8("P_D_SIGNAL",(ushort)target.LocalInstanceNumber))
+            switch ((EN_DigFunction_List.Items)gs.GetValueEnum8("P_D_SIGNAL",(ushort)target.LocalInstanceNumber))
             {
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_Counter: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_OpTime: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_MsgOpTime: return EnVisibility.vs_Enabled;
-                case DataAccessLib.Interfaces.EN_DigFunction_List.Items.dfct_QuantityFromTime: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_Counter: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_OpTime: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_MsgOpTime: return EnVisibility.vs_Enabled;
+                case EN_DigFunction_List.Items.dfct_QuantityFromTime: return EnVisibility.vs_Enabled;
                 default : return EnVisibility.vs_Hide;
             }    
         }

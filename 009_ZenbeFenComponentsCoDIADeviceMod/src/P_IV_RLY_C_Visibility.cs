@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 							
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Offline parameters are hidden and left out of printing before any rule runs, so
 			// GetVisibility is only called for online parameters.
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 				
 			EDDEnumerated8DataObject dataObject = DataObject as EDDEnumerated8DataObject;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			SetLabel(calcInfo, dataObject);
 

@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 							
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			if( !calcInfo.IsParameterOnline( dataObject ) )
 			{

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 						
 			EDDEnumerated8DataObject dataObject = DataObject as EDDEnumerated8DataObject;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			FormatLabel iwhat = new FormatLabel(calcInfo);
 

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 							
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Log Info
 			Log.Debug( this, "P_L_CHECK" + " / " + "Visibility" );
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 						
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Nothing runs while the object is being decorated or during upload, download or
 			// restore, so these bulk transfers never trigger the action.

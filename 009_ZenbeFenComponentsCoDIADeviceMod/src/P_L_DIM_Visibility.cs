@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 							
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Log Info
 			Log.Debug( this, "P_L_DIM" + " / " + "Visibility" );

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 							
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Log Info
 			Log.Debug( this, "P_L_MCHECK" + " / " + "Visibility" );
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate( calcInfo );
 						
 			DataObjectBase dataObject = DataObject as DataObjectBase;
-			DataObjectManager dataManager = DataObject as DataObjectManager;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase dataManager = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			
 			// Skipped during decoration, upload, download and restore, so only user edits reach
 			// the log line.

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-			EDDBaseDataObject source = this.DataObject as EDDBaseDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase source = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// The target is cast with "as", so anything that is not a KFloat32DataObject reaches
 			// SetLabel as null.

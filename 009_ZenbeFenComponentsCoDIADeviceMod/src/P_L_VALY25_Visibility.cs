@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The base calculation runs first, before this rule sets any flags on the target.
 			base.DoCalculate(calcInfo);
 			DataObjectBase target = this.DataObject as DataObjectBase;
-			EDDBaseDataObject source = this.DataObject as EDDBaseDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase source = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// The log text names this rule so its runs can be told apart from the rules for the
 			// other entries.

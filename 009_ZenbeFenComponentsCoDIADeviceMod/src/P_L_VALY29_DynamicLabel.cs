@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-			EDDBaseDataObject source = this.DataObject as EDDBaseDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase source = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// The target is passed on without a null check after the "as" cast.
 			SetLabel(calcInfo, target);

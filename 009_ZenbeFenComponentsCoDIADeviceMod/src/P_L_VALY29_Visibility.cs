@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			DataObjectBase target = this.DataObject as DataObjectBase;
-			EDDBaseDataObject source = this.DataObject as EDDBaseDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase source = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			// The log text names this rule so its runs can be told apart from the rules for the
 			// other entries.

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase e = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL3A / Visibility");
 
 			EnVisibility iVisibility = GetVisibility(calcInfo, e);
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL3A / ChoiceVisibility");
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());

@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase e = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL3 / Visibility");
 
 			EnVisibility iVisibility = GetVisibility(calcInfo, e);
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase t = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			// Skipped while decorating, during upload or download, and during restore, so loaded
 			// values are not overwritten.
 			if ((t.Decorating == true) || (IsUpOrDownloadActive()) || (IsRestoreActive()))
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject e = DataObject as EDDEnumerated8DataObject;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			this.SetLabel(calcInfo, e);
 		}
 	}
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL3 / ChoiceVisibility");
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			FormatLabel label = new FormatLabel(calcInfo);
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());

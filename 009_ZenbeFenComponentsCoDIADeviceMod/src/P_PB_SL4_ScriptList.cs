@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase e = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL4 / Visibility");
 
 			EnVisibility iVisibility = GetVisibility(calcInfo, e);
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase t = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			// No reset while decorating, during upload or download, or during restore, so values
 			// coming from the device or a backup are kept.
 			if ((t.Decorating == true) || (IsUpOrDownloadActive()) || (IsRestoreActive()))
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject e = DataObject as EDDEnumerated8DataObject;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			this.SetLabel(calcInfo, e);
 		}
 	}
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL4 / ChoiceVisibility");
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			FormatLabel label = new FormatLabel(calcInfo);
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());

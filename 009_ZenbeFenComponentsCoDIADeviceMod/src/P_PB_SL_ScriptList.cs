@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase e = DataObject as DataObjectBase;
-			DataType value = DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL2A / Visibility");
 
 			// Only vs_Enabled and vs_Hide can come back here, so the vs_Disabled branch is never
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject eS = this.DataObject as EDDEnumerated8DataObject;
-			DataType value = this.DataObject as DataType;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			Log.Debug(this, "P_PB_SL2A / ChoiceVisibility");
 
 			EnumItemsList l = new EnumItemsList(eS.EnumList.GetCompleteList());

@@ -1,0 +1,39 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Parameter names the rules pass to the getter/setter as COA.X (written: it stood nowhere);
+  /// each constant is the parameter's own name, as the other rules spell it ("P_M_FCTN").
+  /// </summary>
+  public static class COA
+  {
+    public const string P_AV_NAME = "P_AV_NAME", P_AV_SIGNL = "P_AV_SIGNL", P_AX_NAME = "P_AX_NAME",
+      P_AX_SIGNL = "P_AX_SIGNL", P_D_NAME = "P_D_NAME", P_LMT_NAME = "P_LMT_NAME", P_M_DP_MOD = "P_M_DP_MOD",
+      P_M_ENAPP = "P_M_ENAPP", P_M_FCTN = "P_M_FCTN", P_M_NAME = "P_M_NAME", P_M_RESULT = "P_M_RESULT";
+  }
+
+  /// <summary>Parameter names the containers take with nameof(ConceptTinyEcoT.X) to build paths.</summary>
+  public static class ConceptTinyEcoT
+  {
+    public const string P_AV_DIM = "P_AV_DIM", P_FCACTLEV = "P_FCACTLEV";
+  }
+
+  /// <summary>Channel numbers of the device: the math channels count from 61 (P_M_COPY_PostEditAction: 61 + instance).</summary>
+  public static class ChannelList
+  {
+    public const uint CHANNEL_MATH_AI1_ID = 61;
+  }
+
+  /// <summary>The placeholder for the element's own instance, as a container names it.</summary>
+  public static class Placeholders
+  {
+    public const Placeholder SelfIndex = Placeholder.Index;
+  }
+
+  public partial class DatasetParameterContainer
+  {
+    /// <summary>The limit containers (P_LMT_*) address the application's limit by its own instance.</summary>
+    internal const Placeholder APPLICATION = Placeholder.Index;
+  }
+}
