@@ -8,14 +8,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusAccessType access) : this(slot, index) { }
         /// <summary>A variable of an array element: its index follows the element's (placeholder).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder placeholder) : this(slot, index) { }
-        /// <summary>Slot and index written as plain numbers.</summary>
+        /// <summary>Slot, index and the byte offset in the record at that index.</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, int offset) : this(slot, index, false, offset) { }
+        /// <summary>With the bit offset in that byte too (kept; the stand-in addresses bytes).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, int offset, int bitOffset) : this(slot, index, readOnly, offset) { }
+        /// <summary>A variable whose slot is not given but mapped (the slot of the channel that transmits it).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(MappingType mapping, byte index, bool readOnly, byte offset = 0) : this((byte)0, index, readOnly, (int)offset) { Mapping = mapping; }
+        /// <summary>Slot and index written as plain numbers (slot 0 then names the slot, not a mapping).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(int slot, byte index, bool readOnly, int offset = 0) : this((byte)slot, index, readOnly, offset) { }
+        /// <summary>How the slot is found when it is mapped rather than given.</summary>
+        public MappingType? Mapping { get; private set; }
         public byte Slot { get; private set; }
         public byte Index { get; private set; }
         public bool ReadOnly { get; private set; }
         public int Offset { get; private set; }
         /// <summary>The address the device stand-in keys the variable by, e.g. "PROFIBUS 12/141" or "PROFIBUS 9/98+4".</summary>
-        public string Address { get { return "PROFIBUS " + Slot + "/" + Index + (Offset > 0 ? "+" + Offset : ""); } }
+        public string Address { get { return "PROFIBUS " + (Mapping == null ? Slot.ToString() : Mapping.ToString()) + "/" + Index + (Offset > 0 ? "+" + Offset : ""); } }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ReadAddress = target.WriteAddress = Address; }
     }
 }
