@@ -1,0 +1,111 @@
+// Part 032 (HART device model HA_11_66_0101_6xAB): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in; Host.DeviceModelPortCommands joins its
+// StaticMainPort and UploadDownloadPort), then the part's rules and branches those jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+// The host's commands keep the loaded part in static state, so no two tests may run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests.DeviceModel032
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("032"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+        private static string Upload() { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { DeviceModelPortCommands.Upload(); } finally { System.Console.SetOut(was); } return o.ToString(); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var preset = P("TIC_PresetQuantity_1");
+            Assert.Equal("Preset value  = 0 kg [-3.4E+38..3.4E+38] at HART index 463",
+                preset.Label + " = " + preset.ValueText + " " + preset.Unit + " [" + preset.RangeMin + ".." + preset.RangeMax + "] at " + preset.ReadAddress);
+            Assert.Equal("Mass flow (32961)", P("TIC_Channel_1").ValueText);
+            Assert.Equal("0..9999", P("STD_AccessCode_1").RangeMin + ".." + P("STD_AccessCode_1").RangeMax);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.True(P("TIC_SumMode_1").IsVisible);
+            P("TIC_Channel_1").SetObjectValue("33004");   // totalizer off
+            Assert.False(P("TIC_SumMode_1").IsVisible);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("STD_AccessCode_1").SetObjectValue("12000"));
+            Assert.Contains("out of range 0 .. 9999", e.Message);
+            Assert.Throws<ConstraintViolationException>(() => P("TIC_Channel_1").SetObjectValue("12345"));   // no item of its list
+        }
+
+        [Fact]
+        public void AccessCode_GivesTheUserLevelOfItsAccessClass()
+        {
+            P("STD_AccessCode_1").SetObjectValue("4685");
+            Assert.Equal("Service (33064)", P("STD_UserLevel_1").ValueText);   // 0x8128
+            P("STD_AccessCode_1").SetObjectValue("1");
+            Assert.Equal("Maintenance (32959)", P("STD_UserLevel_1").ValueText);   // any other code: 0x80bf
+        }
+
+        [Fact]
+        public void Menus_RootDown_UploadList_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_1654082446_0_1, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Equal("Upload", Menu("Upload_Root").Label.ToString());
+            Assert.Contains("CurrentOutput_Menu_Instance_1", Menu("Upload_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsWritesIdentifiesAndUploads()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 463"] = 7.5f;
+            DeviceModelCommands.Read("TIC_PresetQuantity_1");
+            Assert.Equal(7.5f, P("TIC_PresetQuantity_1").ObjectValue);
+            DeviceModelCommands.Write("TIC_PresetQuantity_1", "2");
+            Assert.Equal(2f, DeviceModelCommands.Device.Values["HART index 463"]);
+
+            Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify());
+            DeviceModelCommands.Device.Values["HART command 0 byte 1"] = (byte)0x11;
+            DeviceModelCommands.Device.Values["HART command 0 byte 2"] = (byte)0x66;
+            DeviceModelCommands.Device.Values["HART command 0 byte 5"] = (byte)1;
+            Assert.Equal("device identification: Success", DeviceModelPortCommands.Identify());
+
+            DeviceModelCommands.Device.Values["HART index 463"] = 9f;
+            string upload = Upload();
+            Assert.Contains("write HART index 114 <- 33116", upload);   // UDL status 0x8157: operation code 0x815C first
+            Assert.Contains("write HART index 114 <- 33114", upload);   // 0x815A after the upload
+            Assert.Contains("upload: Success", upload);
+            Assert.Equal(9f, DeviceModelCommands.Offline.Find("Parameters.TIC_PresetQuantity_1").ObjectValue);
+        }
+
+        [Fact]
+        public void Upload_RefusedWhileTheDeviceReportsADownload()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 115"] = (ushort)0x805f;
+            DeviceModelCommands.Device.Values["HART index 463"] = 9f;
+            string upload = Upload();
+            Assert.Contains("upload: UploadDownload status of device reports: Download active, 0 parameters", upload);
+            Assert.Equal(0f, DeviceModelCommands.Offline.Find("Parameters.TIC_PresetQuantity_1").ObjectValue);
+        }
+
+        [Fact]
+        public void DeviceIdentification_FailsForAnotherDeviceType()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART command 0 byte 1"] = (byte)0x11;
+            DeviceModelCommands.Device.Values["HART command 0 byte 2"] = (byte)0x67;
+            DeviceModelCommands.Device.Values["HART command 0 byte 5"] = (byte)1;
+            Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify());
+        }
+    }
+}
