@@ -10,6 +10,7 @@ namespace CoDIA.BasicDataTypes.Commons { }
 namespace CoDIA.BasicDataTypes.ExtensionMethods { }
 namespace CoDIA.BasicDataTypes.Framework { }
 namespace CoDIA.BasicDataTypes.Framework.Global.Types { }
+namespace CoDIA.BasicDataTypes.Framework.Global.Types.Sequence32 { }
 namespace CoDIA.BasicDataTypes.Helpers { }
 namespace CoDIA.BasicDataTypes.Helpers.NullTypes { }
 namespace CoDIA.BasicDataTypes.ProtocolSpecific.CIP { }
@@ -100,6 +101,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectRelationships { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Bases { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.CoDIAObjectType { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.DataObjectInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Delegates { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework { }
@@ -168,7 +170,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Base { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Components { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Count { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.EventHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Experts { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Helper { }
@@ -229,6 +230,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.References { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RelationTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectRepresentator { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DeviceModel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ExpressionVariables { }
@@ -321,6 +323,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceVersioning
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DisplayFormat { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Distributions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenu { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EddUnitDefinitions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Events { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.FrameworkAdapters { }
@@ -465,10 +468,12 @@ namespace CoDIA.Extension.Services.DynamicResolution { }
 namespace CoDIA.Extension.Services.DynamicResolution.Audit { }
 namespace CoDIA.Extension.Services.Factory.EDD { }
 namespace CoDIA.Extension.Services.Helper { }
+namespace CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService { }
 namespace CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP { }
 namespace CoDIA.Extension.Services.Implementation.Application.Diagnosis.EDDServices { }
 namespace CoDIA.Extension.Services.Implementation.Application.Graphics.GraphicalDataServices { }
 namespace CoDIA.Extension.Services.Implementation.Application.TranslationService { }
+namespace CoDIA.Extension.Services.Log4NetLogger.Factory { }
 namespace CoDIA.Extension.Services.Model { }
 namespace CoDIA.Extension.Services.PreProcessing { }
 namespace CoDIA.Extension.Services.Recipes { }
@@ -477,6 +482,7 @@ namespace CoDIA.Extension.Services.ResourceAccess { }
 namespace CoDIA.Extension.Services.ResponseData { }
 namespace CoDIA.Extension.Services.SPI.MenuService { }
 namespace CoDIA.Extension.Services.Service.EDDServices { }
+namespace CoDIA.Extension.Services.ServicesManager { }
 namespace CoDIA.Extension.Services.Type { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Attributes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Framework { }

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // page of the same kind rather than invent a value.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Management_112686355_1578426915_1_MenuItemsList)),
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // text, description.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationHistory_125366929_1121374773_1_MenuItemsList)),
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage3_137980465_1295814155_1_MenuItemsList)),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // behavior". Search by key when tracing this label.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_EventClassConfiguration_160948226_1560113180_1_MenuItemsList)),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new DynamicEDDMenuValueListAttribute(typeof(Online_DisplayExpert_163758646_1578426915_1_MenuItemsList),new bool[]{ false, false },new bool[]{ false, false }),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationResultExpert_179507835_836922772_1_MenuItemsList)),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Display_2_181359254_1335571331_1_MenuItemsList)),
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValuesPage_198046020_695278998_1_MenuItemsList)),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationPage_198506918_1121374773_1_MenuItemsList)),
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessVariablesAdjustment_200102167_1029518461_1_MenuItemsList)),
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Setup_210505520_0_1_MenuItemsList)),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CommunicationSetup_222778906_210505520_1_MenuItemsList)),
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValuesPage_271632169_1257464496_1_MenuItemsList)),
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalCompensation_280609223_1297705006_1_MenuItemsList)),
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Administration_281146399_419762797_1_MenuItemsList)),

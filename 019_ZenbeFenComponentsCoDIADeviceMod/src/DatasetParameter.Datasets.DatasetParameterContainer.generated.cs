@@ -20,17 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 	/// <summary>DatasetParameterContainer</summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary /><remarks>internal TestMethod</remarks>
-		public EDDI32DataObject LocalUserLevel;
 
-		/// <summary /><remarks>Provides information about the current locking state of the device.&lt;br&gt;A locked device implies that the device is in online/remote mode and cannot be re-configured. A visualization application should block any editing of parameters.&lt;br&gt;The current locking state is indicated by the two locking switches and can also be set remotely by writing to this parameter.</remarks>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>Tag name</summary><remarks>A 32 byte tag to identify the device within a system</remarks>
 		public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 
-		/// <summary>Overview</summary><remarks>Show/hide software option related parameters in the device view.&lt;br&gt;You can activate or deactivate advanced functions, e.g. totalizer or Heartbeat.</remarks>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		/// Builds the attributes for the restore-available flag. It has no default and no

@@ -32,12 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		/// </summary>
 		public EDDEnumerated16DataObject DISP_InputSelector02_1;
 		public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		/// <summary>
-		/// STD_LockingState_1 is a dependency of every parameter in this container except
-		/// DISP_IsBacklightAvailable_1.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Every *_Attrs method builds its array anew on each call and uses the same addressing.
 		/// Reads use service 14 (Get_Attribute_Single) and writes use service 16

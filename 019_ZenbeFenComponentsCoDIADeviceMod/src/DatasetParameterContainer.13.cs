@@ -2,25 +2,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel is referenced by name in the DependencyAttribute lists of the input
-        /// assembly position entries, so renaming this field breaks those dependencies without a
-        /// compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// STD_LockingState_1 is named as a string in every DependencyAttribute in this file, so
-        /// every dependency that lists it breaks silently if this field is renamed.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// STD_SWOptionActiveOverview_1 is listed only by the positions whose selection list is
-        /// InputAssemblySelectorUint32_ENUM16 (16, 17, 18 and 20). The float-list positions (1, 2
-        /// and 9) do not depend on it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Position 2 reads with service 14 and writes with service 16 on the same CIPObjectId

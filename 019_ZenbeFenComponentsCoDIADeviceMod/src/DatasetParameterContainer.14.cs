@@ -14,23 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Named by string in the dependency lists below, so renaming this field also means
-        /// changing every one of those string literals.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Every dependency list in this class names this field, so all of these parameters are
-        /// re-evaluated when it changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Only the Uint32 input slots and the output slot list this field as a dependency. The
-        /// Float input slots (7 and 8) leave it out.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Input slot 15. Each slot differs only in the attribute id, default, enum type and label,

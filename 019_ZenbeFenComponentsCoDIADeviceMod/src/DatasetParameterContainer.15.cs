@@ -14,13 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos5_1_Attrs()
         {

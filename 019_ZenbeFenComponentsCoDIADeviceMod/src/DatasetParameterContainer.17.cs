@@ -34,17 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// These option parameters are named as dependency sources by the attribute sets below, so
-		/// renaming a field requires changing the matching string in each DependencyAttribute list.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1, MID_TemperatureSensorType_1, SU_Density_1;
 
-		/// <summary>
-		/// Bit-enumerated lock state; every setting below except density calculation lists it as a
-		/// dependency, so a change here re-evaluates all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Every setting in this container reads with service 14 and writes with service 16 to

@@ -18,20 +18,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 
     public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
     /// <summary>
-    /// Referenced by name in the dependency lists of FLOW_MeasVarMonitoringSelector_1 and
-    /// FLOW_MeasVarMonitoringDelay_1, so renaming this field means updating those strings too.
-    /// </summary>
-    public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-    /// <summary>
     /// Referenced by name in the dependency lists of FLOW_In5DampingTime_1 and FLOW_Out5Value_1, so
     /// those strings must track this field's name.
     /// </summary>
     public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-    /// <summary>
-    /// Every parameter below lists "STD_LockingState_1" as a dependency except FLOW_Out5Value_1.
-    /// Unlike the other fields it is bit-enumerated, so its value can combine several flags.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     /// <summary>
     /// Referenced by name only in the dependency list of FLOW_Out5Value_1.
     /// </summary>

@@ -17,21 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The timestamp and event category of each item are inputs to that item's union
-		/// dependency. They are identified by field name, so these names must match the strings
-		/// given in the DependencyAttribute calls.
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-		/// <summary>
-		/// The union field holds a 32-bit enumerated value. Which enum list applies to it depends
-		/// on the dependency class that is active for it.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		/// <summary>
 		/// Builds the eight decorators for list item 2's remedy value when the event category is
 		/// Maintenance. The order is the same in every builder: help link, access, dependency,
 		/// default, enum list, constraint, user level, label. Only the dependency type, the enum

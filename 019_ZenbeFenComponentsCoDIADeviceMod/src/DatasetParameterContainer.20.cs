@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         public EDDEnumerated16DataObject HBT_VerificationMode_1;
         public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// The fields below are referenced by name in DependencyAttribute strings, so renaming one
-        /// breaks those dependencies without a compile error.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         private static DataObjectDecoratorAttributeBase[] HBT_OperationHours_1_Attrs()
         {

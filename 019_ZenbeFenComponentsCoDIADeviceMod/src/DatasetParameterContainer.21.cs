@@ -13,17 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields named in DependencyAttribute and RefreshParametersAttribute are looked up by
-        /// name, so renaming one of these fields breaks those string references.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDEnumerated16DataObject SU_Density_1;
 

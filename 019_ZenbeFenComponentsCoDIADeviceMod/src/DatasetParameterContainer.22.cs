@@ -13,31 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Holds one of the inputs to the MID_EPDAdjustControl_1 dependency. The field name is
-        /// referenced by string in the attribute lists.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
         
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
         
-        /// <summary>
-        /// Several dependencies name this field by string, so renaming it breaks them without a
-        /// compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// The coating sigma parameters name this field by string for their dynamic unit and
-        /// default.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_EPDAdjustControl_1_Attrs() {
             // The array length must equal the number of slots filled below. A longer array leaves

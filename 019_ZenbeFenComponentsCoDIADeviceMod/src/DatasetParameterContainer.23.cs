@@ -23,26 +23,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
                 public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
                 {
-                    /// <summary>
-                    /// the local user level
-                    /// </summary>
-                    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
     /// <summary>
                     /// the DensityMode dataset quantity hold by this variable
                     /// </summary>
                     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_DensityMode_1;
-    /// <summary>
-                    /// the LockingState dataset quantity hold by this variable
-                    /// </summary>
-                    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
-                    /// the SWOptionActiveOverview dataset quantity hold by this variable
-                    /// </summary>
-                    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-    /// <summary>
-                    /// the Density unit dataset quantity hold by this variable
-                    /// </summary>
-                    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
     /// <summary>
     /// return the definition of the attributes of this object
     /// </summary>

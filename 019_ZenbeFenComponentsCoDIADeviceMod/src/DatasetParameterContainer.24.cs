@@ -273,21 +273,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			return attrs;
 		}
 		
-		/// <summary>
-		/// These fields are the targets named by string in the dependency attributes above;
-		/// renaming one breaks every dependency that refers to it by name.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The alias maps to a 16-bit enumerated data object, so the sensor type is kept as a raw
-		/// enumeration code.
-		/// </summary>
-		public _MID_TemperatureSensorType_1 MID_TemperatureSensorType_1;
-		/// <summary>
-		/// The lock state is a bit-enumerated value, so several lock bits can be set at the same
-		/// time.
-		/// </summary>
-		public _STD_LockingState_1 STD_LockingState_1;
-		public _SU_Temperature_1 SU_Temperature_1;
 	}
 }

@@ -14,14 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// The dependency attributes below name this field and the other three by string, so renaming
-    /// any of them breaks those dependencies without a compile error.
-    /// </summary>
-    public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-    public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
 
     /// <summary>
     /// Builds the attribute set for the EPD value. It is not persisted and is hidden, so it is read

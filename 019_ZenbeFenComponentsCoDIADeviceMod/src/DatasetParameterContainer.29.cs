@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Each *_Attrs method fills an array whose length must match its highest index plus one. A
         /// size that is too small throws IndexOutOfRangeException when the method runs. A size that

@@ -17,18 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Other parameters' DependencyAttribute entries refer to this field by its name as a
-        /// string, so renaming it needs those strings changed too, or the dependency no longer
-        /// finds its source.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// The demo conductivity parameter names this field in its DependencyAttribute string,
-        /// alongside the locking state.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         /// <summary>
         /// Builds the attribute set for the demo-mode temperature sensor resistance. The array

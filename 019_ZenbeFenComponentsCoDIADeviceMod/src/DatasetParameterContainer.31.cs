@@ -15,21 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Named as a dependency source by the firmware revision, build number, bootloader revision
-		/// and serial number parameters; renaming it breaks those string references.
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
-		/// <summary>
-		/// Named by string in the dependencies of demo mode, electronics temperature minimum and
-		/// serial number, so the field name must match those strings exactly.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Supplies the unit context for the electronics temperature minimum, which depends on it
-		/// by name.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		/// <summary>
 		/// Every builder here pairs a read with service 14 and a write with service 16 on the same

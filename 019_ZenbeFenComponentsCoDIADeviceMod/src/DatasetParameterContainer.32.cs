@@ -25,11 +25,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
   /// after ModuleInfo_ActInstance.
   /// </summary>
   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
-  /// <summary>
-  /// Shared by all string parameters on every instance (hardware revision, name, serial number).
-  /// The numeric revision and build parameters do not depend on it.
-  /// </summary>
-  public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
   
   /// <summary>
   /// Hardware revision of instance 1 as a string of at most 16 characters, defaulting to "- none

@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Instance selector for the ModuleInfo dataset. Every dependency below lists
-        /// "$.Parameters.ModuleInfo_ActInstance" first, so changing it re-runs the dependency of
-        /// every parameter in this container.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
         // Parameter created from parameter MDI_ModuleFirmwareBuildNumber_3 of dataset ModuleInfo_ActInstance
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_3_Attrs() {
             // Array length must equal the highest index written plus one. A larger size leaves
@@ -62,11 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             return MDI_ModuleFirmwareBuildNumber_3_Attributes;
         }
         
-        /// <summary>
-        /// Availability flag for instance 3. The _3 parameters list it as a dependency trigger, so
-        /// their visibility and validity follow its value.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         // Parameter created from parameter MDI_ModuleBootloaderRevision_3 of dataset ModuleInfo_ActInstance
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_3_Attrs() {
             DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_3_Attributes = new DataObjectDecoratorAttributeBase[9];
@@ -304,14 +293,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             return MDI_ModuleHardwareRevision_4_Attributes;
         }
         
-        /// <summary>
-        /// Availability flag for instance 4, and a dependency trigger for every _4 parameter.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// A 16-bit enumerated locking state. It is listed as a trigger only by the string
-        /// parameters, the hardware revision, module name and serial number.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

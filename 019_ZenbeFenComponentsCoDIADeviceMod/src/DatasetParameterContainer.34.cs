@@ -31,13 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     {
         public EDDU32DataObject STD_LicenseCode_1;
         
-        public EDDU16DataObject STD_AccessCode_1;
         
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         private static DataObjectDecoratorAttributeBase[] STD_UDLFeature_1_Attrs()
         {

@@ -17,15 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
     public  partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields named in the DependencyAttribute and RefreshParametersAttribute string arrays are
-        /// looked up by name, so renaming one of these fields breaks those links unless the strings
-        /// are changed along with it.
-        /// </summary>
-        public  EDDI32DataObject LocalUserLevel;
-        public  EDDBitEnumerated16DataObject STD_LockingState_1;
-        public  EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public  EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
         /// <summary>
         /// Each *_Attrs method returns the decorator set for one parameter; the read and write

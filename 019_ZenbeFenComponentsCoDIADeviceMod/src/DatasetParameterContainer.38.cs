@@ -34,11 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI;
 		public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local;
 		public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local_MI;
-		/// <summary>
-		/// Several event assignments depend on the lock state, so it must stay a declared field
-		/// under this exact name.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;

@@ -21,30 +21,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		/// <summary>
-		/// LockingState 
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		/// <summary>
-		/// User volume offset 
-		/// </summary>
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
 		
-		/// <summary>
-		/// User volume factor 
-		/// </summary>
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 		
-		/// <summary>
-		/// User mass offset 
-		/// </summary>
-		public EDDFloatDataObject SU_UserMassOffset_1;
 		
-		/// <summary>
-		/// User mass factor 
-		/// </summary>
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		
 		/// <summary>
 		/// TotalizerUnit 

@@ -22,15 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         #region DataObjects declaration
 
         /// <summary>
-        /// Locking state is a dependency of every totalizer parameter below, so a change here
-        /// re-evaluates all of their global dependency classes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1; 
-        public EDDFloatDataObject SU_UserVolumeOffset_1; 
-        public EDDFloatDataObject SU_UserVolumeFactor_1; 
-        public EDDFloatDataObject SU_UserMassOffset_1; 
-        public EDDFloatDataObject SU_UserMassFactor_1; 
-        /// <summary>
         /// Totalizer unit; the float parameters with a DynamicUnitAttribute depend on it, and it is
         /// refreshed whenever TIC_Channel_2 changes.
         /// </summary>

@@ -18,24 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// Only the calibration entry lists this field as a dependency. It is the one setting whose
-    /// behaviour also follows the local user level, besides the locking state.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    /// <summary>
-    /// Listed as a dependency source for the IP address, subnet mask and gateway entries.
-    /// </summary>
-    public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-    /// <summary>
-    /// The dependency lists below name these fields by string. Renaming a field means changing
-    /// every matching string, or the dependency can no longer find its source.
-    /// </summary>
-    public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-    /// <summary>
-    /// Every entry with a dependency lists this locking state.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     #region DataObject attributes
     /// <summary>Attribute definition for CDIIP_WebserverOnOff_1_1 (DataObject verification)</summary>

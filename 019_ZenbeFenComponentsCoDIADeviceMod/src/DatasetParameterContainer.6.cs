@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {		
 
-		/// <summary>
-		/// Shown read/write attribute arrays carry UserLevelAttribute or
-		/// UserLevelValidityAttribute, but only the PTP sync state declares a dependency on this
-		/// field.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 		
@@ -29,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		
 		public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 		

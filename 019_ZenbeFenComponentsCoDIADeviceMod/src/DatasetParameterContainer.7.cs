@@ -85,11 +85,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C{
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject MID_CalibrationFactor_1;
 
-        /// <summary>
-        /// Most descriptors in this container name this tag in their DependencyAttribute. Renaming
-        /// it breaks those string references without any compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// TIC_Value_1 to TIC_Value_3 are refreshed by name from the reset descriptor, so their

@@ -31,12 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 //
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        ///   <para>Name   : Dev_NewCalFactorState_1   </para>
-        ///   <para>Label  : NewCalFactorState   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1 = new EDDEnumerated16DataObject();
 
 
         /// <summary>
@@ -47,29 +41,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         public EDDU8DataObject Dev_CalHiLimitDays_1 = new EDDU8DataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : Dev_CalHistoryCounterCompatible_1   </para>
-        ///   <para>Label  : HistoryCounterCompatible   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1 = new EDDU16DataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : Dev_CalTimeString_1   </para>
-        ///   <para>Label  : TimeString   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : Dev_CalHistoryCalibrationFactor_1   </para>
-        ///   <para>Label  : HistoryCalibrationFactor   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        [DataObjectContainerArrayAttribute(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
 
 
         /// <summary>
@@ -88,21 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         public EDDU32DataObject Dev_SelectedLogValue_1 = new EDDU32DataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : Dev_NewCalibrationFactor_1   </para>
-        ///   <para>Label  : CalibrationFactor   </para>
-        ///   <para>Help   :     Massflow calibration factor which is entered in calibration history. </para>
-        /// </summary>
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1 = new EDDFloatDataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : Dev_CalTimeHistoryEntriesString_1   </para>
-        ///   <para>Label  : TimeHistoryEntriesString   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        [DataObjectContainerArrayAttribute(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
 
 
         /// <summary>
@@ -113,20 +75,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         public EDDU8DataObject Dev_CalTimeDay_1 = new EDDU8DataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : MID_CalibrationFactor_1   </para>
-        ///   <para>Label  : CalibrationFactor   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        public EDDFloatDataObject MID_CalibrationFactor_1 = new EDDFloatDataObject();
 
 
-        /// <summary>
-        ///   <para>Name   : STD_LockingState_1   </para>
-        ///   <para>Label  : LockingState   </para>
-        ///   <para>Help   :    </para>
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 
 
         /// <summary>

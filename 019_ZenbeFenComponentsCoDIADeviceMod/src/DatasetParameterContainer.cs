@@ -11,35 +11,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Actual Diagnostic event 2 timestamp.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        /// <summary>
-        /// Actual Diagnostic event 1.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
-        /// <summary>
-        /// Indicates the Diagnostic event category.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
-        /// <summary>
-        /// Actual Diagnostic event 1 timestamp.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
-        /// <summary>
-        /// Actual Diagnostic event 2.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-        /// <summary>
-        /// Indicates the Diagnostic event category.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         /// Builds the decorators for the slot 1 event when its category is Failure. A new array is

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Named as a string in the dependency lists of the PTP port state and PTP clock accuracy
-        /// parameters. Renaming this field means changing those string literals too, because the
-        /// compiler will not catch a mismatch.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Builds the decorator set for the upload count parameter. Each method creates its array

@@ -6,11 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency paths refer to this field as "$.Parameters.ModuleInfo_ActInstance", so
-		/// renaming it breaks every dependency list below that names it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance;
 
 		/// <summary>
 		/// Availability flag for instance 4. It is used as a dependency input for the instance-4
@@ -23,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_5;
 
-		/// <summary>
-		/// Locking state consulted by the writable string entries (names, serial number, hardware
-		/// revision, order code). It is a 16-bit bit-enumerated value.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attribute set for the module name of instance 4. It is built from a static method so

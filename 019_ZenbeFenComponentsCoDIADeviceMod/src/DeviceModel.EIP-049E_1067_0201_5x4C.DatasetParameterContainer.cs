@@ -16,41 +16,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
         
         public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
         
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
         
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
         
-        /// <summary>
-        /// The size of 15 must match the indexed paths that are listed in the refresh attribute of
-        /// Dev_NewCalFactorState_1.
-        /// </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
         
-        public EDDU8DataObject Dev_CalHiLimitHours_1;
         
-        public EDDU8DataObject Dev_CalLoLimitHours_1;
         
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1;
         
-        /// <summary>
-        /// This has to keep the same length as Dev_CalHistoryCalibrationFactor_1, because each time
-        /// string goes with a history factor through the same refresh list.
-        /// </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
         
-        public EDDU8DataObject Dev_CalTimeDay_1;
         
-        public EDDFloatDataObject MID_CalibrationFactor_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The actual gateway and the actual IP address are status values. They are readable but

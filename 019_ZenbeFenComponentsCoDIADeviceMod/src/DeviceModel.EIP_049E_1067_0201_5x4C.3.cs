@@ -23,10 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
         public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SU_UserVolumeOffset_1;
         public EDDFloatDataObject SU_UserVolumeFactor_1;
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
         #endregion
 
         /// <summary>

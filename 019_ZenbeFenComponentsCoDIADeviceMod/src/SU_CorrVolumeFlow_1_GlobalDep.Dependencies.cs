@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 Log.Debug(this, "Parameter: SU_CorrVolumeFlow_1 start IsDynamicEnumLabel");
                 // The label is wrapped as a not-localized string with a "{0}" format, so the
                 // device text is shown verbatim in every language.
-                selfDataObject.SetItemDescription(16, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
+                selfDataObject.SetItemDescription(16, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
                                 ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(Data_Unit_64)).Value.ToString()));
                 // Writing a different code first and then the same code again forces a value
                 // change, so the selected entry's label is re-read and the new text is shown.
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                         == false))
             {
                 Log.Debug(this, "Parameter: SU_CorrVolumeFlow_1 start IsDynamicEnumLabel");
-                selfDataObject.SetItemDescription(17, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
+                selfDataObject.SetItemDescription(17, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
                                 ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(MassFlowUnit_11)).Value.ToString()));
                 if ((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(selfDataObject)).Value == 2235))
                 {
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                         == false))
             {
                 Log.Debug(this, "Parameter: SU_CorrVolumeFlow_1 start IsDynamicEnumLabel");
-                selfDataObject.SetItemDescription(18, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
+                selfDataObject.SetItemDescription(18, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
                                 ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(VolumFlowUnit_10)).Value.ToString()));
                 if ((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(selfDataObject)).Value == 2234))
                 {
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                         == false))
             {
                 Log.Debug(this, "Parameter: SU_CorrVolumeFlow_1 start IsDynamicEnumLabel");
-                selfDataObject.SetItemDescription(19, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
+                selfDataObject.SetItemDescription(19, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", 
                                 ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(RangeUnit_49)).Value.ToString()));
                 if ((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(selfDataObject)).Value == 2233))
                 {

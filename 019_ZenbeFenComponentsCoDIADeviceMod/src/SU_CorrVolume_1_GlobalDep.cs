@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             if (!physicalUnits.GetItemDescription(4).ToString().Equals(_UserNMassText.Value.ToString()))
             {
                 Log.Debug(this, "Parameter: SU_CorrVolume_1 start IsDynamicEnumLabel");
-                physicalUnits.SetItemDescription(4, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserNMassText.Value.ToString() }));
+                physicalUnits.SetItemDescription(4, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserNMassText.Value.ToString() }));
                     // Only when item 4's code is selected: write another code and then the same
                     // one back. The value ends unchanged but passes through two changes, so keep
                     // both assignments in this order.

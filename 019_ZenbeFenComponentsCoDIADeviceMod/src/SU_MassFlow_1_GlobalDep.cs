@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 enumerated.SetItemDescription(
                     24,
                     new global::CoDIA.Infrastructure.Localization.LocalizedString(
-                        "CoDIA.Extension.DataObjects.Strings",
+                        "global::CoDIA.Extension.DataObjects.Strings",
                         "NotLocalizedString",
                         "8722cfe2-e286-499b-8caa-e80ffbbea87a",
                         "{0}",
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 enumerated.SetItemDescription(
                     25,
                     new global::CoDIA.Infrastructure.Localization.LocalizedString(
-                        "CoDIA.Extension.DataObjects.Strings",
+                        "global::CoDIA.Extension.DataObjects.Strings",
                         "NotLocalizedString",
                         "8722cfe2-e286-499b-8caa-e80ffbbea87a",
                         "{0}",
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 enumerated.SetItemDescription(
                     26,
                     new global::CoDIA.Infrastructure.Localization.LocalizedString(
-                        "CoDIA.Extension.DataObjects.Strings",
+                        "global::CoDIA.Extension.DataObjects.Strings",
                         "NotLocalizedString",
                         "8722cfe2-e286-499b-8caa-e80ffbbea87a",
                         "{0}",
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 enumerated.SetItemDescription(
                     27,
                     new global::CoDIA.Infrastructure.Localization.LocalizedString(
-                        "CoDIA.Extension.DataObjects.Strings",
+                        "global::CoDIA.Extension.DataObjects.Strings",
                         "NotLocalizedString",
                         "8722cfe2-e286-499b-8caa-e80ffbbea87a",
                         "{0}",

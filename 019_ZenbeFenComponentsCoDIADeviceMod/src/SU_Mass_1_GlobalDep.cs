@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             if (!masslFlowUnit.GetItemDescription(6).ToString().Equals(_UserMassText.Value.ToString()))
             {
                 Log.Debug(this, "Parameter: SU_Mass_1 start IsDynamicEnumLabel");
-                masslFlowUnit.SetItemDescription(6, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserMassText.Value.ToString() }));
+                masslFlowUnit.SetItemDescription(6, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserMassText.Value.ToString() }));
                     // Only when the user-defined choice is selected: write another code and then
                     // the same one back, so the value ends unchanged but the selection passes
                     // through two changes. Keep the order.

@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: " + "SU_VolumeFlow_1" + " start " + "IsDynamicEnumLabel");
 				// The name is wrapped through a "{0}" format, so it is shown exactly as the device
 				// holds it and is not translated.
-				datObj.SetItemDescription(84, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_4.Value.ToString()));
+				datObj.SetItemDescription(84, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_4.Value.ToString()));
 				//Formatter checks if ComboBox for this parameter must be refreshed
 				if (datObj.Value == 0x8C9)
 				{
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			if (!datObj.GetItemDescription(85).ToString().Equals(ref_3.Value.ToString()))
 			{
 				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: " + "SU_VolumeFlow_1" + " start " + "IsDynamicEnumLabel");
-				datObj.SetItemDescription(85, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_3.Value.ToString()));
+				datObj.SetItemDescription(85, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_3.Value.ToString()));
 				//Formatter checks if ComboBox for this parameter must be refreshed
 				if (datObj.Value == 0x8C8)
 				{
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			if (!datObj.GetItemDescription(86).ToString().Equals(ref_2.Value.ToString()))
 			{
 				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: " + "SU_VolumeFlow_1" + " start " + "IsDynamicEnumLabel");
-				datObj.SetItemDescription(86, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_2.Value.ToString()));
+				datObj.SetItemDescription(86, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_2.Value.ToString()));
 				//Formatter checks if ComboBox for this parameter must be refreshed
 				if (datObj.Value == 0x8C7)
 				{
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			if (!datObj.GetItemDescription(87).ToString().Equals(ref_1.Value.ToString()))
 			{
 				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: " + "SU_VolumeFlow_1" + " start " + "IsDynamicEnumLabel");
-				datObj.SetItemDescription(87, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_1.Value.ToString()));
+				datObj.SetItemDescription(87, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", ref_1.Value.ToString()));
 				//Formatter checks if ComboBox for this parameter must be refreshed
 				if (datObj.Value == 0x8C6)
 				{

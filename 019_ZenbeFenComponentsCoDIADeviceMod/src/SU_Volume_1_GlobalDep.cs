@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 Log.Debug(this, "Parameter: SU_Volume_1 start IsDynamicEnumLabel");
                 // Wrap the raw text as a not-localized string so the operator's text shows as
                 // typed.
-                physicalUnits.SetItemDescription(21, new LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserVolumeText.Value.ToString() }));
+                physicalUnits.SetItemDescription(21, new LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { _UserVolumeText.Value.ToString() }));
                     // The label only needs re-showing if the user-defined choice is the one
                     // selected. Writing another code and then the same one leaves the value as it
                     // was. It still makes the selection pass through two changes, so keep both

@@ -201,5 +201,18 @@ namespace CoDIA.Extension.EDDDataTypes
         readOnly,
         readonly_,
         unknown,
+        Classic,
+        DefaultAccessForMenu,
+        DisableOnline,
+        GlobalVar,
+        MENU_METHODACCESS_ONLINE,
+        METHOD_NORMAL_ACCESS,
+        MethodEntryView,
+        NO_ACCESS,
+        OnlyDescriptive,
+        OnlyStandalone,
+        READWRITE_ACCESS,
+        User,
+        enumEDDMenuAccessRunTime,
     }
 }

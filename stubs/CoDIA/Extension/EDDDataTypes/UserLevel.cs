@@ -24,5 +24,10 @@ namespace CoDIA.Extension.EDDDataTypes
         /// <summary>The first level above the device's own (as Operator).</summary>
         Level1 = 1,
         user = 1,
+        Level_3 = 3,
+        Level_4 = 4,
+        Level_5 = 5,
+        Maintenancer = Maintenance,
+        ServiceTechnician = Service,
     }
 }

@@ -4,5 +4,6 @@ namespace CoDIA.Extension.EDDDataTypes
     public enum UserLevelType
     {
         Service = UserLevel.Service,
+        Diagnostic = UserLevel.Maintenance,
     }
 }

@@ -10,6 +10,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new LocalizedString(resourceBase, key, guid, defaultText, description); }
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, Placeholder placeholder)
             : this(resourceBase, key, guid, defaultText.Replace("{0}", DataObjectBase.PlaceholderToken(placeholder)), description) { }
+        /// <summary>The forms without text key and description (the default text stands for the key).</summary>
+        public DynamicLabelAttribute(string resourceBase, string guid, string defaultText) : this(resourceBase, defaultText, guid, defaultText, null) { }
+        public DynamicLabelAttribute(string resourceBase, string guid, string defaultText, Placeholder placeholder) : this(resourceBase, defaultText, guid, defaultText, null, placeholder) { }
         /// <summary>A label read at run time from the value of the parameter at the path (the stand-in keeps the path).</summary>
         public DynamicLabelAttribute(string path) { Path = path; }
         public string Path { get; private set; }

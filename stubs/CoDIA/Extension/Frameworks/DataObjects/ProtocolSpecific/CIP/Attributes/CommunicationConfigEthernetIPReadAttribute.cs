@@ -1,0 +1,14 @@
+// Stand-in for the CoDIA framework: the CIP object (class/instance/attribute) an EtherNet/IP variable is read with (CIP service, e.g. 14 Get_Attribute_Single).
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
+{
+    public class CommunicationConfigEthernetIPReadAttribute : DataObjectDecoratorAttributeBase
+    {
+        public CommunicationConfigEthernetIPReadAttribute(byte service, CIPObjectId objectId) { Service = service; ObjectId = objectId; }
+        public byte Service { get; private set; }
+        public CIPObjectId ObjectId { get; private set; }
+        public override void Apply(DataObjectBase target) { target.ReadAddress = "CIP " + ObjectId; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CoDIA framework: the CIP object (class/instance/attribute) an EtherNet/IP variable is written with (CIP service, e.g. 16 Set_Attribute_Single).
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
+{
+    public class CommunicationConfigEthernetIPWriteAttribute : DataObjectDecoratorAttributeBase
+    {
+        public CommunicationConfigEthernetIPWriteAttribute(byte service, CIPObjectId objectId) { Service = service; ObjectId = objectId; }
+        public byte Service { get; private set; }
+        public CIPObjectId ObjectId { get; private set; }
+        public override void Apply(DataObjectBase target) { target.WriteAddress = "CIP " + ObjectId; }
+    }
+}
