@@ -406,7 +406,6 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.DataMethods { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enums { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enums.TypeSafeEnums { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Flags { }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs.EDDVariables { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Graphs.Expression { }

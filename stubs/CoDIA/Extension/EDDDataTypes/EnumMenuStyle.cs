@@ -769,5 +769,8 @@ namespace CoDIA.Extension.EDDDataTypes
         _Method,
         enumMenuStyleAction,
         enumMenuStyleMenu,
+        ReadOnly,
+        ReadWrite,
+        DisabledIfLocked,
     }
 }

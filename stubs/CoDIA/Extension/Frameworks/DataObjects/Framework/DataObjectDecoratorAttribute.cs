@@ -1,13 +1,38 @@
-// Stand-in for the CoDIA framework: marks a method that provides a data object's decorators (with an optional order).
+// Stand-in for the CoDIA framework: marks a method that provides a data object's decorators (with an optional order), or gives one decorator by its type and constructor arguments.
+using System.Linq;
+
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    [System.AttributeUsage(System.AttributeTargets.Method | System.AttributeTargets.Property | System.AttributeTargets.Field)]
+    [System.AttributeUsage(System.AttributeTargets.Method | System.AttributeTargets.Property | System.AttributeTargets.Field, AllowMultiple = true)]
     public class DataObjectDecoratorAttribute : System.Attribute
     {
         public DataObjectDecoratorAttribute() { }
         public DataObjectDecoratorAttribute(int order) { Order = order; }
         /// <summary>A decorator marked with its own number (as "8.6.1") and order.</summary>
         public DataObjectDecoratorAttribute(string id, int order) : this(order) { Id = id; }
+        /// <summary>A decorator given by its type and its constructor's arguments.</summary>
+        public DataObjectDecoratorAttribute(System.Type decorator, params object[] arguments) { Decorator = decorator; Arguments = arguments; }
+        public System.Type Decorator { get; private set; }
+        public object[] Arguments { get; private set; }
+        /// <summary>The decorator, built by the first constructor that takes the arguments (converted, missing optional ones at their defaults).</summary>
+        public DataObjectDecoratorAttributeBase Create()
+        {
+            foreach (var c in Decorator.GetConstructors())
+            {
+                var ps = c.GetParameters();
+                if (ps.Length < Arguments.Length || ps.Skip(Arguments.Length).Any(p => !p.IsOptional)) continue;
+                try
+                {
+                    var args = ps.Select((p, i) => i >= Arguments.Length ? p.DefaultValue
+                        : p.ParameterType.IsInstanceOfType(Arguments[i]) ? Arguments[i]
+                        : p.ParameterType.IsEnum ? System.Enum.ToObject(p.ParameterType, Arguments[i])
+                        : System.Convert.ChangeType(Arguments[i], p.ParameterType)).ToArray();
+                    return (DataObjectDecoratorAttributeBase)c.Invoke(args);
+                }
+                catch (System.Exception e) when (e is System.InvalidCastException || e is System.FormatException || e is System.OverflowException || e is System.ArgumentException) { }
+            }
+            throw new System.MissingMethodException(Decorator.FullName, ".ctor");
+        }
         public string Id { get; private set; }
         public int Order { get; private set; }
     }
