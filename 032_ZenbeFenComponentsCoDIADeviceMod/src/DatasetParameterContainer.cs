@@ -60,8 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -88,8 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -112,8 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -136,8 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -160,8 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -184,8 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -208,8 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -231,8 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -256,8 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -279,8 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -303,8 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -326,8 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
@@ -350,8 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			{
 				new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html"),
 				new DeviceReadableWritableAttribute(
-					(bool)(true), 
-					(bool)(false)),
+					(bool)(true)),
 				new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
 				new ConstantU32DefaultAttribute(
 					(uint)(0)),
