@@ -69,9 +69,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Write),
                     new ConstantHelpAttribute("DeviceModelResources", "986", "5b867a14-9ff2-4455-bf24-03eb6c1f8b33", @"Einstellungen für das ausgewählte Relais", "986"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_OUT_M_RELAY_CalculateList)),
-                    new DynamicLabelAttribute("DeviceModelResources", "1736", "0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2", "Relais {0}", "-", PlaceholderDisplay.Index),
+                    new DynamicLabelAttribute("DeviceModelResources", "1736", "0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2", "Relais {0}", "-", global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Index),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_OUT_M_RELAY_Visibility)),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_OUT_M_RELAY_DynamicLabel), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_OUT_M_RELAY_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -94,9 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Write),
                     new ConstantHelpAttribute("DeviceModelResources", "4678", "51bc2f83-41ee-4664-b1a9-bb8d0ab972c7", @"Legen Sie fest, welcher Wert per HART ausgelesen werden sollAchtung: Dieser Wert muss bei den Universaleingängen dann einem Kanal zugeordnet werden.", "4678"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_HART_HARTX_CalculateList)),
-                    new DynamicLabelAttribute("DeviceModelResources", "2596", "e4a7e1fc-4e74-49a7-bc11-5dc495e95732", "Wert {0}", "-", PlaceholderDisplay.Index),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_HART_HARTX_Visibility), PlaceholderDisplay.All),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_HART_HARTX_DynamicLabel), PlaceholderDisplay.All)
+                    new DynamicLabelAttribute("DeviceModelResources", "2596", "e4a7e1fc-4e74-49a7-bc11-5dc495e95732", "Wert {0}", "-", global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Index),
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_HART_HARTX_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All),
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_HART_HARTX_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -118,8 +118,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Write),
                     new ConstantHelpAttribute("DeviceModelResources", "5380", "f5764394-e351-4e38-ad0c-68de33b5f889", @"Slotzuweisung der Kanäle.", "5380"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_APP_DP_PB_SLOTS_CalculateList)),
-                    new DynamicLabelAttribute("DeviceModelResources", "1000930", "62fc07a8-3cf0-45d5-957b-08c3dc784e54", "Slot {0}", "-", PlaceholderDisplay.Index),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_APP_DP_PB_SLOTS_DynamicLabel), PlaceholderDisplay.All)
+                    new DynamicLabelAttribute("DeviceModelResources", "1000930", "62fc07a8-3cf0-45d5-957b-08c3dc784e54", "Slot {0}", "-", global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Index),
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_COMM_APP_DP_PB_SLOTS_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -142,9 +142,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Write),
                     new ConstantHelpAttribute("DeviceModelResources", "1989", "e2472395-c045-44bc-bb0f-53cc8a2bb4e0", @"Konfiguration des Mathematikkanals.", "1989"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_CalculateList)),
-                    new DynamicLabelAttribute("DeviceModelResources", "5024", "b21c163b-4e35-4d0f-87e4-22d8fea659c9", "Mathe {0}", "-", PlaceholderDisplay.Index),
+                    new DynamicLabelAttribute("DeviceModelResources", "5024", "b21c163b-4e35-4d0f-87e4-22d8fea659c9", "Mathe {0}", "-", global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Index),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_Visibility)),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_DynamicLabel), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "5310", "aabbf4ce-1345-4030-a8f3-b7ac5791a5e6", @"Einstellung einer Durchflussmessung nach dem Differezdruckverfahren.", "5310"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "3863", "ee8c805b-9166-48e8-9361-fabc52335f78", "DP-Flow", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_Visibility), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "5308", "cf0b0b8f-0f01-4a81-9f22-a06e19ad01e5", @"Eingabe der Viskosität an zwei Stützstellen. (wird benötigt zur Berechnung von Re-Zahl und Durchflusskoeffizient).", "5308"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_M_VISC_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "3832", "3704358d-f974-4433-9f02-8f4cfd5b5a7b", "Viskosität", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_M_VISC_Visibility), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_DPFLOW_M_VISC_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "2004", "b2a73833-3ea2-4a15-b3d2-9013bfba1630", @"Einstellungen nur notwendig, wenn der berechnete Wert - z.B. für Mengenberechnung - integriert werden soll.Auswertezeiträume siehe ""Signalauswertung"".", "2004"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "807", "03a03198-0629-4aba-925b-2d51ba06275b", "Integration", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_Visibility), PlaceholderDisplay.All),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_DynamicLabel), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All),
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
         
@@ -215,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1889", "fc3c8da9-4e2b-4834-be3e-ae8ebd56453c", @"Linearisierung", "1889"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "1889", "2cd9abc4-1a6e-4580-a714-5395e7ac5fe0", "Linearisierung", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_Visibility), PlaceholderDisplay.All),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_DynamicLabel), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All),
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_DynamicLabel), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "2018", "7e5ef9c7-f665-4311-b76b-653136135fcf", @"Geben Sie hier die Stützstellen der Linearisierungstabelle ein.Hinweise:Die erste bzw. letzte Stützstelle muss immer dem Messbereichsanfang bzw. -ende entsprechen.In der PC-Software können hier nur die Stützstellen angeschaut werden.Verwenden Sie zum Ändern der Stützstellen den Schalter ""Tabelle bearbeiten"".", "2018"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_M_M_STUE_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "2474", "396692da-011a-44e0-9215-ade87a591a35", "Stützstellen", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_M_M_STUE_Visibility), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_M_M_STUE_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
 
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "2005", "7bb7cdc3-7580-4d8a-b268-52ff3fbeef9d", @"Einstellungen, die festlegen wie sich dieser Kanal im Fehlerfall verhält (z.B. wenn sich ein Eingangskanal im Leitungsbruch befindet oder es zu einer Division durch 0 kommt).", "2005"),
                     new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL_CalculateList)),
                     new ConstantLabelAttribute("DeviceModelResources", "1514", "6a891f15-dc03-4880-8915-c64cdd194e69", "Fehlerverhalten", "-"),
-                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL_Visibility), PlaceholderDisplay.All)
+                    new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.All)
                 };
             }
         }

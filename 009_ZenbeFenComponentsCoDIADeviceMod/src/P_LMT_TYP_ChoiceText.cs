@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject displayob = this.DataObject as EDDEnumerated8DataObject;
-            EDDVariableDataObject target = this.DataObject;
+            EDDVariableDataObject target = this.DataObject as EDDVariableDataObject;
 
             FormatLabel format = new FormatLabel(calcInfo);
             EnumItemsList items = new EnumItemsList(displayob.EnumList.GetCompleteList());

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject displayob = this.DataObject as EDDEnumerated8DataObject;
-            EDDVariableDataObject target = this.DataObject;
+            EDDVariableDataObject target = this.DataObject as EDDVariableDataObject;
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_LMT_TYP / ChoiceVisibility");
 

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase displayob = this.DataObject as DataObjectBase;
-            EDDVariableDataObject target = this.DataObject;
+            EDDVariableDataObject target = this.DataObject as EDDVariableDataObject;
 
             // Skipped while decorating, transferring or restoring so loaded values are not
             // overwritten by defaults.

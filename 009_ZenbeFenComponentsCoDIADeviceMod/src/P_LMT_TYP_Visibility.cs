@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase displayob = this.DataObject as DataObjectBase;
-            EDDVariableDataObject target = this.DataObject;
+            EDDVariableDataObject target = this.DataObject as EDDVariableDataObject;
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_LMT_TYP / Visibility");
 

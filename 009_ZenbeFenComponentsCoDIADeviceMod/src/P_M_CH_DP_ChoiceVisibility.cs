@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject displayob = this.DataObject as EDDEnumerated8DataObject;
-            EDDVariableDataObject target = this.DataObject;
+            EDDVariableDataObject target = this.DataObject as EDDVariableDataObject;
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_M_CH_DP / ChoiceVisibility");
 

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 return EnVisibility.vs_Hide;
             }
 
-            switch (gs.GetValueEnum8(DA_P_M_ENAPP.Name, (ushort)target.LocalInstanceNumber))
+            switch ((uint)gs.GetValueEnum8(DA_P_M_ENAPP.Name, (ushort)target.LocalInstanceNumber))
             {
                 case (uint)EN_AppEnergy_List.Items.eapp_Steam_HeatQuantity:
                 case (uint)EN_AppEnergy_List.Items.eapp_Steam_HeatDiff:
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // Hide at the end.
                 case (uint)EN_AppEnergy_List.Items.eapp_Gas_dpFlow:
                     // P_M_DP_MOD
-                    switch (gs.GetValueEnum8(DA_P_M_DP_MOD.Name, (ushort)target.LocalInstanceNumber))
+                    switch ((uint)gs.GetValueEnum8(DA_P_M_DP_MOD.Name, (ushort)target.LocalInstanceNumber))
                     {
                         case (uint)EN_DPFlow_Model_List.Items.dfm_BlendeEck:
                         case (uint)EN_DPFlow_Model_List.Items.dfm_BlendeDD2:

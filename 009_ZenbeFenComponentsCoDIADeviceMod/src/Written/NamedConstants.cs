@@ -36,4 +36,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The limit containers (P_LMT_*) address the application's limit by its own instance.</summary>
     internal const Placeholder APPLICATION = Placeholder.Index;
   }
+
+  /// <summary>Data-access names of parameters the rules read as DA_X.Name (written: they stood nowhere).</summary>
+  public static class DA_P_AV_SIGNL { public const string Name = "P_AV_SIGNL"; }
+  public static class DA_P_AX_NAME { public const string Name = "P_AX_NAME"; }
+  public static class DA_P_AX_SIGNL { public const string Name = "P_AX_SIGNL"; }
+  public static class DA_P_M_DP_MOD { public const string Name = "P_M_DP_MOD"; }
+  public static class DA_P_M_ENAPP { public const string Name = "P_M_ENAPP"; }
+  public static class DA_P_M_FCTN { public const string Name = "P_M_FCTN"; }
+  public static class DA_P_M_RESULT { public const string Name = "P_M_RESULT"; }
 }

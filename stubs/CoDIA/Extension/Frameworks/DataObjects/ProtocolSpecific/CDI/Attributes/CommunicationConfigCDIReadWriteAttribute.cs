@@ -18,6 +18,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
             object first = instance != null && instance.Length > 0 ? instance[0] : 0;
             _instance = first is Placeholder p ? DataObjectBase.PlaceholderToken(p) : System.Convert.ToInt32(first).ToString();
         }
+        public CommunicationConfigCDIReadWriteAttribute(int group, int id, Placeholder[] instance) : this(group, id, instance == null ? null : System.Array.ConvertAll(instance, p => (object)p)) { }
         public CommunicationConfigCDIReadWriteAttribute(int group, int id) : this(group, id, 0) { }
         /// <summary>A leading true marks a variable the device only lets read (it has no write address).</summary>
         public CommunicationConfigCDIReadWriteAttribute(bool readOnly, int group, int id, int instance) : this(group, id, instance) { ReadOnly = readOnly; }
