@@ -52,6 +52,9 @@ namespace Tests.DeviceModel003
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.Equal("Setup", Menu("Offline_Setup_1121424190_0_1").Label.ToString());
             Assert.Equal(39, Menu("Upload_Root").Items.Length);
+            P("BatchProfile_ActInstance").SetObjectValue("2");   // two batch profiles: their upload menus stay, the others go
+            Assert.True(Menu("Upload_Root").IsItemValid(18));
+            Assert.False(Menu("Upload_Root").IsItemValid(19));
             Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters",
                 string.Join(", ", Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference)));
         }
