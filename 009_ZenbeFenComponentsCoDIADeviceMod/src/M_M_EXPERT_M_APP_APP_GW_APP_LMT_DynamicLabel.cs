@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			ushort p_LMT_CH = gs.GetValueEnum8("P_LMT_CH", (ushort)target.LocalInstanceNumber);
 
 			// Append "active" to label if Limit checking controller is active
-			if (p_LMT_CH != (ushort)EN_YesNo_List.Items.no)
+			if (p_LMT_CH != (ushort)EN_YesNo_List.Items.yn_No)
 			{
 				label.AddActiveToMenu(target);
 			}

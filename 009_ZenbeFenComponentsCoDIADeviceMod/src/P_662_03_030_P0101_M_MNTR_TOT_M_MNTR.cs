@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     case EN_MathResult_List.Items.mres_InstantValue:
                         // When P_L_MLIN is Yes for the same instance, the zoom limits are hidden
                         // even for an instant value.
-                        if (gs.GetValueEnum8("P_L_MLIN", (ushort)target.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.YesNo_Yes) {
+                        if (gs.GetValueEnum8("P_L_MLIN", (ushort)target.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.yn_Yes) {
                             return EnVisibility.vs_Hide;
                         }
                         return EnVisibility.vs_Enabled;
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             if (gs.GetValueEnum8("P_M_FCTN", (ushort)target.LocalInstanceNumber) != (byte)EN_MathFunction_List.Items.mfunc_Unused) {
                 switch ((EN_MathResult_List.Items)gs.GetValueEnum8("P_M_RESULT", (ushort)target.LocalInstanceNumber)) {
                     case EN_MathResult_List.Items.mres_InstantValue:
-                        if (gs.GetValueEnum8("P_L_MLIN", (ushort)target.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.YesNo_Yes) {
+                        if (gs.GetValueEnum8("P_L_MLIN", (ushort)target.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.yn_Yes) {
                             return EnVisibility.vs_Hide;
                         }
                         return EnVisibility.vs_Enabled;

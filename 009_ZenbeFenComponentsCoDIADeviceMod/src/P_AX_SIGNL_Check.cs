@@ -79,7 +79,7 @@ public partial class P_AX_SIGNL_Check: DeviceValueConstraintBase
          case EN_SignalKind_List.Items.ask_Profinet:
             // Here any fieldbus option passes, whatever its type. The choice visibility rules
             // instead match each kind to its own fieldbus type.
-            if(gs.GetValueEnum8("P_OPT_FB", 0) != (byte) EN_YesNo_List.Items.VALUE_no)
+            if(gs.GetValueEnum8("P_OPT_FB", 0) != (byte) EN_YesNo_List.Items.yn_No)
             {
                // On device 38 only instances 0 to 11 may carry fieldbus or Modbus master values.
                // For example, instance 12 is rejected.
@@ -101,7 +101,7 @@ public partial class P_AX_SIGNL_Check: DeviceValueConstraintBase
                return "ERR_INVALID_VALUE";
             }
          case EN_SignalKind_List.Items.ask_ModbusMaster:
-            if(gs.GetValueEnum8("P_OPT_MM", 0) == (byte) EN_YesNo_List.Items.VALUE_yes)
+            if(gs.GetValueEnum8("P_OPT_MM", 0) == (byte) EN_YesNo_List.Items.yn_Yes)
             {
                if (gs.IsDevice(38))
                {

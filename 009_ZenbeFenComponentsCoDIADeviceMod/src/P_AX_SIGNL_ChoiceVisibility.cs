@@ -109,7 +109,7 @@ public partial class P_AX_SIGNL_ChoiceVisibility : DeviceAttributeDependency
                return EnVisibility.vs_Hide;
             }
          case EN_SignalKind_List.Items.ask_ModbusMaster:
-            if(gs.GetValueEnum8("P_OPT_MM", 0) == (byte) EN_YesNo_List.Items.VALUE_yes)
+            if(gs.GetValueEnum8("P_OPT_MM", 0) == (byte) EN_YesNo_List.Items.yn_Yes)
             {
                return EnVisibility.vs_Enabled;
             }

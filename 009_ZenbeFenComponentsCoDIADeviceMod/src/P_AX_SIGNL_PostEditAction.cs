@@ -66,9 +66,9 @@ public partial class P_AX_SIGNL_PostEditAction: DeviceFarValueDependency
             gs.SetValue("P_AX_SIGRG", (ushort)dataObject.LocalInstanceNumber, (byte)(70));
             // A pulse channel cannot stay linearized, so P_L_LINEAR is forced to no and P_AXI_MODE
             // is reset to 0.
-            if(gs.GetValueEnum8("P_L_LINEAR", (ushort)dataObject.LocalInstanceNumber) == (byte) EN_YesNo_List.Items.VALUE_yes)
+            if(gs.GetValueEnum8("P_L_LINEAR", (ushort)dataObject.LocalInstanceNumber) == (byte) EN_YesNo_List.Items.yn_Yes)
             {
-               gs.SetValue("P_L_LINEAR", (ushort)dataObject.LocalInstanceNumber, (byte)EN_YesNo_List.Items.VALUE_no);
+               gs.SetValue("P_L_LINEAR", (ushort)dataObject.LocalInstanceNumber, (byte)EN_YesNo_List.Items.yn_No);
             }
             gs.SetValue("P_AXI_MODE", (ushort)dataObject.LocalInstanceNumber, (byte)(0));
             gs.SetValue("P_AX_HART", (ushort)dataObject.LocalInstanceNumber, (byte)0);
@@ -205,7 +205,7 @@ public partial class P_AX_SIGNL_PostEditAction: DeviceFarValueDependency
       // Any kind other than Off turns the channel on if it was off. Choosing Off does not clear
       // P_AX_ACTV.
       if ((gs.GetValueEnum8("P_AX_SIGNL", (ushort)dataObject.LocalInstanceNumber) != (byte)EN_SignalKind_List.Items.ask_Off) &&
-          (gs.GetValueUint8("P_AX_ACTV", (ushort)dataObject.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.VALUE_no))
+          (gs.GetValueUint8("P_AX_ACTV", (ushort)dataObject.LocalInstanceNumber) == (byte)EN_YesNo_List.Items.yn_No))
       {
          gs.SetValue("P_AX_ACTV", (ushort)dataObject.LocalInstanceNumber, (byte)1);
       }

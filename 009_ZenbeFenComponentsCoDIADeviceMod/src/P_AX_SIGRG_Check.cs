@@ -50,7 +50,7 @@ public partial class P_AX_SIGRG_Check: DeviceValueConstraintBase
          case EN_SignalAnalog_List.Items.aix_Profinet:
             // Any fieldbus option passes here, whatever its type. On device 38 only instances
             // below 12 are allowed.
-            if(gs.GetValueEnum8("P_OPT_FB",0) != (byte) EN_YesNo_List.Items.VALUE_no)
+            if(gs.GetValueEnum8("P_OPT_FB",0) != (byte) EN_YesNo_List.Items.yn_No)
             {
                if (gs.IsDevice(38))
                {
@@ -72,7 +72,7 @@ public partial class P_AX_SIGRG_Check: DeviceValueConstraintBase
          case EN_SignalAnalog_List.Items.aix_ModbusMaster:
             // Modbus master needs the P_OPT_MM option set to yes, and on device 38 the same limit
             // of instances below 12 applies.
-            if(gs.GetValueEnum8("P_OPT_MM",0) == (byte) EN_YesNo_List.Items.VALUE_yes)
+            if(gs.GetValueEnum8("P_OPT_MM",0) == (byte) EN_YesNo_List.Items.yn_Yes)
             {
                if (gs.IsDevice(38))
                {
