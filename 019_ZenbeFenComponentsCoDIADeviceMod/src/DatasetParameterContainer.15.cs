@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // It has no default value.
             return new DataObjectDecoratorAttributeBase[7]
             {
-                new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(105, 1, 90)),
                 new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(105, 1, 90)),
                 new ConstantHelpLinkAttribute(""),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // full U8 range.
             return new DataObjectDecoratorAttributeBase[8]
             {
-                new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(105, 1, 104)),
                 new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(105, 1, 104)),
                 new ConstantHelpLinkAttribute(""),

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
 			// The device value can be read but never written, so this entry only reports
 			// diagnostics and cannot be set from the tool.
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			// The dependency receives the three item-2 fields by name, so renaming any of those
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1");
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			// The dependency is driven by item 3's timestamp and event category. Mixing in an
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1");
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1");
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1");
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1");
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 		{
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html");
-			array[1] = new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false);
+			array[1] = new DeviceReadableWritableAttribute(true, false);
 			DataObjectDecoratorAttributeBase[] obj = array;
 			int num = 2;
 			DataObjectDecoratorAttributeBase obj2 = new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1");

@@ -10,6 +10,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             if (string.IsNullOrEmpty(defaultText) && more.Length > 0 && more[0] is string) { defaultText = (string)more[0]; description = more.Length > 1 ? more[1] as string : description; }
             Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description);
         }
+        /// <summary>Without default text: the key stands for it.</summary>
+        public ConstantLabelAttribute(string resourceBase, string key, string guid) : this(resourceBase, key, guid, key) { }
         /// <summary>The arguments (resource base, key, guid, default text, description) given as one array.</summary>
         /// <summary>The default text and description given as one array.</summary>
         public ConstantLabelAttribute(string resourceBase, string key, string guid, string[] texts) : this(resourceBase, key, guid, texts[0], texts.Length > 1 ? texts[1] : null) { }

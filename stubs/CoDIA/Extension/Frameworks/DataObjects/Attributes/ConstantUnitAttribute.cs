@@ -3,7 +3,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class ConstantUnitAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
-        public ConstantUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) { Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat); }
+        public ConstantUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat = null) { Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat); }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Unit { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Unit = Unit; }
     }

@@ -7,6 +7,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
     public class CommunicationConfigEthernetIPReadAttribute : DataObjectDecoratorAttributeBase
     {
         public CommunicationConfigEthernetIPReadAttribute(byte service, CIPObjectId objectId) { Service = service; ObjectId = objectId; }
+        /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
+        public CommunicationConfigEthernetIPReadAttribute(byte service, CIPObjectId objectId, bool flag) : this(service, objectId) { Flag = flag; }
+        public bool Flag { get; private set; }
         public byte Service { get; private set; }
         public CIPObjectId ObjectId { get; private set; }
         public override void Apply(DataObjectBase target) { target.ReadAddress = "CIP " + ObjectId; }
