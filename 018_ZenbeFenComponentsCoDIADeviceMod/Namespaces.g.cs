@@ -3,6 +3,7 @@ namespace CoDIA { }
 namespace CoDIA.Basic { }
 namespace CoDIA.BasicDataTypes { }
 namespace CoDIA.BasicDataTypes.Collections { }
+namespace CoDIA.BasicDataTypes.DataType { }
 namespace CoDIA.BasicDataTypes.DataTypes { }
 namespace CoDIA.BasicDataTypes.Exceptions { }
 namespace CoDIA.BasicDataTypes.Framework { }
@@ -18,6 +19,7 @@ namespace CoDIA.Communication.DataTypes { }
 namespace CoDIA.Components.BasicDataTypes { }
 namespace CoDIA.Components.BasicDataTypes.DevicePort { }
 namespace CoDIA.Components.DeviceModel.Common { }
+namespace CoDIA.Constants { }
 namespace CoDIA.Controls.Contracts { }
 namespace CoDIA.Core.Framework { }
 namespace CoDIA.Core.Framework.Implementations { }
@@ -27,6 +29,7 @@ namespace CoDIA.DataTypes.BasicDataTypes.StandardValue { }
 namespace CoDIA.DeviceApplicationModules { }
 namespace CoDIA.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.DeviceModel.DeviceModelRepository { }
+namespace CoDIA.DeviceServices.DeviceInformationServices.ISessionDataService { }
 namespace CoDIA.DomainBasics.MeasurementExtension { }
 namespace CoDIA.DomainBasics.MeasurementExtension.DataTypes { }
 namespace CoDIA.EDD.Infrastructure.CodingConvention { }
@@ -107,6 +110,7 @@ namespace CoDIA.Extension.EDDDataTypes.PararenvaDor { }
 namespace CoDIA.Extension.EDDDataTypes.Primitive { }
 namespace CoDIA.Extension.EDDDataTypes.ProtocolSpecific.Profibus { }
 namespace CoDIA.Extension.EDDDataTypes.Reference { }
+namespace CoDIA.Extension.EDDDataTypes.ReferenceList { }
 namespace CoDIA.Extension.EDDDataTypes.Relation { }
 namespace CoDIA.Extension.EDDDataTypes.TypeRefExtensions { }
 namespace CoDIA.Extension.EDDDataTypes.UnitRelation { }
@@ -199,11 +203,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.AttributeBaseClasses 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Communication { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DD { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Dictionaries { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.EDD { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ErrorHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Helpers { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.IDataObjectDecorator { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Inheritance { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.Device { }
@@ -314,6 +319,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Arrays { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Atoms { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.MenuAndWindowFeatures { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VariableInBlock { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BuiltInContainers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Business { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Categories { }
@@ -338,6 +344,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationWindo
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationWindow.Menu { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Block { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Blocks { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Communication { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Derived { }
@@ -348,9 +355,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceFunction.E
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceFunction.EDDVariable.Validation.Rules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDD { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDCompatibleValues { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.GeneralRules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Handlers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menu { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Method { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Modules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Operations { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Primitives { }
@@ -360,8 +370,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Relationships { 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Structures { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.TypeSupport { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Validators { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueRange { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variable { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableList { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableRules { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Visualization { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Web { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Floating { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.String { }
@@ -599,6 +613,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.Constants { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.DataObjects.Services { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.DatasetStaticVariables { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.EDDCollections { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.EDDTypes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C.Localization { }

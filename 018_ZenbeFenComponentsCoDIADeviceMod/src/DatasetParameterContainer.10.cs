@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// AIPA_OutStatus_2 names this field as its only dependency source, by string. Keep the
         /// field name and the string in step.
         /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
         /// <summary>
         /// AIPA_FailSafeValue_2 names this field, by string, together with the locking state. Keep
         /// the field name and the string in step.
@@ -32,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// its field name as a string. Renaming this field without updating those string arrays
         /// breaks the link.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call. The first slot argument is the

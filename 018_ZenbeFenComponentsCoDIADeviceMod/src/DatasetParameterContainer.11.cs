@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// match this field name exactly, so renaming the field without updating those strings
         /// breaks the locking links.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The read-only entries with DeviceReadableWritableAttribute(true, false) carry

@@ -25,20 +25,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// Channel's refresh list names this field as "AIPA_OutUnitText_3", so a rename has to be
 		/// matched there.
 		/// </summary>
-		public EDDStringASCIIDataObject AIPA_OutUnitText_3;
 		
 		/// <summary>
 		/// Channel's refresh list names this field as "AIPA_OutUnit_3", so a rename has to be
 		/// matched there.
 		/// </summary>
-		public EDDU16DataObject AIPA_OutUnit_3;
 		
 		/// <summary>
 		/// Most dependencies below name this field as "STD_LockingState_1". Renaming it would
 		/// quietly cut all of those links, because they are matched by string and not by the
 		/// compiler.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// OutValue's dependency watches the target mode, not the locking state. It also has no

@@ -17,14 +17,12 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
     /// AIPA_OutStatus_3 names this field by string in its DependencyAttribute, so the field name
     /// and that string must stay the same.
     /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_3;
 
     /// <summary>
     /// Every parameter below except AIPA_OutStatus_3 and AIPA_OutStatusEnumGoUnBa_3 names this
     /// field in its DependencyAttribute. Renaming it breaks those lookups, because they refer to it
     /// by the string "STD_LockingState_1".
     /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
     #region Decorator functions
 		

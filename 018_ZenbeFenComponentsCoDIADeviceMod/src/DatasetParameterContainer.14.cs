@@ -19,13 +19,10 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 public partial class DatasetParameterContainer : DataObjectContainerBase {
     
-    public EDDStringASCIIDataObject Tag;
     
-    public EDDU32DataObject AnalogInput_ActInstance;
     
     public EDDEnumerated8DataObject AIPA_FailSafeType_3;
     
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Hidden fail safe value: it is not shown but still takes part in upload and download through

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "STD_LockingState_1" as a trigger, so renaming this field means updating those path
         /// strings too.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decimal point count is limited to 0 to 7 and is checked by the U8 min/max rule, so
@@ -290,7 +289,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "$.Parameters.AnalogInput_ActInstance", so their dependency rules are re-evaluated when
         /// it changes.
         /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 
         /// <summary>
         /// Target mode is a dependency trigger only for the out value, so out value rules are

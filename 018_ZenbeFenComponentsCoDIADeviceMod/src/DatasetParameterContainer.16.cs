@@ -37,7 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Writable entries name this field by its bare name in their dependency lists, so a rename
         /// must be mirrored in those strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Hi limit in slot 4, index 39. The default equals the top of the range, so the limit

@@ -24,12 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "$.Parameters.AnalogInput_ActInstance", so each AIPA_* parameter is tied to the active
         /// analog input instance.
         /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
         /// <summary>
         /// Dependency source only for AIPA_OutStatus_4, which is the one parameter here that
         /// depends on the target mode instead of the locking state.
         /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_4;
         /// <summary>
         /// Dependency source only for AIPA_FailSafeValue_4, so that value is re-evaluated when the
         /// fail safe type changes as well as when the locking state does.
@@ -39,7 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Locking state that every parameter here except AIPA_OutStatus_4 lists as a dependency;
         /// changing it re-evaluates all of those dependency classes.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh attribute array per call and carries one parameter's

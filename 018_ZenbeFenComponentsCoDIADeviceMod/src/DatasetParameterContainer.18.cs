@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// renaming it breaks those links without a compile error. The string must match the field
 		/// name exactly.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion DataObjects
 

@@ -17,14 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// The tag is held as an ASCII string data object.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Every writable parameter in this container names this field in its DependencyAttribute,
         /// so the locking state decides whether each one can be edited; renaming the field breaks
         /// those string references.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Readback status is read-only (readable, not writable) and shown and edited in

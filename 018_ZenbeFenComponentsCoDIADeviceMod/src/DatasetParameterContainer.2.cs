@@ -23,28 +23,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
      /// event category and an ASCII time stamp. The dependency attributes below refer to them by
      /// these exact field names, so renaming a field means updating those strings as well.
      /// </summary>
-     public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
      /// <summary>
      /// The event category of item 4 is one of the three inputs named in the item 4 dependencies.
      /// </summary>
-     public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
      /// <summary>
      /// The time stamp of item 2 is named in every item 2 dependency, together with the item 2
      /// event category and union.
      /// </summary>
-     public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
      public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
      /// <summary>
      /// The union value of item 4 is the field that the item 4 forms above describe.
      /// </summary>
-     public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
      public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-     public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
      /// <summary>
      /// The union value of item 3 is the field that the item 3 forms above describe.
      /// </summary>
      public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-     public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         /// <returns>The decorator attributes for SPV_DiagList[2].Dtls: Union local MI
         /// </returns>
         private static DataObjectDecoratorAttributeBase[] Check_DiagListItem2Union_Local_MI_Attrs()
@@ -55,13 +49,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // name would tie item 2 to that item's data.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381a-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381a-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[2].Dtls: Union local
@@ -74,13 +68,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // DiagListItem2 selects which dependency class is attached.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", Guid: "8ccea0be-7744-e904-195c-210354510945", defaultText: "Diagnostics 2", defaultTextFallback: "Diagnostics 2"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "8ccea0be-7744-e904-195c-210354510945", "Diagnostics 2", "Diagnostics 2"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[2].Dtls: Union local MI
@@ -93,13 +87,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // item's Remedy information label has its own key.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381a-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381a-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local
@@ -111,13 +105,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // uses its own label Guid.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", Guid: "4b7a6357-4821-fefb-1521-fe6facd8ccad", defaultText: "Diagnostics 3", defaultTextFallback: "Diagnostics 3"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "4b7a6357-4821-fefb-1521-fe6facd8ccad", "Diagnostics 3", "Diagnostics 3"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local MI
@@ -129,13 +123,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // shared text.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381b-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381b-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local
@@ -146,13 +140,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // class and the label Guid differ from the Failure form.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", Guid: "33745738-2e40-1410-2a3d-45e12012e0ba", defaultText: "Diagnostics 3", defaultTextFallback: "Diagnostics 3"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "33745738-2e40-1410-2a3d-45e12012e0ba", "Diagnostics 3", "Diagnostics 3"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local MI
@@ -163,13 +157,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // form except for its dependency class.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381b-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381b-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local
@@ -180,13 +174,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // default and access level as the other states forms.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", Guid: "515f6853-2e11-04ef-c9c1-d692c9a0b8e6", defaultText: "Diagnostics 3", defaultTextFallback: "Diagnostics 3"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "515f6853-2e11-04ef-c9c1-d692c9a0b8e6", "Diagnostics 3", "Diagnostics 3"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local MI
@@ -198,13 +192,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // SPV_DiagListItem3Union_1_1.html.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381b-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381b-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local
@@ -215,13 +209,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // evaluated on the item 3 time stamp, event category and union.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", Guid: "8ccea0be-7844-e904-195c-220354510945", defaultText: "Diagnostics 3", defaultTextFallback: "Diagnostics 3"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "8ccea0be-7844-e904-195c-220354510945", "Diagnostics 3", "Diagnostics 3"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[3].Dtls: Union local MI
@@ -232,13 +226,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // variants of item 3.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381b-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381b-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[4].Dtls: Union local
@@ -249,13 +243,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // category.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", Guid: "4b7a6357-4821-fefb-1522-fe6facd8ccae", defaultText: "Diagnostics 4", defaultTextFallback: "Diagnostics 4"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "4b7a6357-4821-fefb-1522-fe6facd8ccae", "Diagnostics 4", "Diagnostics 4"),
                         };
         }
         /// <returns>The decorator attributes for SPV_DiagList[4].Dtls: Union local MI
@@ -268,13 +262,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // 1 upward.
             return new DataObjectDecoratorAttributeBase[] {
                         new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                        new DeviceReadableWritableAttribute(readable: true, writeable: false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
                         new ConstantU32DefaultAttribute(0),
                         new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new UserLevelValidityAttribute(userLevel: 1),
-                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", Guid: "b4a9c3de-c087-7a14-381c-47290a303532", defaultText: "Remedy information", defaultTextFallback: "Remedy information"),
+                        new UserLevelValidityAttribute(1),
+                        new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "b4a9c3de-c087-7a14-381c-47290a303532", "Remedy information", "Remedy information"),
                         };
         }
 	}

@@ -20,18 +20,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>I32 parameter</summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Other parameters name this field by the string "AOPA_TargetMode_1" in their dependency
         /// lists, so renaming it means editing those strings too. The compiler will not catch a
         /// mismatch.
         /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_1;
         /// <summary>
         /// Several dependency lists refer to this field by the literal "STD_LockingState_1". Keep
         /// the field name and those strings identical.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region AOPA_CheckBackMask_1 attributes
         /// <summary>
         /// Each parameter has a static factory that returns a fresh decorator array. The slot

@@ -8,12 +8,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 		
 		public EDDU8DataObject CDIIP_WebserverAccess_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 		
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DHCPClientOnOff_1_Attrs()

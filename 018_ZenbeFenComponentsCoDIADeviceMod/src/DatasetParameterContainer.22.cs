@@ -25,62 +25,55 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// LocalUserLevel is listed as a dependency source by the PTP state objects, so
             /// changing it re-evaluates them.
             /// </summary>
-            public EDDI32DataObject LocalUserLevel;
-            /// <summary>
-            /// The DHCP client switch is a dependency source for the string IP address only.
-            /// </summary>
-            public EDDEnumerated8DataObject
-                CDIIP_DHCPClientOnOff_1;
             /// <summary>
             /// The locking state is a dependency source for most editable objects in this
             /// container. Renaming it would break the nameof references that link them.
             /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 
         #region DataObject Constructions
 
             private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceIPAddress_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 0),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 0),
                 new ConstantHelpLinkAttribute( @"CDIIP_DeviceIPAddress_1_1.html" ),
                 new ConstantStringDefaultAttribute(@"192.168.1.212"),
                 new ConstantStringValidationRegexAttribute(@"^.{0,15}$"),
-                new ConstraintAttribute(constraintRuleType: typeof(StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(unDevString_BufferSize: 15),
-                new DependencyAttribute( dependentType: typeof(CDIIP_DeviceIPAddress_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(15),
+                new DependencyAttribute( typeof(CDIIP_DeviceIPAddress_1_GlobalDep), new string[]{
                     nameof(CDIIP_DHCPClientOnOff_1),
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"IPAddress",
-                    uid: @"d3acebee-c0a1-a195-abbf-f59b494f4e61",
-                    sText: @"IP address",
-                    sDescription: @"no description available"),
-                new UserLevelAttribute(ubRealTimeUserLevel: 1, ubLegacyUserLevel: 3),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"IPAddress",
+                    @"d3acebee-c0a1-a195-abbf-f59b494f4e61",
+                    @"IP address",
+                    @"no description available"),
+                new UserLevelAttribute(1, 3),
             };
             /// <summary>
             /// The full uint range means any 32-bit value is accepted, including 0. The help link
             /// is empty. Edit levels are 1 for real-time and 2 for legacy.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_ScndNameServer_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 22),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 22),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(unMinimumValue: uint.MinValue, unMaximumValue: uint.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_ScndNameServer_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(uint.MinValue, uint.MaxValue),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_ScndNameServer_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"UniversalFiller_SecondaryNameServer",
-                    uid: @"7dbba9d6-aa31-0d2c-2340-69ca18291f06",
-                    sText: @"SecondaryNameServer",
-                    sDescription: @"no description available"),
-                new UserLevelAttribute(ubRealTimeUserLevel: 1, ubLegacyUserLevel: 2),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"UniversalFiller_SecondaryNameServer",
+                    @"7dbba9d6-aa31-0d2c-2340-69ca18291f06",
+                    @"SecondaryNameServer",
+                    @"no description available"),
+                new UserLevelAttribute(1, 2),
             };
             /// <summary>
             /// The upload file name accepts 0 to 32 characters, matching the buffer size of 32. The
@@ -89,19 +82,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// passes a single user level of 2 rather than the real-time/legacy pair.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_WebserverParameterUpload_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 30),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 30),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantStringDefaultAttribute(@"ParameterUpload.xml"),
                 new ConstantStringValidationRegexAttribute(@"^.{0,32}$"),
-                new ConstraintAttribute(constraintRuleType: typeof(StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(unDevString_BufferSize: 32),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"FileName",
-                    uid: @"37556c4c-eace-b9bf-b2ea-9f848fb4b4b8",
-                    sText: @"File name",
-                    sDescription: @"no description available"),
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(32),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"FileName",
+                    @"37556c4c-eace-b9bf-b2ea-9f848fb4b4b8",
+                    @"File name",
+                    @"no description available"),
                 new UserLevelAttribute(2),
             };
             /// <summary>
@@ -111,22 +104,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// UserLevelValidityAttribute(4) rather than UserLevelAttribute.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncState_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(bCanDeviceRead: true, bCanDeviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 18),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 18),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU8DefaultAttribute(1),
                 new DynamicEDDEnumeratedListAttribute(
-                                eEDDEnumeratedTypeToDisplay: typeof(PreciseTimeSyncState_ENUM8)),
-                new ConstraintAttribute(constraintRuleType: typeof(EDDEnumValidationRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_PTPSyncState_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                                typeof(PreciseTimeSyncState_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute( typeof(CDIIP_PTPSyncState_1_GlobalDep), new string[]{
                     nameof(LocalUserLevel),
                 }),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"PTPSyncState",
-                    uid: @"c4dbcbd2-d3e4-a99e-b0ee-f39d3c490c4d",
-                    sText: @"PTP Sync State",
-                    sDescription: @"no description available"),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"PTPSyncState",
+                    @"c4dbcbd2-d3e4-a99e-b0ee-f39d3c490c4d",
+                    @"PTP Sync State",
+                    @"no description available"),
                 new UserLevelValidityAttribute(4),
             };
             /// <summary>
@@ -136,23 +129,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncValue_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 3),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 3),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU32DefaultAttribute(100U),
-                new ConstantRangeAttribute(unMinimumValue: 0U/*µs*/, unMaximumValue: 1000U/*µs*/),
-                new ConstantUnitAttribute(sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"microSecond_µs",
-                    uid: @"d88b7782-8074-4845-5978-772a3b1b411d",
-                    sText: @"µs", @"UNIT"),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_PTPSyncValue_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(0U/*µs*/, 1000U/*µs*/),
+                new ConstantUnitAttribute(@"DeviceModelResources",
+                    @"microSecond_µs",
+                    @"d88b7782-8074-4845-5978-772a3b1b411d",
+                    @"µs", @"UNIT"),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_PTPSyncValue_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"PTPSyncValue",
-                    uid: @"c4dbcbd2-d3e4-a9a1-a0e6-009e3c490c4d",
-                    sText: @"PTP Sync Value",
-                    sDescription: @"no description available"),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"PTPSyncValue",
+                    @"c4dbcbd2-d3e4-a9a1-a0e6-009e3c490c4d",
+                    @"PTP Sync Value",
+                    @"no description available"),
                 new UserLevelAttribute(4),
             };
             /// <summary>
@@ -162,15 +155,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceIPAddressU32_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 8),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 8),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(unMinimumValue: uint.MinValue, unMaximumValue: uint.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_DeviceIPAddressU32_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(uint.MinValue, uint.MaxValue),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_DeviceIPAddressU32_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
                 new UserLevelAttribute(4),
             };
             /// <summary>
@@ -179,16 +172,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// neither uploaded nor downloaded with dataset 1.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_ActualStandardGateway_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(bCanDeviceRead: true, bCanDeviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 12),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 12),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"ActualStandardGateway",
-                    uid: @"4a4e5e7f-3f4a-08b3-1e30-55140f37ab88",
-                    sText: @"Act. St. Gateway",
-                    sDescription: @"no description available"),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"ActualStandardGateway",
+                    @"4a4e5e7f-3f4a-08b3-1e30-55140f37ab88",
+                    @"Act. St. Gateway",
+                    @"no description available"),
                 new UserLevelValidityAttribute(4),
             };
             /// <summary>
@@ -199,19 +192,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_MACAddress_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 26),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 26),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantStringDefaultAttribute(new byte[6]),
-                new EDDStringSizeAttribute(unDevString_BufferSize: 6),
+                new EDDStringSizeAttribute(6),
                 new NoConstraintsAttribute(),
-                new DependencyAttribute( dependentType: typeof(CDIIP_MACAddress_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new DependencyAttribute( typeof(CDIIP_MACAddress_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"MACAddress",
-                    uid: @"b7c5ccd6-bac6-afcd-4e8c-91230849282f",
-                    sText: @"MAC address",
-                    sDescription: @"no description available"),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"MACAddress",
+                    @"b7c5ccd6-bac6-afcd-4e8c-91230849282f",
+                    @"MAC address",
+                    @"no description available"),
                 new UserLevelAttribute(4),
             };
             /// <summary>
@@ -220,20 +213,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceSubnetMaskU32_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 19),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 19),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(unMinimumValue: uint.MinValue, unMaximumValue: uint.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_DeviceSubnetMaskU32_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(uint.MinValue, uint.MaxValue),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_DeviceSubnetMaskU32_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"SubnetMask",
-                    uid: @"4bd0bfd7-cf91-9c8e-d3dd-fa8ebf849dd4",
-                    sText: @"Subnet mask",
-                    sDescription: @"no description available"),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"SubnetMask",
+                    @"4bd0bfd7-cf91-9c8e-d3dd-fa8ebf849dd4",
+                    @"Subnet mask",
+                    @"no description available"),
                 new UserLevelAttribute(4),
             };
             /// <summary>
@@ -243,20 +236,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceStandardGatewayU32_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 20),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 20),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(unMinimumValue: uint.MinValue, unMaximumValue: uint.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_DeviceStandardGatewayU32_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(uint.MinValue, uint.MaxValue),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_DeviceStandardGatewayU32_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"ActualStandardGateway",
-                    uid: @"b05c4591-3348-f6cf-023e-05e8ed252b0c",
-                    sText: @"Act. St. Gateway",
-                    sDescription: @"no description available"),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"ActualStandardGateway",
+                    @"b05c4591-3348-f6cf-023e-05e8ed252b0c",
+                    @"Act. St. Gateway",
+                    @"no description available"),
                 new UserLevelAttribute(4),
             };
             /// <summary>
@@ -264,16 +257,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// state gates it.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_DomainNameLength_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 23),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 23),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(usMinimumValue: ushort.MinValue, usMaximumValue: ushort.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U16MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_DomainNameLength_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(ushort.MinValue, ushort.MaxValue),
+                new ConstraintAttribute(typeof(U16MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_DomainNameLength_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new DatasetAffinityAttribute( ubDataset_Number: 1,
-                    asDataset_Name: _String_UpDownloadDatasetParameter),
-                new UserLevelAttribute(ubRealTimeUserLevel: 1, ubLegacyUserLevel: 2),
+                new DatasetAffinityAttribute( 1,
+                    _String_UpDownloadDatasetParameter),
+                new UserLevelAttribute(1, 2),
             };
             /// <summary>
             /// This follows the same pattern as the sync state: it is read-only from the device
@@ -282,22 +275,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// subindices, 15 and 18.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_PTPPortState_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(bCanDeviceRead: true, bCanDeviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 15),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 15),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU8DefaultAttribute(1),
                 new DynamicEDDEnumeratedListAttribute(
-                                eEDDEnumeratedTypeToDisplay: typeof(PreciseTimePortState_ENUM8)),
-                new ConstraintAttribute(constraintRuleType: typeof(EDDEnumValidationRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_PTPPortState_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                                typeof(PreciseTimePortState_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute( typeof(CDIIP_PTPPortState_1_GlobalDep), new string[]{
                     nameof(LocalUserLevel),
                 }),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"PTPPortState",
-                    uid: @"c4dbcbcf-c6de-beaf-b0ee-f39d3c490c4d",
-                    sText: @"PTP Port State",
-                    sDescription: @"no description available"),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"PTPPortState",
+                    @"c4dbcbcf-c6de-beaf-b0ee-f39d3c490c4d",
+                    @"PTP Port State",
+                    @"no description available"),
                 new UserLevelValidityAttribute(4),
             };
             /// <summary>
@@ -305,16 +298,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// no range, no dependency and no dataset affinity.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_PTPOffset_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
-                new DeviceReadableWritableAttribute(bCanDeviceRead: true, bCanDeviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 17),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 17),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstraintAttribute(constraintRuleType: typeof(U32MinMaxRule)),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"PTPOffset",
-                    uid: @"c3ede1f2-bbd7-3e5b-4e8d-7df4363a2f3e",
-                    sText: @"PTP Offset",
-                    sDescription: @"no description available"),
+                new ConstraintAttribute(typeof(U32MinMaxRule)),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"PTPOffset",
+                    @"c3ede1f2-bbd7-3e5b-4e8d-7df4363a2f3e",
+                    @"PTP Offset",
+                    @"no description available"),
                 new UserLevelValidityAttribute(4),
             };
             /// <summary>
@@ -323,18 +316,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] CDIIP_CalibrationPortAddress_1_Attrs() => new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(),
-                new CommunicationConfigPROFIBUSSlotAttribute(ubParameterSlotIndex: 61, ubParameterSubslotIndex: 1),
+                new CommunicationConfigPROFIBUSSlotAttribute(61, 1),
                 new ConstantHelpLinkAttribute( "" ),
-                new ConstantRangeAttribute(usMinimumValue: ushort.MinValue, usMaximumValue: ushort.MaxValue),
-                new ConstraintAttribute(constraintRuleType: typeof(U16MinMaxRule)),
-                new DependencyAttribute( dependentType: typeof(CDIIP_CalibrationPortAddress_1_GlobalDep), asMemberOfDependencyDataObjects: new string[]{
+                new ConstantRangeAttribute(ushort.MinValue, ushort.MaxValue),
+                new ConstraintAttribute(typeof(U16MinMaxRule)),
+                new DependencyAttribute( typeof(CDIIP_CalibrationPortAddress_1_GlobalDep), new string[]{
                     nameof(STD_LockingState_1),
                 }),
-                new ConstantLabelAttribute( sResourceIDOfManifest: @"DeviceModelResources",
-                    unique_ResourceID: @"PortAddress",
-                    uid: @"1a515281-49d2-bda8-8ee1-dda199cd8ec6",
-                    sText: @"Port address",
-                    sDescription: @"no description available"),
+                new ConstantLabelAttribute( @"DeviceModelResources",
+                    @"PortAddress",
+                    @"1a515281-49d2-bda8-8ee1-dda199cd8ec6",
+                    @"Port address",
+                    @"no description available"),
                 new UserLevelAttribute(4),
             };
         #endregion

@@ -35,7 +35,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] CDIIP_MACAddressString_1_Attrs()
 	{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributesArray_loc0__0 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[9];
-		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)61, (byte)27);
 		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CDIIP_MACAddressString_1_1.html");
 		// The default is 17 spaces, so it fills the full length allowed by the regex and the
@@ -57,7 +57,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// check against here.
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributesArray_loc0__0 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute();
-		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)37);
 		_attributesArray_loc0__0[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
 		// The default is 23, next to the default of 1 for Dev_CalLoLimitHours_1 at index 36.
@@ -98,7 +98,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// Dev_LogEntryIndex_1 selects.
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributesArray_loc0__0 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
 		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute();
-		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
 		// Index 34 follows the log entry index at 33. That parameter refreshes this one after it
 		// changes.
@@ -114,7 +114,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 	{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributesArray_loc0__0 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute();
-		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)36);
 		_attributesArray_loc0__0[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
 		_attributesArray_loc0__0[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)1);
@@ -270,9 +270,9 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// verification, runs.
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributesArray_loc0__0 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[10];
 		_attributesArray_loc0__0[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute();
-		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+		_attributesArray_loc0__0[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 		// dynamicReading makes the slot read repeatedly instead of once.
-		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)40, dynamicReading: true);
+		_attributesArray_loc0__0[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)40, true);
 		_attributesArray_loc0__0[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_Progress_1_1.html");
 		// The unit is %, so the U8 value is read as a percentage.
 		_attributesArray_loc0__0[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "849e9994-7a79-4420-5731-03e50900e110", "%", "UNIT");

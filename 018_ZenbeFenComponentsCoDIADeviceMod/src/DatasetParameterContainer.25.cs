@@ -58,7 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Almost every setting in this group names this locking state as a dependency input. A
         /// change to its bit meanings affects whether each of those settings can be edited.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// This totalizer output is reread shortly after a totalizer reset, through the delayed
         /// refresh declared on Dev_ResetAllTotalizers_1.

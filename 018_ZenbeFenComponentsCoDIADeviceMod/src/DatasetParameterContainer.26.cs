@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 		/// <summary>
 		/// no description available
 		/// </summary>
-		public  EDDBitEnumerated16DataObject STD_LockingState_1; 
 		
 		/// <summary>
 		/// Simulate enabled

@@ -35,22 +35,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
-		public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// The name strings passed to DependencyAttribute, such as "DIPA_TargetMode_1",
 		/// "DIPA_FailSafeType_2", "STD_LockingState_1" and "STD_SWOptionActiveOverview_1", spell
 		/// these field names. The compiler does not check those strings, so renaming a field here
 		/// silently breaks the link unless the strings are changed too.
 		/// </summary>
-		public EDDEnumerated8DataObject DIPA_TargetMode_1;
 		public EDDEnumerated8DataObject DIPA_FailSafeType_2;
 		/// <summary>
 		/// STD_LockingState_1 is named as a dependency by nearly every writable parameter in this
 		/// class.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// OutValueDigital depends on DIPA_TargetMode_1 rather than on STD_LockingState_1 as the
 		/// others do. It has no DatasetAffinityAttribute, so it is not among the parameters tied to

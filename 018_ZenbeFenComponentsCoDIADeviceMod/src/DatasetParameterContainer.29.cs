@@ -19,11 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Fields below are the sources named in DependencyAttribute lists; the field names must
         /// match those strings exactly, since dependencies refer to them by name.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated8DataObject DOPA_FailSafeType_1;
-        public EDDStringASCIIDataObject Tag;
 
         #region - - - - - - Attributefunctions - - - - - - - 
 

@@ -21,9 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// These fields are referenced by name from the DependencyAttribute entries below, so their
         /// names are part of the dependency wiring.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated8DataObject DOPA_TargetMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh decorator array per call, so no caller shares or

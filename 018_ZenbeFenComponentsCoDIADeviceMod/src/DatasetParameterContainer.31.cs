@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Locking state that every user-writable setting below names in its DependencyAttribute; a
         /// rename must be made in each of those strings too.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh array of decorators for the setting of the same

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "STD_LockingState_1" and "DOPA_FailSafeType_2". Renaming one of these fields breaks
         /// those links without any compile error.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// The fail safe value's dependency reads this enumeration.
         /// </summary>
@@ -33,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Every dependency below watches this lock state, so writable settings follow it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

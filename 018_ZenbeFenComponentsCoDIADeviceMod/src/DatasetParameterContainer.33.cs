@@ -71,7 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Most objects in this container list this field by its string name as a dependency, so
         /// renaming it requires updating every DependencyAttribute string.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

@@ -19,13 +19,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Named as a dependency source in DOPA_OutStatus_2_Attrs, so renaming this field means
         /// updating that string array too.
         /// </summary>
-        public EDDEnumerated8DataObject DOPA_TargetMode_2;
 
         /// <summary>
         /// Several attribute sets below name this field as the write-lock dependency source, so its
         /// name must keep matching those string arrays.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -43,26 +43,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Every dependency in this file lists this flag, so each display setting reacts to it.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// Every dependency except the comparison result lists this locking state.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
-        public EDDEnumerated16DataObject TOT_Unit_1;
 
-        public EDDEnumerated16DataObject TOT_Unit_2;
 
-        public EDDEnumerated16DataObject TOT_Unit_3;
 
 
 

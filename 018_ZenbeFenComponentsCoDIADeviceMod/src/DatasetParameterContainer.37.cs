@@ -22,16 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// attribute sets below; renaming one breaks those string references, which the compiler
         /// does not check.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Hidden parameter (NotVisible) that still belongs to the up/download dataset, so it is

@@ -38,13 +38,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Locking state, read as a bit enumeration. Nearly every editable parameter lists it as a
         /// dependency, so edit access can follow the device lock.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
         /// <summary>
         /// The scale and offset parameters follow one pattern. Output n's scale sits at slot 54,

@@ -29,15 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x4u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x2Cu /* 44 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x2Cu /* 44 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x2Cu /* 44 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x2Cu /* 44 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -55,15 +55,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x31u /* 49 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x31u /* 49 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x31u /* 49 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x31u /* 49 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -82,15 +82,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Du /* 29 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Du /* 29 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Du /* 29 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Du /* 29 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -109,15 +109,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x2u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x2Eu /* 46 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x2Eu /* 46 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x2Eu /* 46 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x2Eu /* 46 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -136,15 +136,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Eu /* 30 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Eu /* 30 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Eu /* 30 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Eu /* 30 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -163,15 +163,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x15u /* 21 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x15u /* 21 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x15u /* 21 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x15u /* 21 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -190,15 +190,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Fu /* 31 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Fu /* 31 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Fu /* 31 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Fu /* 31 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -216,15 +216,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Au /* 26 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Au /* 26 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Au /* 26 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Au /* 26 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -242,15 +242,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x26u /* 38 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x26u /* 38 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x26u /* 38 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x26u /* 38 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -268,15 +268,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x21u /* 33 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x21u /* 33 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x21u /* 33 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x21u /* 33 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -294,15 +294,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Bu /* 27 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Bu /* 27 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x1Bu /* 27 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x1Bu /* 27 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -319,15 +319,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x23u /* 35 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x23u /* 35 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x23u /* 35 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x23u /* 35 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -346,15 +346,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x8u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x29u /* 41 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x29u /* 41 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x29u /* 41 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x29u /* 41 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -371,15 +371,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x17u /* 23 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x17u /* 23 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x17u /* 23 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x17u /* 23 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -397,15 +397,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x19u /* 25 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x19u /* 25 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x19u /* 25 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x19u /* 25 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
 
         /// <summary>
@@ -424,15 +424,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((System.UInt32)0x1u),
                 new CommunicationConfigPROFIBUSReadSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x20u /* 32 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */}),
                 new CommunicationConfigPROFIBUSWriteSlotAttribute(
-                    slotNumber: (System.Byte)0x20u /* 32 */,
-                    index: (System.Byte)0x20u /* 32 */,
-                    subIndex: (System.Byte)0x0u /* 0 */,
-                    length: new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x20u /* 32 */,
+                    (System.Byte)0x0u /* 0 */,
+                    new System.Byte[0x4] { (System.Byte)0x0u /* 0 */, (System.Byte)0x0u /* 0 */, (System.Byte)0xFFu /* 255 */, (System.Byte)0xFFu /* 255 */})};
         }
     }
 }

@@ -22,9 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
         /// and "STD_LockingState_1". Renaming a field without also changing those strings breaks
         /// the link, and the compiler will not report it.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         
         public EDDFloatDataObject IC_Value_1;
         
@@ -36,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
         /// MTRDPA_TagDesc_1, TargetMode, Strategy and AlertKey each declare a dependency on this
         /// locking state.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// This sub-result is hidden and is re-evaluated whenever HBT_VerificationOverallResult_1

@@ -19,27 +19,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Current user level of the tool session; the dependency on this name lets the temperature
         /// sensor type and min/max reset parameters re-evaluate when the level changes.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// The four min/max record fields are named in the refresh list of
         /// MID_ResetMinMaxRecords_1, so they are re-read after a reset is written; renaming any of
         /// them breaks that string link.
         /// </summary>
-        public EDDFloatDataObject MID_MediumTemperatureMax_1;
-        public EDDFloatDataObject MID_ElecTempMax_1;
         public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
-        public EDDFloatDataObject MID_MediumTemperatureMin_1;
-        public EDDFloatDataObject MID_ElecTempMin_1;
         /// <summary>
         /// Locking state named as the dependency source of most parameters here; a change in it
         /// re-evaluates each linked dependency class.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Temperature unit selection; MID_MediumTemperature_1 depends on it, so its unit is
         /// resolved dynamically instead of fixed.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Amplifier gain mode, slot 58 index 81, shown only at user level 4. The default 32809 is

@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "FLOW_MeasVarMonitoringSelector_1". Renaming the field does not update those strings,
         /// and the compiler will not report the mismatch.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
         #region MID_CoatingErrorCode_1
         /// <summary>
@@ -67,7 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// MID_MediumTemperatureMin_1 names this field as a dependency through a string, so the
         /// field name and that string must stay identical.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         #region MID_MediumTemperatureMin_1
         private static DataObjectDecoratorAttributeBase[] MID_MediumTemperatureMin_1_Attrs()
         {
@@ -298,10 +296,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// RefreshParametersAttribute lists this field and the three below by their string names,
         /// so all four field names must stay as they are.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         #region MID_MSPError_1
         private static DataObjectDecoratorAttributeBase[] MID_MSPError_1_Attrs()
         {
@@ -329,12 +323,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Several DependencyAttribute entries name this field by the string "STD_LockingState_1",
         /// so it must keep exactly this name.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// MID_MediumTemperatureMin_1 depends on this field through the string "SU_Temperature_1",
         /// so renaming it breaks that link without a compiler error.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #region MID_CoilLowRegulationError_1
         private static DataObjectDecoratorAttributeBase[] MID_CoilLowRegulationError_1_Attrs()
         {

@@ -49,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Bit-enumerated locking state; most adjust parameters below name it as a dependency
         /// source, so its field name must stay in step with those strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

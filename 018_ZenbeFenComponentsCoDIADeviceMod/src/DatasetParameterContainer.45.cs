@@ -17,17 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_ElecTempMin_1_Attrs()
         {

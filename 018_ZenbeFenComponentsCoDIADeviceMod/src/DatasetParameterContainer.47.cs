@@ -9,17 +9,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
 
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
 
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
 
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         #region DataObject[0] -- Attribute initialization
         /// <summary>
         /// Provides the attributes for the data object with index: 0
@@ -72,11 +66,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         }
         #endregion
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         #region DataObject[33] -- Attribute initialization
         /// <summary>
         /// Provides the attributes for the data object with index: 33

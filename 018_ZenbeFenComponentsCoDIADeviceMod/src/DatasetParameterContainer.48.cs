@@ -20,10 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// Renaming a field without updating those strings breaks the link silently, because the
         /// compiler cannot check the names.
         /// </summary>
-        public EDDEnumerated16DataObject MID_SystemFilterMode_1;
         public EDDU8DataObject  MDI_ModuleAvailable_1;
         public EDDU8DataObject  MDI_ModuleAvailable_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attribute factories
 
@@ -38,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new CommunicationConfigPROFIBUSSlotAttribute(0x3b, 0x2f),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), delta_value: 0.00001f),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new UserLevelValidityAttribute(LogixHMIUserLevels.Engineer)
             };
         }
@@ -69,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new ConstantRangeAttribute(-3.0E+38F, 3E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "e00abd03-a975-5c33-6172-722f49654f67", "V", "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), delta_value: 0.00001f),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_OffsetLowDifference_1_GlobalDep), new String[] { "STD_LockingState_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Offs. low diff.", "b4d5c566-3aed-1c2f-1716-1714123bbc29", "Offs. low diff.", "no description available"),                    
                 new UserLevelAttribute(LogixHMIUserLevels.Engineer)
@@ -124,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new ConstantRangeAttribute(0f, 200f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "77a38c7b-6c74-4c63-606b-3d294400d4fe", "m", "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), delta_value: 0.00001f),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_CableLength_1_GlobalDep), new String[] { "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(EDDDatasetCategoryUserInterface.ConfigurationDatasets, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "CableLength", "e2fedff9-c1c9-bab7-5d81-7dfe3b285243", "Cable length", "gibt bei getrenntvarianten die länge des kabels an. (für verbesserte Leitfähigkeitsmessung notwendig)"),                    

@@ -52,13 +52,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "$.Parameters.ModuleInfo_ActInstance" path rather than by field name, so the path must
         /// change if this field is renamed.
         /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
         /// <summary>
         /// This flag gates the visibility dependencies of all module 2 parameters in this
         /// container.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_2;
 
         /// <summary>
         /// This flag gates the visibility dependencies of all module 3 parameters in this
@@ -70,7 +68,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// This is the locking state that the string parameters depend on: hardware revision, name
         /// and serial number. The numeric revision and build parameters do not depend on it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region Special decorated data objects
         /// <summary>
         /// Returns the decorators for module 2's hardware revision, read from slot 35 at index 20.

@@ -24,14 +24,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 
   //*************** Variable and Variable ****************
 
-  public EDDStringASCIIDataObject Tag;
 
   /// <summary>
   /// Several parameters name this field by the string "STD_LockingState_1" in their
   /// DependencyAttribute. The compiler does not check those strings, so renaming this field
   /// silently breaks their lock-state dependency.
   /// </summary>
-  public EDDBitEnumerated16DataObject STD_LockingState_1;
 
  /// <summary>
  /// The range 0..65535 covers the full ushort span, so U16MinMaxRule adds no limit beyond the type

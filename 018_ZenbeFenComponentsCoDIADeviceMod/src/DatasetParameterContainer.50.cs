@@ -22,13 +22,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		// Member Variables
-		public EDDI32DataObject LocalUserLevel;
 
-		public EDDU32DataObject ModuleInfo_ActInstance;
 
-		public EDDU8DataObject MDI_ModuleAvailable_5;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 

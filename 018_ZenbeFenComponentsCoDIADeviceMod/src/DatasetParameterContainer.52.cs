@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 		/// </summary>
 		public EDDEnumerated8DataObject PHYS_HwSwBusAddressing_1;
 		public EDDU8DataObject PHYS_IsStateWaitPrm_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Master availability

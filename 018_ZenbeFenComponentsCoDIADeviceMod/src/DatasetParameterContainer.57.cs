@@ -74,21 +74,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// no description available
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// &lt;b&gt;SPV_DiagItem3EventCategory_1&lt;/b&gt;
         /// </summary>
         /// <remarks>
         /// no description available
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// &lt;b&gt;SPV_DiagListItem3Union_1&lt;/b&gt;
         /// </summary>
         /// <remarks>
         /// no description available
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// Every Attrs method here fills a fixed-size array, and the size must equal the number of

@@ -82,17 +82,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Analog Input 4 Physical Value Unit Text
         /// </summary>
-        public EDDStringASCIIDataObject AIPA_OutUnitText_4;
 
         /// <summary>
         /// Analog Input 4 Physical Value Unit
         /// </summary>
-        public EDDU16DataObject AIPA_OutUnit_4;
 
         /// <summary>
         /// Display Input 3
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
 
         /// <summary>
         /// Display input value 100% 03
@@ -102,12 +99,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Display input value 0% 01
         /// </summary>
-        public EDDFloatDataObject DISP_Value01_0Percent_1;
 
         /// <summary>
         /// Display input value 100% 01
         /// </summary>
-        public EDDFloatDataObject DISP_Value01_100Percent_1;
 
         /// <summary>
         /// Display input value 0% 03
@@ -117,12 +112,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Display Input 1
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
 
         /// <summary>
         /// Determine what measured value is to be transmitted via cyclic process data
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
         /// <summary>
         /// Flow out 2 value
@@ -197,7 +190,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// Locking Status
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// SPV_TemperaturePointerMax

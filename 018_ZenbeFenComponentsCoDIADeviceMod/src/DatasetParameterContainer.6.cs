@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         
         ///<summary>STD_LockingState_1</summary>
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Meta Data (generated from module attributes)
 

@@ -21,27 +21,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Data Objects
-		public EDDEnumerated16DataObject DISP_InputSelector03_1;
-		public EDDFloatDataObject DISP_Value03_100Percent_1;
-		public EDDFloatDataObject DISP_Value01_0Percent_1;
-		public EDDFloatDataObject DISP_Value01_100Percent_1;
-		public EDDFloatDataObject DISP_Value03_0Percent_1;
-		public EDDEnumerated16DataObject DISP_InputSelector01_1;
 		public EDDFloatDataObject FLOW_Out3Value_1;
 		public EDDFloatDataObject FLOW_ReferenceDensity_1;
-		public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-		public EDDFloatDataObject FLOW_SimulationValue_1;
 		public EDDFloatDataObject MID_ConductivityValue_1;
 		public EDDFloatDataObject MID_DemoModeConductivity_1;
 		public EDDFloatDataObject MID_FixedDensity_1;
 		public EDDFloatDataObject MID_CoatingSigmaFluid_1;
 		public EDDFloatDataObject MID_InputDensity_1;
 		public EDDFloatDataObject MID_CoatingSigmaCoating_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SU_Conductivity_1_Local;
 		public EDDEnumerated16DataObject SU_Density_1_Local;
 		public EDDEnumerated8DataObject TOT_TargetMode_1;
-		public EDDEnumerated16DataObject TOT_Unit_1;
 		#endregion
 
 		#region Attribute methods

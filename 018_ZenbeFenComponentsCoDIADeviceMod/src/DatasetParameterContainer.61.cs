@@ -75,7 +75,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// TOT_OutValue_1
         /// </summary>
-        public EDDFloatDataObject TOT_OutValue_1;
 
         /// <summary>
         /// Lo alarm value at slot 5, index 155. It has no range or unit attribute, so only
@@ -98,7 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// TOT_Unit_1
         /// </summary>
-        public EDDEnumerated16DataObject TOT_Unit_1;
 
         /// <summary>
         /// Assigns the process variable. It refreshes TOT_Unit_1, so a channel change rereads the
@@ -125,7 +123,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <summary>
         /// STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Alarm summary at slot 5, index 127. It is bit-enumerated, so validation uses

@@ -14,11 +14,8 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDStringASCIIDataObject Tag;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject TOT_Unit_1;
         
         public EDDU8DataObject TOT_OutStatus_2;
         
@@ -30,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
         
         public EDDFloatDataObject TOT_OutValue_2;
         
-        public EDDEnumerated16DataObject TOT_Unit_2;
         /// <summary>
         /// Builds the decorator set for the block 1 batch ID. Each Attrs method sizes its array to
         /// exactly the number of slots it fills, so adding an attribute means raising the array

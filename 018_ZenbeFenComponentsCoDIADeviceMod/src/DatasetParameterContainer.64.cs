@@ -13,8 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject TOT_Unit_2;
         
         /// <summary>
         /// Builds the attribute set for the actual mode; the array length must match the highest

@@ -19,12 +19,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// Named by string in the dependency and refresh lists below. Renaming this field without
 		/// updating those strings breaks the links.
 		/// </summary>
-		public EDDEnumerated16DataObject TOT_Unit_3;
 		/// <summary>
 		/// Every writable setting here lists this name as a dependency, so it is likewise
 		/// referenced only by its string name.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Read-only alarm value. The device can read it but not write it, so it has no dataset

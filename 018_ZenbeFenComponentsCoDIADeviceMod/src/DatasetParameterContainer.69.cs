@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// The locking state is a bit-enumerated value named by string in the dependency attributes
         /// below. A rename must update every one of those strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         private static DataObjectDecoratorAttributeBase[] TOT_HiLim_3_Attrs()
         {
             // Hi Lim lives in PROFIBUS slot 7, index 35. Its label, range and unit are dynamic, so
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 				new ConstantLabelAttribute("DeviceModelResources", "HiLim", "7e83909c-6630-3730-5265-8742e1f4f0e5", "Hi Lim", "no description available"),
 				new UserLevelAttribute(1, 2),
 			};}
-        public EDDEnumerated16DataObject TOT_Unit_3;
         private static DataObjectDecoratorAttributeBase[] HB_TrendClear_1_Attrs()
         {
             // Clear logging data is not persisted and not visible. Its value is written to slot
@@ -160,7 +158,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// The software option overview is a 32-bit bit-enumerated value. The trend parameters list
         /// it as a dependency, so changes to active options re-evaluate their availability.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         private static DataObjectDecoratorAttributeBase[] HB_TrendInterval_1_Attrs()
         {
             // The logging interval is in seconds and limited to 1 through 3600. The default of 10

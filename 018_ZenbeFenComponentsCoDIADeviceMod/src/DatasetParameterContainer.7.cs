@@ -12,12 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// workspace. These objects are accessible as members of a container object.
         /// </summary>
         #region Comment Section ContainerElement
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag = null;
         /// <summary>
         /// AIPA_OutStatus_1 names this member by string in its dependency list. A rename must also
         /// update that string.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_1;
         /// <summary>
         /// AIPA_FailSafeValue_1 names this member by string in its dependency list. Keep the name
         /// and that string identical.
@@ -28,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// "STD_LockingState_1", so renaming it means updating every one of those strings. The
         /// compiler will not catch a mismatch.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion Comment Section ContainerElement
 
         /// <summary>

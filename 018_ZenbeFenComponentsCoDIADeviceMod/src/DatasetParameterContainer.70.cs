@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// </summary>
         private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
         
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         

@@ -51,27 +51,27 @@ public class MID_Testpoint_1_Array : DataObjectContainerBase
     // attribute means raising this size, or the extra store throws IndexOutOfRangeException.
     DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[9];
     // The value is flagged readable but not writable toward the device.
-    result[0] = new DeviceReadableWritableAttribute(read : true,write : false);
+    result[0] = new DeviceReadableWritableAttribute(true,false);
     result[1] = new NotPrintableAttribute();
     // Both numbers are cast to byte, so each must stay within 0 to 255. A constant outside that
     // range fails to compile, because constant conversions are checked.
-    result[2] = new CommunicationConfigPROFIBUSSlotAttribute(functionNumber : (byte)58,subFunctionNumber : (byte)12,transferType : Placeholder.Local);
-    result[3] = new ConstantHelpLinkAttribute(helpLink : "");
-    result[4] = new ConstantFloatDefaultAttribute(defaultFloatvalue : 1.000000000000f);
+    result[2] = new CommunicationConfigPROFIBUSSlotAttribute((byte)58,(byte)12,Placeholder.Local);
+    result[3] = new ConstantHelpLinkAttribute("");
+    result[4] = new ConstantFloatDefaultAttribute(1.000000000000f);
     // This is a printf-style format with width 6 and no decimal places. The default 1.0 shows as
     // five spaces followed by 1, and 2.7 is rounded and shows as 3.
-    result[5] = new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat : "6.0f");
+    result[5] = new ConstantEDDEditDisplayFormatAttribute("6.0f");
     // The bound is a float literal, so the rule receives a boxed float. Writing 1e-05 without the
     // suffix would pass a boxed double instead. The default of 1.0 set above is larger than this
     // value.
-    result[6] = new ConstraintAttribute(constraintType : typeof(FloatMinMaxRule),args : new object[]{1e-05f});
+    result[6] = new ConstraintAttribute(typeof(FloatMinMaxRule),new object[]{1e-05f});
     // The default text holds one composite format slot, {0}, so any text stored under the same key
     // should keep that slot. The key strings are lookups and must match the resource entries
     // exactly.
-    result[7] = new DynamicLabelAttribute(resourceManagerAssemblyName : "DeviceModelResources",localizationTextKey : "UniversalFillerWithDimension_Testpoint_Array",referenceKey : "cee2acf1-98a0-9a28-0222-48012f26152f",localizationTextDefaultValue : "Testpoint {0}",description : "variableTestpoint selected by TestpointSelector object.",resourcePlaceholder : Placeholder.Tag);
+    result[7] = new DynamicLabelAttribute("DeviceModelResources","UniversalFillerWithDimension_Testpoint_Array","cee2acf1-98a0-9a28-0222-48012f26152f","Testpoint {0}","variableTestpoint selected by TestpointSelector object.",Placeholder.Tag);
     // Validity is tied to user level 4 together with the parameter referenced by
     // _String_Parameters_LocalUserLevel.
-    result[8] = new UserLevelValidityAttribute(userLevel : 4,userLevelParameterReference : _String_Parameters_LocalUserLevel);
+    result[8] = new UserLevelValidityAttribute(4,_String_Parameters_LocalUserLevel);
 
 	return result;
     }

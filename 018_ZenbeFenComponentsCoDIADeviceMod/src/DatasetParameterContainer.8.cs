@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using CoDIA.Extension.Frameworks.EDDDataObjects;
     
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
     	#region [DataObject Declarations]
     	
@@ -23,13 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     	/// Target of a dependency: the Out value rule is registered against this field by the name
     	/// "AIPA_TargetMode_2", so the field name and that string must stay in step.
     	/// </summary>
-    	public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
+    	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
     	/// <summary>
     	/// Target of dependencies: the GlobalDep rules of PV filter time, Out unit text, Batch
     	/// phase, Alert key, Out decimal point and Hi Lim are registered against this field by the
     	/// name "STD_LockingState_1", so renaming it breaks those links.
     	/// </summary>
-    	public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
     	#endregion
     
@@ -94,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     			#endregion
     
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
+    			new DeviceReadableWritableAttribute (true, false),
     			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)129),
     			#endregion
     
@@ -121,8 +120,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
-    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)158, isUnlocked:true),
+    			new DeviceReadableWritableAttribute (true, false),
+    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)158, true),
     			#endregion
     
     			#region [ConstantHelpLinkAttributes]
@@ -154,8 +153,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
-    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)161, isUnlocked:true),
+    			new DeviceReadableWritableAttribute (true, false),
+    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)161, true),
     			#endregion
     
     			#region [ConstantHelpLinkAttributes]
@@ -186,8 +185,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
-    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)126, isUnlocked:true),
+    			new DeviceReadableWritableAttribute (true, false),
+    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)126, true),
     			#endregion
     
     			#region [ConstantHelpLinkAttributes]
@@ -260,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     			#endregion
     
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
+    			new DeviceReadableWritableAttribute (true, false),
     			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)128),
     			#endregion
     
@@ -288,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
+    			new DeviceReadableWritableAttribute (true, false),
     			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)124),
     			#endregion
     
@@ -360,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)134, isUnlocked:true),
+    			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)134, true),
     			#endregion
     
     			#region [ConstantHelpLinkAttributes]
@@ -395,7 +394,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     		return new DataObjectDecoratorAttributeBase[]
     		{
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
+    			new DeviceReadableWritableAttribute (true, false),
     			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)125),
     			#endregion
     
@@ -466,7 +465,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     			#endregion
     
     			#region [CommunicationCofigPROFIBUSAttribute]
-    			new DeviceReadableWritableAttribute (deviceReadable : true, deviceWriteable:false),
+    			new DeviceReadableWritableAttribute (true, false),
     			new CommunicationConfigPROFIBUSSlotAttribute ((byte)2, (byte)127),
     			#endregion
     

@@ -241,21 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// The "AIPA_Channel_2" refresh list names this field by string; the field name and that
 		/// string must stay identical.
 		/// </summary>
-		public EDDU16DataObject AIPA_OutUnit_2;
 
-		/// <summary>
-		/// The output unit is read-only on the device but, unlike the other read-only parameters
-		/// here, still belongs to dataset 3. It carries no label, help link or user level.
-		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] AIPA_OutUnit_2_Attrs()
-		{
-			return new DataObjectDecoratorAttributeBase[] 
-			{ 
-				new EDDDeviceReadOnlyAttribute(true), 
-				new CommunicationConfigPROFIBUSSlotAttribute((byte)(2), (byte)(140), true), 
-				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-			};
-		}
 		#endregion
 
 		#region Datasetparameter 149: AIPA_OutStatusEnumGoUnBa_2
@@ -327,7 +313,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// This field is also named in the refresh list of "AIPA_Channel_2", so it is refreshed
 		/// whenever the channel selection changes.
 		/// </summary>
-		public EDDStringASCIIDataObject AIPA_OutUnitText_2;
 
 		#endregion
 
@@ -384,7 +369,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// Many parameters in this block list this field by name in their DependencyAttribute, so
 		/// renaming it means changing every one of those strings.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

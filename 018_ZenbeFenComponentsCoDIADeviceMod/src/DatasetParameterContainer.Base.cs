@@ -25,12 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// availability, cleaning cycle, temperature maximum and flow damping list it by this field
 		/// name as a dependency, so renaming the field breaks those string references.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Listed by name as a dependency of the ECC cleaning cycle together with the lock state;
 		/// the name string there must match this field exactly.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Named by the raw corrected volume flow dependency and backs its dynamic unit, so the
 		/// unit shown follows this selection rather than a fixed string.
@@ -45,7 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// Named by the demo-mode conductivity dependency alongside the lock state; its dynamic
 		/// unit follows this selection.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
 	}
 }
@@ -87,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new DynamicRangeAttribute(-3e+38f,3e+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
-				new DynamicUnitAttribute("DeviceModelResources","_unit", "d812d808-e98a-7a72-8c95-996f74893e3e", "unit", en: "UNIT"),
+				new DynamicUnitAttribute("DeviceModelResources","_unit", "d812d808-e98a-7a72-8c95-996f74893e3e", "unit", "UNIT"),
 				new DependencyAttribute(typeof(MID_DemoModeConductivity_1_GlobalDep),new string[] {"SU_Conductivity_1","STD_LockingState_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_DemoModeConductivity", "bbe9f1a4-8e89-4d68-a3e6-352517200a0e", "DemoModeConductivity", "Conductivity value which is simulated in demo mode."),
 				new UserLevelAttribute(5)
@@ -107,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new DynamicFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
-				new DynamicUnitAttribute("DeviceModelResources","_unit", "f002b6bb-9c93-6a55-847b-88413b43767e", "unit", en: "UNIT"),
+				new DynamicUnitAttribute("DeviceModelResources","_unit", "f002b6bb-9c93-6a55-847b-88413b43767e", "unit", "UNIT"),
 				new DependencyAttribute(typeof(MID_RawCorrVolumeFlow_1_GlobalDep),new string[] {"SU_CorrVolumeFlow_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_RawCorrVolumeFlow", "81be98bd-4950-e72c-3a74-430fd4303a39", "RawCorrVolumeFlow", "no description available"),
 				new UserLevelValidityAttribute(4)
@@ -125,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute(-3e+38f,3e+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "e0dcebd4-aec5-4c57-3d78-712d4b725068", "V", en: "UNIT"),
+				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "e0dcebd4-aec5-4c57-3d78-712d4b725068", "V", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DependencyAttribute(typeof(MID_OffsetHighElectrode2_1_GlobalDep),new string[] {"STD_LockingState_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Offs. high E2", "69b46b59-1f04-e524-2148-1ec51b24370b", "Offs. high E2", "no description available"),
@@ -143,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute(0f,55f),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "a709e494-577b-525f-4e7b-783e38673a65", "V", en: "UNIT"),
+				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "a709e494-577b-525f-4e7b-783e38673a65", "V", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DependencyAttribute(typeof(MID_ChargePumpVoltage_1_GlobalDep)),
 				new UserLevelAttribute(4)
@@ -178,12 +175,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new ConstantFloatDefaultAttribute(0.5f),
 				new ConstantRangeAttribute(0.5f,168f),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-				new ConstantUnitAttribute("DeviceModelResources","Hour_h", "89e8f49f-6c7a-4e63-617b-7a1e406d3c40", "h", en: "UNIT"),
+				new ConstantUnitAttribute("DeviceModelResources","Hour_h", "89e8f49f-6c7a-4e63-617b-7a1e406d3c40", "h", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DependencyAttribute(typeof(MID_ECCRepetitionTime_1_GlobalDep),new string[] {"STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "ECCCleaningCycle", "1b183ed9-baa5-8fbd-c2e3-fba59eb5a1c1", "ECC cleaning cycle", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
-				new ConstantHelpAttribute("DeviceModelResources", "ECCCleaningCycle_TT", "f54e3137-04b0-b1cb-bee9-e38ca7b0b5a3", "Enter the pause duration between electrode cleaning cycles", en: "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
+				new ConstantHelpAttribute("DeviceModelResources", "ECCCleaningCycle_TT", "f54e3137-04b0-b1cb-bee9-e38ca7b0b5a3", "Enter the pause duration between electrode cleaning cycles", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
 				new UserLevelAttribute(1,2)
 			};
 		}
@@ -230,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute(-3e+38f,3e+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "ad0abd03-a975-5c34-6471-6f3e496f4569", "V", en: "UNIT"),
+				new ConstantUnitAttribute("DeviceModelResources","Volt_V", "ad0abd03-a975-5c34-6471-6f3e496f4569", "V", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new DependencyAttribute(typeof(MID_OffsetLowElectrode2_1_GlobalDep),new string[] {"STD_LockingState_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Offs. low E2", "7f3c5f38-3aed-1c2f-1819-1611213bc600", "Offs. low E2", "no description available"),
@@ -250,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C {
 				new DynamicRangeAttribute(float.MinValue,float.MaxValue),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
-				new DynamicUnitAttribute("DeviceModelResources","_unit", "a2c79490-7f65-164e-6d7a-6d6118240623", "unit", en: "UNIT"),
+				new DynamicUnitAttribute("DeviceModelResources","_unit", "a2c79490-7f65-164e-6d7a-6d6118240623", "unit", "UNIT"),
 				new DependencyAttribute(typeof(MID_ElecTempMax_1_GlobalDep),new string[] {"STD_LockingState_1","SU_Temperature_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "ea0a00f0-c2cb-b4aa-afe9-7dfe3b32525b", "Maximum value", "All-time maximum value of electronics temperature."),
 				new UserLevelAttribute(1,4)

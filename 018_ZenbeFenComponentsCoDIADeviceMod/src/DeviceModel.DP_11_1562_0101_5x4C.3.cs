@@ -27,19 +27,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// The refresh list of AIPA_Channel_1 names this field by string, so it is re-read after a
         /// channel change.
         /// </summary>
-        public EDDStringASCIIDataObject AIPA_OutUnitText_1;
         
         /// <summary>
         /// This field is refreshed together with AIPA_OutUnitText_1 whenever AIPA_Channel_1
         /// changes.
         /// </summary>
-        public EDDU16DataObject AIPA_OutUnit_1;
         
         /// <summary>
         /// The dependency lists of batch phase, alert key, decimal point, both limits, lin type and
         /// channel name this field by string. Renaming it means changing every one of those lists.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Marked NotPersistent and given no dataset affinity, so this alarm sum stays out of

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     /// <summary>
     /// EnumList for CoDIA Component "DeviceModel.DP_11_1562_0101_5x4C"
     /// </summary>
-    public class DeviceStates_ENUM32 : IEDDEnumerationListProvider
+    public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// EnumList for CoDIA Component "DeviceModel.DP_11_1562_0101_5x4C"

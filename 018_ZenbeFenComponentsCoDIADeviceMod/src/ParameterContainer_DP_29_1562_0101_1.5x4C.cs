@@ -19,22 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// RefreshParametersAttribute lists below. Renaming a field means editing every one of
         /// those strings as well, because the compiler will not catch a mismatch.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         /// <summary>
         /// Almost every writable parameter in this file lists STD_LockingState_1 as a dependency,
         /// so a change to its value reaches all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// MID_ECCOffOn_1 depends on this overview as well as on the locking state, so its
         /// dependency class is evaluated against both.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #region PatternToCompareToFalconRev1
         #region MID_DensityMode_1_Attrs

@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 	/// goes through a common base unit: base = value * factor(lastUnit), then new = base /
 	/// factor(unit). The unit code whose factor is 1 (1322) is that base unit.
 	/// </summary>
-	public class SU_MassFlow_1_OfflineUnitDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+	public class SU_MassFlow_1_OfflineUnitDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
 	{
 		/// <summary>
 		/// Runs whenever the unit data object is recalculated. The argument positions are fixed: 0
@@ -14,26 +14,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		/// `as` casts give null when an argument has another type, so a changed argument list fails
 		/// at the first member access.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 				// This is the newly chosen unit. Its current Value is the target of every
 				// conversion below.
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject unit = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject unit = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				// This holds the unit the values are currently expressed in. It stays the old unit
 				// until the last line of the method, so both conversion blocks read the same
 				// source unit.
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject lastUnit = base._arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value1 = base._arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value2 = base._arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value3 = base._arguments[3] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value4 = base._arguments[4] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value5 = base._arguments[5] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value6 = base._arguments[6] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value7 = base._arguments[7] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector1 = base._arguments[8] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector2 = base._arguments[9] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector3 = base._arguments[10] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector4 = base._arguments[11] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject lastUnit = base._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value1 = base._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value2 = base._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value3 = base._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value4 = base._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value5 = base._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value6 = base._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject value7 = base._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector1 = base._arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector2 = base._arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector3 = base._arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject selector4 = base._arguments[11] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				// Each base value starts at the parameter's default. If a selector check below
 				// does not match, the default is kept, and the matching write-back check leaves
 				// that value untouched anyway. If lastUnit holds a code that no case lists, every

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'MID_ConductivityAvailable_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
         /// <summary>
         /// Data Object 'MID_TemperatureSensorType_1' of type READ_WRITE and class PARAMETER.
@@ -22,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'MID_TemperatureSensorType_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         
         /// <summary>
         /// Data Object 'MID_ConductivityEnable_1' of type WRITE_ONLY and class VARIABLE.
@@ -30,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'MID_ConductivityEnable_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
         /// <summary>
         /// Data Object 'STD_LockingState_1' of type READ_WRITE and class VARIABLE.
@@ -38,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'STD_LockingState_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Data Object 'SU_Temperature_1' of type READ_WRITE and class PARAMETER.
@@ -46,7 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'SU_Temperature_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Data Object 'SU_Conductivity_1' of type READ_WRITE and class PARAMETER.
@@ -54,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         /// <remarks>
         /// Data Object 'SU_Conductivity_1' attribute configuration medium
         /// </remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
         
         /// <summary>
         /// Builds the attributes for MID_SystemFilterMode_1, an enumerated filter option depending

@@ -5,7 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
         public UserLevelValidityAttribute(ulong level, string userLevelPath = null) : this((long)level, userLevelPath) { }
-        public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level) : this((long)level) { }
+        public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
