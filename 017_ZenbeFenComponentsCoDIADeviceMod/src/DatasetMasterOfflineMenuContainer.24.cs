@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "SignalAsymmetry", "3a674f44-e044-19fc-ed00-3bfc21d4ceb2", "Signal asymmetry", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "CarrierPipeTemperature", "98a4a6c4-c5d1-c7dd-be03-3ae8fcfc1a13", 
                                "Carrier pipe temperature", "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "SelectMedium", "e22c2c11-1920-c18b-68b8-ecbadcd6c49e", "Select medium", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "DiscreteOutputXY_LangNeutral_1_3", "999e9b84-9186-b73b-5577-6f5061f61935", 
                                "Discrete output 1-3", "Tooling Page #88.3"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "DiscreteOutputXY_LangNeutral_2_3", "999e9b84-9186-b73b-5577-705061f61935", 
                                "Discrete output 2-3", "Tooling Page #88.3"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "DiscreteOutputXY_LangNeutral_3_3", "999e9b84-9186-b73b-5577-715061f61935", 
                                "Discrete output 3-3", "Tooling Page #88.3"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "WebServer", "2e3e14ed-2dc3-c78a-7a8f-ce8ec7d6cab5", "Web server", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "SelectMedium", "0332351e-16b5-c786-97ac-fec1d5d4d57d", "Select medium", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "PhysicalBlock", "4d366312-1130-07f6-b8f6-33869eb2b3c8", "Physical block", 
                                "Tooling Page #84.2"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "DiagnosticsX", "c3f8f0e0-ee0f-08bd-afb1-984b31624662", "Diagnostics", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "Testpoints", "14373eb4-8fce-c78c-a6bd-dac0dcd8d094", "Testpoints", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
                        };
         }
 
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                            new ConstantLabelAttribute(
                                "DeviceModelResources", "Concentration", "36786732-1241-45ef-da04-2ef9a681d9ac", "Concentration", 
                                "no description available"), 
-                           new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                           new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
                        };
         }
     }

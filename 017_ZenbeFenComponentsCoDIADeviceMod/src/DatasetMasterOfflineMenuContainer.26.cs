@@ -43,10 +43,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // runs, and lowering it without removing a slot fails the same way.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
             // None means the menu is tied to no method access. The same value is used on every
             // menu in this container.
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Totalizer_X_SetupPage_984728558_576144143_2_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"TotalizerX_2", @"37576b34-4b5d-55e7-edde-11b1859ca9cd", @"Totalizer 2", @"Tooling Page #42");
             // The first argument is the minimum user level needed to see this page, checked
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_Totalizer_X_SetupPage_984728558_576144143_3_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Totalizer_X_SetupPage_984728558_576144143_3_MenuItemsList));
             // The resource key ends in _3 and the third argument differs from the TotalizerX_2
             // entry. Reusing the _2 values here would give both totalizer pages the same label
@@ -81,8 +81,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_ProcessVariablesAdjustment_995442909_732696324_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessVariablesAdjustment_995442909_732696324_1_MenuItemsList));
             // The key ProcessVariableAdjustment is shared with the adjustment page, but the third
             // argument differs, so each menu keeps its own label entry while the localized text
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_ProcessAdjustmentPage_1005184094_995442909_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ProcessVariableAdjustment", @"97c7d6ab-b1de-b025-4207-38f2110d0608", @"Process variable adjustment", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -114,8 +114,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_Formulas_1006167555_530754070_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Formulas_1006167555_530754070_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Formulas", @"9bc7f2bd-f10a-f9ce-9e8c-cb1c38383629", @"Formulas", @"no description available");
             // Level 4 matches the predefined-formulas page. Lowering only one of the two would
@@ -131,8 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_OscDamping2Page_1011912701_2014334775_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OscDamping2Page_1011912701_2014334775_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"TorsionOscillationDamping", @"7fa3735d-0535-3cf2-d907-200040213c2f", @"Torsion oscillation damping ", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_SystemUnitsExpert_1012299316_1828870972_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"SystemUnits", @"5a66330c-133a-2dfe-6ca3-cf63d8c6e0de", @"System units", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_PredefinedFormulas_1015109398_530754070_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_PredefinedFormulas_1015109398_530754070_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Predefined", @"34734c0d-1427-3089-6c8a-a28bd2c0e9ca", @"Predefined", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
@@ -173,8 +173,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_ExternalCompensationPage_1016403727_2037851406_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ExternalCompensation", @"71a8ae9e-89dc-d78b-e706-24fbe01918fb", @"External compensation", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -187,8 +187,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_ViscosityTemperatureCompensationExpert_1023999989_1799125653_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ViscosityTemperatureCompensationExpert_1023999989_1799125653_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"TemperatureCompensation", @"d1443a11-0167-30dd-b866-ac5e7d4a896b", @"Temperature compensation", @"no description available");
             // Level 2 sits between the general pages at 1 and the formula and property pages at 4.
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_AnalogInputsValues_1035588947_862378087_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInputsValues_1035588947_862378087_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputs", @"317949f7-2135-1d00-ee9b-d196b6a5dccf", @"Analog inputs", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -217,8 +217,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_CommunicationSetup_1038170593_1121424190_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CommunicationSetup_1038170593_1121424190_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Communication", @"44756317-1d2f-27f1-cf0e-2e949fb5aadc", @"Communication", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -231,8 +231,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_AmpProperties_1064126728_1594876506_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AmpProperties_1064126728_1594876506_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Properties", @"022f3d91-b5cf-cb81-a4ba-01c0e4c7a5a2", @"Properties", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
@@ -246,8 +246,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_SetupPage_1072054479_1121424190_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SetupPage_1072054479_1121424190_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"SetupX", @"a5beceaf-dcce-f1c1-adc5-ae1d3334362b", @"Setup", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -261,8 +261,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_CSI_1075824992_138479464_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CSI_1075824992_138479464_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"CSI", @"aa7b6a69-3e5e-631a-0a2f-59223562454c", @"CSI", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
@@ -275,8 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_SensSupervision_1100769797_1828870972_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SensSupervision_1100769797_1828870972_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Supervision", @"192f351f-0846-cb84-7c9e-edb2dfe2d5ca", @"Supervision", @"no description available");
             // Level 5 hides this menu from every level below it, including the levels that can see
@@ -293,8 +293,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuCollection);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Setup_1121424190_0_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"SetupX", @"718d957f-7d8a-5b45-265b-9961715b02f8", @"Setup", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -307,8 +307,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] Offline_LowFlowCutOffSelection_1121630497_1652693260_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
             attributes[0] = new EDDMenuConstraintAttribute();
-            attributes[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
-            attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
+            attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PageWithResources);
+            attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"LowFlowCutoff", @"005a5929-604f-6ec9-f5e2-1cfc10ef009b", @"Low flow cut off", @"no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);

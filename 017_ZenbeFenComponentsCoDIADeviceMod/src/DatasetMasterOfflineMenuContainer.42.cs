@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
     using System.Runtime.CompilerServices;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
     public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase {

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// A new array is built on every call, so a caller may change the returned list without
 			// affecting the next page that asks for its attributes.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// Returned unchanged. All six slots are set above, so no element is null.
 			return attrList;
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			// Returned with the maintenance user level in slot 5, which sets who sees this page.
 			return attrList;
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled.
 			return attrList;
@@ -414,7 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			// Returned with all six slots filled. The same tooltip text is used on all eight
 			// analog input pages.
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -497,7 +497,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -571,7 +571,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -608,7 +608,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -645,7 +645,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -683,7 +683,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 
 			return attrList;
 
@@ -722,7 +722,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                                                      );
             
 			// attribute: common/UserLevelValidity
-			attrList[5] = new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
+			attrList[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel);
 
 			// Returns the fresh array. Nothing in this method caches it, so repeated calls cost
 			// one allocation each.

@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute ("ImageResources", "ok.gif");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute ("ImageResources", "ok.gif");
 			
 			return (attrs);
 		}
@@ -62,12 +62,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_failure.gif");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_failure.gif");
 			// The paths must match the parameter names exactly, including the "$.Parameters."
 			// prefix and the "_1" suffix. A path that names no parameter leaves that item out of
 			// the dependency.
-			attrs [2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
+			attrs [2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
 			
 			return (attrs);
 		}
@@ -81,9 +81,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_maintenance_gray.gif");
-			attrs [2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_maintenance_gray.gif");
+			attrs [2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
 			
 			return (attrs);
 		}
@@ -95,9 +95,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_check.gif");
-			attrs [2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_check.gif");
+			attrs [2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
 			
 			return (attrs);
 		}
@@ -110,9 +110,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_outofspec.gif");
-			attrs [2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute ("ImageResources", "FMCS_outofspec.gif");
+			attrs [2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[] { "$.Parameters.SPV_DiagItem1EventCategory_1", "$.Parameters.SPV_DiagItem2EventCategory_1", "$.Parameters.SPV_DiagItem3EventCategory_1", "$.Parameters.SPV_DiagItem4EventCategory_1", "$.Parameters.SPV_DiagItem5EventCategory_1" });
 			
 			return (attrs);
 		}
@@ -125,9 +125,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute ();
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute ("ImageResources", "statussignal.gif");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute ();
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute ("ImageResources", "statussignal.gif");
 			
 			return (attrs);
 		}
@@ -141,13 +141,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Failure_MenuItemsList));
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Failure_MenuItemsList));
 			// The label text comes from DeviceModelResources under the given key. "Failure (F)" is
 			// the default text.
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Failure", "e6e2e7dc-dcdf-f0bc-586f-873a446b6578", "Failure (F)", "Failure");
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Failure", "e6e2e7dc-dcdf-f0bc-586f-873a446b6578", "Failure (F)", "Failure");
 			
 			return (attrs);
 		}
@@ -160,11 +160,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Maintenance_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "MaintenanceRequired", "1d6c6178-332e-3dfa-c0d1-eaaac4ebccea", "Maintenance required (M)", "Failure");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Maintenance_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "MaintenanceRequired", "1d6c6178-332e-3dfa-c0d1-eaaac4ebccea", "Maintenance required (M)", "Failure");
 			
 			return (attrs);
 		}
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Check_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "FunctionCheck", "e9e9f305-d7e6-f49f-bad4-d190626b544f", "Function check (C)", "Failure");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_Check_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "FunctionCheck", "e9e9f305-d7e6-f49f-bad4-d190626b544f", "Function check (C)", "Failure");
 			
 			return (attrs);
 		}
@@ -194,11 +194,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_OutOfSpec_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "EventOutOfSpecification", "86e2b9c5-be50-431f-1920-460f404a0e26", "Out of specification (S)", "Failure");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageContent_OutOfSpec_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "EventOutOfSpecification", "86e2b9c5-be50-431f-1920-460f404a0e26", "Out of specification (S)", "Failure");
 			
 			return (attrs);
 		}
@@ -211,11 +211,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageOk_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "OK_UpperCase", "dfe5e1d9-aac7-e8c0-bcdd-d48fdecc5c68", "OK", "Failure");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1_With_Logo);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_DiagnosticPageOk_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "OK_UpperCase", "dfe5e1d9-aac7-e8c0-bcdd-d48fdecc5c68", "OK", "Failure");
 			
 			return (attrs);
 		}
@@ -228,8 +228,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[2];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OnlineIdentificationAreaMenuItemsList));
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OnlineIdentificationAreaMenuItemsList));
 			
 			return (attrs);
 		}
@@ -243,9 +243,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OnlineIdentificationAreaParameterItemsList));
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_PARAMETERS");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OnlineIdentificationAreaParameterItemsList));
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_PARAMETERS");
 			
 			return (attrs);
 		}
@@ -258,9 +258,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageLeftItemsList));
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_LEFT_IMAGE");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageLeftItemsList));
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_LEFT_IMAGE");
 			
 			return (attrs);
 		}
@@ -273,9 +273,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[3];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageRightItemsList));
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_RIGHT_IMAGE");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageRightItemsList));
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_RIGHT_IMAGE");
 			
 			return (attrs);
 		}
@@ -288,13 +288,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_PageWithImage_MenuItemsList));
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Root_PageWithImage_MenuItemsList));
 			// This root page label reuses the resource key of the online device menu but carries a
 			// different id. Each label entry keeps its own id.
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Promass100DP_Online", "92aa434e-3f66-06e5-d2fd-2be91203ef01", "Promass 100 DP", "Online menu");
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Promass100DP_Online", "92aa434e-3f66-06e5-d2fd-2be91203ef01", "Promass 100 DP", "Online menu");
 			
 			return (attrs);
 		}
@@ -308,12 +308,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Root);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(RootOnlineMenuItemsList));
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuEntryRootAttribute ();
-			attrs [4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Promass100DP_Online", "92aa4052-4676-06e5-d2fd-2be91203ef01", "Promass 100 DP", "Online menu");
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Root);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(RootOnlineMenuItemsList));
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuEntryRootAttribute ();
+			attrs [4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Promass100DP_Online", "92aa4052-4676-06e5-d2fd-2be91203ef01", "Promass 100 DP", "Online menu");
 			
 			return (attrs);
 		}
@@ -328,12 +328,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ElectronicTemperature", "75d296c9-b439-2ced-0206-17ebf807ec42", "Electronic temperature", "no description available");
-			attrs [5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ElectronicTemperature", "75d296c9-b439-2ced-0206-17ebf807ec42", "Electronic temperature", "no description available");
+			attrs [5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
 			
 			return (attrs);
 		}
@@ -346,12 +346,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_SensSupervisionOscillation_41639279_1100769797_1_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Oscillation", "243b0658-4a74-5a24-270d-24020def05a0", "Oscillation", "no description available");
-			attrs [5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (4, _String_Parameters_LocalUserLevel);
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_SensSupervisionOscillation_41639279_1100769797_1_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "Oscillation", "243b0658-4a74-5a24-270d-24020def05a0", "Oscillation", "no description available");
+			attrs [5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (4, _String_Parameters_LocalUserLevel);
 			
 			return (attrs);
 		}
@@ -363,12 +363,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_ResistanceMeasurements_54261327_1635201968_1_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ResistanceMeasurementCircuits", "a5cccfe1-be89-794f-3b6e-706c8816fe43", "Resistance measurement circuits", "no description available");
-			attrs [5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (4, _String_Parameters_LocalUserLevel);
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_ResistanceMeasurements_54261327_1635201968_1_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ResistanceMeasurementCircuits", "a5cccfe1-be89-794f-3b6e-706c8816fe43", "Resistance measurement circuits", "no description available");
+			attrs [5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (4, _String_Parameters_LocalUserLevel);
 			
 			return (attrs);
 		}
@@ -381,15 +381,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_TotalizerPage3_60574873_1490969537_1_MenuItemsList));
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_TotalizerPage3_60574873_1490969537_1_MenuItemsList));
 			// Label arguments are resource set, resource key, label id, default text and help
 			// text. The id must differ from that of the second totalizer page, which differs only
 			// in its first character.
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "TotalizerXY_LangNeutral_1_3", "5d743e24-122c-2dec-f538-77f643f5090c", "Totalizer 1-3", "Tooling Page #89.3");
-			attrs [5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "TotalizerXY_LangNeutral_1_3", "5d743e24-122c-2dec-f538-77f643f5090c", "Totalizer 1-3", "Tooling Page #89.3");
+			attrs [5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
 			
 			return (attrs);
 		}
@@ -401,12 +401,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
 			
-			attrs [0] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
-			attrs [1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
-			attrs [2] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
-			attrs [3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_TotalizerPage3_60574873_1490969537_2_MenuItemsList));
-			attrs [4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "TotalizerXY_LangNeutral_2_3", "5e743e24-122c-2dec-f538-77f643f5090c", "Totalizer 2-3", "Tooling Page #89.3");
-			attrs [5] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
+			attrs [0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute ();
+			attrs [1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Items_With_Grids_Style_1);
+			attrs [2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Ready);
+			attrs [3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Online_TotalizerPage3_60574873_1490969537_2_MenuItemsList));
+			attrs [4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "TotalizerXY_LangNeutral_2_3", "5e743e24-122c-2dec-f538-77f643f5090c", "Totalizer 2-3", "Tooling Page #89.3");
+			attrs [5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
 			
 			return (attrs);
 		}

@@ -18,19 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 	
-		public EDDStringASCIIDataObject AIPA_OutUnitText_2;
 
-		public EDDU16DataObject AIPA_OutUnit_2;
 
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
-		public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		public EDDEnumerated16DataObject SU_Concentration_1;
 
 		/// <summary>
 		/// Builds the attribute set for the HiHi limit; each slot of the array must be filled,

@@ -14,13 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public EDDI32DataObject LocalUserLevel;
-    public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-    /// <summary>
-    /// Path string under which UpDownloadDatasetParameter is addressed. It must stay identical to
-    /// the name used wherever that parameter is resolved by path.
-    /// </summary>
-    private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
     /// <summary>
     /// Every UserLevelAttribute and UserLevelValidityAttribute in this container points at this one
     /// path, so the user levels of all parameters here depend on the value of LocalUserLevel.

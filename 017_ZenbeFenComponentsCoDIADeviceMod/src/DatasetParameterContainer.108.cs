@@ -261,7 +261,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                         new DynamicLabelAttribute("DeviceModelResources", "CalibrationFactor_Array", "c6e1b2e1-3548-593e-1813-42d6302f24ef", "Calibration factor {0}", "no description available", ((Placeholder)(7))),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)};
             }
-            public EDDFloatDataObject Dev_CalHistoryCalibrationFactor_1 = new EDDFloatDataObject(Dev_CalHistoryCalibrationFactor_1_Attrs);
         }
     }
 }

@@ -40,11 +40,6 @@ public class Dev_CalTimeHistoryEntriesString_1_Array : DataObjectContainerBase
         };
     }
     
-    /// <summary>
-    /// The attribute method is passed as a provider delegate, so every attribute for this parameter
-    /// comes from the list above.
-    /// </summary>
-    public EDDStringASCIIDataObject Dev_CalTimeHistoryEntriesString_1 = new EDDStringASCIIDataObject (new DataObjectBase.AttributesProvider(Dev_CalTimeHistoryEntriesString_1_Attrs));
 }
     }
 }

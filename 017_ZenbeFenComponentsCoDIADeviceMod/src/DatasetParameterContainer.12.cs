@@ -15,18 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Field names must stay in step with the dependency strings below; renaming one breaks the
-		/// dependency lookup without any compile error.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		
-		public EDDEnumerated8DataObject AIPA_TargetMode_3;
 		
-		/// <summary>
-		/// Seven parameters name this field as a dependency, so it must keep this exact name.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Factory for the decorators of the low alarm value. It has no default, range, dataset or

@@ -48,13 +48,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.HART
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject AIPA_OutUnitText_3;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject AIPA_OutUnit_3;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject C4W_Mode2OscillationControl_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Concentration_1;
 		/// <summary>
 		/// Alert key accepts the full byte range 0 to 255, so U8MinMaxRule rejects nothing a byte
 		/// can hold; the dependency on STD_LockingState_1 lets the locking state re-evaluate this

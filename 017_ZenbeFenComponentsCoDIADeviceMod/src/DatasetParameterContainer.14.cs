@@ -357,9 +357,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_FailSafeType_3;
 
-		/// <summary>
-		/// DataObject accessor for the STD_LockingState_1 STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 }

@@ -19,9 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// <summary>Dataset/Parameter handler for device 0x11, 0x1561, 0x0101 v(Not found)</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-        public EDDStringASCIIDataObject Tag;
-        public EDDU32DataObject AnalogInput_ActInstance;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Lo Lo limit defaults to the lowest float, -3.4E+38, so the limit starts at the bottom of

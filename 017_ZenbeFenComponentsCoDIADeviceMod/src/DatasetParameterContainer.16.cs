@@ -19,19 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency paths "$.Parameters.AnalogInput_ActInstance" resolve to this field. Every
-		/// AIPA parameter below re-evaluates when it changes.
-		/// </summary>
-		public EDDU32DataObject AnalogInput_ActInstance;
 
-		public EDDEnumerated8DataObject AIPA_TargetMode_4;
 
-		/// <summary>
-		/// Referenced by name in the dependencies of the writable parameters. Renaming it breaks
-		/// those string paths.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static DataObjectDecoratorAttributeBase[] AIPA_LoLoAlmValue_4_Attrs()
 		{
@@ -40,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// is re-evaluated whenever AnalogInput_ActInstance changes.
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigPROFIBUSSlotAttribute(4, 161, isCyclic: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(4, 161, true),
 				new ConstantHelpLinkAttribute("AIPA_LoLoAlmValue_4_1.html"),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
@@ -60,8 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
-				new CommunicationConfigPROFIBUSSlotAttribute(4, 126, isCyclic: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(4, 126, true),
 				new ConstantHelpLinkAttribute("AIPA_CurrentStateAlarmSum_4_1.html"),
 				new ConstantU16DefaultAttribute(0),
 				new ConstantEDDBitEnumeratedListAttribute(typeof(AlarmSumStructure_BIT_ENUM16)),
@@ -104,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(4, 128),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0),
@@ -123,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(4, 124),
 				new ConstantHelpLinkAttribute("AIPA_PermittedMode_4_1.html"),
 				new ConstantU8DefaultAttribute(152),
@@ -163,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(4, 134, isCyclic: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(4, 134, true),
 				new ConstantHelpLinkAttribute("AIPA_OutValue_4_1.html"),
 				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -182,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(4, 125),
 				new ConstantHelpLinkAttribute("AIPA_NormalMode_4_1.html"),
 				new ConstantU8DefaultAttribute(8),
@@ -218,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(4, 127),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0),

@@ -14,35 +14,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Every dependency in this region names this field through the
-        /// "$.Parameters.AnalogInput_ActInstance" path, so renaming it breaks all of them.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 
-        /// <summary>
-        /// Refreshed whenever AIPA_Channel_4 changes. That name must match this field exactly.
-        /// </summary>
-        public EDDStringASCIIDataObject AIPA_OutUnitText_4;
 
-        /// <summary>
-        /// Refreshed whenever AIPA_Channel_4 changes, together with AIPA_OutUnitText_4.
-        /// </summary>
-        public EDDU16DataObject AIPA_OutUnit_4;
 
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 
-        /// <summary>
-        /// Every writable parameter below lists this field as a dependency. Read-only parameters do
-        /// not list it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         #region EDD specific data decorator attributes
 

@@ -17,16 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Path target of "$.Parameters.AnalogInput_ActInstance" in every dependency list below;
-        /// renaming this field breaks each of those string references.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
-        /// <summary>
-        /// Referenced by bare name "STD_LockingState_1" in the dependency lists; renaming it
-        /// silently detaches the lock-state dependency of the writable parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Decorator set for the PV scale lower range float: slot 5, index 137, printed as "6.4f",
         /// i.e. four decimals in a field at least six wide. It is re-evaluated whenever
         /// AnalogInput_ActInstance or STD_LockingState_1 changes, so the two paths in the

@@ -22,24 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		#region Data Object
 		#region Tag
 		
-		/// <summary>
-		/// Tag - Definition Block tag
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 		#endregion
 		#region AnalogInput_ActInstance
 		
-		/// <summary>
-		/// AnalogInput_ActInstance - Active Analog Input
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject AnalogInput_ActInstance;
 		#endregion
 		#region STD_LockingState_1
 		
-		/// <summary>
-		/// STD_LockingState_1 - Write Locking
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		#endregion
 	}

@@ -16,25 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // Fields
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        /// <summary>
-        /// The event category fields are 8-bit enumerations, while the list union fields are
-        /// 32-bit. The attribute methods give the unions a U32 default, so that default type has to
-        /// change with the field width.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        /// <summary>
-        /// Timestamps are held as ASCII strings and are only referenced by name in the dependency
-        /// lists. Renaming this field breaks those lists without a compile error.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        /// <summary>
-        /// This is the item 4 union. Its name appears as a string in the item 4 dependency lists.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         /// <summary>
         /// This is the item 3 union, named as a string in the item 3 dependency lists.
         /// </summary>

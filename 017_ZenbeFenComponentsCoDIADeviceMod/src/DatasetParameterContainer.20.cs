@@ -19,23 +19,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		#region DataMembersAndProperties
         // specific data objects
         // Parameter      
-            public EDDU32DataObject AnalogInput_ActInstance;
-            /// <summary>
-            /// AIPA_OutStatus_5 lists this member as a dependency by name, so the field name and
-            /// that string must stay in step.
-            /// </summary>
-            public EDDEnumerated8DataObject AIPA_TargetMode_5;
             /// <summary>
             /// Named as a dependency only of AIPA_FailSafeValue_5, alongside the instance selector
             /// and the locking state.
             /// </summary>
             public EDDEnumerated8DataObject AIPA_FailSafeType_5;
-            /// <summary>
-            /// Referenced by name in the dependency lists of the SimulateValue, PVUpperRangeValue,
-            /// FailSafeValue, Strategy, LoLoLim, BatchOperation and TargetMode_6 descriptions
-            /// below, so renaming this field means updating those strings too.
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
         
 	    #endregion DataMembersAndProperties		
 

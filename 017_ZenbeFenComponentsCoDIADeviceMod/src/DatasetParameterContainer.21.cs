@@ -20,25 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Gets or sets the reference to (1,0) Tag.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Gets or sets the reference to (2,0) AnalogInput_ActInstance.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 
         /// <summary>
         /// Gets or sets the reference to (3,0) AIPA_TargetMode_6.
         /// </summary>
         public EDDEnumerated8DataObject AIPA_TargetMode_6;
 
-        /// <summary>
-        /// Gets or sets the reference to (4,0) STD_LockingState_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the decorators for the out-scale upper range: a float in slot 6, index 138,

@@ -15,14 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     {
         #region automatically generated code - do not edit
 
-        public EDDU32DataObject AnalogInput_ActInstance;
-        public EDDStringASCIIDataObject AIPA_OutUnitText_6;
-        public EDDU16DataObject AIPA_OutUnit_6;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         private static DataObjectDecoratorAttributeBase[] AIPA_AlertKey_6_Attrs()
         {

@@ -18,27 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Active instance that every dependency in this container reads through the path
-        /// "$.Parameters.AnalogInput_ActInstance".
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 
-        /// <summary>
-        /// Target mode, read by the out status dependency.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_6;
 
         /// <summary>
         /// Fail safe type field, read by the fail safe value dependency.
         /// </summary>
         public EDDEnumerated8DataObject AIPA_FailSafeType_6;
 
-        /// <summary>
-        /// Locking state that most dependencies here read alongside the active instance; changing
-        /// it re-evaluates those settings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attribute set for the out status byte at slot 6, index 135; unlike most

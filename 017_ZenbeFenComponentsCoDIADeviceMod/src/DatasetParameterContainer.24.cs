@@ -14,20 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        /// <summary>
-        /// Dataset Parameter
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Dataset Parameter: Analog Input Active Instance
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
         
-        /// <summary>
-        /// Dataset Parameter
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] AIPA_Strategy_6_Attrs()
         {

@@ -21,15 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject AnalogInput_ActInstance;
 
-        /// <summary>
-        /// Enumerated target mode; AIPA_OutValue_7 names it as a dependency, so changing this
-        /// member's name breaks that dependency path string.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_7;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute factories follow one pattern: the slot attribute gives PROFIBUS slot 7 and the

@@ -11,21 +11,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These public fields are referenced by name from the dependency path strings below, as
-        /// "$.Parameters.AnalogInput_ActInstance", "AIPA_TargetMode_7", "AIPA_FailSafeType_7" and
-        /// "STD_LockingState_1". Renaming a field without updating every string silently detaches
-        /// those dependencies.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
         public EDDEnumerated8DataObject AIPA_TargetMode_7;
         public EDDEnumerated8DataObject AIPA_FailSafeType_7;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Shared by every DatasetAffinityAttribute with group 3. All members of the up/download
         /// set must use this exact name to be grouped together.
         /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
+        private const string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
         /// <summary>
         /// The range 0..65535 is the full ushort span, so the min/max rule only guards against
         /// values outside 16 bits. It has no default, so the value comes from the device.

@@ -8,20 +8,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-        /// <summary>
-        /// The Access DataObject  
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 		
-		/// <summary>
-        /// The Access DataObject  
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_8;
 		
-		/// <summary>
-        /// The Access DataObject  
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the metadata for the output unit text parameter at slot 8, index 51. The regex

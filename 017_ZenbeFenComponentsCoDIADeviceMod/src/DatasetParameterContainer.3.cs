@@ -11,41 +11,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer
         : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// The item 5 timestamp is held as an ASCII string. It is one of the three inputs to every
-        /// DiagListItem5 dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-        /// <summary>
-        /// The item 4 event category is an 8 bit enumeration. Together with the item 4 timestamp it
-        /// feeds every DiagListItem4 dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-        /// <summary>
-        /// This is the 32 bit value that the item 5 state and remedy attribute sets decorate. It
-        /// also names itself as a dependency input.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-        /// <summary>
-        /// This is the 32 bit value that the item 4 state and remedy attribute sets decorate. It
-        /// also names itself as a dependency input.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
-        /// <summary>
-        /// The item 5 event category is an 8 bit enumeration and is one of the inputs to every
-        /// DiagListItem5 dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
-        /// <summary>
-        /// The item 4 timestamp is held as an ASCII string and is one of the inputs to every
-        /// DiagListItem4 dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Each method in this class returns a fresh array on every call, so callers never share or

@@ -15,42 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Listed first in every DependencyAttribute as "$.Parameters.AnalogInput_ActInstance", so
-        /// each AIPA_*_8 parameter's dependency is re-evaluated when the active instance changes.
-        /// Renaming this field means updating those path strings too.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
         
-        /// <summary>
-        /// Named in RefreshParametersAttribute on AIPA_Channel_8, so it is re-read whenever the
-        /// channel changes. The name must stay in step with that string.
-        /// </summary>
-        public EDDStringASCIIDataObject AIPA_OutUnitText_8;
 
-        /// <summary>
-        /// Also refreshed on a channel change, since the output unit follows the selected channel.
-        /// It is configured at slot 8, index 140 with its own default further down.
-        /// </summary>
-        public EDDU16DataObject AIPA_OutUnit_8;
 
-        /// <summary>
-        /// Referenced by name in AIPA_Channel_8's dependency list. It has no attribute set here, so
-        /// it only acts as a dependency input.
-        /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 
-        /// <summary>
-        /// Listed in most writable parameters' dependencies, so a change in locking state
-        /// re-evaluates whether those values can be edited.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         /// <summary>
         /// Read-only for the device: DeviceReadableWritableAttribute(true, false) allows reading

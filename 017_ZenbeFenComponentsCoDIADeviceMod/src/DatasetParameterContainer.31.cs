@@ -13,23 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Most parameters in this container name this field in their dependency lists through the
-        /// "$.Parameters." path, so its name is part of that contract.
-        /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance;
 
-        /// <summary>
-        /// Almost every parameter here lists this field as a dependency by its bare name. Renaming
-        /// it means updating each string list by hand.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// AIPA_OutStatus_8 depends on this field instead of the locking state. Keep the name in
-        /// step with that list.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_8;
 
         /// <summary>
         /// AIPA_FailSafeValue_8 lists this field as an extra dependency next to the instance and

@@ -417,12 +417,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
         #endregion
 
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// This field is referenced by name from the dependency attributes above; renaming it
-        /// requires updating every "STD_LockingState_1" string.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

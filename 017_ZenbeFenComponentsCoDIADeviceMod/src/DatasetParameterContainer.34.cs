@@ -23,19 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 // </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Only the member name "AOPA_TargetMode_1" is what the OutValue and OutStatus dependencies
-		/// refer to, so a rename here must be matched in those string arrays or the dependency
-		/// target is lost.
-		/// </summary>
-		public EDDEnumerated8DataObject AOPA_TargetMode_1;
 
-		/// <summary>
-		/// Most setting dependencies below refer to this member by the literal name
-		/// "STD_LockingState_1"; renaming it without updating those strings leaves them pointing at
-		/// nothing.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Unsigned 16-bit setting at slot 12, index 0x83; the range 0 to 0xffff spans the whole

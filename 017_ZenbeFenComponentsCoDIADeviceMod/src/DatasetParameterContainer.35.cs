@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Every parameter below that carries a DependencyAttribute names this field by string. It
-        /// is the one object those dependency types are tied to.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] AOPA_BatchOperation_1_Attrs() {
             // The array length must equal the number of slots filled below. Adding an attribute

@@ -2,18 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
 	using System.Runtime.InteropServices;
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-		/// <summary>
-		/// Tag is declared without any attribute factory in this part of the class; it is the only
-		/// string field here besides the tag description, which is capped at 32 characters below.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
-		/// <summary>
-		/// Locking state is the single name every GlobalDep dependency below watches, so renaming
-		/// this field means updating each "STD_LockingState_1" string literal, since those strings
-		/// are not checked by the compiler.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Permitted mode is read-only (readable true, writable false) at slot 13, index 124. Its

@@ -15,11 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated8DataObject AOPA_TargetMode_2;
 		
 		public EDDEnumerated8DataObject AOPA_FailSafeType_2;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// The range covers every uint, so U32MinMaxRule accepts any 32-bit value. Slot 13 with

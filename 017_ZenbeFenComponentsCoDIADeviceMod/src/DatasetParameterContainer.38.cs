@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
 public EDDEnumerated8DataObject AOPA_TargetMode_2;
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 #region PROFIBUS_ComSpec_Fct_AOPA_PVDecimalPoint_2
 private static DataObjectDecoratorAttributeBase[] AOPA_PVDecimalPoint_2_Attrs()

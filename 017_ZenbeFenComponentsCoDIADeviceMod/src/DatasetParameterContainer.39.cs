@@ -301,13 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 #endregion
 
 #region Data members/properties
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Every parameter whose DependencyAttribute names "STD_LockingState_1" depends on this
-        /// field, so renaming it breaks those dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
 #endregion
     }

@@ -278,22 +278,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			    new proto_pb::CommunicationConfigPROFIBUSWriteSlotAttribute((byte)(32), (byte)(49), (byte)(0), new byte[]{0,0,byte.MaxValue,byte.MaxValue})
 			};
 		}
-		/// <summary>
-		/// Field names from here on are repeated as strings in the DependencyAttribute source lists
-		/// above, so a rename must update those strings too.
-		/// </summary>
-		public edd_dataobjects::EDDStringASCIIDataObject Tag;
 		public edd_dataobjects::EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		public edd_dataobjects::EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
 		public edd_dataobjects::EDDEnumerated16DataObject STD_UDLOperationCode_1;
-		public edd_dataobjects::EDDU16DataObject STD_AccessCode_1;
-		public edd_dataobjects::EDDEnumerated16DataObject STD_UserLevel_1;
 		public edd_dataobjects::EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		/// <summary>
-		/// Named both as a source and as a member of
-		/// Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep.
-		/// </summary>
-		public edd_dataobjects::EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public edd_dataobjects::EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 	}
 }

@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// </summary>
 		public EDDEnumerated8DataObject AOPA_FailSafeType_3;
 		/// <summary>
-		/// Locking state read by every GlobalDep dependency in this container; the dependency
-		/// attributes refer to it by the string "STD_LockingState_1", so the field name and that
-		/// string must stay identical.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// Unsigned 16-bit value at slot 14, index 19; the range 0..ushort.MaxValue covers the
 		/// whole type, so U16MinMaxRule limits nothing beyond the data width.
 		/// </summary>

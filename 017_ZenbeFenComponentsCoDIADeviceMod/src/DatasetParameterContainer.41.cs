@@ -58,19 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)]
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject CDIIP_WebserverAccess_1;
         
-        /// <summary>
-        /// <p>Locking state</p>
-        /// <p>All locks are common for HMI, web and PROFINET operations.</p>
-        /// <p>The web server has following access levels:</p>
-        /// <p> 0: Read access for users, full access for service.</p>
-        /// <p> 1: IP address configuration and display language switchable by user, full access for service.</p>
-        /// <p>Since release of device firmware V1.03.04 following access levels are additionally supported:</p>
-        /// <p> 2: In access level 0 or 1 Geo functions as in bit 2 of Locking state!</p>
-        /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"STD_LockingState_1_1.html")]
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.PROFIBUSExceededMaxOctetsFragmentationAllowedAttribute(false)]
-        [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LockingState", "c02b43f6-2460-ed84-f71c-12ed0cdc5434", "Locking state", "no description available")]
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// <p>Supported languages Web	 LanguagesSupported_1</p>

@@ -61,24 +61,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       };
     }
 
-    /// <summary>
-    /// These fields hold the objects named as dependency sources in the attribute arrays below.
-    /// Each field name must match the string given to a DependencyAttribute exactly, or that
-    /// dependency cannot be resolved.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
 
-    public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 
-    public EDDEnumerated16DataObject C4W_PressureMode_1;
 
-    public EDDEnumerated16DataObject C4W_FluidSelection_1;
 
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    public EDDEnumerated16DataObject SU_Temperature_1;
 
-    public EDDEnumerated16DataObject SU_Pressure_1;
 
     #endregion
 

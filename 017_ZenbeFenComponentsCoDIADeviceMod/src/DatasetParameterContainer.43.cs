@@ -23,26 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_FluidSelection_1;
         
-        /// <summary>
-        /// STD_LockingState_1 is named by string in the DependencyAttribute of most parameters
-        /// here. Renaming this field still compiles but leaves those string references pointing at
-        /// nothing, so rename every "STD_LockingState_1" string along with it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// SU_Temperature_1 is named by string in C4W_RawTemperature_1's dependency, which also
-        /// uses a DynamicUnitAttribute. Renaming this field breaks that link without a compile
-        /// error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
-        /// <summary>
-        /// SU_Density_1 is named by string in the dependencies of C4W_RawDensity_1 and
-        /// C4W_DensityAdjustSetValue1_1, both of which use a DynamicUnitAttribute. Renaming this
-        /// field breaks those links without a compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
         
         /// <summary>
         /// The range ±3.4E+38 is close to the full float span (float.MaxValue is about

@@ -18,16 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
-	        /// <summary>
-	        /// Values of these fields are named as dependencies of other settings below, so
-	        /// renaming a field means changing those name strings too, since nothing checks them at
-	        /// compile time.
-	        /// </summary>
-	        public  EDDU8DataObject             C4W_Mode2OscillationControl_1                                                                                                ;
-	        public  EDDEnumerated16DataObject    C4W_MeasCarrTubeTemp_1                                                                                                      ;
-	        public  EDDBitEnumerated16DataObject STD_LockingState_1                                                                                                          ;
-	        public  EDDEnumerated16DataObject    SU_DynamicViscosity_1                                                                                                       ;
-	        public  EDDEnumerated16DataObject    SU_Temperature_1                                                                                                            ;
      
         private static DataObjectDecoratorAttributeBase[] C4W_RigidityCorrectionCoefficient1_1_Attrs()
         {

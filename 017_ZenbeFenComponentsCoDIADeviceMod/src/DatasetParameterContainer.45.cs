@@ -19,22 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// compiler will not catch the mismatch.
         /// </summary>
         public EDDEnumerated16DataObject C4W_PressureMode_1;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        /// <summary>
-        /// Listed as a dependency of MaxTemperature, MaxZPComp and FixPressure. Those are the
-        /// entries whose editing rules follow the locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Temperature unit selector. MeasTempMin and MaxTemperature take their unit from the
-        /// dynamic "_unit" entry, so this field appears in their dependency lists.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
-        /// Pressure unit selector. It is listed first in FixPressure's dependencies, next to the
-        /// pressure mode and the locking state.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
 
         /// <summary>
         /// Attributes for the all-time minimum of measuring tube temperature. Both its default and

@@ -13,23 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Lock state that the k1, Epsilon, MaxAsymmetry, CalibrationFactor and aTest dependencies
-		/// name as their trigger, so renaming this field breaks those string references.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// Named in the RawCorrVolumeFlow dependency; that parameter has a dynamic unit and no
-		/// fixed range, so this selection drives how its value is shown.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
-		/// <summary>
-		/// Named in the ElectronicsTemperature dependency, whose unit is dynamic, so a change here
-		/// is what makes that dependency re-run.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Read-only measured value: it is readable but not writable, and it has a dynamic default

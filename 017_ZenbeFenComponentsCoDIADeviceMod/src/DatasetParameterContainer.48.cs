@@ -17,31 +17,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
    public partial class DatasetParameterContainer : DataObjectContainerBase 
    {
       /// <summary>
-      /// Copied from a single shared user level, which C4W_DensityAdjustState_1's dependency lists
-      /// by the name "LocalUserLevel"; renaming this field breaks that string lookup.
-      /// </summary>
-      public EDDI32DataObject LocalUserLevel;
-      /// <summary>
       /// The fields below are named in the string arrays of dependency and refresh attributes, so
       /// each field name must stay in step with those strings.
       /// </summary>
       public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
       public EDDFloatDataObject C4W_DensityAdjustOffset_1;
 
-      public EDDU8DataObject C4W_Mode2OscillationControl_1;
-      public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
       public EDDFloatDataObject C4W_DensityAdjustFactor_1;
       public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
       public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
-      public EDDU8DataObject Dev_Progress_1;
-      public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-      /// <summary>
-      /// Most dependency lists below name STD_LockingState_1, so a change in the locking state
-      /// re-evaluates many other parameters.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      public EDDEnumerated16DataObject SU_Temperature_1;
-      public EDDEnumerated16DataObject SU_Density_1;
 
       /// <summary>
       /// Decorator set for the carrier pipe temperature supervision threshold, PROFIBUS slot 58,

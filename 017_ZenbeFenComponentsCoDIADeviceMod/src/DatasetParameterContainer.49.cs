@@ -16,19 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Other parameters name this field by the string "STD_LockingState_1" in their
-        /// DependencyAttribute lists. Renaming it without updating those strings breaks the
-        /// dependency lookup.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Parameters such as C4W_ElecTempMin_1 and C4W_MaxElectronicsTemp_1 list
-        /// "SU_Temperature_1" in their dependencies by this exact name. Keep the field name and
-        /// those strings in step.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Electronics-temperature minimum. Its unit is dynamic and follows SU_Temperature_1, named

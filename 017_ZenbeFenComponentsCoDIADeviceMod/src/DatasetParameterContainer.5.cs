@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Named as the dependency input of AIPA_BatchOperation_1_Attrs, so the field name and that
-		/// string must stay in step; renaming one without the other breaks the dependency lookup.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region DataObject: ConstDigital_ActInstance_Attrs
 
@@ -25,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// Shared dataset name for DatasetAffinityAttribute, kept in one field so every parameter
 		/// joins the same dataset by the identical string.
 		/// </summary>
-		static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
 		/// <summary>
 		/// Each ActInstance attribute set below has the same shape: read-only to the device,
@@ -39,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 39, 0, new byte[] { 0, 0, 255, 255 }),
@@ -59,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(2u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 47, 0, new byte[] { 0, 0, 255, 255 }),
@@ -78,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(29u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 51, 0, new byte[] { 0, 0, 255, 255 }),
@@ -94,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 40, 0, new byte[] { 0, 0, 255, 255 }),
@@ -110,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 25, 0, new byte[] { 0, 0, 255, 255 }),
@@ -126,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 18, 0, new byte[] { 0, 0, 255, 255 }),
@@ -142,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 41, 0, new byte[] { 0, 0, 255, 255 }),
@@ -161,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(8u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 32, 0, new byte[] { 0, 0, 255, 255 }),
@@ -177,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 28, 0, new byte[] { 0, 0, 255, 255 }),
@@ -193,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 21, 0, new byte[] { 0, 0, 255, 255 }),
@@ -209,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 37, 0, new byte[] { 0, 0, 255, 255 }),
@@ -225,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 20, 0, new byte[] { 0, 0, 255, 255 }),
@@ -241,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 22, 0, new byte[] { 0, 0, 255, 255 }),
@@ -257,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(1u),
 				new CommunicationConfigPROFIBUSReadSlotAttribute(32, 26, 0, new byte[] { 0, 0, 255, 255 }),
@@ -303,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read: true, write: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(1, 143, true),
 				new ConstantHelpLinkAttribute("AIPA_HiHiAlmState_1_1.html"),
 				new ConstantU8DefaultAttribute((byte) 0),

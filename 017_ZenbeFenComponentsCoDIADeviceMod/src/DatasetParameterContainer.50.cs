@@ -15,27 +15,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Field: LocalUserLevel
-		public EDDI32DataObject LocalUserLevel;
 
 		#endregion Field: LocalUserLevel
 		#region Field: C4W_Mode2OscillationControl_1
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
 		#endregion Field: C4W_Mode2OscillationControl_1
 		#region Field: STD_LockingState_1
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion Field: STD_LockingState_1
 		#region Field: SU_VolumeFlow_1
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
 		#endregion Field: SU_VolumeFlow_1
 		#region Field: SU_MassFlow_1
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 
 		#endregion Field: SU_MassFlow_1
 		#region Field: SU_RefDensity_1
-		public EDDEnumerated16DataObject SU_RefDensity_1;
 
 		#endregion Field: SU_RefDensity_1
 		#region Method: C4W_DemoModePhaseDifference_1_Attrs()
@@ -315,10 +309,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		#endregion Method: C4W_MaxRelAmplitude_1_Attrs()
 		#region Field: _String_UpDownloadDatasetParameter
 
-		/// <summary>
-		/// This is the name of the module class UpDownloadDatasetParameterModuleHandler
-		/// </summary>
-		private static readonly String _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameterModuleHandler";
 		#endregion Field: _String_UpDownloadDatasetParameter
 
 	}

@@ -330,8 +330,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// names are only strings.
 		/// </summary>
 		public EDDEnumerated16DataObject C4W_TemperatureMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 	}
 	}

@@ -21,28 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are targets of the dependency lists in this container. Their names are
-        /// looked up from the strings in DependencyAttribute.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// This field gates the torsion-mode damping minimum.
-        /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        /// <summary>
-        /// Changing the fluid selection re-evaluates the gas type rule.
-        /// </summary>
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
-        /// <summary>
-        /// The locking state is a dependency of most Expert parameters in this block.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// The temperature unit selection drives the dynamic unit, default and range of the minimum
-        /// electronics temperature.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #region DOCode
         /// <summary>

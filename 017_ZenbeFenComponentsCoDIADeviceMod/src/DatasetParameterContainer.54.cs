@@ -13,13 +13,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject SU_DynamicViscosity_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] C4W_X2_1_Attrs()
         {

@@ -16,40 +16,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
     
-        public EDDI32DataObject LocalUserLevel;
-        public EDDFloatDataObject C4W_CalibrationFactor_1;
-        public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
-        public EDDFloatDataObject C4W_DensityAdjustOffset_1;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDFloatDataObject C4W_DensityAdjustFactor_1;
-        public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
-        public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1;
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
-        public EDDU8DataObject Dev_Progress_1;
 
-        /// <summary>
-        /// Fifteen history slots; the refresh list of the new calibration factor addresses indices
-        /// 0 to 14 of this array by name.
-        /// </summary>
-        [DataObjectContainerArrayAttribute(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
 
         public EDDU8DataObject Dev_CalTimeDay_1;
 
-        /// <summary>
-        /// Fifteen timestamp strings, addressed as indices 0 to 14 of this array by the same
-        /// refresh list as the calibration-factor history.
-        /// </summary>
-        [DataObjectContainerArrayAttribute(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
 
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         /// <summary>
         /// The carrier tube temperature maximum is hidden, and its unit is resolved at run time.

@@ -83,10 +83,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// </summary>
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
 
-		/// <summary>
-		/// Writelock
-		/// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Totalizer 1 Outvalue (ResetAllTotalizers_P)

@@ -19,15 +19,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	{
 		#region Container Level
 
-		public EDDStringASCIIDataObject Tag;
 
-		public EDDI32DataObject LocalUserLevel;
 
-		public EDDEnumerated8DataObject DIPA_TargetMode_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		private static DataObjectDecoratorAttributeBase[] DIPA_BatchPhase_1_Attrs()
 		{
 			// Each factory returns the decorator set for one parameter of the block. Array size

@@ -160,12 +160,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		};
 	}
 
-	/// <summary>
-	/// The field name is referenced by string in the DependencyAttribute of target mode, upper
-	/// range, tag description, filter time and unit text, so renaming it without changing those
-	/// strings breaks their locking dependency.
-	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 
 	/// <summary>
 	/// The range starts at 0.0, so a negative filter time fails validation. No default is declared,

@@ -15,24 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Declared here so that dependency attributes can name it as a string. Renaming this field
-        /// silently breaks every DependencyAttribute that lists "Tag".
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Named as a dependency source by DIPA_Channel_2_Attrs. The channel rule therefore
-        /// re-evaluates when the local user level changes, and the string there must match this
-        /// field name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Source for the DIPA_OutValueDigital_2 dependency. Changing the target mode re-evaluates
-        /// that rule, and the string "DIPA_TargetMode_2" must match this field name.
-        /// </summary>
-        public EDDEnumerated8DataObject DIPA_TargetMode_2;
         
         /// <summary>
         /// Source for the DOPA_FailSafeValue_1 dependency, which is evaluated together with the
@@ -40,18 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// </summary>
         public EDDEnumerated8DataObject DOPA_FailSafeType_1;
         
-        /// <summary>
-        /// Most writable parameters in this group list this field as a dependency source. A change
-        /// in locking state re-runs each of their GlobalDep rules, so renaming it breaks all of
-        /// those string references.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Only DIPA_Channel_2 depends on this, presumably so its dynamic enumeration can follow
-        /// the active options.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         #region DataObject Attributes
         /// <summary>
         /// All DIPA_* parameters use PROFIBUS slot 16, while the DOPA parameter below uses slot 17.

@@ -14,21 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B;
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    /// <summary>
-    /// Named through nameof by the dependency on the output channel, so renaming this field changes
-    /// the name that dependency is bound to.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    /// <summary>
-    /// Named through nameof by the out value dependency; it is the only setting here whose
-    /// dependency is tied to the target mode rather than the locking state.
-    /// </summary>
-    public EDDEnumerated8DataObject DOPA_TargetMode_1;
-    /// <summary>
-    /// Most settings in this block name this field through nameof in their dependency, so renaming
-    /// it rebinds all of them together.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// The output channel takes its choices from a dynamic list built on
@@ -106,7 +91,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // a byte.
         return new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 136, writeOnly: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 136, true),
             new ConstantHelpLinkAttribute("DOPA_OutValueDigital_1_1.html"),
             new ConstantRangeAttribute((byte)0, (byte)255),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -165,7 +150,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 140, writeOnly: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 140, true),
             new ConstantHelpLinkAttribute("DOPA_RCASInValueDigital_1_1.html"),
             new ConstantRangeAttribute((byte)0, (byte)255),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -247,7 +232,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 138, writeOnly: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 138, true),
             new ConstantHelpLinkAttribute("DOPA_ReadbackValueDigital_1_1.html"),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
             new ConstantLabelAttribute("DeviceModelResources", "ReadbackValue",
@@ -264,7 +249,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 142, writeOnly: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 142, true),
             new ConstantHelpLinkAttribute("DOPA_RCASOutValueDigital_1_1.html"),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
             new ConstantLabelAttribute("DeviceModelResources", "RCASOutValue",
@@ -283,7 +268,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         {
             new NotPersistentAttribute(),
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 123, writeOnly: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(0x11, 123, true),
             new ConstantHelpLinkAttribute("DOPA_ActualMode_1_1.html"),
             new ConstantU8DefaultAttribute(8),
             new ConstantEDDEnumeratedListAttribute(typeof(DOModeParameter_ENUM8)),

@@ -31,22 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// Declaration order here does not affect the attribute lists below; each parameter's
-        /// settings come only from its own factory method.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
-        /// The dependency on DOPA_OutChannel_2 names this field as "LocalUserLevel" in a string, so
-        /// a rename has to be made there as well.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Renaming this field silently breaks every dependency below that names
-        /// "STD_LockingState_1" as a string, because the compiler cannot check those names against
-        /// the field.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute set for the tag description. The default is 32 spaces, which is exactly the
@@ -99,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] DOPA_SetPointValueDigital_2_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)134, acyclicAccess: true)
+                new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)134, true)
                 , new ConstantHelpLinkAttribute("DOPA_SetPointValueDigital_2_1.html")
                 , new ConstantRangeAttribute((byte)0, (byte)255)
                 , new ConstraintAttribute(typeof (U8MinMaxRule))
@@ -120,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
-                , new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)139, acyclicAccess: true)
+                , new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)139, true)
                 , new ConstantHelpLinkAttribute("DOPA_ReadbackStatus_2_1.html")
                 , new ConstantEDDEditFormatAttribute("#x")
                 , new ConstantEDDDisplayFormatAttribute("#x")
@@ -234,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
-                , new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)126, acyclicAccess: true)
+                , new CommunicationConfigPROFIBUSSlotAttribute((byte)18, (byte)126, true)
                 , new ConstantHelpLinkAttribute("DOPA_CurrentStateAlarmSum_2_1.html")
                 , new ConstantU16DefaultAttribute((ushort)0)
                 , new ConstantEDDBitEnumeratedListAttribute(typeof (AlarmSumStructure_BIT_ENUM16))

@@ -31,11 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// DOPA_OutChannel_3_Attrs names this field by string as its dependency source. It is the
-        /// only parameter here that depends on it rather than on the locking state.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// DOPA_OutValueDigital_3_Attrs names this field by string as its dependency source, so the
@@ -43,11 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_3;
         
-        /// <summary>
-        /// Seven attribute sets name this field by string in their DependencyAttribute, so a rename
-        /// must be matched in each of those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so a caller changing the returned

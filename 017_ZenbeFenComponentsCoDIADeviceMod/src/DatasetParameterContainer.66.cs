@@ -17,10 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     #region data objects
 
     // Target mode 
-    public EDDEnumerated8DataObject DOPA_TargetMode_3;
 
     // Locking state
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     #endregion
 
     //////////////////////////////////////////////////////////////////////////

@@ -21,18 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     ///</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
         public EDDFloatDataObject DISP_Value03_100Percent_1;
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
         public EDDFloatDataObject DISP_Value03_0Percent_1;
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
         #region Attribute definition functions
         private static DataObjectDecoratorAttributeBase[] DOPA_InChannel_3_Attrs()

@@ -47,10 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the decorator attributes for decimal places on input 4. Each call returns a new

@@ -21,10 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         public EDDU8DataObject DISP_IsCloneAvailable_1;
         public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
         public EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDEnumerated16DataObject DISP_UserLevel_1;
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Access code for the local display, limited to 0..9999 and checked as an unsigned 16-bit

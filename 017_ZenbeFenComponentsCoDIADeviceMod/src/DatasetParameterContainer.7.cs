@@ -32,35 +32,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
 		#region Instantiate DeviceParameter Index 108
 
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject C4W_Mode2OscillationControl_1;
 
 		#endregion
 
 		#region Instantiate DeviceParameter Index 119
 
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 
 		#endregion
 
 		#region Instantiate DeviceParameter Index 27
 
-		/// <summary>
-		/// This is the locking state that most writable entries depend on, so its changes
-		/// re-evaluate all of them.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 
 		#region Instantiate DeviceParameter Index 161
 
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		#endregion
 
 		#region Instantiate DeviceParameter Index 121
 
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Concentration_1;
 
 		#endregion
 
@@ -110,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// read only and never written back. The default of 8 must be a member of
 			// AIModeParameter_ENUM8, or enum validation rejects it.
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(1), (byte)(0x7D)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"AIPA_NormalMode_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(8)),
@@ -143,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// a member of AlarmSumStructure_BIT_ENUM16.
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(1), (byte)(0x7F)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)(0)),
@@ -224,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// This is a read-only value, read live over slot 1, index 0x94 (148). It has no
 			// dataset affinity and no dependency, so it is never part of a download.
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(1), (byte)(0x94), true),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"AIPA_HiAlmState_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
@@ -240,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// unlike the writable float entries, so no ConstantRange bounds are set for this
 			// value.
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(1), (byte)(0x97), true),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"AIPA_HiAlmValue_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
@@ -291,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// Static revision is read-only and carries a U16MinMaxRule with no range attribute. It
 			// has no dataset affinity, so it is never uploaded or downloaded.
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(1), (byte)(0x11)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"AIPA_StRev_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),

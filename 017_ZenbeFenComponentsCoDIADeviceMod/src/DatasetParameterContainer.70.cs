@@ -16,17 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDEnumerated16DataObject DISP_InputSelector02_1;
 		
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
-		public EDDEnumerated16DataObject SU_Density_1;
 		
 		/// <summary>
 		/// Provides the predefined Attributes.

@@ -290,36 +290,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			return attrs;
 		}
 		
-		/// <summary>
-		/// The fields below are referenced by name from the DependencyAttribute strings above.
-		/// Renaming or removing one silently breaks those dependencies.
-		/// </summary>
-		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
-		/// <summary>
-		/// Every editable scale, offset and limit parameter in this file depends on this locking
-		/// state.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		public EDDEnumerated16DataObject SU_KinematicViscosity_1;
 		
-		/// <summary>
-		/// Three parameters read this selector: FLOW_LowFlowLimit_1, FLOW_Out11Value_1 and, through
-		/// its unit, the mass flow values.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 		
-		public EDDEnumerated16DataObject SU_RefDensity_1;
 		
-		public EDDEnumerated16DataObject SU_Concentration_1;
 		
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		
 		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 	}
 }

@@ -17,16 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDU8DataObject Dev_Progress_1;
         public EDDU32DataObject HBT_FactoryAirOperationHours_1;
         public EDDU32DataObject HBT_FactoryWaterOperationHours_1;
         public EDDEnumerated16DataObject HBT_RecordApplicationReferenceData_1;
         public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1;
         public EDDU32DataObject HBT_ApplicationOperationHours_1;
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 
         /// <summary>

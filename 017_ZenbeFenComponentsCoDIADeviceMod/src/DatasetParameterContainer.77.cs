@@ -302,10 +302,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		#endregion
 		#region STD_LockingState_1
 
-		/// <summary>
-		/// Access Level: null
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		#endregion
 	}

@@ -25,21 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Every parameter below names "$.Parameters.ModuleInfo_ActInstance" as a dependency, so a
-        /// change here causes all of their dependency rules to be evaluated again.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
         
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// String identity parameters (serial number, hardware revision, module name) also list
-        /// this field as a dependency, on top of the instance and availability fields; the numeric
-        /// revisions do not.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a new attribute array per call. The PROFIBUS slot/index pairs

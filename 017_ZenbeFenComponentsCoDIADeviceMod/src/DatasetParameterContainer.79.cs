@@ -14,22 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read by the factory reset dependency, so that rule depends on the current user level.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Listed first in the dependencies of every module (slot 38) parameter.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
         
         public EDDU8DataObject MDI_ModuleAvailable_5;
         
-        /// <summary>
-        /// Listed in the dependencies of most parameters here.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDU8DataObject STD_FactoryDataValid_1;
         

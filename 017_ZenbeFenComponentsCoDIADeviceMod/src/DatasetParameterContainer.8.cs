@@ -15,14 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
     
-    /// <summary>
-    /// Dependency attributes refer to this field by the string "AIPA_TargetMode_1". Renaming the
-    /// field without updating that string breaks the link silently, because the compiler does not
-    /// check the string.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_1;
     
     /// <summary>
     /// Referenced by name from the dependency on AIPA_FailSafeValue_1. A rename must be copied into
@@ -30,11 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_FailSafeType_1;
     
-    /// <summary>
-    /// Most editable parameters below list "STD_LockingState_1" as a dependency source. The field
-    /// name and those strings must stay identical.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
     /// <summary>
     /// Each *_Attrs method builds a new array on every call, so one caller changing its array never

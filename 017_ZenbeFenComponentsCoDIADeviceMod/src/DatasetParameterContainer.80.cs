@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This is the locking state named in every DependencyAttribute below. Renaming this field
-        /// breaks those string references, which the compiler does not check.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 
         private static DataObjectDecoratorAttributeBase[] PHYS_TagDesc_1_Attrs()
         {

@@ -25,10 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// </summary>
 		public EDDEnumerated8DataObject								PHYS_HwSwBusAddressing_1;
 		
-		/// <summary>
-		/// State of locking. This is a bit enumerated value.
-		/// </summary>
-		public EDDBitEnumerated16DataObject							STD_LockingState_1;
 		#endregion
 		#region Data object attributes
 		/// <summary>
@@ -41,15 +37,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// Each call returns a new array, so callers never share decorator instances.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 144) /* PHYS_WriteLockingView2Dummy_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: ""),
+					""),
 				new ConstantU16DefaultAttribute(
-					defaultValue: 32762),
+					32762),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 
@@ -64,24 +60,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			// together. No constraint applies, so any six bytes are accepted.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
-				new CommunicationConfigPROFIBUSSlotAttribute(255, 30, lsbFirstValue: true) /* PHYS_DiagnosisExtension_1 */,
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(255, 30, true) /* PHYS_DiagnosisExtension_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: ""),
+					""),
 				new TwoByteValueConstantStringDefaultAttribute(
 					lowByteValue0: 0x3E, highByteValue0: 0x82,
 					lowByteValue1: 0x3E, highByteValue1: 0xD8,
 					lowByteValue2: 0x3E, highByteValue2: 0xD6),
 				new EDDStringSizeAttribute(
-					stringSize: 6),
+					6),
 				new NoConstraintsAttribute(),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"DiagnosticsExtension",
-							guid: "0e875c2d-4330-5d23-32af-06b8b4d1bbd9",
-							value: "Diagnostics extension",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"DiagnosticsExtension",
+							"0e875c2d-4330-5d23-32af-06b8b4d1bbd9",
+							"Diagnostics extension",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -94,24 +90,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 24) /* PHYS_SoftwareRev_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_SoftwareRev_1_1.html"),
+					"PHYS_SoftwareRev_1_1.html"),
 				new ConstantStringDefaultAttribute(
-					defaultValue: "00.00.00        "),
+					"00.00.00        "),
 				new ConstantStringValidationRegexAttribute(
-					validationRegex: "^.{0,16}$"),
+					"^.{0,16}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(
-					stringSize: 16),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"SoftwareRevision",
-							guid: "ce1b0505-f0cf-dbb3-b1ca-08997bc7386c",
-							value: "Software revision",
-							description: "no description available"),
+					16),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"SoftwareRevision",
+							"ce1b0505-f0cf-dbb3-b1ca-08997bc7386c",
+							"Software revision",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -124,22 +120,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 31) /* PHYS_DiagnosisMask_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_DiagnosisMask_1_1.html"),
+					"PHYS_DiagnosisMask_1_1.html"),
 				new ConstantU32DefaultAttribute(
-					defaultValue: 0),
+					0),
 				new ConstantEDDBitEnumeratedListAttribute(
-					BitEnumDataType: typeof(DiagnosisMask_BIT_ENUM32)),
+					typeof(DiagnosisMask_BIT_ENUM32)),
 				new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"DiagnosticsMask",
-							guid: "9d0ae9fd-e3e7-fdc6-c5ac-f291a7cc815c",
-							value: "Diagnostics mask",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"DiagnosticsMask",
+							"9d0ae9fd-e3e7-fdc6-c5ac-f291a7cc815c",
+							"Diagnostics mask",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -152,22 +148,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
-				new CommunicationConfigPROFIBUSSlotAttribute(255, 123, lsbFirstValue: true) /* PHYS_ActualMode_1 */,
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(255, 123, true) /* PHYS_ActualMode_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_ActualMode_1_1.html"),
+					"PHYS_ActualMode_1_1.html"),
 				new ConstantU8DefaultAttribute(
-					defaultValue: 8),
+					8),
 				new ConstantEDDEnumeratedListAttribute(
-					EnumDataType: typeof(PhysicalModeParameter_ENUM8)),
+					typeof(PhysicalModeParameter_ENUM8)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"ModeBlockActual",
-							guid: "bbdc0814-cbe0-a5bb-c1d6-de6e3a475461",
-							value: "Mode block actual",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"ModeBlockActual",
+							"bbdc0814-cbe0-a5bb-c1d6-de6e3a475461",
+							"Mode block actual",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -181,22 +177,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
-				new CommunicationConfigPROFIBUSSlotAttribute(255, 182, lsbFirstValue: true) /* PHYS_IsMasterPresent_1 */,
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(255, 182, true) /* PHYS_IsMasterPresent_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_IsMasterPresent_1_1.html"),
+					"PHYS_IsMasterPresent_1_1.html"),
 				new ConstantU16DefaultAttribute(
-					defaultValue: 32979),
+					32979),
 				new ConstantEDDEnumeratedListAttribute(
-					EnumDataType: typeof(NoYes_ENUM16)),
+					typeof(NoYes_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"MasterAvailability",
-							guid: "fb73366b-edf1-e1cd-7ae4-e4adacc9bbc5",
-							value: "Master availability",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"MasterAvailability",
+							"fb73366b-edf1-e1cd-7ae4-e4adacc9bbc5",
+							"Master availability",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 
@@ -208,24 +204,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 61) /* PHYS_IdentNumber_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_IdentNumber_1_1.html"),
+					"PHYS_IdentNumber_1_1.html"),
 				new ConstantU16DefaultAttribute(
-					defaultValue: 5473),
+					5473),
 				new ConstantEDDEditFormatAttribute(
-					editFormat: "#x"),
+					"#x"),
 				new ConstantEDDDisplayFormatAttribute(
-					displayFormat: "#x"),
+					"#x"),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"PROFIBUSIdentNumber",
-							guid: "20e1d5df-d0aa-d5ba-b0cf-057e81c697b4",
-							value: "PROFIBUS ident number",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"PROFIBUSIdentNumber",
+							"20e1d5df-d0aa-d5ba-b0cf-057e81c697b4",
+							"PROFIBUS ident number",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -242,24 +238,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 37) /* PHYS_Message_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_Message_1_1.html"),
+					"PHYS_Message_1_1.html"),
 				new ConstantStringDefaultAttribute(
-					defaultValue: "                                "),
+					"                                "),
 				new ConstantStringValidationRegexAttribute(
-					validationRegex: "^.{0,32}$"),
+					"^.{0,32}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(
-					stringSize: 32),
+					32),
 				new DependencyAttribute(typeof(PHYS_Message_1_GlobalDep),"STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"DeviceMessage",
-							guid: "af020e16-c9d7-e148-1a5b-623651634862",
-							value: "Device message",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"DeviceMessage",
+							"af020e16-c9d7-e148-1a5b-623651634862",
+							"Device message",
+							"no description available"),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 2, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					2, 11, false)
 			};
 		}
 		
@@ -271,24 +267,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 25) /* PHYS_HardwareRev_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_HardwareRev_1_1.html"),
+					"PHYS_HardwareRev_1_1.html"),
 				new ConstantStringDefaultAttribute(
-					defaultValue: "00.00.00        "),
+					"00.00.00        "),
 				new ConstantStringValidationRegexAttribute(
-					validationRegex: "^.{0,16}$"),
+					"^.{0,16}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(
-					stringSize: 16),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"HardwareRevision",
-							guid: "cffc11f4-f0cf-dbb3-b1ca-08997bc72d5e",
-							value: "Hardware revision",
-							description: "no description available"),
+					16),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"HardwareRevision",
+							"cffc11f4-f0cf-dbb3-b1ca-08997bc72d5e",
+							"Hardware revision",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 
@@ -303,23 +299,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 27) /* PHYS_DeviceId_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_DeviceId_1_1.html"),
+					"PHYS_DeviceId_1_1.html"),
 				new ConstantStringDefaultAttribute(
-					defaultValue: "Promass 100 DP  "),
+					"Promass 100 DP  "),
 				new ConstantStringValidationRegexAttribute(
-					validationRegex: "^.{0,16}$"),
+					"^.{0,16}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(
-					stringSize: 16),
+					16),
 				new DependencyAttribute(typeof(PHYS_DeviceId_1_GlobalDep),"STD_LockingState_1"),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"DeviceID",
-							guid: "bee5e198-6a6e-604d-482d-7d1540704e60",
-							value: "Device ID",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"DeviceID",
+							"bee5e198-6a6e-604d-482d-7d1540704e60",
+							"Device ID",
+							"no description available"),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 4, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					4, 11, false)
 			};
 		}
 
@@ -334,20 +330,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 19) /* PHYS_Strategy_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_Strategy_1_1.html"),
+					"PHYS_Strategy_1_1.html"),
 				new ConstantRangeAttribute(
 					min: 0, max: 65535),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new DependencyAttribute(typeof(PHYS_Strategy_1_GlobalDep),"STD_LockingState_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"Strategy",
-							guid: "cd131390-7b6e-7e62-482d-7d244f6c4671",
-							value: "Strategy",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"Strategy",
+							"cd131390-7b6e-7e62-482d-7d244f6c4671",
+							"Strategy",
+							"no description available"),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 2, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					2, 11, false)
 			};
 		}
 		
@@ -362,22 +358,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 142) /* PHYS_DeviceBusAddressConfig_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_DeviceBusAddressConfig_1_1.html"),
+					"PHYS_DeviceBusAddressConfig_1_1.html"),
 				new ConstantU8DefaultAttribute(
-					defaultValue: 126),
+					126),
 				new ConstantRangeAttribute(
 					min: 0, max: 126),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
 				new DependencyAttribute(typeof(PHYS_DeviceBusAddressConfig_1_GlobalDep), "PHYS_HwSwBusAddressing_1","STD_LockingState_1" ),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"DeviceAddress",
-							guid: "01707e64-4749-b88f-bb81-e7abb6c2bdb1",
-							value: "Device address",
-							description: "Stores the bus address of the device. Writeable, NOT resettable."),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"DeviceAddress",
+							"01707e64-4749-b88f-bb81-e7abb6c2bdb1",
+							"Device address",
+							"Stores the bus address of the device. Writeable, NOT resettable."),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 2, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					2, 11, false)
 			};
 		}
 		
@@ -391,24 +387,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 36) /* PHYS_Descriptor_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_Descriptor_1_1.html"),
+					"PHYS_Descriptor_1_1.html"),
 				new ConstantStringDefaultAttribute(
-					defaultValue: "                                "),
+					"                                "),
 				new ConstantStringValidationRegexAttribute(
-					validationRegex: "^.{0,32}$"),
+					"^.{0,32}$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(
-					stringSize: 32),
+					32),
 				new DependencyAttribute(typeof(PHYS_Descriptor_1_GlobalDep),"STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"Descriptor",
-							guid: "bc0f0403-ede1-f95d-586e-7d023a3e4a70",
-							value: "Descriptor",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"Descriptor",
+							"bc0f0403-ede1-f95d-586e-7d023a3e4a70",
+							"Descriptor",
+							"no description available"),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 2, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					2, 11, false)
 			};
 		}
 		
@@ -420,22 +416,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 62) /* PHYS_CheckConfiguration_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: "PHYS_CheckConfiguration_1_1.html"),
+					"PHYS_CheckConfiguration_1_1.html"),
 				new ConstantU8DefaultAttribute(
-					defaultValue: 0),
+					0),
 				new ConstantEDDEnumeratedListAttribute(
-					EnumDataType: typeof(ActiveNotActive_ENUM8)),
+					typeof(ActiveNotActive_ENUM8)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute (groupId: @"DeviceModelResources",
-							identifier: @"QualityPROFIBUSMasterConfig",
-							guid: "11504117-1ffe-6f2d-2141-3d2f0c141214",
-							value: "Status PROFIBUS Master Config",
-							description: "no description available"),
+				new ConstantLabelAttribute (@"DeviceModelResources",
+							@"QualityPROFIBUSMasterConfig",
+							"11504117-1ffe-6f2d-2141-3d2f0c141214",
+							"Status PROFIBUS Master Config",
+							"no description available"),
 				new UserLevelValidityAttribute(
-					validUserLevel: 1)
+					1)
 			};
 		}
 		
@@ -450,16 +446,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			{
 				new CommunicationConfigPROFIBUSSlotAttribute(255, 72) /* PHYS_PtaOperationCode_1 */,
 				new ConstantHelpLinkAttribute(
-					helpLink: ""),
+					""),
 				new ConstantU8DefaultAttribute(
-					defaultValue: 4),
+					4),
 				new ConstantEDDEnumeratedListAttribute(
-					EnumDataType: typeof(PtaOperationCode_ENUM8)),
+					typeof(PtaOperationCode_ENUM8)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(PHYS_PtaOperationCode_1_GlobalDep),"STD_LockingState_1"),
 				new UserLevelAttribute(
-					saveLevel: 1,
-					modifyLevelMinimum: 2, modifyLevelMaximum: 11, modifyLevelRetained: false)
+					1,
+					2, 11, false)
 			};
 		}
 		

@@ -24,10 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject PHYS_IsStateWaitPrm_1;
 		
-		/// <summary>
-		/// Indicates the write protection with the highest priority that is currently active
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The default 0 sets no bit of AlarmSumStructure_BIT_ENUM16. EDDBitEnumValidationRule

@@ -36,18 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        /// <summary>
-        /// Local copy of the user level; the dynamic bit lists of both option overviews depend on
-        /// it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
 
-        /// <summary>
-        /// Lock state; several write-protection, license and order-code entries take it as their
-        /// dependency input.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         public EDDU8DataObject STD_CustomizedData_1;
@@ -68,7 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         public EDDU16DataObject STD_AccessCode_1;
 
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 
         public EDDEnumerated16DataObject STD_UserLevel_1;
@@ -108,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     "STD_ResetWriteProtection_1",
                     "STD_SetWriteProtection_1"
                     ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "ResetWriteProtectionCode", globalId:  "348c6a77-f43e-472c-3120-480a3219c8c9", label: "Reset write protection", desc: "no description available"),
-                    new ConstantHelpAttribute(globalNamespace: "DeviceModelResources", globalResKey: "ResetWriteProtectionCode_TT", globalId:  "6a7a6f1d-3c35-5e3b-1819-48200b371211", label: "Reset write protection code", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "ResetWriteProtectionCode", "348c6a77-f43e-472c-3120-480a3219c8c9", "Reset write protection", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "ResetWriteProtectionCode_TT", "6a7a6f1d-3c35-5e3b-1819-48200b371211", "Reset write protection code", "no description available"),
                     new UserLevelAttribute(5, 2)
             };
         }
@@ -129,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS1_1_GlobalDep),
                         "STD_LockingState_1"
                         ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "ExtendedOrderCodeX_1", globalId:  "183b204d-2115-1b12-e23f-56cfc78cc5ab", label: "Extended order code 1", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_1", "183b204d-2115-1b12-e23f-56cfc78cc5ab", "Extended order code 1", "no description available"),
                     new UserLevelAttribute(1, 3)
             };
         }
@@ -149,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             new DependencyAttribute(typeof(STD_SWOptionEnabledOverview_1_GlobalDep),
                         "LocalUserLevel"
                         ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "SWOptionEnabledOverview", globalId:  "403e7c6e-385c-4ac3-0627-3d0233270f4e", label: "SW option enabled overview", desc: "This parameters shows the customer ordered software options."),
+                    new ConstantLabelAttribute("DeviceModelResources", "SWOptionEnabledOverview", "403e7c6e-385c-4ac3-0627-3d0233270f4e", "SW option enabled overview", "This parameters shows the customer ordered software options."),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -164,9 +153,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(32,125),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU16DefaultAttribute((ushort)120),
-                    new ConstantUnitAttribute(globalNamespace: "DeviceModelResources", globalResKey: "Second_s", globalId:  "c207ebd2-cfeb-8d53-5963-7b4445444c4e", unit: "s", desc: "UNIT"),
+                    new ConstantUnitAttribute("DeviceModelResources", "Second_s", "c207ebd2-cfeb-8d53-5963-7b4445444c4e", "s", "UNIT"),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "UDLVerifyDelay", globalId:  "2b51586d-aad1-d296-98b3-f7afbfb9ae9c", label: "UDL verify delay", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "UDLVerifyDelay", "2b51586d-aad1-d296-98b3-f7afbfb9ae9c", "UDL verify delay", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -182,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     new ConstantU8DefaultAttribute((byte)0),
                     new ConstantEDDEnumeratedListAttribute(typeof(FieldbusType_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "FieldbusType", globalId:  "e309f7f5-def1-deb6-d2d1-83331844374d", label: "Fieldbus Type", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "FieldbusType", "e309f7f5-def1-deb6-d2d1-83331844374d", "Fieldbus Type", "no description available"),
                     new UserLevelValidityAttribute(3)
             };
         }
@@ -208,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     "STD_SWOptionEnabledOverview_1"
                     ),
 	        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "ActivateSWOption", globalId:  "e711ed12-dfc1-b1a7-bdd5-e674b426545e", label: "Activate SW option", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "ActivateSWOption", "e711ed12-dfc1-b1a7-bdd5-e674b426545e", "Activate SW option", "no description available"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -224,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     new ConstantU16DefaultAttribute((ushort)1),
                     new ConstantEDDBitEnumeratedListAttribute(typeof(UDLFeature_BIT_ENUM16)),
                     new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "UDLFeatures", globalId:  "bee4e10a-dae2-005b-4e5b-4f333c293d39", label: "UDL features", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "UDLFeatures", "bee4e10a-dae2-005b-4e5b-4f333c293d39", "UDL features", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -246,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     "STD_ResetWriteProtection_1",
                     "STD_SetWriteProtection_1"
                     ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "SetWriteProtectionCode", globalId:  "4e6e246a-3351-3400-323a-079e9acbc9d4", label: "Set write protection", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SetWriteProtectionCode", "4e6e246a-3351-3400-323a-079e9acbc9d4", "Set write protection", "no description available"),
                     new UserLevelAttribute(1, 2)
             };
         }
@@ -262,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     new ConstantU16DefaultAttribute((ushort)33111),
                     new ConstantEDDEnumeratedListAttribute(typeof(UDLStatus_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "UDLStatus", globalId:  "baf7ef17-687d-8c5c-482d-7d292b314467", label: "UDL status", desc: "no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "UDLStatus", "baf7ef17-687d-8c5c-482d-7d292b314467", "UDL status", "no description available"),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -289,8 +278,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                     "STD_SWOptionActiveOverview_1",
                     "STD_UserLevel_1"
                     ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "EnterAccessCode", globalId:  "eadbef06-dfbf-f990-bdbf-b4332c536544", label: "Enter access code", desc: "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
-                    new ConstantHelpAttribute(globalNamespace: "DeviceModelResources", globalResKey: "EnterAccessCode_TT", globalId:  "b900fd08-bde7-c2c7-b785-d06e99743873", label: "Enter access code to disable write protection of parameters", desc: "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
+                    new ConstantLabelAttribute("DeviceModelResources", "EnterAccessCode", "eadbef06-dfbf-f990-bdbf-b4332c536544", "Enter access code", "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
+                    new ConstantHelpAttribute("DeviceModelResources", "EnterAccessCode_TT", "b900fd08-bde7-c2c7-b785-d06e99743873", "Enter access code to disable write protection of parameters", "Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
                     new UserLevelAttribute(1)
             };
         }
@@ -311,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             new DependencyAttribute(typeof(STD_SWOptionActiveOverview_1_GlobalDep),
                         "LocalUserLevel"
                         ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "SWOptionActiveOverview", globalId:  "20607572-5e3d-0600-053a-4d242615d6c4", label: "Software option overview", desc: "This parameters shows all software options which are activated either by customer ordering or by service access. Keep in mind that not all options should be automatically enabled by serice code. This must be configured for each device in the read function of the firmware."),
+                    new ConstantLabelAttribute("DeviceModelResources", "SWOptionActiveOverview", "20607572-5e3d-0600-053a-4d242615d6c4", "Software option overview", "This parameters shows all software options which are activated either by customer ordering or by service access. Keep in mind that not all options should be automatically enabled by serice code. This must be configured for each device in the read function of the firmware."),
                     new UserLevelValidityAttribute(1)
             };
         }
@@ -336,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                         ),
                     new RefreshParametersAttribute("STD_CustomizedData_1"
                     ),
-                    new ConstantLabelAttribute(globalNamespace: "DeviceModelResources", globalResKey: "ResetOrderedConfiguration", globalId:  "417c3172-0c12-4829-4643-61013d1e2998", label: "Reset ordered configuration", desc: @"Triggerzelle, die das Rücksetzen der im Kundenauftrag voreingestellten Parameter startet."),
+                    new ConstantLabelAttribute("DeviceModelResources", "ResetOrderedConfiguration", "417c3172-0c12-4829-4643-61013d1e2998", "Reset ordered configuration", @"Triggerzelle, die das Rücksetzen der im Kundenauftrag voreingestellten Parameter startet."),
                     new UserLevelAttribute(3)
             };
         }

@@ -39,32 +39,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
         
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
         
-        /// <summary>
-        /// Referenced by name in the dependency lists of the writable parameters below, so the
-        /// device locking state governs whether they can be edited; the field name must stay in
-        /// step with those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Clear event list
         /// </summary>
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
         
-        /// <summary>
-        /// Event category 1
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         
-        /// <summary>
-        /// Refreshed by name when the list item 1 timestamp is read.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         
-        /// <summary>
-        /// Named as the dependency source of the maximum temperature pointer.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Default, regex and string size must agree: the default "Promass 100 DP  " is padded to

@@ -28,24 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         public EDDEnumerated32DataObject Check_DiagListItem3Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
-        /// <summary>
-        /// Analog input unit code and text pairs 1 to 8, refreshed on every change of the corrected
-        /// volume flow unit.
-        /// </summary>
-        public EDDStringASCIIDataObject AIPA_OutUnitText_1;
-        public EDDU16DataObject AIPA_OutUnit_1;
         public EDDStringASCIIDataObject AIPA_OutUnitText_2;
         public EDDU16DataObject AIPA_OutUnit_2;
         public EDDStringASCIIDataObject AIPA_OutUnitText_3;
         public EDDU16DataObject AIPA_OutUnit_3;
         public EDDStringASCIIDataObject AIPA_OutUnitText_4;
         public EDDU16DataObject AIPA_OutUnit_4;
-        public EDDStringASCIIDataObject AIPA_OutUnitText_5;
-        public EDDU16DataObject AIPA_OutUnit_5;
         public EDDStringASCIIDataObject AIPA_OutUnitText_6;
         public EDDU16DataObject AIPA_OutUnit_6;
-        public EDDStringASCIIDataObject AIPA_OutUnitText_7;
-        public EDDU16DataObject AIPA_OutUnit_7;
         public EDDStringASCIIDataObject AIPA_OutUnitText_8;
         public EDDU16DataObject AIPA_OutUnit_8;
         /// <summary>
@@ -53,16 +43,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// unit changes.
         /// </summary>
         public EDDFloatDataObject C4W_RawCorrVolumeFlow_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDFloatDataObject FLOW_LowFlowLimit_1;
         public EDDFloatDataObject FLOW_Out4Value_1;
-        /// <summary>
-        /// Locking state that the behavior assignments and the corrected volume flow unit depend
-        /// on, so a change here reevaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;

@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         /// <summary>
-        /// These fields are referenced by name from the dependency and refresh attributes below, so
-        /// their names must stay in step with those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
-        /// <summary>
         /// TOT_Unit_2 drives the dynamic unit of the limit and preset settings, and is refreshed
         /// whenever TOT_Channel_2 changes.
         /// </summary>

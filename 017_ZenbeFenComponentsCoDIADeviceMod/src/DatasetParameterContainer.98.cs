@@ -17,14 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 #pragma warning disable 1591
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-    /// <summary>
-    /// These fields are named as strings in DependencyAttribute lists. Renaming one means updating
-    /// every such string that refers to it.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-    public EDDEnumerated16DataObject SU_Concentration_1;
-    public EDDEnumerated16DataObject TOT_Unit_2;
     private static DataObjectDecoratorAttributeBase[] TOT_HiLim_2_Attrs()
     {
         // The array length is given explicitly, so adding or removing an attribute means changing
@@ -70,7 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     ;
     }
     public EDDEnumerated8DataObject TOT_OutStatusEnumGoUnBa_3;
-    public EDDEnumerated8DataObject TOT_TargetMode_3;
     /// <summary>
     /// The default 0 must be a member of AlarmStateLoLo_ENUM8 for the enum validation rule to
     /// accept it.
@@ -89,12 +80,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     ;
     }
-    public EDDFloatDataObject TOT_OutValue_3;
-    /// <summary>
-    /// TOT_Unit_3 supplies the unit for the index 3 values and is re-read whenever TOT_Channel_3 is
-    /// written.
-    /// </summary>
-    public EDDEnumerated16DataObject TOT_Unit_3;
     /// <summary>
     /// This is a bit-enumerated value, so several AlarmSumStructure_BIT_ENUM16 flags can be set at
     /// once, and the validation uses the bit-enum rule rather than the plain enum rule.

@@ -18,8 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	{
 		#region DataObjectList
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject TOT_Unit_3;
 
 		#endregion DataObjectList
 

@@ -37,11 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// without a compile error.
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_3;
-        /// <summary>
-        /// Locking state field that most dependency rules in this block are keyed to, by the name
-        /// string "STD_LockingState_1". Renaming it silently breaks every such DependencyAttribute.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Batch recipe value at slot 14, index 131. Its range is the whole ushort span, 0..65535,

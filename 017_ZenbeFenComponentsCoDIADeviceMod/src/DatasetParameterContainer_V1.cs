@@ -25,9 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDStringASCIIDataObject Tag;
-        public EDDU32DataObject AnalogInput_ActInstance;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Lo alarm state is read-only toward the device (readable true, writable false) and takes

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // Only users at maintenance level, as read from the local user level parameter, can
             // use this page; record groups omit this attribute and so take no level check of their
             // own.
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // Key and identifier differ from discrete output 2-1 only where the instance number
             // differs, so the two pages keep separate labels.
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "DiscreteOutputXY_LangNeutral_3_1", "999c9b84-9186-b73b-5577-71505ff61935", "Discrete output 3-1", "Tooling Page #88.1");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             attrbs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PRE_READ);
             attrbs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList));
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "OscillationAmplitude", "cad8b745-4531-39f5-e10b-0ed112153726", "Oscillation amplitude", "no description available");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             attrbs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PRE_READ);
             attrbs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList));
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "PressureCompensation", "bed8d75f-554a-3cc7-ba08-3af80c19361f", "Pressure compensation", "no description available");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // The resource key differs from the method name; the label lookup goes by this key,
             // not by the page name.
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "CorrectedVolumeFlowCalc", "90d4aa99-b1a0-2af3-befe-1cf511170d1c", "Corrected volume flow calculation", "no description available");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // Each analog input page has its own key and identifier, differing by instance number
             // from pages 2-2 and 3-2.
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_1_2", "76cd99b1-6d98-895f-205a-5ddadc230230", "Analog input 1-2", "Tooling Page #85.2");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             // Key and identifier differ from the other analog input pages, so this page resolves
             // its own text.
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_2_2", "76cd99b1-6d98-895f-215a-5ddadc230230", "Analog input 2-2", "Tooling Page #85.2");
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B {
             attrbs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_3_2", "76cd99b1-6d98-895f-225a-5ddadc230230", "Analog input 3-2", "Tooling Page #85.2");
             // Only maintenance level users reach this page; the records after it have no level
             // check of their own.
-            attrbs[5] = new UserLevelValidityAttribute(EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+            attrbs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
             return attrbs;
         }
 

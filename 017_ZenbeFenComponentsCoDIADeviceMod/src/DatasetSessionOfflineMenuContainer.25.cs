@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.BasicDataTypes.DataObjects;
     using CoDIADDT = global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase

@@ -23,13 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// decorators for one menu: its constraint marker, display style, access, item list, localized
     /// label and minimum user level.
     /// </summary>
-    public class DatasetSessionOfflineMenuContainer: ProfibusOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer: ProfibusOfflineSessionBase
     {
-		/// <summary>
-		/// All menus pass this same field to UserLevelValidityAttribute, so every menu's user-level
-		/// check refers to one shared parameter name.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Totalizer 2 setup page. It matches the Totalizer 3 method except for the item list,
 		/// resource key, GUID and default label, so both should be edited together.

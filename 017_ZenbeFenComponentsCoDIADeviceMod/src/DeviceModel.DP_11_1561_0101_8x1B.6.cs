@@ -14,25 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		/// <summary>
-		/// Field named in the dependency attributes of CDIIP_IPMode_1 and CDIIP_PTPSyncState_1; the
-		/// name string there must match this field name exactly, so renaming it requires updating
-		/// those strings.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
-		/// <summary>
-		/// Named as a dependency of CDIIP_DeviceStandardGateway_1 only, so changing this value
-		/// re-runs the gateway's dependency type alongside the locking state.
-		/// </summary>
-		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 
-		/// <summary>
-		/// Named as a dependency by most writable settings here; any change to it re-evaluates
-		/// their dependency types, so renaming the field breaks every "STD_LockingState_1" string
-		/// below.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The device allows reading but not writing this value, and it has no default, range or
@@ -42,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[7]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigPROFIBUSSlotAttribute(61, 35),
 				new ConstantHelpLinkAttribute(""),
@@ -98,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[7]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigPROFIBUSSlotAttribute(61, 9),
 				new ConstantHelpLinkAttribute(""),
@@ -137,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigPROFIBUSSlotAttribute(61, 11),
 				new ConstantHelpLinkAttribute(""),
@@ -219,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigPROFIBUSSlotAttribute(61, 18),
 				new ConstantHelpLinkAttribute(""),
@@ -280,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[7]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigPROFIBUSSlotAttribute(61, 12),
 				new ConstantHelpLinkAttribute(""),

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
         public EDDEnumerated8DataObject DIPA_TargetMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] Dev_CustomerName_1_Attrs()
         {

@@ -19,14 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// A new array is built on every call, so a caller that changes the result does not change the
     /// list other callers get.
     /// </summary>
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
       // Entries appear on the page in array order.
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_TestPointsPage_862543935_235662438_1"),
-        new ListItem.MenuMenuListItem("Offline_RawValues_1523055270_235662438_1"),
-        new ListItem.MenuMenuListItem("Offline_Supervision_896275906_235662438_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TestPointsPage_862543935_235662438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_RawValues_1523055270_235662438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Supervision_896275906_235662438_1")
       };
     }
   }
@@ -36,11 +36,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Operation_241654728_1654082446_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_OperationTotPage_2014832959_241654728_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_OperationTotPage_2014832959_241654728_1")
       };
     }
   }
@@ -51,18 +51,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_CorrectedVolFlowCalcSetupPage_280525838_1355364824_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
       // Parameter entries name device parameters by string. Each "_1" suffix ties the entry to
       // instance 1 of that parameter.
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("FLOW_RefDensityForcing_1"),
-        new ListItem.ParameterMenuListItem("C4W_InputRefDensity_1"),
-        new ListItem.ParameterMenuListItem("FLOW_ForcedRefDensity_1"),
-        new ListItem.ParameterMenuListItem("FLOW_ReferenceTemperature_1"),
-        new ListItem.ParameterMenuListItem("FLOW_LinearExpansionCoeff_1"),
-        new ListItem.ParameterMenuListItem("FLOW_SquareExpansionCoeff_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_RefDensityForcing_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_InputRefDensity_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_ForcedRefDensity_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_ReferenceTemperature_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_LinearExpansionCoeff_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_SquareExpansionCoeff_1")
       };
     }
   }
@@ -73,11 +73,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_CalculatedValues_298270347_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalc_185054369_298270347_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalc_185054369_298270347_1")
       };
     }
   }
@@ -87,11 +87,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_PBInfo_304868589_1342548974_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_PBInfoPage_209482843_304868589_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PBInfoPage_209482843_304868589_1")
       };
     }
   }
@@ -101,13 +101,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_InventoryCounterPage_310972542_1963813280_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("IC_Value_1"),
-        new ListItem.ParameterMenuListItem("IC_Overflow_1"),
-        new ListItem.ParameterMenuListItem("IC_TotUnit_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("IC_Value_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("IC_Overflow_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("IC_TotUnit_1")
       };
     }
   }
@@ -117,11 +117,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_HeartbeatVerificationExpert_320406096_129948740_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_HeartbeatVerificationExpert_550324268_320406096_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HeartbeatVerificationExpert_550324268_320406096_1")
       };
     }
   }
@@ -132,16 +132,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_PlantFormulas_324958438_1354255253_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_PlantFormulaNames_103143768_324958438_1"),
-        new ListItem.MenuMenuListItem("Offline_PlantFormulas_474537245_324958438_1"),
-        new ListItem.MenuMenuListItem("Offline_PlantFormulaValues_125914508_324958438_1"),
-        new ListItem.MenuMenuListItem("Offline_MessageFormulas_691475899_324958438_1"),
-        new ListItem.MenuMenuListItem("Offline_MessageNumbers_1157377631_324958438_1"),
-        new ListItem.MenuMenuListItem("Offline_SpecialFormulas_173873252_324958438_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PlantFormulaNames_103143768_324958438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PlantFormulas_474537245_324958438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PlantFormulaValues_125914508_324958438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_MessageFormulas_691475899_324958438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_MessageNumbers_1157377631_324958438_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_SpecialFormulas_173873252_324958438_1")
       };
     }
   }
@@ -151,11 +151,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_HeartbeatMonitoring_330745962_748752687_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_HeartbeatMonitoring_104677559_330745962_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HeartbeatMonitoring_104677559_330745962_1")
       };
     }
   }
@@ -166,11 +166,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_CalculatedValuesSetup_342959069_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalcSetup_1355364824_342959069_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalcSetup_1355364824_342959069_1")
       };
     }
   }
@@ -182,15 +182,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_HeartbeatBaseSettingsExpert_351126796_1768281044_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("HBT_RecordFactoryWater_1"),
-        new ListItem.ParameterMenuListItem("HBT_RecordFactoryAir_1"),
-        new ListItem.ParameterMenuListItem("HBT_ReferenceDataStatus_1"),
-        new ListItem.ParameterMenuListItem("Dev_CustomerName_1"),
-        new ListItem.ParameterMenuListItem("Dev_PlantSection_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HBT_RecordFactoryWater_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HBT_RecordFactoryAir_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HBT_ReferenceDataStatus_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Dev_CustomerName_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Dev_PlantSection_1")
       };
     }
   }
@@ -201,16 +201,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_PhysicalBlockPage3_351331374_1958841372_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("PHYS_Diagnosis_1"),
-        new ListItem.ParameterMenuListItem("PHYS_DiagnosisMask_1"),
-        new ListItem.ParameterMenuListItem("PHYS_DeviceCertification_1"),
-        new ListItem.ParameterMenuListItem("PHYS_FactoryReset_1"),
-        new ListItem.ParameterMenuListItem("PHYS_Descriptor_1"),
-        new ListItem.ParameterMenuListItem("PHYS_Message_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_Diagnosis_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_DiagnosisMask_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_DeviceCertification_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_FactoryReset_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_Descriptor_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PHYS_Message_1")
       };
     }
   }
@@ -221,19 +221,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Concentration_366100615_1421280085_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("SU_Concentration_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA0_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA1_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA2_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA3_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA4_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB1_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB2_1"),
-        new ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB3_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SU_Concentration_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA0_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA1_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA2_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA3_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientA4_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB1_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB2_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_ConcentrationCoefficientB3_1")
       };
     }
   }
@@ -245,20 +245,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_AnalogOutputPage2_369834843_898577975_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
       // Parameters and submenus are mixed here, and the array order is the order the page shows
       // them. The three submenu ids end in this page's leading number and instance suffix, the
       // same pattern each record list's class name carries.
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_1"),
-        new ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_1"),
-        new ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_1"),
-        new ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_1"),
-        new ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_1"),
-        new ListItem.ParameterMenuListItem("AOPA_InChannel_1"),
-        new ListItem.ParameterMenuListItem("AOPA_OutChannel_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_InChannel_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_OutChannel_1")
       };
     }
   }
@@ -270,14 +270,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Record_Batch_1208808592_369834843_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_BatchID_1"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchOperation_1"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchPhase_1"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchRUP_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchID_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchOperation_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchPhase_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchRUP_1")
       };
     }
   }
@@ -287,12 +287,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Record_SetPoint_2120250985_369834843_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_SetPointValue_1"),
-        new ListItem.ParameterMenuListItem("AOPA_SetPointStatus_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointValue_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointStatus_1")
       };
     }
   }
@@ -303,12 +303,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Record_PVScale_1161918035_369834843_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_1"),
-        new ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_1")
       };
     }
   }
@@ -319,17 +319,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_AnalogOutputPage2_369834843_898577975_2_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_2"),
-        new ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_2"),
-        new ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_2"),
-        new ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_2"),
-        new ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_2"),
-        new ListItem.ParameterMenuListItem("AOPA_InChannel_2"),
-        new ListItem.ParameterMenuListItem("AOPA_OutChannel_2")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_InChannel_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_OutChannel_2")
       };
     }
   }
@@ -339,38 +339,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_Record_Batch_1208808592_369834843_2_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_BatchID_2"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchOperation_2"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchPhase_2"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchRUP_2")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchID_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchOperation_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchPhase_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchRUP_2")
       };
     }
   }
 
   internal class Offline_Record_SetPoint_2120250985_369834843_2_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_SetPointValue_2"),
-        new ListItem.ParameterMenuListItem("AOPA_SetPointStatus_2")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointValue_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointStatus_2")
       };
     }
   }
 
   internal class Offline_Record_PVScale_1161918035_369834843_2_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_2"),
-        new ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_2")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_2"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_2")
       };
     }
   }
@@ -380,55 +380,55 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_AnalogOutputPage2_369834843_898577975_3_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_3"),
-        new ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_3"),
-        new ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_3"),
-        new ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_3"),
-        new ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_3"),
-        new ListItem.ParameterMenuListItem("AOPA_InChannel_3"),
-        new ListItem.ParameterMenuListItem("AOPA_OutChannel_3")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_CurrentStateAlarmSum_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_Batch_1208808592_369834843_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_SetPoint_2120250985_369834843_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_PVScale_1161918035_369834843_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_ReadbackStatus_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_InChannel_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_OutChannel_3")
       };
     }
   }
 
   internal class Offline_Record_Batch_1208808592_369834843_3_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_BatchID_3"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchOperation_3"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchPhase_3"),
-        new ListItem.ParameterMenuListItem("AOPA_BatchRUP_3")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchID_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchOperation_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchPhase_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_BatchRUP_3")
       };
     }
   }
 
   internal class Offline_Record_SetPoint_2120250985_369834843_3_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_SetPointValue_3"),
-        new ListItem.ParameterMenuListItem("AOPA_SetPointStatus_3")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointValue_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_SetPointStatus_3")
       };
     }
   }
 
   internal class Offline_Record_PVScale_1161918035_369834843_3_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_3"),
-        new ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_3")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVLowerRangeValue_3"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_PVUpperRangeValue_3")
       };
     }
   }
@@ -439,15 +439,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_EmptyPipeDetPage_373016845_154751816_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.ParameterMenuListItem("FLOW_MeasVarMonitoringSelector_1"),
-        new ListItem.ParameterMenuListItem("FLOW_MinMeasVarValue_1"),
-        new ListItem.ParameterMenuListItem("FLOW_MaxMeasVarValue_1"),
-        new ListItem.ParameterMenuListItem("FLOW_MeasVarMonitoringDelay_1"),
-        new ListItem.ParameterMenuListItem("C4W_DampingMax_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_MeasVarMonitoringSelector_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_MinMeasVarValue_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_MaxMeasVarValue_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("FLOW_MeasVarMonitoringDelay_1"),
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_DampingMax_1")
       };
     }
   }
@@ -457,11 +457,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
   /// </summary>
   internal class Offline_CDIEthernetConfig_399072945_1342548974_1_MenuItemsList : IEDDMenuItemsListProvider
   {
-    public ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
-      return new ListItem.MenuListItem[]
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
       {
-        new ListItem.MenuMenuListItem("Offline_CDIEthernetConfig_816274758_399072945_1")
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_CDIEthernetConfig_816274758_399072945_1")
       };
     }
   }

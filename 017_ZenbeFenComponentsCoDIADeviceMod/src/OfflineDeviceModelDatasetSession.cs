@@ -13,8 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// Here you can set Parameter-Ref Values to initialize the
         /// dataset parameters
         /// </summary>
-        public readonly global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework.DatasetContainers.DatasetParameterContainer 
-			Parameters = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework.DatasetContainers.DatasetParameterContainer
+        public readonly DatasetParameterContainer 
+			Parameters = new DatasetParameterContainer
 				(CommonContainerAttrProviders.NoAttribute);
 
         /// <summary>

@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Every DependencyAttribute in this class names this field by the string
-        /// "STD_LockingState_1", not by reference. Renaming the field without updating those
-        /// strings breaks the link, and the compiler will not report it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attribute set for the alarm hysteresis entry at slot 1, index 35. It is a

@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The name of this field is given as the string "AIPA_TargetMode_2" in the dependency list
-        /// of AIPA_OutStatus_2_Attrs. Renaming the field without changing that string breaks the
-        /// link silently, because the compiler does not check it.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
 
         /// <summary>
         /// AIPA_FailSafeValue_2_Attrs names this field as the string "AIPA_FailSafeType_2", so the
@@ -26,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         /// </summary>
         public EDDEnumerated8DataObject AIPA_FailSafeType_2;
 
-        /// <summary>
-        /// Most parameter attribute sets list "STD_LockingState_1" as a dependency source. A rename
-        /// here has to be repeated in every one of those string arrays.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The value is a raw byte across the full 0 to 255 range, edited and displayed in hex

@@ -16,16 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {    
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{   
-        /// <summary>
-        /// This field is named in the dependency of out value. The field name must stay equal to
-        /// the string passed to DependencyAttribute.
-        /// </summary>
-        public EDDEnumerated8DataObject DOPA_TargetMode_2;
-        /// <summary>
-        /// Most writable parameters name this field in their DependencyAttribute. Its name is
-        /// referenced by string, so a rename will not be caught at compile time.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
 		/// <summary>
 		/// Every parameter of this block uses PROFIBUS slot 18; the second slot-attribute argument

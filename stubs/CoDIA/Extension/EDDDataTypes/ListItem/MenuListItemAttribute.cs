@@ -182,5 +182,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         Variable = 295,
         selectable = 296,
         Empty = 0,
+        BlockRelation = 297,
+        ACCESS_ALL_LEVEL = 298,
     }
 }

@@ -43,6 +43,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         {
                             d = Create(f.FieldType);
                             d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
+                            // Decorators given by type and constructor arguments ([DataObjectDecorator(typeof(X), args)]).
+                            foreach (var g in f.GetCustomAttributes<DataObjectDecoratorAttribute>(true)) if (g.Decorator != null) d.AddDecorators(new[] { g.Create() });
                             f.SetValue(this, d);
                         }
                         // A field without decorators of its own takes those of its static X_Attrs provider.
