@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// colon. With 256 this picture shows, and with 316 the water-based one below does. Any
 		/// other value shows neither.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_MediumGroup_Instance_1_OtherDcGreater1_9_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_MediumGroup_Instance_1_OtherDcGreater1_9_Image_Attrs()
 		{
 			// Every call builds a new array, so no two callers ever receive the same instance.
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_MediumGroup_Instance_1_WaterBasedDcGreater4_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_MediumGroup_Instance_1_WaterBasedDcGreater4_Image_Attrs()
 		{
 			// The file name includes "[1]" like the picture above, and the path string is passed
 			// as written, so the brackets are part of the name.
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// 32979 and the other against 33138. The parameter holds one value at a time, so at most
 		/// one of the two pictures is visible.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_SlopedTankBottom_Instance_1_No_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_SlopedTankBottom_Instance_1_No_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// This value must stay different from the one in the No picture above, or both pictures
 		/// would show together.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_SlopedTankBottom_Instance_1_Yes_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_SlopedTankBottom_Instance_1_Yes_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// them lists, the page shows no tank picture. Two methods sharing a value would show two
 		/// pictures at once.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_BypassPipe_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_BypassPipe_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_OpenChannel_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_OpenChannel_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_SphereCylindrical_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_SphereCylindrical_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_StillingWell_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_StillingWell_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_Storage_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_Storage_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_VesselStandard_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_VesselStandard_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_VesselWithAgitator_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ApplicationAdjustmentsFMR1L_629272816_100385301_1_TankType_Instance_1_VesselWithAgitator_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// shares Sens_out_com_HP_envelope.gif with EchoFineAdjustmentPage, so replacing that file
 		/// changes both pages.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] EchoTrackingPage_660379665_365292757_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] EchoTrackingPage_660379665_365292757_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] TrendExpertPage_675189738_1588579056_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] TrendExpertPage_675189738_1588579056_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// <summary>
 		/// This page shares Sens_out_com_HP_info_dist.gif with DistancePage3.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] InfoPage2_676125590_1268405134_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] InfoPage2_676125590_1268405134_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SimulationPage4_677325727_894512733_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SimulationPage4_677325727_894512733_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorPropertiesPage1_691208950_12149597_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorPropertiesPage1_691208950_12149597_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] PageMeasuredValues_698902152_846362501_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] PageMeasuredValues_698902152_846362501_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// <summary>
 		/// The progress picture has no visibility condition, so it is always shown with this page.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_Progress_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_Progress_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// tests Local_DeactivateAllSimulation_1 instead. Each value is checked against its own
 		/// parameter, so changing one pair leaves the other unaffected.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_DeactivateAllSimulation_Instance_1_No_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_DeactivateAllSimulation_Instance_1_No_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_DeactivateAllSimulation_Instance_1_Yes_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AdditionalSettings4dSolid_709772785_100385301_1_DeactivateAllSimulation_Instance_1_Yes_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// <summary>
 		/// This is the same file as EchoTrackingPage uses, so both pages change together.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] EchoFineAdjustmentPage_717105217_577366605_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] EchoFineAdjustmentPage_717105217_577366605_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// <summary>
 		/// This is the same file as InfoPage2 uses.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DistancePage3_719125623_1779676113_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DistancePage3_719125623_1779676113_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LinearizationPage_Linear_723812610_939484704_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LinearizationPage_Linear_723812610_939484704_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILFillingSpeedRangeConfirm_754097160_1042222900_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILFillingSpeedRangeConfirm_754097160_1042222900_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] FeedThroughInfoPage_757795933_1496555373_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] FeedThroughInfoPage_757795933_1496555373_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -414,7 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// This progress picture is unconditional, while the other pictures on this page depend on
 		/// parameter values.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_Progress_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_Progress_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		/// These two conditions give only the parameter path, without the ":value" part that every
 		/// other condition in this file carries.
 		/// </summary>
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_LimitCheckSelector_Instance_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_LimitCheckSelector_Instance_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{
@@ -442,7 +442,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			return dataObjectDecoratorAttributeArray;
 		}
 
-		private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_StateOutValue_Instance_1_Image_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OutputSettings3_760626720_100385301_1_StateOutValue_Instance_1_Image_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeArray = new DataObjectDecoratorAttributeBase[]
 			{

@@ -13,33 +13,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
         public EDDU8DataObject DIAG_PresentInstance_2;
 
-        public EDDEnumerated16DataObject DIAG_Unit_2;
 
         public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_2;
 
         public EDDEnumerated16DataObject DIAG_ResetDragValue_2;
 
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
 
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 
         public EDDEnumerated16DataObject DISP_UserLevel_1;
 
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
 
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
 
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decorator set for the digital input selector. The list is dynamic, so the allowed enum

@@ -17,19 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Stays null until assigned; dependencies that name CurrentOutput_ActInstance read this
-        /// field.
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance = null;
-        /// <summary>
         /// The fields below are the items named as dependency sources; the names in the dependency
         /// arrays must match these field names exactly.
         /// </summary>
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
         public EDDU16DataObject MDI_ModuleID_4;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Display language. It has no dataset affinity, so it stays out of dataset transfer; the

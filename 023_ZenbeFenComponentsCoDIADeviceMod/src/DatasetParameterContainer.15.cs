@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency and refresh lists refer to these fields by name as strings. The compiler does
-        /// not check those strings, so renaming a field means updating every list that names it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDU8DataObject DISP_IsRestoreAvailable_1;
         
@@ -37,9 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
         
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Only 0 and 1 pass the U8 rule. The value is re-evaluated through its dependency on

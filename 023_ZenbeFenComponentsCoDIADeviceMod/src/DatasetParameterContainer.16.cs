@@ -27,29 +27,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// </summary>
         public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated16DataObject DIAG_Unit_1;
 
-        public EDDEnumerated16DataObject DIAG_Unit_2;
 
-        public EDDEnumerated16DataObject HO_QVSelector_1;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
-        public EDDFloatDataObject SB_EmptyDistance_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #endregion
         #region data object decorator definitions

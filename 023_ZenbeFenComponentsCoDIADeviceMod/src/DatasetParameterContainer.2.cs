@@ -8,40 +8,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// Timestamp of diagnostic item 3. It is named as a string in every item-3 dependency
-		/// below, so renaming this field means updating those strings.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-		/// <summary>
-		/// Event category of diagnostic item 3. It is one of the three fields the item-3
-		/// dependencies watch.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-		/// <summary>
-		/// The 32-bit value of item 3 that all item-3 attribute sets describe. Depending on which
-		/// set applies, it is shown as a device state or as remedy information.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-		/// <summary>
-		/// Event category of diagnostic item 2. It is named as a string in every item-2 dependency.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
-		/// <summary>
-		/// The 32-bit value of item 2 that all item-2 attribute sets describe, shown as a device
-		/// state or as remedy information.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-		/// <summary>
-		/// Timestamp of diagnostic item 2. It is declared after the other item-2 fields, but the
-		/// dependencies reference fields by name, so declaration order does not matter.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
 		/// <summary>
 		/// Attributes for item 2 shown as a device state in the Maintenance category. Each category

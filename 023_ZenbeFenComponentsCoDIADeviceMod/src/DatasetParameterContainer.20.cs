@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 		public EDDFloatDataObject CO_Input04mA_2;
 
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
 		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 
@@ -39,17 +38,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 		public EDDFloatDataObject LE_CstFullValue_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		/// <summary>
 		/// Each call builds a new array, so no attribute instance is shared between parameters. The

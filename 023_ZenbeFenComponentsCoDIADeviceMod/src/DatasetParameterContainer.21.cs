@@ -23,26 +23,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Instance Variables
-        /// <summary>
-        /// Dependency and refresh lists below name these fields by string, so renaming a field
-        /// means updating every such string as well.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
         public EDDFloatDataObject LE_CstEmptyValue_1;
         public EDDEnumerated16DataObject LE_ResetDragInd_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
-        public EDDFloatDataObject LE_CstFullValue_1;
         public EDDEnumerated16DataObject LE_ErrorMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
         #region Private Methods
         /// <summary>

@@ -16,45 +16,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// These fields are named as plain strings in the DependencyAttribute and
-        /// RefreshParametersAttribute lists below. The compiler does not check those strings, so
-        /// renaming a field leaves every list that names it pointing at a name that no longer
-        /// exists.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
 
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
 
-        public EDDFloatDataObject LE_CstEmptyValue_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-        public EDDFloatDataObject LE_CstFullValue_1;
 
         public EDDFloatDataObject LE_SimulatValue_1;
 
         public EDDEnumerated16DataObject LE_LimiterMode_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// STD_LockingState_1 is an input to every dependency declared in this file, including the
-        /// SIL companions.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Changing this mode refreshes the empty, full and simulation values. Besides

@@ -31,17 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 
         public EDDEnumerated16DataObject Local_TankEmpty_1;
-        public EDDU8DataObject MDI_ModuleAvailable_1;
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
-        /// <summary>
-        /// Most editable entries list STD_LockingState_1 as an input, so a change in locking state
-        /// re-runs their dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Attribute set for the filtered distance. It is hidden and readable but not writable on

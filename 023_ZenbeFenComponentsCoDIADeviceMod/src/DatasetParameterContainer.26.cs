@@ -46,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
         public EDDU8DataObject MDI_ModuleAvailable_2;
 
-        /// <summary>
-        /// This locking state is listed as a dependency of the string parameters of both modules
-        /// (name, hardware revision and serial number). It is not listed for the numeric ones.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareRevision_1_Attrs()
         {

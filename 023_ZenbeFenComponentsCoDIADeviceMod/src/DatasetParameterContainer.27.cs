@@ -285,22 +285,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4)};
         }
         
-        /// <summary>
-        /// These fields are looked up by name from the string arrays in the DependencyAttribute
-        /// entries above. Renaming a field without updating those strings silently breaks the
-        /// dependency, because the compiler never checks the strings.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
         
-        /// <summary>
-        /// Name, hardware revision and serial number depend on this locking state as well as on
-        /// module availability. The ID, revision and build-number entries depend on availability
-        /// alone.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

@@ -28,13 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer
     {
         /// <summary>
-        /// Holds the active pulse/frequency/status output instance; the failure mode and switch-off
-        /// delay dependencies read it through the path
-        /// "$.Parameters.PulseFrequencyState_ActInstance" rather than by plain name, so renaming
-        /// this field breaks those lookups.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        /// <summary>
         /// Gate for module 4: every hidden module 4 identity parameter lists
         /// "MDI_ModuleAvailable_4" as a dependency input, so this name must stay in step with those
         /// string lists.
@@ -46,18 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// parameter.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// Read by the switch-off delay dependency only; the failure mode dependency does not list
-        /// it.
-        /// </summary>
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-        /// <summary>
-        /// Listed as an input by every writable-looking parameter here (string identity fields,
-        /// failure mode, switch-off delay) but not by the read-only numeric revisions, which take
-        /// only the availability gate.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 

@@ -33,12 +33,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         #endregion
         #region Parameter definition: LE_CstOutputUnit_1
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
         #endregion
         #region Parameter definition: LE_FullScale_1
 
-        public EDDFloatDataObject LE_FullScale_1;
 
         #endregion
         #region Parameter definition: PFS_LimitCheckSelector_1
@@ -296,7 +294,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         #endregion
         #region Parameter definition: SB_EmptyDistance_1
 
-        public EDDFloatDataObject SB_EmptyDistance_1;
 
         #endregion
         #region Parameter definition: PFS_StateSimulationValue_1
@@ -330,31 +327,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         #endregion
         #region Parameter definition: STD_LockingState_1
 
-        /// <summary>
-        /// Almost every writable setting in this block lists this locking state as a dependency.
-        /// The only exception is the read-only PFS_StateOutValue_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
         #region Parameter definition: SU_Length_1
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
         #region Parameter definition: SU_CustomVolumeScale_1
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
         #endregion
         #region Parameter definition:  SU_Temperature_1
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
         #region Parameter definition: SU_CustomVolumeOffset_1
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #endregion
         #region Parameter definition: PFS_OutSignalInvert_1

@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Union value of list entry 4. The attribute sets name this field by the string
-		/// "SPV_DiagListItem4Union_1", so the field name and those strings must change together.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
       /// <summary>
       /// Timestamp of list entry 3. The entry 3 attribute set lists it as a dependency, so a change
@@ -52,11 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
       /// </summary>
       public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-      /// <summary>
-      /// Event category of list entry 4. The field order here does not follow the entry numbers,
-      /// and the code links these fields only by name.
-      /// </summary>
-      public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
       /// <summary>
       /// Attribute set for the remedy view of list entry 3 in the out-of-specification case. It

@@ -33,23 +33,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     
     public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
     
-    public EDDEnumerated16DataObject SB_MediumType_1;
     
     public EDDFloatDataObject SB_DrainingVelocity_1;
     
-    public EDDEnumerated16DataObject SB_EwcMode_1;
     
     public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
     
     public EDDFloatDataObject SB_MedianFilterDelayTime_1;
     
-    public EDDFloatDataObject SB_EmptyDistance_1;
     
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
-    public EDDEnumerated16DataObject SU_Length_1;
     
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
     #region SB_ResetTrackTableCtrl_1 <-> c7e0c3a1-f8db-d6d8-d3a0-57835b798582
     /// <summary>

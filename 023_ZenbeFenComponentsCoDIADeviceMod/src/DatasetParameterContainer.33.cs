@@ -171,10 +171,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	/// </summary>
 	public EDDEnumerated16DataObject SB_ICInstallationCheck_1;
 	public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-	public EDDEnumerated16DataObject SB_TargetingMode_1;
 	public EDDEnumerated16DataObject SB_ICRingingEchoInBlockZone_1;
-	public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-	public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 	public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
 	public EDDEnumerated16DataObject SB_InitMappingOn_1;
 	public EDDEnumerated16DataObject SB_EndMappingSelector_1;
@@ -240,17 +237,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     #endregion //attribute generation
     #endregion // static calculation methods 
 	public EDDEnumerated16DataObject SB_ICTargetEchoInMeasZoneTooWeak_1;
-	/// <summary>
-	/// Listed in every DependencyAttribute in this file. Any locking state change therefore
-	/// reevaluates all of these parameters.
-	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
-	/// <summary>
-	/// SU_Length_1 and SU_DecimalPlacesLength_1 drive the Dynamic unit and display format of every
-	/// length parameter here.
-	/// </summary>
-	public EDDEnumerated16DataObject SU_Length_1;
-	public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
     #region Static Calculation Methods
     #region Attributes for property "SB_AbsoluteEopAmplitude_1"
 

@@ -145,27 +145,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new UserLevelAttribute(3)};
         }
         
-        /// <summary>
-        /// Fields named in the DependencyAttribute lists. The names there are strings, so renaming
-        /// a field here also requires updating each string that refers to it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDEnumerated16DataObject SB_TankType_1;
 
-        public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
 
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        public EDDEnumerated16DataObject SB_EwcMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// The stored value is a 16-bit enumeration. EDDEnumValidationRule checks it against

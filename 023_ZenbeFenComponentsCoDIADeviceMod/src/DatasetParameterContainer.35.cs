@@ -27,45 +27,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// </summary>
         public EDDU16DataObject SB_MaxAssociationCountTrack_1;
         
-        /// <summary>
-        /// 1st echo timing
-        /// </summary>
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
         
-        /// <summary>
-        /// Measurement mode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         /// <summary>
         /// Echo hold on
         /// </summary>
         public EDDEnumerated16DataObject SB_EchoHoldOn_1;
         
-        /// <summary>
-        /// No summary is given. It drives the dependency of SB_RefineMaximaEchoBreakDistance_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
         
-        /// <summary>
-        /// Selection: Fieldbus Type
-        /// </summary>
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
         
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Units Special: Length
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        /// <summary>
-        /// Decimal places Length
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Reset flag offered as a No/Yes enumeration, writable at user level 3. The default is a

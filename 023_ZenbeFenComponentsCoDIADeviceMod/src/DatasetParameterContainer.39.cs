@@ -18,29 +18,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // SB_SensorModuleTypeEE_1
-        public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
         // SB_ResetHistoryCtrl_1
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
         // SB_TargetingMode_1
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         // SB_MeasurementMode_1
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         // SB_EchoHoldOn_1
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
         // SB_ResetDragIndicators_1
         public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
         // SB_EwcMode_1
-        public EDDEnumerated16DataObject SB_EwcMode_1;
         // SB_BlockDistanceMeasMode_1
         public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
         // STD_FieldbusType_1
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
         // STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         // SU_Length_1
-        public EDDEnumerated16DataObject SU_Length_1;
         // SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Hidden GPC mode selector. Its enumerated list is Dynamic, so the choices offered can

@@ -18,15 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency lists below name these fields by string, so renaming a field also means
-        /// updating every list that mentions it. The dependency classes for the length and
-        /// temperature parameters re-evaluate when these change.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Default, range, display format and unit are all Dynamic here, so they can change at run

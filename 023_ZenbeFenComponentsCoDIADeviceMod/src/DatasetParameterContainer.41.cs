@@ -15,26 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Fields
-        /// <summary>
-        /// Fields are null until assigned elsewhere in this partial class. The attribute lists
-        /// below refer to them by their exact string names, so renaming a field means updating
-        /// every DependencyAttribute and RefreshParametersAttribute string that names it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_TargetingMode_1 = null;
-        public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1 = null;
         public EDDFloatDataObject SB_CalibrationWindowSize_1 = null;
-        public EDDFloatDataObject SB_AdaptFilterConstantMin_1 = null;
-        public EDDFloatDataObject SB_AdaptFilterConstantMax_1 = null;
-        public EDDEnumerated16DataObject SB_MediumType_1 = null;
-        public EDDFloatDataObject SB_DrainingVelocity_1 = null;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1 = null;
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1 = null;
         public EDDEnumerated16DataObject SB_SimulationDistanceOn_1 = null;
-        public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1 = null;
-        public EDDFloatDataObject SB_MedianFilterDelayTime_1 = null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-        public EDDEnumerated16DataObject SU_Length_1 = null;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = null;
         #endregion
 
         #region Attribute definitions

@@ -46,37 +46,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 		#region Dataobject field constants
 
-		public EDDFloatDataObject	SB_EcAsymDelayDistNearDown_1;
-		/// <summary>
-		/// Dependencies, refresh lists and the dataset string refer to these fields by their exact
-		/// names as strings. Renaming a field without also changing every string that names it
-		/// breaks those links silently.
-		/// </summary>
-		public EDDEnumerated16DataObject	SB_SensorModuleTypeEE_1;
-		public EDDEnumerated16DataObject	SB_FirstEchoMode_1;
 		public EDDFloatDataObject	SB_EwcFacOffset_1;
-		public EDDFloatDataObject	SB_EcAsymDelayDistNearUp_1;
-		public EDDEnumerated16DataObject	SB_TargetingMode_1;
 		public EDDFloatDataObject	SB_RefineMaximaEchoBreakDistance_1;
-		public EDDEnumerated16DataObject	SB_MeasurementMode_1;
-		public EDDFloatDataObject	SB_EcAsymDelayDistFarUp_1;
-		public EDDEnumerated16DataObject	SB_EcSmoothingMode_1;
-		public EDDFloatDataObject	SB_EwcFmcWindowSize_1;
-		public EDDEnumerated16DataObject	SB_MediumType_1;
-		public EDDEnumerated16DataObject	SB_CalibrationDistanceMode_1;
 		public EDDFloatDataObject	SB_EwcFmcOffset_1;
-		public EDDEnumerated16DataObject	SB_RefineMaximaMode_1;
 		public EDDFloatDataObject	SB_RefineMaximaMaxEchoWidth_1;
 		public EDDEnumerated16DataObject	SB_UpperMediumFixDCRange_1;
-		public EDDFloatDataObject	SB_EcAsymDelayDistFarDown_1;
 		public EDDFloatDataObject	SB_RefineMaximaRatio_1;
 		public EDDEnumerated16DataObject	SB_TbrEopOn_1;
 		public EDDFloatDataObject	SB_EwcIecOffset_1;
 		public EDDEnumerated16DataObject	SB_PulseWidthSelector_1;
-		public EDDEnumerated8DataObject	STD_FieldbusType_1;
-		public EDDBitEnumerated16DataObject	STD_LockingState_1;
-		public EDDEnumerated16DataObject	SU_Length_1;
-		public EDDEnumerated16DataObject	SU_DecimalPlacesLength_1;
 
 		#endregion
 
@@ -84,34 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 		#region Relation description strings
 
-		private static readonly String _String_UpDownloadDatasetParameter = @"SB_CalibrationDistanceMode_1
-SB_CalibrationThreshold_1
-SB_EcAsymDelayDistFarDown_1
-SB_EcAsymDelayDistFarUp_1
-SB_EcAsymDelayDistNearDown_1
-SB_EcAsymDelayDistNearUp_1
-SB_EcSmoothingMode_1
-SB_EcSymSmoothingWindowSize_1
-SB_EwcFacOffset_1
-SB_EwcFmcOffset_1
-SB_EwcFmcWindowSize_1
-SB_EwcIecOffset_1
-SB_FirstEchoMode_1
-SB_HistoryTimeoffset_1
-SB_LevelFilteringTimeConstant_1
-SB_MeasurementMode_1
-SB_MeasurementQuality_1
-SB_MediumGroup_1
-SB_MediumType_1
-SB_PulseWidthSelector_1
-SB_RefineMaximaEchoBreakDistance_1
-SB_RefineMaximaMaxEchoWidth_1
-SB_RefineMaximaMode_1
-SB_RefineMaximaRatio_1
-SB_SaveHistoryValueOnSelector_1
-SB_SpecialProcessCondition_1
-SB_TargetingMode_1
-SB_UpperMediumFixDCRange_1";
 
 		#endregion
 

@@ -18,14 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		// fields section
-		public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
-		public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 		public EDDEnumerated16DataObject SB_AnalogPathTestResult_1;
 		public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
 		public EDDEnumerated16DataObject SB_AnalogPathTestStart_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		static
 		private DataObjectDecoratorAttributeBase[] SB_EcAsymNearFarTransition_1_Attrs()

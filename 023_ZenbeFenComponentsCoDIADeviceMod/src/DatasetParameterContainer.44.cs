@@ -30,10 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// </summary>
         public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
-        /// <summary>
-        /// SB_EcStatisticOn_1
-        /// </summary>
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
 
         /// <summary>
         /// SB_FirstEchoMode_1
@@ -45,30 +41,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// </summary>
         public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// SB_CalibrationDistanceMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
         /// <summary>
         /// SB_RefineMaximaMode_1
         /// </summary>
         public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// SU_Length_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// SU_DecimalPlacesLength_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
 

@@ -20,35 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-      /// <summary>
-      /// The dependency and refresh attributes below name these fields by string, for example
-      /// "SB_EwcMode_1" or "SU_Length_1". A rename here that is not repeated in those strings
-      /// leaves the dependency pointing at a name that no longer exists.
-      /// </summary>
-      public EDDEnumerated16DataObject SB_EcStatisticOn_1;
       public EDDEnumerated16DataObject SB_BinType_1;
       public EDDFloatDataObject SB_EmptyExtentionLength_1;
-      public EDDEnumerated16DataObject SB_TankType_1;
-      public EDDFloatDataObject SB_EwcFmcWindowSize_1;
-      public EDDEnumerated16DataObject SB_MediumType_1;
       public EDDFloatDataObject SB_FirstLevelRecognitionArea_1;
-      public EDDEnumerated16DataObject SB_EwcMode_1;
-      /// <summary>
-      /// STD_LockingState_1 is listed as a dependency by every parameter in this region except
-      /// SB_SensorModuleType_1 and SB_ElectronicTemperature_1.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      /// <summary>
-      /// SU_Length_1 and SU_DecimalPlacesLength_1 are the dependencies of each length parameter
-      /// that has a dynamic unit, range and display format.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_Length_1;
-      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-      /// <summary>
-      /// SU_Temperature_1 is the dependency of both temperature parameters, each of which has a
-      /// dynamic unit.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_Temperature_1;
 
       #region Local Parameters
       /// <summary>

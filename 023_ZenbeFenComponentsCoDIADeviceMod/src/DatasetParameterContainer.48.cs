@@ -17,24 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The public fields below exist so that dependency attributes can name them by string.
-        /// Each name in a dependencyNames array must match one of these field names exactly,
-        /// because the compiler does not check those strings.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
         
         public EDDEnumerated16DataObject SB_TankType_1;
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
-        public EDDFloatDataObject SB_EmptyDistance_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Each *_Attrs method builds a fixed-size array and fills every slot by index. The array

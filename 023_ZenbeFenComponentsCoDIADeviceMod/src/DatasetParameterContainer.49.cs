@@ -19,20 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Distance calibration mode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        /// <summary>
-        /// Length unit
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// Decimal places for length
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Defines the Data Object Decorator Attributes for the Float32 Auto Container Dataset SBS_PresentCalibrationDistance_1.

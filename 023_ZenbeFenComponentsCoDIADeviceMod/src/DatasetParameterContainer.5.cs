@@ -19,20 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the targets of the string names passed to DependencyAttribute and
-        /// RefreshParametersAttribute below. A rename here must be repeated in every one of those
-        /// string lists, since the compiler does not check them.
-        /// </summary>
-        public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
         public EDDEnumerated16DataObject CO_OperatingMode_1;
-        public EDDFloatDataObject CO_Input20mA_1;
         public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDFloatDataObject CO_Input04mA_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DataObject Attrs
 

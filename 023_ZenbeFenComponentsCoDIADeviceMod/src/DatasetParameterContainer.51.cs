@@ -97,7 +97,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// refresh attributes name by string. Renaming any of them requires updating those strings.
         /// </summary>
         public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
     }
 }

@@ -60,22 +60,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
         #endregion
 
-        /// <summary>
-        /// Locking state is the trigger for the dependencies of both failsafe-mode settings and
-        /// both simulation events. Its name is passed as a string, so a rename must be made in
-        /// every DependencyAttribute that lists it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
         public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
         #endregion
 

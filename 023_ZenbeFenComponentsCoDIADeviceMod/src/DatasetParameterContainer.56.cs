@@ -36,19 +36,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The fields below are referenced by name in string lists inside the attribute factories,
-        /// so renaming one does not fail the build but leaves a dangling name in those lists.
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         public EDDFloatDataObject LE_PrimMaxLev_Val_1;
         public EDDFloatDataObject LE_PrimBinInValue1_1;
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         public EDDFloatDataObject LE_OnErrVal_1;
         public EDDFloatDataObject LE_LimitLo_1;
         public EDDFloatDataObject LE_EldeNoHi_1;
-        public EDDFloatDataObject LE_CstEmptyValue_1;
-        public EDDFloatDataObject LE_EmptyScale_1;
         /// <summary>
         /// The size 32 must match the element paths written out by hand in
         /// SU_LevelWithConversion_1_Attrs, which run from index 0 to 31. Changing it means editing
@@ -56,24 +48,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// </summary>
         [DataObjectContainerArray(32)]
         public LE_CT_X_Point_1_Array[] LE_CT_X_Point_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         public EDDFloatDataObject LE_LevCorrOffs_1;
         public EDDFloatDataObject LE_PrimCstOut_Val_1;
         public EDDFloatDataObject LE_PrimMinLev_Val_1;
         public EDDFloatDataObject LE_PrimLevOut_Val_1;
-        public EDDFloatDataObject LE_CstFullValue_1;
         public EDDEnumerated16DataObject LE_SimulatMode_1;
         public EDDFloatDataObject LE_LimitHi_1;
         public EDDFloatDataObject LE_EldeNoLo_1;
         public EDDFloatDataObject LE_SemiautomaticXValue_1;
-        public EDDFloatDataObject LE_SimulatValue_1;
-        public EDDFloatDataObject LE_FullScale_1;
         public EDDFloatDataObject LE_PrimBinInValue2_1;
-        /// <summary>
-        /// Both SU_LevelWithConversion_1 and SU_Time_1 declare a global dependency on this locking
-        /// state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// This is the local copy of the level unit. It is listed as a dependent of the device
         /// parameter's offline unit dependency, and its default must stay equal to the device

@@ -15,17 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These four fields are named as strings in the dependency lists below, so renaming one
-        /// means updating those strings too.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the input selector of trend channel 3; the channel 1 and 2 methods below

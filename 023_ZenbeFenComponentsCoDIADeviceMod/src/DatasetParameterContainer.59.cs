@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-	public EDDI32DataObject LocalUserLevel;
 
 	public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
@@ -58,7 +57,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	/// </summary>
 	public class LE_CT_X_Point_1_Array : DataObjectContainerBase {
 
-	public EDDFloatDataObject LE_CT_X_Point_1 = new EDDFloatDataObject(new AttributesProvider(() => LE_CT_X_Point_1_Attrs()));
 
 	private static DataObjectDecoratorAttributeBase[] LE_CT_X_Point_1_Attrs(){
 		// Order matters only where the framework reads the first matching attribute; keep the HART

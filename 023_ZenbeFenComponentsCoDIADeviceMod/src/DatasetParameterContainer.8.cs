@@ -19,24 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject CurrentOutput_ActInstance;
         public EDDFloatDataObject CO_TrimValueLo_2;
-        public EDDEnumerated16DataObject CO_AdjustMode_2;
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
-        public EDDFloatDataObject CO_Input20mA_2;
         public EDDEnumerated16DataObject CO_FailsafeMode_2;
-        public EDDEnumerated16DataObject CO_SimulationMode_2;
-        public EDDFloatDataObject CO_Input04mA_2;
-        public EDDFloatDataObject CO_SimulationValue_2;
         public EDDFloatDataObject CO_TrimValueHi_2;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDFloatDataObject LE_LimitLo_1;
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
-        public EDDFloatDataObject LE_LimitHi_1;
-        public EDDFloatDataObject LE_SimulatValue_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Built fresh on each call, so every caller gets its own attribute array. The HART address

@@ -58,10 +58,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	/// "$.Parameters.CurrentOutput_ActInstance", so every parameter here is evaluated against the
 	/// output instance that the direct variable selects.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		//Strings
-		static private readonly string _String_UpDownloadDatasetParameter = "A91F7EA7-C3EA-11DF-8233-1ABECDEF9E79";
 
 
 		#region defining the Parameters
@@ -418,8 +417,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		public EDDFloatDataObject LE_EmptyScale_1;
 		public EDDFloatDataObject LE_FullScale_1;
 		public EDDFloatDataObject SB_EmptyDistance_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		public EDDFloatDataObject SU_CustomVolumeScale_1;
 		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDFloatDataObject SU_CustomVolumeOffset_1;

@@ -16,18 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 #pragma warning disable 1591
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         public EDDFloatDataObject SB_FillingVelocity_1;
-        public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-        public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
-        public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
-        public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         private static DataObjectDecoratorAttributeBase[] SILStatusAdditionalNumberOfEnvelopePoints_1_Local_Attrs()
         {

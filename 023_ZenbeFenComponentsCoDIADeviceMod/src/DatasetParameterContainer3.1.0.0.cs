@@ -27,43 +27,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	{
 		#region Properties
 		
-		/// <summary>
-		/// Fields below are inputs that the attribute dependencies refer to by name. Renaming one
-		/// breaks every dependency string that names it.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
-		public EDDFloatDataObject SB_MappingEndPointCtrl_1;
 
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 
-		public EDDFloatDataObject SB_MappingStartPointCtrl_1;
 
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDEnumerated16DataObject SB_InitMappingOn_1;
 
-		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
 
-		/// <summary>
-		/// Nearly every parameter here depends on this lock state, so it gates whether they can be
-		/// edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// This is the length unit. Every DynamicUnitAttribute and DynamicRangeAttribute on a
-		/// length parameter depends on it.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion
 		

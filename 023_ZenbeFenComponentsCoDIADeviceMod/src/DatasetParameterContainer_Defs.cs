@@ -17,21 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
 
-        /// <summary>
-        /// Named as a string in the DISP_InputSelector04_1 dependency, so renaming this field
-        /// breaks that link.
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
-        /// <summary>
-        /// Named as a string in most display dependencies below. Keep the name stable.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        /// <summary>
-        /// Named as a string in almost every display dependency below. Keep the name stable.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decimal places for the third displayed value. HART index 231 sits next to 232, used by

@@ -30,7 +30,7 @@ internal class Online_ApplicationAdjustmentsFMR1L_629272816_100385301_1_MenuItem
     /// <summary>
     /// Definition of menu items list
     /// </summary>
-    public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
         CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_TankType_1"),
@@ -138,7 +138,7 @@ internal class Online_Wizard_ApplicationAdjustmentsFMR1L_629272816_100385301_1_M
     /// <summary>
     /// Definition of menu items list
     /// </summary>
-    public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
         // Builds the wizard frame for the application adjustments step: a progress image, a large
         // coloured heading, a row break, then the nested page
@@ -167,7 +167,7 @@ internal class Online_HARTOutputOutput_631550503_1477396857_1_MenuItemsList : IE
     /// <summary>
     /// Definition of menu items list
     /// </summary>
-    public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
         // Holds only one nested page, referenced by name, so the output page is defined entirely
         // by "Online_HARTOutputOutputPage_197446148_631550503_1". Renaming that page means
@@ -187,7 +187,7 @@ internal class Online_WeightingCurve_635886057_1538731136_1_MenuItemsList : IEDD
     /// <summary>
     /// Definition of menu items list
     /// </summary>
-    public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
     {
         // Like the output list above, this holds a single nested page referenced by name. The
         // weighting curve content lives in "Online_WeightingCurvePage_916111610_635886057_1",

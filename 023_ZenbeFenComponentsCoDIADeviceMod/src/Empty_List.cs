@@ -21,8 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// Returns a list with no parameters. Callers get a zero-length array, never null, so they
         /// can loop over it without a null check.
         /// </summary>
-        public EDD.ListItem.MenuListItem[] GetList() {
-            EDD.ListItem.MenuListItem[] result = new EDD.ListItem.MenuListItem[0];
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[0];
             return result;
         }
     }

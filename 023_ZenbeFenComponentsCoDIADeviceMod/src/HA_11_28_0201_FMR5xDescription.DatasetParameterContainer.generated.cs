@@ -16,22 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {		
     
-		/// <summary>
-		/// These public fields are the sibling data objects that the dependency attributes name as
-		/// strings. A name used in a DependencyAttribute must match one of these field names
-		/// exactly, or the link is lost.
-		/// </summary>
-		public EDDEnumerated16DataObject Local_RecordMapping_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject Local_DistanceCorrect_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject Local_TankEmpty_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject SB_TargetingMode_1 = new EDDEnumerated16DataObject();
 		public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject SB_TankType_1 = new EDDEnumerated16DataObject();
 		public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1 = new EDDEnumerated16DataObject();
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 		public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject();
-		public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject();
 
         /// <summary>
         /// Builds the decorator set for a local limiter-mode value. DeviceReadableWritable(true,

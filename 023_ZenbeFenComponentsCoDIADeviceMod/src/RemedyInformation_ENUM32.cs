@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	/// GUID, a label text and a description text. The table holds no state, and nothing in it
 	/// depends on the device or on user input.
 	/// </summary>
-	public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+	public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// Builds a new list on every call from the literal table below. No instance is cached, so
