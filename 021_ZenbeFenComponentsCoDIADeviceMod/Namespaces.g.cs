@@ -8,12 +8,16 @@ namespace CoDIA.BasicDataTypes.Helpers { }
 namespace CoDIA.BasicDataTypes.Measurement { }
 namespace CoDIA.BasicDataTypes.Standard { }
 namespace CoDIA.BasicServices.Diagnostics { }
+namespace CoDIA.BasicServices.Diagnostics.CoDIADiagnosticEvent { }
+namespace CoDIA.BasicServices.Diagnostics.CoDIADiagnosticLog { }
 namespace CoDIA.Behavior.FileBehaviorBroker { }
+namespace CoDIA.DDI { }
 namespace CoDIA.DDInfrastructure { }
 namespace CoDIA.DDInfrastructure.TransactionHandling { }
 namespace CoDIA.DataTypes { }
 namespace CoDIA.DataTypes.BasicDataTypes { }
 namespace CoDIA.DataTypes.BasicDataTypes.Unit { }
+namespace CoDIA.DeviceApplicationModule.Services.DialogServices { }
 namespace CoDIA.DeviceApplicationModules { }
 namespace CoDIA.DeviceApplicationModules.BaseModules.Memberships { }
 namespace CoDIA.DeviceManager.ServiceInterfaces { }
@@ -28,6 +32,7 @@ namespace CoDIA.Extension { }
 namespace CoDIA.Extension.Attributes { }
 namespace CoDIA.Extension.BasicDataTypes { }
 namespace CoDIA.Extension.BasicDataTypes.BasicDataTypes { }
+namespace CoDIA.Extension.BasicDataTypes.Definition.Enums { }
 namespace CoDIA.Extension.BasicDataTypes.Rules { }
 namespace CoDIA.Extension.CDDataTypes { }
 namespace CoDIA.Extension.Caches { }
@@ -90,6 +95,7 @@ namespace CoDIA.Extension.EDDDataTypes.DeviceMemory.Interfaces { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataObjects.DataObjects { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypeInterfaces { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Enum { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Expression { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Expression.Operators { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Factories { }
@@ -204,6 +210,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.AdditionalDataAndAnnotations { 
 namespace CoDIA.Extension.Frameworks.DataObjects.Annotations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.App { }
 namespace CoDIA.Extension.Frameworks.DataObjects.App.Interfaces { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationModule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.DeviceApplicationModules.DeviceApplicationModuleBuilder.Properties { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { }
@@ -258,6 +265,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Flags { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Decorator { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dependency { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DeviceDataMap { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DynamicSources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DynamicTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EDDDataObjectExtensions { }
@@ -287,11 +295,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Events { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Extensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Information { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.LogicalPositionOperators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Runtime { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Tools { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.dax { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Generics.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Helper { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Helpers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Implementations.Descriptors { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Inspection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Interfaces { }
@@ -304,6 +314,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.MenuModel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MethodAction { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModbusSpecific.ParameterModbusTableMapping { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModelInfos { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ModelInfos.ConsistencyRelatedLibrary { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ModelInfos.DeviceModelLogicLibrary { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModelState { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Notification { }
 namespace CoDIA.Extension.Frameworks.DataObjects.OfflineModel { }
@@ -332,6 +344,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DirectAcc
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DirectAccessToRAM.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DutyClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.DataObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.DataObjects.HART_CommunicationObjectDescription { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.DataObjects.HART_TransactionDescription { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.DataObjects.HART_TransactionDescriptionList { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.DataObjects.HART_TransactionDescriptionListListenerEventTrigger { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ParameterSet { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.RevisionDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.RulesAndDependencies { }
@@ -674,6 +691,7 @@ namespace CoDIA.Extension.Interfaces.ManagedProcedureModules.CiAEnum { }
 namespace CoDIA.Extension.Interfaces.Message { }
 namespace CoDIA.Extension.Interfaces.ObjectModel { }
 namespace CoDIA.Extension.Interfaces.ProtocolSpecific.HART.HARTDataTypes { }
+namespace CoDIA.Extension.Interfaces.ProtocolSpecific.HART.HARTDataTypes.Parameters { }
 namespace CoDIA.Extension.Interfaces.Services.ExtractionService { }
 namespace CoDIA.Extension.Interfaces.Session { }
 namespace CoDIA.Extension.Interfaces.Sessions.Communication { }
@@ -821,6 +839,8 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService { }
 namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService { }
 namespace CoDIA.Services.Basic { }
 namespace CoDIA.Services.Basic.XmlParser { }
+namespace CoDIA.Services.Client { }
+namespace CoDIA.Services.Client.DataObjects.CollectionHelper { }
 namespace CoDIA.Services.CoDIAAdvanced.DataObjects { }
 namespace CoDIA.Services.Diagnostic { }
 namespace CoDIA.Services.EDICommon { }
@@ -834,6 +854,7 @@ namespace CoDIA.Services.VariableProvider { }
 namespace CoDIA.StandardEnums.BasicDataTypes { }
 namespace Microsoft.Win32 { }
 namespace NativeNamespace { }
+namespace NativeNamespace.PropertyTable { }
 namespace System { }
 namespace System.CodeDom.Compiler { }
 namespace System.Collections { }
@@ -862,8 +883,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.BLOCKDefinitions { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.BaseModules { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.CDI_StringResources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetMasterMenus { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Dependencies { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Dictionaries { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.EDDEnums { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Plugins { }
 namespace ZenbeFen.Components.CoDIA.EDDDataTypes { }
@@ -894,10 +917,13 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework {
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.MenuLabeling { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ModbusSpecific.ParameterModbusTableMapping { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ModelInfos { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ModelInfos.ConsistencyRelatedLibrary { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ModelInfos.DeviceModelLogicLibrary { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ParameterTypesAndReferences { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Rules { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.SemanticAttributes { }

@@ -18,7 +18,7 @@ NAMESPACE = re.compile(r"^\s*namespace\s+([A-Za-z_][\w.]*)\s*(;|\{|$)")
 # An alias of a CoDIA/ZenbeFen name (using X = CoDIA.A.B;): its target is declared too, as an empty
 # namespace, so that an alias nothing uses still binds. No name that the stand-in or the part declares as
 # a type (or that lies in such a type) is declared as a namespace: it would hide the type.
-ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen|LANLAVAN|DeviceModel)\.[\w.]*)\s*;")
+ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen|LANLAVAN|DeviceModel|NativeNamespace)\.[\w.]*)\s*;")
 TYPE = re.compile(r"^\s*(?:public\s+|internal\s+)?(?:static\s+|abstract\s+|sealed\s+|partial\s+)*(?:class|interface|enum|struct|delegate\s+[\w<>\[\],. ]+?)\s+(\w+)")
 
 

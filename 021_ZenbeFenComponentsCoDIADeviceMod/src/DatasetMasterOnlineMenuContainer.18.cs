@@ -401,7 +401,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             {
                 new NoConstraintsAttribute(),
                 new DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif"),
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LevelExpertPage1_1501924692_1078106133_1_Image_GlobalDep), "Parameters.STD_FieldbusType_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LevelExpertPage1_1501924692_1078106133_1_Image_GlobalDep), "Parameters.STD_FieldbusType_1"),
             };
             
             return Lite505_resourceTemp_attrs;

@@ -36,22 +36,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		#endregion
 		
 		#region fields
-		/// <summary>
-		/// Fields other parameters' attributes refer to by name as dependency sources; a rename
-		/// breaks every DependencyAttribute or RefreshParametersAttribute string that mentions the
-		/// old name, with no compile error.
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		public EDDU8DataObject DISP_IsRestoreAvailable_1;
 		public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 		public EDDU8DataObject DISP_IsCloneAvailable_1;
 		public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1;
 		public EDDEnumerated16DataObject DISP_BackupAction_1;
 		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Backup state sits at HART address 209 and stays hidden. The extra true on its

@@ -14,15 +14,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    /// <summary>
-    /// These fields are named by string in the DependencyAttribute lists below, so renaming a field
-    /// means updating every string that names it, or the dependency will not find its source.
-    /// </summary>
-    public EDDU32DataObject CurrentOutput_ActInstance;
     public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-    public EDDU8DataObject MDI_ModuleAvailable_4;
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Header text on the display. The regex allows 0 to 12 characters from the printable ranges

@@ -285,37 +285,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
 		#region Local User Levels
 
-		/// <summary>
-		/// Referenced by name from the selector dependencies as "LocalUserLevel". Keep the field
-		/// name in step with those strings.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		#endregion
 
 		#region HART Variables
 
-		/// <summary>
-		/// Referenced by name from RefreshParametersAttribute on the TV selector.
-		/// </summary>
-		public EDDFloatDataObject HO_TvValue_1;
-		public EDDEnumerated16DataObject HO_SVSelector_1;
-		public EDDEnumerated16DataObject HO_TVSelector_1;
-		public EDDFloatDataObject HO_SvValue_1;
 		#endregion
 
 		#region Host Variables
 
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-		public EDDFloatDataObject LE_EmptyScale_1;
-		public EDDFloatDataObject LE_FullScale_1;
-		public EDDFloatDataObject LE_Empty_1;
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 		#endregion
 		#endregion
 

@@ -17,21 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency and refresh attributes below refer to these fields by name as strings.
-        /// Renaming a field without updating those strings breaks the link without any compiler
-        /// error.
-        /// </summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
-        public EDDEnumerated16DataObject LE_LimiterMode_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 
 		//LevelSecondaryBinaryInputX_1

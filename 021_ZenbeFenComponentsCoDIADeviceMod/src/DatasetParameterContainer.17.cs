@@ -15,32 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
-    /// The current-input values (4 mA and 20 mA, channels 1 and 2) are refreshed when
-    /// LE_EmptyScale_1 changes.
-    /// </summary>
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  CO_Input20mA_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  CO_Input04mA_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  CO_Input20mA_2 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  CO_Input04mA_2 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  LE_CstOutputUnit_1 ;
-    /// <summary>
     /// The selected X and Y table values and LE_CT_ActTable_1 are refreshed whenever
     /// LE_CT_SelPoint_1 changes.
     /// </summary>
     public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  LE_CT_SelectedYpoint_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  LE_CT_SelectedXpoint_1 ;
     public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  LE_CT_ActTable_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  LE_CstLinType_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  LE_PrimCstOut_Val_1 ;
     public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  LE_CustomUnit_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  LE_CstFullValue_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  LE_ScndCstOut_Val_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  SB_MeasurementMode_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject  STD_LockingState_1 ;
     public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  SU_LevelWithConversion_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  SU_CustomVolumeScale_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject  SU_DecimalPlacesLength_1 ;
-    public   global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject  SU_CustomVolumeOffset_1 ;
 
     /// <summary>
     /// Hidden value at HART address 402 whose range is the full float span. The default of -9999999

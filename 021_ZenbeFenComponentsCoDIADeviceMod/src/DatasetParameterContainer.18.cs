@@ -41,23 +41,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 	//*************************************************************
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency and refresh attributes refer to these fields by name strings, so renaming a
-		/// field without updating those strings breaks the links.
-		/// </summary>
-		public EDDFloatDataObject LE_CstEmptyValue_1;
 		public EDDEnumerated16DataObject LE_ResetDragInd_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
-		public EDDFloatDataObject LE_CstFullValue_1;
 		public EDDEnumerated16DataObject LE_ErrorMode_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		/// <summary>
 		/// Not included in the upload/download dataset (it has no DatasetAffinityAttribute), so it

@@ -11,25 +11,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
-        /// <summary>
-        /// Timestamp, event category and union value are three separate members per entry. The
-        /// dependency lists refer to them by these exact field names as strings, so renaming a
-        /// field without updating every list breaks the dependency binding silently, with no
-        /// compile error.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         
-        /// <summary>
-        /// This member holds the 32-bit enumerated value for entry 3. All entry 3 descriptors,
-        /// whether they list DeviceStates_ENUM32 or RemedyInformation_ENUM32, depend on it.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         

@@ -16,36 +16,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 	{
 		#region Local Variable Definitions
 
-		/// <summary>
-		/// Every field in this region is referred to by name in DependencyAttribute and
-		/// RefreshParametersAttribute strings below. Renaming one means updating each of those
-		/// string lists by hand, because the compiler does not check them.
-		/// </summary>
-		public EDDFloatDataObject CO_Input04mA_1;
 
-		public EDDFloatDataObject LE_CstEmptyValue_1;
 
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-		public EDDFloatDataObject LE_CstFullValue_1;
 
 		public EDDEnumerated16DataObject LE_LimiterMode_1;
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#endregion
 

@@ -16,16 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         public EDDEnumerated16DataObject Local_RecordMapping_1;
         public EDDEnumerated16DataObject Local_DistanceCorrect_1;
         public EDDEnumerated16DataObject Local_TankEmpty_1;
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
         #region Decorator attribute arrays

@@ -14,14 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        // Click-Select container Field Local_RecordMapping_1
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
 
-        // Click-Select container Field Local_DistanceCorrect_1
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 
-        // Click-Select container Field Local_TankEmpty_1
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
 
         // Click-Select container Field Local_ProbeLengthModified_1
         public EDDEnumerated16DataObject Local_ProbeLengthModified_1;
@@ -35,14 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         // Click-Select container Field SB_ProbeLengthSelection_1
         public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
 
-        // Click-Select container Field STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        // Click-Select container Field SU_Length_1
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        // Click-Select container Field SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         // Global method Local_DistanceToMediumSurface_1_Attrs
         private static DataObjectDecoratorAttributeBase[] Local_DistanceToMediumSurface_1_Attrs()

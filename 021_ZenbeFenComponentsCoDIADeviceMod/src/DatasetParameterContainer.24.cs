@@ -64,7 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         // Resource available
 
-        public EDDU8DataObject MDI_ModuleAvailable_2;
 
         [DeviceReadableWritable(true, false)]
         [NotPrintable]
@@ -288,7 +287,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         // Resource available
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
     }
 
     #endregion
@@ -296,15 +294,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
     public partial class DatasetParameterContainer
     {
-        /// <summary>
-        /// Locking state shared by every module slot. The module name, hardware revision and serial
-        /// number of each slot name this field in their Dependency attribute, next to the
-        /// availability flag of their own slot. It is declared as a bit-enumerated 16-bit object,
-        /// so its states are individual bits in a 16-bit word rather than one value out of a list.
-        /// If the field is renamed, the dependency strings in all slots must be renamed with it,
-        /// because they refer to it by name as text and the compiler does not check them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 
     #endregion

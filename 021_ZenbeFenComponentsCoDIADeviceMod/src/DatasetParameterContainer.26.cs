@@ -21,21 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         /// rename here must also be made in every DependencyAttribute that lists the field.
         /// </summary>
         public EDDFloatDataObject Local_PresentProbeLengthDrag_1;
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-        public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         public EDDFloatDataObject SB_EchoDelayOffsetDown_1;
         public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
         public EDDFloatDataObject SB_UpperMediumFixDC_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
         public EDDFloatDataObject SB_EchoDelayOffsetUp_1;
         public EDDFloatDataObject SB_PresentProbeLengthEE_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Conductivity of the upper phase, HART parameter 1201. It is hidden, and its range is

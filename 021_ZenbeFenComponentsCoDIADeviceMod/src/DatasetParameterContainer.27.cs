@@ -24,39 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
 	    #region public data objects
         /// <summary>
-        /// The public fields in this region are the parameters that the dependency and refresh
-        /// attributes below refer to by name. Those references are plain strings, so renaming a
-        /// field here does not cause a compile error. Every string that names it has to be changed
-        /// along with it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Local_FilteredDistance_1 feeds SB_FilteredDistance_1_FarValueDep together with
         /// SU_Length_1. Keep its name in step with that dependency string.
         /// </summary>
         public EDDFloatDataObject Local_FilteredDistance_1;
         public EDDEnumerated16DataObject SB_ResetTrackTableCtrl_1;
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-        public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-        public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
         public EDDFloatDataObject SB_MapEndX_1;
-        /// <summary>
-        /// STD_LockingState_1 is a dependency input for most writable items in this file. A change
-        /// to its bit-enumerated type affects all of those rules together.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// SU_Length_1 and SU_DecimalPlacesLength_1 drive the dynamic unit and the dynamic display
-        /// format of the distance items, so both have to be available before those items render.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
 		#region ====== SB_GlobalDampingTime_1 ======

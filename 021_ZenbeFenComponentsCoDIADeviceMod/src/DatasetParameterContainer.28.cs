@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Antenna probe type
-        /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
         
         /// <summary>
         /// Builds the decorator set that the data-object framework reads for this parameter. A new
@@ -49,7 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             };
         }
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
         /// <summary>
         /// The range runs from 0 to 999999.9 s with a default of 5 s. The 6.2f format shows two
@@ -100,11 +95,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             };
         }
         
-        /// <summary>
-        /// These fields have no attribute method in this part of the class, so their device
-        /// command, default and range come from elsewhere in the partial class.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
         public EDDEnumerated16DataObject SB_EopSearchMode_1;
         public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
         public EDDFloatDataObject SB_EopReflectionAttenuation_1;
@@ -202,7 +192,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             };
         }
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         /// <summary>
         /// Start device check
         /// </summary>
@@ -228,12 +217,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             };
         }
         
-        /// <summary>
-        /// The three EOP fields here, with SB_EopReflectionAttenuation_1 and SB_EopSearchMode_1,
-        /// are listed in the refresh set of SB_BinType_1, so a change of bin type causes them to be
-        /// read again.
-        /// </summary>
-        public EDDFloatDataObject SB_EopRangeUpperArea_1;
         public EDDFloatDataObject SB_EopReflectionFactorFar_1;
         
         public EDDFloatDataObject SB_EopReflectionFactorNear_1;
@@ -261,9 +244,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             };
         }
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// NotPersistentAttribute keeps this control value out of saved data. It also has no

@@ -5,30 +5,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the targets named by the dependency and refresh strings below. The
-        /// strings must match the field names exactly, so renaming a field silently breaks every
-        /// attribute that lists it.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-        public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_HighBlockDistance_1;
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_MapEndX_1;
-        /// <summary>
-        /// Nearly every setting below lists the locking state as a dependency, so a change to it
-        /// re-evaluates them all.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// A change to the length unit re-evaluates every setting whose default, range or unit is
-        /// declared dynamic.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Everything here is constant: the default is 2 and the range is 1 to 100. Unlike the

@@ -15,44 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         #region ' Data Members '
 
-        /// <summary>
-        /// The dependency and refresh attributes below name these fields only as strings, so
-        /// renaming a field here must be repeated in every string array that lists it. The compiler
-        /// does not check those strings.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-        public EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1;
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-        public EDDU16DataObject SB_MaxAssociationCountTrack_1;
-        public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
         public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
         public EDDEnumerated16DataObject SB_ProcessProperty_1;
-        /// <summary>
-        /// This is the only 8-bit enumerated field here, and SB_SaveHistoryValueOn_1 depends on it
-        /// by name.
-        /// </summary>
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
-        /// <summary>
-        /// This is a bit-enumerated field, so it can hold several flags at once. Nearly every
-        /// dependency list below includes it, which makes it the most widely referenced field in
-        /// this part of the class.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// SU_Length_1 is listed as a dependency for every parameter below that uses
-        /// DynamicUnitAttribute. Its value is what the dynamic unit and range follow.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
-        /// The dependency lists pair this field with SU_Length_1 where the display format is
-        /// dynamic, so a changed decimal-place setting can reach the edit format.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #endregion // Data Members 
 

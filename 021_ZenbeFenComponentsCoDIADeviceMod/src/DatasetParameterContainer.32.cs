@@ -31,31 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 { 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are the objects named by the dependency and refresh lists below. Those
-		/// lists refer to them by string, so a rename here must also be made in every list that
-		/// names the field.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 		public EDDFloatDataObject SB_EmptyCapacity_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 		public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
-		public EDDFloatDataObject SB_MapEndX_1;
-		/// <summary>
-		/// Every parameter below depends on this locking state, so a change to it re-evaluates all
-		/// of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// This is the length unit that every dynamic unit and dynamic range below follows.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		 
 		 /// <summary>
 		 /// The device can read this but not write it (DeviceReadableWritable true, false). The

@@ -18,26 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         #region Class DataObject Definitions
 
-        /// <summary>
-        /// Dependency, refresh and offline lists below refer to these fields by name as plain
-        /// strings, so renaming a field here means updating every list that names it; the compiler
-        /// will not catch a mismatch.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-        public EDDFloatDataObject SB_EopRangeUpperArea_1;
-        public EDDEnumerated16DataObject SB_EopEvaluation_1;
-        public EDDEnumerated16DataObject SB_EopSearchMode_1;
         public EDDEnumerated16DataObject SB_InSafetyDistance_1;
-        public EDDFloatDataObject SB_EopReflectionAttenuation_1;
-        public EDDEnumerated16DataObject SB_EchoThresholdRecalcCtrl_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDFloatDataObject SB_EopReflectionFactorFar_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDFloatDataObject SB_EopReflectionFactorNear_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
         #region DataObject Attribute Definitions

@@ -5,23 +5,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
         
-        public EDDFloatDataObject SB_HighBlockDistance_1;
         
         public EDDEnumerated16DataObject SB_TankFullnessProperty_1;
         
-        public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
         
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Builds the decorator set for the build-up ratio parameter. It takes no

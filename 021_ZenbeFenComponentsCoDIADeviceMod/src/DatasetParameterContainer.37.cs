@@ -30,17 +30,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
 		#region DataObjects
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 
 		public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion
 

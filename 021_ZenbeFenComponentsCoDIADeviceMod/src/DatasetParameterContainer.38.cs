@@ -27,21 +27,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 	{
 	#region DataFields
 
-		/// <summary>
-		/// This field is referenced by name in the DependencyAttribute lists, so the field name
-		/// must match those strings exactly.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 	#endregion
 

@@ -38,12 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		/// </summary>
 		public EDDFloatDataObject SB_SimulationInterfaceDistance_1;
 		public EDDFloatDataObject SB_CalibrationWindowSize_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 		public EDDFloatDataObject SB_SimulationDistance_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 	
 		//  ============================== Parameter ============================================				
 		

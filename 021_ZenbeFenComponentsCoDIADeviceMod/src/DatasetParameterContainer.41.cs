@@ -17,23 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         #region Public Data Objects
 
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
 
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        /// <summary>
-        /// Locking state that almost every writable setting here lists as a dependency, so a change
-        /// to it re-evaluates those settings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
         #region Attribute Factories

@@ -20,24 +20,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 	{
 		#region FIELD DECLARATIONS
 		public EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1;
-		public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 		public EDDU16DataObject SB_MaxAssociationCountTrack_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		public EDDFloatDataObject SB_FillingVelocity_1;
 		public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 		public EDDStringASCIIDataObject SB_DebugShortName_1;
 		public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-		public EDDEnumerated16DataObject SB_MediumType_1;
 		public EDDFloatDataObject SB_DrainingVelocity_1;
-		public EDDEnumerated16DataObject SB_ApplicationParameterChanged_1;
 		public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
 		public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		public EDDEnumerated16DataObject SU_Temperature_1;
 		#endregion
 		/// <summary>

@@ -22,7 +22,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 
         public EDDEnumerated16DataObject CO_FailsafeMode_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// A flag the device raises when an application parameter has changed. Commissioning
@@ -84,11 +83,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
         /// </summary>
         public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-        /// <summary>
-        /// Bit-enumerated locking state. Several bits can be set at once, and nearly every SIL
-        /// parameter depends on it to lock or unlock editing.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Hidden control parameter in HART register 540. It depends on the fieldbus type and the

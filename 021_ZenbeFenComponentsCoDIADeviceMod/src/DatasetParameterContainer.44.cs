@@ -15,12 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     using CoDIA.Extension.EDDDataTypes.BasicDataTypes;
     using HARTDataObjects = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
 
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDEnumerated16DataObject SIL_Commissioning_1;
         public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region Declare Attributes
         private static DataObjectDecoratorAttributeBase[] SIL_CharacterTestString_1_Attrs()
         {

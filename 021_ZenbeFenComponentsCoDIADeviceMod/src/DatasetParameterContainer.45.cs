@@ -12,23 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// The enumerated settings below are named in the dependency lists of this block. The names
-        /// in those string arrays must match these field names exactly.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        /// <summary>
-        /// The locking state is bit-enumerated, unlike the other settings, and every confirmation
-        /// depends on it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// The tube diameter read-back is a string capped at 20 characters. The regex bound {0,20}

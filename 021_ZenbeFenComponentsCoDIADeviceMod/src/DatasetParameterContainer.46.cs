@@ -13,13 +13,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 	    /// <summary>
 	    /// Builds the attributes of the map end y parameter in mV, one decimal place.

@@ -40,13 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new UserLevelValidityAttribute(1)};
         }
         
-        /// <summary>
-        /// Enumerated settings named in the dependency lists below. A parameter's unit or format is
-        /// re-evaluated when one of these changes.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Relative echo amplitude has a constant mV unit and default 0, so it declares no

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
     /// DatasetParameterContainer class
     /// 
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase {
+    public partial class DatasetParameterContainer : DataObjectContainerBase {
         
         /// <summary>
         /// Builds the fixed decorator set for the fieldbus type parameter; the array length must

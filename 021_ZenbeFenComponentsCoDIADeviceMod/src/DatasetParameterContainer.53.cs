@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ConstantU32DefaultAttribute((UInt32)0),
             new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Constraint<EDDEnumValidationRule, EDDEnumValue>(typeof(EDDEnumValidationRule)),
-            new Dependency<CoDIA.Extension.Frameworks.DataObjects.Methods.IDataAccessor>(typeof(SPV_DiagListItem3Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem3Union_Local", "Check_DiagListItem3Union_Local", "Maintenance_DiagListItem3Union_Local", "Out_Of_Specification_DiagListItem3Union_Local", "Failure_DiagListItem3Union_Local_MI", "Check_DiagListItem3Union_Local_MI", "Maintenance_DiagListItem3Union_Local_MI", "Out_Of_Specification_DiagListItem3Union_Local_MI" }),
+            new Dependency<global::CoDIA.Extension.Frameworks.DataObjects.Methods.IDataAccessor>(typeof(SPV_DiagListItem3Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem3Union_Local", "Check_DiagListItem3Union_Local", "Maintenance_DiagListItem3Union_Local", "Out_Of_Specification_DiagListItem3Union_Local", "Failure_DiagListItem3Union_Local_MI", "Check_DiagListItem3Union_Local_MI", "Maintenance_DiagListItem3Union_Local_MI", "Out_Of_Specification_DiagListItem3Union_Local_MI" }),
             new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "e6ec9ba5-13fc-a9cd-962e-4f6c7178659c", "Diagnostics 3", "no description available"),
             new UserLevelValidityAttribute(1)
           };
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ConstantHelpLinkAttribute("SPV_DiagItem4Timestamp_1_1.html"),
             new ConstantStringDefaultAttribute("              "),
             new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
-            new Constraint<CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, CoDIA.BasicDataTypes.Ascii>(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+            new Constraint<global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, global::CoDIA.BasicDataTypes.Ascii>(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             new EDDStringSizeAttribute(14),
             new RefreshParametersAttribute(new string[] { "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1" }),
             new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "efdac6ca-0e81-4f70-632e-4c87637d4e81", "Timestamp", "no description available"),
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ConstantHelpLinkAttribute("SPV_DiagItem1Timestamp_1_1.html"),
             new ConstantStringDefaultAttribute("              "),
             new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
-            new Constraint<CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, CoDIA.BasicDataTypes.Ascii>(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+            new Constraint<global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, global::CoDIA.BasicDataTypes.Ascii>(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             new EDDStringSizeAttribute(14),
             new RefreshParametersAttribute(new string[] { "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
             new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "efdac6ca-0e81-4f70-632e-4c87637d4b81", "Timestamp", "no description available"),
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ConstantU32DefaultAttribute((UInt32)0),
             new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Constraint<EDDEnumValidationRule, EDDEnumValue>(typeof(EDDEnumValidationRule)),
-            new Dependency<CoDIA.Extension.Frameworks.DataObjects.Methods.IDataAccessor>(typeof(SPV_DiagListItem2Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI" }),
+            new Dependency<global::CoDIA.Extension.Frameworks.DataObjects.Methods.IDataAccessor>(typeof(SPV_DiagListItem2Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI" }),
             new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "e6ec9aa5-13fc-a9cd-952e-4f6c7178659c", "Diagnostics 2", "no description available"),
             new UserLevelValidityAttribute(1)
           };
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ConstantHelpLinkAttribute("SPV_DiagItem5Timestamp_1_1.html"),
             new ConstantStringDefaultAttribute("              "),
             new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
-            new Constraint<CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, CoDIA.BasicDataTypes.Ascii>(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+            new Constraint<global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule, global::CoDIA.BasicDataTypes.Ascii>(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             new EDDStringSizeAttribute(14),
             new RefreshParametersAttribute(new string[] { "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem5Union_1" }),
             new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "efdac6ca-0e81-4f70-632e-4c87637d4f81", "Timestamp", "no description available"),

@@ -68,7 +68,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
 

@@ -229,7 +229,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		public EDDFloatDataObject LE_ScndBinInValue2_1;
 		public EDDFloatDataObject LE_UpPhCstOut_Val_1;
 		public EDDFloatDataObject LE_PrimBinInValue2_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Field backing SU_LevelWithConversion_1_Local, named as the first input of the offline
 		/// unit dependency.

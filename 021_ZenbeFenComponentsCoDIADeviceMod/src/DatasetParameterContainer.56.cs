@@ -23,20 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 	{
 		#region data member declaration
 
-		/// <summary>
-		/// High level User
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
-		/// <summary>
-		/// current analog output actuator 
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 
-		/// <summary>
-		/// channel 1 input selector for electronic temperature
-		/// </summary>
-		public EDDEnumerated16DataObject CO_InputSelector_1;
 
 		/// <summary>
 		/// 20mA temperature input value channel 1
@@ -93,10 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		/// </summary>
 		public EDDFloatDataObject HO_SvValue_1;
 
-		/// <summary>
-		/// Measurement mode that is used for top and bottom gap measurements
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// Highest measures value from the sensor module temperature sensor
@@ -118,15 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		/// </summary>
 		public EDDFloatDataObject SBS_ElectronicTemperature_1;
 
-		/// <summary>
-		/// Shows which software options are active/reserved
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		/// <summary>
-		/// shows which function can be activated by the user
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Temperature unit for all temperature readings and calculations

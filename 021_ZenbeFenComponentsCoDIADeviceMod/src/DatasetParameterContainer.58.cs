@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		/// </summary>
 		static string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 		static string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 		public DatasetParameterContainer(AttributesProvider myAttributes) : 

@@ -43,29 +43,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency and refresh lists below name these fields by string, so renaming a field here
-        /// silently breaks every list that spells the old name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject CO_ZoomMode_1;
         public EDDFloatDataObject CO_TrimValueLo_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
-        public EDDEnumerated16DataObject CO_PowerOnMode_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
-        public EDDEnumerated16DataObject CO_FailsafeMode_1;
         public EDDFloatDataObject CO_TrimValueHi_1;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_LimitLo_1;
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
-        public EDDFloatDataObject LE_LimitHi_1;
-        public EDDFloatDataObject LE_SimulatValue_1;
         public EDDFloatDataObject LE_Empty_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         public EDDFloatDataObject SU_CustomVolumeOffset_1;
         /// <summary>
         /// Gain correction is kept in -2..2 and starts at 1.

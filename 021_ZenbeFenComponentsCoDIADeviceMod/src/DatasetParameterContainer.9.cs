@@ -25,29 +25,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         #region public fields
 
-        /// <summary>
-        /// Fields referenced by name in the dependency and refresh lists below. Renaming a field
-        /// requires updating every string that names it, or the link silently no longer resolves.
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
         public EDDFloatDataObject CO_SimulationValue_2;
         public EDDEnumerated16DataObject CO_ZoomMode_2;
-        public EDDEnumerated16DataObject CO_InputSelector_2;
         public EDDEnumerated16DataObject CO_AdjustMode_2;
         public EDDEnumerated16DataObject CO_OperatingMode_2;
         public EDDEnumerated16DataObject CO_SimulationMode_2;
         public EDDEnumerated16DataObject DISP_UserLevel_1;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_Empty_1;
         public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #endregion
 

@@ -19,69 +19,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		#endregion
 
 		#region fields
-		/// <summary>
-		/// Current qv variable selector<br />Current selection of the quaternary variable (QV)
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HO_QVSelector_1;
 
-		/// <summary>
-		/// Customer: Output unit<br />Output unit (Reset to custom volume = 0, Units = Custom)
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-		/// <summary>
-		/// Custom empty calib. (CMP_PV)<br />Empty calibration: (CMP_PV)
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstEmptyValue_1;
 
-		/// <summary>
-		/// Custom full calib. (CMP_PV)<br />Full calibration: (CMP_PV)
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstFullValue_1;
 
-		/// <summary>
-		/// Vessel height<br />Vessel height: (VSL_SCALE_PV)
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_Empty_1;
 
-		/// <summary>
-		/// Probe length drag<br />Get actual probe length by suppressing drag units from Measurement units
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
-		/// <summary>
-		/// Locking state<br />Actual values of write locks
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Device Tag<br />Device Tag for Netilion Service
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 
-		/// <summary>
-		/// Present Measurement unit<br />Present Measurement unit
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
-		/// <summary>
-		/// Volume scaling factor<br />Custom unit volume scaling factor.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		/// <summary>
-		/// Temperature Unit<br />Temperature Unit
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
-		/// <summary>
-		/// Volume offset<br />Custom unit volume offset.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#endregion
 
-		private static readonly string _String_UpDownloadDatasetParameter = "31UpDownloadDatasetParameter";
 
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ECT_CompressionStatus_1_Attrs() {
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{

@@ -33,16 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The Item1 and Item2 fields form two parallel sets: a 32-bit union, an ASCII timestamp
-        /// and an 8-bit event category. The dependency lists below refer to these fields by name
-        /// string, so renaming a field does not cause a compile error. Each name inside the
-        /// DependencyAttribute arrays must be changed along with it.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 

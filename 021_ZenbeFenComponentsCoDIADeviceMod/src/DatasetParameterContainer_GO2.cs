@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		/// </summary>
 		public EDDEnumerated16DataObject	SB_EcStatisticOn_1;
 
-		/// <summary>
-		/// Listed in the probe length refresh, so it is re-read after a probe length confirmation.
-		/// </summary>
-		public EDDEnumerated16DataObject	SB_ResetHistoryCtrl_1;
 
 		/// <summary>
 		/// Tank trace prediction band at HART 581, default 0.2. The range is ±3280.83960 and the
@@ -212,20 +208,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			};
 		}
 
-		/// <summary>
-		/// Referenced by name from the too-weak target echo dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject	SB_ICInstallationCheckResult_1;
 
-		/// <summary>
-		/// Referenced by name from the interface criterion and capacitance range dependencies.
-		/// </summary>
-		public EDDEnumerated16DataObject	SB_MeasurementMode_1;
 
-		/// <summary>
-		/// Referenced by name from the present reference distance dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject	SB_CalibrationDistanceMode_1;
 
 		/// <summary>
 		/// Installation-check echo state at HART 1173, read-only and hidden. The default of 33117
@@ -248,7 +232,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			};		
 		}
 
-		public EDDEnumerated16DataObject	SB_ProbeLengthSelection_1;
 
 		/// <summary>
 		/// Confirm probe length, addressed at HART 562. It is the only parameter here that asks for
@@ -273,21 +256,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			};
 		}
 
-		/// <summary>
-		/// Bit-enumerated locking state. Most writable parameters here list it as a dependency, so
-		/// renaming it breaks those string lists, not the compiler.
-		/// </summary>
-		public EDDBitEnumerated16DataObject	STD_LockingState_1;
 
-		/// <summary>
-		/// Length unit. The dynamic units and ranges of the length parameters refer to it by name.
-		/// </summary>
-		public EDDEnumerated16DataObject	SU_Length_1;
 
-		/// <summary>
-		/// Decimal places for length values. The dynamic edit formats refer to it by name.
-		/// </summary>
-		public EDDEnumerated16DataObject	SU_DecimalPlacesLength_1;
 
 		/// <summary>
 		/// Tracking mode at HART 1219, with a default of 174 taken from TrackingMode_ENUM16 and
@@ -310,10 +280,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			};
 		}
 
-		/// <summary>
-		/// Temperature unit, referenced by name from the electronic temperature entry.
-		/// </summary>
-		public EDDEnumerated16DataObject	SU_Temperature_1;
 
 		/// <summary>
 		/// Present mapping end point at HART 1542, read-only. Its unit and edit format follow the

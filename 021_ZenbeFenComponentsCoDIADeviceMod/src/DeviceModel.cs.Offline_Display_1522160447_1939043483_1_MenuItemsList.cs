@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             ,new ColumnbreakMenuListItem(0)
             ,new ImageMenuListItem(0, MenuListItemAttribute.SHOWIMAGE,new DataObjectReferenceValue("AdvancedSetupPage_1531487891_1939043483_1_Image"), false)
             ,new ColumnbreakMenuListItem(0)
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "877f00c7-4a0d-0df9-0efe-1226e717162e", @"Locking status", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.STD_LockingState_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "877f00c7-4a0d-0df9-0efe-1226e717162e", @"Locking status", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.STD_LockingState_1")
             ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStateHART_OH", "bdc7a0af-03ef-a84e-7b67-767b7a788697", @"Indicates the type of locking.
 
 'Hardware locked' (HW)
@@ -102,10 +102,10 @@ Unlock the device by entering the appropriate access code in 'Enter access code'
 Unlock the device by entering the appropriate access code in 'Enter access code'.
 
 'Temporarily locked' (SW)
-The device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.STD_LockingState_1")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0913f50ab4b9", @"Device tag", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.HO_LongTag_1")
+The device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.STD_LockingState_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0913f50ab4b9", @"Device tag", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.HO_LongTag_1")
             ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "7988525f-bc85-5e4a-5a45-5d6758666602", @"Enter a unique name for the measuring point to identify the device quickly within the plant.
-n", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.HO_LongTag_1")
+n", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.HO_LongTag_1")
             };
         }
     }
@@ -177,16 +177,16 @@ n", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Co
             ,new ColumnbreakMenuListItem(0)
             ,new ImageMenuListItem(0, MenuListItemAttribute.SHOWIMAGE,new DataObjectReferenceValue("SimulationPage2_1561545441_1503988129_1_Image"), false)
             ,new ColumnbreakMenuListItem(0)
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_1", "e0ab433d-bc67-3964-6a4e-86a871799d7b", @"Current output 1 simulation (46)", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_1")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", @"Defines the process variable to be simulated.", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_1")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_1", "865b753c-ba8c-735b-772c-e63407151a28", @"Value current output 1", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_1", "e0ab433d-bc67-3964-6a4e-86a871799d7b", @"Current output 1 simulation (46)", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", @"Defines the process variable to be simulated.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_1", "865b753c-ba8c-735b-772c-e63407151a28", @"Value current output 1", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_1")
             ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatValue_OH", "eeddafc7-1cde-5c3d-7570-8e975a987e8e", @"Defines the value of the selected variable.
-The outputs assume values or states according to this value.", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_1")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_2", "e0ac433e-bc67-3964-6a4e-86a871799d7b", @"Current output 2 simulation (46)", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_2")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", @"Defines the process variable to be simulated.", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_2")
-            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_2", "865b753d-ba8c-735b-772d-e63407151a28", @"Value current output 2", @"Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_2")
+The outputs assume values or states according to this value.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_1")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_2", "e0ac433e-bc67-3964-6a4e-86a871799d7b", @"Current output 2 simulation (46)", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_2")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", @"Defines the process variable to be simulated.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationMode_2")
+            ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_2", "865b753d-ba8c-735b-772d-e63407151a28", @"Value current output 2", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_2")
             ,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulatValue_OH", "eeddafc7-1cde-5c3d-7570-8e975a987e8e", @"Defines the value of the selected variable.
-The outputs assume values or states according to this value.", @"Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_2")
+The outputs assume values or states according to this value.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.CO_SimulationValue_2")
             };
         }
     }

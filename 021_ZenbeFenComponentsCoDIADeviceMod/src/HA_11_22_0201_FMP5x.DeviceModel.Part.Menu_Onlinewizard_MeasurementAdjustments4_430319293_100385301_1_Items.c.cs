@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			return new MenuListItem[] 
 			{
 				new ImageMenuListItem(0, MenuListItemAttribute.AlignTop, new DataObjectReferenceValue("MeasurementAdjustments4_430319293_100385301_1_Progress_Image"), false),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-687b-9aa2-9760-a7aecaaebaf9", "Measurement adjustments", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-687b-9aa2-9760-a7aecaaebaf9", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
 				new RowbreakMenuListItem(),
 				new MenuMenuListItem("Online_MeasurementAdjustments4_430319293_100385301_1"),
 			};

@@ -272,10 +272,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The fallback text quotes the exact characters the user must compare against. If the
             // test string parameter is changed, this text and its localized versions must be
             // changed to match, or the user would confirm against the wrong reference.
-            listItems[4]/*[0]*/ = new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"SILSequenceCharCheck_OH", @"aec3a1c1-f916-a1af-9f84-557e556b3b33", "The following character string is displayed:\n0123456789+-,.\n\nClick 'Confirm' if this string is rendered correctly.\n\nClick 'Cancel' if this string is not rendered correctly. SIL or WHG locking is not possible in this case.", @"Wizard help text", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty));
+            listItems[4]/*[0]*/ = new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"SILSequenceCharCheck_OH", @"aec3a1c1-f916-a1af-9f84-557e556b3b33", "The following character string is displayed:\n0123456789+-,.\n\nClick 'Confirm' if this string is rendered correctly.\n\nClick 'Cancel' if this string is not rendered correctly. SIL or WHG locking is not possible in this case.", @"Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
             // This entry holds a single space rather than an empty string so that it shows as a
             // blank spacer line after the help text.
-            listItems[5]/*[0]*/ = new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"WizardEmptyLine", @"131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", @" ", @" ", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty));
+            listItems[5]/*[0]*/ = new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"WizardEmptyLine", @"131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", @" ", @" ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
             return listItems;
         }
     }

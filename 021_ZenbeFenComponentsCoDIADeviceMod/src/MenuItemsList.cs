@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     		MenuListItem[] returnValue = new MenuListItem[37];    		
     		// This heading uses the same font as the headings at 39 and 57. Keep all three alike
     		// so the columns read as one table.
-    		returnValue[ 0] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ActualValue", "071912fb-dac4-9c90-6f93-a5d4a9ad72ca", "Actual value", "SIL parameter change" ), new Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
+    		returnValue[ 0] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ActualValue", "071912fb-dac4-9c90-6f93-a5d4a9ad72ca", "Actual value", "SIL parameter change" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
 			// no reference
 			returnValue[ 1] = new ParameterMenuListItem( 0, MenuListItemAttribute.ValueSatus_TopCenter, @"CO_AdjustMode_1" );
 			// no reference
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     		// The entries under this heading use the plain parameter form, without the index and
     		// attribute passed in the first column. This column shows the values the device will
     		// apply.
-    		returnValue[10] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ValueAfterSILLock", "1a120fb6-4734-00fb-8491-9dd4ad61b3ba", "Value after lock", "SIL parameter change" ), new Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
+    		returnValue[10] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ValueAfterSILLock", "1a120fb6-4734-00fb-8491-9dd4ad61b3ba", "Value after lock", "SIL parameter change" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
 			// parameter: SILLockAdjustMode_1_Local
 			returnValue[11] = new ParameterMenuListItem( @"SILLockAdjustMode_1_Local" );
 			// parameter: SILLockDistanceHysteresis_1_Local
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			returnValue[18] = new ParameterMenuListItem( @"SILLockSimulatMode_1_Local" );
 			returnValue[19] = new ColumnbreakMenuListItem( 0 );
     		// Only this column passes ShowInColumnsView to its entries.
-    		returnValue[20] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ActualStatus", "1a0e110c-4ec4-9c90-6f93-a5d4a9ad72c7", "Actual status", "SIL parameter change" ), new Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
+    		returnValue[20] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "ActualStatus", "1a0e110c-4ec4-9c90-6f93-a5d4a9ad72c7", "Actual status", "SIL parameter change" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
 			// parameter: SILStatusAdjustMode_1_Local
 			returnValue[21] = new ParameterMenuListItem( @"SILStatusAdjustMode_1_Local", MenuListItemAttribute.ShowInColumnsView );
 			// parameter: SILStatusDistanceHysteresis_1_Local
@@ -81,18 +81,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			// parameter: SILStatusSimulatMode_1_Local
 			returnValue[28] = new ParameterMenuListItem( @"SILStatusSimulatMode_1_Local", MenuListItemAttribute.ShowInColumnsView );
 			returnValue[29] = new ColumnbreakMenuListItem( 0 );
-    		returnValue[30] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "Note", "a5ac9c96-dac4-9c90-7c9f-a5c448415254", "Note", "SIL parameter change" ), new Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
+    		returnValue[30] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "Note", "a5ac9c96-dac4-9c90-7c9f-a5c448415254", "Note", "SIL parameter change" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)150, Color.FloralWhite, Color.Gray ) );
     		// The spacers at 31 and 33-35 reuse the same resource key and id, each holding a
     		// single space, to pad the note column. They push the print entry at 36 below the help
     		// text.
-    		returnValue[31] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[31] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
     		// The text tells the user that a row whose status reads 'Not equal' is set to its
     		// 'Value after lock'. That only makes sense while the status and lock columns stay
     		// aligned row by row with the actual-value column.
-    		returnValue[32] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "SILParameterChange_OH", "e3e91fc5-fe9d-9a7d-506f-a1fba71e0640", "These parameters affect the safety function and are not freely configurable. If the 'Actual status' of a parameter is 'Not equal', this parameter will be set automatically by the device to the 'Value after lock' when you click the 'Next' button.\n\nNote:\nIt is also possible to print this table when you press the 'Save result as PDF' button.", "SIL parameter change" ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
-    		returnValue[33] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
-    		returnValue[34] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
-    		returnValue[35] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[32] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "SILParameterChange_OH", "e3e91fc5-fe9d-9a7d-506f-a1fba71e0640", "These parameters affect the safety function and are not freely configurable. If the 'Actual status' of a parameter is 'Not equal', this parameter will be set automatically by the device to the 'Value after lock' when you click the 'Next' button.\n\nNote:\nIt is also possible to print this table when you press the 'Save result as PDF' button.", "SIL parameter change" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[33] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[34] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[35] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " " ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
 			// reference to describable: PrintControl_SILParameterChangePrintUtility
 			returnValue[36] = new MenuMenuListItem( @"PrintControl_SILParameterChangePrintUtility" );
 			// Every slot from 0 to 36 is filled above. If the size grows without a new entry, the
@@ -125,10 +125,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			returnValue[ 8] = new ColumnbreakMenuListItem( 0 );
     		// Both help strings pass the same reference list, naming Parameters.HO_LongTag_1. If
     		// that parameter is renamed, update both lists together with entry 3.
-    		returnValue[ 9] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0913f50ab4b9", "Device tag", "Wizard help text" ), new Font( true, false, true, (double)100, Color.Black, Color.Empty ), true, new string[] {@"Parameters.HO_LongTag_1"} );
+    		returnValue[ 9] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0913f50ab4b9", "Device tag", "Wizard help text" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, (double)100, Color.Black, Color.Empty ), true, new string[] {@"Parameters.HO_LongTag_1"} );
     		// This localized default text is read at runtime. Changing the literal changes only
     		// the fallback, not the resource key or id.
-    		returnValue[10] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "DeviceTagHART_OH", "7988525f-bc85-5e4a-5a45-5d6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.\nn", "Wizard help text" ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ), true, new string[] {@"Parameters.HO_LongTag_1"} );
+    		returnValue[10] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "DeviceTagHART_OH", "7988525f-bc85-5e4a-5a45-5d6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.\nn", "Wizard help text" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ), true, new string[] {@"Parameters.HO_LongTag_1"} );
     		return returnValue;
     	}
     }
@@ -172,10 +172,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     		// The help text names the choices 'Increased safety mode' and 'Expert mode'. It says
     		// the first is only offered when no safety-related parameter has changed since the
     		// last reset.
-    		returnValue[4] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "SILSequenceMode_OH", "98efc9c3-f9b9-7f24-4a3b-587f4c486b04", "In 'Commissioning', select the configuration method.\n\n'Increased safety mode'\nCritical parameters are set automatically by the device or have to be confirmed by the user.\nNote: This option is only available if no safety related parameters have been  changed after the last reset of the device.\n\n'Expert mode'\nA larger number of critical parameters can be freely configured.", "Wizard help text" ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[4] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "SILSequenceMode_OH", "98efc9c3-f9b9-7f24-4a3b-587f4c486b04", "In 'Commissioning', select the configuration method.\n\n'Increased safety mode'\nCritical parameters are set automatically by the device or have to be confirmed by the user.\nNote: This option is only available if no safety related parameters have been  changed after the last reset of the device.\n\n'Expert mode'\nA larger number of critical parameters can be freely configured.", "Wizard help text" ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
     		// This spacer uses the WizardEmptyLine key with a different id from the spacers on the
     		// SIL change page.
-    		returnValue[5] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " " ), new Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
+    		returnValue[5] = new StringMenuListItem( 0, new LocalizedString( @"DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " " ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, (double)100, Color.Black, Color.Empty ) );
 			return returnValue;
     	}
     }

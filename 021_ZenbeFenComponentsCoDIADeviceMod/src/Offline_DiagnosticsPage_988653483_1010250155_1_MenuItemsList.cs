@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				list[5] = new ParameterMenuListItem("SPV_OperationHours_1");
 				// Without this break, the image would sit in the same column as the parameters.
 				list[6] = new ColumnbreakMenuListItem(0);
-				list[7] = new ImageMenuListItem(0, MenuListItemAttribute.My, new CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"), false);
+				list[7] = new ImageMenuListItem(0, MenuListItemAttribute.My, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"), false);
 				return list;
 			}
 

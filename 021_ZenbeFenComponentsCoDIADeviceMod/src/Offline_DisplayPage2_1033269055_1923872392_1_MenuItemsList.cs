@@ -33,8 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				,new ColumnbreakMenuListItem(0)
 				,new ImageMenuListItem(0, MenuListItemAttribute.Inline, new DataObjectReferenceValue("DisplayPage2_1033269055_1923872392_1_Image"),false)
 				,new ColumnbreakMenuListItem(0)
-				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DecimalPlacesMenu","777f4d2d-b87a-03f9-0c03-052be40f161d","Decimal places menu","Wizard help text"), new Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SU_DecimalPlacesLength_1" })
-				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DecimalPlaces_OH","d6e19edb-05f9-d0b5-dbb0-b4705e7f7897","This selection does not affect the measurement and calculation accuracy of the device.","Wizard help text"), new Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SU_DecimalPlacesLength_1" })
+				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DecimalPlacesMenu","777f4d2d-b87a-03f9-0c03-052be40f161d","Decimal places menu","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SU_DecimalPlacesLength_1" })
+				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DecimalPlaces_OH","d6e19edb-05f9-d0b5-dbb0-b4705e7f7897","This selection does not affect the measurement and calculation accuracy of the device.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SU_DecimalPlacesLength_1" })
 			};
         }
     }

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				list[0] = new ParameterMenuListItem("SB_MappingGapToLn_1");
 				list[1] = new ColumnbreakMenuListItem(0);
 				// The image reference is a name that must match an image data object.
-				list[2] = new ImageMenuListItem(0, MenuListItemAttribute.My, new CoDIA.BasicDataTypes.DataObjectReferenceValue("MappingExpertPage2_893299165_1225973031_1_Image"), false);
+				list[2] = new ImageMenuListItem(0, MenuListItemAttribute.My, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MappingExpertPage2_893299165_1225973031_1_Image"), false);
 				return list;
 			}
 

@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				,new ColumnbreakMenuListItem(0)
 				,new ImageMenuListItem(0, MenuListItemAttribute.Inline, new DataObjectReferenceValue("MinMaxValuesPage4_1070607422_891447664_1_Image"),false)
 				,new ColumnbreakMenuListItem(0)
-				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp","66716d38-4a13-030a-080a-f02803ef1632","Reset min./max. temp.","Wizard help text"), new Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SB_ResetDragIndicators_1" })
-				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH","aae9bbb2-1c0b-c5bd-e7ec-c7d489958599","Resets the drag indicator of the electronics temperature.","Wizard help text"), new Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SB_ResetDragIndicators_1" })
+				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp","66716d38-4a13-030a-080a-f02803ef1632","Reset min./max. temp.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SB_ResetDragIndicators_1" })
+				,new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH","aae9bbb2-1c0b-c5bd-e7ec-c7d489958599","Resets the drag indicator of the electronics temperature.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true, new[] { "Parameters.SB_ResetDragIndicators_1" })
 			};
         }
     }

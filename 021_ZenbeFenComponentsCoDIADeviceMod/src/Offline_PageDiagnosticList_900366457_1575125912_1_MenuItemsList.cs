@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				list[9] = new ParameterMenuListItem("SPV_DiagItem5Timestamp_1");
 				// The break puts the image in its own column, beside the ten parameters.
 				list[10] = new ColumnbreakMenuListItem(0);
-				list[11] = new ImageMenuListItem(0, MenuListItemAttribute.My, new CoDIA.BasicDataTypes.DataObjectReferenceValue("PageDiagnosticList_900366457_1575125912_1_Image"), false);
+				list[11] = new ImageMenuListItem(0, MenuListItemAttribute.My, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("PageDiagnosticList_900366457_1575125912_1_Image"), false);
 				return list;
 			}
 

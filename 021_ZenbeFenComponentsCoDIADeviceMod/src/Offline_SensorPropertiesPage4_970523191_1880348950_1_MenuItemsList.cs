@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				list[2] = new ParameterMenuListItem("SB_ReferenceEchoPosition_1");
 				list[3] = new ParameterMenuListItem("SB_EnvelopeOffset_1");
 				list[4] = new ColumnbreakMenuListItem(0);
-				list[5] = new ImageMenuListItem(0, MenuListItemAttribute.My, new CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage4_970523191_1880348950_1_Image"), false);
+				list[5] = new ImageMenuListItem(0, MenuListItemAttribute.My, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage4_970523191_1880348950_1_Image"), false);
 				return list;
 			}
 

@@ -28,15 +28,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // below.
             return new MenuListItem[]{
 			new MethodMenuListItem("Parameters.Local_CreateDocu_1",150,20),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty)),
 			new ColumnbreakMenuListItem(0),
 			new ImageMenuListItem(0,MenuListItemAttribute.EmbeddedImage,new DataObjectReferenceValue("AdditionalSettings5d_1943952073_100385301_1_Image")),
 			new ColumnbreakMenuListItem(0),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "CreateDocu", "120c00c7-4a04-10fb-040a-090304062ab9", "Create documentation", "Wizard help text"),new Font(true, false, true, 100.000000, Color.Black, Color.Empty),true,new string[] { "Parameters.Local_CreateDocu_1" }),
-			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "CreateDocu_OH", "89712c6e-bc92-713f-596a-68a85c437621", "Creates a document containing all parameter settings.", "Wizard help text"),new Font(false, false, false, 100.000000, Color.Black, Color.Empty),true,new string[] { "Parameters.Local_CreateDocu_1" }),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "CreateDocu", "120c00c7-4a04-10fb-040a-090304062ab9", "Create documentation", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty),true,new string[] { "Parameters.Local_CreateDocu_1" }),
+			new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "CreateDocu_OH", "89712c6e-bc92-713f-596a-68a85c437621", "Creates a document containing all parameter settings.", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty),true,new string[] { "Parameters.Local_CreateDocu_1" }),
 			};
         }
 

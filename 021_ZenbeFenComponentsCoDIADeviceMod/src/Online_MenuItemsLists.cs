@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             result[9] = new ColumnbreakMenuListItem(0);
             // Bold heading for the help text below. The string array ties it to
             // "STD_LockingState_1", the same parameter listed in the first column.
-            result[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "877f00c7-4a0d-0df9-0efe-1226e717162e", "Locking status", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
+            result[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "877f00c7-4a0d-0df9-0efe-1226e717162e", "Locking status", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.STD_LockingState_1"
                 });
@@ -129,7 +129,7 @@ Unlock the device by entering the appropriate access code in 'Enter access code'
 Unlock the device by entering the appropriate access code in 'Enter access code'.
 
 'Temporarily locked' (SW)
-The device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
+The device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.STD_LockingState_1"
                 });
@@ -161,43 +161,43 @@ The device is temporarily locked by processes in the device (e.g.  data upload/d
             // parameter, unlike the entries that follow.
             result[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTOutputSettings1a_OH", "9adecfc7-de13-bca3-9d0c-6271465e7575", @"Configuration of the HART output.
 Up to four HART variables can be transmitted via the HART protocol.
-At the same time they are indicated on the Dashboard (homepage) of the device.", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty));
+At the same time they are indicated on the Dashboard (homepage) of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
             // The key "WizardEmptyLine" with a single-space text acts as a spacer between the
             // general description and the per-variable texts.
-            result[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font(false, false, false, 100d, Color.Black, Color.Empty));
+            result[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
             // From here on the texts come in heading and body pairs for PV, SV, TV and QV; both
             // texts in a pair must name the same selector parameter.
-            result[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPV", "120c00c7-4a02-110a-0cfc-120feaa2b4b9", "Assign PV", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
+            result[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPV", "120c00c7-4a02-110a-0cfc-120feaa2b4b9", "Assign PV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_PVSelector_1"
                 });
-            result[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOPVAssign_OH", "8671314b-a787-3e5a-6c52-70995c627b2d", "First HART variable (Primary Variable)", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
+            result[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOPVAssign_OH", "8671314b-a787-3e5a-6c52-70995c627b2d", "First HART variable (Primary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_PVSelector_1"
                 });
-            result[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSV", "120c00c7-4a02-110a-0cfc-1212eaa2b4b9", "Assign SV", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
+            result[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSV", "120c00c7-4a02-110a-0cfc-1212eaa2b4b9", "Assign SV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_SVSelector_1"
                 });
-            result[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOSVAssign_OH", "8671314b-aa87-3e5d-6c52-70995c627b2d", "Second HART variable (Secondary Variable)", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
+            result[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOSVAssign_OH", "8671314b-aa87-3e5d-6c52-70995c627b2d", "Second HART variable (Secondary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_SVSelector_1"
                 });
             // The TV and QV heading keys start with the variable name, while the PV and SV keys
             // start with "Assign"; the code uses the keys exactly as written.
-            result[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TVAssign", "120c00c7-4a15-f3d7-1609-0d2603a2b4b9", "Assign TV", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
+            result[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TVAssign", "120c00c7-4a15-f3d7-1609-0d2603a2b4b9", "Assign TV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_TVSelector_1"
                 });
-            result[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOTVAssign_OH", "8671314b-ab87-3e5e-6c52-70995c627b2d", "Third HART variable (Tertiary Variable)", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
+            result[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOTVAssign_OH", "8671314b-ab87-3e5e-6c52-70995c627b2d", "Third HART variable (Tertiary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_TVSelector_1"
                 });
-            result[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "QVAssign", "120c00c7-4a12-f3d7-1609-0d2603a2b4b9", "Assign QV", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
+            result[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "QVAssign", "120c00c7-4a12-f3d7-1609-0d2603a2b4b9", "Assign QV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_QVSelector_1"
                 });
-            result[19] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOQVAssign_OH", "8671314b-a887-3e5b-6c52-70995c627b2d", "Fourth HART variable (Quaternary Variable)", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
+            result[19] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOQVAssign_OH", "8671314b-a887-3e5b-6c52-70995c627b2d", "Fourth HART variable (Quaternary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]
                 {
                     "Parameters.HO_QVSelector_1"
                 });
@@ -216,7 +216,7 @@ At the same time they are indicated on the Dashboard (homepage) of the device.",
             result[0] = new ImageMenuListItem(0, MenuListItemAttribute.AlignMiddle, new DataObjectReferenceValue("HARTOutputSettings1a_362016676_100385301_1_Progress_Image"), false);
             // The title is bold at 200 against 100 for the page texts, and uses a fixed RGB color
             // rather than black.
-            result[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSettings", "99d7c29d-eedd-bbac-847d-ae73865e777d", "Output settings", "Wizard help text"), new Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty));
+            result[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSettings", "99d7c29d-eedd-bbac-847d-ae73865e777d", "Output settings", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty));
             // A row break, not a column break, so the page that follows starts below the title
             // instead of beside it.
             result[2] = new RowbreakMenuListItem(0);

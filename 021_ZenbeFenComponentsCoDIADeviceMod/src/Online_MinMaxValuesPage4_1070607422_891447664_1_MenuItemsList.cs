@@ -18,9 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 {
     internal class Online_MinMaxValuesPage4_1070607422_891447664_1_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[10] 
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[10] 
             { 
               new ParameterMenuListItem("SB_MaxSensorModuleTemperature_1") 
             , new ParameterMenuListItem("SB_MaxSensorModuleTempTSString_1") 
@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             , new ColumnbreakMenuListItem(MenuListItem.MenuListItemAttribute.NONE) 
             , new ImageMenuListItem((MenuListItem.MenuListItemAttribute.NONE), (MenuListItem.MenuListItemAttribute)(64) , new DataObjectReferenceValue("MinMaxValuesPage4_1070607422_891447664_1_Image"), false) 
             , new ColumnbreakMenuListItem(MenuListItem.MenuListItemAttribute.NONE) 
-            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
-            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
+            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
+            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
             };
         }
     }

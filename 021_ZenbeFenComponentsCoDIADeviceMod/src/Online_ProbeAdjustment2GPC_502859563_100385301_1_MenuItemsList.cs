@@ -29,9 +29,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The second column break puts the help text in a third column to the right of the
             // image.
             returnList[3] = new ColumnbreakMenuListItem(0);
-            returnList[4] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustment2GPC_OH", "98c8eab2-40ee-5a2b-5c45-695b264b9d4c", "The gas phase compensation for this device is completely configured on delivery. No further actions are required.\n\nClick “Next” to switch to the next page.\n", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            returnList[4] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustment2GPC_OH", "98c8eab2-40ee-5a2b-5c45-695b264b9d4c", "The gas phase compensation for this device is completely configured on delivery. No further actions are required.\n\nClick “Next” to switch to the next page.\n", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
             // The single-space text acts as a blank spacer line after the help text.
-            returnList[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            returnList[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
 
             return returnList;
         }

@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             new ColumnbreakMenuListItem(0),
             new ImageMenuListItem(0, MenuListItemAttribute.DisplayAsImage, new DataObjectReferenceValue("ResetMinMaxValues_1238286010_100385301_1_Image"), false),
             new ColumnbreakMenuListItem(0),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f02803ef1632", "Reset min./max.", "Wizard help text") , new Font(true, false, true, 100, Color.Black, Color.Empty), true, new String[] {
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f02803ef1632", "Reset min./max.", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new String[] {
                              "Parameters.LE_ResetDragInd_1" }),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-72a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text") , new Font(false, false, false, 100, Color.Black, Color.Empty), true, new String[] {
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-72a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new String[] {
                              "Parameters.LE_ResetDragInd_1" }),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text") , new Font(true, false, true, 100, Color.Black, Color.Empty), true, new String[] {
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new String[] {
                              "Parameters.SB_ResetDragIndicators_1" }),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text") , new Font(false, false, false, 100, Color.Black, Color.Empty), true, new String[] {
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new String[] {
                              "Parameters.SB_ResetDragIndicators_1" })};
         }
     }

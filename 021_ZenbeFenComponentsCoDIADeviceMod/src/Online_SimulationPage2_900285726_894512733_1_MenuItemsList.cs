@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[7] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_1", "e0ab433d-bc67-3964-6a4e-86a871799d7b", "Current output 1 simulation (46)", "Wizard help text"),
-					Font = new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationMode_1"}
 			};
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[8] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", "Defines the process variable to be simulated.", "Wizard help text"),
-					Font = new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationMode_1"}
 			};
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[9] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_1", "865b753c-ba8c-735b-772c-e63407151a28", "Value current output 1", "Wizard help text"),
-					Font = new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationValue_1"}
 			};
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[10] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "SimulatValue_OH", "eeddafc7-1cde-5c3d-7570-8e975a987e8e", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text"),
-					Font = new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationValue_1"}
 			};
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[11] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "46_SimulationCurrentOutputX_2", "e0ac433e-bc67-3964-6a4e-86a871799d7b", "Current output 2 simulation (46)", "Wizard help text"),
-					Font = new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationMode_2"}
 			};
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[12] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "SimulatMode_OH", "e7bea7a8-bc90-5053-7978-858c6d719791", "Defines the process variable to be simulated.", "Wizard help text"),
-					Font = new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationMode_2"}
 			};
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[13] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_2", "865b753d-ba8c-735b-772d-e63407151a28", "Value current output 2", "Wizard help text"),
-					Font = new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationValue_2"}
 			};
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			menuListItems[14] = new StringMenuListItem()
 			{
 					Text = new LocalizedString("DeviceModelResources", "SimulatValue_OH", "eeddafc7-1cde-5c3d-7570-8e975a987e8e", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text"),
-					Font = new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+					Font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 					Bold = true,
 					ReferenceParameterList = {"Parameters.CO_SimulationValue_2"}
 			};

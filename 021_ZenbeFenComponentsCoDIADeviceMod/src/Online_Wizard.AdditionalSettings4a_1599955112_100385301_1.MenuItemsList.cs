@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // content page's identifier.
             MenuListItem[] menuListItems = {
             new ImageMenuListItem(0, MenuListItemAttribute.Context, new DataObjectReferenceValue("AdditionalSettings4a_1599955112_100385301_1_Progress_Image"), false),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "a1e2c2b3-f8d7-a8af-697f-a2e1e7be6391", "Check output / signal", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "a1e2c2b3-f8d7-a8af-697f-a2e1e7be6391", "Check output / signal", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(0),
             new MenuMenuListItem("Online_AdditionalSettings4a_1599955112_100385301_1")
             };

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // no content.
             MenuListItem[] menuListItems = {
             new ImageMenuListItem(0, MenuListItemAttribute.Context, new DataObjectReferenceValue("ProbeAdjustments2_1618807718_100385301_1_Progress_Image"), false),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustments", "aaa9aa8b-f5d5-aca8-a7bd-4caea1763a67", "Probe adjustments ", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustments", "aaa9aa8b-f5d5-aca8-a7bd-4caea1763a67", "Probe adjustments ", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(0),
             new MenuMenuListItem("Online_ProbeAdjustments2_1618807718_100385301_1")
             };

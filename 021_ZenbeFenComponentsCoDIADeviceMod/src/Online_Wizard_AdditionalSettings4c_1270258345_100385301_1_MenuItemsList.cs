@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         public MenuListItem[] GetList()
         {
             return new MenuListItem[] { new ImageMenuListItem(0, MenuListItemAttribute.DisplayAsImage, new DataObjectReferenceValue("AdditionalSettings4c_1270258345_100385301_1_Progress_Image"), false),
-			new StringMenuListItem(0, new LocalizedString("DeviceModelResources","CheckOutputSignal", "a1e4c2b3-f8d7-a8af-697f-a2e1e7be6391", "Check output / signal", "Wizard help text") , new Font(true, false, false, 200, Color.FromArgb(0,89,122), Color.Empty)),
+			new StringMenuListItem(0, new LocalizedString("DeviceModelResources","CheckOutputSignal", "a1e4c2b3-f8d7-a8af-697f-a2e1e7be6391", "Check output / signal", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0,89,122), Color.Empty)),
 			new RowbreakMenuListItem(0),
 			new MenuMenuListItem("Online_AdditionalSettings4c_1270258345_100385301_1") };
         }

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new MenuListItem[]
 			{
 				new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("AdditionalSettings4dSolid_709772785_100385301_1_Progress_Image"), false),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "dd3b17e4-2604-cfb1-8787-abead39797c3", "Check output / signal", "Wizard help text", new object[0]), new Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "dd3b17e4-2604-cfb1-8787-abead39797c3", "Check output / signal", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
 				new RowbreakMenuListItem(0),
 				new MenuMenuListItem("Online_AdditionalSettings4dSolid_709772785_100385301_1")
 			};

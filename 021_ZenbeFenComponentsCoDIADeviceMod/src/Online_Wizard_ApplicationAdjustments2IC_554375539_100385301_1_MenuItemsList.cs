@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             MenuListItem[] returnList = new MenuListItem[4];
             returnList[0] = new ImageMenuListItem(0, MenuListItemAttribute.AutomaticPosition, new DataObjectReferenceValue("ApplicationAdjustments2IC_554375539_100385301_1_Progress_Image"), false);
             // Title style matches the other wizard step titles: bold, size 200, teal.
-            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "225a3358-4e61-293c-8e63-94dad98a9fcc", "Application adjustments", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "225a3358-4e61-293c-8e63-94dad98a9fcc", "Application adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             returnList[2] = new RowbreakMenuListItem(0);
             returnList[3] = new MenuMenuListItem("Online_ApplicationAdjustments2IC_554375539_100385301_1");
 

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// with the menu's identifier.
 			return new MenuListItem[4] {
 				new ImageMenuListItem(0, MenuListItemAttribute.TAB, new DataObjectReferenceValue("MeasurementAdjustments3bInt_392726643_100385301_1_Progress_Image")),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "0429305c-3f6b-1455-6004-91d5c8b5c09d", @"Measurement adjustments", "Wizard help text"), new Font(bold: true, italic: false, underline: false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "0429305c-3f6b-1455-6004-91d5c8b5c09d", @"Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(bold: true, italic: false, underline: false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
 				new RowbreakMenuListItem(),
 				new MenuMenuListItem("Online_MeasurementAdjustments3bInt_392726643_100385301_1")
 			};

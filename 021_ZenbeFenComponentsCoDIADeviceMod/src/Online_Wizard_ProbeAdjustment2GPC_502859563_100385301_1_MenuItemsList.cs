@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             returnList[0] = new ImageMenuListItem(0, MenuListItemAttribute.AutomaticPosition, new DataObjectReferenceValue("ProbeAdjustment2GPC_502859563_100385301_1_Progress_Image"), false);
             // The trailing space in the default title text is part of the resource value as it
             // stands.
-            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustments", "bdaf9a7f-eed9-c0ac-9a89-a10f82455979", "Probe adjustments ", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProbeAdjustments", "bdaf9a7f-eed9-c0ac-9a89-a10f82455979", "Probe adjustments ", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             // The row break puts the content menu below the progress image and title rather than
             // beside them.
             returnList[2] = new RowbreakMenuListItem(0);

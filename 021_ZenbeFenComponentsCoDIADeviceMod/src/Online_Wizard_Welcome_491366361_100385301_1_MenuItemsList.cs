@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             returnList[0] = new ImageMenuListItem(0, MenuListItemAttribute.AutomaticPosition, new DataObjectReferenceValue("Welcome_491366361_100385301_1_Progress_Image"), false);
             // Title style is bold at size 200 in the same teal used by the other wizard step
             // titles, so the steps look alike.
-            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Commissioning", "557f7c7e-b39b-4330-2d1f-387158d0da19", "Commissioning", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            returnList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Commissioning", "557f7c7e-b39b-4330-2d1f-387158d0da19", "Commissioning", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             returnList[2] = new RowbreakMenuListItem(0);
             // The step content comes from the referenced menu; the name has to match that menu's
             // identifier exactly.

@@ -42,11 +42,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // The heading and the help text below it both name "Parameters.SB_MeasurementMode_1".
             // Keep that path the same as the parameter in slot 0 when the parameter is renamed.
-            menuListItemList[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1828030a0229", "Operating mode", "Wizard help text") , new Font(true, false, true, 100.000000, Color.Black, Color.Empty) , true , "Parameters.SB_MeasurementMode_1");
+            menuListItemList[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1828030a0229", "Operating mode", "Wizard help text") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty) , true , "Parameters.SB_MeasurementMode_1");
              
             // The trailing "\n\n" leaves an empty line between the question and the note on
             // emulsion layers. The only difference from the heading is the plain font.
-            menuListItemList[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8aa97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select 'interface + capacitance' (only valid for FMP55).", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1");
+            menuListItemList[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8aa97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select 'interface + capacitance' (only valid for FMP55).", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1");
 			#endregion
 
 
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
 			// Other 0
 
-			menuListItemList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "31655355-5573-9aaa-9561-a1aecaaeae05", "Application adjustments", "Wizard help text"), new Font(true, false, false, 200.000000, Color.FromArgb(0, 89, 122), Color.Empty));
+			menuListItemList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "31655355-5573-9aaa-9561-a1aecaaeae05", "Application adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.000000, Color.FromArgb(0, 89, 122), Color.Empty));
 			// The row break puts the submenu below the title and image rather than beside them.
 			menuListItemList[2] = new RowbreakMenuListItem();
 
@@ -119,9 +119,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // The help texts here refer only to SU_DecimalPlacesLength_1, the last parameter in
             // the first column, and to no other display parameter.
-            menuListItemList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesMenu", "777f4d2d-b87a-03f9-0c03-052be40f161d", "Decimal places menu", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.SU_DecimalPlacesLength_1");
+            menuListItemList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesMenu", "777f4d2d-b87a-03f9-0c03-052be40f161d", "Decimal places menu", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.SU_DecimalPlacesLength_1");
             
-            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6e19edb-05f9-d0b5-dbb0-b4705e7f7897", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.SU_DecimalPlacesLength_1");
+            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6e19edb-05f9-d0b5-dbb0-b4705e7f7897", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.SU_DecimalPlacesLength_1");
 			#endregion
 
 
@@ -163,9 +163,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // The help text belongs to the reset parameter in slot 6, not to the min/max values
             // above it.
-            menuListItemList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f02803ef1632", "Reset min./max.", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
+            menuListItemList[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f02803ef1632", "Reset min./max.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
             
-            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-72a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
+            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-72a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.LE_ResetDragInd_1");
 			#endregion
 
 
@@ -262,24 +262,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             
             // Each heading uses the bold font and is followed by a plain help text pointing at the
             // same selector. The order PV, SV, TV, QV matches the parameter column.
-            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPV", "120c00c7-4a02-110a-0cfc-120feaa2b4b9", "Assign PV", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_PVSelector_1");
+            menuListItemList[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPV", "120c00c7-4a02-110a-0cfc-120feaa2b4b9", "Assign PV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_PVSelector_1");
             
-            menuListItemList[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOPVAssign_OH", "8671314b-a787-3e5a-6c52-70995c627b2d", "First HART variable (Primary Variable)", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_PVSelector_1");
+            menuListItemList[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOPVAssign_OH", "8671314b-a787-3e5a-6c52-70995c627b2d", "First HART variable (Primary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_PVSelector_1");
 
-            menuListItemList[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSV", "120c00c7-4a02-110a-0cfc-1212eaa2b4b9", "Assign SV", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_SVSelector_1");
+            menuListItemList[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSV", "120c00c7-4a02-110a-0cfc-1212eaa2b4b9", "Assign SV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_SVSelector_1");
             
-            menuListItemList[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOSVAssign_OH", "8671314b-aa87-3e5d-6c52-70995c627b2d", "Second HART variable (Secondary Variable)", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_SVSelector_1");
+            menuListItemList[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOSVAssign_OH", "8671314b-aa87-3e5d-6c52-70995c627b2d", "Second HART variable (Secondary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_SVSelector_1");
 
             // The resource key order here is "TVAssign", while PV and SV use "AssignPV" and
             // "AssignSV". The keys must match the resource entries exactly as written, not a
             // shared pattern.
-            menuListItemList[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TVAssign", "120c00c7-4a15-f3d7-1609-0d2603a2b4b9", "Assign TV", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_TVSelector_1");
+            menuListItemList[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TVAssign", "120c00c7-4a15-f3d7-1609-0d2603a2b4b9", "Assign TV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_TVSelector_1");
 
-            menuListItemList[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOTVAssign_OH", "8671314b-ab87-3e5e-6c52-70995c627b2d", "Third HART variable (Tertiary Variable)", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_TVSelector_1");
+            menuListItemList[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOTVAssign_OH", "8671314b-ab87-3e5e-6c52-70995c627b2d", "Third HART variable (Tertiary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_TVSelector_1");
 
-            menuListItemList[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "QVAssign", "120c00c7-4a12-f3d7-1609-0d2603a2b4b9", "Assign QV", "Wizard help text"), new Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_QVSelector_1");
+            menuListItemList[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "QVAssign", "120c00c7-4a12-f3d7-1609-0d2603a2b4b9", "Assign QV", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_QVSelector_1");
             
-            menuListItemList[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOQVAssign_OH", "8671314b-a887-3e5b-6c52-70995c627b2d", "Fourth HART variable (Quaternary Variable)", "Wizard help text"), new Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_QVSelector_1");
+            menuListItemList[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HOQVAssign_OH", "8671314b-a887-3e5b-6c52-70995c627b2d", "Fourth HART variable (Quaternary Variable)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, Color.Black, Color.Empty), true, "Parameters.HO_QVSelector_1");
             #endregion
 
             return menuListItemList;
