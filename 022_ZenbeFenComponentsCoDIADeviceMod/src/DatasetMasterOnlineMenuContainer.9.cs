@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// This holds the name of the parameter with the current local user level. Every
-        /// UserLevelValidityAttribute in this class passes it as its second argument, so each
-        /// menu's minimum level is compared against that one parameter.
-        /// </summary>
-        private readonly static string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Every *_Attrs method builds a new array on each call, so no caller shares an instance

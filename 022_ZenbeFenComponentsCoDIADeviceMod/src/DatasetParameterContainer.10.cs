@@ -15,14 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Referenced by name in DependencyAttribute string arrays below, so renaming these fields
-		/// needs the matching strings changed too.
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region members grouped by DataObjects -----------------------------------------
 

@@ -30,23 +30,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
         public EDDEnumerated16DataObject LE_CT_ActTable_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Bus parameter at HART address 452. The default of 0f lies in the middle of its symmetric

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// Declares device parameters as public fields whose attributes carry the metadata. The private
     /// static methods build the same kind of metadata in code, as arrays of decorator attributes.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Objects in the Container
         #region LE_CstEmptyValue_1 (ByteArray:LE_CstEmptyValue_1)
@@ -104,6 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         [ConstantLabel("DeviceModelResources", "55_MeasMode", "4c6a5630-4606-e317-0b4c-0d30095f5243", "Measurement mode (6L)", "Measurement Modes")]
         [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "SystemResources", "Measurement_Mode_HELP")]
         [UserLevel(1, 2)]
+        [DataObjectContainerParameterAttribute("SB_MeasurementMode_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "337f89bf-8cf3-1929-d881-390a8b6f97bb", "52722b05-9486-0d1d-6ce6-bf6e12c725b9", "0cc4a951-3da7-4d73-997b-c37cdae641fc",false,false)]
         public EDDEnumerated16DataObject SB_MeasurementMode_1;
         #endregion
         #region STD_LockingState_1 (BitEnumeratedReadOnly:STD_LockingState_1)
@@ -119,6 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         [ConstantLabel("DeviceModelResources", "LockingStateSWWriteLocking", "d4e2bef3-80de-57c9-6075-f85f884a609e", "Locking state = SW write locked", "Locking state - software write lock")]
         [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "LockingState_HELP")]
         [UserLevel(1, 2)]
+        [DataObjectContainerParameterAttribute("STD_LockingState_1", "1b01fbf2-f2dd-4f87-a2ea-a459982c4c25", "51f24f63-8cf2-d215-b3e9-d8160eb3f97a", "aa2a54fb-2024-3169-8fe9-191d0fbfc23d", "951b581b-a182-47b1-9837-7b6b0ec9ced4",false,false)]
         public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
         #region SU_LevelWithConversion_1 (EnumeratedReadWriteSet:SU_LevelWithConversion_1)
@@ -157,6 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         [ConstantLabel("DeviceModelResources", "UnitTransmLength", "78701955-70a1-994a-3e2a-684a403a3938", "Unit transmitter length", "Basic length unit used in the level device")]
         [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "UnitTransmLength_HELP")]
         [UserLevel(1, 5)]
+        [DataObjectContainerParameterAttribute("SU_Length_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "aa2b028d-f895-8edb-fbd3-f6a8eaefeb6b", "777f0172-0aba-2906-1bd3-7c855d9593f2", "31b995df-c6f4-40cf-b958-1796f9c308b4",false,false)]
         public EDDEnumerated16DataObject SU_Length_1;
         #endregion
         #region SU_CustomVolumeScale_1 (Float32ReadWrite:SU_CustomVolumeScale_1)
@@ -187,6 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         [ConstantLabel("DeviceModelResources", "WDisplayUnit", "438e54ee-f29a-2caa-845c-9f50210c0c79", "W display unit (3008)", "Select decimal places for length values displayed via SPOT")]
         [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "WDispUnit_HELP")]
         [UserLevel(1, 5)]
+        [DataObjectContainerParameterAttribute("SU_DecimalPlacesLength_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "fbfdcca6-a42b-ebd1-fcf6-dc407eec249a", "812b7267-7616-b753-3ed6-507809fc1e8f", "47538590-f9d5-42ad-97c8-18366894a026",false,false)]
         public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
         #region SU_CustomVolumeOffset_1 (Float32ReadWrite:SU_CustomVolumeOffset_1)
@@ -205,12 +209,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
         #endregion
-        /// <summary>
-        /// Attribute arguments must be compile-time constants, so the field attributes above repeat
-        /// the literal "UpDownloadDatasetParameter" instead of using this field. Keep the literal
-        /// and this value identical, or parameters will land in different dataset groups.
-        /// </summary>
-        private static readonly String _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
         /// <summary>
         /// Each call builds a new array with new attribute instances, so changing one result never

@@ -16,41 +16,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// <summary>Defines the EDD float value for the CO input (04 mA) 1.</summary>
         public EDDFloatDataObject CO_Input04mA_1;
         
-        /// <summary>Defines the EDD float value for the LE cst. empty value 1.</summary>
-        public EDDFloatDataObject LE_CstEmptyValue_1;
         
-        /// <summary>Defines the EDD enumeration for the LE cst. lin. type 1.</summary>
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         
-        /// <summary>Defines the EDD enumeration for the LE custom unit 1.</summary>
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
         
-        /// <summary>Defines the EDD float value for the LE cst. full value 1.</summary>
-        public EDDFloatDataObject LE_CstFullValue_1;
         
         /// <summary>Defines the EDD enumeration for the LE limiter mode 1.</summary>
         public EDDEnumerated16DataObject LE_LimiterMode_1;
         
-        /// <summary>Defines the EDD enumeration for the SB measurement mode 1.</summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        /// <summary>Defines the EDD bit enumeration for the STD locking state 1.</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>Defines the EDD enumeration for the SU level with conversion 1.</summary>
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
-        /// <summary>Defines the EDD enumeration for the SU length 1.</summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        /// <summary>Defines the EDD float value for the SU custom volume scale 1.</summary>
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
         
-        /// <summary>Defines the EDD enumeration for the SU decimal places length 1.</summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
-        /// <summary>Defines the EDD float value for the SU custom volume offset 1.</summary>
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         #region Local Attribute Functions
         /// <summary>

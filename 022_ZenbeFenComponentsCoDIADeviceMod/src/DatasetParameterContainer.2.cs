@@ -24,17 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
 public partial class DatasetParameterContainer :  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 {
-	public  EDDEnumerated16DataObject CO_InputSelector_1;
-	public  EDDEnumerated16DataObject CO_AdjustMode_1;
-	public  EDDEnumerated16DataObject CO_OperatingMode_1;
 	public  EDDFloatDataObject CO_Input20mA_1;
-	public  EDDEnumerated16DataObject CO_SimulationMode_1;
-	public  EDDFloatDataObject CO_Input04mA_1;
 	public  EDDEnumerated16DataObject HO_PVSelector_1;
 	public  EDDFloatDataObject HO_PvValue_1;
-	public  EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-	public  EDDEnumerated16DataObject SB_MeasurementMode_1;
-	public  EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	/// <summary>
 	/// Equal/not-equal status for the adjust mode, defaulting to enum code 3029, as the other

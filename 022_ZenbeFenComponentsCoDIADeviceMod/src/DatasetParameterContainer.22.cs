@@ -292,20 +292,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 													new UserLevelValidityAttribute(3)};
 		}
 		
-		public EDDEnumerated16DataObject SU_Length_1 = default(EDDEnumerated16DataObject);
 		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = default(EDDEnumerated16DataObject);
 		
-		/// <summary>
-		/// Bit-enumerated; most parameters here list it as a dependency, so edits to it re-evaluate
-		/// them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = default(EDDBitEnumerated16DataObject);
 		
-		/// <summary>
-		/// Drives the far-value dependency of Local_IndicatedProbeLength2_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_ProbeLengthSelection_1 = default(EDDEnumerated16DataObject);
 	}
 }
 #line default

@@ -25,15 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_3;
         
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
-        public EDDU8DataObject MDI_ModuleAvailable_5;
         
-        /// <summary>
-        /// Lock state is read as a 16-bit bit-enumeration. The string parameters of modules 4 and 5
-        /// name it as a dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_3_Attrs()
         {

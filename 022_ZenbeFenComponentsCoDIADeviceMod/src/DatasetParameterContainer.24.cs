@@ -20,20 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDFloatDataObject SB_IsolatedProbeDiameterDrag_1;
         public EDDFloatDataObject SB_UpperMediumFixDC_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
         public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        /// <summary>
-        /// Every editable parameter here lists this locking state as a dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// SU_Length_1 is the length unit the Dynamic attributes depend on, so ranges, defaults and
-        /// unit labels of length values change when it changes.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// The 0 to 656.16797 range is dynamic and follows SU_Length_1. 656.16797 equals 200

@@ -28,24 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDFloatDataObject Local_PresentProbeLengthDrag_1;
         /// <summary>
-        ///Present length of the probe
-        /// </summary>
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-        /// <summary>
-        /// This field is referenced by name in the dependency list of SB_MappingEndPointCtrl_1.
-        /// Keep the identifier in step with that string.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-        /// <summary>
-        /// This field is referenced by name in the dependency list of SB_MappingEndPointCtrl_1,
-        /// next to SB_TargetingMode_1. Keep the identifier in step with that string.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-        /// <summary>
-        ///The measurement mode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        /// <summary>
         /// This field is referenced by name only as an input of the far-value dependency of
         /// SB_PresentProbeLengthDrag_1. Renaming it silently drops that input.
         /// </summary>
@@ -54,18 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         ///About standard- and ex-options available in SW of the device
         /// </summary>
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
-        ///Setup lock state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        ///Distance unit in master device
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
-        ///Accuracy of distance values in master device
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #region Attributes
         /// <summary>
         ///Present length of the probe

@@ -13,20 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// Several of these fields appear only by name in RefreshParametersAttribute and
-    /// DependencyAttribute string lists below. If one is renamed, those literal strings must change
-    /// with it, because the compiler does not check them.
-    /// </summary>
-    public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
     public EDDEnumerated16DataObject SB_ICInstallationCheck_1;
-    public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-    public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-    public EDDFloatDataObject SB_MapEndX_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Length_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
     /// <summary>
     /// Defines "Threshold fine zero distance" (HART 1164), in millivolts. The default of 80 lies

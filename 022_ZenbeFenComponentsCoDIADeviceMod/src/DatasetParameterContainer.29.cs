@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// array on every call. The bus address, default, range, label and access rules of a setting
     /// all come from that array.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Component SB_MaxAssociationCountUnknownTrack_1
 
@@ -64,7 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 45
         // DD file name:   DEVICE.SYM
         // DD item id:     25171
-        public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
 
         #endregion
 
@@ -73,7 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 53
         // DD file name:   DEVICE.SYM
         // DD item id:     25172
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         #endregion
 
@@ -91,7 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 67
         // DD file name:   DEVICE.SYM
         // DD item id:     25174
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
         #endregion
 
@@ -131,7 +128,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD file name:   DEVICE.SYM
         // DD item id:     25178
         // Version:        Dev V4.0 DD V1.0
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
 
         #endregion
 
@@ -140,7 +136,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 99
         // DD file name:   DEVICE.SYM
         // DD item id:     25179
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 
@@ -149,7 +144,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 103
         // DD file name:   DEVICE.SYM
         // DD item id:     25180
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 
@@ -158,7 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 112
         // DD file name:   DEVICE.SYM
         // DD item id:     25181
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #endregion
 

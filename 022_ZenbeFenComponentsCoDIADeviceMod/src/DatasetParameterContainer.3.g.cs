@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// <summary>
     /// Create container for the &quot;DatasetParameter.cst&quot; dataset
     /// </summary>
-    public class DatasetParameterContainer: DataObjectContainerBase
+    public partial class DatasetParameterContainer: DataObjectContainerBase
     {
         /// <summary>
         /// Container for all non-default attributes of &quot;STD_UserLevel_1&quot; located in dataset &quot;DatasetParameter.cst&quot;

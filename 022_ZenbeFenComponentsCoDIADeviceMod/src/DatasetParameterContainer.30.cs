@@ -32,46 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// MeasurementMode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// EchoHoldOn
-        /// </summary>
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 
-        /// <summary>
-        /// MediumType
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
-        /// <summary>
-        /// CalibrationDistanceMode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
-        /// <summary>
-        /// LockingState
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Length
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// DecimalPlacesLength
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        /// <summary>
-        /// Shared dataset group name. Every DatasetAffinity entry in this class uses it, so
-        /// renaming it moves all of them into another dataset group.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "155231.UpDownloadDatasetParameter";
 
         private static DataObjectDecoratorAttributeBase[] SB_DigitsAt0mVdB_1_Attrs()
         {

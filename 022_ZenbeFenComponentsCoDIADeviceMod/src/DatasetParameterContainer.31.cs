@@ -359,10 +359,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
         
-        /// <summary>
-        /// DataObject: SB_MeasurementMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         /// <summary>
         /// DataObject: SB_UpperMediumFixDCRange_1
@@ -379,20 +375,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDFloatDataObject SB_MapEndX_1;
         
-        /// <summary>
-        /// DataObject: STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// DataObject: SU_Length_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        /// <summary>
-        /// DataObject: SU_DecimalPlacesLength_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
     }
 }

@@ -20,38 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public SB_ReferenceEnvelopeSave_1DataObject SB_ReferenceEnvelopeSave_1;
 
-        /// <summary>
-        /// This field is named in the RefreshParameters attribute of SB_UpperMediumFixDCExpert_1,
-        /// so a change to that parameter refreshes this one.
-        /// </summary>
-        public SB_UpperMediumFixDC_1DataObject SB_UpperMediumFixDC_1;
 
-        /// <summary>
-        /// This is the measurement mode that the DC-value parameters list as a dependency.
-        /// </summary>
-        public SB_MeasurementMode_1DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// SB_ReferenceCurveTSString_1 depends on this bit-enumerated 32-bit value.
-        /// </summary>
-        public STD_SWOptionActiveOverview_1DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// Most parameters in this file list this field as a dependency, so a change to it
-        /// re-evaluates all of them.
-        /// </summary>
-        public STD_LockingState_1DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Parameters with a dynamic unit take their unit from this length setting.
-        /// </summary>
-        public SU_Length_1DataObject SU_Length_1;
 
-        /// <summary>
-        /// This sets the decimal places used by the length parameters that have a dynamic display
-        /// format.
-        /// </summary>
-        public SU_DecimalPlacesLength_1DataObject SU_DecimalPlacesLength_1;
 
         #region Attributes
 

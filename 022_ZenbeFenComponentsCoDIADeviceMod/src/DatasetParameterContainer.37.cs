@@ -279,15 +279,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			};
         }
 
-	    /// <summary>
-	    /// These public fields are the variables named in the publicVARs arrays above. Renaming one
-	    /// breaks the dependency lookup by name.
-	    /// </summary>
-	    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 }
 }

@@ -31,17 +31,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
 		public EDDFloatDataObject SB_CalibrationWindowSize_1;
 
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
 		public EDDFloatDataObject SB_SimulationDistance_1;
 
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion Properties
 

@@ -17,33 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields referenced by name in DependencyAttribute and RefreshParametersAttribute strings;
-        /// renaming one without updating those strings breaks the link.
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
         public EDDFloatDataObject CO_SimulationValue_1;
         public EDDEnumerated16DataObject CO_ZoomMode_1;
         public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
         public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDEnumerated16DataObject CO_AdjustMode_2;
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
         public EDDFloatDataObject CO_Input20mA_2;
-        public EDDEnumerated16DataObject CO_SimulationMode_2;
         public EDDFloatDataObject CO_Input04mA_2;
-        public EDDEnumerated16DataObject DIAG_Unit_1;
-        public EDDEnumerated16DataObject DIAG_Unit_2;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_EmptyScale_1;
-        public EDDFloatDataObject LE_FullScale_1;
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         /// <summary>
         /// Failsafe mode of current output 1 at HART address 0xB1. It is hidden from the parameter
         /// list and is only shown through other views; the dependency on CO_OperatingMode_1 and the

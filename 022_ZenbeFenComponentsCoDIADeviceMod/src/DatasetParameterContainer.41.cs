@@ -35,40 +35,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject SB_EcStatisticOn_1;
 
-        /// <summary>
-        /// Data object (EDDEnumerated16DataObject) for parameter SB_FirstEchoMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
 
-        /// <summary>
-        /// Data object (EDDEnumerated16DataObject) for parameter SB_MeasurementMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// Data object (EDDStringASCIIDataObject) for parameter SB_DebugShortName_1
         /// </summary>
         public EDDStringASCIIDataObject SB_DebugShortName_1;
 
-        /// <summary>
-        /// Data object (EDDBitEnumerated16DataObject) for parameter STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Data object (EDDEnumerated16DataObject) for parameter SU_Length_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// Data object (EDDEnumerated16DataObject) for parameter SU_DecimalPlacesLength_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        /// <summary>
-        /// Data object (EDDEnumerated16DataObject) for parameter SU_Temperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
 

@@ -13,33 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These public fields are looked up by name from the string arrays in the
-        /// DependencyAttribute and RefreshParametersAttribute entries below. Renaming a field
-        /// without also changing every string that spells it would break those links without any
-        /// compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         public EDDFloatDataObject SB_FillingVelocity_1;
         public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
         public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
         public EDDFloatDataObject SB_DrainingVelocity_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
         public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-        /// <summary>
-        /// STD_LockingState_1 appears in the dependency list of every writable parameter below. A
-        /// change to this field therefore re-evaluates each of those parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Each *_Attrs method builds a new array of decorators each time it is called. The entries

@@ -22,8 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		[DataObjectContainerParameterAttribute("SB_ICInstallationCheckResult_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "a3d6d1b0-c85f-5129-ff44-5121595a02ce", "369c03b3-ff1f-b07b-6b77-54f1b1d89f4b", "303066d2-7cbf-48f0-a735-0616349c2b0e",false,false)]
 		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
 
-		[DataObjectContainerParameterAttribute("SB_MeasurementMode_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "337f89bf-8cf3-1929-d881-390a8b6f97bb", "52722b05-9486-0d1d-6ce6-bf6e12c725b9", "0cc4a951-3da7-4d73-997b-c37cdae641fc",false,false)]
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		[DataObjectContainerParameterAttribute("SB_MediumType_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "8a705306-7e0f-5a08-f4f2-bbbd554c55c3", "b77d462c-87ed-f2f9-b31b-5073429e1659", "de0be1b0-ea4d-4c65-adf0-dd9727e57a01",false,false)]
 		public EDDEnumerated16DataObject SB_MediumType_1;
@@ -34,14 +32,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		[DataObjectContainerParameterAttribute("STD_FieldbusType_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "c9afa29b-1bd3-22ea-a285-2a2ff8a6c211", "6f33f0e1-6af7-64e4-58a5-9f2326a42d94", "3cafc5ca-1921-4a24-a089-62473a5c9658",false,false)]
 		public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-		[DataObjectContainerParameterAttribute("STD_LockingState_1", "1b01fbf2-f2dd-4f87-a2ea-a459982c4c25", "51f24f63-8cf2-d215-b3e9-d8160eb3f97a", "aa2a54fb-2024-3169-8fe9-191d0fbfc23d", "951b581b-a182-47b1-9837-7b6b0ec9ced4",false,false)]
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		[DataObjectContainerParameterAttribute("SU_Length_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "aa2b028d-f895-8edb-fbd3-f6a8eaefeb6b", "777f0172-0aba-2906-1bd3-7c855d9593f2", "31b995df-c6f4-40cf-b958-1796f9c308b4",false,false)]
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		[DataObjectContainerParameterAttribute("SU_DecimalPlacesLength_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "fbfdcca6-a42b-ebd1-fcf6-dc407eec249a", "812b7267-7616-b753-3ed6-507809fc1e8f", "47538590-f9d5-42ad-97c8-18366894a026",false,false)]
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion
 

@@ -21,11 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         public EDDEnumerated16DataObject SB_TankType_1;
 
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
         /// <summary>
         /// Commissioning, SIL state and locking state are refreshed after a safety code write. The
@@ -35,11 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
         public EDDEnumerated8DataObject SIL_SILState_1;
 
-        /// <summary>
-        /// Locking state, held as a bit-enumerated value. It is a dependency source for all of the
-        /// confirmation entries.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Entry for re-entering the safety code. It is the only entry here with an 8-bit default,

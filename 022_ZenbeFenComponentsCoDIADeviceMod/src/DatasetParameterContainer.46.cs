@@ -12,21 +12,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
         
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Read-only (true, false) and hidden, this enum read-back gets its option list at runtime

@@ -13,13 +13,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
 		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
 		private static DataObjectDecoratorAttributeBase[] SBS_CapacityPhaseAngle_1_Attrs()
 		{

@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     {
         #region Public data objects
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
 

@@ -73,15 +73,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
 
 
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 
-      public EDDEnumerated16DataObject SU_Length_1;
 
 
 
-      public EDDFloatDataObject SU_CustomVolumeScale_1;
 
 
 
@@ -89,7 +86,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
 
 
-      public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 
       #region CO_PowerOnValue_2_Attrs

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         // Define the DataObjects for this container inside this region
 
         // LE_CstOutputUnit_1 --> Constant Output Unit
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
         // LE_PrimMaxLev_Val_1 --> Maximum Level Value
         public EDDFloatDataObject LE_PrimMaxLev_Val_1;
@@ -29,13 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_PrimBinInValue1_1;
 
         // LE_CT_SelectedXpoint_1 --> Selected X Point
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
 
         // LE_OnErrVal_1 --> On Fail Value
         public EDDFloatDataObject LE_OnErrVal_1;
 
         // LE_LimitLo_1 --> Limit Low
-        public EDDFloatDataObject LE_LimitLo_1;
 
         // LE_ScndMaxLev_Val_1 --> Secondary Maximum Level Value
         public EDDFloatDataObject LE_ScndMaxLev_Val_1;
@@ -44,10 +41,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_EldeNoHi_1;
 
         // LE_CstEmptyValue_1 --> Constant Empty Value
-        public EDDFloatDataObject LE_CstEmptyValue_1;
 
         // LE_EmptyScale_1 --> Empty Scale
-        public EDDFloatDataObject LE_EmptyScale_1;
 
         // LE_CT_X_Point_1 --> Characteristic X Points (32 entries)
         [DataObjectContainerArray(32)]
@@ -57,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_LevCorrOffs_1;
 
         // LE_CstLinType_1 --> Characteristic Type
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
         // LE_PrimCstOut_Val_1 --> Primary Constant Output Value
         public EDDFloatDataObject LE_PrimCstOut_Val_1;
@@ -69,13 +63,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_PrimLevOut_Val_1;
 
         // LE_CstFullValue_1 --> Constant Full Value
-        public EDDFloatDataObject LE_CstFullValue_1;
 
         // LE_SimulatMode_1 --> Simulation Mode
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
 
         // LE_LimitHi_1 --> Limit High
-        public EDDFloatDataObject LE_LimitHi_1;
 
         // LE_ScndCstOut_Val_1 --> Secondary Constant Output Value
         public EDDFloatDataObject LE_ScndCstOut_Val_1;
@@ -93,10 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_SemiautomaticXValue_1;
 
         // LE_SimulatValue_1 --> Simulation Value
-        public EDDFloatDataObject LE_SimulatValue_1;
 
         // LE_FullScale_1 --> Full Scale
-        public EDDFloatDataObject LE_FullScale_1;
 
         // LE_ScndBinInValue2_1 --> Secondary Digital Input Value 2
         public EDDFloatDataObject LE_ScndBinInValue2_1;
@@ -108,7 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
         public EDDFloatDataObject LE_PrimBinInValue2_1;
 
         // STD_LockingState_1 --> Locking State
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // SU_LevelWithConversion_1_Local --> SU_LevelWithConversion_1 (local DataObject)
         public EDDEnumerated16DataObject SU_LevelWithConversion_1_Local;

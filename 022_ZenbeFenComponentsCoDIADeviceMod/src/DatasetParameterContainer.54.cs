@@ -12,19 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read by the selector dependencies through its name string, so this field name must stay
-        /// unchanged.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The three input selector builders differ only in HART command number (294, 295, 296 for

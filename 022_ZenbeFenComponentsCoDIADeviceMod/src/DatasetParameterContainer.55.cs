@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public EDDI32DataObject LocalUserLevel;
 
     public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
@@ -31,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
       return attrs;
     }
 
-    private readonly static string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
     private readonly static string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
 
     /// <summary>
@@ -40,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// </summary>
     public class LE_CT_X_Point_1_Array : DataObjectContainerBase
     {
-      public EDDFloatDataObject LE_CT_X_Point_1 = new EDDFloatDataObject(LE_CT_X_Point_1_Attrs);
 
       private static DataObjectDecoratorAttributeBase[] LE_CT_X_Point_1_Attrs()
       {

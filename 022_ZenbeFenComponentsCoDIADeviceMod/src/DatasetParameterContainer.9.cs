@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
@@ -43,7 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
         public EDDU8DataObject DIAG_PresentInstance_2;
 
-        public EDDEnumerated16DataObject DIAG_Unit_2;
 
         public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_2;
 
@@ -132,23 +130,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             return attributes;
         }
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         public EDDEnumerated16DataObject DISP_UserLevel_1;
 
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
 
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
 
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector01_1_Attrs()
         {

@@ -120,14 +120,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         public EDDU16DataObject STD_AccessCode_1;
 	
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 	
-        /// <summary>
-        /// The locking state is named as a dependency source by the three order code parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 	
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderCodeAPS3_1_Attrs() {
            

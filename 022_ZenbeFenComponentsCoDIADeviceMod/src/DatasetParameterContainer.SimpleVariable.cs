@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         public EDDEnumerated16DataObject DISP_BackupAction_1;
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attribute Initializer for "DISP_IsCloneAvailable_1"
         /// <summary>

@@ -22,20 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The six fields form two groups of three: timestamp, event category and union for item 2
-        /// and for item 3. The attribute arrays below refer to these fields by their exact names.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        /// <summary>
-        /// Each EventCategory field is 8-bit enumerated, while each union is 32-bit. This matches
-        /// the ConstantU32DefaultAttribute used by the union decorators.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        /// <summary>
         /// Builds the decorators for the category-specific variant of the item 2 union that lists
         /// DeviceStates_ENUM32 values. The strings in the DependencyAttribute must match the field
         /// names declared above exactly: they are passed by name, so renaming one of those fields

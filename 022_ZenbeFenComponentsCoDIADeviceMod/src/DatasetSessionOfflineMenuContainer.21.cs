@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             // never share instances, and changing one returned set leaves the others alone.
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new DynamicEDDMenuValueListAttribute( typeof(Download_Dataset_Restore_MenuItemsList) ), 
                 new DependencyAttribute( typeof( Download_Dataset_Restore_DynamicInstanceDep ), 
 	                        new string[] { "$.Parameters.CurrentOutput_ActInstance", "$.Parameters.PulseFrequencyState_ActInstance" } )
@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new DynamicEDDMenuValueListAttribute( typeof(Download_Dataset_Restore_NotSameDevice_MenuItemsList) ), 
                 new DependencyAttribute( typeof( Download_Dataset_Restore_NotSameDevice_DynamicInstanceDep ), 
 	                        new string[] { "$.Parameters.CurrentOutput_ActInstance", "$.Parameters.PulseFrequencyState_ActInstance" } )
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new DynamicEDDMenuValueListAttribute( typeof(Download_Dataset_Setup_MenuItemsList) ), 
                 new DependencyAttribute( typeof( Download_Dataset_Setup_DynamicInstanceDep ), 
 	                        new string[] { "$.Parameters.CurrentOutput_ActInstance", "$.Parameters.PulseFrequencyState_ActInstance" } )
@@ -88,8 +88,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(CurrentOutput_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -105,8 +105,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(CurrentOutput_Menu_Instance_2_MenuItemsList) )
             };
         }
@@ -122,8 +122,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Standard_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(HARTOutput_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -146,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Sensor_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Supervision_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -170,8 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Level_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -182,8 +182,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(SystemUnit_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -194,8 +194,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Diagnostic_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -211,8 +211,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Diagnostic_Menu_Instance_2_MenuItemsList) )
             };
         }
@@ -223,8 +223,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(SIL_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -239,8 +239,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -251,8 +251,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Display_Menu_Instance_1_MenuItemsList) )
             };
         }
@@ -263,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
-                new ConstantEDDMenuStyleAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
-                new ConstantEDDMenuAccessAttribute( CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
+                new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMS_X_4_Item_Container_Option), 
+                new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Access_Not_Specified), 
                 new ConstantEDDMenuValueListAttribute( typeof(Trend_Menu_Instance_1_MenuItemsList) )
             };
         }

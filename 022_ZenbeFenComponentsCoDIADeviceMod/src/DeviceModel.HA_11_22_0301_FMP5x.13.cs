@@ -33,21 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		/// string that names it; the compiler will not catch a mismatch.
 		/// </summary>
 		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-		public EDDFloatDataObject LE_FullScale_1;
 		public EDDU8DataObject MDI_ModuleAvailable_5;
 		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 		public EDDFloatDataObject PFS_StateSwitchOnValue_1;
 		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 		public EDDEnumerated16DataObject PFS_StateMode_1;
 		public EDDFloatDataObject PFS_StateSwitchOffValue_1;
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		/// <summary>
 		/// Its own label text requires this parameter to stay visible at operator level

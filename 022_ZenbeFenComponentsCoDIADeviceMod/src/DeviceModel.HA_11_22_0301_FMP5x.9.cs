@@ -28,14 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// ApplicationAdjustments2 1056377942 100385301 1 TubeDiameter_Instance_1_Image_GlobalDep
   ///</summary>
-  public class ApplicationAdjustments2_1056377942_100385301_1_TubeDiameter_Instance_1_Image_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class ApplicationAdjustments2_1056377942_100385301_1_TubeDiameter_Instance_1_Image_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var imagePath = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
+		var imagePath = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
 		// The tank type comes from the first argument. The image object is the data object this
 		// dependency is attached to.
-		var TankType = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		var TankType = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 		calcInfo.CheckArgument(TankType);
 	
 		//Change image path for enumerator value IsTankTypeBypass.
@@ -76,11 +76,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online ApplicationAdjustments2 1056377942 100385301 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_ApplicationAdjustments2_1056377942_100385301_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_ApplicationAdjustments2_1056377942_100385301_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 		// This only turns off printing of item 23. Its visibility is left alone, so it still shows
 		// on screen.
@@ -92,11 +92,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online MeasurementAdjustments2S 1067856994 100385301 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_MeasurementAdjustments2S_1067856994_100385301_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_MeasurementAdjustments2S_1067856994_100385301_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 		// Item 18 stays visible but is always left out of printouts, whatever the device values
 		// are.
@@ -108,15 +108,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// ApplicationAdjustments2ICoax 1074385252 100385301 1 UpperMediumFixDC_Instance_1_Image_GlobalDep
   ///</summary>
-  public class ApplicationAdjustments2ICoax_1074385252_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class ApplicationAdjustments2ICoax_1074385252_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
 
-		var imagePath = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
+		var imagePath = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
 		// Argument order matters: the tank type is first and the batch state is second.
-		var TankType = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-		var BatchState = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		var TankType = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		var BatchState = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 		
 		calcInfo.CheckArgument(TankType);
 		calcInfo.CheckArgument(BatchState);
@@ -161,11 +161,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online ApplicationAdjustments2ICoax 1074385252 100385301 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_ApplicationAdjustments2ICoax_1074385252_100385301_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_ApplicationAdjustments2ICoax_1074385252_100385301_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 		// Item 10 is always excluded from printing. There is no argument, so nothing here depends
 		// on device values.
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online SILPresentProbeLengthConfirm 1086528019 1042222900 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_SILPresentProbeLengthConfirm_1086528019_1042222900_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_SILPresentProbeLengthConfirm_1086528019_1042222900_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 		// Item 4 is always excluded from printing, and its visibility is untouched.
 		MenuObject.SetItemPrintability(4 , false);
@@ -192,12 +192,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// AdvancedDiagnosticsPage1 1098531201 2005690180 1 Image_GlobalDep
   ///</summary>
-  public class AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var imagePath = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
-		var toporbottompage = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+		var imagePath = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
+		var toporbottompage = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 		calcInfo.CheckArgument(toporbottompage);
 	
 		//Change image path when the parent instance is not 1.
@@ -231,12 +231,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// AdvancedDiagnosticsPage1 1098531201 2005690180 2 Image_GlobalDep
   ///</summary>
-  public class AdvancedDiagnosticsPage1_1098531201_2005690180_2_Image_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class AdvancedDiagnosticsPage1_1098531201_2005690180_2_Image_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var imagePath = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
-		var toporbottompage = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+		var imagePath = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject;
+		var toporbottompage = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 		calcInfo.CheckArgument(toporbottompage);
 	
 		//Change image path when the parent instance is not 1.
@@ -269,12 +269,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online Simulation 1115082533 1010250155 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_Simulation_1115082533_1010250155_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_Simulation_1115082533_1010250155_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
-		var pfs = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var pfs = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 		calcInfo.CheckArgument(pfs);
 		//IsPFSAvailable
 		Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_Simulation_1115082533_1010250155_1");
@@ -300,12 +300,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Offline Simulation 1115082533 1010250155 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Offline_Simulation_1115082533_1010250155_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Offline_Simulation_1115082533_1010250155_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
-		var pfs = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var pfs = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 		calcInfo.CheckArgument(pfs);
 		//IsPFSAvailable
 		Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_Simulation_1115082533_1010250155_1");
@@ -330,14 +330,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online Output 1117937851 962678328 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_Output_1117937851_962678328_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_Output_1117937851_962678328_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 		// Argument order matters: the current output count is first and PFS is second.
-		var currentOutput = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-		var pfs = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var currentOutput = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var pfs = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 		calcInfo.CheckArgument(currentOutput);
 		calcInfo.CheckArgument(pfs);
 		//IsCurrentOutputRuntimeInstance
@@ -396,14 +396,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Offline Output 1117937851 962678328 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Offline_Output_1117937851_962678328_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Offline_Output_1117937851_962678328_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 		// Argument order matters: the current output count is first and PFS is second.
-		var currentOutput = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-		var pfs = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var currentOutput = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+		var pfs = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 		calcInfo.CheckArgument(currentOutput);
 		calcInfo.CheckArgument(pfs);
 		//IsCurrentOutputRuntimeInstance
@@ -461,13 +461,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online Trend 1171697588 1010250155 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_Trend_1171697588_1010250155_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_Trend_1171697588_1010250155_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 		// This is read as a bit field. Only its lowest bit affects the menu.
-		var binFlow = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+		var binFlow = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
 		calcInfo.CheckArgument(binFlow);
 		//IsHistoROMTrendAvailable
 		Log.Debug(this, "Dependency:IsHistoROMTrendAvailable started to change menu item visibility from Online_Trend_1171697588_1010250155_1");
@@ -492,12 +492,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Offline Trend 1171697588 1010250155 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Offline_Trend_1171697588_1010250155_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Offline_Trend_1171697588_1010250155_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
-		var binFlow = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var binFlow = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
 		calcInfo.CheckArgument(binFlow);
 		//IsHistoROMTrendAvailable
 		Log.Debug(this, "Dependency:IsHistoROMTrendAvailable started to change menu item visibility from Offline_Trend_1171697588_1010250155_1");
@@ -522,11 +522,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online SILEmptyConfirm 1210363084 1042222900 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_SILEmptyConfirm_1210363084_1042222900_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_SILEmptyConfirm_1210363084_1042222900_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 		// Item 4 is always excluded from printing, and its visibility is untouched.
 		MenuObject.SetItemPrintability(4 , false);
@@ -537,11 +537,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
   ///<summary>
   /// Online AdditionalSettings1 1220280252 100385301 1 MenuItemsList_GlobalDep
   ///</summary>
-  public class Online_AdditionalSettings1_1220280252_100385301_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
+  public class Online_AdditionalSettings1_1220280252_100385301_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency 
 	{
-	public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 	{
-		var MenuObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+		var MenuObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 		// Item 4 is always excluded from printing, and its visibility is untouched.
 		MenuObject.SetItemPrintability(4, false);
 	}

@@ -46,7 +46,7 @@ internal class Offline_MinMaxValuesPage2_274996680_894375163_1_MenuItemsList : I
 			new ImageMenuListItem(MenuListItemAttribute.AllDefault, new DataObjectReferenceValue("MinMaxValuesPage2_274996680_894375163_1_Image"), false),
 			//Column break 
 			new ColumnbreakMenuListItem(),
-			new StringMenuListItem("Offline_str5", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f12803ef1632", "Reset min./max.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str5", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f12803ef1632", "Reset min./max.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -55,7 +55,7 @@ internal class Offline_MinMaxValuesPage2_274996680_894375163_1_MenuItemsList : I
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.LE_ResetDragInd_1"}),
-			new StringMenuListItem("Offline_str1", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-73a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str1", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-73a12983987b", "Resets the drag indicator of the selected process variable.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -132,7 +132,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 			new ImageMenuListItem(MenuListItemAttribute.AllDefault, new DataObjectReferenceValue("CurrentOutput_X_ExpertPage1_286930882_216574942_1_Image"), false),
 			//Column break 
 			new ColumnbreakMenuListItem(),
-			new StringMenuListItem("Offline_str1", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignCurrentOutputX", "80804f3d-be72-867e-64fc-13020a15271f", "Assign current output", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str1", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignCurrentOutputX", "80804f3d-be72-867e-64fc-13020a15271f", "Assign current output", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -141,7 +141,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_InputSelector_1"}),
-			new StringMenuListItem("Offline_str2", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InputSelector_OH", "e6f8b7bd-fe7a-6b50-867a-6d98577a8e97", "Determines which process variable is transmitted via the current output.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str2", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InputSelector_OH", "e6f8b7bd-fe7a-6b50-867a-6d98577a8e97", "Determines which process variable is transmitted via the current output.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -150,7 +150,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_InputSelector_1"}),
-			new StringMenuListItem("Offline_str3", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "32_CurrentSpan", "826d6ec7-4af3-cff5-e50b-1731f911290d", "Current span (32)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str3", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "32_CurrentSpan", "826d6ec7-4af3-cff5-e50b-1731f911290d", "Current span (32)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -159,7 +159,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_OperatingMode_1"}),
-			new StringMenuListItem("Offline_str4", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OperatingMode_OH", "c5e6acb0-fe80-6d4b-855c-8b897a807a94", "Determines the current range used to transmit the measured value.\n\n‘4…20mA’:\nMeasured variable: 4 …20 mA\n\n‘4…20mA NAMUR’:\nMeasured variable: 3.8 … 20.5 mA\n\n‘4…20mA US’:\nMeasured variable: 3.9 … 20.8 mA\n\n‘Fixed current’:\nMeasured variable transmitted via HART only\n\n\nNote:\nCurrents below 3.6 mA or above 21.95 mA can be used to signal an alarm.\n", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str4", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OperatingMode_OH", "c5e6acb0-fe80-6d4b-855c-8b897a807a94", "Determines the current range used to transmit the measured value.\n\n‘4…20mA’:\nMeasured variable: 4 …20 mA\n\n‘4…20mA NAMUR’:\nMeasured variable: 3.8 … 20.5 mA\n\n‘4…20mA US’:\nMeasured variable: 3.9 … 20.8 mA\n\n‘Fixed current’:\nMeasured variable transmitted via HART only\n\n\nNote:\nCurrents below 3.6 mA or above 21.95 mA can be used to signal an alarm.\n", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -168,7 +168,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_OperatingMode_1"}),
-			new StringMenuListItem("Offline_str5", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "33_FixedCurrent", "84716e3c-4af3-d0f5-e8fe-1d24f8e52a2c", "Fixed current (33)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str5", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "33_FixedCurrent", "84716e3c-4af3-d0f5-e8fe-1d24f8e52a2c", "Fixed current (33)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -177,7 +177,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_FixedValue_1"}),
-			new StringMenuListItem("Offline_str6", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FixedValue_OH", "79712f65-cf96-6133-6d7a-7f884d607333", "Define constant value of the output current.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str6", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FixedValue_OH", "79712f65-cf96-6133-6d7a-7f884d607333", "Define constant value of the output current.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -186,7 +186,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_FixedValue_1"}),
-			new StringMenuListItem("Offline_str7", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingOutputX", "878058c7-4a05-fe04-13fe-1326e318292a", "Damping output", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str7", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingOutputX", "878058c7-4a05-fe04-13fe-1326e318292a", "Damping output", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -195,7 +195,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_TauDamping_1"}),
-			new StringMenuListItem("Offline_str8", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TauDamping_OH", "7b713d5d-cc75-5e58-7474-5787646f702c", "Reaction time of the output signal on fluctuation in the measured value.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str8", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TauDamping_OH", "7b713d5d-cc75-5e58-7474-5787646f702c", "Reaction time of the output signal on fluctuation in the measured value.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -204,7 +204,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_TauDamping_1"}),
-			new StringMenuListItem("Offline_str9", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "34_FailureMode", "817065c7-4af3-d1f5-e8f6-0e2b0a151a07", "Failure mode (34)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str9", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "34_FailureMode", "817065c7-4af3-d1f5-e8f6-0e2b0a151a07", "Failure mode (34)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -213,7 +213,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_FailsafeMode_1"}),
-			new StringMenuListItem("Offline_str10", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CurrentOutputFailsafeMode_OH", "f7bcafc4-071a-d0b5-ceba-f4e5d3e9e3c8", "Defines which current the output assumes in the case of an error.\n\n‘Min.’:\n< 3.6mA\n\n‘Max.’:\n> 21.95mA\n\n‘Last valid value’:\nLast valid value before occurrence of the error.\n\n‘Actual value’:\nOutput current is equal to the measured value; error is ignored.\n\n‘Defined value’:\nUser defined value.\n", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str10", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CurrentOutputFailsafeMode_OH", "f7bcafc4-071a-d0b5-ceba-f4e5d3e9e3c8", "Defines which current the output assumes in the case of an error.\n\n‘Min.’:\n< 3.6mA\n\n‘Max.’:\n> 21.95mA\n\n‘Last valid value’:\nLast valid value before occurrence of the error.\n\n‘Actual value’:\nOutput current is equal to the measured value; error is ignored.\n\n‘Defined value’:\nUser defined value.\n", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,
@@ -222,7 +222,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_FailsafeMode_1"}),
-			new StringMenuListItem("Offline_str11", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "35_FailureCurrent", "877e722d-b868-d2f5-e8f6-0e2b0a151afc", "Failure current (35)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str11", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "35_FailureCurrent", "877e722d-b868-d2f5-e8f6-0e2b0a151afc", "Failure current (35)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				true,
 				false,
 				true,
@@ -231,7 +231,7 @@ internal class Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuIte
 				System.Drawing.Color.Empty),
 				true,
 				new string[]{"Parameters.CO_FailsafeValue_1"}),
-			new StringMenuListItem("Offline_str12", new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FailsafeValue_OH", "eae3bdb0-fe77-5e46-7072-72985e6c8580", "Defines which current the output assumes in case of an error.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+			new StringMenuListItem("Offline_str12", new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FailsafeValue_OH", "eae3bdb0-fe77-5e46-7072-72985e6c8580", "Defines which current the output assumes in case of an error.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
 				false,
 				false,
 				false,

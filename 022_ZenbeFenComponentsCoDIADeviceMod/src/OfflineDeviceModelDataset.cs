@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     /// Offline dataset for this device model; parameters live here so configuration can be edited
     /// without a connected device.
     /// </summary>
-    public class OfflineDeviceModelDataset : CoDIA.Base.Modules.DatasetMasterOfflineMenuContainer
+    public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
     {   
         /// <summary>
         /// Readonly so the container is never replaced; NoAttribute gives it no container

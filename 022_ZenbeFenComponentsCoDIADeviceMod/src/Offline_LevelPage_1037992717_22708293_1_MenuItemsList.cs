@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     using CoDIA.Frameworks;
     using CoDIA.Extension.Services;
     using CoDIA.Extension.Services.EDDProxy;
-    using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>
     /// Supplies the level setup page: seven level parameters, a picture column, and a help column

@@ -11,23 +11,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// The dependency attributes below name this field and the other fields declared here by
-        /// string. A rename that misses the matching strings is not caught at compile time.
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 
         public EDDU16DataObject MDI_ModuleID_4;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attributes for the display language setting, HART command 219. It has no
