@@ -20,15 +20,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
             // Every set here has the same layout: NoConstraintsAttribute in slot 0, the picture
             // path in slot 1, and an optional visibility or dependency attribute in slot 2.
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // Every method passes the same resource name, ImageResources. The file name must match
             // an entry there exactly, extension included: .gif for page pictures and .png for
             // progress bars.
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "4_2_Sol_TankEmpty_Yes.gif");
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "4_2_Sol_TankEmpty_Yes.gif");
             // This key carries a colon and a number after the parameter name, which no other key
             // here has. Keep it exactly as written, since this string is all that names the
             // parameter.
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.Local_TankEmpty_1:33138"});
             return result;
         }
@@ -38,29 +38,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] EventLogBookExpertPage_1071549276_1656934351_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_Diaglist_Eventlog.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_Diaglist_Eventlog.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] StatusOutputPage_1094069739_771551475_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "setupstatusoutp.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "setupstatusoutp.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // Unlike the constant paths elsewhere, this picture path is dynamic. AD_page1.gif is
             // the file named for this slot, but the picture actually shown is left to the
             // dependency in slot 2 rather than fixed here.
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD_page1.gif");
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD_page1.gif");
             // Ties the picture to DIAG_PresentInstance_1 through this page's own GlobalDep type,
             // so a change of that parameter is what the picture reacts to. The type and the
             // parameter string must name the same instance.
-            result[2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image_GlobalDep), new string[] {
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image_GlobalDep), new string[] {
                         "Parameters.DIAG_PresentInstance_1"});
             return result;
         }
@@ -72,9 +72,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdvancedDiagnosticsPage1_1098531201_2005690180_2_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD_page1.gif");
-            result[2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage1_1098531201_2005690180_2_Image_GlobalDep), new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD_page1.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage1_1098531201_2005690180_2_Image_GlobalDep), new string[] {
                         "Parameters.DIAG_PresentInstance_2"});
             return result;
         }
@@ -85,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CurrentOutput2_Page2_1110907899_2118846816_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_outcurrent.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_outcurrent.gif");
             return result;
         }
         
@@ -97,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SILSequencePreparation_1130438395_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
@@ -108,29 +108,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] EnvelopeCurvePage2_1154239170_721947003_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_envelope.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_envelope.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] CurrentOutput_X_ExpertPage3_1188968259_216574942_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_outcurrent.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_outcurrent.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] SILEmptyConfirm_1210363084_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings1_1220280252_100385301_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_1_All_Final.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_1_All_Final.gif");
             return result;
         }
         
@@ -140,15 +140,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings1_1220280252_100385301_1_Progress_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] ResetMinMaxValues_1238286010_100385301_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ResetDragInd.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ResetDragInd.gif");
             return result;
         }
         
@@ -158,15 +158,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] ResetMinMaxValues_1238286010_100385301_1_Progress_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] ExpertPage_1261946916_962678328_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "system.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "system.gif");
             return result;
         }
         
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_Progress_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
             return result;
         }
         
@@ -188,20 +188,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_SimulateDiagCode_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_DeviceAlarm.gif");
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_DeviceAlarm.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.SPV_SimulateDiagCode_1"});
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_SimulationMode_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_CurrentOutputN.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_CurrentOutputN.gif");
             // With two keys, the picture shows when either current-output instance's simulation
             // mode is selected. Both instances therefore share 6_3_All_CurrentOutputN.gif.
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.CO_SimulationMode_1",
                         "Parameters.CO_SimulationMode_2"});
             return result;
@@ -209,11 +209,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_SimulationValue_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_CurrentOutputN.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_CurrentOutputN.gif");
             // As with simulation mode, both current-output instances' simulation values share one
             // picture. Add a key here if another instance is to show it too.
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.CO_SimulationValue_1",
                         "Parameters.CO_SimulationValue_2"});
             return result;
@@ -226,110 +226,110 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_SimulatMode_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.LE_SimulatMode_1"});
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_SimulatValue_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.LE_SimulatValue_1"});
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_StateSimulationMode_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.PFS_StateSimulationMode_1"});
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_1270258345_100385301_1_StateSimulationValue_Instance_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
-            result[2] = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
+            result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.PFS_StateSimulationValue_1"});
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] ResetSIL_1304079211_2109913504_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] HARTConfigPage_1311954788_201532183_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_HPconf_info_out.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_HPconf_info_out.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] SILLocalSequenceMode_1337939880_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] MappingExpertPage_1339185713_1225973031_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "setupmanmapping_FMR_FMU.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "setupmanmapping_FMR_FMU.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings5a_1364755399_100385301_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_4_All_ReferenceCurve.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "6_4_All_ReferenceCurve.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings5a_1364755399_100385301_1_Progress_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5FMR.png");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] SILBinTypeConfirm_1393124418_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] SILEmptyDistanceConfirm_1397829297_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] SILDrainingSpeedRangeConfirm_1438513728_1042222900_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[2];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif");
             return result;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[3];
-            result[0] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            result[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD1_page4.gif");
+            result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+            result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "AD1_page4.gif");
             // Page 4 depends only on instance 1 of DIAG_PresentInstance and names AD1_page4.gif,
             // not AD_page1.gif. No instance 2 variant of this page is defined here.
-            result[2] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_GlobalDep), new string[] {
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_GlobalDep), new string[] {
                         "Parameters.DIAG_PresentInstance_1"});
             return result;
         }

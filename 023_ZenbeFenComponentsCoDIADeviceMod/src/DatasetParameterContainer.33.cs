@@ -45,7 +45,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),	
 			new ConstraintAttribute ( typeof( FloatMinMaxRule ) , 1e-5f ),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "7377876a-c2c9-8249-6733-64ad5082a35d", "unit", "UNIT"),
-			new DependencyAttribute( typeof (SB_EcAsymDelayDistNearDown_1_GlobalDep),	"SU_DecimalPlacesLength_1","SB_EcSmoothingMode_1", "SU_Length_1" , "STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_EcAsymDelayDistNearDown_1_GlobalDep),	"SU_DecimalPlacesLength_1","SB_EcSmoothingMode_1", "SU_Length_1" , "STD_LockingState_1"   ),
 
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //HA-20_0116		
 			new ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearDown", "a6b0442a-6d54-3d1d-2c2b-454d201f2954", "Asymmetric envelope smoothing near down", "smoothing length of decreasing curve in near field"),
@@ -87,7 +87,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),	
 			new ConstraintAttribute ( typeof( FloatMinMaxRule ) , 1e-5f ),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "938e679b-cd96-6b2f-557f-739a86204b52", "unit", "UNIT"),
-			new DependencyAttribute( typeof (SB_MappingStartPointCtrl_1_GlobalDep),	"SU_DecimalPlacesLength_1","SB_DistanceSelectionCtrl_1", "SU_Length_1" , "STD_LockingState_1" , "SB_TargetingMode_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_MappingStartPointCtrl_1_GlobalDep),	"SU_DecimalPlacesLength_1","SB_DistanceSelectionCtrl_1", "SU_Length_1" , "STD_LockingState_1" , "SB_TargetingMode_1"   ),
 
 			new ConstantLabelAttribute("DeviceModelResources", "MappingStartPoint", "f6c5d3a9-0cf6-a3ed-f9bb-e0c0b5d8779c", "Mapping start point", "given mapping start point [mm]"),
 			new UserLevelAttribute(3, 2)
@@ -118,7 +118,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),	
 			new ConstraintAttribute ( typeof( FloatMinMaxRule ) , 1e-5f ),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "36558666-b7a9-272d-2802-294d25242428", "unit", "UNIT"),
-			new DependencyAttribute( typeof (SB_InactiveLength_1_GlobalDep),	"SU_DecimalPlacesLength_1","SU_Length_1" , "STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_InactiveLength_1_GlobalDep),	"SU_DecimalPlacesLength_1","SU_Length_1" , "STD_LockingState_1"   ),
 
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //HA-20_0116		
 			new ConstantLabelAttribute("DeviceModelResources", "InactiveLength", "e7e7d2a0-7b69-5566-676d-819e7054668d", "Inactive length", "Inactive length of antenna [mm]"),
@@ -150,7 +150,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantU16DefaultAttribute(32979),  
 			new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),		
 			new ConstraintAttribute ( typeof( EDDEnumValidationRule )  ),			
-			new DependencyAttribute( typeof (SB_ICInstallationCheck_1_GlobalDep),	"STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_ICInstallationCheck_1_GlobalDep),	"STD_LockingState_1"   ),
 			new RefreshParametersAttribute(5000,"SB_ICInstallationCheck_1","SB_ICInstallationCheckResult_1","SB_ICRingingEchoInBlockZone_1","SB_ICTargetEchoInMeasZoneTooWeak_1"),
 
 			new ConstantLabelAttribute("DeviceModelResources", "StartDeviceCheck", "bfe0da85-16d4-87b3-d59d-e273757088a2", "Start device check", "selfcheck of  installation"),
@@ -193,7 +193,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantU16DefaultAttribute(33305),  
 			new ConstantEDDEnumeratedListAttribute(typeof(ResetDistFilterCtrl_ENUM16)),		
 			new ConstraintAttribute ( typeof( EDDEnumValidationRule )  ),			
-			new DependencyAttribute( typeof (SB_ResetDistFilterCtrl_1_GlobalDep),	"STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_ResetDistFilterCtrl_1_GlobalDep),	"STD_LockingState_1"   ),
 
 			new ConstantLabelAttribute("DeviceModelResources", "ResetDistFilter", "c2e9cebf-d3f0-e1ea-ccad-477a6d8a6097", "ResetDistFilter", "no description available"),
 			new UserLevelAttribute(3)
@@ -226,7 +226,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantU16DefaultAttribute(33076),  
 			new ConstantEDDEnumeratedListAttribute(typeof(SensorModuleType_ENUM16)),		
 			new ConstraintAttribute ( typeof( EDDEnumValidationRule )  ),			
-			new DependencyAttribute( typeof (SB_SensorModuleTypeEE_1_GlobalDep),	"STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_SensorModuleTypeEE_1_GlobalDep),	"STD_LockingState_1"   ),
 
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //HA-20_0116		
 			new ConstantLabelAttribute("DeviceModelResources", "SensorModule", "c4cfd3be-1cbe-4864-4764-6971727a9998", "Sensor module", "sensor module type backup in main board"),
@@ -282,7 +282,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantRangeAttribute(1f, 100f),   
 			new ConstantEDDEditDisplayFormatAttribute("6.2f"),	
 			new ConstraintAttribute ( typeof( FloatMinMaxRule )  , 1e-5f ),
-			new DependencyAttribute( typeof (SB_UpperMediumDCValueEE_1_GlobalDep),	"STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_UpperMediumDCValueEE_1_GlobalDep),	"STD_LockingState_1"   ),
 
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //HA-20_0116		
 			new ConstantHelpAttribute("DeviceModelResources","DC_TT", "48564662-b596-5341-7414-68673d7b805d", "DC: Dielectric constant", "upper medium dielectric constant value"),
@@ -309,7 +309,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantU16DefaultAttribute(32979),  
 			new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),		
 			new ConstraintAttribute ( typeof( EDDEnumValidationRule )  ),			
-			new DependencyAttribute( typeof (SB_ReferenceEnvelopeSave_1_GlobalDep),	"STD_LockingState_1" , "STD_SWOptionActiveOverview_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_ReferenceEnvelopeSave_1_GlobalDep),	"STD_LockingState_1" , "STD_SWOptionActiveOverview_1"   ),
 
 			new ConstantLabelAttribute("DeviceModelResources", "SaveReferenceCurve", "edc3c7ae-20ea-bbcc-e1d2-abd3c9d1c09e", "Save reference curve", "saves a envelope curve as reference"),
 			new UserLevelAttribute(1, 2)
@@ -337,7 +337,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),	
 			new ConstraintAttribute ( typeof( FloatMinMaxRule )  , 1e-5f ),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "685a6b2f-b278-786f-7a21-084831443d57", "unit", "UNIT"),
-			new DependencyAttribute( typeof (SB_HighBlockDistance_1_GlobalDep),	"SU_DecimalPlacesLength_1","SU_Length_1" , "STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_HighBlockDistance_1_GlobalDep),	"SU_DecimalPlacesLength_1","SU_Length_1" , "STD_LockingState_1"   ),
 	
 			new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), //HA-20_0116		
 			new ConstantLabelAttribute("DeviceModelResources", "19_BlockingDistance", "f0e9c5ae-f1d7-d9a3-cb77-acf23a7a6886", "Blocking distance (19)", "high block distance [mm]"),
@@ -365,7 +365,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			new ConstantU16DefaultAttribute(33305),  
 			new ConstantEDDEnumeratedListAttribute(typeof(ResetHistoryCtrl_ENUM16)),		
 			new ConstraintAttribute ( typeof( EDDEnumValidationRule )  ),			
-			new DependencyAttribute( typeof (SB_ResetHistoryCtrl_1_GlobalDep),	"STD_LockingState_1"   ),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof (SB_ResetHistoryCtrl_1_GlobalDep),	"STD_LockingState_1"   ),
 			new RefreshParametersAttribute(1000,"SB_ResetHistoryCtrl_1","SB_EndMappingSelector_1","SB_InitMappingOn_1","SB_MappingEndPointCtrl_1","SB_MappingRecordingCtrl_1","SB_MappingStartPointCtrl_1"),
 
 			new ConstantLabelAttribute("DeviceModelResources", "HistoryReset", "f0c2cfbf-b672-3469-5073-5f9c77899d7e", "History reset", "reset tank trace"),

@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// Only the reset action has a help pair, and both strings are tied to
 			// SB_ResetDragIndicators_1. The heading uses the bold Font and the body the plain
 			// Font.
-			result[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp", "66716f38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new Font(true,false,true,100.000,Color.Black), true, new String[]{"Parameters.SB_ResetDragIndicators_1"});     // WH_ResetMinMaxTemp (GUID=66716f38-4a13-030a-080a-f02803ef1632)
-			result[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH", "aae9bdb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new Font(false,false,false,100.000,Color.Black), true, new String[]{"Parameters.SB_ResetDragIndicators_1"});     // WO_ResetMinMaxTemp_OH (GUID=aae9bdb2-1c0b-c5bd-e7ec-c7d489958599)
+			result[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp", "66716f38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.000,Color.Black), true, new String[]{"Parameters.SB_ResetDragIndicators_1"});     // WH_ResetMinMaxTemp (GUID=66716f38-4a13-030a-080a-f02803ef1632)
+			result[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH", "aae9bdb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100.000,Color.Black), true, new String[]{"Parameters.SB_ResetDragIndicators_1"});     // WO_ResetMinMaxTemp_OH (GUID=aae9bdb2-1c0b-c5bd-e7ec-c7d489958599)
 			return result;
 		}
 	}

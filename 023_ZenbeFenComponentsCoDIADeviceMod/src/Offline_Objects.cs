@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
                                                 , @"80735538-af72-6b5a-796d-6f6afd0f2123" //$NON-NLS-1$ 
                                                 , @"Max. filling speed liquid" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_LiquidFillingSpeedRange_1"}),
@@ -51,7 +51,7 @@ The filling and draining speeds can be set separately as the filling and drainin
 Note:
 With the ‘No filter / test’ option all signal evaluation filters are deactivated. This option should exclusively be used for tests." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_LiquidFillingSpeedRange_1"}),
@@ -60,7 +60,7 @@ With the ‘No filter / test’ option all signal evaluation filters are deactiv
                                                 , @"7b7a691b-ba72-6c6c-6a60-766a6c041e28" //$NON-NLS-1$ 
                                                 , @"Max. draining speed liquid" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_LiquidDrainingSpeedRange_1"}),
@@ -75,7 +75,7 @@ The filling and draining speeds can be set separately as the filling and drainin
 Note:
 With the ‘No filter / test’ option all signal evaluation filters are deactivated. This option should exclusively be used for tests." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_LiquidDrainingSpeedRange_1"}),
@@ -84,7 +84,7 @@ With the ‘No filter / test’ option all signal evaluation filters are deactiv
                                                 , @"860c02c7-4af1-d5f5-eefa-1a2401f72323" //$NON-NLS-1$ 
                                                 , @"Level unit (18)" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SU_LevelWithConversion_1"}),
@@ -93,7 +93,7 @@ With the ‘No filter / test’ option all signal evaluation filters are deactiv
                                                 , @"acefc2e6-1cf2-b84c-777a-6877548f9892" //$NON-NLS-1$ 
                                                 , @"Used to display the level." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SU_LevelWithConversion_1"}),
@@ -102,7 +102,7 @@ With the ‘No filter / test’ option all signal evaluation filters are deactiv
                                                 , @"5675753c-ab60-3a5b-e402-1322000c2321" //$NON-NLS-1$ 
                                                 , @"Blocking distance (19)" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_HighBlockDistance_1"}),
@@ -117,7 +117,7 @@ The preset value depends on 'Empty calibration' and 'Full calibration'.
 Note:
 The measuring range should not overlap with the blocking distance." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_HighBlockDistance_1"}),
@@ -126,7 +126,7 @@ The measuring range should not overlap with the blocking distance." //$NON-NLS-1
                                                 , @"8471653c-b362-3cf5-eefa-1a2401e5242c" //$NON-NLS-1$ 
                                                 , @"Level correction (20)" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.LE_LevCorrOffs_1"}),
@@ -141,7 +141,7 @@ The level is increased by this value.
 Level correction < 0:
 The level is decreased by this value." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.LE_LevCorrOffs_1"}),
@@ -150,7 +150,7 @@ The level is decreased by this value." //$NON-NLS-1$
                                                 , @"81546731-b15a-48c7-02e9-052d00f51e26" //$NON-NLS-1$ 
                                                 , @"Tank/silo height (161)" //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(true,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,
 						false,
 						true,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_EmptyDistance_1"}),
@@ -165,7 +165,7 @@ Continuous level monitoring in the upper third of a tank or silo.
 Note:
 For tanks with conical outlet, this parameter should not be changed as in this type of applications 'Empty calibration' is usually not << the tank or silo height." //$NON-NLS-1$ 
                                                 , @"Wizard help text" //$NON-NLS-1$ 
-                                                ), new Font(false,
+                                                ), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,
 						false,
 						false,
 						100, Color.Black, Color.Empty), true,  new string[] {@"Parameters.SB_EmptyDistance_1"})};

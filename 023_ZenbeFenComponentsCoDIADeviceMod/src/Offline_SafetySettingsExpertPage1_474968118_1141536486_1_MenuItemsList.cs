@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             MenuListItem[] menuItems;
             
             global::CoDIA.Infrastructure.Localization.LocalizedString menuItemsToolTip;
-            CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font menuItemsFont;
+            global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font menuItemsFont;
             bool menuItemsIsLocalized;
 			string[] dependentMIL;
             
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // Slots 12 to 17 repeat the basic safety page's help pairs, with the same keys and
             // identifiers, so a wording change in one page must also be made in the other.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","27_OutputEchoLost","7a7b4e37-bd67-d4f5-f10b-182f0a17f91d","Output echo lost (27)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             // A new dependency array is created for each item, containing "Parameters." plus the
             // described parameter name.
@@ -68,35 +68,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             menuItems[12] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","ErrorMode_OH","73575d6e-c6a3-4a4b-796d-72802d1f2323","Defines the behavior of the output in case of an echo loss.\n\n'Last valid value'\nLast valid value is kept.\n\n'Ramp at echo lost'\nOutput value is continuously shifted towards 0% or 100%. \n\n'Value echo lost'\nOutput assumes a defined value.\n\n'Alarm'\nDevice generates an alarm.\n", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_ErrorMode_1";
             menuItems[13] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","51_ValueEchoLost","8158713b-bef5-cef5-f8f6-1034f9e71822","Value echo lost (51)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_OnErrVal_1";
             menuItems[14] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","OnErrVal_OH","6380306e-c987-5e52-702a-5e31ed112b1d","Value of the output in case of an echo loss.", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_OnErrVal_1";
             menuItems[15] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","52_RampAtEchoLost","7a7b4e37-bd6a-cff5-f4f6-112fd517f91d","Ramp at echo lost (52)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_RampSpeed_1";
             menuItems[16] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","RampSpeed_OH","73644c69-c784-6d4e-6967-736150152422","Slope of the ramp in the case of an echo loss.\n\nNote:\nIf the slope is positive (+), the output increases until it reaches 100%.\n\nIf the slope is negative (-), the output decreases until it reaches 0%.\n\n", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_RampSpeed_1";
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // This heading belongs to the echo-hold delay, so it depends on SB_EchoHoldDelay_1
             // rather than SB_EchoHoldOn_1.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","62_DelayTimeEchoLost","77516530-b943-3f69-5bfa-10200ef61e27","Delay time echo lost (62)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.SB_EchoHoldDelay_1";
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // The body text fills the final slot, 19. Its English text is the fallback used when
             // no translation exists.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","EchoHoldDelay_OH","daf7abc4-fe76-6044-7546-82736b60886e","Time between the echo loss and the reaction defined for the output.\n\n", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.SB_EchoHoldDelay_1";

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             MenuListItem[] menuItems;
             
             global::CoDIA.Infrastructure.Localization.LocalizedString menuItemsToolTip;
-            CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font menuItemsFont;
+            global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font menuItemsFont;
             bool menuItemsIsLocalized;
 			string[] dependentMIL;
             
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // the page description), then a body text built with the second font. The same four
             // locals are reassigned for every item.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","27_OutputEchoLost","7a7b4e37-bd67-d4f5-f10b-182f0a17f91d","Output echo lost (27)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             // A new array is created for each item rather than reusing the previous one, so items
             // never share a dependency list. Each entry is "Parameters." plus a parameter name
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // The English text is the fallback shown when the resource key has no translation. Its
             // embedded \n sequences produce the paragraph breaks in the help text.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","ErrorMode_OH","73575d6e-c6a3-4a4b-796d-72802d1f2323","Defines the behavior of the output in case of an echo loss.\n\n'Last valid value'\nLast valid value is kept.\n\n'Ramp at echo lost'\nOutput value is continuously shifted towards 0% or 100%. \n\n'Value echo lost'\nOutput assumes a defined value.\n\n'Alarm'\nDevice generates an alarm.\n", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_ErrorMode_1";
@@ -78,14 +78,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
             // Pair for the echo-loss value, tied to LE_OnErrVal_1 in slot 1.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","51_ValueEchoLost","8158713b-bef5-cef5-f8f6-1034f9e71822","Value echo lost (51)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_OnErrVal_1";
             menuItems[9] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","OnErrVal_OH","6380306e-c987-5e52-702a-5e31ed112b1d","Value of the output in case of an echo loss.", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_OnErrVal_1";
@@ -93,14 +93,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
             // Pair for the ramp slope, tied to LE_RampSpeed_1 in slot 2.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","52_RampAtEchoLost","7a7b4e37-bd6a-cff5-f4f6-112fd517f91d","Ramp at echo lost (52)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_RampSpeed_1";
             menuItems[11] =  new StringMenuListItem(0, menuItemsToolTip, menuItemsFont, menuItemsIsLocalized, dependentMIL);
 
             menuItemsToolTip = new LocalizedString("DeviceModelResources","RampSpeed_OH","73644c69-c784-6d4e-6967-736150152422","Slope of the ramp in the case of an echo loss.\n\nNote:\nIf the slope is positive (+), the output increases until it reaches 100%.\n\nIf the slope is negative (-), the output decreases until it reaches 0%.\n\n", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.LE_RampSpeed_1";
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
             // Pair for the blocking distance, tied to SB_HighBlockDistance_1 in slot 3.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","19_BlockingDistance","5675753c-ab60-3a5b-e402-1322000c2321","Blocking distance (19)", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.SB_HighBlockDistance_1";
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
             // The body text is the last item, so it must fill the final slot, 14, of the array.
             menuItemsToolTip = new LocalizedString("DeviceModelResources","HighBlockDistanceFMR_OH","bbe6a2d9-2c14-c1b2-ceaa-bbb5bec0dde0","The area at the upper end of the probe in which no signals are evaluated, e.g. to suppress condensation or build-up.\n\nNote:\nThe preset value depends on 'Empty calibration' and 'Full calibration'.\n\nNote:\nThe measuring range should not overlap with the blocking distance.", "Wizard help text", new object[0]);
-            menuItemsFont = new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
+            menuItemsFont = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty);
             menuItemsIsLocalized = true;
             dependentMIL = new string[1];
             dependentMIL[0] =  "Parameters.SB_HighBlockDistance_1";

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // The title uses size 200 against 100 on the page text, with RGB 0, 89, 122.
             return new MenuListItem[] { 
             new ImageMenuListItem( (MenuListItemAttribute)0x0040, new DataObjectReferenceValue("HARTOutputSettings1_965462209_100385301_1_Progress_Image")),
-            new StringMenuListItem( (MenuListItemAttribute)0x0000, new LocalizedString("DeviceModelResources", "OutputSettings", "9ed475ae-fde0-b5ae-7b86-3ca176847679", "Output settings", "Wizard help text"), new Font( true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
+            new StringMenuListItem( (MenuListItemAttribute)0x0000, new LocalizedString("DeviceModelResources", "OutputSettings", "9ed475ae-fde0-b5ae-7b86-3ca176847679", "Output settings", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_HARTOutputSettings1_965462209_100385301_1")
              };
