@@ -257,5 +257,6 @@ namespace CoDIA.Extension.EDDDataTypes
         MenuRead,
         OperationalView,
         Execute,
+        Ready,
     }
 }

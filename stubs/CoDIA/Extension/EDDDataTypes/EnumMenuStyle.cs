@@ -912,5 +912,15 @@ namespace CoDIA.Extension.EDDDataTypes
         WindowWizard,
         StringSelect,
         SharedMenu,
+        MenuPane,
+        MenuWizard,
+        MenuEmbedded,
+        _Dialog,
+        _GridView,
+        _Command,
+        PageWithResources,
+        MenuCollection,
+        Items_With_Grids_Style_1_With_Logo,
+        Items_With_Grids_Style_1,
     }
 }
