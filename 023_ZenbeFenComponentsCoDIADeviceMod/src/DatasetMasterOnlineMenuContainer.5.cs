@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "Administration", "aee4bfbd-13da-d6cc-9e94-a3d6d9aca2de", "Administration", "no description available");
 			// The UOID is the user level that may see the page, checked against the LocalUserLevel
 			// parameter expression. Pages in this file use 1, 2 or 3.
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "1b2c2ada-dad9-e1e1-d469-70cac98b80b9", "First echo factor", "Tooling Page #67");
 			// UOID 3, the highest level used in this file; this also applies to the mapping,
 			// weighting curve and sensor properties 3 pages.
-			attList[5] = new UserLevelValidityAttribute(UOID: 3, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MappingExpertPage2_893299165_1225973031_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "MappingX_2", "b7bbbfb7-0deb-a2cf-9d80-8fc96e504558", "Mapping 2", "Tooling Page #66.2");
-			attList[5] = new UserLevelValidityAttribute(UOID: 3, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues_894375163_1744647730_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "d2d6b996-d9b6-b39e-856e-42547e5a8096", "Min/max values", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_WeightingCurvePage_916111610_635886057_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "WeightingCurves", "2febccbe-0fee-d1d3-9487-a7b2d9b08bd2", "Weighting curves", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 3, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "Table", "b0ad89e0-09db-dce5-a210-30664d2c395b", "Table", "Tooling Page #11c");
 			// UOID 2, shared with the sphere linearization page.
-			attList[5] = new UserLevelValidityAttribute(UOID: 2, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 				);
 
 			attList[5] = new ConstantLabelAttribute("DeviceModelResources", "Linearization", "efe9d0ac-e6c2-a2a9-9081-ab6f6b616295", "Linearization", "no description available");
-			attList[6] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceCheckExpert_941698157_1744647730_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "87edc4d3-2dea-c6a3-717d-95aac53d3c61", "Device check", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_LinPage_SphereExpert_960193118_1230766224_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "Sphere", "adbaa782-1cd8-dddf-b7b0-946550244961", "Sphere", "Tooling Page #11a");
-			attList[5] = new UserLevelValidityAttribute(UOID: 2, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Expert_962678328_0_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "Expert", "827b827d-440e-1707-f2ef-0b2ded00e63b", "Expert", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -261,10 +261,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// both with UOID 1. That is why the array has seven slots instead of six. Removing one
 			// entry means shrinking the array and moving the label down to keep the indices
 			// contiguous.
-			attList[4] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[4] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			attList[5] = new ConstantLabelAttribute("DeviceModelResources", "OutputSettings", "1bbbe3c1-28ec-c38f-b551-a1e6d5b7b9b0", "Output settings", "no description available");
-			attList[6] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SensorPropertiesPage4_970523191_12149597_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_3", "2e2d1641-6331-07df-d593-b8c1d1b1abd3", "Sensor properties 3", "Tooling Page #74.4");
-			attList[5] = new UserLevelValidityAttribute(UOID: 3, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsPage_988653483_1010250155_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "a6e0d8d5-12ad-ab9d-8e81-aec9633f3a95", "Diagnostics", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1005524136_1671271321_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "1a17dbad-e9cb-bcd4-d592-c3d4d1b0b0a8", "Simulation 3", "Tooling Page #103.1");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoPage_1008974272_1437236191_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "31f3decb-da8a-a5aa-9886-9fa9d9a1dfc5", "Device information", "no description available");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attList[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage2_1033269055_1923872392_1_MenuItemsList)); //Constant EDD MenuItemsList attribute
 
 			attList[4] = new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "b4e1a2bb-ce9f-7241-301d-31796d46729b", "Display 2", "Tooling Page #50.2");
-			attList[5] = new UserLevelValidityAttribute(UOID: 1, trueValueExpression: _String_Parameters_LocalUserLevel); //Constant user level attribute
+			attList[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel); //Constant user level attribute
 
 			return attList;
 		}

@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // stored as 10203 and 12.34.56 as 123456.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(141,0,0,1),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@""),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // and unlike the parameters that depend on it, it carries no NotVisibleAttribute.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(155,0,0,1),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU8DefaultAttribute(1),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // range limits how many builds it can count.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(156,0,0,1),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@""),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // read-only, and its value is held to the U32 range.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(142,1,0,1),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@""),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // keeps its own identifier.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(141,1,0,1),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@""),
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // validity level for the same reason.
             return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new DeviceReadableWritableAttribute(readable: true,writable: false) /*DeviceAccessRights*/,
+                    new DeviceReadableWritableAttribute(true,false) /*DeviceAccessRights*/,
                     new CommunicationConfigHARTAttribute(155,1,0,1),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU8DefaultAttribute(1),

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // compiler rejects the initializer. Adjust it whenever a decorator is added or
             // removed. The same holds for every method below.
             DataObjectDecoratorAttributeBase[] _tmp0 = new DataObjectDecoratorAttributeBase[6] {
-				new DeviceReadableWritableAttribute(desiredReadable_IsTrue:  true, desiredWritable_IsTrue:  false), 
+				new DeviceReadableWritableAttribute(true, false), 
 				new ConstantU16DefaultAttribute((ushort)3029), new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.EqualNotEqual_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.SILStatusDistanceHysteresis_1_Local_GlobalDep), (Object)"SU_DecimalPlacesLength_1", (Object)"SU_Length_1", (Object)"STD_LockingState_1"), 
 				new UserLevelAttribute(3) }// SILStatusDistanceHysteresis_1_Local
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // HART command config 1586 passes an extra true flag that no other entry here uses.
             // The default 288 must exist in TT_State_ENUM16.
             DataObjectDecoratorAttributeBase[] _tmp0 = new DataObjectDecoratorAttributeBase[8] {
-				new DeviceReadableWritableAttribute(desiredReadable_IsTrue:  true, desiredWritable_IsTrue:  false), 
+				new DeviceReadableWritableAttribute(true, false), 
 				new CommunicationConfigHARTAttribute((short)1586, (Boolean)true), new ConstantHelpLinkAttribute("SB_TT_State_1_1.html"), new ConstantU16DefaultAttribute((ushort)288), new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.TT_State_ENUM16)), 
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "TankTraceState", "666d6444-9e87-5359-5b5d-79946e67e519", "Tank trace state", "no description available"), new UserLevelValidityAttribute(1) }// SB_TT_State_1
                 ;

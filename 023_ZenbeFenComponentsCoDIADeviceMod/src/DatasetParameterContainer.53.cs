@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             // attribute set.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:114),
+                new CommunicationConfigHARTAttribute(114),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x815A),
                 new ConstantEDDEnumeratedListAttribute(typeof(UDLOperationCode_ENUM16)),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:75),
+                new CommunicationConfigHARTAttribute(75),
                 new ConstantHelpLinkAttribute("STD_ENPDeviceName_1_1.html"),
                 new ConstantStringDefaultAttribute(@"FMR5x           "),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             {
                 // Need this to overwrite the attribute setting on the class.
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:121),
+                new CommunicationConfigHARTAttribute(121),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32)),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:86),
+                new CommunicationConfigHARTAttribute(86),
                 new ConstantHelpLinkAttribute("STD_ENPVersion_1_1.html"),
                 new ConstantStringDefaultAttribute(@"2.02.00         "),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:96),
+                new CommunicationConfigHARTAttribute(96),
                 new ConstantHelpLinkAttribute("STD_SetWriteProtection_1_1.html"),
                 new ConstantRangeAttribute(ushort.MinValue, ushort.MaxValue),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             {
                 // Need this to overwrite the attribute setting in the class
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:99),
+                new CommunicationConfigHARTAttribute(99),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources","Customized","ba6d6a4c-8e51-404f-8b7d-879b6b869483","Customized","Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)"),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:111),
+                new CommunicationConfigHARTAttribute(111),
                 new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS2_1_1.html"),
                 new ConstantStringDefaultAttribute("--------------------"),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,20}$"),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:82),
+                new CommunicationConfigHARTAttribute(82),
                 new ConstantHelpLinkAttribute("STD_ENPDeviceSerialNumber_1_1.html"),
                 new ConstantStringDefaultAttribute(@"AAFFFFAAFFF"),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,11}$"),
@@ -213,13 +213,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(dcmdIDNo:117),
+                new CommunicationConfigHARTAttribute(117),
                 new ConstantHelpLinkAttribute("STD_LicenseCode_1_1.html"),
                 new ConstantRangeAttribute(uint.MinValue, uint.MaxValue),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new DependencyAttribute(typeof(STD_LicenseCode_1_GlobalDep), "STD_LockingState_1"),
                 new RefreshParametersAttribute("STD_LicenseCode_1", "STD_SWOptionActiveOverview_1"),
-                new DatasetAffinityAttribute(1, dataSetParameterName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","ActivateSWOption","ebd496b8-7083-5e69-7c5c-86974d3d738e","Activate SW option","no description available"),
                 new UserLevelAttribute(1, 2)
             };
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             {
                 // Need to overwrite the attribute from DataObjectContainer.
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:95, isPVAffecting: true),
+                new CommunicationConfigHARTAttribute(95, true),
                 new ConstantHelpLinkAttribute("STD_LockingState_1_1.html"),
                 new ConstantU16DefaultAttribute(0),
                 new ConstantEDDBitEnumeratedListAttribute(typeof(LockingStates_BIT_ENUM16)),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:123),
+                new CommunicationConfigHARTAttribute(123),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new UserLevelValidityAttribute(3)
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:85),
+                new CommunicationConfigHARTAttribute(85),
                 new ConstantHelpLinkAttribute("STD_ENPDeviceTag_1_1.html"),
                 new ConstantStringDefaultAttribute(@"FMR5x                           "),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigHARTAttribute(dcmdIDNo:115),
+                new CommunicationConfigHARTAttribute(115),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x8157),
                 new ConstantEDDEnumeratedListAttribute(typeof(UDLStatus_ENUM16)),

@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// The default must be a member of UserLevel_ENUM16, or the EDDEnumValidationRule on
 			// slot 5 rejects it.
 			attributes[3] = new ConstantU16DefaultAttribute((ushort) 32959);
-			attributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.UserLevel_ENUM16));
-			attributes[5] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.UserLevel_ENUM16));
+			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[6] = new ConstantLabelAttribute("DeviceModelResources", "AccessStatusTooling", "b2d7a0bc-f985-667d-5b7c-5198807b7588", "Access status tooling", "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!");
 			attributes[7] = new UserLevelValidityAttribute(1);
 			
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// Allows 0 to 8 characters from U+0020 to U+007E or U+00A1 to U+00FF, so control
 			// characters and U+007F to U+00A0 fail validation.
 			attributes[4] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,8}$");
-			attributes[5] = new ConstraintAttribute(type: typeof(StringRegexValidationMatchRule));
+			attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			attributes[6] = new EDDStringSizeAttribute(8);
 			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "FirmwareVersion", "1bdda9cb-0300-bf98-cab5-c80ed9e8f1ce", "Firmware version", "no description available");
 			attributes[8] = new UserLevelValidityAttribute(1);
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// The range spans the full ushort domain, so U16MinMaxRule accepts any 16-bit code.
 			// Narrowing the range here restricts which codes the tool will send.
 			attributes[2] = new ConstantRangeAttribute((ushort) 0, (ushort) 65535);
-			attributes[3] = new ConstraintAttribute(type: typeof(U16MinMaxRule));
+			attributes[3] = new ConstraintAttribute(typeof(U16MinMaxRule));
 			// Availability follows STD_LockingState_1 through the global lock dependency, as do
 			// the other writable parameters in this file.
 			attributes[4] = new DependencyAttribute(typeof(STD_ResetWriteProtection_1_GlobalDep), "STD_LockingState_1");
@@ -148,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[1] = new CommunicationConfigHARTAttribute((short) 1721);
 			attributes[2] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html");
 			attributes[3] = new ConstantU32DefaultAttribute(0x00000000);
-			attributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeviceStates_ENUM32));
-			attributes[5] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeviceStates_ENUM32));
+			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			// Recomputes eight local views from this value: Failure, Check, Maintenance and
 			// Out_Of_Specification, each with an _MI variant. Renaming any of them breaks the
 			// dependency by name.
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// The default is 14 spaces, the full EDDStringSize, so it passes the {0,14} regex.
 			attributes[3] = new ConstantStringDefaultAttribute("              ");
 			attributes[4] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$");
-			attributes[5] = new ConstraintAttribute(type: typeof(StringRegexValidationMatchRule));
+			attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			attributes[6] = new EDDStringSizeAttribute(14);
 			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "OperatingTimeFromRestart", "503e2b25-7a5f-3146-50c1-be10d0ebc8a5", "Operating time from restart", "Betriebsstundenzähler seit dem letzten Aufstarten");
 			attributes[8] = new UserLevelValidityAttribute(1);
@@ -206,8 +206,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[2] = new ConstantU32DefaultAttribute(0x000080EC);
 			// The list is dynamic, so the allowed entries of DiagCodeSimulation_ENUM32 can vary at
 			// runtime, and EDDEnumValidationRule checks against that list.
-			attributes[3] = new DynamicEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DiagCodeSimulation_ENUM32));
-			attributes[4] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[3] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DiagCodeSimulation_ENUM32));
+			attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[5] = new DependencyAttribute(typeof(SPV_SimulateDiagCode_1_GlobalDep), "STD_LockingState_1");
 			// The paths start with "$.Parameters." and name the current and pulse-frequency
 			// active-instance parameters. The simulation list depends on which outputs exist.
@@ -233,8 +233,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[0] = new ConstantHelpLinkAttribute("");
 			attributes[1] = new DeviceReadableWritableAttribute(true, false);
 			attributes[2] = new ConstantU32DefaultAttribute(0x000080EC);
-			attributes[3] = new DynamicEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DiagCodeSimulation_ENUM32));
-			attributes[4] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[3] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DiagCodeSimulation_ENUM32));
+			attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[5] = new DependencyAttribute(typeof(SILLockSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1");
 			attributes[6] = new UserLevelAttribute(1);
 			
@@ -254,8 +254,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 			attributes[0] = new DeviceReadableWritableAttribute(true, false);
 			attributes[1] = new ConstantU16DefaultAttribute(0x0BD5);
-			attributes[2] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.EqualNotEqual_ENUM16));
-			attributes[3] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[2] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.EqualNotEqual_ENUM16));
+			attributes[3] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[4] = new DependencyAttribute(typeof(SILStatusSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1");
 			attributes[5] = new UserLevelAttribute(1);
 			
@@ -278,8 +278,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[0] = new CommunicationConfigHARTAttribute((short) 1658);
 			attributes[1] = new ConstantHelpLinkAttribute("");
 			attributes[2] = new ConstantU16DefaultAttribute(0x8037);
-			attributes[3] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeleteData_ENUM16));
-			attributes[4] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeleteData_ENUM16));
+			attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[5] = new DependencyAttribute(typeof(SPV_ClearEventList_1_GlobalDep), "STD_LockingState_1");
 			// Refreshes only this parameter, with 3000 as the first argument, so its value is read
 			// back after the device acts on the write.
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[2] = new ConstantHelpLinkAttribute("SPV_DiagItem3Timestamp_1_1.html");
 			attributes[3] = new ConstantStringDefaultAttribute("              ");
 			attributes[4] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$");
-			attributes[5] = new ConstraintAttribute(type: typeof(StringRegexValidationMatchRule));
+			attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			attributes[6] = new EDDStringSizeAttribute(14);
 			// Reading the timestamp also refreshes item 3's event category and union value, so all
 			// three describe the same event.
@@ -333,8 +333,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[1] = new CommunicationConfigHARTAttribute((short) 1716);
 			attributes[2] = new ConstantHelpLinkAttribute("SPV_CurrentSysConditionUnion_1_1.html");
 			attributes[3] = new ConstantU32DefaultAttribute(0x00000000);
-			attributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeviceStates_ENUM32));
-			attributes[5] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.DeviceStates_ENUM32));
+			attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[6] = new ConstantLabelAttribute("DeviceModelResources", "ActualDiagnostics", "1830c7bf-20f5-b6bf-ecbe-de05e7d702c7", "Actual diagnostics", "no description available");
 			attributes[7] = new UserLevelValidityAttribute(1);
 			
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			attributes[0] = new DeviceReadableWritableAttribute(true, false);
 			attributes[1] = new CommunicationConfigHARTAttribute((short) 1737, true);
 			attributes[2] = new ConstantHelpLinkAttribute("");
-			attributes[3] = new ConstraintAttribute(type: typeof(U32MinMaxRule));
+			attributes[3] = new ConstraintAttribute(typeof(U32MinMaxRule));
 			attributes[4] = new RefreshParametersAttribute("SPV_CurrentTimestamp_1", "SPV_DiagItem1Timestamp_1", "SPV_DiagItem2Timestamp_1", "SPV_DiagItem3Timestamp_1", "SPV_DiagItem4Timestamp_1", "SPV_DiagItem5Timestamp_1", "SPV_PreviousTimestamp_1");
 			attributes[5] = new UserLevelValidityAttribute(1);
 			
@@ -383,8 +383,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 			// The default must be a member of OffOn_ENUM16, or the enum validation rule rejects
 			// it.
 			attributes[2] = new ConstantU16DefaultAttribute(0x80EC);
-			attributes[3] = new ConstantEDDEnumeratedListAttribute(type: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.OffOn_ENUM16));
-			attributes[4] = new ConstraintAttribute(type: typeof(EDDEnumValidationRule));
+			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x.OffOn_ENUM16));
+			attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attributes[5] = new DependencyAttribute(typeof(SPV_SimulationFailsafeMode_1_GlobalDep), "STD_LockingState_1");
 			attributes[6] = new ConstantLabelAttribute("DeviceModelResources", "SimulationDeviceAlarm", "2e3c472d-16f5-c0d4-cbbe-d9fbd1a0e8bc", "Device alarm simulation", "no description available");
 			attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "SimulationDeviceAlarm_TT", "35513921-7438-dbbf-cbcb-e0fb8edac1e0", "Switch the device alarm on and off", "no description available");

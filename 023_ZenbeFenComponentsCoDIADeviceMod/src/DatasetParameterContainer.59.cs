@@ -62,15 +62,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		// Order matters only where the framework reads the first matching attribute; keep the HART
 		// index first so communication setup is found without scanning the whole list.
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)360, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new DynamicFloatDefaultAttribute(DefaultValue: 0.0F),
-		new DynamicRangeAttribute(Min: -3.4E+38F, Max: 3.4E+38F),
-		new DynamicEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
-		new DynamicUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "_unit", identifier: "6e641716-6340-0e26-2c04-181ece0f3137", id: "unit", maptype: "UNIT"),
+		new CommunicationConfigHARTAttribute((short)360, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new DynamicFloatDefaultAttribute(0.0F),
+		new DynamicRangeAttribute(-3.4E+38F, 3.4E+38F),
+		new DynamicEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
+		new DynamicUnitAttribute("DeviceModelResources", "_unit", "6e641716-6340-0e26-2c04-181ece0f3137", "unit", "UNIT"),
 		new DependencyAttribute(typeof(LE_CT_X_Point_1_GlobalDep), "$.Parameters.SU_DecimalPlacesLength_1", "$.Parameters.SU_LevelWithConversion_1", "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 15, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(15, _String_UpDownloadDatasetParameter),
 		new ConstantLabelAttribute("DeviceModelResources", "XValue", "436b4732-ab70-675b-faf4-f32efd112919", "X-value", "Access of the X value (Level) of one point in the user table. The index number of the accessed point is given by the array index. "),
 		new UserLevelAttribute(2, _String_Parameters_LocalUserLevel),
 	};
@@ -84,15 +84,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 	private static DataObjectDecoratorAttributeBase[] LE_CT_Y_Point_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)327, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new DynamicFloatDefaultAttribute(DefaultValue: 0.0F),
-		new DynamicRangeAttribute(Min: -3.4E+38F, Max: 3.4E+38F),
-		new DynamicEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
-		new DynamicUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "_unit", identifier: "6e641716-6440-0e26-2c04-181ece0f3137", id: "unit", maptype: "UNIT"),
+		new CommunicationConfigHARTAttribute((short)327, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new DynamicFloatDefaultAttribute(0.0F),
+		new DynamicRangeAttribute(-3.4E+38F, 3.4E+38F),
+		new DynamicEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
+		new DynamicUnitAttribute("DeviceModelResources", "_unit", "6e641716-6440-0e26-2c04-181ece0f3137", "unit", "UNIT"),
 		new DependencyAttribute(typeof(LE_CT_Y_Point_1_GlobalDep), "$.Parameters.LE_CustomUnit_1", "$.Parameters.SU_DecimalPlacesLength_1", "$.Parameters.STD_LockingState_1", "$.Parameters.SU_CustomVolumeOffset_1", "$.Parameters.SU_CustomVolumeScale_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 15, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(15, _String_UpDownloadDatasetParameter),
 		new ConstantLabelAttribute("DeviceModelResources", "YValue", "436b4832-ab70-675b-fbf4-f32efd112919", "Y-value", "Access of the Y value (custom) of one point in the user table. The index number of the accessed point is given by the array index. The value is in user unit. However, if the custom unit is changed there is no unit conversion because the list of the customer choices is totally mixed and has no base unit."),
 		new UserLevelAttribute(2, _String_Parameters_LocalUserLevel),
 	};
@@ -110,15 +110,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 	private static DataObjectDecoratorAttributeBase[] SB_DistanceCorrectionX_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)1106, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new DynamicFloatDefaultAttribute(DefaultValue: 0.0F),
-		new DynamicRangeAttribute(Min: 0.0F, Max: 656.16797F),
-		new DynamicEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
-		new DynamicUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "_unit", identifier: "8e807a62-be53-6b6f-7642-875130353f5d", id: "unit", maptype: "UNIT"),
+		new CommunicationConfigHARTAttribute((short)1106, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new DynamicFloatDefaultAttribute(0.0F),
+		new DynamicRangeAttribute(0.0F, 656.16797F),
+		new DynamicEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
+		new DynamicUnitAttribute("DeviceModelResources", "_unit", "8e807a62-be53-6b6f-7642-875130353f5d", "unit", "UNIT"),
 		new DependencyAttribute(typeof(SB_DistanceCorrectionX_1_GlobalDep), "$.Parameters.SU_DecimalPlacesLength_1", "$.Parameters.SU_Length_1", "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 1, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		new UserLevelAttribute(3, _String_Parameters_LocalUserLevel),
 	};
 	}
@@ -131,15 +131,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 	private static DataObjectDecoratorAttributeBase[] SB_DistanceCorrectionY_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)1136, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new DynamicFloatDefaultAttribute(DefaultValue: 0.0F),
-		new DynamicRangeAttribute(Min: -656.16797F, Max: 656.16797F),
-		new DynamicEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
-		new DynamicUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "_unit", identifier: "8e807a63-be53-6b6f-7642-875130353f5d", id: "unit", maptype: "UNIT"),
+		new CommunicationConfigHARTAttribute((short)1136, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new DynamicFloatDefaultAttribute(0.0F),
+		new DynamicRangeAttribute(-656.16797F, 656.16797F),
+		new DynamicEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
+		new DynamicUnitAttribute("DeviceModelResources", "_unit", "8e807a63-be53-6b6f-7642-875130353f5d", "unit", "UNIT"),
 		new DependencyAttribute(typeof(SB_DistanceCorrectionY_1_GlobalDep), "$.Parameters.SU_DecimalPlacesLength_1", "$.Parameters.SU_Length_1", "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 1, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		new UserLevelAttribute(3, _String_Parameters_LocalUserLevel),
 	};
 	}
@@ -157,13 +157,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	private static DataObjectDecoratorAttributeBase[] SB_InitMappingX_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
 		new NotPrintableAttribute(),
-		new CommunicationConfigHARTAttribute(Index: (short)1549, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new ConstantRangeAttribute(Min: -3.4E+38F, Max: 3.4E+38F),
-		new ConstantEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
+		new CommunicationConfigHARTAttribute((short)1549, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
+		new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 		new DependencyAttribute(typeof(SB_InitMappingX_1_GlobalDep), "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 1, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		new UserLevelAttribute(4, _String_Parameters_LocalUserLevel),
 	};
 	}
@@ -177,13 +177,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	private static DataObjectDecoratorAttributeBase[] SB_InitMappingY_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
 		new NotPrintableAttribute(),
-		new CommunicationConfigHARTAttribute(Index: (short)1565, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new ConstantRangeAttribute(Min: -3.4E+38F, Max: 3.4E+38F),
-		new ConstantEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
+		new CommunicationConfigHARTAttribute((short)1565, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
+		new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 		new DependencyAttribute(typeof(SB_InitMappingY_1_GlobalDep), "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 1, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		new UserLevelAttribute(4, _String_Parameters_LocalUserLevel),
 	};
 	}
@@ -200,15 +200,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
 	private static DataObjectDecoratorAttributeBase[] SB_LineMappingX_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)603, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new DynamicFloatDefaultAttribute(DefaultValue: 0.0F),
-		new DynamicRangeAttribute(Min: -656.16797F, Max: 656.16797F),
-		new DynamicEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
-		new DynamicUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "_unit", identifier: "7a677579-702e-1f27-331f-3226f50fec28", id: "unit", maptype: "UNIT"),
+		new CommunicationConfigHARTAttribute((short)603, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new DynamicFloatDefaultAttribute(0.0F),
+		new DynamicRangeAttribute(-656.16797F, 656.16797F),
+		new DynamicEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
+		new DynamicUnitAttribute("DeviceModelResources", "_unit", "7a677579-702e-1f27-331f-3226f50fec28", "unit", "UNIT"),
 		new DependencyAttribute(typeof(SB_LineMappingX_1_GlobalDep), "$.Parameters.SU_DecimalPlacesLength_1", "$.Parameters.SU_Length_1", "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 35, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter),
 		new ConstantLabelAttribute("DeviceModelResources", "LineMappingX", "6a6b2738-9676-756a-5544-759f6e7a8a79", "Line mapping array X", "line mapping array X"),
 		new UserLevelAttribute(3, _String_Parameters_LocalUserLevel),
 	};
@@ -226,15 +226,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	/// </summary>
 	private static DataObjectDecoratorAttributeBase[] SB_LineMappingY_1_Attrs(){
 		return new DataObjectDecoratorAttributeBase[] {
-		new CommunicationConfigHARTAttribute(Index: (short)853, RealCommands: (Placeholder)1),
-		new ConstantHelpLinkAttribute(HREF: ""),
-		new ConstantFloatDefaultAttribute(DefaultValue: 0.0F),
-		new ConstantRangeAttribute(Min: -200000.0F, Max: 200000.0F),
-		new ConstantEDDEditDisplayFormatAttribute(Format: "6.0f"),
-		new ConstantUnitAttribute(Namespace: "DeviceModelResources", AbsolutPath: "deciBel_dB", identifier: "6431445a-792a-0cfb-eff6-142f071e2322", id: "dB", maptype: "UNIT"),
-		new ConstraintAttribute(FloatConstraintType: typeof(FloatMinMaxRule), Value1: 1E-05F),
+		new CommunicationConfigHARTAttribute((short)853, (Placeholder)1),
+		new ConstantHelpLinkAttribute(""),
+		new ConstantFloatDefaultAttribute(0.0F),
+		new ConstantRangeAttribute(-200000.0F, 200000.0F),
+		new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+		new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "6431445a-792a-0cfb-eff6-142f071e2322", "dB", "UNIT"),
+		new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 		new DependencyAttribute(typeof(SB_LineMappingY_1_GlobalDep), "$.Parameters.STD_LockingState_1"),
-		new DatasetAffinityAttribute(AffineDatasets: 35, DatasetIdentificationPath: _String_UpDownloadDatasetParameter),
+		new DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter),
 		new ConstantLabelAttribute("DeviceModelResources", "LineMappingY", "6b6b2738-9676-756a-5544-759f6e7a8a7a", "Line mapping array Y", "line mapping array Y"),
 		new UserLevelAttribute(3, _String_Parameters_LocalUserLevel),
 	};

@@ -53,9 +53,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 				new DataObjectReferenceValue("MeasurementAdjustments2SmallEmpty_1907529311_100385301_1_Image"),false),
 		new ColumnbreakMenuListItem(0, MenuListItemAttribute.None),
 		new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FactoryMapForSmallTanks_OH","10671d46-9788-731a-17ca-93d2d79dbec8","For vessels smaller than 1m (3.3ft) the factory map stored in the device will be used. Therefore it is not necessary to record a map in the tank or silo.","Wizard help text"),
-				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100d, color: Color.Black, backgroundColor: Color.Empty)),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty)),
 		new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine","131d1e18-3f2a-11fa-8d87-9ad9a9b3b699"," "," "),
-				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100d, color: Color.Black, backgroundColor: Color.Empty)) };
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty)) };
       return returnValue;
     }
 

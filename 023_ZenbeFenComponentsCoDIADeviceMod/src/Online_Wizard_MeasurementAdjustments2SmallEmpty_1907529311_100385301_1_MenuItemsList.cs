@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 		new ImageMenuListItem(0, MenuListItemAttribute.Inline,
 				new DataObjectReferenceValue("MeasurementAdjustments2SmallEmpty_1907529311_100385301_1_Progress_Image"),false),
 		new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments","032c212b-2900-0901-15fd-02786a6a776c","Measurement adjustments","Wizard help text"),
-				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(isBold: true, isItalic: false, isUnderline: false, sizeInPercent: 200d,color: Color.FromArgb(0x00, 0x59, 0x7A), backgroundColor: Color.Empty)),
+				new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d,Color.FromArgb(0x00, 0x59, 0x7A), Color.Empty)),
 		new RowbreakMenuListItem(0, MenuListItemAttribute.None),
 		new MenuMenuListItem("Online_MeasurementAdjustments2SmallEmpty_1907529311_100385301_1") };
       return returnValue;
