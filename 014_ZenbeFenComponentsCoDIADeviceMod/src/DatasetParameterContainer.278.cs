@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ref_impedance_range_end_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ref_impedance_range_end_of_range_global_dep); }
 			}
 			/// <summary>
 			/// The trigger path here appears twice, in GetMyDependencyTriggers and in the
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)107, false, (byte)4),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_ref_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ref_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_end_of_range", "be9ddaf9-3166-11e6-a5ef-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range"),
 				};
 				// A fresh array is built on every call, so callers cannot alter the attributes
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_orp_percent_range_begin_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_orp_percent_range_begin_of_range_global_dep); }
 			}
 			/// <summary>
 			/// This is the only begin-of-range entry that takes its index, 95, from below the glass
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)95, false, (byte)0),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_orp_percent_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_orp_percent_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_orp_percent_range_begin_of_range", "be7320ef-3166-11e6-aab7-70e2840a3eaa", "ORPpercent.Range.Begin_of_Range", "ORPpercent.Range.Begin_of_Range"),
 				};
 				// The array holds no DynamicUnitAttribute, so the displayed unit does not follow
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_pv_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_pv_global_dep); }
 			}
 			/// <summary>
 			/// This value depends on two triggers: the sensor type and the temperature unit.
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)78, true, (byte)0),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_pv_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_ph03.meas_ph03_ph_temperature_damped_unit" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_pv_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_ph03.meas_ph03_ph_temperature_damped_unit" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c5bfb7c4-3166-11e6-8038-70e2840a3eaa", "unit", "UNIT"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ph_temperature_damped_pv", "be9b9060-3166-11e6-8e43-70e2840a3eaa", "Temperature.PV", "Temperature.PV"),
 				};
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_compensated_measurement_status_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_compensated_measurement_status_global_dep); }
 			}
 			/// <summary>
 			/// The value list comes from the DS60_Enumerated8 type. A raw value outside that list
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)84, true, (byte)4),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_ph_compensated_measurement_status_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_compensated_measurement_status_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ph_compensated_measurement_status", "be77dbb8-3166-11e6-920c-70e2840a3eaa", "pH.Status", "pH.Status"),
 				};
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_glas_impedance_range_end_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_glas_impedance_range_end_of_range_global_dep); }
 			}
 			/// <summary>
 			/// This entry depends only on the sensor type, not on meas_ph03_glas_impedance_unit,
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)98, false, (byte)4),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_glas_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_glas_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_glas_impedance_range_end_of_range", "be91f305-3166-11e6-8cd3-70e2840a3eaa", "GLAS_IMPEDANCE_RANGE.End_of_Range", "GLAS_IMPEDANCE_RANGE.End_of_Range"),
 				};
 				// Every ConstantLabelAttribute passes the same text twice in its last two
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_range_end_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_range_end_of_range_global_dep); }
 			}
 			/// <summary>
 			/// This limit has only the sensor-type trigger. It does not refresh when the
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)80, false, (byte)4),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ph_temperature_damped_range_end_of_range", "beb0ecf4-3166-11e6-b7e5-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
 				};
 				// There is no DynamicUnitAttribute here, so the limit carries no link to the unit
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_rh_meas_range_end_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_rh_meas_range_end_of_range_global_dep); }
 			}
 			/// <summary>
 			/// The rH end-of-range at index 89 follows the same single-trigger pattern as the other
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)89, false, (byte)4),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_rh_meas_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_rh_meas_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_rh_meas_range_end_of_range", "be887d58-3166-11e6-a37f-70e2840a3eaa", "rH.Range.End_of_Range", "rH.Range.End_of_Range"),
 				};
 				// The array is returned unchanged. The order of entries inside it follows the same
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_ph_temperature_damped_unit_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_unit_global_dep); }
 			}
 			/// <summary>
 			/// The slot attribute here uses the three-argument form with no fourth byte. The slope
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1001),
-					new DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_unit_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_ph_temperature_damped_unit_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ph_temperature_damped_unit", "c5bfb7c6-3166-11e6-923b-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit"),
 				};
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_leakage_current_range_begin_of_range_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_leakage_current_range_begin_of_range_global_dep); }
 			}
 			/// <summary>
 			/// The begin-of-range for leakage current uses index 101, just before the slope at 102.
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)101, false, (byte)0),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_leakage_current_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_leakage_current_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_leakage_current_range_begin_of_range", "be8aee24-3166-11e6-ad30-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range"),
 				};
 				// There is no default and no constraint besides NoConstraintsAttribute, so any
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_slope_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_slope_global_dep); }
 			}
 			/// <summary>
 			/// The slope is one of only two entries with the three-argument slot form. It is also
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)102, false),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_slope_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_slope_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_slope", "c5bfb7c7-3166-11e6-ba4e-70e2840a3eaa", "Slope", "Slope"),
 				};
 				// The label resource key is the field name, and the displayed text is "Slope".
@@ -357,7 +357,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)96, true, (byte)0),
 					new DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ph03_glas_impedance_pv_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_ph03.meas_ph03_glas_impedance_unit" }),
+					new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_glas_impedance_pv_global_dep), new string[] { "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_ph03.meas_ph03_glas_impedance_unit" }),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c5bfb7c8-3166-11e6-8d74-70e2840a3eaa", "unit", "UNIT"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_glas_impedance_pv", "be96d51e-3166-11e6-84f6-70e2840a3eaa", "Glass impedance.PV", "Glass impedance.PV"),
 				};
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
 				/// <summary>
 				/// Returns the type of this instance
 				/// </summary>
-				public static System.Type GetMyDependantType() { return typeof(meas_ph03_glas_impedance_pv_global_dep); }
+				public static System.Type GetMyDependantType() { return typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph03_glas_impedance_pv_global_dep); }
 			}
 		}
 	}

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     // device read/writeable
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantU16DefaultAttribute((UInt16)ENUM16_PA_UNIT_Enumerated16.measured_value_unit_damped_unit_percent),
+                    new ConstantU16DefaultAttribute((UInt16)ENUM16_PA_UNIT_Enumerated16.ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1342_Percent),
                     new DependencyAttribute(typeof(meas_sac01_sac_csb_damped_unit_global_dep), new[]
                     {"$.Parameters.sensor01.sensor01_active_sensor_type"}),
                     // constant enumeration list

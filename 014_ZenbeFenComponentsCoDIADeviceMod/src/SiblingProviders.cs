@@ -1,5 +1,5 @@
-// Providers (X_Attrs) of menus and physical-block values that stood nowhere, written from the same provider of
-// the numbered sibling named at each one (the menu or value of the neighbouring channel/sensor/module).
+// Providers (X_Attrs) of menus that stood nowhere, written from the same provider of
+// the numbered sibling named at each one (the menu of the neighbouring channel/sensor/module).
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
@@ -242,90 +242,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 };
         }
     }
-    public partial class DatasetParameterContainer
+
+    public partial class DatasetMeasuredValuesMenuContainer
     {
-        public partial class pbContainer
+        // from the numbered siblings of each (cleaning03, inputcurrent04, mathematic03, outputrelay02,
+        // outputbinarymodule02; the binary output menu from the relay output menu): a read menu of the channel's
+        // item list, labelled by the channel's key and number.
+        private static DataObjectDecoratorAttributeBase[] ChannelMenu(System.Type items, string key, string text)
         {
-            // from pb_extension_modul_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                private static DataObjectDecoratorAttributeBase[] pb_extension_modul_5_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 137, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_extension_modul_5_ser_num", "c59c0351-3166-11e6-b901-70e2840a3eaa", "Modul slot 1", "Modul slot 1"),
-                    };
-                }
-            // from pb_extension_modul_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                private static DataObjectDecoratorAttributeBase[] pb_extension_modul_7_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 137, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_extension_modul_7_ser_num", "c59c0351-3166-11e6-b901-70e2840a3eaa", "Modul slot 1", "Modul slot 1"),
-                    };
-                }
-            // from pb_sensor_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                /// <summary>
-                /// The label text is just "Sensor 1". The same short text style is used for the
-                /// sensor revision entries, so the resource key is what tells a serial number entry
-                /// from a revision entry.
-                /// </summary>
-                private static DataObjectDecoratorAttributeBase[] pb_sensor_4_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 145, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_sensor_4_ser_num", "c59c0345-3166-11e6-8431-70e2840a3eaa", "Sensor 1", "Sensor 1"),
-                    };
-                }
-            // from pb_sensor_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                /// <summary>
-                /// The label text is just "Sensor 1". The same short text style is used for the
-                /// sensor revision entries, so the resource key is what tells a serial number entry
-                /// from a revision entry.
-                /// </summary>
-                private static DataObjectDecoratorAttributeBase[] pb_sensor_5_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 145, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_sensor_5_ser_num", "c59c0345-3166-11e6-8431-70e2840a3eaa", "Sensor 1", "Sensor 1"),
-                    };
-                }
-            // from pb_sensor_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                /// <summary>
-                /// The label text is just "Sensor 1". The same short text style is used for the
-                /// sensor revision entries, so the resource key is what tells a serial number entry
-                /// from a revision entry.
-                /// </summary>
-                private static DataObjectDecoratorAttributeBase[] pb_sensor_6_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 145, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_sensor_6_ser_num", "c59c0345-3166-11e6-8431-70e2840a3eaa", "Sensor 1", "Sensor 1"),
-                    };
-                }
-            // from pb_sensor_1_ser_num_Attrs (DatasetParameterContainer_LevelA.cs)
-                /// <summary>
-                /// The label text is just "Sensor 1". The same short text style is used for the
-                /// sensor revision entries, so the resource key is what tells a serial number entry
-                /// from a revision entry.
-                /// </summary>
-                private static DataObjectDecoratorAttributeBase[] pb_sensor_7_ser_num_Attrs() {
-                    return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigPROFIBUSSlotAttribute(0, 145, false),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new NoConstraintsAttribute(),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-                        new ConstantLabelAttribute("DeviceModelResources", "pb_sensor_7_ser_num", "c59c0345-3166-11e6-8431-70e2840a3eaa", "Sensor 1", "Sensor 1"),
-                    };
-                }
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
+                new ConstantEDDMenuValueListAttribute(items),
+                new ConstantLabelAttribute("DeviceModelResources", key, null, text, text) };
         }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obsercleaningpbb_obserchannel_4cleaning04_Attrs() { return ChannelMenu(typeof(online_pbb_obsercleaningpbb_obserchannel_4cleaning04_MenuItemList), "cleaning04channel 4", "Channel 4"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obsercurrent_inputpbb_obserchannel_5inputcurrent05_Attrs() { return ChannelMenu(typeof(online_pbb_obsercurrent_inputpbb_obserchannel_5inputcurrent05_MenuItemList), "inputcurrent05channel 5", "Channel 5"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obsermathematicpbb_obserchannel_4mathematic04_Attrs() { return ChannelMenu(typeof(online_pbb_obsermathematicpbb_obserchannel_4mathematic04_MenuItemList), "mathematic04channel 4", "Channel 4"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obsermathematicpbb_obserchannel_5mathematic05_Attrs() { return ChannelMenu(typeof(online_pbb_obsermathematicpbb_obserchannel_5mathematic05_MenuItemList), "mathematic05channel 5", "Channel 5"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03_Attrs() { return ChannelMenu(typeof(online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03_MenuItemList), "outputrelay03channel 3", "Channel 3"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obserbinary_outputpbb_obserchannel_3outputbinarymodule03_Attrs() { return ChannelMenu(typeof(online_pbb_obserbinary_outputpbb_obserchannel_3outputbinarymodule03_MenuItemList), "outputbinarymodule03channel 3", "Channel 3"); }
+        private static DataObjectDecoratorAttributeBase[] online_pbb_obserbinary_output_Attrs() { return ChannelMenu(typeof(online_pbb_obserbinary_output_MenuItemList), "outputbinarymodule01binary output", "Binary Output"); }
     }
 }

@@ -518,7 +518,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 }
                 // The connection state is read but does not affect the result. The sequence always
                 // reports that the device data has not changed.
-                global::CoDIA.Infrastructure.Exceptions.CoDIAException connectionState = ((OfflineDeviceModelBase) Dataset).CommunicationInformation.ConnectionState.Value;
+                var connectionState = ((global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineDeviceModelBase) Dataset).CommunicationInformation.ConnectionState.Value;
                 // The result payload is a single false value, meaning the device data has not
                 // changed.
                 context.SetSequenceResult(global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new object[] { false });

@@ -73,10 +73,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                         "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute(
                         "DeviceModelResources", 
-                        identifier:"meas_ise03_ise_voltage_raw_range_1_begin_of_range",
-                        guid:"bea04b66-3166-11e6-bace-70e2840a3eaa",
-                        text:"RawVoltage.Range.Begin_of_Range", 
-                        description:"RawVoltage.Range.Begin_of_Range"),
+                        "meas_ise03_ise_voltage_raw_range_1_begin_of_range",
+                        "bea04b66-3166-11e6-bace-70e2840a3eaa",
+                        "RawVoltage.Range.Begin_of_Range", 
+                        "RawVoltage.Range.Begin_of_Range"),
                 };
             }
             /// <summary>
@@ -97,10 +97,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
                         "DeviceModelResources", 
-                        identifier:"meas_ise03_ise_concentration_damped_2_measurement_status",
-                        guid:"beac320a-3166-11e6-b664-70e2840a3eaa",
-                        text:"Concentration.Status", 
-                        description:"Concentration.Status"),
+                        "meas_ise03_ise_concentration_damped_2_measurement_status",
+                        "beac320a-3166-11e6-b664-70e2840a3eaa",
+                        "Concentration.Status", 
+                        "Concentration.Status"),
                 };
             }
             /// <summary>
@@ -120,10 +120,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                         "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute(
                         "DeviceModelResources", 
-                        identifier:"meas_ise03_ise_ph_damped_range_3_end_of_range",
-                        guid:"be83c291-3166-11e6-8be0-70e2840a3eaa",
-                        text:"pH.Range.End_of_Range", 
-                        description:"pH.Range.End_of_Range"),
+                        "meas_ise03_ise_ph_damped_range_3_end_of_range",
+                        "be83c291-3166-11e6-8be0-70e2840a3eaa",
+                        "pH.Range.End_of_Range", 
+                        "pH.Range.End_of_Range"),
                 };
             }
         }

@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 {
     public class ProfibusOfflineDeviceModelBase : DataObjectContainerBase
     {
+        /// <summary>The state of the connection to the device (the frame sets it).</summary>
+        public CommunicationInformationContainer CommunicationInformation;
+
         public ProfibusOfflineDeviceModelBase() { }
         public ProfibusOfflineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
     }

@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 {
     public class ProfibusOnlineDeviceModelBase : OnlineContainerBase
     {
+        /// <summary>The identity the device reports (physical block).</summary>
+        public ProfibusDeviceIdentificationContainer DeviceIdentification;
+
         public ProfibusOnlineDeviceModelBase() { }
         public ProfibusOnlineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
     }

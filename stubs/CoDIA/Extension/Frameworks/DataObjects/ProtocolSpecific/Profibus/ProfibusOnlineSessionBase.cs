@@ -7,5 +7,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
     {
         public ProfibusOnlineSessionBase() { }
         public ProfibusOnlineSessionBase(AttributesProvider myAttributes) : base(myAttributes) { }
+        /// <summary>Wires the cross-links of the objects a constructor has built. The stand-in's container adopts its
+        /// fields' objects when it is built (their initializers run before the base constructor): none is left.</summary>
+        protected void InitializeReferencesInObjects() { }
     }
 }

@@ -1,0 +1,77 @@
+// Part 014 (PROFIBUS DP device model DP_11_155D_0401_CM44x): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
+// addresses), then the part's own rules those jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel014
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("014"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+        private static string Items(EDDMenuDataObject menu) { return string.Join(" ", menu.Items.Select((i, n) => menu.IsItemValid(n) ? "+" : "-")); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var tag = P("pb.pb_tag_desc");
+            Assert.Equal("Device tag = Liquiline CM44x at PROFIBUS 0/18", tag.Label + " = " + tag.ValueText + " at " + tag.ReadAddress);
+            Assert.Equal("Automatic (Auto) (8)", P("pb.pb_target_mode").ValueText);
+            Assert.Equal("PROFIBUS 6/79", P("sensor06.sensor06_active_sensor_type").ReadAddress);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            var measParam = P("meas_cond06.meas_cond06_cond_meas_param");
+            Assert.False(measParam.IsVisible);
+            P("sensor06.sensor06_active_sensor_type").SetObjectValue("6");   // conductive conductivity sensor
+            Assert.True(measParam.IsVisible);
+            Assert.False(P("meas_ph06.meas_ph06_slope").IsVisible);
+            P("sensor06.sensor06_active_sensor_type").SetObjectValue("3");   // pH glass
+            Assert.False(measParam.IsVisible);
+            Assert.True(P("meas_ph06.meas_ph06_slope").IsVisible);
+            Assert.Throws<ConstraintViolationException>(() => P("PHYS_PtaOperationCode_1").SetObjectValue("99"));
+        }
+
+        [Fact]
+        public void Menus_RootUploadListAndIdentificationArea()
+        {
+            var root = Menu("OfflineDeviceMenu");
+            Assert.Equal("offline_pbb_offlinephysical_block", root.Items[0].Reference);
+            Assert.False(root.IsItemValid(7));   // the sampler is not offered
+            Assert.Equal("$.Parameters.pb.pb_device_id $.Parameters.pb.pb_tag_desc",
+                string.Join(" ", Menu("OfflineIdentificationAreaParameters").Items.Select(i => i.Reference)));
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("$.Parameters.pb.pb_tag_desc", Menu("Upload_Root").Items[0].Reference);
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 0/24"] = "1.07.00";
+            DeviceModelCommands.Read("pb.pb_software_revision");
+            Assert.Equal("1.07.00", P("pb.pb_software_revision").ObjectValue);
+            DeviceModelCommands.Write("pb.pb_tag_desc", "TAG1");
+            Assert.Equal("TAG1", DeviceModelCommands.Device.Values["PROFIBUS 0/18"]);
+        }
+
+        [Fact]
+        public void RootDiagnosticPage_ShowsTheCategoriesOnceASensorReportsAStatus()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("+ + - - - -", Items(Menu("Root_DiagnosticPage")));
+            DeviceModelCommands.Device.Values["PROFIBUS 3/88"] = P("sensor03.sensor03_current_diag_ne107_status").ConvertValue("2");   // sensor 3: function check
+            DeviceModelCommands.Read("sensor03.sensor03_current_diag_ne107_status");
+            Assert.Equal("+ - + + + +", Items(Menu("Root_DiagnosticPage")));
+        }
+    }
+}
