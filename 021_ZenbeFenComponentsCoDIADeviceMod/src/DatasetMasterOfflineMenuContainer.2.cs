@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage1_318859648_1660735139_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_1", "1e32202a-88fc-bb7a-78aa-7ecec1a2b2b1", "Device information 1", "Tooling Page #36.1");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // This is one of only two entries in this class limited to Specialist; the other is
             // echo fine adjustment. Every other page is Operator or Maintenance, so lowering this
             // level exposes the echo threshold items to a wider group of users.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage_356186655_794822474_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "e3e4ccb5-de65-3116-2f37-266577746b78", "Display", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EchoTracking_365292757_1538731136_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "d8e9e2b8-f0c7-8f88-9799-864a5c4e7454", "Echo tracking", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SafetySettingsPage_365696827_1716569428_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "281820fc-20d4-bbc0-bfc9-8ec3c6b4c0b7", "Safety settings", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AngledBottom", "315f574f-7056-dbf3-0ae7-f92fccb5c4a6", "Angled bottom", "Tooling Page #11b");
             // Maintenance is required here instead of Operator, the level used by most other pages
             // in this class.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DistancePage2_395729846_1779676113_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DistanceX_2", "b1e3e4ab-0ed0-9380-8e98-5c5c564b4a53", "Distance 2", "Tooling Page #59.2");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The same resource key appears again in the other trend page. This identifier string
             // differs from that one, so the two entries are not interchangeable.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "b7b3a4a3-e7d5-992b-3b2d-25884b798d6a", "Data logging", "Tooling Page #43 + #100");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The resource key names a combined SIL/WHG confirmation, while the method name refers
             // to re-entering a code. The label follows the key given here, not the method name.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "471933b5-0ad8-7166-807c-69c5c0cbb7ad", "SIL/WHG confirmation", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The trailing text passed here ends with a space. It is kept exactly as written, so
             // any comparison against this text must include the space.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX_1", "5427fe06-6620-0e08-f514-e64816d2e2ae", "Safety settings 1", "Tooling Page #62.1 ");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // The resource key is "HorizontalCylinder" although the method name says Cylindrical.
             // The label follows the key given here.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "HorizontalCylinder", "cb52465a-6c3a-08eb-fcbc-0b362c315425", "Horizontal cylinder", "Tooling Page #11d");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_PageDeviceCheck_527739854_1255471149_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "aab5b8cf-2706-bb86-6a94-7ea0be5e4c3b", "Device check", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MappingSetupPage_552308264_1852772994_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MappingX", "b9bcdba2-1009-ceb5-949f-7c605c553742", "Mapping", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // Only the identifier string separates this label from the one on the other trend
             // page. Changing it to match that one would make the two entries share an identifier.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "b7b3a4a2-ebd3-9328-3b29-21884b798d6a", "Data logging", "Tooling Page #43 + #100");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInfoPage_566737328_2077769341_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "HARTInfo", "aeccc5ad-edc7-9f1f-0c18-0c41594e803c", "HART info", "Tooling Page #80");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "EchoFineAdjustment", "1722291c-8652-36bb-da9d-88aeb89eb282", "Echo fine adjustment", "no description available");
             // Specialist is the highest level used in this class. Only this page and the echo
             // threshold page require it.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel);
             return attrs;
             }
 		/// <summary>
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_PageDiagnosticList_629099645_784059548_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "1a2e2dcd-f4e6-c3ca-d7c5-8eb5bdabc197", "Diagnostic list", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
             }
         }

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // User level 1 is the lowest level checked in this file. Pages marked with level 3 are
             // limited to a higher user level, judged against the local user level parameter.
             decorators[4] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "f427ee16-5231-441f-422e-5e4e709cadcc", "Measurement adjustments", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "f427ee16-5231-441f-422e-5e4e709cadcc", "Measurement adjustments", "no description available");
             decorators[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings4dLiquid_2004263543_100385301_1_MenuItemsList));
             decorators[4] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "1e2f231b-5ff9-13c6-fafe-191707ceddc4", "Check output / signal", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "1e2f231b-5ff9-13c6-fafe-191707ceddc4", "Check output / signal", "no description available");
             decorators[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Medium_2025123233_1538731136_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "Medium", "49493f3a-774c-6348-5c57-6da25cd5d4fa", "Medium", "no description available");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Medium", "49493f3a-774c-6348-5c57-6da25cd5d4fa", "Medium", "no description available");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_DeviceInformation1_2029756986_100385301_1_MenuItemsList));
             decorators[4] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "1a463530-2ae4-98d1-717f-92b9d6a9a5d9", "Device information", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "1a463530-2ae4-98d1-717f-92b9d6a9a5d9", "Device information", "no description available");
             decorators[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_2043826986_1837003661_1_MenuItemsList));
             // The label text ends with a space, and it is passed to the resource lookup exactly as
             // written. The last argument is the description text and is not shown as the caption.
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "afe6d9e3-10a3-84a6-a88a-94dbb6453991", "Display module ", "Tooling Page #49.4");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "afe6d9e3-10a3-84a6-a88a-94dbb6453991", "Display module ", "Tooling Page #49.4");
             decorators[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Block);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InterfaceExpertPage1_2072379401_1859496719_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "Interface", "b8b2b1b6-f3bc-e2e4-89c1-94c8b9a41b74", "Interface", "Tooling Page #72.1");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Interface", "b8b2b1b6-f3bc-e2e4-89c1-94c8b9a41b74", "Interface", "Tooling Page #72.1");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // This label shares its resource key and caption with the medium type confirmation
             // below, but each uses its own identifier. They stay two separate label entries that
             // happen to show the same text.
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "313628e6-1933-eddf-bfeb-05333e481633", "SIL/WHG confirmation", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "313628e6-1933-eddf-bfeb-05333e481633", "SIL/WHG confirmation", "no description available");
             decorators[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfo_2077769341_1477396857_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "InformationX", "bdb6b0b0-d249-1520-4110-739a9c724058", "Information", "no description available");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InformationX", "bdb6b0b0-d249-1520-4110-739a9c724058", "Information", "no description available");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ProbeAdjustments1a_2078098143_100385301_1_MenuItemsList));
             decorators[4] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "ProbeAdjustments", "254eccef-27ac-d7a6-857d-7dd8d4b8add5", "Probe adjustments ", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProbeAdjustments", "254eccef-27ac-d7a6-857d-7dd8d4b8add5", "Probe adjustments ", "no description available");
             decorators[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Block);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettingsExpertPage2_2081415030_1141536486_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX_2", "051727f7-5931-011b-f501-f6e9eeace9d6", "Safety settings 2", "Tooling Page #62.2");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX_2", "051727f7-5931-011b-f501-f6e9eeace9d6", "Safety settings 2", "Tooling Page #62.2");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SILMediumTypeConfirm_2083826249_1042222900_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "2722e21d-7b45-09a1-9f8a-73aad6ae8ed7", "SIL/WHG confirmation", "no description available");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "2722e21d-7b45-09a1-9f8a-73aad6ae8ed7", "SIL/WHG confirmation", "no description available");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Block);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookPage_2091885099_195309203_1_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "c2dcd4de-1eb9-b59c-9394-82e157134491", "Event logbook", "no description available");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "c2dcd4de-1eb9-b59c-9394-82e157134491", "Event logbook", "no description available");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // this string would break the link silently, because it is matched by name.
             decorators[4] = new DependencyAttribute(typeof(Online_FirstEchoFactor_2114572128_1538731136_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.SB_MeasurementMode_1"});
-            decorators[5] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "bbf3efee-1885-a0a4-a86f-70c5cbb29083", "First echo factor", "no description available");
+            decorators[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "bbf3efee-1885-a0a4-a86f-70c5cbb29083", "First echo factor", "no description available");
             // User level 3 hides the First echo factor menu from users below that level.
             decorators[6] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return decorators;
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
             decorators[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Outside);
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Compare_MENU_MenuItemsList));
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "AdditionalFunctions", "4b6f5355-ae91-4f69-653c-629b96862626", "Additional functions", "Additional functions for Compare");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdditionalFunctions", "4b6f5355-ae91-4f69-653c-629b96862626", "Additional functions", "Additional functions for Compare");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             decorators[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Additional_Function_MenuItemsList));
             // The resource key and caption say Linearization, while the method name says
             // Additional_Function. The lookup goes only by the strings given here.
-            decorators[4] = new CoDIAAttributesExtension.ConstantLabelAttribute("DeviceModelResources", "Linearization", "998f9e8c-c5bf-a183-9169-849f76709a52", "Linearization", "Compare menu");
+            decorators[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Linearization", "998f9e8c-c5bf-a183-9169-849f76709a52", "Linearization", "Compare menu");
             decorators[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return decorators;
         }

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(BinInToDoProp_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
-				new DependencyAttribute(typeof(LE_ScndBinInToDo1_1_GlobalDep), "SB_MeasurementMode_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_ScndBinInToDo1_1_GlobalDep), "SB_MeasurementMode_1", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "LevelSecondaryBinaryInputX_1", @"1a0e90b4-bddc-bbcb-efb6-c2eeb3e9ecef", @"Function input 1 interface", @"Binary Input 1 for Interface level control"),
 				new UserLevelAttribute(2)
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(BinInToDoProp_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
-				new DependencyAttribute(typeof(LE_ScndBinInToDo2_1_GlobalDep), "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_ScndBinInToDo2_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "LevelSecondaryBinaryInputX_2", @"1a0f91b4-bddc-bbcb-efb6-c2eeb3e9ecef", @"Function input 2 interface", @"Binary Input 2 for Interface level control"),
 				new UserLevelAttribute(2)
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", @"25112a18-7846-32fb-15f4-d41e131e253d", "unit", "UNIT"),
-				new DependencyAttribute(typeof(LE_Diameter_1_GlobalDep), "LE_CstLinType_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_Diameter_1_GlobalDep), "LE_CstLinType_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(27, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "6_Diameter", @"486b3145-ab72-6c6c-756d-18240702e519", @"Diameter (6)", @"Diameter of the cylindrical vessel or the spherical tank in length units"),
 				new UserLevelAttribute(1, 2)
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", @"25192a24-7455-e906-02c6-03340c1930e8", "unit", "UNIT"),
-				new DependencyAttribute(typeof(LE_LimitLo_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_LimiterMode_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_LimitLo_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_LimiterMode_1", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "160_LowLimit", @"483c4c28-b984-536d-7973-642ef3d314ea", @"Low limit (160)", @"Lower level limitation"),
 				new UserLevelAttribute(1, 2)
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 				new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", @"2a28535f-ab22-0b07-f506-0924020fec28", "%/min", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f),
-				new DependencyAttribute(typeof(LE_RampSpeed_1_GlobalDep), "LE_ErrorMode_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_RampSpeed_1_GlobalDep), "LE_ErrorMode_1", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "52_RampAtEchoLost", @"e4b51f3b-9c74-6c74-545d-59876276605a", @"Ramp at echo lost (52)", @"Speed for the ramp in %/Minute"),
 				new UserLevelAttribute(1, 2)
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", @"735f8327-4e50-3029-121c-0a32fce01b3e", "unit", "UNIT"),
-				new DependencyAttribute(typeof(LE_InpCorrOffs_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_InpCorrOffs_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DistanceOffset", @"e53d4c20-b37d-8068-5468-7b804a6f8e92", @"Distance offset", @"Offset value for the input correction"),
 				new UserLevelAttribute(1, 2)
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", @"735f8327-4e50-3029-121c-0a32fce01b3e", "unit", "UNIT"),
-				new DependencyAttribute(typeof(SILLockInpCorrOffs_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockInpCorrOffs_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
 				new UserLevelAttribute(1, 2)
 
 			};
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(3029), 
                 new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule) ), 
-                new DependencyAttribute(typeof(SILStatusInpCorrOffs_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusInpCorrOffs_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                 new UserLevelAttribute(1, 2)
 
             };
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantU16DefaultAttribute(32852),
 				new ConstantEDDEnumeratedListAttribute(typeof(ActivateTable_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
-				new DependencyAttribute(typeof(LE_CT_ActTable_1_GlobalDep), "LE_CstLinType_1", "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CT_ActTable_1_GlobalDep), "LE_CstLinType_1", "STD_LockingState_1"),
 				new RefreshParametersAttribute("LE_CT_SelectedXpoint_1","LE_CT_SelectedYpoint_1"),
 				new DatasetAffinityAttribute(27, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "ActivateTable", @"713d4c1d-ad78-5b6c-456d-7d6757678d84", @"Activate table", @"Command to activate the table"),
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantU16DefaultAttribute(32949),
 				new ConstantEDDEnumeratedListAttribute(typeof(OutputMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
-				new DependencyAttribute(typeof(LE_OutputMode_1_GlobalDep), "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_OutputMode_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputMode", @"436b3c51-be80-887f-607a-7c7104071a19", @"Output mode", @"select 'Level' or 'Ullage' for Cusotm output"),
 				new UserLevelAttribute(1, 2)
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 				new ConstantU16DefaultAttribute(32949),
 				new DynamicEDDEnumeratedListAttribute(typeof(OutputMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
-				new DependencyAttribute(typeof(SILLockOutputMode_1_Local_GlobalDep), "STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockOutputMode_1_Local_GlobalDep), "STD_LockingState_1"),
 				new UserLevelAttribute(1, 2)
 
 			};
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(3029), 
                 new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule) ), 
-                new DependencyAttribute(typeof(SILStatusOutputMode_1_Local_GlobalDep), "STD_LockingState_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusOutputMode_1_Local_GlobalDep), "STD_LockingState_1"),
                 new UserLevelAttribute(1, 2)
 
             };

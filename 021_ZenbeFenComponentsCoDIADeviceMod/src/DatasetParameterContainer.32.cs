@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","9487758c-ce88-6f29-7674-819669394a4d","unit","UNIT"),
-		        new DependencyAttribute(typeof(SB_CalibrationWindowSize_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalibrationWindowSize_1_GlobalDep),new string[]
 		        {
 		          @"SB_CalibrationDistanceMode_1", 
 		          @"SU_DecimalPlacesLength_1", 
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new ConstantRangeAttribute(-3e+38f, 3e+38f),
 		        new ConstantEDDEditDisplayFormatAttribute((@"6.2f")),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
-		        new DependencyAttribute(typeof(SB_CrustDetectionThreshold_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CrustDetectionThreshold_1_GlobalDep),new string[]
 		        {
 		          @"SB_InterfaceMeasuringMode_1", 
 		          @"STD_LockingState_1", 
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new ConstantRangeAttribute(-1000000.0f, 1000000.0f),
 		        new ConstantEDDEditDisplayFormatAttribute((@"6.5f")),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
-		        new DependencyAttribute(typeof(SB_DebugValue_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_DebugValue_1_GlobalDep),new string[]
 		        {
 		          @"STD_LockingState_1", 
 		}),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","365f776b-b9a9-37fa-2c29-38402c132128","unit","UNIT"),
-		        new DependencyAttribute(typeof(SB_SafetyDistance_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_SafetyDistance_1_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","e0c79280-e2c9-7987-9f5e-756b3470a4ac","unit","UNIT"),
-		        new DependencyAttribute(typeof(SB_AdditionalMeasurementRange_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AdditionalMeasurementRange_1_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","e0c79280-e2c9-7987-9f5e-756b3470a4ac","unit","UNIT"),
-		        new DependencyAttribute(typeof(SILLockAdditionalMeasurementRange_1_Local_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockAdditionalMeasurementRange_1_Local_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new ConstantU16DefaultAttribute((ushort)0x0BD5),
 		        new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
 		        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-		        new DependencyAttribute(typeof(SILStatusAdditionalMeasurementRange_1_Local_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusAdditionalMeasurementRange_1_Local_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","8a95746a-b936-667f-8560-864223114a5d","unit","UNIT"),
-		        new DependencyAttribute(typeof(SB_ZeroDistanceAntenna_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ZeroDistanceAntenna_1_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 		        new ConstraintAttribute(typeof(FloatMinMaxRule), (float) 1.0E-5),
 		        new DynamicUnitAttribute(@"DeviceModelResources","_unit","99779e9c-beba-8d72-7658-4987828c66b1","unit","UNIT"),
-		        new DependencyAttribute(typeof(SB_EopReflectionAttenuation_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EopReflectionAttenuation_1_GlobalDep),new string[]
 		        {
 		          @"SU_DecimalPlacesLength_1", 
 		          @"SU_Length_1", 
@@ -352,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		        new ConstantU16DefaultAttribute((ushort)0x805E),
 		        new DynamicEDDEnumeratedListAttribute(typeof(DistanceSelectionCtrl_ENUM16_WithLegend)),
 		        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-		        new DependencyAttribute(typeof(SB_DistanceSelectionCtrl_1_GlobalDep),new string[]
+		        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_DistanceSelectionCtrl_1_GlobalDep),new string[]
 		        {
 		          @"SB_MeasurementMode_1", 
 		          @"STD_LockingState_1", 
