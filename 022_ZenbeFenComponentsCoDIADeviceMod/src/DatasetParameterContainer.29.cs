@@ -97,7 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 74
         // DD file name:   DEVICE.SYM
         // DD item id:     25175
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
         #endregion
 
@@ -106,7 +105,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         // DD line number: 81
         // DD file name:   DEVICE.SYM
         // DD item id:     25176
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
         #endregion
 

@@ -38,6 +38,16 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	
 	// DataObjects
 	
+    [Rule(ExtensionURIs.Dimension, typeof(ReadOnlyIfAttributeSetRule))]
+    [CommunicationConfigHART((short)438)]
+    [ConstantHelpLink("SB_MeasurementMode_1_1.html")]
+    [ConstantDefault((ushort)0)]
+    [ConstantEDDEnumeratedList(typeof(MeasurementMode_ENUM16))]
+    [Constraint(typeof(EDDEnumValidationRule))]
+    [ConstantLabel("DeviceModelResources", "55_MeasMode", "4c6a5630-4606-e317-0b4c-0d30095f5243", "Measurement mode (6L)", "Measurement Modes")]
+    [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "SystemResources", "Measurement_Mode_HELP")]
+    [UserLevel(1, 2)]
+    [DataObjectContainerParameterAttribute("SB_MeasurementMode_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "337f89bf-8cf3-1929-d881-390a8b6f97bb", "52722b05-9486-0d1d-6ce6-bf6e12c725b9", "0cc4a951-3da7-4d73-997b-c37cdae641fc",false,false)]
     public EDDEnumerated16DataObject SB_MeasurementMode_1 = new EDDEnumerated16DataObject
         (1092, 12, 17, 1, IfValid:IfInvalid.Initialize);
 	
@@ -63,6 +73,15 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// "STD_LockingState_1". Renaming it silently breaks those links. Its fourth constructor
     /// argument is 0, while the enumerated fields above pass 1.
     /// </summary>
+    [CommunicationConfigHART((short)784)]
+    [ConstantHelpLink("STD_LockingState_1_1.html")]
+    [ConstantDefault((ushort)0)]
+    [ConstantEDDEnumeratedBitEntry(typeof(LockingStates_BIT_ENUM16))]
+    [Constraint(typeof(EDDEnumBitValidationRule))]
+    [ConstantLabel("DeviceModelResources", "LockingStateSWWriteLocking", "d4e2bef3-80de-57c9-6075-f85f884a609e", "Locking state = SW write locked", "Locking state - software write lock")]
+    [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "LockingState_HELP")]
+    [UserLevel(1, 2)]
+    [DataObjectContainerParameterAttribute("STD_LockingState_1", "1b01fbf2-f2dd-4f87-a2ea-a459982c4c25", "51f24f63-8cf2-d215-b3e9-d8160eb3f97a", "aa2a54fb-2024-3169-8fe9-191d0fbfc23d", "951b581b-a182-47b1-9837-7b6b0ec9ced4",false,false)]
     public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject
         (9611, 12, 17, 0, IfValid:IfInvalid.Initialize, PossibleAttributes:STD_LockingState_1_Attrs());
 	
@@ -70,9 +89,32 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// These two fields pass long literals as their first argument. They are the length unit and
     /// the decimal places that the Dynamic unit, format and range attributes below depend on.
     /// </summary>
+    [Rule(ExtensionURIs.Dimension, typeof(ReadOnlyIfAttributeSetRule))]
+    [DynamicUnit("DeviceModelResources", "_unit", "73627a2d-4e50-3029-121c-0b32fce01b3e", "unit", "UNIT")]
+    [CommunicationConfigHART((short)524)]
+    [ConstantHelpLink("SU_Length_1_1.html")]
+    [ConstantDefault((ushort)1418)]
+    [ConstantEDDEnumeratedList(typeof(Length_ENUM16))]
+    [EDDEnumeratedItems(new ushort[] { (ushort)1335, (ushort)1392, (ushort)1409, (ushort)1410, (ushort)1418 })]
+    [Constraint(typeof(EDDEnumValidationRule))]
+    [DatasetAffinity(7, "UpDownloadDatasetParameter")]
+    [ConstantLabel("DeviceModelResources", "UnitTransmLength", "78701955-70a1-994a-3e2a-684a403a3938", "Unit transmitter length", "Basic length unit used in the level device")]
+    [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "UnitTransmLength_HELP")]
+    [UserLevel(1, 5)]
+    [DataObjectContainerParameterAttribute("SU_Length_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "aa2b028d-f895-8edb-fbd3-f6a8eaefeb6b", "777f0172-0aba-2906-1bd3-7c855d9593f2", "31b995df-c6f4-40cf-b958-1796f9c308b4",false,false)]
     public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject
         (2014L, 12, 2, 0, IfValid:IfInvalid.Initialize);
 	
+    [CommunicationConfigHART((short)496)]
+    [ConstantHelpLink("SU_DecimalPlacesLength_1_1.html")]
+    [ConstantDefault((ushort)3)]
+    [ConstantEDDEnumeratedList(typeof(DecimalPlacesSelector_ENUM16))]
+    [EDDEnumeratedItems(new ushort[] { (ushort)0, (ushort)1, (ushort)2, (ushort)3, (ushort)4 })]
+    [Constraint(typeof(EDDEnumValidationRule))]
+    [ConstantLabel("DeviceModelResources", "WDisplayUnit", "438e54ee-f29a-2caa-845c-9f50210c0c79", "W display unit (3008)", "Select decimal places for length values displayed via SPOT")]
+    [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "WDispUnit_HELP")]
+    [UserLevel(1, 5)]
+    [DataObjectContainerParameterAttribute("SU_DecimalPlacesLength_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "fbfdcca6-a42b-ebd1-fcf6-dc407eec249a", "812b7267-7616-b753-3ed6-507809fc1e8f", "47538590-f9d5-42ad-97c8-18366894a026",false,false)]
     public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject
         (2015L, 12, 0, 0, IfValid:IfInvalid.Initialize);
 	
