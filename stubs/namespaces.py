@@ -37,9 +37,13 @@ def read(path):
 def part_namespaces(folder):
     declared, usings, types, words = set(), [], set(), set()
     for path in sources(os.path.join(folder, "src")):
-        stack, depth = [], 0
+        stack, depth, held = [], 0, ""
         for line in read(path):
-            code = line.split("//")[0]
+            code = held + line.split("//")[0]
+            held = ""
+            if code.strip() == "using":   # a using directive written over two lines
+                held = code.rstrip() + " "
+                continue
             m = NAMESPACE.match(code)
             if m:
                 declared.add(m.group(1))
