@@ -29,5 +29,7 @@ namespace CoDIA.Extension.EDDDataTypes
         Level_5 = 5,
         Maintenancer = Maintenance,
         ServiceTechnician = Service,
+        ADVANCED_1 = 1,
+        SERVICE_2 = 2,
     }
 }
