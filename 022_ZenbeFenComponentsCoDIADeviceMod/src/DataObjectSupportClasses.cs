@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
 			@"867c753c-906b-3c59-6a76-7da1f70b042f", 
 			@"Switch output function (50)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateMode_1").FormatReferenceForMenuItems() });
 			// The body text uses the same reference as its title, so the two are linked to the
 			// same parameter. Line breaks inside the verbatim literal are kept in the displayed
@@ -86,7 +86,7 @@ The switch output is normally closed and is only opened if a measured variable e
 The switch output is controlled by one of the digital output blocks of the device.
 ",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateMode_1").FormatReferenceForMenuItems() });
 			olis[16] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -94,7 +94,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"850c00c7-4a02-110a-0cfc-13120904292f", 
 			@"Assign status",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateValueSelector_1").FormatReferenceForMenuItems() });
 			olis[17] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -102,7 +102,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"ccd9afdc-3208-d0a8-d156-5a97617a92a1", 
 			@"Assigns a Discrete Output Block or an Advanced Diagnostic Block to the switch output.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateValueSelector_1").FormatReferenceForMenuItems() });
 			// The trailing space in the default text is part of the string as shown.
 			olis[18] = new StringMenuListItem(0,new LocalizedString
@@ -111,7 +111,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"120c00c7-4a02-110a-0cfc-130bfd101e2e", 
 			@"Assign limit ",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_LimitCheckSelector_1").FormatReferenceForMenuItems() });
 			olis[19] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -119,7 +119,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"cbcebbd1-31f3-c09a-7e62-4fa64e818b8f", 
 			@"Defines which process variable will be checked for limit violation.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_LimitCheckSelector_1").FormatReferenceForMenuItems() });
 			olis[20] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -127,7 +127,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"73736e37-bd6a-3b59-2775-799b6f11f823", 
 			@"Assign diagnostic behavior (54)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_MessageSelector_1").FormatReferenceForMenuItems() });
 			// The resource key here has no number prefix and names the switch output, unlike its
 			// title key. It is looked up by that exact key, so it must not be renamed to match the
@@ -138,7 +138,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"5f4f3047-a35c-35db-515a-575d2611edd7", 
 			@"Defines to which behavior of diagnostic events the switch output reacts.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_MessageSelector_1").FormatReferenceForMenuItems() });
 			olis[22] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -146,7 +146,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"686d6c3d-aff7-d0f5-f50d-0e33f70b0428", 
 			@"Switch-on value (73)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOnValue_1").FormatReferenceForMenuItems() });
 			// The switch-on value pairs with the switch-off value (26/27) to give the switching
 			// hysteresis described in the two help texts.
@@ -157,7 +157,7 @@ The switch output is controlled by one of the digital output blocks of the devic
 			@"Defines the switch-on point.
 The output is closed if the assigned process variable rises above this point.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOnValue_1").FormatReferenceForMenuItems() });
 			olis[24] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -165,7 +165,7 @@ The output is closed if the assigned process variable rises above this point.",
 			@"56716c29-c3f4-d5f5-f50d-0e33f70b0428", 
 			@"Switch-on delay (48)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOnDelay_1").FormatReferenceForMenuItems() });
 			olis[25] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -173,7 +173,7 @@ The output is closed if the assigned process variable rises above this point.",
 			@"c6e87ccf-08f7-e2aa-df9e-6c9b549b8b9a", 
 			@"Defines the delay applied before the output is switched on.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOnDelay_1").FormatReferenceForMenuItems() });
 			olis[26] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -181,7 +181,7 @@ The output is closed if the assigned process variable rises above this point.",
 			@"78626134-bf5d-cff5-f50d-0e33f70b0420", 
 			@"Switch-off value (72)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOffValue_1").FormatReferenceForMenuItems() });
 			olis[27] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -190,7 +190,7 @@ The output is closed if the assigned process variable rises above this point.",
 			@"Defines the switch-off point.
 The output is opened if the assigned process variable falls below this point.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOffValue_1").FormatReferenceForMenuItems() });
 			olis[28] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -198,7 +198,7 @@ The output is opened if the assigned process variable falls below this point.",
 			@"78506534-ab6f-d6f5-f50d-0e33f70b0420", 
 			@"Switch-off delay (59)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOffDelay_1").FormatReferenceForMenuItems() });
 			olis[29] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -206,7 +206,7 @@ The output is opened if the assigned process variable falls below this point.",
 			@"dfc99ec8-02da-ceb7-f1cf-c7bf62909c95", 
 			@"Defines the delay applied before the output is switched off.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateSwitchOffDelay_1").FormatReferenceForMenuItems() });
 			olis[30] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -214,7 +214,7 @@ The output is opened if the assigned process variable falls below this point.",
 			@"817065c7-4af6-cef5-e8f6-0e2b0a151a07", 
 			@"Failure mode (61)",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateFailsafeMode_1").FormatReferenceForMenuItems() });
 			// The key ends in StateFailsafeMode_OH while the title key is 61_FailureMode. Both
 			// refer to PFS_StateFailsafeMode_1.
@@ -224,7 +224,7 @@ The output is opened if the assigned process variable falls below this point.",
 			@"f0dfc2c2-0b06-aebe-daaf-ecd49a766e8b", 
 			@"Defines the state of the switch output in case of an error.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_StateFailsafeMode_1").FormatReferenceForMenuItems() });
 			olis[32] = new StringMenuListItem(0,new LocalizedString
 			(@"DeviceModelResources",
@@ -232,7 +232,7 @@ The output is opened if the assigned process variable falls below this point.",
 			@"865f692f-b86b-780d-0808-190e0a17252f", 
 			@"Invert output signal",
 			@"Wizard help text"
-			), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_OutSignalInvert_1").FormatReferenceForMenuItems() });
 			// The last index assigned (33) must equal the array length minus one. Otherwise the
 			// returned array holds nulls or the assignment fails.
@@ -246,7 +246,7 @@ The switch output behaves as per its parameter setting.
 'Yes'
 The switching behavior is inverted as compared to its parameter setting.",
 			@"Wizard help text"
-			), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
+			), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { new EDDMenuItemReference(
 						@"PFS_OutSignalInvert_1").FormatReferenceForMenuItems() });
 			// The returned array is built anew on each call, so callers do not share state between
 			// pages.

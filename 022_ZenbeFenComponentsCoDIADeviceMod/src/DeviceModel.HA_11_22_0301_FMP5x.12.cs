@@ -80,10 +80,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
 				
 				//menuItems[13]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTDateCode", "770c00c7-4a09-dee8-f6d9-0633f9e5241e", "HART date code", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_DateCode_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTDateCode", "770c00c7-4a09-dee8-f6d9-0633f9e5241e", "HART date code", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_DateCode_1"}),
 				
 				//menuItems[14]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTDateCode_OH", "5c533b50-9b92-7140-4779-6e6766636c1d", "Enter date of the last configuration change. Use this format yyyy-mm-dd", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_DateCode_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTDateCode_OH", "5c533b50-9b92-7140-4779-6e6766636c1d", "Enter date of the last configuration change. Use this format yyyy-mm-dd", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_DateCode_1"}),
 				
 			};
 			
@@ -174,28 +174,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
 				
 				//menuItems[13]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_1", "777f5827-7b05-03f9-0c03-062be40f161d", "Decimal places 1", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces01_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_1", "777f5827-7b05-03f9-0c03-062be40f161d", "Decimal places 1", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces01_1"}),
 				
 				//menuItems[14]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b1-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces01_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b1-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces01_1"}),
 				
 				//menuItems[15]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_2", "777f5827-7c05-03f9-0c03-062be40f161d", "Decimal places 2", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces02_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_2", "777f5827-7c05-03f9-0c03-062be40f161d", "Decimal places 2", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces02_1"}),
 				
 				//menuItems[16]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b2-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces02_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b2-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces02_1"}),
 				
 				//menuItems[17]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_3", "777f5827-7d05-03f9-0c03-062be40f161d", "Decimal places 3", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces03_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_3", "777f5827-7d05-03f9-0c03-062be40f161d", "Decimal places 3", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces03_1"}),
 				
 				//menuItems[18]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b3-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces03_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b3-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces03_1"}),
 				
 				//menuItems[19]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_4", "777f5827-7e05-03f9-0c03-062be40f161d", "Decimal places 4", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces04_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_4", "777f5827-7e05-03f9-0c03-062be40f161d", "Decimal places 4", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces04_1"}),
 				
 				//menuItems[20]
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b4-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces04_1"}),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "d6d8b3e2-e6b4-a41f-6d5c-77995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[] {"Parameters.DISP_DecimalPlaces04_1"}),
 				
 			};
 			

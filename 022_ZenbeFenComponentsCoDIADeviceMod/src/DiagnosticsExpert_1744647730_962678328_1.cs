@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ColumnbreakMenuListItem(0),
 				new ImageMenuListItem(MenuItemFormat.None, MenuListItemAttribute.ViewOnly, new DataObjectReferenceValue("SILSequencePage_1737050474_1042222900_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequencePage_OH", "8398595e-bda1-6524-1203-0b40845a8544", "This and the following pages are used to lock the device for SIL or WHG applications.\nTo start the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.", "Wizard help text"),new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),new Font(false, false, false, 100.0, Color.Black, Color.Empty))
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequencePage_OH", "8398595e-bda1-6524-1203-0b40845a8544", "This and the following pages are used to lock the device for SIL or WHG applications.\nTo start the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty))
 			};
 
 			return itemsList;

@@ -45,10 +45,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     new ColumnbreakMenuListItem(0),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","OperatingMode","767100c7-4a10-0efb-15f6-1928030a0229","Operating mode","Wizard help text"),
-    new Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.SB_MeasurementMode_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.SB_MeasurementMode_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","MeasurementMode_OH","f0fa83da-20fb-bb80-b558-8ba97c7a9988","Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select 'interface + capacitance' (only valid for FMP55).","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.SB_MeasurementMode_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.SB_MeasurementMode_1"),
     };
     }
     }
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     new ImageMenuListItem(0,(MenuListItemAttribute)64,new DataObjectReferenceValue("ApplicationAdjustments1_147484502_100385301_1_Progress_Image"),false),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","ApplicationAdjustments","31655355-5573-9aaa-9561-a2aecaaeae05","Application adjustments","Wizard help text"),
-    new Font(true,false,false,200,Color.FromArgb(0x00,0x59,0x7a),Color.Empty)),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200,Color.FromArgb(0x00,0x59,0x7a),Color.Empty)),
     new RowbreakMenuListItem(0),
     new MenuMenuListItem("Online_ApplicationAdjustments1_147484502_100385301_1"),
     };
@@ -91,10 +91,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     new ColumnbreakMenuListItem(0),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","SILConfirm_OH","5c734182-939a-7a5d-4e35-2549363619db","Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty)),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty)),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "),
-    new Font(false,false,false,100,Color.Black,Color.Empty)),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty)),
     };
     }
     }
@@ -152,28 +152,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     new ColumnbreakMenuListItem(0),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","AssignPV","120c00c7-4a02-110a-0cfc-130feaa2b4b9","Assign PV","Wizard help text"),
-    new Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_PVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_PVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","HOPVAssign_OH","8671314b-a787-3e5a-6c52-71995c627b2d","First HART variable (Primary Variable)","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_PVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_PVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","AssignSV","120c00c7-4a02-110a-0cfc-1312eaa2b4b9","Assign SV","Wizard help text"),
-    new Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_SVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_SVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","HOSVAssign_OH","8671314b-aa87-3e5d-6c52-71995c627b2d","Second HART variable (Secondary Variable)","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_SVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_SVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","TVAssign","120c00c7-4a15-f3d7-1609-0e2603a2b4b9","Assign TV","Wizard help text"),
-    new Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_TVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_TVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","HOTVAssign_OH","8671314b-ab87-3e5e-6c52-71995c627b2d","Third HART variable (Tertiary Variable)","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_TVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_TVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","QVAssign","120c00c7-4a12-f3d7-1609-0e2603a2b4b9","Assign QV","Wizard help text"),
-    new Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_QVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),true,"Parameters.HO_QVSelector_1"),
     new StringMenuListItem(0,
     new LocalizedString("DeviceModelResources","HOQVAssign_OH","8671314b-a887-3e5b-6c52-71995c627b2d","Fourth HART variable (Quaternary Variable)","Wizard help text"),
-    new Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_QVSelector_1"),
+    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),true,"Parameters.HO_QVSelector_1"),
     };
     }
     }

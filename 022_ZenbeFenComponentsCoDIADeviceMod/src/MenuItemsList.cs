@@ -68,11 +68,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// without updating the resources falls back to this text. The first Font flag is set
 			// here and cleared for the help text below, so the title renders differently from the
 			// body text.
-			items[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SaveReferenceCurve", "7571433d-bc8a-640d-08e7-0a25f9151a28", "Save reference curve", "Wizard help text", new object[0]), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[]
+			items[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SaveReferenceCurve", "7571433d-bc8a-640d-08e7-0a25f9151a28", "Save reference curve", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[]
 			{
 				"Parameters.SB_ReferenceEnvelopeSave_1"
 			});
-			items[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", "3558241f-6f06-b2bc-d1c2-ec06ccd5daea", "Saves the envelope curve of the setup\u0020 to be used as a reference for diagnostic purposes\u0020 later in the process.\n\nNote:\nThe reference curve is stored in the device.", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[]
+			items[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", "3558241f-6f06-b2bc-d1c2-ec06ccd5daea", "Saves the envelope curve of the setup\u0020 to be used as a reference for diagnostic purposes\u0020 later in the process.\n\nNote:\nThe reference curve is stored in the device.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[]
 			{
 				"Parameters.SB_ReferenceEnvelopeSave_1"
 			});

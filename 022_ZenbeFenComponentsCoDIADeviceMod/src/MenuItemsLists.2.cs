@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
       menuListItems[1] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EndOfCommisioning", "a1b8b4aa-f1d3-aba1-8381-a610d37d5f7b",
                                       "End of commissioning",
                                       "Wizard help text")),
-                                      new Font(true, false, false, 200, Color.FromArgb(255, 0, 89, 122), Color.Empty));
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(255, 0, 89, 122), Color.Empty));
       // Row break puts the embedded menu on its own row below the image and title.
       menuListItems[2] = new RowbreakMenuListItem(0);
       // Embeds the additional-settings page by its menu name; the name must match the menu defined
@@ -114,22 +114,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
       menuListItems[7] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f12803ef1632",
                                       "Reset min./max.",
                                       "Wizard help text")),
-                                      new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.LE_ResetDragInd_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.LE_ResetDragInd_1" });
       menuListItems[8] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-73a12983987b",
                                       "Resets the drag indicator of the selected process variable.",
                                       "Wizard help text")),
-                                      new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.LE_ResetDragInd_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.LE_ResetDragInd_1" });
       // Heading and description for SB_ResetDragIndicators_1 point at that parameter by the same
       // "Parameters." path; renaming the parameter at index 1 means changing both strings here and
       // below.
       menuListItems[9] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "66716d38-4a13-030a-080a-f12803ef1632",
                                       "Reset min./max. temp.",
                                       "Wizard help text")),
-                                      new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_ResetDragIndicators_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_ResetDragIndicators_1" });
       menuListItems[10] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c8d489958599",
                                       "Resets the drag indicator of the electronics temperature.",
                                       "Wizard help text")),
-                                      new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_ResetDragIndicators_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_ResetDragIndicators_1" });
       return menuListItems;
     }
   }
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
       menuListItems[1] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX", "b3b09185-fec4-1f28-3733-4b9fa66b8c66",
                                       "Reset min./max.",
                                       "Wizard help text")),
-                                      new Font(true, false, false, 200, Color.FromArgb(255,0,89,122), Color.Empty));
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(255,0,89,122), Color.Empty));
       menuListItems[2] = new RowbreakMenuListItem(0);
       // References the page list Online_ResetMinMaxValues_1238286010_100385301_1 defined above in
       // this file.
@@ -181,11 +181,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
       menuListItems[7] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LockingStatus", "877f00c7-4a0d-0df9-0efe-1326e717162e",
                                       "Locking status",
                                       "Wizard help text")),
-                                      new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.STD_LockingState_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.STD_LockingState_1" });
       menuListItems[8] = new StringMenuListItem(0, (new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LockingStateHART_OH", "bdc7a0af-03ef-a84e-7b67-777b7a788697",
                                       "Indicates the type of locking.\n\n\'Hardware locked\' (HW)\nThe device is locked by the \'WP\' switch on the main electronics module.  To unlock, set the switch into the OFF position.\n\n\'WHG locked\' (SW)\nUnlock the device by entering the appropriate access code in \'Enter access code\'.\n\n\'SIL locked\' (SW)\nUnlock the device by entering the appropriate access code in \'Enter access code\'.\n\n\'Temporarily locked\' (SW)\nThe device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.",
                                       "Wizard help text")),
-                                      new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.STD_LockingState_1" });
+                                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.STD_LockingState_1" });
       return menuListItems;
     }
   }

@@ -138,12 +138,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             // The first argument is 0 for both headings, and both use the same font settings and
             // the same RGB 0, 89, 122 colour, so the two headings look alike; change them
             // together.
-            listItems[0] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Wizard", "1811e8fb-4c25-0309-02ec-0e39011d31b5", "Wizard", "Wizard haeder"),new Font(false, false, false, 150, Color.FromArgb(0, 89, 122), Color.Empty));
+            listItems[0] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Wizard", "1811e8fb-4c25-0309-02ec-0e39011d31b5", "Wizard", "Wizard haeder"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FromArgb(0, 89, 122), Color.Empty));
             listItems[1] = new MenuMenuListItem("Root_WizardLinks");
             // The resource key and the GUID passed to LocalizedString identify the text in
             // DeviceModelResources; a changed key falls back to or loses the localized text, so
             // keep them unchanged when editing the English default.
-            listItems[2] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "InstrumentHealthStatus", "81818274-a672-6876-8b5d-41a161939ba4", "Instrument health status", "Diagnosis List"),new Font(false, false, false, 150, Color.FromArgb(0, 89, 122), Color.Empty));
+            listItems[2] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "InstrumentHealthStatus", "81818274-a672-6876-8b5d-41a161939ba4", "Instrument health status", "Diagnosis List"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FromArgb(0, 89, 122), Color.Empty));
             listItems[3] = new MenuMenuListItem("Root_DiagnosticPageOk");
             listItems[4] = new MenuMenuListItem("Root_DiagnosticPageContent_Failure");
             listItems[5] = new MenuMenuListItem("Root_DiagnosticPageContent_Check");

@@ -56,19 +56,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "MediumGroup", "120c00c7-4a0e-03fa-0c0b-120607122a2a", "Medium group", LocalizationContext.WizardHelpText),
-			        new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.SB_MediumGroup_1"}),
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "MediumGroupWizard_OH", "04e3baad-1ce4-ae59-7541-80a37a678896", "The main criterion is the dielectric constant (DC) of the medium.\r\n\r\n\'Others (e.g. oil)\'\r\nValid for DC < 4. Must also selected if two media is present. With this selection the total level will be measured (but not the interface height).\r\n\r\n\'Water based (DC >= 4)\'\r\nValid for DC >= 4\r\n\r\nNote:\r\nDielectric constants of many media are summarized in the DC compendium (see link below).\r\n\r\n", LocalizationContext.WizardHelpText),
-			        new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.SB_MediumGroup_1"}),
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "DCCompendium", "67830f02-4a20-e1d9-e505-122ff515232e", "DCCompendium", "DCCompendium"),
-			        new Font(true, false, true, 100, System.Drawing.Color.FromArgb(0,102,204), System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.FromArgb(0,102,204), System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.SB_MediumGroup_1"},
 			        "UpperMediumFixDCDocu_{LANG}.pdf")
@@ -323,13 +323,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "TankLevel", "120c00c7-4a15-fe05-0ee1-0a35f90fb4b9", "Tank level", LocalizationContext.WizardHelpText),
-			        new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.SB_TankFullnessProperty_1"}),
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "TankFullnessProperty_OH", "1f4a11b8-3806-e0c3-c6ea-f8d4c6ef0e11", "\'Partially filled\'\r\nTypically valid for stilling wells.\r\n\r\n\'Fully flooded\'\r\nTypically valid for bypass pipes.\r\n\r\n", LocalizationContext.WizardHelpText),
-			        new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.SB_TankFullnessProperty_1"})
 			};
@@ -392,13 +392,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "ResetMinMaxX", "6a0c00c7-4a13-030a-080a-f12803ef1632", "Reset min./max.", LocalizationContext.WizardHelpText),
-			        new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.LE_ResetDragInd_1"}),
 			    new StringMenuListItem(
 			        0,
 			        new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "beecc2c0-1df5-bf96-7c56-73a12983987b", "Resets the drag indicator of the selected process variable.", LocalizationContext.WizardHelpText),
-			        new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			        true,
 			        new [] {"Parameters.LE_ResetDragInd_1"})
 			};

@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                         "777f4d2d-b87a-03f9-0c03-062be40f161d",
                         "Decimal places menu",
                         "Wizard help text"),
-                    new Font(
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                         true,
                         false,
                         true,
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                         "d6e19edb-05f9-d0b5-dbb0-b5705e7f7897",
                         "This selection does not affect the measurement and calculation accuracy of the device.",
                         "Wizard help text"),
-                    new Font(
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                         false,
                         false,
                         false,

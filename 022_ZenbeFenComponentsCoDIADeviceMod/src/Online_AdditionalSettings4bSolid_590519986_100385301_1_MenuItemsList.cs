@@ -32,8 +32,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ImageMenuListItem("AdditionalSettings4bSolid_590519986_100385301_1_VerifySettingsSimulation_Instance_1_No_Image"),
 				new ImageMenuListItem("AdditionalSettings4bSolid_590519986_100385301_1_VerifySettingsSimulation_Instance_1_Yes_Image"),
 				new ColumnbreakMenuListItem(),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","VerifySettingsSimulation","8073731b-b384-7875-6d70-878168172923","Check output by simulation?","Wizard help text"), new Font(true, false, true, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_VerifySettingsSimulation_1"),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","VerifySettingsSimulation_OH","4c56362e-a567-292e-5138-2108e1e5e5fa","The simulation can be used to check the  configuration of the device and of connected evaluation units.","Wizard help text"), new Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_VerifySettingsSimulation_1")
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","VerifySettingsSimulation","8073731b-b384-7875-6d70-878168172923","Check output by simulation?","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_VerifySettingsSimulation_1"),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","VerifySettingsSimulation_OH","4c56362e-a567-292e-5138-2108e1e5e5fa","The simulation can be used to check the  configuration of the device and of connected evaluation units.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_VerifySettingsSimulation_1")
 			};
 		}
 	}

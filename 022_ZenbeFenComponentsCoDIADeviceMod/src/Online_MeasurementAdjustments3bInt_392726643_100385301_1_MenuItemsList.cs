@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[17] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "19_BlockingDistance", "5675733c-ab60-3a5b-e402-1422000c2321", "Blocking distance (19)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[18] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "HighBlockDistance_OH", "bbe6a0d9-2c14-c1b2-ceaa-d5b7b4618e98", "The area at the upper end of the probe in which no signals are evaluated, e.g. to suppress condensation or build-up.\n\nNote:\nThe measuring range should not overlap with the blocking distance.", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[19] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "7_LevelX", "120c00c7-4af7-fce2-080c-0a2beca2b4b9", "Level (7)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[20] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "PrimLevOut_OH", "e7c0875d-c390-4d59-7e6c-5e70737583a7", "Currently measured level", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[21] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "20_LevelCorrection", "8471633c-b362-3cf5-eefa-1b2401e5242c", "Level correction (20)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[22] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "LevCorrOffs_OH", "c2854848-bca7-4052-7a7e-379470956d73", "The measured level is corrected by this value to compensate for a constant level error.\n\nLevel correction > 0:\nThe level is increased by this value.\n\nLevel correction < 0:\nThe level is decreased by this value.", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[23] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "158_LevelLimitMode", "7f757415-b956-38ce-02e1-0a35f90f0123", "Level limit mode (158)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[24] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "LevelLimitMode_OH", "ddd69790-bca7-624f-586c-7b9c716f7b91", "Determines whether the output value is limited by an upper or lower limit (or by both).", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[25] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "159_HighLimit", "7b8000c7-4af1-d2cf-02dd-0e26fcee1e27", "High limit (159)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[26] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "HighLimit_OH", "7d795148-c09e-6657-6b52-5633df191e06", "Defines the upper limit of the output value.", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[27] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "160_LowLimit", "860c00c7-4af1-d3c6-02e1-1436e00c2223", "Low limit (160)", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: true,
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[28] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "LowLimit_OH", "83893565-c49a-7142-5b4b-0e33e31f1e0a", "Defines the lower limit of the output value.", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,

@@ -90,77 +90,77 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "HARTOutputSettings2_OH", "9eddcfc5-d911-ac9c-550d-61434b5f7778", "Configuration of current output 2", "Wizard help text"),
-                               new Font(false, false, false, 100, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty)),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                               new Font(false, false, false, 100, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty)),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "AssignCurrentOutputX", "80804f3e-be72-867e-64fc-13020a15271f", "Assign current output", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_InputSelector_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "InputSelector_OH", "e6f8b7bd-fe7a-6b50-867a-6d98577a8e97", "Determines which process variable is transmitted via the current output.", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_InputSelector_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "32_CurrentSpan", "826d6ec8-4af3-cff5-e50b-1731f911290d", "Current span (32)", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_OperatingMode_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "OperatingMode_OH", "c5e6acb0-fe80-6d4b-855c-8b897a807a94", "Determines the current range used to transmit the measured value.\n\n‘4…20mA’:\nMeasured variable: 4 …20 mA\n\n‘4…20mA NAMUR’:\nMeasured variable: 3.8 … 20.5 mA\n\n‘4…20mA US’:\nMeasured variable: 3.9 … 20.8 mA\n\n‘Fixed current’:\nMeasured variable transmitted via HART only\n\n\nNote:\nCurrents below 3.6 mA or above 21.95 mA can be used to signal an alarm.\n", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_OperatingMode_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "33_FixedCurrent", "84716e3d-4af3-d0f5-e8fe-1d24f8e52a2c", "Fixed current (33)", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FixedValue_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "FixedValue_OH", "79712f65-cf96-6133-6d7a-7f884d607333", "Define constant value of the output current.", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FixedValue_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "34_FailureMode", "817065c8-4af3-d1f5-e8f6-0e2b0a151a07", "Failure mode (34)", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FailsafeMode_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "CurrentOutputFailsafeMode_OH", "f7bcafc4-071a-d0b5-ceba-f4e5d3e9e3c8", "Defines which current the output assumes in the case of an error.\n\n‘Min.’:\n< 3.6mA\n\n‘Max.’:\n> 21.95mA\n\n‘Last valid value’:\nLast valid value before occurrence of the error.\n\n‘Actual value’:\nOutput current is equal to the measured value; error is ignored.\n\n‘Defined value’:\nUser defined value.\n", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FailsafeMode_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "35_FailureCurrent", "877e722e-b868-d2f5-e8f6-0e2b0a151afc", "Failure current (35)", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FailsafeValue_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "FailsafeValue_OH", "eae3bdb0-fe77-5e46-7072-72985e6c8580", "Defines which current the output assumes in case of an error.", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_FailsafeValue_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString("DeviceModelResources", "DampingOutputX", "878058c8-4a05-fe04-13fe-1326e318292a", "Damping output", "Wizard help text"),
-                               new Font(true, false, true, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_TauDamping_2"),
                            new StringMenuListItem(
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "TauDamping_OH", "7b713d5d-cc75-5e58-7474-5787646f702c", "Reaction time of the output signal on fluctuation in the measured value.", "Wizard help text"),
-                               new Font(false, false, false, 100d, System.Drawing.Color.Black,
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black,
                                         System.Drawing.Color.Empty), true, "Parameters.CO_TauDamping_2")
                        };
         }
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                                MenuListItemAttribute.None,
                                new LocalizedString(
                                    "DeviceModelResources", "OutputSettings", "9fd473ae-fde0-b5ae-7b86-3da176847679", "Output settings", "Wizard help text"),
-                               new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122),
+                               new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122),
                                         System.Drawing.Color.Empty)),
                            new RowbreakMenuListItem(),
                            new MenuMenuListItem("Online_HARTOutputSettings2_1874355650_100385301_1")

@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			/*1*/new ColumnbreakMenuListItem() ,
 			/*2*/new ImageMenuListItem((int)0,(MenuListItemAttribute)0x40/*MenuListItemAttribute.MergedVertically*/,new DataObjectReferenceValue("ProbeAdjustment2GPC_502859563_100385301_1_Image"),false) ,
 			/*3*/new ColumnbreakMenuListItem() ,
-			/*4*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","ProbeAdjustment2GPC_OH","98c8eab2-40ee-5a2b-5c45-6a5b264b9d4c","The gas phase compensation for this device is completely configured on delivery. No further actions are required.\n\nClick “Next” to switch to the next page.\n","Wizard help text"),new Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)) ,
-			/*5*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "),new Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)),
+			/*4*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","ProbeAdjustment2GPC_OH","98c8eab2-40ee-5a2b-5c45-6a5b264b9d4c","The gas phase compensation for this device is completely configured on delivery. No further actions are required.\n\nClick “Next” to switch to the next page.\n","Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)) ,
+			/*5*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)),
 			};
 		}
 	}

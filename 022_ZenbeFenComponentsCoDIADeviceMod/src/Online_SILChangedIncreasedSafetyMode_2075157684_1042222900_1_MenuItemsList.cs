@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// same gray-on-FloralWhite, size 150 font as the other column headers so the four
 			// columns look alike.
 			return new MenuListItem[] { 
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ActualValue", "071912fb-dac4-9c90-6f93-a6d4a9ad72ca", "Actual value", "SIL parameter change", new object[0]), new Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ActualValue", "071912fb-dac4-9c90-6f93-a6d4a9ad72ca", "Actual value", "SIL parameter change", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
 				new ParameterMenuListItem( 0, MenuListItemAttribute.ReadOnly, "CO_AdjustMode_1"),
 				new ParameterMenuListItem( 0, MenuListItemAttribute.ReadOnly, "SB_DistanceHysteresis_1"),
 				new ParameterMenuListItem( 0, MenuListItemAttribute.ReadOnly, "LE_ErrorMode_1"),
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ParameterMenuListItem( 0, MenuListItemAttribute.ReadOnly, "CO_TauDamping_1"),
 				new ParameterMenuListItem( 0, MenuListItemAttribute.ReadOnly, "CO_ZoomMode_1"),
 				new ColumnbreakMenuListItem( 0),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ValueAfterSILLock", "1a120fb6-4734-00fb-8491-9ed4ad61b3ba", "Value after lock", "SIL parameter change", new object[0]), new Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ValueAfterSILLock", "1a120fb6-4734-00fb-8491-9ed4ad61b3ba", "Value after lock", "SIL parameter change", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
 				new ParameterMenuListItem( "SILLockAdjustMode_1_Local"),
 				new ParameterMenuListItem( "SILLockDistanceHysteresis_1_Local"),
 				new ParameterMenuListItem( "SILLockErrorMode_1_Local"),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ParameterMenuListItem( "SILLockTauDamping_1_Local"),
 				new ParameterMenuListItem( "SILLockZoomMode_1_Local"),
 				new ColumnbreakMenuListItem( 0),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ActualStatus", "1a0e110c-4ec4-9c90-6f93-a6d4a9ad72c7", "Actual status", "SIL parameter change", new object[0]), new Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "ActualStatus", "1a0e110c-4ec4-9c90-6f93-a6d4a9ad72c7", "Actual status", "SIL parameter change", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
 				new ParameterMenuListItem( "SILStatusAdjustMode_1_Local", MenuListItemAttribute.PivotTable),
 				new ParameterMenuListItem( "SILStatusDistanceHysteresis_1_Local", MenuListItemAttribute.PivotTable),
 				new ParameterMenuListItem( "SILStatusErrorMode_1_Local", MenuListItemAttribute.PivotTable),
@@ -118,12 +118,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ParameterMenuListItem( "SILStatusTauDamping_1_Local", MenuListItemAttribute.PivotTable),
 				new ParameterMenuListItem( "SILStatusZoomMode_1_Local", MenuListItemAttribute.PivotTable),
 				new ColumnbreakMenuListItem( 0),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "Note", "a5ac9c96-dac4-9c90-7c9f-a6c448415254", "Note", "SIL parameter change", new object[0]), new Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty)),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "SILParameterChange_OH", "e3e91fc5-fe9d-9a7d-506f-a2fba71e0640", "These parameters affect the safety function and are not freely configurable. If the 'Actual status' of a parameter is 'Not equal', this parameter will be set automatically by the device to the 'Value after lock' when you click the 'Next' button.\n\nNote:\nIt is also possible to print this table when you press the 'Save result as PDF' button.", "SIL parameter change", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty)),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty)),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty)),
-				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "Note", "a5ac9c96-dac4-9c90-7c9f-a6c448415254", "Note", "SIL parameter change", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FloralWhite, Color.Gray)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "SILParameterChange_OH", "e3e91fc5-fe9d-9a7d-506f-a2fba71e0640", "These parameters affect the safety function and are not freely configurable. If the 'Actual status' of a parameter is 'Not equal', this parameter will be set automatically by the device to the 'Value after lock' when you click the 'Next' button.\n\nNote:\nIt is also possible to print this table when you press the 'Save result as PDF' button.", "SIL parameter change", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+				new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
 				new MenuMenuListItem("PrintControl_SILParameterChangePrintUtility")};
 		}
 	}

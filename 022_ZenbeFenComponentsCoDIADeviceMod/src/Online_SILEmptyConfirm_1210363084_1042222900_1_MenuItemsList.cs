@@ -31,8 +31,8 @@ internal class Online_SILEmptyConfirm_1210363084_1042222900_1_MenuItemsList : IE
 						new ColumnbreakMenuListItem(),
 						new ImageMenuListItem(0, MenuListItemAttribute.CenterText, new DataObjectReferenceValue("SILEmptyConfirm_1210363084_1042222900_1_Image"), false),
 						new ColumnbreakMenuListItem(),
-						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "47a15f70-c59a-6928-17fa-f4321df636ca", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
-						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "), new Font(false, false, false, 100.0, Color.Black, Color.Empty)) };
+						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "47a15f70-c59a-6928-17fa-f4321df636ca", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)) };
 	}
 }
 }

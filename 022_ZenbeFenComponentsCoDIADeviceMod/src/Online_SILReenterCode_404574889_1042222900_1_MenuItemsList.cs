@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[4] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "SILReenterCode_OH", "50608d6c-bc8b-47fe-19fa-4e436360240d", "An incorrect code was entered.\n\nSelect if the code is to be entered again or if the locking procedure is to be aborted.", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[5] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,

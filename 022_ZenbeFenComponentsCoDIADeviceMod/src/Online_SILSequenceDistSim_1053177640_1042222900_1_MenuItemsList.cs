@@ -38,8 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ColumnbreakMenuListItem(0),
 				new ImageMenuListItem(0, MenuListItemAttribute.Inline, new DataObjectReferenceValue("SILSequenceDistSim_1053177640_1042222900_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceDistSim_OH", "9ad5b9b7-2fdc-9f61-5a28-25445c3b5d74", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty))
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceDistSim_OH", "9ad5b9b7-2fdc-9f61-5a28-25445c3b5d74", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty))
 			};
 		}
 	}

@@ -32,8 +32,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				new ColumnbreakMenuListItem(),
 				new ImageMenuListItem("SILSequenceLastPage_623202453_1042222900_1_Image"),
 				new ColumnbreakMenuListItem(),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","SILSequenceLastPage_OH","95d0baac-35ec-a3a1-542e-534a5943566d","To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.\n","Wizard help text"), new Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "), new Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty))
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","SILSequenceLastPage_OH","95d0baac-35ec-a3a1-542e-534a5943566d","To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.\n","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0000000000000, System.Drawing.Color.Black, System.Drawing.Color.Empty))
 			};
 		}
 	}

@@ -30,10 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             returnArray[3] = new ColumnbreakMenuListItem(0);
             // This text takes no parameter name, so it is shown as general page text; it says that
             // cancelling rules out SIL or WHG locking.
-            returnArray[4] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILConfirm_OH", "e0cefbe1-2a03-949d-8558-66845e9b3b62", "Check the value of the parameter.\n\nClick \'Confirm\' if the displayed value is correct.\n\nClick \'Cancel\' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            returnArray[4] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILConfirm_OH", "e0cefbe1-2a03-949d-8558-66845e9b3b62", "Check the value of the parameter.\n\nClick \'Confirm\' if the displayed value is correct.\n\nClick \'Cancel\' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
             // This blank line uses a different resource identifier from the blank lines in the
             // documentation page, though the key is the same.
-            returnArray[5] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            returnArray[5] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty));
             return returnArray;
         }
     }

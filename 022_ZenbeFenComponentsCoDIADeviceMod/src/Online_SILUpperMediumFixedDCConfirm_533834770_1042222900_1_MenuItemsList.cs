@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			/*1*/new ColumnbreakMenuListItem() ,
 			/*2*/new ImageMenuListItem((int)0,(MenuListItemAttribute)0x40/*MenuListItemAttribute.MergedVertically*/,new DataObjectReferenceValue("SILUpperMediumFixedDCConfirm_533834770_1042222900_1_Image"),false) ,
 			/*3*/new ColumnbreakMenuListItem() ,
-			/*4*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","SILConfirm_OH","cbf6f6e0-f2a6-8a7b-3dfa-3057449e824f","Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n","Wizard help text"),new Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)) ,
-			/*5*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "),new Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)),
+			/*4*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","SILConfirm_OH","cbf6f6e0-f2a6-8a7b-3dfa-3057449e824f","Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n","Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)) ,
+			/*5*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","WizardEmptyLine","131d1c18-3f2a-11fa-8d87-9bd9a9b3b699"," "," "),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,1.0E2,(Color)Color.Black,(Color)Color.Empty)),
 			};
 		}
 	}

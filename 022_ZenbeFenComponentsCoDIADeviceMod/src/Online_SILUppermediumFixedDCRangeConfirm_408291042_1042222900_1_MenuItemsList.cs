@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[4] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "SILConfirm_OH", "acaa09bf-24e6-e2d3-ae69-6284847d7060", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[5] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: false,
                                         isItalic: false,
                                         isUnderline: false,

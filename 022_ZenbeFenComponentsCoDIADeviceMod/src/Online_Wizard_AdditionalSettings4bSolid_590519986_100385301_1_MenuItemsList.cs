@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				return new MenuListItem[]
 			{
 				new ImageMenuListItem("AdditionalSettings4bSolid_590519986_100385301_1_Progress_Image"),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","CheckOutputSignal","dd3917e4-2604-cfb1-8787-acead39797c3","Check output / signal","Wizard help text"), new Font(true, false, false, 200.0000000000000, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources","CheckOutputSignal","dd3917e4-2604-cfb1-8787-acead39797c3","Check output / signal","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0000000000000, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
 				new RowbreakMenuListItem(),
 				new MenuMenuListItem("Online_AdditionalSettings4bSolid_590519986_100385301_1")
 			};

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             MenuListItem[] menuListItems = new MenuListItem[] {
                 new ImageMenuListItem(0, MenuListItemAttribute.AlignCenter, new DataObjectReferenceValue("HARTOutputSettings1_965462209_100385301_1_Progress_Image"), false),
-                new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OutputSettings", "9ed473ae-fde0-b5ae-7b86-3da176847679", "Output settings", "Wizard help text", new object[0]), new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+                new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OutputSettings", "9ed473ae-fde0-b5ae-7b86-3da176847679", "Output settings", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
                 new RowbreakMenuListItem(0),
                 new MenuMenuListItem("Online_HARTOutputSettings1_965462209_100385301_1")};
             // The submenu name must equal the page name without the "_MenuItemsList" suffix, or

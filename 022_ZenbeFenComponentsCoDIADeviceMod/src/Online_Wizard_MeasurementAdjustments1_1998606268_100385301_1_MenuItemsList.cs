@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         {
             MenuListItem[] returnArray = new MenuListItem[4];
             returnArray[0] = new ImageMenuListItem(0, ((MenuListItemAttribute) (64)), new DataObjectReferenceValue("MeasurementAdjustments1_1998606268_100385301_1_Progress_Image"), false);
-            returnArray[1] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-657b-9aa2-9760-a8aecaaebaf9", "Measurement adjustments", "Wizard help text", new object[0]), new Font(true, false, false, 200, Color.FromArgb(((int) (0)), ((int) (89)), ((int) (122))), Color.Empty));
+            returnArray[1] = new StringMenuListItem(0, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-657b-9aa2-9760-a8aecaaebaf9", "Measurement adjustments", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(((int) (0)), ((int) (89)), ((int) (122))), Color.Empty));
             returnArray[2] = new RowbreakMenuListItem(0);
             // Must match the calibration page provider's name without the "_MenuItemsList" suffix.
             returnArray[3] = new MenuMenuListItem("Online_MeasurementAdjustments1_1998606268_100385301_1");

@@ -28,7 +28,7 @@ internal class Online_Wizard_MeasurementAdjustments3a1_1157663877_100385301_1_Me
 		// the embedded menu below the title. The step reuses the page menu by name instead of
 		// listing its own items.
 		return new MenuListItem[] { new ImageMenuListItem(0, MenuListItemAttribute.CenterText, new DataObjectReferenceValue("MeasurementAdjustments3a1_1157663877_100385301_1_Progress_Image"), false),
-						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "13614b5c-4479-1f4a-985c-91d9df8aabc1", "Measurement adjustments", "Wizard help text"), new Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
+						new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "13614b5c-4479-1f4a-985c-91d9df8aabc1", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty)),
 						new RowbreakMenuListItem(),
 						new MenuMenuListItem("Online_MeasurementAdjustments3a1_1157663877_100385301_1") };
 	}

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[1] = new StringMenuListItem(
                             halign: MenuListItemAttribute.None,
                             staticLabel: new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "0429305c-3f6b-1455-6004-92d5c8b5c09d", "Measurement adjustments", "Wizard help text"),
-                            font: new Font(
+                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                         isBold: true,
                                         isItalic: false,
                                         isUnderline: false,

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// The title is bold at twice the base size in a custom colour.
 			return new MenuListItem[]{
 			/*0*/new ImageMenuListItem((int)0,(MenuListItemAttribute)0x40/*MenuListItemAttribute.MergedVertically*/,new DataObjectReferenceValue("Welcome_491366361_100385301_1_Progress_Image"),false) ,
-			/*1*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","Commissioning","557f7c7e-b39b-4330-2d1f-397158d0da19","Commissioning","Wizard help text"),new Font(true,false,false,2.0E2,(Color)Color.FromArgb(0,89,122),(Color)Color.Empty)) ,
+			/*1*/new StringMenuListItem((int)0,new LocalizedString("DeviceModelResources","Commissioning","557f7c7e-b39b-4330-2d1f-397158d0da19","Commissioning","Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,2.0E2,(Color)Color.FromArgb(0,89,122),(Color)Color.Empty)) ,
 			/*2*/new RowbreakMenuListItem() ,
 			/*3*/new MenuMenuListItem("Online_Welcome_491366361_100385301_1"),
 			};

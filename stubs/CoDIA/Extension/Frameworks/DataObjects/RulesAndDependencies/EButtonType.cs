@@ -52,5 +52,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         Right,
         EBT_NEXT,
         Value,
+        NextPage,
+        PreviousPage,
     }
 }
