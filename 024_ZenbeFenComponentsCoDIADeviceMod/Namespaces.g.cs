@@ -110,6 +110,7 @@ namespace CoDIA.Extension.DataTypes.Extensions { }
 namespace CoDIA.Extension.DataTypes.Failsafe.OperationalType { }
 namespace CoDIA.Extension.DataTypes.Failsafe.StandAlone { }
 namespace CoDIA.Extension.DataTypes.Framework { }
+namespace CoDIA.Extension.DataTypes.Framework.DataObjectFunctions { }
 namespace CoDIA.Extension.DataTypes.HART { }
 namespace CoDIA.Extension.DataTypes.Hardware { }
 namespace CoDIA.Extension.DataTypes.HartBasic { }
@@ -129,6 +130,7 @@ namespace CoDIA.Extension.DataTypes.MeasurementDetection { }
 namespace CoDIA.Extension.DataTypes.MeasurementDetectionGeneralDataTypes { }
 namespace CoDIA.Extension.DataTypes.MiscTypes { }
 namespace CoDIA.Extension.DataTypes.MultidimensionalFieldStructures { }
+namespace CoDIA.Extension.DataTypes.OperationalLimits.WorkFlow { }
 namespace CoDIA.Extension.DataTypes.OperatorRetentionLimit { }
 namespace CoDIA.Extension.DataTypes.Parameters { }
 namespace CoDIA.Extension.DataTypes.PhysicalQuantities { }
@@ -155,6 +157,7 @@ namespace CoDIA.Extension.DataTypes.UnitInformation { }
 namespace CoDIA.Extension.DataTypes.UnitTypes { }
 namespace CoDIA.Extension.DataTypes.UserInformation.StandAlone { }
 namespace CoDIA.Extension.DataTypes.UserMenu { }
+namespace CoDIA.Extension.DataTypes.ValidationLibrary { }
 namespace CoDIA.Extension.DataTypes.WiringPair { }
 namespace CoDIA.Extension.Device.Frameworks.Protocol.HART { }
 namespace CoDIA.Extension.DeviceProcess { }
@@ -170,7 +173,10 @@ namespace CoDIA.Extension.EDDDataTypes.Array { }
 namespace CoDIA.Extension.EDDDataTypes.Attributes { }
 namespace CoDIA.Extension.EDDDataTypes.BITSTRING { }
 namespace CoDIA.Extension.EDDDataTypes.BasicDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.BasicDataTypes.MethodButtonIdentification { }
 namespace CoDIA.Extension.EDDDataTypes.BuiltIn { }
+namespace CoDIA.Extension.EDDDataTypes.BuiltIn.EDDDataTypeListAccess { }
+namespace CoDIA.Extension.EDDDataTypes.BuiltIn.EDDDataTypeReferenceConverter { }
 namespace CoDIA.Extension.EDDDataTypes.COMBINE { }
 namespace CoDIA.Extension.EDDDataTypes.Captions { }
 namespace CoDIA.Extension.EDDDataTypes.CommonConstants { }
@@ -193,6 +199,9 @@ namespace CoDIA.Extension.EDDDataTypes.DataTypeClasses { }
 namespace CoDIA.Extension.EDDDataTypes.DataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Dictionary { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.BuildingBlockDefinitionChannelMapping { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.CEBCommonInformation { }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Condition { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Constants { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Converter { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.DataTypeThresholds { }
@@ -209,6 +218,7 @@ namespace CoDIA.Extension.EDDDataTypes.Edition75.Attributes.AttributesInterface 
 namespace CoDIA.Extension.EDDDataTypes.EnumValue { }
 namespace CoDIA.Extension.EDDDataTypes.EnumerationTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Enumerations { }
+namespace CoDIA.Extension.EDDDataTypes.Enumerations.FMRplusDocu_s_CoDIAApplicationArea { }
 namespace CoDIA.Extension.EDDDataTypes.Enums { }
 namespace CoDIA.Extension.EDDDataTypes.Execution { }
 namespace CoDIA.Extension.EDDDataTypes.ExtendedTypes { }
@@ -383,6 +393,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Critsit.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Customizing { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Customizing.XMLRecipe { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DD.Commands { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DD.DeviceReferences.Inferred { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DD.Grammar { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DD.ValueAccess { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DDClasses.TypeDescription { }
@@ -396,6 +407,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataItems { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataMappingProviders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectCollections { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectConstraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectCruncher { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectUsageStategies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectUsageStategies.Paging { }
@@ -432,6 +444,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Validation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataReferences { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataSets { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataTypeConversion { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Edd { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Edd.AxisScaling { }
@@ -488,6 +501,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Containers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Converter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CoreLoggingServices { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectAttributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Datagrid { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceIdentification { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Enumerations { }
@@ -517,6 +531,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ModelServices.DataEle
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ModelServices.ObjectSerializationRules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ModelServices.PathCompositionRules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.MultiLanguage { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ParameterValuesRetrievalCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Readers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Reflection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ServerServices { }
@@ -526,6 +541,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.FrameworkInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Frameworks { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Frameworks.Debugging { }
 namespace CoDIA.Extension.Frameworks.DataObjects.General { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Generators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.GenericEDDScripting { }
 namespace CoDIA.Extension.Frameworks.DataObjects.GenericEDDScripting.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.GraphicalInterface { }
@@ -576,6 +592,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.PararenvaDorClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PhysicalQuantities { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PlugIn { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PresentationRules.Enums { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Prompts { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Proprietary.ContainerTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { }
@@ -611,6 +628,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceCom
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.EnumNames.StandardCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Enums { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Generators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTConstants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.IOServiceVersions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Interfaces { }
@@ -742,6 +760,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Versioning { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visuals { }
 namespace CoDIA.Extension.Frameworks.DataObjects.WinFormsParameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Windows.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.WordMapper { }
 namespace CoDIA.Extension.Frameworks.DataObjects.WriteProtection { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModuleModel { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
@@ -754,6 +773,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Design
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceParameters { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EventAggregator { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ExceptionManagement { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Helper { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Modules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Selectors { }
@@ -1010,6 +1030,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.PropertyTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Foundation_Fieldbus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes.Validators { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.External { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.ProfibusPA { }
@@ -1091,6 +1112,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.VarSemantics { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.VariableTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.WaoPages { }
 namespace CoDIA.Extension.Frameworks.EDDDataTypes { }
+namespace CoDIA.Extension.Frameworks.EDDObjectTypes { }
 namespace CoDIA.Extension.Frameworks.EventBroker { }
 namespace CoDIA.Extension.Frameworks.General { }
 namespace CoDIA.Extension.Frameworks.Models.DevicePackage { }
@@ -1117,6 +1139,7 @@ namespace CoDIA.Extension.Frameworks.Tools { }
 namespace CoDIA.Extension.Frameworks.Tools.Enums { }
 namespace CoDIA.Extension.Frameworks.Utilities { }
 namespace CoDIA.Extension.Frameworks.Utilities.Wrappers { }
+namespace CoDIA.Extension.Frameworks.ValueStatus { }
 namespace CoDIA.Extension.FrameworksClass.SystemClasses { }
 namespace CoDIA.Extension.General.DeviceApplicationModules.ContainerDataTypes { }
 namespace CoDIA.Extension.General.DeviceApplicationModules.ContainerEDDEnumDataTypes { }
@@ -1194,6 +1217,7 @@ namespace CoDIA.Extension.Interfaces.Framework.DataObjects.ProtocolSpecific.HART
 namespace CoDIA.Extension.Interfaces.Framework.DataObjects.ProtocolSpecific.HART.Parameters { }
 namespace CoDIA.Extension.Interfaces.FrameworkDataObjectBases.Framework { }
 namespace CoDIA.Extension.Interfaces.Frameworks { }
+namespace CoDIA.Extension.Interfaces.Frameworks.CoDIASupport { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Communication { }
 namespace CoDIA.Extension.Interfaces.Frameworks.CommunicationProtocol { }
 namespace CoDIA.Extension.Interfaces.Frameworks.CommunicationProtocol.Services { }
@@ -1223,6 +1247,8 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseApp
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.LocalizerObjects { }
+namespace CoDIA.Extension.Interfaces.Frameworks.ProtocolSupport { }
+namespace CoDIA.Extension.Interfaces.Frameworks.RulesAndConstraintsSupport { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Services.Logging { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Services.UserInterface.DocumentDeviceConditionTest { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Services.UserInterface.EndUser { }
@@ -1236,6 +1262,7 @@ namespace CoDIA.Extension.Interfaces.Logging { }
 namespace CoDIA.Extension.Interfaces.Messaging { }
 namespace CoDIA.Extension.Interfaces.OnlineDevice.Model { }
 namespace CoDIA.Extension.Interfaces.OnlineService.HART { }
+namespace CoDIA.Extension.Interfaces.ParameterManager { }
 namespace CoDIA.Extension.Interfaces.ParameterValueProviders { }
 namespace CoDIA.Extension.Interfaces.Plugins.EDD { }
 namespace CoDIA.Extension.Interfaces.Plugins.EDD.Primitives.SystemTypeAdapter { }
@@ -1265,11 +1292,13 @@ namespace CoDIA.Extension.Services.DDL.Interpreters.Types.Expression { }
 namespace CoDIA.Extension.Services.DDL.Interpreters.Types.Operation.PostfixOperation.Persistent_Types { }
 namespace CoDIA.Extension.Services.DTM.Menus { }
 namespace CoDIA.Extension.Services.DataIdService { }
+namespace CoDIA.Extension.Services.DataManagerService { }
 namespace CoDIA.Extension.Services.DataObjects { }
 namespace CoDIA.Extension.Services.DataObjects.Management { }
 namespace CoDIA.Extension.Services.DataValueQualifier.Extensions { }
 namespace CoDIA.Extension.Services.Database { }
 namespace CoDIA.Extension.Services.Default { }
+namespace CoDIA.Extension.Services.Device.DeviceBase { }
 namespace CoDIA.Extension.Services.Device.Global.Services { }
 namespace CoDIA.Extension.Services.Device.Interfaces.Collections.Database.MenuData { }
 namespace CoDIA.Extension.Services.Device.Interfaces.Collections.Database.MenuData.Items { }
@@ -1451,6 +1480,7 @@ namespace CoDIA.Infrastructure.Extensibility.Adapters { }
 namespace CoDIA.Infrastructure.Extensibility.Message { }
 namespace CoDIA.Infrastructure.Framework { }
 namespace CoDIA.Infrastructure.GenericTypes { }
+namespace CoDIA.Infrastructure.Globalization { }
 namespace CoDIA.Infrastructure.HART { }
 namespace CoDIA.Infrastructure.HostingService { }
 namespace CoDIA.Infrastructure.Interfaces { }
@@ -1503,6 +1533,7 @@ namespace CoDIA.Services.Framework { }
 namespace CoDIA.Services.Framework.Assets.AssetInterface.Device.DataObjects { }
 namespace CoDIA.Services.Framework.Assets.AssetInterface.Device.Parameters { }
 namespace CoDIA.Services.ImageRepository.Contracts { }
+namespace CoDIA.Services.ImageRepository.Contracts.ResourceImageIdentifier { }
 namespace CoDIA.Services.Interface { }
 namespace CoDIA.Services.Interfaces { }
 namespace CoDIA.Services.Interfaces.EDD { }
@@ -1588,7 +1619,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DM_HA_11_28_0301_FMR5x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.AssemblyHooks { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Commands { }
-namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.DataObjects.RulesAndDependencies { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.DataRegistration { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Framework { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.GlobalDependencies.SB_AntennaProbeType_1Dep { }
@@ -1614,11 +1644,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Local_SilPro
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Members { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.OfflineDependencies.SB_SolidDraining_1Dep { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.OfflineDependencies.SB_SolidFillingSpeedRange_1Dep { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Paths { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Properties { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Resources.DeviceModelResourceManager { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Rules { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SilProofEcholoss_6.Attributes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SpecialModules.StatusPanel { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Common { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.DataTypes { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Enumerators { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Error { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Parameters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.VisibilityFilters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x._5_4_All.Attributes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Infrastructure { }
@@ -1658,12 +1694,17 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataObjects
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataObjects.Base { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataObjects.Container { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataTypeConversion { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Generators { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.GenericEDDScripting { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.GenericEDDScripting.RulesAndDependencies { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Prompts { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Generators { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Rules { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
@@ -1705,5 +1746,6 @@ namespace ZenbeFen.Components.CoDIA.Services.Exceptions { }
 namespace ZenbeFen.Components.CoDIA.UserInterface { }
 namespace ZenbeFen.Components.Infrastructure.Localization { }
 namespace ZenbeFen.Components.Parameter { }
+namespace ZenbeFen.Extension.Applications { }
 namespace ZenbeFen.Extension.DataTypes { }
 namespace Zenbefen.Models { }

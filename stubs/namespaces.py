@@ -35,7 +35,7 @@ def read(path):
 
 
 def part_namespaces(folder):
-    declared, usings, types, words = set(), [], set(), set()
+    declared, usings, types, words, aliases = set(), [], set(), set(), set()
     for path in sources(os.path.join(folder, "src")):
         stack, depth, held = [], 0, ""
         for line in read(path):
@@ -51,6 +51,7 @@ def part_namespaces(folder):
             if not code.lstrip().startswith(("using", "#")):
                 words.update(re.findall(r"\w+", re.sub(r'"(?:[^"\\]|\\.)*"', "", code)))   # names outside strings
             for seg in code.split(";")[:-1]:   # a line may hold several using directives
+                seg = re.sub(r"\s*\.\s*", ".", seg)   # "A .B" and "A. B" name A.B
                 u = USING.match(seg + ";")
                 if u and "=" not in seg:
                     usings.append((u.group(1), ".".join(e[0] for e in stack), "global::" in seg))
@@ -58,9 +59,13 @@ def part_namespaces(folder):
             if t and stack:
                 types.add(".".join(e[0] for e in stack) + "." + t.group(1))
             for seg in code.split(";")[:-1]:
+                seg = re.sub(r"\s*\.\s*", ".", seg)
                 a = ALIAS.match(seg + ";")
                 if a:
                     usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
+                n = re.match(r"^\s*using\s+(\w+)\s*=", seg)
+                if n and stack:
+                    aliases.add(".".join(e[0] for e in stack) + "." + n.group(1))
             depth += code.count("{") - code.count("}")
             for e in stack:
                 e[2] = e[2] or depth > e[1]
@@ -94,7 +99,9 @@ def part_namespaces(folder):
                 if not any(".".join(full[:j]) in types for j in range(1, len(full) + 1)):
                     out.add(".".join(full))
                 break
-    return sorted(out)
+    # A namespace whose full name is an alias declared inside its parent namespace (or lies below one)
+    # would clash with that alias (CS0576): it is not declared.
+    return sorted(n for n in out if not any(n == a or n.startswith(a + ".") for a in aliases))
 
 
 def stand_in_types():

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 5
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMinBelow.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMinBelow.gif");
 				#region User/Customer Code 6
 				#endregion
 			}
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 9
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMinBelowApproach.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMinBelowApproach.gif");
 				#region User/Customer Code 10
 				#endregion
 			}

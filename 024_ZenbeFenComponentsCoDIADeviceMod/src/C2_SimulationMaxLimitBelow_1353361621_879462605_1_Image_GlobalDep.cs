@@ -50,13 +50,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// counts as not zero and selects the second picture.
 			if (arg0.Value == 0)
 			{
-				dataObject.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMaxBelowSim.gif");
+				dataObject.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMaxBelowSim.gif");
 			}
 
 			Log.Debug(this, "Dependency:IsSimLevelValueBelowGreaterZero started to change image path of page C2_SimulationMaxLimitBelow_1353361621_879462605_1");
 			if(arg0.Value != 0)
 			{
-			 dataObject.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMaxBelowSimCurrent.gif" );
+			 dataObject.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LevelLimitMaxBelowSimCurrent.gif" );
 			}
 
 			// Reported once after both branches, so only the final path is registered as the

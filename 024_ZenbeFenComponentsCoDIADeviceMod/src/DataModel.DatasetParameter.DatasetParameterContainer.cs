@@ -20,23 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency lists refer to this field through the "$.Parameters." path, while the sibling
-		/// fields below are named bare.
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 
-	    /// <summary>
-	    /// The fields below exist so that the dependency and refresh lists in this file can resolve
-	    /// their names. Each string must match a field name exactly.
-	    /// </summary>
-	    public EDDFloatDataObject CO_SimulationValue_2;
 
 	    public EDDFloatDataObject CO_TrimValueLo_2;
 
-	    public EDDEnumerated16DataObject CO_AdjustMode_2;
 
-	    public EDDEnumerated16DataObject CO_OperatingMode_2;
 
 	    public EDDFloatDataObject CO_Input20mA_2;
 
@@ -50,9 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 	    public EDDEnumerated16DataObject HO_PVSelector_1;
 
-	    public EDDFloatDataObject SB_EmptyDistance_1;
 
-	    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region Definition of attributes for the selector CO_ZoomMode_2
 

@@ -29,11 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields name the parameters that the dependency attributes below refer to by
-        /// string. Renaming a field without updating those strings breaks the dependency lookup.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDU32DataObject PulseFrequencyState_ActInstance;
         public EDDEnumerated16DataObject Local_UserLevel_1;
         public EDDEnumerated16DataObject Local_RecordMapping_1;
@@ -45,9 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
         public EDDFloatDataObject SB_EmptyDistance_1;
         public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Full calibration carries a dynamic default, range and unit, so the values written here

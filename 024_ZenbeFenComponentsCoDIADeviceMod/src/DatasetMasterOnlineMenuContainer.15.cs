@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         
-        /// <summary>
-        /// Every user-level attribute in this class takes the value this field holds at the moment
-        /// its builder method runs. A later change to the field does not reach arrays that were
-        /// already built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Online_Linearization_2141086312_1939043483_1_Attrs() {
 			// The array length must equal the number of slots filled below, which is seven here

@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    public partial class DatasetOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
+    public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
         /// <summary>
         /// Pictures with only a constant path and no visibility attribute are always shown on their

@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase     
 	{
 		/// <summary>
-		/// Path of the local user level parameter used by the UserLevelValidityAttribute checks
-		/// below; it is static readonly, so its value is fixed once the type is initialized.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// The OK image is the only one with a constant path and no dependency, so it never changes
 		/// with the diagnostic event categories.
 		/// </summary>

@@ -26,20 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     // Parameter/Subcontainer Path Declarations
     // ***************************************
 
-    public EDDU32DataObject CurrentOutput_ActInstance;
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-    /// <summary>
-    /// The referenced fields are named by string in the DependencyAttribute and
-    /// RefreshParametersAttribute arrays below, so renaming a field without updating those strings
-    /// breaks the link without a compile error.
-    /// </summary>
-    public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-    public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
     public EDDU16DataObject MDI_ModuleID_4;
-    public EDDU8DataObject MDI_ModuleAvailable_4;
     public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 

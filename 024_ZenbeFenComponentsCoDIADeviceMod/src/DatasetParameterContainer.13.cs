@@ -28,21 +28,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
   public partial class DatasetParameterContainer :  DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are the other data objects that the dependency rules below refer to by name.
-    /// Renaming one breaks every DependencyAttribute that lists it.
-    /// </summary>
-    public EDDU32DataObject CurrentOutput_ActInstance;
 
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
     public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 
-    public EDDU8DataObject MDI_ModuleAvailable_4;
 
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Header text accepts at most 12 characters, enforced in two places:

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	{
 		#region FIELDS
 
-		public EDDI32DataObject LocalUserLevel;
 
 		public EDDU8DataObject DISP_IsRestoreAvailable_1;
 
@@ -37,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 		public EDDU8DataObject MDI_ModuleAvailable_4;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

@@ -14,19 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>Defines user access rights on device</summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>Bit Enumeration of State of Device Locking. 1st Bit = 1: SW- locking. 1st Bit = 0: SW- locking not active. 2nd Bit = 1: HW-locking. 2nd Bit = 0: HW-locking not active.</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>This index is used to set DiagnosticSelector for first analog output</summary>
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-        /// <summary>This index is used to set DiagnosticSelector for second analog output</summary>
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-        /// <summary>
-        /// This field is named as an input by the global dependency of every burst device variable
-        /// code below. Renaming it requires changing those string arguments too.
-        /// </summary>
-        public EDDEnumerated8DataObject HBM_BurstCommand_1;
 
         /// <summary>
         /// This Attribute is to  facilitate module builder to create ECT.DataLength dataObject

@@ -14,22 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	public partial class DatasetParameterContainer :
 		DataObjectContainerBase
 	{
-		/// <summary>
-		/// Read by the global dependency rules of the burst variable codes and of the max period,
-		/// which also read HBM_BurstTriggerMode_1, so renaming any of these fields means updating
-		/// the name strings in those DependencyAttribute lists, since they are matched by text, not
-		/// by symbol.
-		/// </summary>
-		public EDDEnumerated8DataObject HBM_BurstCommand_1;
-		public EDDEnumerated8DataObject HBM_BurstTriggerMode_1;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-		/// <summary>
-		/// Every burst parameter in this container lists STD_LockingState_1 as a dependency, so a
-		/// change to the locking state is meant to reach all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Burst variable codes 2, 3, 4, 6 and 7 share one pattern: hidden, default 250, choices

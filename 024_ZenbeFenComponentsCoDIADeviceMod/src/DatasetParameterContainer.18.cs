@@ -7,40 +7,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	{
 		#region Data Objects
 
-		/// <summary>
-		/// Data Object: IC  User level
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
-		/// <summary>
-		/// Data Object: DIAG_InputSelectorAnalogInput_1 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-		/// <summary>
-		/// Data Object: DIAG_InputSelectorAnalogInput_2 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
-		/// <summary>
-		/// Data Object: HBM_BurstCommand_2 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_2;
 
-		/// <summary>
-		/// Data Object: HBM_BurstTriggerMode_2 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
 
-		/// <summary>
-		/// Data Object: HBM_BurstCommand_3 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_3;
 
-		/// <summary>
-		/// Data Object: STD_LockingState_1 
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

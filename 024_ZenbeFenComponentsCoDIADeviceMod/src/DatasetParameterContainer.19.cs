@@ -16,16 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
   {
     #region EDDI32
 
-    public EDDI32DataObject LocalUserLevel; 
 
     #endregion
 
     #region EDD Enumerated
 
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1; 
 
   
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2; 
 
     #endregion
 
@@ -44,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     #region EDD BitEnumerated
 
-    public EDDBitEnumerated16DataObject STD_LockingState_1; 
 
     #endregion
 

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// </summary>
         public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;        
         /// <summary>
-        /// Timestamp of diagnostic item 1. The item 1 dependencies reference it by name.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;        
-        /// <summary>
         /// Item 2 value that takes one of the category-specific attribute sets defined below.
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
@@ -30,14 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// Timestamp of diagnostic item 2. The item 2 dependencies reference it by name.
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;        
-        /// <summary>
-        /// Event category of diagnostic item 1. The item 1 dependencies reference it by name.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;        
-        /// <summary>
-        /// Item 1 value that takes one of the item 1 attribute sets defined below.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;				
 
         /// <summary>
         /// Each factory returns a fresh array, so callers never share attribute instances. The

@@ -24,54 +24,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
             public EDDStringASCIIDataObject Tag;
 
-            public EDDI32DataObject LocalUserLevel;
 
-            /// <summary>
-            /// Also refreshed by the PV selector, which holds an offline dependency on this field.
-            /// </summary>
-            public EDDEnumerated16DataObject CO_InputSelector_1;
 
-            public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-            public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
-            public EDDEnumerated16DataObject DIAG_Unit_1;
 
-            public EDDEnumerated16DataObject DIAG_Unit_2;
             
-            /// <summary>
-            /// Listed in the PV selector's RefreshParametersAttribute, so it is refreshed whenever
-            /// the PV assignment changes.
-            /// </summary>
-            public EDDU8DataObject HO_PVassign_1;
             
-            public EDDEnumerated16DataObject HO_PVSelector_1;
 
             public EDDEnumerated16DataObject HO_QVSelector_1;
 
             public EDDEnumerated16DataObject HO_TVSelector_1;
 
-            public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-            /// <summary>
-            /// Most attribute sets name this field as a dependency source by string. Renaming it
-            /// therefore means updating every DependencyAttribute that lists "STD_LockingState_1".
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-            public EDDFloatDataObject LE_EmptyScale_1;
 
-            public EDDFloatDataObject LE_FullScale_1;
 
-            public EDDFloatDataObject SB_EmptyDistance_1;
 
-            public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
-            public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-            public EDDEnumerated16DataObject SU_Length_1;
 
-            public EDDEnumerated16DataObject SU_Temperature_1;
 
             #endregion
 

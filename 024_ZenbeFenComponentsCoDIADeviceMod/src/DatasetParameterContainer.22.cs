@@ -14,26 +14,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// This field and the four below are named by string in the DependencyAttribute lists
-        /// further down. Renaming any of them means updating those strings as well, since the
-        /// compiler does not check them.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
         public EDDEnumerated16DataObject HO_SVSelector_1;
 
-        public EDDEnumerated16DataObject HO_TVSelector_1;
 
-        /// <summary>
-        /// Every writable setting in this batch lists STD_LockingState_1 as a dependency, so this
-        /// one field is shared by all their dependency classes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HO_RevDevice_1_Attrs()
         {

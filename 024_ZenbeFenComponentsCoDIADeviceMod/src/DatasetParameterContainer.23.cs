@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[1] = new ConstantHelpLinkAttribute("");
 				attrs[2] = new ConstantU16DefaultAttribute(((ushort)(1342)));
 				attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(CustomOutputUnit_ENUM16));
-				attrs[4] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+				attrs[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 				attrs[5] = new DependencyAttribute(typeof(LE_CstOutputUnit_1_GlobalDep), "LE_CustomUnitText_1");
 				// Changing the unit alters how these values and scaling points are shown, so they
 				// are re-read after a change to stay consistent with the new unit.

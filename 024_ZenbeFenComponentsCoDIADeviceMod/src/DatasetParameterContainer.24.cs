@@ -18,17 +18,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		public EDDEnumerated16DataObject LE_CT_ActTable_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 		public EDDEnumerated16DataObject LE_CustomUnit_1;
 		public EDDEnumerated16DataObject LE_CT_EditMode_1;
 		public EDDEnumerated16DataObject LE_ErrorMode_1;
 		public EDDEnumerated16DataObject LE_LimiterMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#region SILStatusPrimVmaxEmpty_1_Local attributes
 		/// <summary>

@@ -16,35 +16,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency source for the build-up deactivation switch; the field name must match the
-        /// string given in its DependencyAttribute.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Read by both dependencies of the build-up deactivation switch, so it is referenced by
-        /// name twice.
-        /// </summary>
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         
         public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;
         
-        /// <summary>
-        /// Dependency source for both the SIL change flag and the write-protection reset.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Far-value source for the write-protection reset code.
         /// </summary>
         public EDDU16DataObject STD_ResetWriteProtection_1;
         
-        /// <summary>
-        /// Dependency source for the minimum temperature entry, which can change that entry's
-        /// dynamic default, range and unit.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Read-only result: the device may read it but not write it. It shares its default of 1427

@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Value of diagnostic list item 4. Its attribute sets are chosen per event category and
-		/// read SPV_DiagItem4Timestamp_1 and SPV_DiagItem4EventCategory_1.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
 		/// <summary>
 		/// Timestamp of diagnostic item 3. It is named as a dependency source in every item 3
@@ -40,17 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		/// </summary>
 		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-		/// <summary>
-		/// Timestamp of diagnostic item 4. It is referenced by name from the item 4 dependency
-		/// attributes.
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
-		/// <summary>
-		/// Event category of diagnostic item 4. It is referenced by name from the item 4 dependency
-		/// attributes.
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
 		#region Failure_DiagListItem3Union_Local
 

@@ -14,25 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency name for Local_DeactivateFoamDetection_1 below, which needs this field to
-        /// stay named LocalUserLevel.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Read by the dependency classes of Local_FoamOutSignalInvert_1 by name, so renaming the
-        /// field breaks that dependency unless the string is renamed too.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
         public EDDEnumerated16DataObject Local_FoamDetectionActive_1;
         public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
-        /// <summary>
-        /// Named as a dependency source by Local_TankEmpty_1,
-        /// Local_ApplicationParameterChangedFlags_1 and Local_FoamOutSignalInvert_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Named as a dependency source by Local_DummyInvisibleParam_1 only.
         /// </summary>

@@ -20,14 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency attributes find these fields by their names as strings. The names must
-        /// stay the same as the strings in those dependency lists.
-        /// </summary>
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
         /// Each Attrs method builds a new array of attributes every time it is called. The array
         /// length must match the highest index plus one, or an assignment will throw
         /// IndexOutOfRangeException.

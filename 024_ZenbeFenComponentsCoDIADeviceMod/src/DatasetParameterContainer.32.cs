@@ -13,33 +13,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		// Local user level
-		public EDDI32DataObject LocalUserLevel;
 		
 		// Actual instance of device specific pulse output state
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		
 		// Record mapping
-		public EDDEnumerated16DataObject Local_RecordMapping_1;
 		
-		public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 		
 		// Tank is empty?
-		public EDDEnumerated16DataObject Local_TankEmpty_1;
 		
 		// Invert output signal?
-		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
 		
 		// Locking status
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		// Length unit
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		// Length decimal places
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
 		// Temperature unit
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		// Start wizard with default values?
 		private static DataObjectDecoratorAttributeBase[] Local_FoamDetectionWizardDefaultVal_1_Attrs()

@@ -13,18 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Slot flags. Each one gates the visibility dependencies of the module parameters with the
-        /// same numeric suffix. Suffix n maps to the second HART config argument n-1.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// The name, hardware revision and serial number dependencies read this locking state as
-        /// well as the slot flag, so those three also react to lock changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// In the HART config, the first argument is the command number and the second is the slot

@@ -31,37 +31,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Index of the active pulse/frequency/switch instance. The PFS entries below read it
-        /// through "$.Parameters.PulseFrequencyState_ActInstance".
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
         public EDDU8DataObject MDI_ModuleAvailable_5;
 
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 
         public EDDFloatDataObject PFS_StateSwitchOnValue_1;
 
-        public EDDEnumerated16DataObject PFS_StateMode_1;
 
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 
-        public EDDFloatDataObject SB_EmptyDistance_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Module name at HART address 146 with slot 4. It is not persistent and not visible, so it

@@ -41,31 +41,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     {
         #region Localization variables
 
-        /// <summary>
-        /// PFS_StateMode_1 names this field as a dependency in a string, so it must keep exactly
-        /// this name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         #endregion Localization variables
 
         #region Parameters variables
 
-        /// <summary>
-        /// Every dependency below refers to this field through the path
-        /// "$.Parameters.PulseFrequencyState_ActInstance" rather than by its bare name. Renaming
-        /// the field or moving it out of Parameters breaks all of those string references, and the
-        /// compiler will not report it.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
         // FMR5x
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
         // FMR5x
 
-        public EDDFloatDataObject LE_FullScale_1;
 
         // FMR5x
 
@@ -85,27 +71,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
         // FMR5x
 
-        public EDDFloatDataObject SB_EmptyDistance_1;
 
         // FMR5x
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // FMR5x
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         // FMR5x
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
         // FMR5x
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         // FMR5x
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #endregion Parameters variables
 

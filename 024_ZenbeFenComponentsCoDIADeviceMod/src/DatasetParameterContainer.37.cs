@@ -39,27 +39,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         
         public EDDEnumerated16DataObject SB_BinType_1;
         
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         
         public EDDFloatDataObject SB_FillingVelocity_1;
         
         public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
         
-        public EDDEnumerated16DataObject SB_TankType_1;
         
         public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
         
         public EDDEnumerated16DataObject SB_MediumType_1;
         
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         
         public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
         
         public EDDFloatDataObject SB_MedianFilterDelayTime_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Antenna / probe type

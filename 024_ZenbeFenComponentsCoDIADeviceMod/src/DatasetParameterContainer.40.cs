@@ -49,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         public	EDDEnumerated16DataObject		SB_EndMappingSelector_1;
         public	EDDEnumerated16DataObject		SB_CalibrationDistanceMode_1;
         public	EDDBitEnumerated32DataObject		STD_SWOptionActiveOverview_1;
-        public	EDDBitEnumerated16DataObject		STD_LockingState_1;
         public	EDDEnumerated16DataObject		SU_Length_1;
         public	EDDEnumerated16DataObject		SU_DecimalPlacesLength_1;
 

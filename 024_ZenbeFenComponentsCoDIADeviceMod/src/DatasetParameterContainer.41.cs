@@ -62,10 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		/// <summary>
-		/// SB_EcStatisticUpOutOfEchoWindow_1 refers to this field by name in its dependency list.
-		/// </summary>
-		public EDDEnumerated16DataObject   SB_EcStatisticOn_1;
         
         
 		public EDDU16DataObject   SB_MaxAssociationCountTrack_1;
@@ -79,7 +75,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		public EDDEnumerated16DataObject   SB_EchoHoldOn_1;
         
         
-		public EDDEnumerated16DataObject   SB_TankType_1;
         
 		public EDDEnumerated16DataObject   SB_EcSmoothingMode_1;
 
@@ -129,7 +124,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		public EDDEnumerated16DataObject   SB_EwcMode_1;
 
         /// <summary>
         /// The default, range, display format and unit all use the Dynamic variants, and the
@@ -179,12 +173,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		/// <summary>
-		/// Dependency lists refer to this field by its name string. Parameters that use the Dynamic
-		/// default, range, format and unit attributes list it, so their limits and units are tied
-		/// to the length unit setting.
-		/// </summary>
-		public EDDEnumerated16DataObject   SU_Length_1;
         
         /// <summary>
         /// Depends on SB_EcSmoothingMode_1 as well as on the length settings, so changing the
@@ -210,11 +198,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		/// <summary>
-		/// Listed by name next to SU_Length_1 wherever a Dynamic display format is used. Keep the
-		/// field name and those strings the same.
-		/// </summary>
-		public EDDEnumerated16DataObject   SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// The default 1.0 sits in the middle of the 0.5 to 1.5 range. With "6.5f", 1.0 is shown as
@@ -239,7 +222,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		public EDDEnumerated16DataObject   SB_CalibrationDistanceMode_1;
         
         /// <summary>
         /// This parameter has no DatasetAffinityAttribute, unlike its neighbours, so it is not
@@ -291,12 +273,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
         
         
-		/// <summary>
-		/// Nearly every dependency list in this container names this field by the string
-		/// "STD_LockingState_1". Those names are matched as text, so renaming the field means
-		/// renaming every string too.
-		/// </summary>
-		public EDDBitEnumerated16DataObject   STD_LockingState_1;
         
         /// <summary>
         /// The default is 2.0 and the upper bound is 328.08365. Both come from the Dynamic

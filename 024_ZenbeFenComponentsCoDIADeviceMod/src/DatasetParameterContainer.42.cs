@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// TargetUsed_ENUM16, or the enum validation rule below rejects it.
 			attributes[4] = new ConstantU16DefaultAttribute(32989);
 			attributes[5] = new ConstantEDDEnumeratedListAttribute(typeof(TargetUsed_ENUM16));
-			attributes[6] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+			attributes[6] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "UsedCalculation", "585f0526-9558-00d6-c2d3-c1d9b7ccfacf", "Used calculation", "used echo for distance calculation");
 			// Validity by user level, not edit rights, so this is shown as a reading from level 1
 			// up.
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// validation.
 			attributes[1] = new ConstantU16DefaultAttribute(3029);
 			attributes[2] = new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16));
-			attributes[3] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+			attributes[3] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			attributes[4] = new DependencyAttribute(typeof(SILStatusAdditionalNumberOfEnvelopePoints_1_Local_GlobalDep), new string[] { "STD_LockingState_1" });
 			attributes[5] = new UserLevelAttribute(5, 3);
 			return attributes;
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attributes[2] = new ConstantHelpLinkAttribute("SB_ICRingingEchoInBlockZone_1_1.html");
 			attributes[3] = new ConstantU16DefaultAttribute(33117);
 			attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(EchoState_ENUM16));
-			attributes[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+			attributes[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			// The installation check result is listed as an input, so this state is re-evaluated
 			// whenever that result changes.
 			attributes[6] = new DependencyAttribute(typeof(SB_ICRingingEchoInBlockZone_1_GlobalDep), new string[] { "SB_ICInstallationCheckResult_1", "STD_LockingState_1" });
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// Alarm behaviour in the safety distance is an enumeration, and only values in
 			// InSafetyDistance_ENUM16 are accepted.
 			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(InSafetyDistance_ENUM16));
-			attributes[4] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+			attributes[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			attributes[5] = new DependencyAttribute(typeof(SB_InSafetyDistance_1_GlobalDep), new string[] { "STD_LockingState_1" });
 			// Part of upload/download dataset 3, so this setting is carried with a device
 			// configuration transfer.
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// The enum list is dynamic, so the medium type dependency can limit which speed ranges
 			// are offered.
 			attributes[4] = new DynamicEDDEnumeratedListAttribute(typeof(LiquidSpeedRange_ENUM16));
-			attributes[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+			attributes[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			attributes[6] = new DependencyAttribute(typeof(SB_LiquidFillingSpeedRange_1_GlobalDep), new string[] { "SB_MediumType_1", "STD_LockingState_1" });
 			// After a change to the filling speed range, the tool re-reads these six parameters,
 			// because their values are tied to the chosen speed range.

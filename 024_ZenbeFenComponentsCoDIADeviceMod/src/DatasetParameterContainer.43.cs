@@ -20,10 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
         public EDDEnumerated16DataObject Local_VerificationClock_1;
         public EDDEnumerated16DataObject Local_SensorModuleVoltageVerification_1;
         public EDDEnumerated16DataObject Local_ICInstallationCheckResult_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         /// <summary>
         /// This is a read-only, non-persistent device value fetched by command 1521 with the extra
         /// flag set. It is never saved with the dataset. Its value is resolved through a far-value

@@ -28,32 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
 	public partial class DatasetParameterContainer:DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are looked up by name from the string arrays in the dependency and refresh
-		/// attributes below, so renaming one means changing every string that names it, or the link
-		/// is lost without any compile error.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-		public EDDFloatDataObject SB_MappingEndPointCtrl_1;
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-		public EDDFloatDataObject SB_MappingStartPointCtrl_1;
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_InitMappingOn_1;
-		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
-		/// <summary>
-		/// Every writable setting below lists STD_LockingState_1 as a dependency, so a change to
-		/// this bit-enumerated value reaches all of their dependency classes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// SU_Length_1 and SU_DecimalPlacesLength_1 feed the settings that use Dynamic unit, range
-		/// and format attributes; the Constant-attribute settings do not list them.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		#region Private and internal methods
 
 		/// <summary>

@@ -23,9 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1;
 
-    public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
-    public EDDEnumerated16DataObject SB_MediumType_1;
 
     public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
@@ -37,20 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
     public EDDEnumerated16DataObject SB_EwcMode_1;
 
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-    /// <summary>
-    /// Locking state is the global dependency input of almost every dataset parameter below, so its
-    /// value gates their access.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    /// <summary>
-    /// Length unit that drives the dynamic unit, range and default of the length-based parameters.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_Length_1;
 
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
     #region Dataset parameter
 

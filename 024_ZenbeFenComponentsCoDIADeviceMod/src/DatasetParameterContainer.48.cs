@@ -8,19 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		/// caught by the compiler and only breaks the dependency at run time.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_CalibrationWindowSize_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-		/// <summary>
-		/// Every editable parameter in this part lists STD_LockingState_1 as a dependency, so a
-		/// change of the locking state re-evaluates all of them.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// SU_Length_1 drives every Dynamic range, default and unit of the length-type parameters
-		/// below. The float limits in those Dynamic attributes are therefore starting values that
-		/// the global dependencies may replace, not fixed bounds.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		/// <summary>
 		/// This threshold has a constant range from 0 to 100 in percent, so it does not follow the
 		/// length unit. It depends only on the locking state.

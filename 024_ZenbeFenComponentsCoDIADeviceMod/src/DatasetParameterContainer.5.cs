@@ -53,23 +53,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	/// </summary>
 		public EDDU8DataObject HO_PVassign_1;
 	
-	/// <summary>
-	/// Process variable assigned to the analog output
-	/// 
-	/// </summary>
-		public EDDEnumerated16DataObject HO_PVSelector_1;
 	
-	/// <summary>
-	/// Distance for empty tank calibration
-	/// 
-	/// </summary>
-		public EDDFloatDataObject SB_EmptyDistance_1;
 	
-	/// <summary>
-	/// Current locking state
-	/// 
-	/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 	/// <summary>
 	/// SIL status comparison object for the simulation mode. It is read from the device but never

@@ -12,40 +12,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         #region def
 
         /// <summary>
-        /// LocalUserLevel is referenced by name in the dependency list of
-        /// SB_SaveHistoryValueOnSelector_1. Renaming this field breaks that link without any
-        /// compile error.
-        /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// The fields from here down are the targets of the refresh list in
         /// SB_SpecialProcessCondition_1_Attrs and of several dependency lists. Those lists refer to
         /// these fields by their exact names.
         /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistNearDown_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_FirstEchoMode_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistNearUp_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TargetingMode_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaEchoBreakDistance_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistFarUp_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_EcSmoothingMode_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EwcFmcWindowSize_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_RefineMaximaMode_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistNearDown_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_FirstEchoMode_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistNearUp_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaEchoBreakDistance_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistFarUp_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EwcFmcWindowSize_1;
         /// <summary>
         /// SB_ApplicationParameterChangedFlags_1 is the only input named in the dependency of
         /// SB_ApplicationParameterChanged_1. Keep the field name identical to that string.
         /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaMaxEchoWidth_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EcAsymDelayDistFarDown_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaRatio_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_PulseWidthSelector_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STD_FieldbusType_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaMaxEchoWidth_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_RefineMaximaRatio_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_PulseWidthSelector_1;
         #endregion
 
         /// <summary>
@@ -61,18 +46,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [12]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4AD)),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (0.06f),
-                    new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "6b73983c-edb1-793a-3961-7ba64b8d4f5d", "unit", "UNIT"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcAsymDelayDistFarDown_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingFarDown", "23504622-7942-46ed-323b-583adb4d3f7a", "Asymmetric envelope smoothing far down", "smoothing length of decreasing curve in far field"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4AD)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (0.06f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "6b73983c-edb1-793a-3961-7ba64b8d4f5d", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcAsymDelayDistFarDown_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingFarDown", "23504622-7942-46ed-323b-583adb4d3f7a", "Asymmetric envelope smoothing far down", "smoothing length of decreasing curve in far field"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }
@@ -89,16 +74,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [10]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x222)),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_SaveHistoryValueOnSelector_1_1.html"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x807A),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute (typeof(DigitalOutputLink_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_SaveHistoryValueOnSelector_1_GlobalDep), new string [] {"STD_FieldbusType_1", "LocalUserLevel", "STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HistoryLearningControl", "01101a26-974a-4c3f-e696-d8f6efef0301", "History learning control", "save history value on selector"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x222)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_SaveHistoryValueOnSelector_1_1.html"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x807A),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute (typeof(DigitalOutputLink_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_SaveHistoryValueOnSelector_1_GlobalDep), new string [] {"STD_FieldbusType_1", "LocalUserLevel", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HistoryLearningControl", "01101a26-974a-4c3f-e696-d8f6efef0301", "History learning control", "save history value on selector"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
                     #endregion
                 };
         }
@@ -114,18 +99,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [12]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4A8)),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (0.16f),
-                    new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "8e808a79-fba1-7a7e-7764-4a867c8c8c94", "unit", "UNIT"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcSymSmoothingWindowSize_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnvelopeSmoothing", "28e8d395-20e3-d5be-e6c3-d016ddd9c3ef", "Envelope smoothing", "window size of smoothing filter [mm]"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4A8)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (0.16f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "8e808a79-fba1-7a7e-7764-4a867c8c8c94", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcSymSmoothingWindowSize_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnvelopeSmoothing", "28e8d395-20e3-d5be-e6c3-d016ddd9c3ef", "Envelope smoothing", "window size of smoothing filter [mm]"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }
@@ -141,15 +126,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [9]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x256)),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x80EE),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(OffOn_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_MappingOn_1_GlobalDep), new string [] {"STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (35, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MapActivation", "71595749-8b71-7370-8960-878f537f14ea", "Map activation", "use mapping"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x256)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x80EE),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(OffOn_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_MappingOn_1_GlobalDep), new string [] {"STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (35, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MapActivation", "71595749-8b71-7370-8960-878f537f14ea", "Map activation", "use mapping"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }
@@ -167,13 +152,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [10]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x5F0)),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_SpecialProcessCondition_1_1.html"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x80DD),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute (typeof(SpecialProcessCondition_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_SpecialProcessCondition_1_GlobalDep), new string [] {"SB_MediumType_1", "SB_SensorModuleTypeEE_1", "STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (1000, new string[] {"SB_EcAsymDelayDistFarDown_1" ,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x5F0)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_SpecialProcessCondition_1_1.html"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x80DD),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute (typeof(SpecialProcessCondition_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_SpecialProcessCondition_1_GlobalDep), new string [] {"SB_MediumType_1", "SB_SensorModuleTypeEE_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (1000, new string[] {"SB_EcAsymDelayDistFarDown_1" ,
                                 "SB_EcAsymDelayDistFarUp_1" ,
                                 "SB_EcAsymDelayDistNearDown_1" ,
                                 "SB_EcAsymDelayDistNearUp_1" ,
@@ -185,9 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                                 "SB_RefineMaximaMode_1" ,
                                 "SB_RefineMaximaRatio_1" ,
                                 "SB_TargetingMode_1" }),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (7, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedProcessConditions", "4a5a34fe-8657-4529-ecd7-d8feb7b9c6cd", "Advanced process conditions", "no description available"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (7, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedProcessConditions", "4a5a34fe-8657-4529-ecd7-d8feb7b9c6cd", "Advanced process conditions", "no description available"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
                     #endregion
                 };
         }
@@ -204,15 +189,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [9]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x23E), true),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_MeasurementQuality_1_1.html"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x00C2),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(SignalQuality_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SignalQuality", "b4f6b8b1-1df6-f557-476a-6a8d6976849a", "Signal quality", "measurement quality"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x23E), true),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_MeasurementQuality_1_1.html"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x00C2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(SignalQuality_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SignalQuality", "b4f6b8b1-1df6-f557-476a-6a8d6976849a", "Signal quality", "measurement quality"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
                     #endregion
                 };
         }
@@ -228,18 +213,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [12]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4A9)),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (1.0f),
-                    new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "86809961-f2c3-7a53-6728-767a6d8b845b", "unit", "UNIT"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcAsymNearFarTransition_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearDistance", "bfbf8696-e3c2-4f14-5c25-3e5720143a1b", "Asymmetric envelope smoothing near dist.", "transition point near/far field for asymmetric smoothing"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4A9)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (1.0f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (0.0f, 32.80511856f),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute ("6.0f"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "86809961-f2c3-7a53-6728-767a6d8b845b", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EcAsymNearFarTransition_1_GlobalDep), new string [] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearDistance", "bfbf8696-e3c2-4f14-5c25-3e5720143a1b", "Asymmetric envelope smoothing near dist.", "transition point near/far field for asymmetric smoothing"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }
@@ -254,15 +239,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [9]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4B0)),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x8090),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(EWCMode_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EwcMode_1_GlobalDep), new string [] {"STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "WeightingCurveSelection", "dcd8d1aa-2edd-8361-337a-7b9a5927797d", "Weighting curve selection", "mode of envelope weighting curve"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4B0)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x8090),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(EWCMode_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_EwcMode_1_GlobalDep), new string [] {"STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (3, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "WeightingCurveSelection", "dcd8d1aa-2edd-8361-337a-7b9a5927797d", "Weighting curve selection", "mode of envelope weighting curve"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }
@@ -278,15 +263,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [9]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4D8), true),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute (1.0f),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ("6.5f"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentMicrofactor", "f5bfc09f-31ef-e8bc-aace-d218477f7d9a", "Present microfactor", "present microfactor"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4D8), true),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute (1.0f),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ("6.5f"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentMicrofactor", "f5bfc09f-31ef-e8bc-aace-d218477f7d9a", "Present microfactor", "present microfactor"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
                     #endregion
                 };
         }
@@ -302,16 +287,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [10]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x236), true),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_ApplicationParameterChanged_1_1.html"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x00F7),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(ApplicationParameterChanged_ENUM16)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_ApplicationParameterChanged_1_GlobalDep), new string [] {"SB_ApplicationParameterChangedFlags_1"}),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ApplicationParameter", "340035e0-9c3d-61d5-e4a3-e4eae6e1d9ed", "Application parameter ", "parameter of application changed"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true , false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x236), true),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute ("SB_ApplicationParameterChanged_1_1.html"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (0x00F7),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof(ApplicationParameterChanged_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_ApplicationParameterChanged_1_GlobalDep), new string [] {"SB_ApplicationParameterChangedFlags_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ApplicationParameter", "340035e0-9c3d-61d5-e4a3-e4eae6e1d9ed", "Application parameter ", "parameter of application changed"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
                     #endregion
                 };
         }
@@ -327,15 +312,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase [9]
                 {
                     #region DO creator
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4D2), true),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute (1.365f),
-                    new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute (0.0f, 3.4e38f),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ("6.0f"),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_DigitsPermVdB_1_GlobalDep), new string [] {"STD_LockingState_1"}),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)(0x4D2), true),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute (1.365f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute (0.0f, 3.4e38f),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ("6.0f"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(SB_DigitsPermVdB_1_GlobalDep), new string [] {"STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
                     #endregion
                 };
         }

@@ -20,27 +20,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region DataObjectDeclarations
-        /// <summary>
-        /// The field names declared below are referenced as strings by the dependency and refresh
-        /// attributes. Renaming any of them silently breaks those links.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDEnumerated16DataObject SB_AntennaProbeType_1;
         
-        public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDEnumerated16DataObject SB_TankType_1;
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
         public EDDEnumerated16DataObject SIL_Commissioning_1;
         
-        public EDDEnumerated8DataObject SIL_SILState_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion //DataObjectDeclarations
 
         #region DataObjectAttributes

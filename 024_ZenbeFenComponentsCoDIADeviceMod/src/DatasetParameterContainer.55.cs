@@ -42,17 +42,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     {
 
         // BEGIN of the parameter LocalUserLevel
-        public EDDI32DataObject LocalUserLevel;
         // END of the parameter LocalUserLevel
 
 
         // BEGIN of the parameter SB_TankType_1
-        public EDDEnumerated16DataObject SB_TankType_1;
         // END of the parameter SB_TankType_1
 
 
         // BEGIN of the parameter SB_MediumType_1
-        public EDDEnumerated16DataObject SB_MediumType_1;
         // END of the parameter SB_MediumType_1
 
 
@@ -82,7 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 
         // BEGIN of the parameter STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         // END of the parameter STD_LockingState_1
 
 

@@ -25,15 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 //==region DataObjects ==
 
 		#region
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		#endregion
 		#region
-		/// <summary>
-		/// LE_SimulatValue_1 and SILProof_HelpParamUsedForSimulationIssue_1 are inputs to the
-		/// far-value dependencies of the simulation levels. Renaming either field breaks the string
-		/// references to it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_SimulatValue_1;
 		#endregion
 		#region
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject SILProof_ApproachedLevelLimitAbove_1;
@@ -45,13 +38,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_ReadOutputCurrentBelow_1;
 		#endregion
 		#region
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_SelectTestProcedure_1;
 		#endregion
 		#region
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevelValueAbove_1;
 		#endregion
 		#region
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevelValueBelow_1;
 		#endregion
 		#region
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_ReadOutputCurrent4_1;
@@ -60,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject SILProof_HelpParamUsedForSimulationIssue_1;
 		#endregion
 		#region
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel3_1;
 		#endregion
 		#region
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject SILProof_ApproachedLevel3_1;

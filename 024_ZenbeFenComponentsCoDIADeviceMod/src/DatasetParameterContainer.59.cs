@@ -14,44 +14,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This field has no attributes of its own, but several dependencies refer to it by the
-        /// name "LocalUserLevel". The field name must not change.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// The Above and Below approach flags feed the setpoint and plausibility dependencies by
-        /// name.
-        /// </summary>
-        public EDDBitEnumerated8DataObject SILProof_ApproachedLevelLimitAbove_1;
 
-        public EDDBitEnumerated8DataObject SILProof_ApproachedLevelLimitBelow_1;
 
-        public EDDFloatDataObject SILProof_SimulationLevel4_1;
 
         public EDDBitEnumerated8DataObject SILProof_ApproachedLevel4_1;
 
-        public EDDFloatDataObject SILProof_SimulationLevel1_1;
 
         public EDDBitEnumerated8DataObject SILProof_ApproachedLevel1_1;
 
-        /// <summary>
-        /// SILProof_SelectTestProcedure_1 is referenced by name in almost every dependency in this
-        /// container. Renaming it breaks all of them.
-        /// </summary>
-        public EDDEnumerated16DataObject SILProof_SelectTestProcedure_1;
 
-        /// <summary>
-        /// This level value is an input to SILProof_SetPointAbove_1 and
-        /// SILProof_OutputCurrentPlausibleAbove_1 through their dependencies.
-        /// </summary>
-        public EDDFloatDataObject SILProof_SimulationLevelValueAbove_1;
 
-        /// <summary>
-        /// This level value is an input to SILProof_SetPointBelow_1 through its dependency.
-        /// </summary>
-        public EDDFloatDataObject SILProof_SimulationLevelValueBelow_1;
 
         /// <summary>
         /// Its default of 451 must be a member of SILOrWHGMode_ENUM16, or EDDEnumValidationRule

@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
         public EDDFloatDataObject LE_PrimMaxLev_Val_1;
 
@@ -22,13 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 
         public EDDFloatDataObject LE_OnErrVal_1;
 
-        public EDDFloatDataObject LE_LimitLo_1;
 
         public EDDFloatDataObject LE_EldeNoHi_1;
 
         public EDDFloatDataObject LE_CstEmptyValue_1;
 
-        public EDDFloatDataObject LE_EmptyScale_1;
 
         /// <summary>
         /// The length 32 must match the indices 0 to 31 listed in the refresh and offline unit
@@ -53,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 
         public EDDEnumerated16DataObject LE_SimulatMode_1;
 
-        public EDDFloatDataObject LE_LimitHi_1;
 
         public EDDFloatDataObject LE_EldeNoLo_1;
 
@@ -61,7 +57,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 
         public EDDFloatDataObject LE_SimulatValue_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
         public EDDFloatDataObject LE_PrimBinInValue2_1;
 
@@ -75,11 +70,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 
         public EDDFloatDataObject SILProof_SimulationLevel5_1;
 
-        public EDDFloatDataObject SILProof_SimulationLevel2_1;
 
         public EDDFloatDataObject SILProof_SimulationLevel3_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// This local copy of the level unit has a label and a dynamic enumeration list but no HART

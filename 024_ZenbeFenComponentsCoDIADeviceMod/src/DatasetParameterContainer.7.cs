@@ -13,26 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
   
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public EDDU32DataObject CurrentOutput_ActInstance;
     public EDDFloatDataObject CO_SimulationValue_1;
     public EDDEnumerated16DataObject CO_ZoomMode_1;
-    public EDDEnumerated16DataObject CO_InputSelector_1;
-    public EDDEnumerated16DataObject CO_AdjustMode_1;
-    public EDDEnumerated16DataObject CO_OperatingMode_1;
-    public EDDEnumerated16DataObject CO_SimulationMode_1;
-    public EDDEnumerated16DataObject CO_AdjustMode_2;
-    public EDDEnumerated16DataObject CO_SimulationMode_2;
-    public EDDEnumerated16DataObject DIAG_Unit_1;
-    public EDDEnumerated16DataObject DIAG_Unit_2;
-    public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-    public EDDFloatDataObject LE_EmptyScale_1;
-    public EDDFloatDataObject LE_FullScale_1;
-    public EDDFloatDataObject SB_EmptyDistance_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Length_1;
-    public EDDFloatDataObject SU_CustomVolumeScale_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
-    public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 
     private static DataObjectDecoratorAttributeBase[] CO_MeasuredValue_1_Attrs()

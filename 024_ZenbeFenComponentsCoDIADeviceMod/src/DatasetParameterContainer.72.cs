@@ -17,15 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDU32DataObject CurrentOutput_ActInstance;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        private static readonly string _String_UpDownloadDatasetParameter = "UpDownload Dataset Parameter";
         
         /// <summary>
         /// Builds the decorator set for trend channel 4. The four selector builders differ only in

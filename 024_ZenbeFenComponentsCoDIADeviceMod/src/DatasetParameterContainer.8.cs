@@ -34,9 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public EDDFloatDataObject LE_EmptyScale_1;
     public EDDFloatDataObject LE_LimitHi_1;
     public EDDFloatDataObject LE_FullScale_1;
-    public EDDFloatDataObject SB_EmptyDistance_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Length_1;
     public EDDFloatDataObject SU_CustomVolumeScale_1;
     public EDDEnumerated16DataObject SU_Temperature_1;
     public EDDFloatDataObject SU_CustomVolumeOffset_1;

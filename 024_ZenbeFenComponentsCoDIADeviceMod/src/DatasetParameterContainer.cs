@@ -396,11 +396,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		/// </summary>
 		public EDDEnumerated8DataObject SIL_SILState_1;
 
-		/// <summary>
-		/// Bit-enumerated option overview. Each option-gated button above lists this variable as a
-		/// dependency.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public EDDEnumerated16DataObject Local_AnalogPathTestResult_1;
-        public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
     
 		#region DataObject Attributes
 		/// <summary>

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 5
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Sol_DistanceUnit.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Sol_DistanceUnit.gif");
 				#region User/Customer Code 6
 				#endregion
 			}
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 9
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Liq_DistanceUnit.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Liq_DistanceUnit.gif");
 				#region User/Customer Code 10
 				#endregion
 			}

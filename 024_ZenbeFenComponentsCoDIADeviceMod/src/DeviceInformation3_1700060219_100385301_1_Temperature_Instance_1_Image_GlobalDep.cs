@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 5
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Liq_TemperatureUnit.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Liq_TemperatureUnit.gif");
 				#region User/Customer Code 6
 				#endregion
 			}
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 9
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Sol_TemperatureUnit.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_3_Sol_TemperatureUnit.gif");
 				#region User/Customer Code 10
 				#endregion
 			}

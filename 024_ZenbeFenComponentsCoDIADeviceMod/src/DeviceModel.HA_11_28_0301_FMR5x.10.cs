@@ -279,18 +279,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             };
         }
         /// <summary>
-        /// Dependencies refer to this field by its name string, so renaming it breaks them
-        /// silently.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_2;
-        /// <summary>
         /// Referenced by name from the dependencies of all module 3 settings.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_3;
-        /// <summary>
-        /// Referenced by name from the string setting dependencies of both modules, which change
-        /// visibility when the device is locked.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

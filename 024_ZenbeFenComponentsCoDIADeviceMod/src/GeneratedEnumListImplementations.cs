@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// <summary>
     /// Selects how the dielectric constant is handled: off, determined automatically, or fixed.
     /// </summary>
-    public class TbrEopOn_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class TbrEopOn_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         public enum TbrEopOn_ENUM16_List: uint
         {
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     }
 
 
-    public class Temperature_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class Temperature_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         public enum Temperature_ENUM16_List: uint
         {
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     }
 
 
-    public class Time_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class Time_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
         /// The codes are not in display order. For example, milliseconds (1056) is at position 0
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// <summary>
     /// Echo tracking strategy. Note that 209 (track first) is not contiguous with 174 and 175.
     /// </summary>
-    public class TrackingMode_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class TrackingMode_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         public enum TrackingMode_ENUM16_List: uint
         {
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// <summary>
     /// The device sends this value as an 8-bit field, so every code must stay within 0..255.
     /// </summary>
-    public class TransactionId_ENUM8 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class TransactionId_ENUM8 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         public enum TransactionId_ENUM8_List: uint
         {
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     }
 
 
-    public class TT_State_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class TT_State_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
         /// 176 and 177 match the tank-bottom tracking entries in TargetUsed_ENUM16. 287 is the
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// Bit enumeration: each code is a single bit, so the device value can combine several
     /// features. For example, 3 means upload plus download support, and 7 means all three.
     /// </summary>
-    public class UDLFeature_BIT_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDBitEnumerationListProvider
+    public class UDLFeature_BIT_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDBitEnumerationListProvider
     {
         public enum UDLFeature_BIT_ENUM16_List: uint
         {
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     }
 
 
-    public class UDLOperationCode_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class UDLOperationCode_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
         /// Codes are the operation commands written to the device. The two download variants differ
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// Status codes reported by the device during upload or download. The list order follows the
     /// workflow (inactive, active, verification, result), not the numeric codes.
     /// </summary>
-    public class UDLStatus_ENUM16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class UDLStatus_ENUM16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         public enum UDLStatus_ENUM16_List: uint
         {

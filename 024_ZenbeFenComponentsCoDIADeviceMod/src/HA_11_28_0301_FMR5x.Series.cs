@@ -3,17 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// The dependent readings below refer to this field by the string "SU_Length_1" in their
-        /// DependencyAttribute lists. If the field is renamed, those strings must be changed by
-        /// hand, because the compiler does not check them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
-        /// Only SBS_NotFilteredDistance_1 names this field, as "SU_DecimalPlacesLength_1". The
-        /// string and the field name must stay identical.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
         /// Builds the attributes for the first echo threshold. This reading and
         /// SBS_PresentFirstEchoAnchor_1 are the only ones in this group without a
         /// NotPersistentAttribute and without a ConstantLabelAttribute. Adding or removing either

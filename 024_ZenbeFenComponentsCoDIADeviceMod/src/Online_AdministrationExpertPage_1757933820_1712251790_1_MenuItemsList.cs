@@ -39,33 +39,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// Like the other pages, this returns a fresh array on every call, with no dependency
         /// strings for any item.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The names of the three parameters and of the image must match existing data objects
             // exactly. Any item placed after the column break moves into the image's column.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
                      "DISP_PrivateCode_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
                      "STD_LicenseCode_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
                      "STD_ResetLevel_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(
                      0
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
                      0,
-                     CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.CropImage,
-                     new CoDIA.BasicDataTypes.DataObjectReferenceValue(@"AdministrationExpertPage_1757933820_1712251790_1_Image"),
+                     global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.CropImage,
+                     new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(@"AdministrationExpertPage_1757933820_1712251790_1_Image"),
                      false,
                      new string [] {
                      }

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// reference. The intro text and the blank line carry no reference, so they are not tied to
         /// any parameter.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The first column holds the parameters in test order: confirm the approached level,
             // read the setpoint, enter the measured current, see the deviation result, then

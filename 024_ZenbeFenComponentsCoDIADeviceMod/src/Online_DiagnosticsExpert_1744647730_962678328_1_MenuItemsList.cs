@@ -39,88 +39,88 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// None of the items passes any dependency strings, since each array is empty. So every
         /// sub-page entry is listed regardless of parameter values.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Two entries share one name stem and differ only in the trailing _1 and _2. They are
             // two separate menu objects, so removing either one as a duplicate would drop a
             // sub-page. Each name must match a menu object exactly.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_DiagnosticsExpertPage_2145157927_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_DiagnosticListExpert_482965464_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_EventLogBookExpert_1656934351_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_DeviceInfoExpert_1437236191_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_ModuleSensor_1972444235_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_ModuleMainboard_1407379264_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_ModuleIO_561980193_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_ModuleDisplay_1696499738_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_ModuleFeedThrough_1496555373_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_TrendExpert_1588579056_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_MinMaxValues_894375163_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_SimulationExpert_1671271321_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_DeviceCheckExpert_941698157_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_AdvancedDiagnostics_2005690180_1744647730_1",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_AdvancedDiagnostics_2005690180_1744647730_2",
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_EnvelopeDiagnostics_223340893_1744647730_1",
                      new string [] {
                      }

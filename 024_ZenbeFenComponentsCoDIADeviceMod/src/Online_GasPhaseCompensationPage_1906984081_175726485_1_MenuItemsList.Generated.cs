@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 /*  6 */ new ParameterMenuListItem("SB_ConstGpcFactor_1"),
                 /*  7 */ new ParameterMenuListItem("SB_PresentCalibrationFactor_1"),
                 /*  8 */ new ColumnbreakMenuListItem(),
-                /*  9 */ new ImageMenuListItem(attributes: CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, image: new CoDIA.BasicDataTypes.DataObjectReferenceValue("GasPhaseCompensationPage_1906984081_175726485_1_Image")),
+                /*  9 */ new ImageMenuListItem(attributes: global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, image: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("GasPhaseCompensationPage_1906984081_175726485_1_Image")),
                 /* 10 */ new ColumnbreakMenuListItem(),
                 /* 11 */ new StringMenuListItem(0, 
                                                        textLabel: new LocalizedString("DeviceModelResources", "PresentReferenceDistance", "8471702b-af55-796f-8a5c-81964c081b1f", "Present reference distance", "Wizard help text"),

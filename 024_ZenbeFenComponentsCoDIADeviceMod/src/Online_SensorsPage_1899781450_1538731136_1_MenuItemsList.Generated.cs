@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 /*  9 */ new ParameterMenuListItem("SB_SpecialProcessCondition_1"),
                 /* 10 */ new ParameterMenuListItem("SB_ApplicationParameterChanged_1"),
                 /* 11 */ new ColumnbreakMenuListItem(),
-                /* 12 */ new ImageMenuListItem(attributes: CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, image: new CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorsPage_1899781450_1538731136_1_Image")),
+                /* 12 */ new ImageMenuListItem(attributes: global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, image: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorsPage_1899781450_1538731136_1_Image")),
                 /* 13 */ new ColumnbreakMenuListItem(),
                 /* 14 */ new StringMenuListItem(0, 
                                                        textLabel: new LocalizedString("DeviceModelResources", "2_DistanceUnit", "807576c7-4af2-fcda-0c09-192003061a0f", "Distance unit (2)", "Wizard help text"),

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// <summary>
         /// A new array is built on every call, so callers never share or alter one list.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The help texts after the second column break are tied to a parameter through the
             // "Parameters." reference string, so renaming a parameter here means renaming it in

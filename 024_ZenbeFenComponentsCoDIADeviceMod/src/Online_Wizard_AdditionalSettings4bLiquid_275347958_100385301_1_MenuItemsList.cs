@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			Menu[0] = new ImageMenuListItem(0,MenuListItemAttribute.ReloadOnMetadataChange,new DataObjectReferenceValue("AdditionalSettings4bLiquid_275347958_100385301_1_Progress_Image"));
 			// The fallback heading is "Check output / signal"; the resource key CheckOutputSignal
 			// selects translations.
-			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","d5182326-2e12-ccd2-8f89-b0e2cfbb83c8","Check output / signal", "Wizard help text", new object[] {}), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new CoDIA.BasicDataTypes.MITColor("ff00597A"), new CoDIA.BasicDataTypes.MITColor("00ffffff")));
+			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","d5182326-2e12-ccd2-8f89-b0e2cfbb83c8","Check output / signal", "Wizard help text", new object[] {}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new global::CoDIA.BasicDataTypes.MITColor("ff00597A"), new global::CoDIA.BasicDataTypes.MITColor("00ffffff")));
 			Menu[2] = new RowbreakMenuListItem();
 			// This must match the attribute key of the simulation page provider.
 			Menu[3] = new MenuMenuListItem("Online_AdditionalSettings4bLiquid_275347958_100385301_1");

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     internal class Online_Wizard_B3_LevelLimitMaxBelow_370079273_879462605_1_MenuItemsList : IEDDMenuItemsListProvider
     {
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The embedded menu name must match the step page above without its "Online_" prefix;
             // the row break keeps that page below the title.

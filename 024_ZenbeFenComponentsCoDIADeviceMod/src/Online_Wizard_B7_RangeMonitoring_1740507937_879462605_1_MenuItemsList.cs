@@ -42,32 +42,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         /// Each call builds a new array, so a caller can change the returned list without touching
         /// what later calls receive. Any reordering shows up directly on the page.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The image and the embedded menu are found by name only, so renaming either object
             // without updating the string here breaks the link. The row break keeps the title and
             // the embedded menu from sharing one row.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                 new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
                     0,
-                    CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.CropImage,
-                    new CoDIA.BasicDataTypes.DataObjectReferenceValue(@"B7_RangeMonitoring_1740507937_879462605_1_Progress_Image"),
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.CropImage,
+                    new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(@"B7_RangeMonitoring_1740507937_879462605_1_Progress_Image"),
                     false,
                      new string [] {
                      }
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
                      0,
-                     new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"TestProcedureXRangeMonitoring_B", @"45101220-5743-fe09-e3b0-cc00fce2c4b2", @"Test procedure B - Range monitoring", "Wizard help text"),
-                     new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                     new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"TestProcedureXRangeMonitoring_B", @"45101220-5743-fe09-e3b0-cc00fce2c4b2", @"Test procedure B - Range monitoring", "Wizard help text"),
+                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                          isBold: true, isUnderline: false, isItalic: false, widthInPercentage: 200d,
                          textColor: Color.FromArgb(0,89,122),
                          bgColor: Color.Empty)
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(
                      0
                  ),
-                 new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+                 new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
                      "Online_B7_RangeMonitoring_1740507937_879462605_1",
                      new string [] {
                      }

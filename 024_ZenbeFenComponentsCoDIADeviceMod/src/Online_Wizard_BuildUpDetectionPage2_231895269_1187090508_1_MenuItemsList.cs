@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 			Menu[0] = new ImageMenuListItem(0,MenuListItemAttribute.ReloadOnMetadataChange,new DataObjectReferenceValue("BuildUpDetectionPage2_231895269_1187090508_1_Progress_Image"));
 			// The heading text is only the fallback for the BuildUpDetectionBehavior resource key.
-			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","BuildUpDetectionBehavior","51500633-451e-f2a7-977f-9fe0c6b6b2af","Build-up detection - behavior", "Wizard help text", new object[] {}), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new CoDIA.BasicDataTypes.MITColor("ff00597A"), new CoDIA.BasicDataTypes.MITColor("00ffffff")));
+			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","BuildUpDetectionBehavior","51500633-451e-f2a7-977f-9fe0c6b6b2af","Build-up detection - behavior", "Wizard help text", new object[] {}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new global::CoDIA.BasicDataTypes.MITColor("ff00597A"), new global::CoDIA.BasicDataTypes.MITColor("00ffffff")));
 			Menu[2] = new RowbreakMenuListItem();
 			// This must name the attribute key of the build-up page provider.
 			Menu[3] = new MenuMenuListItem("Online_BuildUpDetectionPage2_231895269_1187090508_1");

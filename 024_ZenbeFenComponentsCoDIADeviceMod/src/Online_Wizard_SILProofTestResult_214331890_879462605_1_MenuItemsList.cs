@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			Menu[0] = new ImageMenuListItem(0,MenuListItemAttribute.ReloadOnMetadataChange,new DataObjectReferenceValue("SILProofTestResult_214331890_879462605_1_Progress_Image"));
 			// Heading font is bold at size 200 in the teal colour used by all wizard headings
 			// here; the other text uses 100 in black.
-			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","ProofTestResult","a59abec0-daca-98a7-9d9b-4983a3858178","Proof test result", "Wizard help text", new object[] {}), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new CoDIA.BasicDataTypes.MITColor("ff00597A"), new CoDIA.BasicDataTypes.MITColor("00ffffff")));
+			Menu[1] = new StringMenuListItem(0,new LocalizedString("DeviceModelResources","ProofTestResult","a59abec0-daca-98a7-9d9b-4983a3858178","Proof test result", "Wizard help text", new object[] {}), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,(double)200,new global::CoDIA.BasicDataTypes.MITColor("ff00597A"), new global::CoDIA.BasicDataTypes.MITColor("00ffffff")));
 			Menu[2] = new RowbreakMenuListItem();
 			// This name must match the attribute key of the page provider, or the wizard embeds
 			// nothing.

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 	/// IEDDEnumerationListProvider. The class holds no state, so every instance returns the same
 	/// content.
 	/// </summary>
-	public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+	public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
 	{
 		#region Implementation of IEDDEnumerationListProvider
 

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
   using CoDIA.Infrastructure.Logging;
 
   //SB_StatisticWindow_1
-  public class SB_StatisticWindow_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+  public class SB_StatisticWindow_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
   {
     #region Public methods
     /// <summary>

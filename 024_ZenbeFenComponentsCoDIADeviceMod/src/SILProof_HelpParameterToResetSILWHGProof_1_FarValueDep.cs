@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 // value, so the write may not show in the local value at once.
                 if (calcInfo.IsParameterOnline(_arg0))
                 {
-                    calcInfo.WriteValueToDevice(_arg0 , new CoDIA.BasicDataTypes.U16Value(0x80EC));
+                    calcInfo.WriteValueToDevice(_arg0 , new global::CoDIA.BasicDataTypes.U16Value(0x80EC));
                 }
                 else
                 {
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             {
                 if (calcInfo.IsParameterOnline(_arg1))
                 {
-                    calcInfo.WriteValueToDevice(_arg1 , new CoDIA.BasicDataTypes.U16Value(0xFFFF));
+                    calcInfo.WriteValueToDevice(_arg1 , new global::CoDIA.BasicDataTypes.U16Value(0xFFFF));
                 }
                 else
                 {

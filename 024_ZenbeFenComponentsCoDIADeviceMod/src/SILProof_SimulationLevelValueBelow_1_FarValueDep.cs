@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // Online targets receive a device write; offline targets get the local value only.
             if (calcInfo.IsParameterOnline(_arg0))
             {
-                calcInfo.WriteValueToDevice(_arg0 , new CoDIA.BasicDataTypes.FloatValue(_dataObject.Value));
+                calcInfo.WriteValueToDevice(_arg0 , new global::CoDIA.BasicDataTypes.FloatValue(_dataObject.Value));
             }
             else
             {

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 5
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
 				#region User/Customer Code 6
 				#endregion
 			}
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 9
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSILWHG.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSILWHG.gif");
 				#region User/Customer Code 10
 				#endregion
 			}
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				#region User/Customer Code 13
 				#endregion
-				dataObjectToDepend.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingWHG.gif");
+				dataObjectToDepend.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingWHG.gif");
 				#region User/Customer Code 14
 				#endregion
 			}

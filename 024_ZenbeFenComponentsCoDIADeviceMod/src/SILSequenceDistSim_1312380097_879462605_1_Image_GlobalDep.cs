@@ -53,14 +53,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// bit 16 is also set.
 			if ( ( arg1.Value&16 ) != 16 && ( arg1.Value&8 ) == 8 && arg0.Value == 0 )
 			{
-				dataObject.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif" );
+				dataObject.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif" );
 			}
 
 			Log.Debug(this, "Dependency:IsSwOptionSILAndWHGAvailableAndNoLock started to change image path of page SILSequenceDistSim_1312380097_879462605_1");
 			// Example: arg1 = 24 with arg0 = 0 sets both bits and selects this picture.
 			if ( ( arg1.Value&8 ) == 8 && ( arg1.Value&16 ) == 16 && arg0.Value == 0 )
 			{
-				dataObject.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSILWHG.gif" );
+				dataObject.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingSILWHG.gif" );
 			}
 
 			Log.Debug(this, "Dependency:IsSwOptionWHGAndNotSILAvailableAndNoLock started to change image path of page SILSequenceDistSim_1312380097_879462605_1");
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// earlier path.
 			if ( ( arg1.Value&8)!=8 && (arg1.Value&16 ) == 16 && arg0.Value == 0 )
 			{
-				dataObject.Path = new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingWHG.gif" );
+				dataObject.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "1_2_LockingWHG.gif" );
 			}
 
 			calcInfo.CheckAttribute(dataObject, "Path");

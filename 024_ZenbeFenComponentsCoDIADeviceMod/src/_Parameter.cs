@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-                /// <summary>
-                /// Parameter fields of this container. The attribute factories below name their
-                /// dependencies and refresh targets by these field names as strings, so renaming a
-                /// field means updating every matching string.
-                /// </summary>
-                public EDDEnumerated16DataObject LE_CstOutputUnit_1;public EDDFloatDataObject LE_CstEmptyValue_1;public EDDEnumerated16DataObject LE_CstLinType_1;public EDDEnumerated16DataObject LE_CustomUnit_1;public EDDFloatDataObject LE_CstFullValue_1;public EDDEnumerated16DataObject LE_ErrorMode_1;public EDDBitEnumerated16DataObject STD_LockingState_1;public EDDEnumerated16DataObject SU_LevelWithConversion_1;public EDDEnumerated16DataObject SU_Length_1;public EDDFloatDataObject SU_CustomVolumeScale_1;public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;public EDDFloatDataObject SU_CustomVolumeOffset_1;
         /// <summary>
         /// Custom linearization type, HART index 471. Besides the locking-state dependency, it has
         /// an offline dependency on output unit, custom unit and level-with-conversion. Writing it
