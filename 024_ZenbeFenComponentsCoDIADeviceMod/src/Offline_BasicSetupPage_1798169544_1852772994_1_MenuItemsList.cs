@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			retval[5] = new StringMenuListItem(
 			  0,
 			  new LocalizedString( "DeviceModelResources", "DeviceTag", "120c02c7-4a05-030d-0cf8-0a13f50ab4b9", "Device tag", "Wizard help text" ),
-			  new Font( true, false, true, 100d, Color.Black, Color.Empty ),
+			  new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty ),
 			  true,
 			  new string[] { "Parameters.HO_LongTag_1" } );
 			// The first Font flag is true for the headings and false here, which separates heading
@@ -54,19 +54,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			retval[6] = new StringMenuListItem(
 			  0,
 			  new LocalizedString( "DeviceModelResources", "DeviceTagHART_OH", "7988545f-bc85-5e4a-5a45-5e6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text" ),
-			  new Font( false, false, false, 100d, Color.Black, Color.Empty ),
+			  new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty ),
 			  true,
 			  new string[] { "Parameters.HO_LongTag_1" } );
 			retval[7] = new StringMenuListItem(
 			  0,
 			  new LocalizedString( "DeviceModelResources", "2_DistanceUnit", "807576c7-4af2-fcda-0c09-192003061a0f", "Distance unit (2)", "Wizard help text" ),
-			  new Font( true, false, true, 100d, Color.Black, Color.Empty ),
+			  new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty ),
 			  true,
 			  new string[] { "Parameters.SU_Length_1" } );
 			retval[8] = new StringMenuListItem(
 			  0,
 			  new LocalizedString( "DeviceModelResources", "DistanceUnit_OH", "87864c6a-ba96-5251-7178-6b82480f0327", "Used for the basic calibration (Empty / Full).", "Wizard help text" ),
-			  new Font( false, false, false, 100d, Color.Black, Color.Empty ),
+			  new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty ),
 			  true,
 			  new string[] { "Parameters.SU_Length_1" } );
 

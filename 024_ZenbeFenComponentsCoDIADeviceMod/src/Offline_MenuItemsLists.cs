@@ -402,26 +402,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 			// Each help text is a heading followed by a body text. The heading uses the bold font
 			// flags and the body the plain ones, both at size 100.0 in black.
-			listItems[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTShortTag", "790c02c7-4a09-dee8-f6e8-0d2e0717091b", "HART short tag", "Wizard help text", new object[0]), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_Tag_1" });
+			listItems[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "HARTShortTag", "790c02c7-4a09-dee8-f6e8-0d2e0717091b", "HART short tag", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_Tag_1" });
 				
 
 
 			// The English text passed here is the fallback when the resource key has no
 			// translation, so edits to it should also be made in the resource under the same key
 			// and identifier.
-			listItems[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Tag_OH", "5c12eafb-5731-fcea-04fc-0413f8171e0d", "Defines the short tag for the measuring point.\n\nMaximum length: 8 characters\nAllowed characters: A-Z, 0-9, certain special characters", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_Tag_1" });
+			listItems[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Tag_OH", "5c12eafb-5731-fcea-04fc-0413f8171e0d", "Defines the short tag for the measuring point.\n\nMaximum length: 8 characters\nAllowed characters: A-Z, 0-9, certain special characters", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_Tag_1" });
 				
 
 
 			// This heading and the body below it belong to HO_LongTag_1, not HO_Tag_1, so each
 			// text pair points to its own parameter.
-			listItems[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTag", "120c02c7-4a05-030d-0cf8-0a13f50ab4b9", "Device tag", "Wizard help text", new object[0]), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
+			listItems[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTag", "120c02c7-4a05-030d-0cf8-0a13f50ab4b9", "Device tag", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
 				
 
 
 			// The identifier string must stay unique across the resource set; reusing one from
 			// another entry would make both keys resolve to the same text.
-			listItems[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "7988545f-bc85-5e4a-5a45-5e6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
+			listItems[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "7988545f-bc85-5e4a-5a45-5e6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
 				
 
 

@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             new ColumnbreakMenuListItem(),
             new ImageMenuListItem(MenuListItemAttribute.Disabled, new DataObjectReferenceValue("FoamDetectionFinalPage_826536199_1408545542_1_Image")),
             new ColumnbreakMenuListItem(),
-            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "FoamDetectionFinalPage_OH"), new Font(false,false,false,100f, Color.Black, Color.Empty)),
-            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ") , new Font(false,false,false,100f, Color.Black, Color.Empty))
+            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "FoamDetectionFinalPage_OH"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100f, Color.Black, Color.Empty)),
+            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " ") , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100f, Color.Black, Color.Empty))
             };
         }
     }

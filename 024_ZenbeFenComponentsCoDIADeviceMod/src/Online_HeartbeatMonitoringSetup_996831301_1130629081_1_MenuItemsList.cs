@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "HeartbeatMonitoring", "462d3138-9437-3e0d-1c48-d110dec5ef16", "Heartbeat Monitoring", "Textparameter"),
-					new Font(true, false, false, 100, Color.FromArgb(0,89,122), Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, Color.FromArgb(0,89,122), Color.Empty)
 				),
 				new MethodMenuListItem(
 					"Parameters.Local_FoamDetection_1",
@@ -35,22 +35,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new MethodMenuListItem(
 					"Parameters.Local_BuildUpDetection_1",
@@ -60,22 +60,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				)
 			};
 		}

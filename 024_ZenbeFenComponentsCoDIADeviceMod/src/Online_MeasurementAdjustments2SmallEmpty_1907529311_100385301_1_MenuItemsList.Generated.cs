@@ -35,11 +35,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 /* 3 */ new ColumnbreakMenuListItem(),
                 /* 4 */ new StringMenuListItem(0, 
                                                        textLabel: new LocalizedString("DeviceModelResources", "FactoryMapForSmallTanks_OH", "10671d46-9788-731a-17ca-94d2d79dbec8", "For vessels smaller than 1m (3.3ft) the factory map stored in the device will be used. Therefore it is not necessary to record a map in the tank or silo.", "Wizard help text"),
-                                                       font: new Font(false, false, false, 100, Color.Black, Color.Empty)),
+                                                       font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
                 
                 /* 5 */ new StringMenuListItem(0, 
                                                        textLabel: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                                                       font: new Font(false, false, false, 100, Color.Black, Color.Empty)),
+                                                       font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
                 
             };
         }

@@ -33,12 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "SILConfirm_OH", "85a7996d-7796-3c3d-5f0c-5da37f7e4735", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				),
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-					new Font(false, false, false, 100, Color.Black, Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
 				)
 			};
 		}

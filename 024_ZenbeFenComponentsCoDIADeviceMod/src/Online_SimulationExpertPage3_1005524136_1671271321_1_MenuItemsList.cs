@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "SwitchOutputSimulation", "865f6b35-bf80-7674-8068-7b0e0a17252f", "Switch output simulation", "Wizard help text"),
-					new Font(true, false, true, 100, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 					true,
 					new string[] {
 						"Parameters.PFS_StateSimulationMode_1"
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "1cdcccda-3301-bec2-eaca-c5e6c3df00e7", "‘On’\nThe switch output simulation is active. The status of the switch output does not correspond to the state of the device (e.g. limit violation or alarm) but is directly defined in the ‘Switch output status’ parameter.\n\n‘Off’\nThe switch output simulation is not active. The status of the switch output corresponds to the state of the device (e.g. limit violation or alarm).", "Wizard help text"),
-					new Font(false, false, false, 100, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 					true,
 					new string[] {
 						"Parameters.PFS_StateSimulationMode_1"
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "SwitchStatus", "850c02c7-4a14-1500-17f8-0d120904292f", "Switch status", "Wizard help text"),
-					new Font(true, false, true, 100, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
 					true,
 					new string[] {
 						"Parameters.PFS_StateSimulationValue_1"
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "SwitchStatus_OH", "e3dbb2d9-2814-c8be-e2bb-c6833e9095a7", "Current status of the switch output.", "Wizard help text"),
-					new Font(false, false, false, 100, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
 					true,
 					new string[] {
 						"Parameters.PFS_StateSimulationValue_1"

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new MenuListItem[]
             {
                 new ImageMenuListItem(0, MenuListItemAttribute.ImageContainer, new DataObjectReferenceValue("B2_MeasurementAdjustmentsLiquid_379794986_879462605_1_Progress_Image"), false),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureX_B", "1707200f-623b-19e9-b8b9-ee20b3d6a696", "Test procedure B", "Wizard help text"), new Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureX_B", "1707200f-623b-19e9-b8b9-ee20b3d6a696", "Test procedure B", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty)),
                 new RowbreakMenuListItem(0),
                 new MenuMenuListItem("Online_B2_MeasurementAdjustmentsLiquid_379794986_879462605_1")
             };

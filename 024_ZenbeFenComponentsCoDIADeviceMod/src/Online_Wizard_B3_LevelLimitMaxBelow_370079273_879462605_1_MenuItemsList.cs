@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new MenuListItem[]
             {
                 new ImageMenuListItem(0, (MenuListItemAttribute)(64), new DataObjectReferenceValue("B3_LevelLimitMaxBelow_370079273_879462605_1_Progress_Image"), false),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_B", "544b3860-6142-f207-0eea-e9a3a1b9839f", "Test procedure B - MAX monitoring", "Wizard help text"), new Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_B", "544b3860-6142-f207-0eea-e9a3a1b9839f", "Test procedure B - MAX monitoring", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0, 89, 122), Color.Empty)),
                 new RowbreakMenuListItem(0),
                 new MenuMenuListItem("Online_B3_LevelLimitMaxBelow_370079273_879462605_1")
             };

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new MenuListItem[]
             {
             new ImageMenuListItem(MenuListItemAttribute.Disabled, new DataObjectReferenceValue("C3_SimulationMaxLimitAbove_809700684_879462605_1_Progress_Image")),
-            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C"), new Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
+            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_C3_SimulationMaxLimitAbove_809700684_879462605_1")
             };

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
             l[0] = new ImageMenuListItem(((short)(0)), MenuListItemAttribute.Centered, new DataObjectReferenceValue("C4_SimulationMinLimitAbove_772504003_879462605_1_Progress_Image"), false);
             // Heading style matches the other wizard frames: bold, size 200, in the same blue, so
             // the steps look alike.
-            l[1] = new StringMenuListItem(((short)(0)), new LocalizedString("DeviceModelResources", "TestProcedureXMINMonitoring_C", "faeb28f4-6f87-592a-3d04-13232e22e5d0", "Test procedure C - MIN monitoring", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            l[1] = new StringMenuListItem(((short)(0)), new LocalizedString("DeviceModelResources", "TestProcedureXMINMonitoring_C", "faeb28f4-6f87-592a-3d04-13232e22e5d0", "Test procedure C - MIN monitoring", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             l[2] = new RowbreakMenuListItem(((short)(0)));
             l[3] = new MenuMenuListItem("Online_C4_SimulationMinLimitAbove_772504003_879462605_1");
             return l;

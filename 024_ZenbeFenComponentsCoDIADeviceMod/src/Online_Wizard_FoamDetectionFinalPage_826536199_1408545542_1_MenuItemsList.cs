@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new MenuListItem[]
             {
             new ImageMenuListItem(MenuListItemAttribute.Disabled, new DataObjectReferenceValue("FoamDetectionFinalPage_826536199_1408545542_1_Progress_Image")),
-            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "FoamDetection"), new Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
+            new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "FoamDetection"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_FoamDetectionFinalPage_826536199_1408545542_1")
             };

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
         public MenuListItem[] GetList() {
             MenuListItem[] l = new MenuListItem[4];
             l[0] = new ImageMenuListItem(((short)(0)), MenuListItemAttribute.Centered, new DataObjectReferenceValue("OutputSettings3_760626720_100385301_1_Progress_Image"), false);
-            l[1] = new StringMenuListItem(((short)(0)), new LocalizedString("DeviceModelResources", "OutputSettings", "bec4b8bb-d2d1-446a-4661-73b16674265f", "Output settings", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
+            l[1] = new StringMenuListItem(((short)(0)), new LocalizedString("DeviceModelResources", "OutputSettings", "bec4b8bb-d2d1-446a-4661-73b16674265f", "Output settings", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty));
             l[2] = new RowbreakMenuListItem(((short)(0)));
             // The referenced menu name must match an existing page definition exactly; a mismatch
             // leaves the wizard step without content.

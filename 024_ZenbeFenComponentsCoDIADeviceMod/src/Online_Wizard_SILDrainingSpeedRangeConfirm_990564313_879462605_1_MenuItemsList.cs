@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				new StringMenuListItem(
 					0,
 					new LocalizedString("DeviceModelResources", "ConfirmationHead", "01d60fde-81e8-dddc-cda7-d9d8bbb295a4", "Confirmation", "Wizard help text"),
-					new Font(true, false, false, 200, Color.FromArgb(0,89,122), Color.Empty)
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0,89,122), Color.Empty)
 				),
 				new RowbreakMenuListItem(0),
 				new MenuMenuListItem("Online_SILDrainingSpeedRangeConfirm_990564313_879462605_1")

@@ -54,5 +54,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         Value,
         NextPage,
         PreviousPage,
+        AbortButton,
+        Continue,
+        EDIT,
+        NextButton,
+        PreviousButton,
     }
 }
