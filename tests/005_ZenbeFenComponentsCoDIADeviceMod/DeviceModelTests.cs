@@ -1,6 +1,7 @@
 // Part 005 (CDI device model CDI_11_23_0200_CM14CI, a fragment): each job as the host runs it (Host.DeviceModelCommands
-// creates the part's [Dataset] class and opens its online session, whose menus and parameter containers stand in 006,
-// on the device stand-in at the CDI group/id/instance addresses), then the part's own menu lists those jobs rest on.
+// creates the part's [Dataset] class, its offline session and its online session on the device stand-in at the CDI
+// group/id/instance addresses; the menu trees and parameter containers stand in 006, the identification area and
+// upload/download menus are the part's own), then the part's own menu lists those jobs rest on.
 using System;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
@@ -17,7 +18,7 @@ namespace Tests.DeviceModel005
         public DeviceModelTests() { DeviceModelCommands.Load("005"); }
 
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
-        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.Name == name); }
         private static string Items(MenuListItem[] items) { return string.Join(", ", items.Select(i => i.Reference)); }
         /// <summary>The items of one of the part's own list providers (internal classes of namespace ZenbeFen.Components.CoDIA.DeviceModel).</summary>
         private static MenuListItem[] List(string provider)
@@ -29,7 +30,7 @@ namespace Tests.DeviceModel005
         [Fact]
         public void Dataset_HoldsParametersWithTheirAttributesAndCdiAddresses()
         {
-            Assert.Equal("ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_23_0200_CM14CI.OfflineDeviceModelDataset", DeviceModelCommands.Offline.GetType().FullName);
+            Assert.Equal("ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_23_0200_CM14CI.OfflineDeviceModelDatasetSession", DeviceModelCommands.Offline.GetType().FullName);
             var factor = P("P_IN_InstallFactor");
             Assert.Equal("Einbaufaktor = 1 [0.1..5] at CDI 2/23/0", factor.Label + " = " + factor.ValueText + " [" + factor.RangeMin + ".." + factor.RangeMax + "] at " + factor.ReadAddress);
             Assert.Equal("CDI 2/55/2", P("P_Relay_Delay[1].Value").WriteAddress);   // relay 2: the CDI instance is its number
@@ -50,13 +51,19 @@ namespace Tests.DeviceModel005
         [Fact]
         public void Menus_FromTheRootMenuDown_UploadDownloadLists_IdentificationArea()
         {
-            Assert.Empty(DeviceModelCommands.Offline.Descendants().OfType<EDDMenuDataObject>());   // the fragment's menus are in its online session
-            DeviceModelCommands.OpenOnline();
-            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
-            Assert.Equal("M_DUMMY, M_INTERNAL, M_MESSWERT, M_DISPLAY, M_SETUP, M_DIAG, M_EXPERT", Items(root.Items));
-            Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OnlineIdentificationAreaParameters", Items(Menu("OnlineIdentificationAreaMenu").Items));
+            foreach (bool online in new[] { false, true })
+            {
+                if (online) DeviceModelCommands.OpenOnline();
+                var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+                Assert.Equal("M_DUMMY, M_INTERNAL, M_MESSWERT, M_DISPLAY, M_SETUP, M_DIAG, M_EXPERT", Items(root.Items));
+                string side = online ? "Online" : "Offline";
+                Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, " + side + "IdentificationAreaParameters", Items(Menu(side + "IdentificationAreaMenu").Items));
+                var own = new[] { "UploadParameterItemsList", side + "IdentificationAreaMenu", side + "IdentificationAreaParameters", "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight" };
+                foreach (var name in online ? own : own.Concat(new[] { "DownloadParameterItemsList" }))
+                    Assert.Same(DeviceModelCommands.Part, Menu(name).ItemsProvider.Assembly);   // the part's own lists, not 006's
+            }
             Assert.Equal("P_ENP_DeviceTag, P_ENP_DeviceName, P_ActStateAmpel, , P_VALUE_CurrOutput, P_VALUE_MainAct, P_VALUE_TempAct, , P_Curr_Diag", Items(Menu("OnlineIdentificationAreaParameters").Items));
-            Assert.Contains("P_Relay_SetPoint2[1].Value", Items(Menu("UploadParameterItemsList").Items));
+            Assert.Contains("P_ENP_SerialNumber, P_IN_Format, P_IN_MainUnit, P_IN_OpMode, P_LfUnit, P_ManualHold", Items(Menu("UploadParameterItemsList").Items));   // not in 006's list
         }
 
         [Fact]
@@ -78,10 +85,8 @@ namespace Tests.DeviceModel005
             var upload = Items(List("UploadParameterItemsList"));
             Assert.Equal(56, List("UploadParameterItemsList").Length);
             Assert.Equal(upload, Items(List("DownloadParameterItemsList")));
-            Assert.Contains("P_ENP_SerialNumber, P_IN_Format", upload);
             foreach (var name in upload.Split(new[] { ", " }, StringSplitOptions.None))
                 Assert.NotNull(P(name));   // every listed parameter stands in the dataset
-            Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters", Items(List("OfflineIdentificationAreaMenuItemsList")));
             Assert.Equal("P_ENP_DeviceTag, P_ENP_DeviceName", Items(List("OfflineIdentificationAreaParameterItemsList")));
             Assert.Equal("$.ImageContainer.AreaMenuImageRight_Image", Items(List("IdentificationAreaMenuImageRightItemsList")));
         }

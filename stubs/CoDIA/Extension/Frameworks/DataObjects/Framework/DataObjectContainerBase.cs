@@ -33,9 +33,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             for (Type t = GetType(); t != null && t != typeof(DataObjectContainerBase); t = t.BaseType) types.Insert(0, t);
             var names = new HashSet<string>();
             foreach (Type t in types)
-                foreach (FieldInfo f in t.GetFields(Fields))
+                foreach (FieldInfo declared in t.GetFields(Fields))
                 {
-                    names.Add(f.Name);
+                    // A field hidden by one of the same name in a derived class ('new') stands once, at its place: the derived one.
+                    if (!names.Add(declared.Name)) continue;
+                    FieldInfo f = types.Select(u => u.GetField(declared.Name, Fields)).Last(x => x != null);
                     if (typeof(DataObjectBase).IsAssignableFrom(f.FieldType) || f.GetValue(this) is DataObjectBase)
                     {
                         var d = f.GetValue(this) as DataObjectBase;
@@ -48,7 +50,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                             f.SetValue(this, d);
                         }
                         // A field without decorators of its own takes those of its static X_Attrs provider.
-                        if (d != null && d.Decorators.Count == 0) d.AddDecorators(DataObjectBase.AttributesOf(t, f.Name)());
+                        if (d != null && d.Decorators.Count == 0) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
                         if (d != null && d.Parent == null) Adopt(d, f.Name);
                     }
                     else if (f.FieldType.IsArray && typeof(DataObjectBase).IsAssignableFrom(f.FieldType.GetElementType()))
