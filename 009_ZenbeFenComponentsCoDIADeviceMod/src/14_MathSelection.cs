@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // A differential pressure channel must be assigned as well as the function chosen.
             // Without a channel the unit stays hidden whatever the model is.
             if (gs.GetValueEnum8("P_M_FCTN", (ushort)target.LocalInstanceNumber) == (int)EN_MathMode_List.Items.math_Mass_dpFlow &&
-                 gs.GetValueEnum8("P_M_CH_DP", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent)
+                 gs.GetValueEnum8("P_M_CH_DP", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off)
             {
                 switch ((EN_DPFlow_Model_List.Items)gs.GetValueEnum8("P_M_DP_MOD", (ushort)target.LocalInstanceNumber))
                 {
@@ -474,7 +474,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The test uses >=, so it relies on the order of the function list: every function at
             // or after math_Mass passes.
             if (gs.GetValueEnum8("P_M_FCTN", (ushort)target.LocalInstanceNumber) >= (int)EN_MathMode_List.Items.math_Mass &&
-                 gs.GetValueEnum8("P_M_PRESS", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent)
+                 gs.GetValueEnum8("P_M_PRESS", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off)
             {
                 switch (gs.GetValueEnum8("P_M_ENAPP", (ushort)target.LocalInstanceNumber))
                 {
@@ -559,8 +559,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     case (int)EN_AppEnergy_List.Items.eapp_WaterGlykol:
                         // Heat-difference applications have two temperature inputs, so one
                         // assigned channel out of the two is enough.
-                        if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent ||
-                              gs.GetValueEnum8("P_M_TEMP2", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent)
+                        if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off ||
+                              gs.GetValueEnum8("P_M_TEMP2", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off)
                             return EnVisibility.vs_Enabled;
                         else return EnVisibility.vs_Hide;
 
@@ -569,7 +569,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     case (int)EN_AppEnergy_List.Items.eapp_Water_dpFlow:
                     case (int)EN_AppEnergy_List.Items.eapp_Steam_dpFlow:
                         // These applications use only the first temperature channel.
-                        if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent)
+                        if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off)
                             return EnVisibility.vs_Enabled;
                         else return EnVisibility.vs_Hide;
 
@@ -589,7 +589,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_DPFlow_Model_List.Items.dfm_VenturirohrBearbeitet:
                             case EN_DPFlow_Model_List.Items.dfm_VenturirohrStahl:
                             case EN_DPFlow_Model_List.Items.dfm_Staudrucksonde:
-                                if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_NotPresent)
+                                if (gs.GetValueEnum8("P_M_TEMP1", (ushort)target.LocalInstanceNumber) != (int)EN_AppChannels_List.Items.ach_Off)
                                     return EnVisibility.vs_Enabled;
                                 else return EnVisibility.vs_Hide;
                             default:

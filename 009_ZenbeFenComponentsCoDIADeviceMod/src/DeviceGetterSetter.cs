@@ -1787,19 +1787,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		        ch = (byte)GetValueEnum8("P_BAT_DIGS", (ushort)u32_slot);
 		        if (ch != 0)
 		        {
-                    SetValue("P_BAT_DIGS", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ch_Off);
+                    SetValue("P_BAT_DIGS", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ach_Off);
 		        }
 		
 		        ch = (byte)GetValueEnum8("P_BAT_DIG", (ushort)u32_slot);
-		        if (ch != (int)EN_AppChannels_List.Items.ch_Off)
+		        if (ch != (int)EN_AppChannels_List.Items.ach_Off)
 		        {
-			        SetValue("P_BAT_DIG", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ch_Off);
+			        SetValue("P_BAT_DIG", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ach_Off);
 		        }
 
 		        ch = GetValueEnum8("P_BAT_DFDG", (ushort)u32_slot);
-		        if (ch != (int)EN_AppChannels_List.Items.ch_Off)
+		        if (ch != (int)EN_AppChannels_List.Items.ach_Off)
 		        {
-                    SetValue("P_BAT_DFDG", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ch_Off);
+                    SetValue("P_BAT_DFDG", (ushort)u32_slot, (int)EN_AppChannels_List.Items.ach_Off);
 		        }
 		
 		        if (GetValueEnum8("P_BAT_RLY", (ushort)u32_slot) != (int)EN_YesNo_List.Items.yn_No)
@@ -4839,8 +4839,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 cac_chfound = GetValueUint8("P_D_ACTV", (ushort)index) == (int)EN_YesNo_List.Items.yn_Yes;
                 cac_action = (EN_DigWirkung_List.Items)GetValueEnum8("P_D_CTRL", (ushort)index);
             }
-            else if ((ch >= (uint)EN_AppChannels_List.Items.ch_Math_01) && 
-                     (ch <= (uint)(EN_AppChannels_List.Items.ch_Math_01 + (int)EN_MathChannel_List.Count - 1)))
+            else if ((ch >= (uint)EN_AppChannels_List.Items.ach_Math_0) && 
+                     (ch <= (uint)(EN_AppChannels_List.Items.ach_Math_0 + (int)EN_MathChannel_List.Count - 1)))
             {
                 index = ch - 61;
                 cac_chfound = (GetValueEnum8("P_M_FCTN", (ushort)index) == (int)EN_MathMode_List.Items.math_Formula) &&
@@ -4861,7 +4861,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         if (idx_bat_chn == ch)
                         {
-                            SetValue("P_BAT_DIG", (ushort)index, (byte)EN_AppChannels_List.Items.ch_Off);
+                            SetValue("P_BAT_DIG", (ushort)index, (byte)EN_AppChannels_List.Items.ach_Off);
                             result = true;
                         }
                     }
@@ -4876,7 +4876,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         if (idx_bat_dfd == ch)
                         {
-                            SetValue("P_BAT_DFDG", (ushort)index, (byte)EN_AppChannels_List.Items.ch_Off);
+                            SetValue("P_BAT_DFDG", (ushort)index, (byte)EN_AppChannels_List.Items.ach_Off);
                             result = true;
                         }
                     }
@@ -4896,10 +4896,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Channel 0 assigns nothing. The loops below then release every channel that holds
             // this action.
-            if (a_ch != EN_AppChannels_List.Items.ch_Off)
+            if (a_ch != EN_AppChannels_List.Items.ach_Off)
             {
-                if ((a_ch >= EN_AppChannels_List.Items.ch_Dig_01) && 
-                    (a_ch <= (EN_AppChannels_List.Items.ch_Dig_01 + (int)EN_DigitalChannels_List.Count - 1)))
+                if ((a_ch >= EN_AppChannels_List.Items.ach_DIx_0) && 
+                    (a_ch <= (EN_AppChannels_List.Items.ach_DIx_0 + (int)EN_DigitalChannels_List.Count - 1)))
                 {
                     uint index = u32_selected_diff_channel - 41;
                     SetValue("P_D_ACTV", (ushort)index, (byte)EN_YesNo_List.Items.yn_Yes);
@@ -4912,8 +4912,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                     SetValue("P_D_CTRL", (ushort)index, (byte)d_action);
                 }
-                else if ((a_ch >= EN_AppChannels_List.Items.ch_Math_01) && 
-                         (a_ch <= (EN_AppChannels_List.Items.ch_Math_01 + (int)EN_MathChannel_List.Count - 1)))
+                else if ((a_ch >= EN_AppChannels_List.Items.ach_Math_0) && 
+                         (a_ch <= (EN_AppChannels_List.Items.ach_Math_0 + (int)EN_MathChannel_List.Count - 1)))
                 {
                     uint index = u32_selected_diff_channel - 61;
                     SetValue("P_M_FCTN", (ushort)index, (byte)EN_MathMode_List.Items.math_Formula);

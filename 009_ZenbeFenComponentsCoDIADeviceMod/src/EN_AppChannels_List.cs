@@ -217,6 +217,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             ach_Relay_9, //"Relais %%d", ///0x 0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2//
             ach_Relay_10, //"Relais %%d", ///0x 0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2//
             ach_Relay_11, //"Relais %%d", ///0x 0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2//
+            // Named by the rules (controller outputs, signal analyses 1..4) but not offered by this
+            // list: codes after its last one, which no entry holds.
+            Control_0, ch_SA1, ch_SA4 = ch_SA1 + 3,
         }
 
         /// <summary>

@@ -134,9 +134,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Acts only when the input is Off or lies in the range from acn_Diag1 up to but not
             // including acn_Limiter1. For any other channel the digital-to-batch link is left
             // unchanged.
-            if ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) == (int)EN_AppChannels_List.Items.acn_Off)
-                || ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) >= (int)EN_AppChannels_List.Items.acn_Diag1)
-                    && ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) < (int)EN_AppChannels_List.Items.acn_Limiter1))))
+            if ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) == (int)EN_AppChannels_List.Items.ach_Off)
+                || ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) >= (int)EN_AppChannels_List.Items.ach_DIx_0)
+                    && ((gs.GetValueEnum8("P_BAT_DIG", (ushort)target.LocalInstanceNumber) < (int)EN_AppChannels_List.Items.ach_Lmt_0))))
             {
                 // The batch function is this instance's offset from dct_Batch1, which assumes
                 // dct_Batch1..dct_Batch4 are consecutive. For example, instance 2 gives dct_Batch1
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Calc item visibility
 
-            if (value == (int)EN_AppChannels_List.Items.acn_Off) return EnVisibility.vs_Enabled;
+            if (value == (int)EN_AppChannels_List.Items.ach_Off) return EnVisibility.vs_Enabled;
 
             uint channel;
             EN_BatchStartStop_List.Items value_bat_ss = (EN_BatchStartStop_List.Items)gs.GetValueEnum8("P_BAT_SS", (ushort)target.LocalInstanceNumber);
@@ -174,15 +174,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case EN_BatchStartStop_List.Items.bss_PreSelectionCounter:
 
                     // Channels below acn_Diag1 (the analog ones) can never drive a batch.
-                    if (value < (int)EN_AppChannels_List.Items.acn_Diag1)
+                    if (value < (int)EN_AppChannels_List.Items.ach_DIx_0)
                     {
                         return EnVisibility.vs_Hide;
                     }
-                    else if (value < (int)EN_AppChannels_List.Items.acn_Math1)
+                    else if (value < (int)EN_AppChannels_List.Items.ach_Math_0)
                     {
                         // The channel index is the offset into the digital block. For example,
                         // acn_Diag1 + 3 reads channel 3.
-                        channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_Diag1);
+                        channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_DIx_0);
 
                         // An unavailable digital channel is hidden before any of its parameters
                         // are read.
@@ -234,9 +234,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             }
                         }
                     }
-                    else if (value < (int)EN_AppChannels_List.Items.acn_Limiter1)
+                    else if (value < (int)EN_AppChannels_List.Items.ach_Lmt_0)
                     {
-                        channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_Math1);
+                        channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_Math_0);
 
                         // Math channels are offered only when the application option is not
                         // acd_Standard.
@@ -337,35 +337,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Calc item text
 
-            if (value == (int)EN_AppChannels_List.Items.acn_Off) return null;
+            if (value == (int)EN_AppChannels_List.Items.ach_Off) return null;
 
             // The range tests use the item value, but the parameter instance is derived from the
             // list position, so list order must follow the enum values. For example, position
             // acn_AV1 + 2 reads P_AV_NAME instance 2.
-            if (value < (int)EN_AppChannels_List.Items.acn_AV1)
+            if (value < (int)EN_AppChannels_List.Items.ach_AIx_20)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_AX1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_AIx_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Diag1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_DIx_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_AV1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_AIx_20)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Math1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Math_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Diag1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_DIx_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Limiter1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Lmt_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Math1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_Math_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_AXI1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Relay_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Limiter1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_Lmt_0)));
             }
             else if (value < (int)EN_AppChannels_List.Count)
             {
                 // The +1 makes the first AXI item number 1, not 0.
-                return gs.GetFormatChoiceText(target2, item, (int)(ushort)(index - (int)EN_AppChannels_List.Items.acn_AXI1 + 1));
+                return gs.GetFormatChoiceText(target2, item, (int)(ushort)(index - (int)EN_AppChannels_List.Items.ach_Relay_0 + 1));
             }
 
             return null;
@@ -476,16 +476,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Calc item visibility
 
-            if (value == (int)EN_AppChannels_List.Items.acn_Off) return EnVisibility.vs_Enabled;
+            if (value == (int)EN_AppChannels_List.Items.ach_Off) return EnVisibility.vs_Enabled;
 
             uint channel;
 
             // For analog channels the order of checks matters. An unused port hides the channel, a
             // Modbus slave or Off/On mode enables it, and only then are master and HART ports
             // judged.
-            if (value < (int)EN_AppChannels_List.Items.acn_AV1)
+            if (value < (int)EN_AppChannels_List.Items.ach_AIx_20)
             {
-                channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_AX1);
+                channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_AIx_0);
 
                 // port abfrage
                 if (gs.GetValueEnum8("P_AX_SIGNL", (ushort)channel) == (int)EN_SignalKind_List.Items.ask_Off) return EnVisibility.vs_Hide;
@@ -512,9 +512,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 }
                 
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Diag1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_DIx_0)
             {
-                channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_AV1);
+                channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_AIx_20);
 
                 // port abfrage
                 if (gs.GetValueEnum8("P_AV_SIGNL", (ushort)channel) == (int)EN_SignalKind_List.Items.ask_Off) return EnVisibility.vs_Hide;
@@ -541,9 +541,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 }
 
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Math1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Math_0)
             {
-                channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_Diag1);
+                channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_DIx_0);
 
                 // Only digital functions that produce counts or times can feed a preset counter.
                 switch (gs.GetValueEnum8("P_D_SIGNAL", (ushort)channel))
@@ -559,9 +559,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                 }
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Limiter1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Lmt_0)
             {
-                channel = (uint)(value - (int)EN_AppChannels_List.Items.acn_Math1);
+                channel = (uint)(value - (int)EN_AppChannels_List.Items.ach_Math_0);
 
                 // A math channel that is switched off is never offered.
                 if (gs.GetValueEnum8("P_M_FCTN", (ushort)channel) == (int)EN_MathFunction_List.Items.mfct_Off) return EnVisibility.vs_Hide;
@@ -629,31 +629,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Calc item text
 
-            if (value == (int)EN_AppChannels_List.Items.acn_Off) return null;
+            if (value == (int)EN_AppChannels_List.Items.ach_Off) return null;
 
-            if (value < (int)EN_AppChannels_List.Items.acn_AV1)
+            if (value < (int)EN_AppChannels_List.Items.ach_AIx_20)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_AX1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_AIx_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Diag1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_DIx_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_AV1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_AIx_20)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Math1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Math_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Diag1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_DIx_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_Limiter1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Lmt_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Math1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_Math_0)));
             }
-            else if (value < (int)EN_AppChannels_List.Items.acn_AXI1)
+            else if (value < (int)EN_AppChannels_List.Items.ach_Relay_0)
             {
-                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.acn_Limiter1)));
+                return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", (ushort)(index - (int)EN_AppChannels_List.Items.ach_Lmt_0)));
             }
             else if (value < (int)EN_AppChannels_List.Count)
             {
-                return gs.GetFormatChoiceText(target2, item, (int)(ushort)(index - (int)EN_AppChannels_List.Items.acn_AXI1 + 1));
+                return gs.GetFormatChoiceText(target2, item, (int)(ushort)(index - (int)EN_AppChannels_List.Items.ach_Relay_0 + 1));
             }
 
             return null;

@@ -609,9 +609,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-			if( value < (int) EN_AppChannels_List.Items.Analog_20 )
+			if( value < (int) EN_AppChannels_List.Items.ach_AIx_20 )
 			{
-				uint i = (uint) ( value - (int) EN_AppChannels_List.Items.Analog_0 );
+				uint i = (uint) ( value - (int) EN_AppChannels_List.Items.ach_AIx_0 );
 
 				if( gs.IsDevice( 38u ) )
 				{
@@ -689,9 +689,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					}
 				}
 			}
-			else if( value < (int) EN_AppChannels_List.Items.Discrete_0 )
+			else if( value < (int) EN_AppChannels_List.Items.ach_DIx_0 )
 			{
-				uint i = (uint) ( value - (int) EN_AppChannels_List.Items.Analog_20 );
+				uint i = (uint) ( value - (int) EN_AppChannels_List.Items.ach_AIx_20 );
 
 				if( gs.IsDevice( 38u ) )
 				{
@@ -722,11 +722,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					}
 				}
 			}
-			else if( value < (int) EN_AppChannels_List.Items.Counter_0 )
+			else if( value < (int) EN_AppChannels_List.Items.ach_Math_0 )
 			{
 				return EnVisibility.vs_Hide;
 			}
-			else if( value < (int) EN_AppChannels_List.Items.Relay_0 )
+			else if( value < (int) EN_AppChannels_List.Items.ach_Relay_0 )
 			{
 				return EnVisibility.vs_Hide;
 			}
@@ -785,24 +785,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return str;
 			}
 
-			if( value < (int) EN_AppChannels_List.Items.Analog_20 )
+			if( value < (int) EN_AppChannels_List.Items.ach_AIx_20 )
 			{
-				uint i = (uint) ( index - (int) EN_AppChannels_List.Items.Analog_0 + 1 );
+				uint i = (uint) ( index - (int) EN_AppChannels_List.Items.ach_AIx_0 + 1 );
 				return gs.GetFormatChoiceText( thisObject, item, (ushort) i );
 			}
 
-			if( value < (int) EN_AppChannels_List.Items.Discrete_0 )
+			if( value < (int) EN_AppChannels_List.Items.ach_DIx_0 )
 			{
-				uint i = (uint) ( index - (int) EN_AppChannels_List.Items.Analog_0 + 1 );
+				uint i = (uint) ( index - (int) EN_AppChannels_List.Items.ach_AIx_0 + 1 );
 				return gs.GetFormatChoiceText( thisObject, item, (ushort) i );
 			}
 
-			if( value < (int) EN_AppChannels_List.Items.Counter_0 )
+			if( value < (int) EN_AppChannels_List.Items.ach_Math_0 )
 			{
 				return null;
 			}
 
-			if( value < (int) EN_AppChannels_List.Items.Relay_0 )
+			if( value < (int) EN_AppChannels_List.Items.ach_Relay_0 )
 			{
 				return null;
 			}
