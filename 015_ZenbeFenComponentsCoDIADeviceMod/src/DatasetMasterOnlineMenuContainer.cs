@@ -1,7 +1,7 @@
 using CoDIA.BasicDataTypes.DataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusApplicationProcessDescriptions;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusApplicationProcessDescriptions.Variables;

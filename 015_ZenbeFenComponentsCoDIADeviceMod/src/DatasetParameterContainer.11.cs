@@ -149,14 +149,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
     public partial class meas_ph07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// In this class the range floats are declared without initializers, so they stay null
-        /// until something else assigns them. Reading them before that throws.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_percent_range_begin_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ref_impedance_range_end_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_ref_impedance_range_begin_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range;
-        /// <summary>
         /// This factory is static and builds a new array on every call, so each record gets its own
         /// attribute instances. The order of the member names matches the order of the record's
         /// members: begin first, then end.

@@ -192,18 +192,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 		{
 			
 			/// <summary>
-			/// These fields have no initializer here. Until something assigns them they are null,
-			/// so code that reads them must not assume they exist the way the meas_ph08 fields do.
-			/// </summary>
-			public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_begin_of_range;
-			
-			public EDDFloatDataObject meas_sac01_sac_temperature_damped_pv;
-			
-			public EDDEnumerated8DataObject meas_sac01_sac_temperature_damped_measurement_status;
-			
-			public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_end_of_range;
-			
-			/// <summary>
 			/// This record groups the two range bounds, begin first and end second, as the
 			/// *_range_record fields in meas_ph08 do with their *_begin_of_range and *_end_of_range
 			/// members.

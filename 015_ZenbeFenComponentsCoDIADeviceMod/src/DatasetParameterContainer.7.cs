@@ -107,14 +107,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
         public partial class meas_ph02Container : DataObjectContainerBase
         {
             /// <summary>
-            /// Unlike meas_ph01, these meas_ph02 fields are declared without initializers in this
-            /// file, so they stay null until something else assigns them.
-            /// </summary>
-            public EDDFloatDataObject meas_ph02_rh_meas_range_end_of_range;
-            public EDDEnumerated8DataObject meas_ph02_rh_meas_measurement_status;
-            public EDDFloatDataObject meas_ph02_rh_meas_pv;
-            public EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
-            /// <summary>
             /// The record lists its members by field name as strings, in the order begin then end,
             /// so renaming a field without updating these strings breaks the link silently instead
             /// of failing at compile time.

@@ -1,6 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase

@@ -1,0 +1,25 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/offline_pb_offlinesensor06past_message_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    /// <summary>
+    /// Lists the last diagnostic message of sensor 06, with the same entries and order as the
+    /// sensor 04 list.
+    /// </summary>
+    internal class offline_pb_offlinesensor06past_message_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Five slots match indices 0 to 4, so the array holds no null entry.
+            var list = new MenuListItem[5];
+            list[0] = new ParameterMenuListItem("$.Parameters.sensor06.sensor06_last_diag_sourcetype");
+            list[1] = new ParameterMenuListItem("$.Parameters.sensor06.sensor06_last_diag_modul");
+            list[2] = new ParameterMenuListItem("$.Parameters.sensor06.sensor06_last_diag_port");
+            list[3] = new ParameterMenuListItem("$.Parameters.sensor06.sensor06_last_diag_ne107_status");
+            list[4] = new ParameterMenuListItem("$.Parameters.sensor06.sensor06_last_diag_code");
+            return list;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/offline_pb_offlinesensor07identification_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    /// <summary>
+    /// Lists the identification parameters of sensor 07, in the same order as the sensor 05 list.
+    /// </summary>
+    internal class offline_pb_offlinesensor07identification_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Four slots match the four entries. A size mismatch either throws or leaves null
+            // slots.
+            var list = new MenuListItem[4];
+            list[0] = new ParameterMenuListItem("$.Parameters.sensor07.sensor07_sensor_tag");
+            list[1] = new ParameterMenuListItem("$.Parameters.sensor07.sensor07_sensor_serial");
+            list[2] = new ParameterMenuListItem("$.Parameters.sensor07.sensor07_sensor_hw_version");
+            list[3] = new ParameterMenuListItem("$.Parameters.sensor07.sensor07_sensor_sw_version");
+            return list;
+        }
+    }
+}

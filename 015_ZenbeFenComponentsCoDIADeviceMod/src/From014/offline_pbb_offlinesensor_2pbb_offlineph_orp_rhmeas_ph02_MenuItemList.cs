@@ -1,0 +1,26 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+	/// <summary>
+	/// Offline menu for the pH/ORP/rH channel on sensor 2: slope, zero point and reference
+	/// impedance.
+	/// </summary>
+	class offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// The size 3 matches the three assignments; in the matching ph07 menu only the path
+			// prefix differs.
+			MenuListItem[] list = new MenuListItem[3];
+
+			list[0] = new ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_slope");
+			list[1] = new ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_zero_point");
+			list[2] = new ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_ref_impedance");
+
+			return list;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+	/// <summary>
+	/// Offline menu for the oxygen channel on sensor 7: the main measurement first, then slope and
+	/// zero point.
+	/// </summary>
+	class offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Three slots, one for each entry below; any change to the entries must keep the size
+			// in step.
+			MenuListItem[] list = new MenuListItem[3];
+
+			list[0] = new ParameterMenuListItem("$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas");
+			list[1] = new ParameterMenuListItem("$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_slope");
+			list[2] = new ParameterMenuListItem("$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_zero_point");
+
+			return list;
+		}
+	}
+}

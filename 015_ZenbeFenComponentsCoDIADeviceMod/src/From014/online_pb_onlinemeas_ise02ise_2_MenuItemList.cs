@@ -1,0 +1,21 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/online_pb_onlinemeas_ise02ise_2_MenuItemList.cs, with its using lines.
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    /// <summary>
+    /// Supplies the menu of meas_ise02 for ise_2. It follows the same shift: electrode 1's mode
+    /// first, then slope, zero point and type for electrode 2.
+    /// </summary>
+    internal class online_pb_onlinemeas_ise02ise_2_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] listItemArray = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4];
+            listItemArray[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1");
+            listItemArray[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_slope_2");
+            listItemArray[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_zeropoint_2");
+            listItemArray[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_type_electrode_2");
+            return listItemArray;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/online_pb_onlinesensor04operating_time_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    /// <summary>
+    /// Operating-time screen for sensor04: ten counters under the sensor04 parameter group, listed
+    /// in display order.
+    /// </summary>
+    internal class online_pb_onlinesensor04operating_time_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // The length of 10 must match the ten assignments; changing one without the other
+            // either throws or leaves null entries.
+            MenuListItem[] menuList = new MenuListItem[10];
+            menuList[0] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_total");
+            menuList[1] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_above_spec_temp");
+            menuList[2] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_below_spec_temp");
+            menuList[3] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_lamp_life");
+            menuList[4] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_sterilisations");
+            menuList[5] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_cip_cycles");
+            menuList[6] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_cap_calibrations");
+            menuList[7] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_cap_calib_timer");
+            menuList[8] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_cap_sterilisations");
+            menuList[9] = new ParameterMenuListItem("$.Parameters.sensor04.sensor04_op_time_cap_filter_changed");
+            return menuList;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList.cs, with its using lines.
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    /// <summary>
+    /// Shows the output of digital input block 2 as a status entry at index 0, then its value at
+    /// index 1.
+    /// </summary>
+    internal class online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem(0, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.di02.di02_out_d_status"),
+                    new ParameterMenuListItem(1, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.di02.di02_out_d_value")};
+        }
+    }
+}

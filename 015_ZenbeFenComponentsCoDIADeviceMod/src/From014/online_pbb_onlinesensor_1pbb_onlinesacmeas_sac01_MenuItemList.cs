@@ -1,0 +1,20 @@
+// Members of part 014's classes of the same names (private there, so no reference can serve) that
+// this part names; copied from 014's src/online_pbb_onlinesensor_1pbb_onlinesacmeas_sac01_MenuItemList.cs, with its using lines.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
+{
+    /// <summary>
+    /// Single-entry screen for meas_sac01; the array holds exactly one item, so adding an entry
+    /// means enlarging the array too.
+    /// </summary>
+    internal class online_pbb_onlinesensor_1pbb_onlinesacmeas_sac01_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuList = new MenuListItem[1];
+            menuList[0] = new ParameterMenuListItem("$.Parameters.meas_sac01.meas_sac01_sac_switchdataset");
+            return menuList;
+        }
+    }
+}
