@@ -1533,7 +1533,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess.Framework { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataAccess.Interfaces.ProtocolSpecific.EDD { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataObjectExtensions { }
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DataObjectExtensions.DataObjectExtension { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelDT { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelDT_UserDT.LinearizationHPs { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.EDD { }

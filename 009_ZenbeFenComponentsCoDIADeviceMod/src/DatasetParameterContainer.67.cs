@@ -41,16 +41,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    {
 					new DeviceReadableWritableAttribute(true),
 					new DependencyAttribute(typeof(ReadOnlyParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(0x3023, 20, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x3023, 20, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.Local),
 					new NotPrintableAttribute(),
 					new ValueLengthConstraint(15),
 					new ConstantDoubleDefaultAttribute(0),
-					new DependencyAttribute(typeof(CalculateDisplayAndEditFormatByEnumDouble), new Placeholder(1, 0, 7), new string[] {"$.Parameters.P_IV_KOMMA[{0}].Value"}  ),
+					new DependencyAttribute(typeof(CalculateDisplayAndEditFormatByEnumDouble), Placeholder.Instance, new string[] {"$.Parameters.P_IV_KOMMA[{0}].Value"}  ),
 					new DynamicEDDDisplayFormatAttribute("15.0f"),
 					new DynamicEDDEditFormatAttribute("15.0f"),
 					new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.DoubleMinMaxRule)),
-					new DependencyAttribute(typeof(CalculateUnitTextDouble), new Placeholder(0, 0, 7), new string[] {"$.Parameters.P_IV_DIM[{0}].Value"}  ),
+					new DependencyAttribute(typeof(CalculateUnitTextDouble), Placeholder.Instance, new string[] {"$.Parameters.P_IV_DIM[{0}].Value"}  ),
 					new DynamicUnitAttribute(),
 					new ConstantHelpAttribute("DeviceModelResources", "3964", "b2e4075d-17e2-4bae-bfbe-5ced88453f88", "Aktueller Messwert/berechneter Wert.", "3964"),
 					new ConstantLabelAttribute("DeviceModelResources", "3963", "c423d3bb-95d5-4c1c-94f8-8b40ef5decc7", "Wert", "3963"),
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
-					new CommunicationConfigCDIReadWriteAttribute(0x3023, 10, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x3023, 10, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.EffectedCondition),
 					new NotPrintableAttribute(),
 					new ConstantU8DefaultAttribute(0),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
-					new CommunicationConfigCDIReadWriteAttribute(0x17, 8, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x17, 8, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.EffectedCondition),
 					new NotPrintableAttribute(),
 					new ConstantU8DefaultAttribute(0),
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantLabelAttribute("DeviceModelResources", "2016", "9c8a1408-9882-4295-bcbd-e61abe712046", "Tabelle prüfen", "2016"),
 					new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
 					new DependencyAttribute(typeof(P_L_CHECK_PostEditAction)),
-					new DependencyAttribute(typeof(P_L_CHECK_Visibility), new Placeholder(111, 0, 7)  ),
+					new DependencyAttribute(typeof(P_L_CHECK_Visibility), Placeholder.Instance  ),
 					new ConstraintAttribute(typeof(P_L_CHECK_Check)),
 			    };
 			}
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(0x17, 1, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x17, 1, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.Local),
 					new ValueLengthConstraint(2),
 					new ConstantU8DefaultAttribute(2),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantHelpAttribute("DeviceModelResources", "2012", "3b89497f-b83d-4a74-bb72-8882d32e94d7", "Legen Sie fest, wie viele Stützstellen Ihre Linearisierungstabelle besitzt.Hinweis: die erste bzw. letzte Stützstelle muss immer dem Messbereichsanfang bzw. -ende entsprechen.", "2012"),
 					new ConstantLabelAttribute("DeviceModelResources", "1890", "d80115ff-c185-4a6a-b8a8-918fcf9675db", "Anzahl Stützstellen", "1890"),
 					new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
-					new DependencyAttribute(typeof(P_L_COUNT_Visibility), new Placeholder(111, 0, 7)  ),
+					new DependencyAttribute(typeof(P_L_COUNT_Visibility), Placeholder.Instance  ),
 			    };
 			}
 		}
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(0x17, 2, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x17, 2, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.Local),
 					new EDDStringSizeAttribute(6),
 					new ConstantStringDefaultAttribute(""),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantHelpAttribute("DeviceModelResources", "2014", "0c2cacec-a159-4a3c-b9cb-c2624ed38bf0", "Einheit/Dimension für den linearisierten Wert.", "2014"),
 					new ConstantLabelAttribute("DeviceModelResources", "2013", "5ee20fec-adfd-4d5a-b3d9-01cea382342f", "Dim. linearisierter Wert", "2013"),
 					new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
-					new DependencyAttribute(typeof(P_L_DIM_Visibility), new Placeholder(111, 0, 7)  ),
+					new DependencyAttribute(typeof(P_L_DIM_Visibility), Placeholder.Instance  ),
 			    };
 			}
 		}
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(0x17, 0, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(0x17, 0, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.Local),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
-					new CommunicationConfigCDIReadWriteAttribute(40, 306, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(40, 306, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.EffectedCondition),
 					new NotPrintableAttribute(),
 					new ConstantU8DefaultAttribute(0),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantLabelAttribute("DeviceModelResources", "2016", "9c8a1408-9882-4295-bcbd-e61abe712046", "Tabelle prüfen", "2016"),
 					new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
 					new DependencyAttribute(typeof(P_L_MCHECK_PostEditAction)),
-					new DependencyAttribute(typeof(P_L_MCHECK_Visibility), new Placeholder(111, 0, 7)  ),
+					new DependencyAttribute(typeof(P_L_MCHECK_Visibility), Placeholder.Instance  ),
 					new ConstraintAttribute(typeof(P_L_MCHECK_Check)),
 			    };
 			}
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    return new DataObjectDecoratorAttributeBase[]
 			    {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(40, 302, new Placeholder(111, 0, 7)  ),
+					new CommunicationConfigCDIReadWriteAttribute(40, 302, Placeholder.Instance  ),
 					new ConstantEDDVariableClassAttribute(VariableClass.Local),
 					new ValueLengthConstraint(2),
 					new ConstantU8DefaultAttribute(2),
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantHelpAttribute("DeviceModelResources", "2012", "3b89497f-b83d-4a74-bb72-8882d32e94d7", "Legen Sie fest, wie viele Stützstellen Ihre Linearisierungstabelle besitzt.Hinweis: die erste bzw. letzte Stützstelle muss immer dem Messbereichsanfang bzw. -ende entsprechen.", "2012"),
 					new ConstantLabelAttribute("DeviceModelResources", "1890", "d80115ff-c185-4a6a-b8a8-918fcf9675db", "Anzahl Stützstellen", "1890"),
 					new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
-					new DependencyAttribute(typeof(P_L_MCNT_Visibility), new Placeholder(111, 0, 7)  ),
+					new DependencyAttribute(typeof(P_L_MCNT_Visibility), Placeholder.Instance  ),
 			    };
 			}
 		}

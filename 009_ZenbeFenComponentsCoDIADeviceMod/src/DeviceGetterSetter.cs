@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    public class DeviceGetterSetter : DeviceGetterSetterBasics
+    public partial class DeviceGetterSetter : DeviceGetterSetterBasics
     {
         /// <summary>
         /// Overlays four bytes on one 32-bit word so a mask can be built from single octets. On a
@@ -3524,7 +3524,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     // Serial masters and HART are treated like measuring signals. Ethernet ones
                     // are treated like pulse counters but never show an instant value.
-                    if ((int)en_mwt == (int)EN_MM_Typ_List.Items.typ_serial)
+                    if ((int)en_mwt == (int)EN_MM_Typ_List.Items.mmt_IV)
                     {
                         switch (index)
                         {
@@ -4534,7 +4534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // A channel may appear only once per direction and data type across all modules.
             for (ushort slot = 0; slot < (byte)EN_DPModules_List.Count; slot++)
             {
-                if (GetValueEnum8("P_PB_INOUT", slot) != (int)EN_DPMasterInOut_List.Items.mio_None)
+                if (GetValueEnum8("P_PB_INOUT", slot) != (int)EN_DPMasterInOut_List.Items.mio_NotUsed)
                 {
                     uint maxSlots = DP_GetMaxVisibleSlotIndexes(slot);
                     int modDir = (int)DP_GetDirectionOfSlot(slot);
@@ -4854,10 +4854,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ushort idx_bat_chn = GetValueEnum8("P_BAT_DIG", (ushort)index);
                 if (idx_bat_chn != 0)
                 {
-                    // Batch b expects the action dw_Input1 + b. For example, batch 3 (index 2)
-                    // needs dw_Input1 + 2. A mismatch clears the selection only if it points at
+                    // Batch b expects the action dw_ResetBatchNo_0 + b. For example, batch 3 (index 2)
+                    // needs dw_ResetBatchNo_0 + 2. A mismatch clears the selection only if it points at
                     // the given channel.
-                    if ((cac_chfound == false) || (((uint)cac_action) != ((uint)EN_DigWirkung_List.Items.dw_Input1) + (uint)index))		// Kanal fehlt oder mglw. falsche Wirkung eingestellt
+                    if ((cac_chfound == false) || (((uint)cac_action) != ((uint)EN_DigWirkung_List.Items.dw_ResetBatchNo_0) + (uint)index))		// Kanal fehlt oder mglw. falsche Wirkung eingestellt
                     {
                         if (idx_bat_chn == ch)
                         {
@@ -4871,8 +4871,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ushort idx_bat_dfd = GetValueEnum8("P_BAT_DFDG", (ushort)index);
                 if (idx_bat_dfd != 0)
                 {
-                    // Filter inputs follow the same rule, based on dw_Input1DFD.
-                    if ((cac_chfound == false) || (((uint)cac_action) != ((uint)EN_DigWirkung_List.Items.dw_Input1DFD) + (uint)index))		// Kanal fehlt oder mglw. falsche Wirkung eingestellt
+                    // Filter inputs follow the same rule, based on dw_LimitBatchOnOff_0.
+                    if ((cac_chfound == false) || (((uint)cac_action) != ((uint)EN_DigWirkung_List.Items.dw_LimitBatchOnOff_0) + (uint)index))		// Kanal fehlt oder mglw. falsche Wirkung eingestellt
                     {
                         if (idx_bat_dfd == ch)
                         {

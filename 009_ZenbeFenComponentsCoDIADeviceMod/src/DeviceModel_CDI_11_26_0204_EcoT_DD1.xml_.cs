@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_SZ_TIME / Visibility");
 
             // The three-way mapping used by all visibility rules here. Enabled is visible and
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_SZ_VORK / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_SZNZMODE / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             // Defaults are not applied while the object is being decorated, or during an upload,
             // download or restore. Otherwise values loaded from the device or from a backup would
             // be overwritten by defaults.
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_SZNZREGN / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             // As for the mode, loaded values must not be replaced by defaults during decoration,
             // transfer or restore.
             if (target.Decorating || this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_ALLAL / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject target = (this.DataObject as EDDEnumerated8DataObject);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_AUSL / ChoiceVisibility");
 
             // The validity array is indexed by position in the complete enum list, so it must be
@@ -541,7 +541,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject target = (this.DataObject as EDDEnumerated8DataObject);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             EnumItemsList sourceItemList = new EnumItemsList(target.EnumList.GetCompleteList());
@@ -582,7 +582,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_AUSLB / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -632,7 +632,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_CFRMT / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -683,7 +683,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = (this.DataObject as DataObjectBase);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_PAUSE / Visibility");
 
             EnVisibility vis = GetVisibility(calcInfo, target);
@@ -818,7 +818,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             EDDEnumerated8DataObject target = (this.DataObject as EDDEnumerated8DataObject);
-            RuleParameterList parameterList = this.DataObject;
+            DataObjectBase parameterList = this.DataObject;
             Log.Debug(this, "P_TA_RLY / ChoiceVisibility");
 
             EnumItemsList sourceItemList = new EnumItemsList(target.EnumList.GetCompleteList());

@@ -40,6 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             dfct_ModbusMaster = 9,
             dfct_EtherNetIP = 10,
             dfct_Profinet = 11,
+            // Named by the batch rules, not offered by this list: a code after its last.
+            dfct_ControlOutput = 12,
         }
 
         /// <summary>

@@ -94,7 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// list index here. Use the list position for GetItem and the enum value for the stored
         /// setting.
         /// </summary>
-        public enum Items { app_None = 0, app_Math = 1, app_Telealarm = 2, app_Batch = 3, app_Telealarm_Batch = 4,  app_Tele_WasterWater = 6, app_Energy = 7, app_Energy_TeleAlarm = 8};
+        public enum Items { app_None = 0, app_Math = 1, app_Telealarm = 2, app_Batch = 3, app_Telealarm_Batch = 4,  app_Tele_WasterWater = 6, app_Energy = 7, app_Energy_TeleAlarm = 8,
+            // Named by the group rules: applications of code 5, which this list leaves out.
+            app_Flood = 5, app_Solvent = 5};
         /// <summary>
         /// This is 8, the number of entries, and not one more than the highest Items value, which
         /// is 9.
@@ -349,7 +351,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// The explicit values 0 to 3 equal the list positions.
         /// </summary>
-        public enum Items { prn_USB = 0, prn_Network = 1, prn_File = 2, prn_RS232 = 3 };
+        public enum Items { prn_USB = 0, prn_Network = 1, prn_File = 2, prn_RS232 = 3,
+            // Named by P_MODBUS_PostEditAction, not offered by this list: codes it never holds.
+            prn_None = 254, prn_TLPU = 255 };
         public static int Count
         {
             get { return 4; }

@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				
 				new EDDAttributes.DynamicEDDEnumeratedListAttribute(typeof(EN_ID_List_List)),
 
-				new ConstraintAttribute(typeof(EDDAttributes.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new AutoSynchronizeOnlineOfflineAttribute(),
 				new NotPersistentAttribute()
 			};
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				
 				new EDDAttributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AccessLevel_List)),
 
-				new ConstraintAttribute(typeof(EDDAttributes.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new AutoSynchronizeOnlineOfflineAttribute(),
 				new NotPersistentAttribute()
 			};
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				
 				new EDDAttributes.DynamicEDDEnumeratedListAttribute(typeof(EN_ServiceLevel_List)),
 
-				new ConstraintAttribute(typeof(EDDAttributes.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new AutoSynchronizeOnlineOfflineAttribute(),
 				new NotPersistentAttribute()
 			};

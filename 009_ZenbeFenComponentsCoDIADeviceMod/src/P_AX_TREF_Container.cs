@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 atts[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Dynamic);
                 // Default entry 0 of EN_RefTemp_List.
                 atts[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
-                atts[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.EN_RefTemp_List));
+                atts[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.EN_RefTemp_List));
                 atts[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
                 // The help says the setting only matters for thermocouples connected directly.
                 atts[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1933", "e0adeb7b-826d-4a30-833c-ea3422f2cda8", "Nur bei direktem Anschluss von Thermoelementen.Intern: Kompensation der Fehlerspannungen durch Messung der Klemmentemperatur.Extern: Kompensation der Fehlerspannung durch Nutzung thermostatisierter Vergleichsstellen.", "1933");
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 atts[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
                 // Visibility is the only dependency, so changing this value triggers no post-edit
                 // action.
-                atts[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.P_AX_TREF_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ROOTPARAMGROUPS);
+                atts[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_AX_TREF_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ROOTPARAMGROUPS);
                 return atts;
             }
 

@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The base calculation runs first, before any item descriptions are replaced.
             base.DoCalculate(calcInfo);
             EDDEnumerated8DataObject eDDEnumerated8DataObject = this.DataObject as EDDEnumerated8DataObject;
-            MultiLanguageDataObject mLDataObject = this.DataObject;
+            DataObjectBase mLDataObject = this.DataObject;
 
             FormatLabel fmtLbl = new FormatLabel(calcInfo);
             // The complete list is used, not only the entries currently valid. This keeps the

@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             EDDEnumerated8DataObject eDDEnumerated8DataObject = this.DataObject as EDDEnumerated8DataObject;
-            MultiLanguageDataObject mLDataObject = this.DataObject;
+            DataObjectBase mLDataObject = this.DataObject;
 
             FormatLabel fmtLbl = new FormatLabel(calcInfo);
             // Works on the complete list so that the array index equals the position of the entry.

@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             EDDEnumerated8DataObject eDDEnumerated8DataObject = this.DataObject as EDDEnumerated8DataObject;
-            MultiLanguageDataObject mLDataObject = this.DataObject;
+            DataObjectBase mLDataObject = this.DataObject;
             Log.Debug(this, "P_EM_LMTA2 / ChoiceVisibility");
             // The complete list is used so that each flag lines up with the entry at the same
             // position.

@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The base calculation runs before the label is set.
             base.DoCalculate(calcInfo);
             EDDEnumerated8DataObject eDDEnumerated8DataObject = this.DataObject as EDDEnumerated8DataObject;
-            MultiLanguageDataObject mLDataObject = this.DataObject;
+            DataObjectBase mLDataObject = this.DataObject;
             SetLabel(calcInfo, eDDEnumerated8DataObject);
         }//DoCalculate
     }//Class

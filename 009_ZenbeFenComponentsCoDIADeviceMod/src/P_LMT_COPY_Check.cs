@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       
         return "";
 
-      } else if(target.Value < this.EN_AppChannels_List.Count) {
+      } else if(target.Value < EN_AppChannels_List.Count) {
       
         return"ERR_INVALID_VALUE";
       

@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           
         }
 
-      } else if(value < this.EN_AppChannels_List.Count) {
+      } else if(value < EN_AppChannels_List.Count) {
       
         // Every choice below 73 or at 173 and above is hidden.
         return EnVisibility.vs_Hide;

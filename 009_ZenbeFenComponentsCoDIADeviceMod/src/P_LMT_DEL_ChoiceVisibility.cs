@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           
         }
 
-      } else if(value < this.EN_AppChannels_List.Count) {
+      } else if(value < EN_AppChannels_List.Count) {
       
         return EnVisibility.vs_Hide;
       

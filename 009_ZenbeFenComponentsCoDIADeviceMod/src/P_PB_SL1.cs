@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return EnVisibility.vs_Enabled;
           // Not_assigned, and any value not listed above, hides the field, so an unknown type
           // never exposes an assignment.
-          case EN_DPMasterInOut_List.Items.Not_assigned:
+          case EN_DPMasterInOut_List.Items.mio_NotUsed:
           default:
             return EnVisibility.vs_Hide;
         }

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               return EnVisibility.vs_Enabled;
             return EnVisibility.vs_Hide;      
           case EN_DPMasterInOut_List.Items.mio_8DI:
-          case EN_DPMasterInOut_List.Items.Not_assigned:
+          case EN_DPMasterInOut_List.Items.mio_NotUsed:
           default:
             return EnVisibility.vs_Hide;
         }

@@ -45,4 +45,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public static class DA_P_M_ENAPP { public const string Name = "P_M_ENAPP"; }
   public static class DA_P_M_FCTN { public const string Name = "P_M_FCTN"; }
   public static class DA_P_M_RESULT { public const string Name = "P_M_RESULT"; }
+
+  /// <summary>
+  /// Parameter names the waste-water rules (P_ABWGMM02/03_Check, P_ABWRUB01_Check) read as P_X.Name
+  /// (written: they stood nowhere); inside DatasetParameterContainer the name is still the field.
+  /// </summary>
+  public static class P_AXI_MODE { public const string Name = "P_AXI_MODE"; }
+  public static class P_AVI_MODE { public const string Name = "P_AVI_MODE"; }
+  public static class P_AV_MWT { public const string Name = "P_AV_MWT"; }
+  public static class P_AV_NAME { public const string Name = "P_AV_NAME"; }
+  public static class P_AV_SIGNL { public const string Name = "P_AV_SIGNL"; }
+  public static class P_AX_MWT { public const string Name = "P_AX_MWT"; }
+  public static class P_AX_NAME { public const string Name = "P_AX_NAME"; }
+  public static class P_AX_SIGNL { public const string Name = "P_AX_SIGNL"; }
+  public static class P_D_NAME { public const string Name = "P_D_NAME"; }
+  public static class P_D_SIGNAL { public const string Name = "P_D_SIGNAL"; }
+  public static class P_LMT_CH { public const string Name = "P_LMT_CH"; }
+  public static class P_LMT_NAME { public const string Name = "P_LMT_NAME"; }
+  public static class P_LMT_TYP { public const string Name = "P_LMT_TYP"; }
+  public static class P_MI_MODE { public const string Name = "P_MI_MODE"; }
+  public static class P_M_FCTN { public const string Name = "P_M_FCTN"; }
+  public static class P_M_NAME { public const string Name = "P_M_NAME"; }
+  public static class P_M_RESULT { public const string Name = "P_M_RESULT"; }
+  public static class P_OPT_APP { public const string Name = "P_OPT_APP"; }
+
+  /// <summary>Error text ids the rules return (ERR_INVALID_VALUE as the other rules spell it).</summary>
+  public static class COK { public const string ERR_INVALID_VALUE = "ERR_INVALID_VALUE"; }
 }

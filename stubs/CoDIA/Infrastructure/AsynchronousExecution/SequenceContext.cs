@@ -8,7 +8,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 {
     public class SequenceContext : IDisposable
     {
-        public enum SequenceExecutionState { NotStarted, Success, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous, WaitingToActivate, End, Executing, EmbeddedInSupersequence, Done, StandBy, EXECUTION_SYNCHRONIZED, EXECUTION_FINISHED }
+        public enum SequenceExecutionState { NotStarted, Success, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous, WaitingToActivate, End, Executing, EmbeddedInSupersequence, Done, StandBy, EXECUTION_SYNCHRONIZED, EXECUTION_FINISHED, Active, Executed,
+            // Other names of the same states.
+            IsRunning = Running, IsFinished = Finished, Completed = Complete, }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;

@@ -4,5 +4,7 @@ namespace CoDIA.Infrastructure.Localization
     public class UnlocalizedString : LocalizedString
     {
         public UnlocalizedString(string text) : base(text) { }
+        /// <summary>A text with the arguments of its {n} placeholders.</summary>
+        public UnlocalizedString(string text, params object[] arguments) : base(null, null, null, text, null, arguments) { }
     }
 }

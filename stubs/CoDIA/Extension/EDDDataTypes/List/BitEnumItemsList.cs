@@ -6,6 +6,9 @@ namespace CoDIA.Extension.EDDDataTypes.List
     public class BitEnumItemsList : EnumItemsList
     {
         public BitEnumItemsList(params IBitEnumListItem[] items) : base(items) { }
+        /// <summary>The items of a complete list read back (each a bit item).</summary>
+        public BitEnumItemsList(IEnumListItem[] items) : base(items) { }
+        public new IBitEnumListItem this[int index] { get { return (IBitEnumListItem)GetCompleteList()[index]; } }
         /// <summary>The items of the bits set in <paramref name="value"/>.</summary>
         public new IBitEnumListItem[] GetItems(uint value)
         {

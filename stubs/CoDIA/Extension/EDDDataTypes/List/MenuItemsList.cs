@@ -15,7 +15,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
 
         public MenuItemsList() : this(new MenuListItem[0], new bool[0], new bool[0]) { }
 
-        public MenuItemsList(MenuListItem[] items) : this(items, null, null) { }
+        public MenuItemsList(params MenuListItem[] items) : this(items, null, null) { }
 
         public MenuItemsList(MenuListItem[] items, bool[] validities, bool[] printable)
         {

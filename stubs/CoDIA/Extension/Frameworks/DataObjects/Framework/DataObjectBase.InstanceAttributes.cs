@@ -14,6 +14,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Set by a rule to take the object out of the user level's validity: not valid (hidden from menus).</summary>
         public bool IsUserLevelValidityFalse { get; set; }
         bool IDataObjectFlagsWritable.IsDynamic { get { return false; } }
+        bool IAttribute.IsDynamic { get { return false; } }
         bool IDataObjectFlagsWritable.ToBeRead { get { return _toBeRead; } set { _toBeRead = value; } }
 
         /// <summary>Creates the instance attribute <paramref name="name"/> (a user level is a number; any other holds an object), once.</summary>

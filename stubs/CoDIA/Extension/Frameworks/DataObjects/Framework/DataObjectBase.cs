@@ -248,6 +248,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         }
 
         public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }
+        /// <summary>True when the object belongs to the master (offline) dataset, not to an online model.</summary>
+        public bool IsDataObjectInMasterDataset { get { return !(Root is OnlineContainerBase); } }
+        /// <summary>The way to the device the object belongs to (its online model's root; none offline).</summary>
+        public IGateway Gateway { get { return Root as IGateway; } }
+        /// <summary>The data object this one was taken from (none for an object that is its own).</summary>
+        public DataObjectBase Source { get; set; }
+        /// <summary>The text of the rule the value last broke (set by the rules that check it).</summary>
+        public global::CoDIA.BasicDataTypes.LocalizedStringValue ConstraintText { get; set; }
 
         public virtual void Dispose() { foreach (DependencyBase d in Dependencies) d.Dispose(); }
 

@@ -15,6 +15,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>A note the model keeps with the decorator (what it stands for, a tag such as PRODUCT SPECIFIC).</summary>
         public string Description { get; set; }
         public string Tag { get; set; }
+        /// <summary>Set by the model on decorators whose result can change at run time.</summary>
+        public bool IsDynamic { get; set; }
         /// <summary>The place among the decorators (lower first) and its comparison.</summary>
         public virtual int GetInstantiationOrder { get { return 0; } }
         public virtual int CompareTo(object obj) { return GetInstantiationOrder - ((obj as IInstantiationOrder)?.GetInstantiationOrder ?? 0); }

@@ -48,6 +48,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void SuspendAutomaticParameterRefresh() { }
         public void ResumeAutomaticParameterRefresh() { }
 
+        /// <summary>Looks texts up (the stand-in gives each text's default).</summary>
+        public global::CoDIA.Infrastructure.Localization.IResourceManager ResourceManager { get; } = new DefaultTexts();
+        private sealed class DefaultTexts : global::CoDIA.Infrastructure.Localization.IResourceManager
+        {
+            public string GetString(global::CoDIA.Infrastructure.Localization.LocalizedString text) { return text?.DefaultText; }
+        }
+
         public void CheckAttribute(object dataObject, object attribute) { CheckedAttributes.Add(attribute.ToString()); }
 
         /// <summary>True when the data object belongs to an online model or session.</summary>

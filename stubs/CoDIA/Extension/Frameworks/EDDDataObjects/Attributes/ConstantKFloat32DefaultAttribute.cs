@@ -6,5 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ConstantKFloat32DefaultAttribute(float value, byte decimalPlaces) : base(new global::CoDIA.Extension.DataTypes.KFloat32(value, decimalPlaces)) { }
         /// <summary>The decimal places are those the number is written with.</summary>
         public ConstantKFloat32DefaultAttribute(float value) : base((global::CoDIA.Extension.DataTypes.KFloat32)(double)value) { }
+        /// <summary>A default given by how it is found (the stand-in starts from the value either way).</summary>
+        public ConstantKFloat32DefaultAttribute(float value, DefaultType type) : this(value) { }
     }
 }

@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class ConstantKFloat64DefaultAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DefaultAttributeBase
     {
         public ConstantKFloat64DefaultAttribute(double value, byte decimalPlaces) : base(new global::CoDIA.Extension.DataTypes.KFloat64(value, decimalPlaces)) { }
+        /// <summary>The decimal places are those the number is written with.</summary>
+        public ConstantKFloat64DefaultAttribute(double value) : base((global::CoDIA.Extension.DataTypes.KFloat64)value) { }
     }
 }

@@ -6,5 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         public EDDTimeDataObject() { }
         public EDDTimeDataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The value as the device holds it: its bytes.</summary>
+        public global::CoDIA.BasicDataTypes.CoDIAValue DeviceValue { get { return new global::CoDIA.BasicDataTypes.ByteArrayValue(Value); } }
     }
 }

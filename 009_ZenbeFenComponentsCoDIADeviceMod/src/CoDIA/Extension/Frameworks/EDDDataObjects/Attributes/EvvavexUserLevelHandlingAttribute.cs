@@ -70,7 +70,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             base.ApplyToDataObject(dataObject);
 
             // add attribute to the data object
-            (dataObject as Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement).CreateInstanceAttribute("UserLevelHandling");
+            (dataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement).CreateInstanceAttribute("UserLevelHandling");
             // preset attribute 
             dataObject.GetAttributeDataObject("UserLevelHandling").InitialVariantValue = new global::CoDIA.BasicDataTypes.I32Value(this._handlinguserlevel);
         }
@@ -99,15 +99,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
                 I32DataObject localUserlevelParameter = _arguments[0] as I32DataObject;
                 // The argument must be an I32DataObject; any other type fails this contract check
                 // rather than comparing wrong values.
-                Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, localUserlevelParameter);
+                global::CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, localUserlevelParameter);
                 // check if parameter is available
                 calcInfo.CheckArgument(localUserlevelParameter);
 
                 // retrieves the user level handling attribute
-                I32DataObject userlevelHandling = (this.DataObject as Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase).GetAttributeDataObject("UserLevelHandling") as I32DataObject;
+                I32DataObject userlevelHandling = (this.DataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase).GetAttributeDataObject("UserLevelHandling") as I32DataObject;
                 // The attribute exists only after ApplyToDataObject has created it, so the rule
                 // depends on the attribute having been applied first.
-                Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, userlevelHandling);
+                global::CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, userlevelHandling);
 
                 // set handling
                 if (userlevelHandling.Value > localUserlevelParameter.Value)
@@ -115,16 +115,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
                     // Strictly greater restricts the object: with a handling level of 3, a local
                     // level of 2 sets the flag and a local level of 3 clears it.
                     Log.Debug(this, "Userlevel handling of " + DataObject.Tag + " is true");
-                    (this.DataObject as Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable).IsUserLevelHandlingFalse = true;
+                    (this.DataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable).IsUserLevelHandlingFalse = true;
                 }
                 else
                 {
                     Log.Debug(this, "Userlevel handling of " + DataObject.Tag + " is false");
-                    (this.DataObject as Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable).IsUserLevelHandlingFalse = false;
+                    (this.DataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable).IsUserLevelHandlingFalse = false;
                 }
                 
                 // Notify result to calculation
-                calcInfo.CheckAttribute(this.DataObject as Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase, "UserLevelHandling");
+                calcInfo.CheckAttribute(this.DataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase, "UserLevelHandling");
 
             }
             else

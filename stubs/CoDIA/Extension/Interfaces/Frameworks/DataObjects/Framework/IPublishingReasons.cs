@@ -5,5 +5,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     {
         bool ValueChanged { get; }
         bool ValueWrittenToDevice { get; }
+        /// <summary>The value was written by a service client (not the user).</summary>
+        bool ValueWrittenByServiceClient { get; }
     }
 }

@@ -8,5 +8,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         public static readonly PublishingReasons CreateToBeRead = new PublishingReasons();
         public bool ValueChanged { get; private set; }
         public bool ValueWrittenToDevice { get; private set; }
+        public bool ValueWrittenByServiceClient { get; private set; }
     }
 }
