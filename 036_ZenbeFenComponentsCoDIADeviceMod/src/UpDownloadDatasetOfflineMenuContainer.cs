@@ -26,16 +26,14 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public EDDMenuDataObject Download_Root = new EDDMenuDataObject(Download_Root_Attrs);
 		
 		/// <summary>
-		/// The root menu gets an empty decorator array. It has no constraint, style, access or
-		/// item-list attribute, unlike every other menu here, so keep it empty unless the root
-		/// should behave like the cyclic read-only menus.
+		/// The root menu lists the download dataset menus (Download_Root_MenuItemsList). It has no
+		/// constraint, style or access attribute, unlike every other menu here.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs()
 		{
-			// An empty array is returned rather than null, so callers that walk the decorators see
-			// zero entries instead of a missing list.
 			return new DataObjectDecoratorAttributeBase[]
 			{
+				new ConstantEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList))
 			};
 			
 		}
@@ -220,13 +218,13 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
 		
 		/// <summary>
-		/// Like Download_Root, the upload root carries no decorators. An empty array is returned,
-		/// not null.
+		/// Like Download_Root, the upload root carries only its item list (Upload_Root_MenuItemsList).
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
+				new ConstantEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList))
 			};
 			
 		}

@@ -127,7 +127,8 @@ namespace Host
         {
             var model = Require(Model, "dm-load");
             var menus = model.Descendants().OfType<EDDMenuDataObject>().ToList();
-            var menu = name == null ? menus.FirstOrDefault(m => m.IsEntryRoot) : menus.FirstOrDefault(m => m.Name == name || m.FullPath == name);   // X[1].Menu: a menu of an array element
+            var menu = name == null ? menus.FirstOrDefault(m => m.IsEntryRoot) : menus.FirstOrDefault(m => m.Name == name || m.FullPath == name)   // X[1].Menu: a menu of an array element
+                ?? DeviceModelPortCommands.UpDownloadSession()?.Descendants().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == name);   // the upload/download port's menus
             if (menu == null) throw new ArgumentException("no menu " + (name ?? "marked as root"));
             Console.WriteLine("menu " + menu.Name + " '" + menu.Label + "' " + menu.Style + (menu.IsValid ? " valid" : " not valid"));
             var items = menu.Items;

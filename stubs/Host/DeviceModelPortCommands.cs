@@ -1,6 +1,7 @@
 // Host stand-in: joins a device model's ports as a frame would. dm-identify starts the part's static main port
 // (a HART one) on the open online model and runs its device identification against the device stand-in;
-// dm-upload creates the part's upload/download port and uploads the device's values into the offline dataset.
+// dm-upload creates the part's upload/download port and uploads the device's values into the offline dataset;
+// dm-menu finds there the port's upload/download menus that a part's dataset lacks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +11,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.AsynchronousExecution;
@@ -36,7 +38,8 @@ namespace Host
         public static string Identify()
         {
             var online = Online();
-            Type type = DeviceModelCommands.Part.GetTypes().First(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any());
+            Type type = DeviceModelCommands.Part.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any())
+                ?? throw new InvalidOperationException("the part has no static main port");
             var port = (HARTDeviceModelStaticMainPortBase)Activator.CreateInstance(type);
             port.Start(new RequiredServices());
             port.OnlineDeviceModel = online;
@@ -57,6 +60,7 @@ namespace Host
             Type type = DeviceModelCommands.Part.GetTypes().First(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract);
             var port = (UpDownloadPortBase)Activator.CreateInstance(type);
             port.Dataset = offline;
+            port.MainPort = new FrameMainPort { MessagingServer = new ConsoleMessages() };
             port.DataAccessServerOnline = new DataAccessServer(() => DeviceModelCommands.Online);
             port.DataAccessServerOffline = new DataAccessServer(() => DeviceModelCommands.Offline);
             var before = DeviceModelCommands.Parameters(offline).ToDictionary(d => d, d => d.ValueText);
@@ -70,6 +74,24 @@ namespace Host
             foreach (var d in before.Keys.Where(d => before[d] != d.ValueText))
                 Console.WriteLine("  " + d.FullPath + ": " + before[d] + " -> " + d.ValueText);
         }
+
+        private static DataObjectContainerBase _upDownloadSession;
+
+        /// <summary>The offline session of the part's upload/download port, where a part keeps the upload/download menus its dataset lacks (null without such a port).</summary>
+        public static DataObjectContainerBase UpDownloadSession()
+        {
+            Type type = DeviceModelCommands.Part?.GetTypes().FirstOrDefault(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract);
+            if (type == null) return null;
+            if (_upDownloadSession?.GetType().Assembly != type.Assembly)
+            {
+                _upDownloadSession = ((UpDownloadPortBase)Activator.CreateInstance(type)).OfflineSession;
+                _upDownloadSession.Initialize();
+            }
+            return _upDownloadSession;
+        }
+
+        /// <summary>The module's main port as the frame joins it to a dynamic port: it carries the messaging server.</summary>
+        private class FrameMainPort : MainPortBase { }
 
         /// <summary>Reads data objects from the online model's device and answers the requesting sequence.</summary>
         private class DeviceReader : IExplicitDataObjectCommunicationServer

@@ -17,6 +17,7 @@ namespace Tests.DeviceModel036
         public DeviceModelTests() { DeviceModelCommands.Load("036"); }
 
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static string Upload() { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { DeviceModelPortCommands.Upload(); } finally { System.Console.SetOut(was); } return o.ToString(); }
         private static EDDMenuDataObject Menu(DataObjectContainerBase model, string name) { return model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
 
         [Fact]
@@ -52,9 +53,13 @@ namespace Tests.DeviceModel036
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters",
                 string.Join(", ", Menu(model, "OfflineIdentificationAreaMenu").Items.Select(i => i.Reference)));
-            var upDownload = new Pa.UpDownloadOfflineDeviceModelDatasetSession();
-            upDownload.Initialize();
-            Assert.NotNull(Menu(upDownload, "Upload_Root"));
+            // The upload/download lists are in the upload/download port's offline session.
+            var upDownload = DeviceModelPortCommands.UpDownloadSession();
+            var upload = Menu(upDownload, "Upload_Root").Items.Select(i => i.Reference).ToList();
+            Assert.Equal(37, upload.Count);
+            Assert.Equal(new[] { "OfflineConfiguration_DeviceName_Local", "SIL_Menu_Instance_1" }, new[] { upload.First(), upload.Last() });
+            Assert.Equal("Download_Dataset_Clone, Download_Dataset_Linearisation, Download_Dataset_MakeItRun, Download_Dataset_Mapping, Download_Dataset_Restore, Download_Dataset_Restore_NotSameDevice, Download_Dataset_Setup",
+                string.Join(", ", Menu(upDownload, "Download_Root").Items.Select(i => i.Reference)));
             Assert.NotEmpty(Menu(upDownload, "Download_Dataset_Clone").Items);
         }
 
@@ -71,6 +76,32 @@ namespace Tests.DeviceModel036
             Assert.Equal(3f, P("Local_PresentProbeLengthDrag_1").ObjectValue);
             DeviceModelCommands.Write("SB_PresentProbeLengthDrag_1", "500");   // refused: the device keeps its value
             Assert.Equal(3f, DeviceModelCommands.Device.Values["PROFIBUS 38/63"]);
+        }
+
+        [Fact]
+        public void Upload_ThroughThePort_WritesTheOperationCodesAtTheProfibusAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 38/63"] = 9f;
+            string upload = Upload();
+            // Status "Up-/download inactive" (33111 at 29/124): upload initiated (33116 at 29/123), then the lease (33114).
+            Assert.Contains("write PROFIBUS 29/123 <- 33116\nread PROFIBUS 29/124 -> 33111\nwrite PROFIBUS 29/123 <- 33114", upload.Replace("\r", ""));
+            Assert.Contains("upload: Success", upload);
+            Assert.Equal(9f, DeviceModelCommands.Offline.Find("Parameters.SB_PresentProbeLengthDrag_1").ObjectValue);
+        }
+
+        [Fact]
+        public void Upload_ConfirmsAFinishedDownload_AndIsRefusedWhileADownloadRuns()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 29/124"] = (ushort)32867;   // download terminated with warnings
+            string upload = Upload();
+            Assert.Contains("message: Last download status confirmed", upload);
+            Assert.Contains("write PROFIBUS 29/123 <- 33462\nwrite PROFIBUS 29/123 <- 33116", upload.Replace("\r", ""));
+            DeviceModelCommands.Device.Values["PROFIBUS 29/124"] = (ushort)32863;   // download active
+            DeviceModelCommands.Device.Values["PROFIBUS 38/63"] = 9f;
+            Assert.Contains("upload: UploadDownload status of device reports: Download active, 0 parameters", Upload());
+            Assert.Equal(4f, DeviceModelCommands.Offline.Find("Parameters.SB_PresentProbeLengthDrag_1").ObjectValue);
         }
 
         [Fact]

@@ -81,7 +81,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <summary>
         /// Uploads the dataset from the device as the framework does when the frame asks the port: runs
         /// Sequence_PreUploadFromDevice, reads every parameter the upload menu (UploadMenuName, its sub-menus
-        /// included) lists through DataAccessServerOnline and sets it in Dataset, then runs
+        /// included; in Dataset or the offline session) lists through DataAccessServerOnline and sets it in Dataset, then runs
         /// Sequence_PostUploadFromDevice. Returns the outcome and the paths of the parameters uploaded.
         /// </summary>
         public CoDIAException Upload(out string[] uploaded)
@@ -95,7 +95,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             if (successful)
             {
                 var paths = new List<string>();
-                Collect(Dataset.Descendants().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == UploadMenuName), paths, new HashSet<string>());
+                // The upload menu is in the dataset, or else in the port's offline session (with its sub-menus).
+                Collect(Dataset.Descendants().Concat(OfflineSession.Descendants()).OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == UploadMenuName), paths, new HashSet<string>());
                 var read = new SequenceContext();
                 ((IDataAccessServerCached)DataAccessServerOnline).ReadDataObjectsRequestDirect(read.RequestIdentifier,
                     paths.Select((x, i) => new DataReference(new DataObjectReferenceValue(x), i)).ToArray());
@@ -125,7 +126,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             if (menu == null || !seen.Add(menu.Name)) return;
             foreach (MenuListItem item in menu.Items)
             {
-                DataObjectBase target = item.Reference == null ? null : Dataset.Find(item.Reference.Replace("$.", "")) ?? Dataset.Find("Parameters." + item.Reference);
+                DataObjectBase target = item.Reference == null ? null : menu.Parent.Find(item.Reference) as EDDMenuDataObject ?? Dataset.Find(item.Reference.Replace("$.", "")) ?? Dataset.Find("Parameters." + item.Reference);
                 if (target is EDDMenuDataObject) Collect((EDDMenuDataObject)target, paths, seen);
                 else if (target != null && target.ValueType != null && !paths.Contains(target.FullPath)) paths.Add(target.FullPath);
             }
