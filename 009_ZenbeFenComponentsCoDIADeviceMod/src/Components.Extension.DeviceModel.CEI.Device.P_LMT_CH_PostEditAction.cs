@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     // Value 0 is "no source", so analog input k has value k + 1. Example: value 1
                     // gives input index 0.
-                    uint n = gs.GetValueEnum8("P_LMT_CH", (ushort)_do.LocalInstanceNumber) - 1;
+                    uint n = (uint)(gs.GetValueEnum8("P_LMT_CH", (ushort)_do.LocalInstanceNumber) - 1);
                     switch ((EN_SignalKind_List.Items)gs.GetValueEnum8("P_AX_SIGNL", (ushort)n))
                     {
                         case EN_SignalKind_List.Items.ask_Off:

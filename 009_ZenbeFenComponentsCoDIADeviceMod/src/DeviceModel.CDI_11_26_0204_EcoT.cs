@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		public DeviceGetterSetterBasics (DeviceAttributeDependency dependency, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase value) {
 			// The attribute this helper calculates is the data object passed in, not the
 			// dependency.
-			this.DataObject = ((global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute) (value));
+			this.DataObject = value;
 			this._calcInfo = calcInfo;
 			_findCache = new System.Collections.Hashtable();
 			_listeningDOs = new System.Collections.ArrayList();

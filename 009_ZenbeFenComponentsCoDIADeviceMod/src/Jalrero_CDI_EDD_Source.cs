@@ -400,7 +400,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     		
     		// LocalInstanceNumber is zero-based, so instances 4 and up are hidden on this device
     		// whatever the channel function. Instances 0 to 3 fall through to vs_Enabled.
-    		if(gs.IsDevice((ulong)EnDevices.CDI_11_26_0204_EcoT) && target.LocalInstanceNumber >= 4)
+    		if(gs.IsDevice((uint)EnDevices.CDI_11_26_0204_EcoT) && target.LocalInstanceNumber >= 4)
     		//MATH_2 and MATH_3 functions are not supported by the Eco-T
     		{
     			return EnVisibility.vs_Hide;

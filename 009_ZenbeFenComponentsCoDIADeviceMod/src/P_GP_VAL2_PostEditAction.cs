@@ -49,10 +49,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             ushort instNum = (ushort)(Dobj.LocalInstanceNumber);
 
             gs.SetDefaultGroupDispValue(
-                value: gs.GetValueEnum8("P_GP_VAL2", instNum),
-                kindVarName: "P_GP_KIND2",
-                kind: gs.GetValueEnum8("P_GP_KIND2", instNum),
-                index: instNum);
+                gs.GetValueEnum8("P_GP_VAL2", instNum),
+                "P_GP_KIND2",
+                gs.GetValueEnum8("P_GP_KIND2", instNum),
+                instNum);
         }
     }
 }

@@ -46,10 +46,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             ushort instNum = (ushort)(Dobj.LocalInstanceNumber);
 
             gs.SetDefaultGroupDispValue(
-                value: gs.GetValueEnum8("P_GP_VAL3", instNum),
-                kindVarName: "P_GP_KIND3",
-                kind: gs.GetValueEnum8("P_GP_KIND3", instNum),
-                index: instNum);
+                gs.GetValueEnum8("P_GP_VAL3", instNum),
+                "P_GP_KIND3",
+                gs.GetValueEnum8("P_GP_KIND3", instNum),
+                instNum);
         }
     }
 }

@@ -46,10 +46,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             ushort instNum = (ushort)(Dobj.LocalInstanceNumber);
 
             gs.SetDefaultGroupDispValue(
-                value: gs.GetValueEnum8("P_GP_VAL4", instNum),
-                kindVarName: "P_GP_KIND4",
-                kind: gs.GetValueEnum8("P_GP_KIND4", instNum),
-                index: instNum);
+                gs.GetValueEnum8("P_GP_VAL4", instNum),
+                "P_GP_KIND4",
+                gs.GetValueEnum8("P_GP_KIND4", instNum),
+                instNum);
         }
     }
 }

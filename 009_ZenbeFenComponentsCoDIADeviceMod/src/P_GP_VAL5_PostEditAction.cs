@@ -46,10 +46,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             ushort instNum = (ushort)(Dobj.LocalInstanceNumber);
 
             gs.SetDefaultGroupDispValue(
-                value: gs.GetValueEnum8("P_GP_VAL5", instNum),
-                kindVarName: "P_GP_KIND5",
-                kind: gs.GetValueEnum8("P_GP_KIND5", instNum),
-                index: instNum);
+                gs.GetValueEnum8("P_GP_VAL5", instNum),
+                "P_GP_KIND5",
+                gs.GetValueEnum8("P_GP_KIND5", instNum),
+                instNum);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Both parameters are read with the same instance number, so they stay paired per
 			// group.
 			uint curValue = gs.GetValueEnum8("P_GP_VAL6", instanceNum);
-			gs.SetDefaultGroupDispValue( curValue, "P_GP_KIND6", gs.GetValueEnum8("P_GP_KIND6", instanceNum), instanceNum);
+			gs.SetDefaultGroupDispValue( (ushort)curValue, "P_GP_KIND6", gs.GetValueEnum8("P_GP_KIND6", instanceNum), instanceNum);
 		}
 		
 		protected bool isSet = false ;

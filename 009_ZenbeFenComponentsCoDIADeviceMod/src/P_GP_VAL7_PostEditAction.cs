@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Both parameters are read with the same instance number, so they stay paired per
 			// group.
 			uint curValue = gs.GetValueEnum8("P_GP_VAL7", instanceNum);
-			gs.SetDefaultGroupDispValue( curValue, "P_GP_KIND7", gs.GetValueEnum8("P_GP_KIND7", instanceNum), instanceNum);
+			gs.SetDefaultGroupDispValue( (ushort)curValue, "P_GP_KIND7", gs.GetValueEnum8("P_GP_KIND7", instanceNum), instanceNum);
 		}
 		
 		protected bool isSet = false ;

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Both parameters are read with the same instance number, so they stay paired per
 			// group.
 			uint curValue = gs.GetValueEnum8("P_GP_VAL8", instanceNum);
-			gs.SetDefaultGroupDispValue( curValue, "P_GP_KIND8", gs.GetValueEnum8("P_GP_KIND8", instanceNum), instanceNum);
+			gs.SetDefaultGroupDispValue( (ushort)curValue, "P_GP_KIND8", gs.GetValueEnum8("P_GP_KIND8", instanceNum), instanceNum);
 		}
 		
 		protected bool isSet = false ;

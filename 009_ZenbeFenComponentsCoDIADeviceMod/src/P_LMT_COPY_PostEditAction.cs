@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         // copies to limit 2.
         if(gs.GetValueEnum8("P_LMT_COPY", (ushort)target.LocalInstanceNumber) >= 73 && gs.GetValueEnum8("P_LMT_COPY", (ushort)target.LocalInstanceNumber) < 173) {
 
-          uint copyTo = gs.GetValueEnum8("P_LMT_COPY", (ushort)target.LocalInstanceNumber) - 73;
+          uint copyTo = (uint)(gs.GetValueEnum8("P_LMT_COPY", (ushort)target.LocalInstanceNumber) - 73);
 
           // Copying a limit onto itself is skipped, but the choice is still reset below.
           if(copyTo != target.LocalInstanceNumber) {

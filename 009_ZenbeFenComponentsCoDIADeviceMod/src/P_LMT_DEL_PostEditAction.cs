@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             // Choice values 73 to 172 map to limit instances 0 to 99; for example, value 80 maps
             // to limit 7.
-            uint del = gs.GetValueEnum8("P_LMT_DEL", 0) - 73;
+            uint del = (uint)(gs.GetValueEnum8("P_LMT_DEL", 0) - 73);
             
 
             // Only an active limit below 60 is deleted: its channel is cleared and then it is

@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       if ((gs.GetValueEnum8("P_M_COPY", (ushort)(_calculatedDO.LocalInstanceNumber)) >= 61) && (gs.GetValueEnum8("P_M_COPY", (ushort)(_calculatedDO.LocalInstanceNumber)) < 73))
       {
         // Turns the choice value into a channel instance, e.g. 65 - 61 = instance 4.
-        uint instance = gs.GetValueEnum8("P_M_COPY", (ushort)(_calculatedDO.LocalInstanceNumber))-61;
+        uint instance = (uint)(gs.GetValueEnum8("P_M_COPY", (ushort)(_calculatedDO.LocalInstanceNumber))-61);
         // Copying a channel onto itself is skipped, but the selector below is still reset.
         if (instance != _calculatedDO.LocalInstanceNumber)
         {

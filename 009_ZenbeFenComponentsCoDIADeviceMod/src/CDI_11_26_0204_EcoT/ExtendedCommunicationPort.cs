@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 		/// Each port instance gets its own new offline session object, so sessions are not shared
 		/// between instances.
 		/// </summary>
-		public OfflineGuiPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.OfflineDeviceModelDatasetSession()) { }
+		public OfflineGuiPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT.OfflineDeviceModelDatasetSession()) { }
 
 		protected override void Initialize()
 		{
@@ -491,7 +491,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 		/// <summary>
 		/// Each instance gets its own new online dataset session.
 		/// </summary>
-		public OnlineGuiPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.OnlineDeviceModelDatasetSession()) { }
+		public OnlineGuiPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT.OnlineDeviceModelDatasetSession()) { }
 
 		protected override void Initialize()
 		{
@@ -617,7 +617,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 		/// The third argument, true, is specific to OnlinePortWithUpload. Its effect is defined by
 		/// that base class.
 		/// </summary>
-		public OnlinePrintPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.OnlineDeviceModelDatasetSession(), true) { }
+		public OnlinePrintPort() : base(true, new ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT.OnlineDeviceModelDatasetSession(), true) { }
 
 		protected override void Initialize()
 		{

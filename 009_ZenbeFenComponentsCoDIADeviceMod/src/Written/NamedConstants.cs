@@ -71,4 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
   /// <summary>Error text ids the rules return (ERR_INVALID_VALUE as the other rules spell it).</summary>
   public static class COK { public const string ERR_INVALID_VALUE = "ERR_INVALID_VALUE"; }
+
+  /// <summary>Parameter identifiers the rules name with nameof(DDIdentifiers.X).</summary>
+  public static class DDIdentifiers { public const string P_SC_GUARD = "P_SC_GUARD"; }
 }

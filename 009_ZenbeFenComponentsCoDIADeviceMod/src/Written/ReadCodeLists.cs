@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// Device codes that IsDevice compares with P_CDI09 (EN_DeviceIDs_List: 38 this Ecograph T, 47 the
   /// Memograph M). The other devices the rules name are not in that list: codes it has no entry for.
   /// </summary>
-  public enum EnDevices : ulong { CDI_11_26_0204_EcoT = 38, CDI_11_2F_0204_MemoM = 47 }
+  public enum EnDevices : uint { CDI_11_26_0204_EcoT = 38, CDI_11_2F_0204_MemoM = 47 }
   public static class EN_AppDevice_List { public const uint HR203 = 0xFFFF; }
   public enum EN_DeviceIdList : uint { eEDD_EcoTRIS_Dig_IO_925015 = 0xFFFE }
   public class EN_DeviceModel_List { public enum Items : uint { EcographT = 38, MemographM = 47, Limit = 0xFFFD } }
@@ -349,4 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public static class EN_MathChannel_List { public static int Count { get { return 12; } } }
   /// <summary>PROFIBUS DP modules: the 16 slots of P_PB_INOUT.</summary>
   public static class EN_DPModules_List { public static int Count { get { return 16; } } }
+
+  /// <summary>Device types the rules compare with P_CDI09: not in EN_DeviceIDs_List, a code it has no entry for.</summary>
+  public enum DeviceTypes : uint { ST800_POWER_MR = 0xFFFC }
 }

@@ -15,7 +15,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>The calculation info of the last (or, before any, the coming) run.</summary>
         protected CalcInfo _calcInfo;
 
-        public DataObjectBase DataObject { get; internal set; }
+        public DataObjectBase DataObject { get; protected internal set; }
         public IAttribute[] Arguments { get { return Array.ConvertAll(_arguments, a => a as IAttribute); } }
         /// <summary>The paths the arguments were resolved from.</summary>
         public string[] ArgumentPaths { get; internal set; }

@@ -1,8 +1,9 @@
-// Stand-in for the CoDIA framework: the start value of an EDD duration (milliseconds, days), held as the time's six bytes.
+// Stand-in for the CoDIA framework: the start value of an EDD duration (milliseconds, days).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class ConstantEDDDurationDefaultAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DefaultAttributeBase
     {
-        public ConstantEDDDurationDefaultAttribute(uint milliseconds, ushort days) : base(ConstantEDDTimeDefaultAttribute.Bytes(milliseconds, days)) { }
+        public ConstantEDDDurationDefaultAttribute(uint milliseconds, ushort days)
+            : base(global::System.TimeSpan.FromDays(days) + global::System.TimeSpan.FromMilliseconds(milliseconds)) { }
     }
 }

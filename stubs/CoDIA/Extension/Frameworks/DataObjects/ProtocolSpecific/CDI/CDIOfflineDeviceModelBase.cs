@@ -7,5 +7,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
     {
         public CDIOfflineDeviceModelBase() { }
         public CDIOfflineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
+        private CDICommunicationInformation _communication;
+        /// <summary>The communication settings (kept apart from the model's parameters).</summary>
+        public CDICommunicationInformation CommunicationInformation { get { return _communication ?? (_communication = new CDICommunicationInformation()); } }
     }
 }

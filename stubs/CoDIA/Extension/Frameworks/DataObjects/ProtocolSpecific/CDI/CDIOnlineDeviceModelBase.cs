@@ -7,5 +7,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
     {
         public CDIOnlineDeviceModelBase() { }
         public CDIOnlineDeviceModelBase(AttributesProvider myAttributes) : base(myAttributes) { }
+        private CDIDeviceIdentification _identification;
+        /// <summary>The device's name plate (kept apart from the model's parameters).</summary>
+        public CDIDeviceIdentification DeviceIdentification { get { return _identification ?? (_identification = new CDIDeviceIdentification()); } }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the CoDIA framework: base of a CDI device model's main port. The host sets the offline dataset,
 // the online model and the device identification, and runs the module's sequences.
 using System;
+using CoDIA.Extension.Frameworks.DataObjects.Communication;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
@@ -16,6 +17,17 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
         public DataObjectContainerBase OnlineDeviceModel { get; set; }
         public DataObjectContainerBase Dataset { get; set; }
         public IDeviceIdentificationManager DeviceIdentificationManager { get; set; }
+        public IExplicitDataObjectCommunicationServer ExplicitDataObjectCommunicationServer { get; set; }
+        /// <summary>The root of the online model, to find its data objects by path.</summary>
+        public DataObjectContainerBase OnlineDatasetToplevelTreenode { get { return OnlineDeviceModel; } }
+        /// <summary>The module's offline dataset, as its dataset manager holds it.</summary>
+        public DatasetModule ModuleDataset { get { return new DatasetModule(Dataset); } }
+
+        public class DatasetModule
+        {
+            public DatasetModule(DataObjectContainerBase dataset) { DatasetManager = new UpDownloadPortBase.SessionTree(dataset); }
+            public UpDownloadPortBase.SessionTree DatasetManager { get; private set; }
+        }
 
         public virtual void CopyCommunicationSettingsFromOfflineToOnlineDeviceModel() { }
 
