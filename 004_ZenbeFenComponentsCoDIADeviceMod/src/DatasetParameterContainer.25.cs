@@ -272,7 +272,7 @@ private static DataObjectDecoratorAttributeBase[] HBT_MonitoringRigidityDeviatio
     #region "attributes"
 
 /// <summary>
-/// Chooses the reference data set. The default is the Factory_Settings member of
+/// Chooses the reference data set. The default is the factory water reference (803) of
 /// ApplicationReference_ENUM16, stored as its ushort value, and EDDEnumValidationRule rejects
 /// values that are not members of that enum. It depends on the application, factory-air and
 /// factory-water operation hours and on LocalUserLevel, so a change in any of these re-evaluates
@@ -281,7 +281,7 @@ private static DataObjectDecoratorAttributeBase[] HBT_MonitoringRigidityDeviatio
 private static DataObjectDecoratorAttributeBase[] HBT_SelectReferenceData_1_Attrs() {  return new DataObjectDecoratorAttributeBase[10] {
             new CommunicationConfigCDIReadWriteAttribute(0x8E, 0x0016, 0x00),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)ApplicationReference_ENUM16.Factory_Settings),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)ApplicationReference_ENUM16.ApplicationReference_ENUM16_List.ApplicationReference_FactoryWaterReference),
             new DynamicEDDEnumeratedListAttribute(typeof(ApplicationReference_ENUM16)),
             new CRU.ConstraintAttribute(typeof(CEDR.EDDEnumValidationRule)),
             new CRU.DependencyAttribute(typeof(HBT_SelectReferenceData_1_GlobalDep),new string[] { "HBT_ApplicationOperationHours_1", "HBT_FactoryAirOperationHours_1", "HBT_FactoryWaterOperationHours_1", "LocalUserLevel" }),

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[9];
 			result[0] = new DeviceReadableWritableAttribute(true, false);
 			result[1] = new NotPrintableAttribute();
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 29, readAccess: 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 29, 0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			// The default is 11 characters, so it fits the 14-character limit below. A longer
 			// default would fail its own regex rule.
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			// The first argument is 29 in every parameter here, and the second is unique: 24, 44,
 			// 27, 50, 13, 32, 86, 15. Reusing a pair would make two parameters read and write the
 			// same device value.
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 24, readAccess: 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 24, 0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			// The default of 1.0 must satisfy the FloatMinMaxRule bound of 0.00001 below.
 			// Otherwise a fresh dataset starts out invalid.
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
 			result[0] = new DeviceReadableWritableAttribute(true, false);
 			result[1] = new NotPrintableAttribute();
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 44, readAccess: 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 44, 0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			result[4] = new ConstantFloatDefaultAttribute((float)1.0);
 			result[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
 			result[0] = new DeviceReadableWritableAttribute(true, false);
 			result[1] = new NotPrintableAttribute();
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 27, readAccess: 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 27, 0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			result[4] = new ConstantFloatDefaultAttribute((float)1.0);
 			result[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
 			result[0] = new DeviceReadableWritableAttribute(true, false);
 			result[1] = new NotPrintableAttribute();
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 50, readAccess: 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(29, 50, 0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			result[4] = new ConstantFloatDefaultAttribute((float)1.0);
 			result[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] SU_CorrVolumeFlow_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[12];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 13, readAccess: 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 13, 0);
 			result[1] = new ConstantHelpLinkAttribute("SU_CorrVolumeFlow_1_1.html");
 			// This default must match SU_CorrVolumeFlow_1_Local_Attrs and must be a member of
 			// StdVolumeFlow_ENUM16. Otherwise EDDEnumValidationRule rejects the default.
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] SU_VolumeFlow_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[12];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 32, readAccess: 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 32, 0);
 			result[1] = new ConstantHelpLinkAttribute("SU_VolumeFlow_1_1.html");
 			// Keep this value equal to the default in SU_VolumeFlow_1_Local_Attrs.
 			result[2] = new ConstantU16DefaultAttribute(1353);
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 			// Thirteen slots are needed because NotVisibleAttribute adds one to the twelve used by
 			// the other unit parameters.
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[13];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 86, readAccess: 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 86, 0);
 			result[1] = new NotVisibleAttribute();
 			result[2] = new ConstantHelpLinkAttribute("SU_DynamicViscosity_1_1.html");
 			result[3] = new ConstantU16DefaultAttribute(1162);
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] SU_Temperature_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[12];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 15, readAccess: 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(29, 15, 0);
 			result[1] = new ConstantHelpLinkAttribute("SU_Temperature_1_1.html");
 			result[2] = new ConstantU16DefaultAttribute(1001);
 			// This is ConstantEDDEnumeratedListAttribute, not the dynamic variant used by the

@@ -7,5 +7,8 @@ namespace CoDIA.Extension.EDDDataTypes
         USER_LEVEL_REPAIR_SPECIALIST = 3, USER_LEVEL_MANAGER = 4, USER_LEVEL_NOT_ALLOWED_TO_USE_ON_DEVICE = 5,
         Operator = 1, Maintenance = 2, Expert = 3, Privilege = 3,
         BasicUseOnly = 1, MaintenanceExperienced = 2, Service = 4, Classified = 5,
+        F2FSale = 2,
+        Techician = 3,
+        Wizzard = 4,
     }
 }

@@ -5,5 +5,6 @@ namespace CoDIA.Extension.Frameworks.DataTypes
     {
         public const int OEM = 100;
         public const int Operator = 1;
+        public const int OperatorLevel = 1;
     }
 }

@@ -18,5 +18,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public ConstantLabelAttribute(object[] arguments) : this((string)arguments[0], (string)arguments[1], (string)arguments[2], (string)arguments[3], (string)arguments[4]) { }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Label = Text; }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static ConstantLabelAttribute Create(object context, string resourceBase, string key, string guid, string defaultText, string description) { return new ConstantLabelAttribute(resourceBase, key, guid, defaultText, description); }
+        public ConstantLabelAttribute(ValueListEntry entry) : this(entry.ResourceBase, entry.Key, entry.Guid.ToString(), entry.DefaultText, entry.Description) { }
     }
 }

@@ -12,7 +12,7 @@ using CoDIA.Infrastructure.Logging;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-    public class DataObjectContainerBase : DataObjectTreeNode, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode
+    public class DataObjectContainerBase : DataObjectTreeNode, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectContainer
     {
         private const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         private readonly List<DataObjectBase> _children = new List<DataObjectBase>();

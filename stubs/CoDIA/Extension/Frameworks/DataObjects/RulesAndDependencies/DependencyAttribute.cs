@@ -47,5 +47,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             catch (Exception e) { Log.Error(dep, target.Name + ": " + DependencyType.Name + " not subscribed: " + e.Message); }
             return dep;
         }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static DependencyAttribute Create(object context, global::System.Type dependency, string[] paths) { return new DependencyAttribute(dependency, paths); }
     }
 }

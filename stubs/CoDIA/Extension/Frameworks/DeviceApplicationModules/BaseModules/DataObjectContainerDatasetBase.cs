@@ -18,5 +18,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         public DataObjectContainerBase Model { get; private set; }
         public DatasetFormat Format { get; private set; }
+
+        /// <summary>A dataset of a container given by its interface, and its format.</summary>
+        public DataObjectContainerDatasetBase(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectContainer model, DatasetFormat format) : this((DataObjectContainerBase)model, format) { }
     }
 }

@@ -8,5 +8,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ConstantEDDMenuAccessAttribute(object[] arguments) : this((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)arguments[0]) { }
         public global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess Access { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) m.Access = Access; }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static ConstantEDDMenuAccessAttribute Create(object context, global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess access) { return new ConstantEDDMenuAccessAttribute(access); }
     }
 }

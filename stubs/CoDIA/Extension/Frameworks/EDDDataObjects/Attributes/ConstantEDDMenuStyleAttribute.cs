@@ -11,5 +11,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle Style { get; private set; }
         public string CustomStyle { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { var m = target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject; if (m != null) { m.Style = Style; m.CustomStyle = CustomStyle; } }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static ConstantEDDMenuStyleAttribute Create(object context, global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle style) { return new ConstantEDDMenuStyleAttribute(style); }
     }
 }

@@ -8,5 +8,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DatasetAffinityAttribute(int affinity) : this(affinity, null) { }
         public int Affinity { get; private set; }
         public string SelectorPath { get; private set; }
+        /// <summary>An affinity given as a member of a dataset enumeration (by its number).</summary>
+        public DatasetAffinityAttribute(System.Enum affinity, string selectorPath) : this(System.Convert.ToInt32(affinity), selectorPath) { }
+        public enum DATASET_READ_FLAG { DATASET_MANUAL_READ = 2 }
     }
 }

@@ -13,5 +13,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             base.Apply(target);
             if (Items != null) target.SetEnumItems(Items, Validity);
         }
+        /// <summary>The items with one validity and printability for all of them (all valid).</summary>
+        public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] items, bool validity, bool printability) : this(items, null) { }
     }
 }

@@ -16,5 +16,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             for (int i = 0; Printability != null && i < Printability.Length; i++) target.SetItemPrintability(i, Printability[i]);
         }
         public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool validity) : base(provider) { }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static DynamicEDDMenuValueListAttribute Create(object context, global::System.Type provider, bool[] validity, bool[] printability) { return new DynamicEDDMenuValueListAttribute(provider, validity, printability); }
     }
 }

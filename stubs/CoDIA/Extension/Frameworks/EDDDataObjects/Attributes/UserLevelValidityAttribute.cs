@@ -10,5 +10,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }
+        /// <summary>The form that takes the application context first (the context is not needed here).</summary>
+        public static UserLevelValidityAttribute Create(object context, long level, string userLevelPath) { return new UserLevelValidityAttribute(level, userLevelPath); }
+        /// <summary>The levels by the user rights some device models name (on the UserLevel scale).</summary>
+        public enum UserRight { Operator = 1, Maintenance = 2, Service = 4 }
     }
 }

@@ -28,5 +28,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
         public ushort Group { get; private set; }
         public ushort Id { get; private set; }
         public override void Apply(DataObjectBase target) { target.ReadAddress = "CDI " + Group + "/" + Id + "/" + _instance; target.WriteAddress = ReadOnly ? null : target.ReadAddress; }
+        public CommunicationConfigCDIReadWriteAttribute(bool readOnly, int group, int id) : this(readOnly, group, id, 0) { }
     }
 }

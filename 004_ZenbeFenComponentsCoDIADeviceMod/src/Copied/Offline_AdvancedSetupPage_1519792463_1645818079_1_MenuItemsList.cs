@@ -1,0 +1,17 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Offline_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList.cs): no reference can serve (that part is not in the build).
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+	internal class Offline_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// This page holds a single entry, the access code parameter.
+			MenuListItem[] listItems = new MenuListItem[1];
+			listItems[0] = new ParameterMenuListItem("STD_AccessCode_1");
+			return listItems;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Menu_list_root.cs): no reference can serve (that part is not in the build).
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.DataState;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+  /// <summary>
+  /// Calculated values setup menu. It leads to the corrected volume flow setup page whose items are
+  /// listed in this file.
+  /// </summary>
+  internal class Offline_CalculatedValuesSetup_342959069_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    {
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+      {
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalcSetup_1355364824_342959069_1")
+      };
+    }
+  }
+}

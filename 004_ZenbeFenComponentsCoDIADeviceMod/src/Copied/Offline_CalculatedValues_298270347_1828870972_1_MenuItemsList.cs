@@ -1,0 +1,27 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Menu_list_root.cs): no reference can serve (that part is not in the build).
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.DataState;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+  /// <summary>
+  /// Calculated values menu. Its one child id ends in this menu's leading number, the same parent
+  /// pattern the other submenu ids follow.
+  /// </summary>
+  internal class Offline_CalculatedValues_298270347_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    {
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+      {
+        new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_CorrectedVolFlowCalc_185054369_298270347_1")
+      };
+    }
+  }
+}

@@ -1,0 +1,24 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetSessionOfflineMenuContainer.16.cs): no reference can serve (that part is not in the build).
+using CoDIA.Services;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataViewParts;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodUI;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Generic;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.Generic;
+using CoDIA.Extension.Interfaces;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+		class Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList : DeviceMenuItemsListBase { 
+            public Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList() : base(new EnumMenuItemBase [] {
+            }) { }
+        }
+}

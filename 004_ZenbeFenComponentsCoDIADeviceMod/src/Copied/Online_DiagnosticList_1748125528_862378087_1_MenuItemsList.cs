@@ -1,0 +1,19 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/MenuListProviders.cs): no reference can serve (that part is not in the build).
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+    internal class Online_DiagnosticList_1748125528_862378087_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            var list = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+            {
+                new MenuMenuListItem("Online_PageDiagnosticList_840982329_1748125528_1")
+            };
+
+            return list;
+        }
+    }
+}

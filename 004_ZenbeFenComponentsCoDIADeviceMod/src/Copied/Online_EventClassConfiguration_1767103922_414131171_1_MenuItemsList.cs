@@ -1,0 +1,19 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/MenuListProviders.cs): no reference can serve (that part is not in the build).
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+    internal class Online_EventClassConfiguration_1767103922_414131171_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            var list = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
+            {
+                new MenuMenuListItem("Online_EventClassConfigurationPage_1460675987_1767103922_1")
+            };
+
+            return list;
+        }
+    }
+}

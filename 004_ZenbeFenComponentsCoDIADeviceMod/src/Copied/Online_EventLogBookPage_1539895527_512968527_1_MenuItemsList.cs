@@ -1,0 +1,30 @@
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetMasterOnlineMenuContainer.35.cs): no reference can serve (that part is not in the build).
+using CoDIA.Services.DataObjects.Constraints;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Communication.Channels;
+using CoDIA.BasicDataTypes.Communication.Messaging.Profibus;
+using CoDIA.Services;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Reflection;
+using CoDIA.Infrastructure.Performance;
+using CoDIA.Infrastructure.Performance.RequestContexts;
+using CoDIA.Infrastructure.Profiling;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceModel;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes.ValueTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
+{
+  // Items from EventLogbook, no description available
+  partial class Online_EventLogBookPage_1539895527_512968527_1_MenuItemsList : MenuItemCollection
+  {
+  }
+}
