@@ -174,6 +174,7 @@ namespace CoDIA.Extension.DataTypes.BasicPropertyTypes.Most { }
 namespace CoDIA.Extension.DataTypes.BasicPropertyTypes.Number { }
 namespace CoDIA.Extension.DataTypes.BasicValue { }
 namespace CoDIA.Extension.DataTypes.Bit { }
+namespace CoDIA.Extension.DataTypes.Brackets { }
 namespace CoDIA.Extension.DataTypes.Building { }
 namespace CoDIA.Extension.DataTypes.BuiltIn { }
 namespace CoDIA.Extension.DataTypes.CatalogObjects { }
@@ -473,6 +474,7 @@ namespace CoDIA.Extension.EDDDataTypes.Index { }
 namespace CoDIA.Extension.EDDDataTypes.Interfaces { }
 namespace CoDIA.Extension.EDDDataTypes.Interfaces.ProfileLayer.Presentation.DataObjects { }
 namespace CoDIA.Extension.EDDDataTypes.Item { }
+namespace CoDIA.Extension.EDDDataTypes.ItemDescriptions { }
 namespace CoDIA.Extension.EDDDataTypes.ItemList { }
 namespace CoDIA.Extension.EDDDataTypes.Labels { }
 namespace CoDIA.Extension.EDDDataTypes.LineMarkerDefinition { }
@@ -638,6 +640,7 @@ namespace CoDIA.Extension.Frameworks.ApplicationModels.TransactionModels.MethodV
 namespace CoDIA.Extension.Frameworks.ApplicationModels.TransactionModels.Transactions { }
 namespace CoDIA.Extension.Frameworks.ApplicationModels.TransactionModels.Transactions.Attributes { }
 namespace CoDIA.Extension.Frameworks.ApplicationModels.UserInterfaceExtensions { }
+namespace CoDIA.Extension.Frameworks.ApplicationModuleCommon.Frameworks { }
 namespace CoDIA.Extension.Frameworks.ApplicationObjects.Devices { }
 namespace CoDIA.Extension.Frameworks.ApplicationObjects.Devices.DeviceData { }
 namespace CoDIA.Extension.Frameworks.ApplicationRuntimeLib { }
@@ -875,6 +878,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Parameter
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Validation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Validation.Messaging { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Instances.CacheSupport { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Interfaces.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Interfaces.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ParameterTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Parameters { }
@@ -888,12 +892,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataSource { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypeOperations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.BaseDataTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.DataTypeBuilderInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.DerivedDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Event { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Graph { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Decorators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Default { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultValues { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Definitions.Interfaces.Action { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Definitions.Interfaces.Dependencies { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Definitions.Interfaces.Referencing { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Dependency { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DependencyParameters { }
@@ -1143,6 +1151,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Out { }
 namespace CoDIA.Extension.Frameworks.DataObjects.OutputDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.OutputInformation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.OutputInformation.NavigationLinkTargets { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Panels { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Parameter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ParameterReplacement { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ParameterSubstitution { }
@@ -1497,6 +1506,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Values { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Values.TransferFunctions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.VariableTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Variables { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Vdd.Framework.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visitors { }
 namespace CoDIA.Extension.Frameworks.DataObjects.VisualDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.VisualDataObjects.VisualGroupComposites { }
@@ -1562,6 +1572,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Composition { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjects.Images { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataTypes { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.EDDBuilder { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.EDDLanguageManager { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.MenuDefinition { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects { }
@@ -1572,8 +1586,13 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationM
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceFactories { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceType.Devicesettings { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDD { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDConstants { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDObjectManagement { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDProgress { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EventDispatchers { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Frameworks { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Frameworks.EDDLanguageManager { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.ManagedContainers { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.MessageBoxModule { }
@@ -1621,6 +1640,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.ProfiBus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Translators { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Validity { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseModules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.BaseStructure { }
@@ -1841,6 +1861,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.ProtocolSpecific.Fiel
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.ProtocolSpecific.ProfiBus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.ValidationAndChecking { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModel { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.Providers { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceCommunication { }
@@ -1921,6 +1942,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.EddParserDataContainer { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EddTagDictionary { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Edit { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ElementaryTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.EnumBaseItems { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EnumCollections { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EnumItems { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EnumeratedLists { }
@@ -2274,6 +2296,7 @@ namespace CoDIA.Extension.Interfaces.Device.APL.CommandManagement { }
 namespace CoDIA.Extension.Interfaces.Device.APL.CommandResult { }
 namespace CoDIA.Extension.Interfaces.Device.Module { }
 namespace CoDIA.Extension.Interfaces.DeviceAccess { }
+namespace CoDIA.Extension.Interfaces.DeviceApplicationEngineering.Services.Vdd { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Interfaces.DeviceApplicationModules.BaseModules.Services { }
@@ -2406,6 +2429,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DeviceApplicationMod
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Documentation { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DynamicAttributes { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.ItemDescriptions.ByType { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDConstants { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Enum { }
@@ -2434,6 +2458,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.I18n { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.IO { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Interfaces { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Layout { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.MenuDefinition { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.MenuStructure { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.MethodBuilder { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Methods { }
@@ -2516,6 +2541,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Serialization { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDDataTypes.Multiple { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDDatatTypes { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDDatatTypes.Base { }
+namespace CoDIA.Extension.Interfaces.Frameworks.EDDEngine { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDParameter { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Exception { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Factories { }
@@ -2554,6 +2580,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.Services.UserDialog { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Supplementary.Type1.GenericEventDispatching { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Supplementary.Type2.EDDResolution { }
 namespace CoDIA.Extension.Interfaces.Frameworks.TypeRendering.UpDownButtonTypeRendering { }
+namespace CoDIA.Extension.Interfaces.Frameworks.UIProxy { }
 namespace CoDIA.Extension.Interfaces.Frameworks.Utils { }
 namespace CoDIA.Extension.Interfaces.GUI { }
 namespace CoDIA.Extension.Interfaces.GenericCollection { }
@@ -2802,6 +2829,7 @@ namespace CoDIA.Frameworks.BasicDataTypes { }
 namespace CoDIA.Frameworks.BasicTypes.Utilities { }
 namespace CoDIA.Frameworks.CDC { }
 namespace CoDIA.Frameworks.CDC.CDCProperties { }
+namespace CoDIA.Frameworks.CDIF.RuleProcessor { }
 namespace CoDIA.Frameworks.Collections { }
 namespace CoDIA.Frameworks.DataAccess.Interfaces { }
 namespace CoDIA.Frameworks.DataContainers { }
@@ -2872,6 +2900,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplication { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplicationModuleResulsHolder { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EventArgs { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Exceptions { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Mandatory { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Mappings { }
@@ -2948,6 +2977,7 @@ namespace CoDIA.Frameworks.Services.ObjectAccessService { }
 namespace CoDIA.Frameworks.Services.ParameterInterfaceService { }
 namespace CoDIA.Frameworks.Services.ResourceService { }
 namespace CoDIA.Frameworks.Services.Resources { }
+namespace CoDIA.Frameworks.SymbolicNumbers { }
 namespace CoDIA.Frameworks.Transactions { }
 namespace CoDIA.IO { }
 namespace CoDIA.Infrastructure { }
@@ -3003,6 +3033,7 @@ namespace CoDIA.Infrastructure.Edd { }
 namespace CoDIA.Infrastructure.EditorSupport { }
 namespace CoDIA.Infrastructure.Environment { }
 namespace CoDIA.Infrastructure.ErrorHandling { }
+namespace CoDIA.Infrastructure.ErrorHandling.ExceptionHandling.ExceptionTypes { }
 namespace CoDIA.Infrastructure.EventManagement { }
 namespace CoDIA.Infrastructure.Events { }
 namespace CoDIA.Infrastructure.ExceptionHandling { }
@@ -3076,6 +3107,7 @@ namespace CoDIA.Infrastructure.Tags { }
 namespace CoDIA.Infrastructure.Tools { }
 namespace CoDIA.Infrastructure.Transactions { }
 namespace CoDIA.Infrastructure.TypeConverters { }
+namespace CoDIA.Infrastructure.Types.Common { }
 namespace CoDIA.Infrastructure.UXManagement { }
 namespace CoDIA.Infrastructure.UnitChecking { }
 namespace CoDIA.Infrastructure.Units { }
@@ -3112,6 +3144,7 @@ namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService { }
 namespace CoDIA.Services.Application.DataAccess.DataAccessService { }
 namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService { }
 namespace CoDIA.Services.AttachmentManager { }
+namespace CoDIA.Services.BaseApplicationService.Frameworks { }
 namespace CoDIA.Services.BasicDataTypes { }
 namespace CoDIA.Services.BasicSync { }
 namespace CoDIA.Services.Capabilities { }
@@ -3218,6 +3251,7 @@ namespace DeviceModel { }
 namespace DeviceModel.HA_11_2D_0701_NMS8x { }
 namespace DeviceModel.HA_11_2D_0701_NMS8x.DeviceModelResources { }
 namespace DeviceModelUtils { }
+namespace Frameworks.EDDDataObjects.DataObjects.Rules.Dependencies { }
 namespace HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.BusinessObjects { }
 namespace HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.BusinessObjects.Collections { }
 namespace HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.BusinessObjects.Collections.Generics { }
@@ -3235,6 +3269,7 @@ namespace System.Collections.Specialized { }
 namespace System.ComponentModel { }
 namespace System.ComponentModel.Design { }
 namespace System.ComponentModel.Design.Serialization { }
+namespace System.Data.OleDb { }
 namespace System.Diagnostics { }
 namespace System.Diagnostics.CodeAnalysis { }
 namespace System.Diagnostics.Contracts { }
@@ -3329,6 +3364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceApplicationModule { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Common.StaticFunction { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceApplicationModuleBuilder.Interfaces { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.ArrayMembers { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Basket { }
@@ -3537,6 +3573,7 @@ namespace ZenbeFen.EDDDataTypes.Attributes { }
 namespace ZenbeFen.Extension.Interfaces { }
 namespace ZenbeFen.Framework.Internal.Proxy.Interfaces { }
 namespace ZenbeFen.Helpers.CoDIA.Extension.Utilities { }
+namespace ZenbeFen.Infrastructure.DDFacade { }
 namespace ZenbeFen.Services.Aspects { }
 namespace ZenbeFen.Services.Communication.Protocols.Hart.ApplicationLayer.CommandDefinitions.BurstModeCommands { }
 namespace ZenbeFen.Services.Communication.Protocols.Hart.ApplicationLayer.CommandDefinitions.UniversalCommands { }

@@ -1,4 +1,4 @@
-// Written for part 027 from its sibling TB2_ObsDensityValue_1_GlobalDep (same dependency arguments), for CIF_Pressure0Percent_1.
+// Written for part 027 from its sibling TB2_ObsDensityValue_1_GlobalDep (same dependency arguments but of another unit family; the sibling only copies the unit text of the selected unit and the format of the selected decimal places), for CIF_Pressure0Percent_1.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -58,4 +58,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _i_0x_816C = 0x816C, _i_0x_816D = 0x816D, _i_0x_816E = 0x816E, _i_0x_816F = 0x816F, _i_0x_8170 = 0x8170, _i_0x_8173 = 0x8173, _i_0x_8174 = 0x8174
         }
     }
+
+    /// <summary>Codes of the HART device's temperature unit decimal selector, as HD_ValueTemperature_13_GlobalDep
+    /// tests the same argument (33132-33136 give 0 to 4 decimals).</summary>
+    public enum HDUnit : ushort { torr = 33132, psi = 33133, Pascal = 33134, kPascal = 33135, Bar = 33136 }
+
+    /// <summary>The "disabled" code of a HART device value's enable selector (HD_ValueTemperature_13_GlobalDep: 0x72F).</summary>
+    public enum eEnableMapping : ushort { Disabled = 0x72F }
+
+    /// <summary>Handling word bits of HD_NMTConfigureDevice: bit 9 read only, bit 10 manual device table (as HD_NMTConfigureDevice_11_GlobalDep).</summary>
+    public static class eHDNMTConfigureDevice_Handling { public const int DeviceVariableClassReadOnly = 0x100, DeviceVariableClassManDevTable = 0x200; }
+
+    /// <summary>Handling word bits of HD_NMTAccessCode (as HD_NMTAccessCode_11_GlobalDep).</summary>
+    public static class eHDNMTAccessCode_Handling { public const int DeviceVariableClassReadOnly = 0x100, DeviceVariableClassManDevTable = 0x200; }
+
+    /// <summary>Operation mode of the NMT menu: configuration mode (HD_NMTAccessCode_11_GlobalDep: 33138).</summary>
+    public enum eHDNMTMenuOperationMode : ushort { Configuration_Mode = 33138 }
+
+    /// <summary>Item of the vapour temperature output selector that needs device type 5 or higher (HD_OutputSelectorVaporTemp_11_GlobalDep).</summary>
+    public enum eHDOutputSelectorVaporTempEnum { OFF = 5 }
+
+    /// <summary>The device type from which the vapour temperature output selector offers that item.</summary>
+    public enum eHDIODisconnects { HD_OutputSelectorVaporTemp = 5 }
 }

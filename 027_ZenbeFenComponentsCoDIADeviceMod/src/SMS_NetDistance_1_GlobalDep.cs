@@ -1,4 +1,4 @@
-// Written for part 027 from its sibling SMS_ProfileAverageDensity_1_GlobalDep (same dependency arguments), for SMS_NetDistance_1.
+// Written for part 027 from its sibling SMS_ProfileAverageDensity_1_GlobalDep (same dependency arguments but of another unit family; the sibling only copies the unit text of the selected unit and the format of the selected decimal places), for SMS_NetDistance_1.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;

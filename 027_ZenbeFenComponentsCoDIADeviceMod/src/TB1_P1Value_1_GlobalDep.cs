@@ -1,4 +1,4 @@
-// Written for part 027 from its sibling TB1_WaterLevelValue_1_GlobalDep (same dependency arguments), for TB1_P1Value_1.
+// Written for part 027 from its sibling TB1_WaterLevelValue_1_GlobalDep (same dependency arguments but of another unit family; the sibling only copies the unit text of the selected unit and the format of the selected decimal places), for TB1_P1Value_1.
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.Commands;

@@ -5,5 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         /// <summary>The dynamic instance attributes the dependency listens to.</summary>
         protected readonly System.Collections.ArrayList _linkedattributes = new System.Collections.ArrayList();
+        /// <summary>Whether the dependency writes its debug log lines (off).</summary>
+        protected bool _debug;
     }
 }

@@ -1,0 +1,46 @@
+// Written for part 027 from MDI_ModuleFirmwareBuildNumber_5_GlobalDep of part 036 (MDI_ModuleFirmwareBuildNumber_5_GlobalDep.cs); copied because a reference to that part would make the names it shares with part 032 ambiguous (026 takes from this part).
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Visibility rule only: this parameter takes no write-protection argument, and nothing here
+    /// sets IsDeviceWritable.
+    /// </summary>
+    public class MDI_ModuleFirmwareBuildNumber_5_GlobalDep
+        : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region argument
+            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
+            EDDU8DataObject isModuleAvailable = _arguments[0] as EDDU8DataObject;
+            #endregion
+
+            #region Visible
+
+            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
+            calcInfo.CheckArgument(isModuleAvailable);
+
+                // Only exactly 1 counts as present; 0 or any other value hides the parameter on
+                // screen and in print alike.
+                if (isModuleAvailable.Value == 1)
+                {
+                    dataObject.IsVisible = true;
+                    dataObject.IsPrintable = true;
+                }
+                else
+                {
+                    dataObject.IsVisible = false;
+                    dataObject.IsPrintable = false;
+                }
+            // Raised after both flags are set, so a change in module presence reaches the view and
+            // the printout together.
+            calcInfo.CheckAttribute(dataObject, "Validity");
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,51 @@
+// Written for part 027 from its sibling Online_HartDeviceInfo_538684451_715691549_11_MenuItemsList.cs (instance 11), for instance 6.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+
+    /// <summary>
+    /// Menu Items List
+    /// </summary>
+    internal class Online_HartDeviceInfo_538684451_715691549_6_MenuItemsList : IEDDMenuItemsListProvider
+    {
+    
+        /// <summary>
+        /// Get List
+        /// </summary>
+        /// <returns></returns>
+        public MenuListItem[] GetList()
+        {
+            // The array length must equal the number of slots filled below. A slot left unassigned
+            // stays null, and assigning past index 16 throws IndexOutOfRangeException. Change the
+            // size whenever an entry is added or removed.
+            MenuListItem[] returnValue = new MenuListItem[17];
+            // Array order is the order the page lists the parameters. Every name ends in _11, so
+            // this page reads only that parameter set. A name with another suffix would show a
+            // different device's values.
+            returnValue[0] = new ParameterMenuListItem("HD_ValuePressure_6");
+			returnValue[1] = new ParameterMenuListItem("HD_ValueDensity_6");
+			returnValue[2] = new ParameterMenuListItem("HD_ValueTemperature_6");
+			returnValue[3] = new ParameterMenuListItem("HD_ValueVaporTemp_6");
+			returnValue[4] = new ParameterMenuListItem("HD_ValueLevel_6");
+			returnValue[5] = new ParameterMenuListItem("HD_NMTLevelInputSelector_6");
+			returnValue[6] = new ParameterMenuListItem("HD_NMTTankLevel_6");
+			returnValue[7] = new ParameterMenuListItem("HD_NMTManualLevel_6");
+			returnValue[8] = new ParameterMenuListItem("HD_HartBus_6");
+			returnValue[9] = new ParameterMenuListItem("HD_DeviceType_6");
+			returnValue[10] = new ParameterMenuListItem("HD_DeviceIdentifier_6");
+			returnValue[11] = new ParameterMenuListItem("HD_DeviceDate_6");
+			returnValue[12] = new ParameterMenuListItem("HD_DeviceDescription_6");
+			returnValue[13] = new ParameterMenuListItem("HD_DeviceMessage_6");
+			returnValue[14] = new ParameterMenuListItem("HD_NMTSoftwareVersion_6");
+			returnValue[15] = new ParameterMenuListItem("HD_NMT8FirmwareCRC_6");
+			returnValue[16] = new ParameterMenuListItem("HD_NMTCustodyMode_6");
+
+
+            return returnValue;
+        }
+    
+    }
+
+}

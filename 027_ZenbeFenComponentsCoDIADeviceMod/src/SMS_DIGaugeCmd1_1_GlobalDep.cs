@@ -1,0 +1,82 @@
+// Written for part 027 from SMS_DIGaugeCmd1_1_GlobalDep of part 026 (SMS_DIGaugeCmd1_1_GlobalDep.cs); copied because a reference to that part would make the names it shares with part 032 ambiguous (026 takes from this part).
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
+{
+	/// <summary>
+	/// Recomputes the state of gauge command 1 with the same rules as gauge command 0, also keyed
+	/// on selector 1.
+	/// </summary>
+	public class SMS_DIGaugeCmd1_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			#region ** declaration dependency arguments **
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DIGaugeCmd1_1_Local = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject DIEnable = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DISelector1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject SMS_DISelectNo = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WRITE_LOCK_NIN_7C = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+			#endregion
+			
+			calcInfo.CheckArgument(DIEnable);
+			if (DIEnable.Value >= 1)
+			{
+				SMS_DIGaugeCmd1_1_Local.IsNotApplicable = false;
+				if(!calcInfo.IsParameterOnline(SMS_DIGaugeCmd1_1_Local))
+				{
+				 SMS_DIGaugeCmd1_1_Local.IsDeviceWritable = false;
+				}				
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsDISelector1NotNone");
+				calcInfo.CheckArgument(SMS_DISelector1);
+				// The command is hidden and not printed while selector 1 holds 32989.
+				if(SMS_DISelector1.Value != 32989)
+				{
+				    SMS_DIGaugeCmd1_1_Local.IsVisible = true;
+					SMS_DIGaugeCmd1_1_Local.IsPrintable = true;
+				}
+				else
+				{
+				    SMS_DIGaugeCmd1_1_Local.IsVisible = false;
+					SMS_DIGaugeCmd1_1_Local.IsPrintable = false;
+				}
+				calcInfo.CheckAttribute(SMS_DIGaugeCmd1_1_Local, "Validity");						      
+                global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DIGaugeCmd1_1 start WriteProtection Dependency");
+				calcInfo.CheckArgument(WRITE_LOCK_NIN_7C);
+				// Writable only with none of the lock bits 512, 1024 or 4096 set and the parameter
+				// online.
+				if((WRITE_LOCK_NIN_7C.Value & 1024) != 1024 && (WRITE_LOCK_NIN_7C.Value & 512) != 512 && (WRITE_LOCK_NIN_7C.Value & 4096) != 4096)
+				{
+				    if(!(calcInfo.IsParameterOnline(SMS_DIGaugeCmd1_1_Local)))
+				    {
+						SMS_DIGaugeCmd1_1_Local.IsDeviceWritable = false;
+					}
+				    else
+				    {
+						SMS_DIGaugeCmd1_1_Local.IsDeviceWritable = true;
+					}
+				}
+                else
+                {
+                    SMS_DIGaugeCmd1_1_Local.IsDeviceWritable = false;
+                }
+				calcInfo.CheckAttribute(SMS_DIGaugeCmd1_1_Local, "Handling");					
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DIGaugeCmd1_1 start IsDynamicEnum Dependency: ");					
+				calcInfo.CheckArgument(WRITE_LOCK_NIN_7C);
+				// Entry 16 is offered only when the select number is 5 or more. The argument
+				// checked before it is the write-lock word.
+				if(SMS_DISelectNo.Value >= 5)
+				{
+					SMS_DIGaugeCmd1_1_Local.SetItemValidity(16,true);
+				}
+				else
+				{
+					SMS_DIGaugeCmd1_1_Local.SetItemValidity(16,false);
+				}
+				calcInfo.CheckAttribute(SMS_DIGaugeCmd1_1_Local, "EDDEnumerationlist");						  
+				return;
+			}
+			// Reached only when the enable value is zero. Other attributes keep their last
+			// computed values.
+			SMS_DIGaugeCmd1_1_Local.IsNotApplicable = true;
+		}
+	}
+}
