@@ -1,0 +1,47 @@
+// Copied for part 017 from part 003 (src/Written/C4W_MeasTempMax_1_GlobalDep.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using System;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules;
+using global::CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // C4W_MeasTempMax_1_GlobalDep: copied from part 003 (src/Written/C4W_MeasTempMax_1_GlobalDep.cs).
+    /// <summary>
+	/// Takes the displayed unit of the raw temperature from the current item of its unit enum.
+	/// </summary>
+	public class C4W_MeasTempMax_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+
+			EDDFloatDataObject _DataObject = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject _unitC4W_MeasTempMax_1 = _arguments[0] as EDDEnumerated16DataObject;
+
+			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+						
+			// The unit argument is registered before it is read, so a later change to it triggers
+			// this rule again.
+			calcInfo.CheckArgument(_unitC4W_MeasTempMax_1);
+			EnumListItem unitItem = _unitC4W_MeasTempMax_1.GetCurrentItem();			
+			// If the enum has no current item, the previous unit text is kept and only an error is
+			// logged. The Unit and Default notifications below are still raised.
+			if (unitItem != null)
+			{
+				_DataObject.Unit = unitItem.Description;		
+			}
+			else
+			{
+				Log.Error(this, "Current item is null! DataObject: " + _unitC4W_MeasTempMax_1.Tag);
+			}
+			calcInfo.CheckAttribute(_DataObject, "Unit");
+												
+			calcInfo.CheckAttribute(_DataObject, "Default");
+							
+		}
+	}
+}

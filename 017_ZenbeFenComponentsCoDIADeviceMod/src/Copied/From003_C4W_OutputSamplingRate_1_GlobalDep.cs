@@ -1,0 +1,36 @@
+// Copied for part 017 from part 003 (src/Written/C4W_OutputSamplingRate_1_GlobalDep.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // C4W_OutputSamplingRate_1_GlobalDep: copied from part 003 (src/Written/C4W_OutputSamplingRate_1_GlobalDep.cs).
+    /// <summary>
+    /// Applies the common online rule to this float parameter: when it is not online, it is marked
+    /// as not writable to the device. The same pattern repeats in every class of this region,
+    /// differing only in the data object type.
+    /// </summary>
+    public class C4W_OutputSamplingRate_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// This only ever clears IsDeviceWritable and never sets it to true. An online parameter
+        /// keeps whatever value the flag already had.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The as cast yields null if the bound data object is not an EDDFloatDataObject, so
+            // this type must match the parameter's EDD type.
+            EDDFloatDataObject dataObj = this.DataObject as EDDFloatDataObject;
+            // Check online flag
+            if (!(calcInfo.IsParameterOnline(dataObj)))
+            {
+                dataObj.IsDeviceWritable = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Copied for part 017 from part 003 (src/Written/Dev_NominalDiameter_1_GlobalDep.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Dev_NominalDiameter_1_GlobalDep: copied from part 003 (src/Written/Dev_NominalDiameter_1_GlobalDep.cs).
+    /// <summary>
+    /// The calibration factor has only a write-protection rule. Its visibility and printing are
+    /// never changed here.
+    /// </summary>
+    public class Dev_NominalDiameter_1_GlobalDep : AttributeDependency {
+        public override void DoCalculate(CalcInfo calcInfo) {
+
+
+            EDDFloatDataObject CalFactorParameter = this.DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject AnalogOutput1CompleteStatus6DataObject = _arguments[0] as EDDBitEnumerated16DataObject;
+
+
+            
+
+            Log.Debug(this, "Parameter: Dev_NominalDiameter_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(AnalogOutput1CompleteStatus6DataObject);
+            // Writable only while all six bits 0x100, 0x200, 0x400, 0x800, 0x1000 and 0x2000 are
+            // clear. Unlike the counter, it has no online check.
+            if (((AnalogOutput1CompleteStatus6DataObject.Value & 0x800) != 0x800) && ((AnalogOutput1CompleteStatus6DataObject.Value & 0x2000) != 0x2000) && ((AnalogOutput1CompleteStatus6DataObject.Value & 0x100) != 0x100) && ((AnalogOutput1CompleteStatus6DataObject.Value & 0x400) != 0x400) && ((AnalogOutput1CompleteStatus6DataObject.Value & 0x200) != 0x200) && ((AnalogOutput1CompleteStatus6DataObject.Value & 0x1000) != 0x1000)) {
+                CalFactorParameter.IsDeviceWritable = true;
+            }
+            else {
+                CalFactorParameter.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(CalFactorParameter, "Handling");
+        }
+    }
+}

@@ -1,0 +1,42 @@
+// Copied for part 017 from part 004 (src/Copied/C4W_ZeroPointAdjustState_1_GlobalDep.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using System;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules;
+using global::CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // C4W_ZeroPointAdjustState_1_GlobalDep: copied from part 004 (src/Copied/C4W_ZeroPointAdjustState_1_GlobalDep.cs).
+    public class C4W_ZeroPointAdjustState_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+
+			EDDEnumerated16DataObject _SelectList = this.DataObject as EDDEnumerated16DataObject;
+			EDDI32DataObject _ZeroOffset_global = _arguments[0] as EDDI32DataObject;
+
+			Log.Debug(this, "Parameter: C4W_ZeroPointAdjustState_1 start IsDynamicEnum Dependency: ");
+			calcInfo.CheckArgument(_ZeroOffset_global);
+			
+			// Only item 2 depends on the offset. It becomes selectable at 5 or above, and the
+			// other items keep their existing validity.
+			if (_ZeroOffset_global.Value >= 5)
+			{
+				_SelectList.SetItemValidity(2, true);
+			}
+			else
+			{
+				_SelectList.SetItemValidity(2, false);
+			}
+																	
+			// Announces the changed item validity under "EDDEnumerationlist" so the selection list
+			// is rebuilt.
+			calcInfo.CheckAttribute(_SelectList, "EDDEnumerationlist");
+									
+		}
+	}
+}

@@ -1,0 +1,31 @@
+// Copied for part 017 from part 004 (src/DataObjects.2.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using CoDIA.Infrastructure;
+using CoDIA.Frameworks.DeviceApplicationModules.Components.Port.Interfaces;
+using CoDIA.Extension.BasicDataTypes.Units;
+using CoDIA.Extension.Frameworks.DataObjects.FrameworkDataObjects;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes.EDDSimple;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList: copied from part 004 (src/DataObjects.2.cs).
+    /// <summary>
+	/// Holds two parameters, so the array size is 2. Adding a setting needs both a new assignment
+	/// and a larger size.
+	/// </summary>
+	internal class Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] result = new MenuListItem[2];
+			result[0] = new ParameterMenuListItem("STD_AccessCode_1");
+			result[1] = new ParameterMenuListItem("MB_TagName_1");
+			return result;
+		}
+
+	}
+}

@@ -1,0 +1,68 @@
+// Copied for part 017 from part 004 (src/Copied/Offline_Amplifier_1594876506_1354255253_1_MenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using global::CoDIA.BasicDataTypes.AbstractDataTypes;
+using global::CoDIA.BasicDataTypes.AbstractDataTypes.Commons.Bitsets;
+using global::CoDIA.DataTypes;
+using global::CoDIA.DataTypes.ContainerTypes;
+using global::CoDIA.DataTypes.Types.Bitsets;
+using global::CoDIA.DataTypes.Types.Constraint;
+using global::CoDIA.DataTypes.Types.Floats;
+using global::CoDIA.Extension.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes.Annotation;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.ImageData;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.LocalizedText;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.Unit;
+using global::CoDIA.Extension.EDDDataTypes.Constraint.Plausibility;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType.Method;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType.Variable;
+using global::CoDIA.Extension.EDDDataTypes.Transaction;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Offline.ComplexData.BLOB;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Formatting;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Formatting.ValueScalingFormat;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Source;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Bitset;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ComplexData.BLOB;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Absolute;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Absolute.Plausibility;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Allowed.ConstraintRangeX3;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Range;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.ReferenceType;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.ReferenceType.ReferencedOperation;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Scaling;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceData.Variables;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Display.Operation;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBuildingBlock.BasicTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBuildingBlock.Enumeration;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodElements.Identification;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodTemplateElements.Variables;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.TransaktionModel;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements.Handling;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements.Handling.Acess;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Legacy.ItemArrays.ListItems;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Offline_Amplifier_1594876506_1354255253_1_MenuItemsList: copied from part 004 (src/Copied/Offline_Amplifier_1594876506_1354255253_1_MenuItemsList.cs).
+    internal class Offline_Amplifier_1594876506_1354255253_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+
+		public MenuListItem[] GetList()
+		{
+			// A MenuMenuListItem opens a submenu by name, while a ParameterMenuListItem shows one
+			// parameter. These four entries are all submenus, so the string must match a menu
+			// name, not a parameter name.
+			MenuListItem[] menuListItem = new MenuListItem[4];
+			menuListItem[0] = new MenuMenuListItem("Offline_AmpProperties_1064126728_1594876506_1");
+			menuListItem[1] = new MenuMenuListItem("Offline_AmpSupervision_2144373768_1594876506_1");
+			menuListItem[2] = new MenuMenuListItem("Offline_OutputSignals_490280226_1594876506_1");
+			menuListItem[3] = new MenuMenuListItem("Offline_InputSimulation_497340733_1594876506_1");
+			return menuListItem;
+		}
+
+	}
+}

@@ -1,0 +1,29 @@
+// Copied for part 017 from part 004 (src/Offline_CommunicationSetup_1038170593_1121424190_1_MenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using System.Diagnostics.CodeAnalysis;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Offline_CommunicationSetup_1038170593_1121424190_1_MenuItemsList: copied from part 004 (src/Offline_CommunicationSetup_1038170593_1121424190_1_MenuItemsList.cs).
+    /// <summary>
+	/// This page has no parameters of its own. It holds one submenu, and the setup menu opens that
+	/// same submenu too.
+	/// </summary>
+	[SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses", Justification = "Reviewed.")]
+	[SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification = "Reviewed.")]
+	internal class Offline_CommunicationSetup_1038170593_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] result =
+			{
+				 new MenuMenuListItem("Offline_CommunicationSetup_215073355_1038170593_1")
+			};
+
+			return result;
+		}
+	}
+}

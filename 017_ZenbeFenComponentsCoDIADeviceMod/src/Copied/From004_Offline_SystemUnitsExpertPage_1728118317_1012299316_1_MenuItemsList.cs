@@ -1,0 +1,70 @@
+// Copied for part 017 from part 004 (src/Copied/Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using global::CoDIA.BasicDataTypes.AbstractDataTypes;
+using global::CoDIA.BasicDataTypes.AbstractDataTypes.Commons.Bitsets;
+using global::CoDIA.DataTypes;
+using global::CoDIA.DataTypes.ContainerTypes;
+using global::CoDIA.DataTypes.Types.Bitsets;
+using global::CoDIA.DataTypes.Types.Constraint;
+using global::CoDIA.DataTypes.Types.Floats;
+using global::CoDIA.Extension.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes.Annotation;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.ImageData;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.LocalizedText;
+using global::CoDIA.Extension.EDDDataTypes.Annotation.Unit;
+using global::CoDIA.Extension.EDDDataTypes.Constraint.Plausibility;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType.Method;
+using global::CoDIA.Extension.EDDDataTypes.TemplateElementType.Variable;
+using global::CoDIA.Extension.EDDDataTypes.Transaction;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Offline.ComplexData.BLOB;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Formatting;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Formatting.ValueScalingFormat;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Annotation.Source;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Bitset;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ComplexData.BLOB;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Absolute;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Absolute.Plausibility;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Allowed.ConstraintRangeX3;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Range;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.ReferenceType;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.ReferenceType.ReferencedOperation;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraint.Scaling;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceData.Variables;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Display.Operation;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBuildingBlock.BasicTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBuildingBlock.Enumeration;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodElements.Identification;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodTemplateElements.Variables;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.TransaktionModel;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements.Handling;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableElements.Handling.Acess;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Legacy.ItemArrays.ListItems;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList: copied from part 004 (src/Copied/Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList.cs).
+    internal class Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] menuListItem = new MenuListItem[7];
+			// Each quantity's flow unit comes before its amount unit, mass first and then volume.
+			// Density, temperature and the date and time format follow.
+			menuListItem[0] = new ParameterMenuListItem("SU_MassFlow_1");
+			menuListItem[1] = new ParameterMenuListItem("SU_Mass_1");
+			menuListItem[2] = new ParameterMenuListItem("SU_VolumeFlow_1");
+			menuListItem[3] = new ParameterMenuListItem("SU_Volume_1");
+			menuListItem[4] = new ParameterMenuListItem("SU_Density_1");
+			menuListItem[5] = new ParameterMenuListItem("SU_Temperature_1");
+			menuListItem[6] = new ParameterMenuListItem("Dev_DateTimeFormat_1");
+			return menuListItem;
+		}
+
+	}
+}

@@ -1,0 +1,20 @@
+// Copied for part 017 from part 004 (src/Online_KinematicViscosity_1253005704_1400319416_1_MenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Online_KinematicViscosity_1253005704_1400319416_1_MenuItemsList: copied from part 004 (src/Online_KinematicViscosity_1253005704_1400319416_1_MenuItemsList.cs).
+    internal class Online_KinematicViscosity_1253005704_1400319416_1_MenuItemsList:IEDDMenuItemsListProvider
+{
+public MenuListItem[] GetList()
+{
+// Holds a single sub-menu entry rather than parameters, so this page only links onward.
+return new MenuListItem[1]
+{
+new MenuMenuListItem("Online_KinematicViscosity_1884426784_1253005704_1")
+};
+}
+}
+}

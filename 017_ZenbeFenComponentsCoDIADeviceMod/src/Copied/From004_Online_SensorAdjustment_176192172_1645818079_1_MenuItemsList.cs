@@ -1,0 +1,23 @@
+// Copied for part 017 from part 004 (src/Online_SensorAdjustment_176192172_1645818079_1_MenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Online_SensorAdjustment_176192172_1645818079_1_MenuItemsList: copied from part 004 (src/Online_SensorAdjustment_176192172_1645818079_1_MenuItemsList.cs).
+    /// <summary>
+    /// Provides the sensor adjustment menu as two submenu entries, shown in the order assigned.
+    /// </summary>
+    class Online_SensorAdjustment_176192172_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList ( )
+        {
+            var listItems = new MenuListItem[2];
+            listItems [ 0 ] = new MenuMenuListItem ( "Online_SensorAdjustmentPage_753900842_176192172_1" );
+            listItems [ 1 ] = new MenuMenuListItem ( "Online_ZeroPointAdjustmentSelection_1118408978_176192172_1" );
+            return listItems;
+    }
+    }
+}

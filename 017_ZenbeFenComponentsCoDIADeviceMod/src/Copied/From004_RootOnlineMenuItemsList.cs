@@ -1,0 +1,36 @@
+// Copied for part 017 from part 004 (src/RootOnlineMenuItemsList.cs): classes the model names that no reference can serve
+// (internal in the referenced parts 032/036, or held only by a part outside the build).
+using ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.GeneratedConstants;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.ExchangeObjects;
+using CoDIA.Extension.ExchangeObjects.BuildingBlocks;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // RootOnlineMenuItemsList: copied from part 004 (src/RootOnlineMenuItemsList.cs).
+    /// <summary>
+	/// Root menu used while connected; it starts with the diagnostic page and then the online
+	/// variants of the main menus.
+	/// </summary>
+	internal class RootOnlineMenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// One more entry than the offline root, for the diagnostic page at index 0.
+			MenuListItem[] output = new MenuListItem[6];
+
+			output[0] = new MenuMenuListItem("Root_DiagnosticPage");
+			output[1] = new MenuMenuListItem("RootPageWithDeviceImage");
+			output[2] = new MenuMenuListItem("Online_DisplayOperation_1654082446_0_1");
+			output[3] = new MenuMenuListItem("Online_Setup_1121424190_0_1");
+			output[4] = new MenuMenuListItem("Online_Diagnostics_862378087_0_1");
+			output[5] = new MenuMenuListItem("Online_Expert_2144664700_0_1");
+			
+			return output;
+		}
+	}
+}

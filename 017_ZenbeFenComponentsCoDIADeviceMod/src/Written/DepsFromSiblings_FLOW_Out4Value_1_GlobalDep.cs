@@ -1,0 +1,68 @@
+// Written for part 017 (they stood nowhere): dependencies of the part's parameters, each from a sibling dependency of the
+// part that takes the same arguments (same block where one exists), cast to the type of the parameter it decorates.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using ZenbeFen.Components.CoDIA.DeviceModel.Base.DependUtility;
+using ZenbeFen.Components.CoDIA.EDDModel.DataUtility;
+using CoDIA.Frameworks.DataObjectHelpers;
+using ZenbeFen.CoDIA.CoDIAExtension.SystemDataObjectHelper;
+using System.Diagnostics;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.Runtime.CompilerServices;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Written for C4W_RawCorrVolumeFlow_1 (dependency arguments: SU_CorrVolumeFlow_1) from its sibling FLOW_Out4Value_1_GlobalDep of the same arguments (032_ZenbeFenComponentsCoDIADeviceMod/src/FLOW_Out4Value_1_GlobalDep.cs).
+    public class C4W_RawCorrVolumeFlow_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject FLOW_Out4MsgBits_1_Value = (_arguments[0] as EDDEnumerated16DataObject);
+
+            var PPFLOW_VolPresUnit_1_Value = (_arguments[1] as EDDEnumerated16DataObject);
+
+            var PPFLOW_MassPresUnit_1_Value = (_arguments[2] as EDDEnumerated16DataObject);
+
+            var PPFLOW_MassUnit_1_Value = (_arguments[3] as EDDEnumerated16DataObject);
+            {
+                Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+                calcInfo.CheckArgument(FLOW_Out4MsgBits_1_Value);
+                var itemFloatUnitspFLOW_Out4MsgBits_1_Value = FLOW_Out4MsgBits_1_Value.GetCurrentItem();
+                if (itemFloatUnitspFLOW_Out4MsgBits_1_Value != null)
+                {
+                    dataObject.Unit = itemFloatUnitspFLOW_Out4MsgBits_1_Value.Description;//单位
+                }
+                else
+                {
+                    Log.Error(this, "Current item is null! DataObject: " + FLOW_Out4MsgBits_1_Value.Tag);
+                }
+                calcInfo.CheckAttribute(dataObject, "Unit");
+                calcInfo.CheckAttribute(dataObject, "Default");
+
+                Log.Debug(this, "IsVisible Dependency: IsFADVolumeFlowAvailable");
+                calcInfo.CheckArgument(PPFLOW_MassPresUnit_1_Value);
+                calcInfo.CheckArgument(PPFLOW_MassUnit_1_Value);
+                calcInfo.CheckArgument(PPFLOW_VolPresUnit_1_Value);
+                calcInfo.CheckArgument(PPFLOW_MassPresUnit_1_Value);
+                
+                if (
+                    (PPFLOW_MassPresUnit_1_Value.Value == 32887) && (PPFLOW_MassUnit_1_Value.Value == 1155)
+                    || (PPFLOW_VolPresUnit_1_Value.Value == 32793) && (PPFLOW_MassPresUnit_1_Value.Value == 32852))
+                {
+                    dataObject.IsVisible = true;
+                    dataObject.IsPrintable = true;
+                }
+                else
+                {
+                    dataObject.IsVisible = false;
+                    dataObject.IsPrintable = false;
+                }
+
+                calcInfo.CheckAttribute(dataObject, "Validity");
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Written for part 017 (they stood nowhere): classes of other instance numbers, each from its sibling of this block
+// (same class for another instance number), with the instance number of its names, paths and channel check.
+using System.Resources;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Services;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    // Written for instance 2 from its sibling Offline_Record_ModeBlk_410492518_1211068843_1_MenuItemsList (part 017, src/ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.Dictionary.cs).
+    class Offline_Record_ModeBlk_410492518_1211068843_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+            menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIPA_ActualMode_2");
+            menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIPA_PermittedMode_1");
+            menuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIPA_NormalMode_1");
+            return menuItems;
+
+        }
+    }
+}
