@@ -179,6 +179,7 @@ namespace CoDIA.Extension.EDDDataTypes.VisibilitySettings { }
 namespace CoDIA.Extension.EDDDataTypes.WP1.EDDBasics { }
 namespace CoDIA.Extension.EDDModelElements { }
 namespace CoDIA.Extension.Enums { }
+namespace CoDIA.Extension.Exceptions { }
 namespace CoDIA.Extension.Frameworks { }
 namespace CoDIA.Extension.Frameworks.Attributes { }
 namespace CoDIA.Extension.Frameworks.BasicDataTypes { }
@@ -410,6 +411,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ValueConverters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Values { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Values.Constants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.XmlPersistenceFixup { }
+namespace CoDIA.Extension.Frameworks.DataObjectsAttributes.Framework { }
+namespace CoDIA.Extension.Frameworks.DataObjectsAttributes.General { }
 namespace CoDIA.Extension.Frameworks.DataTypes.Diagnostic { }
 namespace CoDIA.Extension.Frameworks.DataTypes.ProfibusDataTypes { }
 namespace CoDIA.Extension.Frameworks.Device { }
@@ -450,6 +453,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.AttributeClasses { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Actions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AttributeCategories { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDEnumeratedReferencedType { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.HandlerMethodAttributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.QuestionAttributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Base { }
@@ -619,6 +623,7 @@ namespace CoDIA.Extension.Frameworks.SecurityServices { }
 namespace CoDIA.Extension.Frameworks.Services { }
 namespace CoDIA.Extension.Frameworks.Services.DataAccess { }
 namespace CoDIA.Extension.Frameworks.Settings { }
+namespace CoDIA.Extension.Frameworks.TypeNames { }
 namespace CoDIA.Extension.Frameworks.Utility { }
 namespace CoDIA.Extension.Infrastructure.Interfaces.ExtendedDevicesDescriptionConstants { }
 namespace CoDIA.Extension.Interfaces { }
@@ -686,6 +691,7 @@ namespace CoDIA.Extension.Services.EDDDataTypes { }
 namespace CoDIA.Extension.Services.EDDServices { }
 namespace CoDIA.Extension.Services.Expression { }
 namespace CoDIA.Extension.Services.FillingLevelCalculation { }
+namespace CoDIA.Extension.Services.Framework { }
 namespace CoDIA.Extension.Services.FunctionServices { }
 namespace CoDIA.Extension.Services.FunctionServices.HART { }
 namespace CoDIA.Extension.Services.FunctionServices.HART.HART7 { }
@@ -699,6 +705,7 @@ namespace CoDIA.Extension.Services.Processing { }
 namespace CoDIA.Extension.Services.TypeConversion { }
 namespace CoDIA.Extension.Types { }
 namespace CoDIA.Extension.Types.EventArguments { }
+namespace CoDIA.Frameworks.DataObjects.Binary { }
 namespace CoDIA.Frameworks.DataObjects.Framework.Validation { }
 namespace CoDIA.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.ApplicationProtocols.Tagging { }
@@ -728,6 +735,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Interfaces.BaseModules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Interfaces.MenuItemProvider { }
 namespace CoDIA.Frameworks.Infrastructure { }
 namespace CoDIA.Frameworks.ObjectFrameworks { }
+namespace CoDIA.Frameworks.ObjectModel { }
 namespace CoDIA.Infrastructure { }
 namespace CoDIA.Infrastructure.AsynchronousExecution { }
 namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation { }
@@ -765,6 +773,7 @@ namespace CoDIA.Services.Resources { }
 namespace CoDIA.Services.Resources.Interfaces { }
 namespace CoDIA.Services.Topology { }
 namespace CoDIA.Services.TranslationsManager { }
+namespace CoDIA.Utilities { }
 namespace DataObjects.Enumerations { }
 namespace Newtonsoft.Json.Linq { }
 namespace System { }
@@ -783,6 +792,7 @@ namespace System.IO { }
 namespace System.Linq { }
 namespace System.Linq.Expressions { }
 namespace System.Numerics { }
+namespace System.Reflection.Emit { }
 namespace System.Resources { }
 namespace System.Runtime.CompilerServices { }
 namespace System.Runtime.Serialization.Formatters { }
@@ -809,6 +819,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DatasetParameter { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DeviceModelResources { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.Parameters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.VisualTreeGrouping { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.VisualTreeGrouping.Test { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Standard.Properties { }
