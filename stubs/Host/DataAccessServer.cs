@@ -64,7 +64,7 @@ namespace Host
                 DataObjectBase item = Find(d.DataObjectReference.ToString());
                 if (item == null) return null;
                 object v = online != null && item.ReadAddress != null && item.IsDeviceReadable ? online.Read(item) : item.ObjectValue;
-                CoDIAValue value = v is ushort u ? new U16Value(u) : v is byte b ? new U8Value(b) : v is float f ? new FloatValue(f)
+                CoDIAValue value = v is ushort u ? new U16Value(u) : v is uint n ? new U32Value(n) : v is byte b ? new U8Value(b) : v is float f ? new FloatValue(f)
                     : v is string t ? new StringValue(t) : v is bool x ? (CoDIAValue)new BooleanValue(x) : new CoDIAValue(v);
                 return new ReadResponseData(value, FlagsOf(item), d.ClientReference);
             }).ToArray();

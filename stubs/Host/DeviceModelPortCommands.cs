@@ -1,6 +1,7 @@
 // Host stand-in: joins a device model's ports as a frame would. dm-identify starts the part's static main port
 // (a HART one) on the open online model and runs its device identification against the device stand-in;
-// dm-upload creates the part's upload/download port and uploads the device's values into the offline dataset;
+// dm-upload / dm-download create the part's upload/download port and upload the device's values into the offline
+// dataset / download the offline dataset to the device;
 // dm-menu finds there the port's upload/download menus that a part's dataset lacks.
 using System;
 using System.Collections.Generic;
@@ -27,6 +28,7 @@ namespace Host
         {
             commands["dm-identify"] = a => Console.WriteLine(Identify());
             commands["dm-upload"] = a => Upload();
+            commands["dm-download"] = a => Download();
         }
 
         private static OnlineContainerBase Online()
@@ -53,7 +55,12 @@ namespace Host
         }
 
         /// <summary>Uploads through the part's upload/download port; prints the status traffic and the offline values that changed.</summary>
-        public static void Upload()
+        public static void Upload() { Transfer(false); }
+
+        /// <summary>Downloads the offline dataset through the part's upload/download port; prints the status traffic.</summary>
+        public static void Download() { Transfer(true); }
+
+        private static void Transfer(bool download)
         {
             var online = Online();
             DataObjectContainerBase offline = DeviceModelCommands.Offline;
@@ -61,16 +68,19 @@ namespace Host
             var port = (UpDownloadPortBase)Activator.CreateInstance(type);
             port.Dataset = offline;
             port.MainPort = new FrameMainPort { MessagingServer = new ConsoleMessages() };
-            port.DataAccessServerOnline = new DataAccessServer(() => DeviceModelCommands.Online);
+            // The frame opens the port's online session on the device and serves it to the port.
+            var session = port.OnlineSession as OnlineContainerBase ?? online;
+            if (session != online) session.Open(DeviceModelCommands.Device);
+            port.DataAccessServerOnline = new DataAccessServer(() => session);
             port.DataAccessServerOffline = new DataAccessServer(() => DeviceModelCommands.Offline);
             var before = DeviceModelCommands.Parameters(offline).ToDictionary(d => d, d => d.ValueText);
             int traffic = DeviceModelCommands.Device.Traffic.Count;
-            string[] uploaded;
-            CoDIAException result = port.Upload(out uploaded);
+            string[] moved;
+            CoDIAException result = download ? port.Download(out moved) : port.Upload(out moved);
             var device = DeviceModelCommands.Device.Traffic.Skip(traffic).ToList();
-            foreach (string line in device.Where(l => l.StartsWith("write") || !uploaded.Any(p => l.Contains(" " + offline.Find(p).ReadAddress + " "))))
+            foreach (string line in device.Where(l => (!download && l.StartsWith("write")) || !moved.Any(p => l.Contains(" " + offline.Find(p).ReadAddress + " ") || l.Contains(" " + offline.Find(p).WriteAddress + " "))))
                 Console.WriteLine(line);
-            Console.WriteLine("upload: " + result.Message + ", " + uploaded.Length + " parameters read from the device (" + device.Count + " transfers)");
+            Console.WriteLine((download ? "download: " : "upload: ") + result.Message + ", " + moved.Length + " parameters " + (download ? "written to" : "read from") + " the device (" + device.Count + " transfers)");
             foreach (var d in before.Keys.Where(d => before[d] != d.ValueText))
                 Console.WriteLine("  " + d.FullPath + ": " + before[d] + " -> " + d.ValueText);
         }

@@ -17,7 +17,8 @@ namespace Tests.DeviceModel036
         public DeviceModelTests() { DeviceModelCommands.Load("036"); }
 
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
-        private static string Upload() { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { DeviceModelPortCommands.Upload(); } finally { System.Console.SetOut(was); } return o.ToString(); }
+        private static string Upload() { return Transfer(DeviceModelPortCommands.Upload); }
+        private static string Transfer(System.Action job) { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { job(); } finally { System.Console.SetOut(was); } return o.ToString(); }
         private static EDDMenuDataObject Menu(DataObjectContainerBase model, string name) { return model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
 
         [Fact]
@@ -102,6 +103,23 @@ namespace Tests.DeviceModel036
             DeviceModelCommands.Device.Values["PROFIBUS 38/63"] = 9f;
             Assert.Contains("upload: UploadDownload status of device reports: Download active, 0 parameters", Upload());
             Assert.Equal(4f, DeviceModelCommands.Offline.Find("Parameters.SB_PresentProbeLengthDrag_1").ObjectValue);
+        }
+
+        [Fact]
+        public void Download_ThroughThePort_WritesTheOfflineDatasetToTheDevice_UnlessItIsLocked()
+        {
+            P("LE_Empty_1").SetObjectValue("3");
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 29/104"] = (ushort)1;   // STD_LockingState_1
+            Assert.Contains("download: Download is not possible. Device is locked., 0 parameters", Transfer(DeviceModelPortCommands.Download));
+            Assert.Equal(2f, DeviceModelCommands.Device.Values["PROFIBUS 44/158"]);
+            DeviceModelCommands.Device.Values["PROFIBUS 29/104"] = (ushort)0;
+            string download = Transfer(DeviceModelPortCommands.Download);
+            // Status "Up-/download inactive": download to a different device (DownloadMode 0, 32868), after it the lease (33114).
+            Assert.Contains("write PROFIBUS 29/123 <- 32868", download);
+            Assert.Contains("write PROFIBUS 29/123 <- 33114", download);
+            Assert.Contains("download: Success", download);
+            Assert.Equal(3f, DeviceModelCommands.Device.Values["PROFIBUS 44/158"]);
         }
 
         [Fact]

@@ -115,6 +115,41 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             return result.IsSuccess() ? postResult : result;
         }
 
+        /// <summary>
+        /// Downloads the dataset to the device as the framework does: runs Sequence_PreDownloadToDevice, writes
+        /// from Dataset through DataAccessServerOnline every parameter the download menu (DownloadMenuName, as for
+        /// the upload) lists that the device can write, then runs Sequence_PostDownloadToDevice. Returns the
+        /// outcome (a value the device's rules refuse fails it) and the paths of the parameters written.
+        /// </summary>
+        public CoDIAException Download(out string[] downloaded)
+        {
+            downloaded = new string[0];
+            var pre = new SequenceContext();
+            Sequence_PreDownloadToDevice(pre);
+            CoRoutine.RunPending();
+            CoDIAException result = Outcome(pre);
+            if (result.IsSuccess())
+            {
+                var paths = new List<string>();
+                Collect(Dataset.Descendants().Concat(OfflineSession.Descendants()).OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == DownloadMenuName), paths, new HashSet<string>());
+                paths = paths.Where(x => Dataset.Find(x).WriteAddress != null && Dataset.Find(x).IsDeviceWritable).ToList();
+                var write = new SequenceContext();
+                try
+                {
+                    DataAccessServerOnline.WriteDataObjectsRequest(write.RequestIdentifier, paths.Select(x => new WriteRequestData(new DataObjectReferenceValue(x), 0, new CoDIAValue(Dataset.Find(x).ObjectValue))).ToArray());
+                    write.WaitForResponse(1);
+                    result = write.ExecutionResult.Result.ResponseCode ?? CoDIAException.Success;
+                }
+                catch (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintViolationException e) { result = new CoDIAException(e.Message); }
+                if (result.IsSuccess()) downloaded = paths.ToArray();
+            }
+            var post = new SequenceContext();
+            Sequence_PostDownloadToDevice(post, false, result.IsSuccess());
+            CoRoutine.RunPending();
+            CoDIAException postResult = Outcome(post);
+            return result.IsSuccess() ? postResult : result;
+        }
+
         private static CoDIAException Outcome(SequenceContext context)
         {
             return (context.SequenceResult ?? context.ExecutionResult.Result)?.ResponseCode ?? CoDIAException.Success;
