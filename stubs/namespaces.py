@@ -36,6 +36,7 @@ def read(path):
 
 def part_namespaces(folder):
     declared, usings, types, words, aliases = set(), [], set(), set(), set()
+    alias_targets = set()
     for path in sources(os.path.join(folder, "src")):
         stack, depth, held = [], 0, ""
         for line in read(path):
@@ -63,6 +64,7 @@ def part_namespaces(folder):
                 a = ALIAS.match(seg + ";")
                 if a:
                     usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
+                    alias_targets.add(a.group(2))
                 n = re.match(r"^\s*using\s+(\w+)\s*=", seg)
                 if n and stack:
                     aliases.add(".".join(e[0] for e in stack) + "." + n.group(1))
@@ -73,7 +75,17 @@ def part_namespaces(folder):
                 stack.pop()
     # A stand-in type that the part never names outside its using lines may give way to a namespace of the
     # same full name (a using line naming it): the part's own namespace wins over the imported type.
-    types.update(t for t in stand_in_types() if t.rsplit(".", 1)[-1] in words)
+    stubs = stand_in_types()
+    types.update(t for t in stubs if t.rsplit(".", 1)[-1] in words)
+    # An alias whose target the stand-in declares as a type names that type (not a namespace).
+    types.update(t for t in alias_targets if t in stubs)
+    # An alias whose target lies in another part's root namespace names that part's class.
+    roots = set()
+    for d in os.listdir(ROOT):
+        for f in (os.listdir(os.path.join(ROOT, d)) if re.match(r"\d{3}_", d) else []):
+            if f.endswith(".csproj"):
+                roots.update(re.findall(r"<RootNamespace>([\w.]+)</RootNamespace>", open(os.path.join(ROOT, d, f)).read()))
+    types.update(t for t in alias_targets if t.rsplit(".", 1)[0] in roots)
     known = set()
     for ns in declared:
         parts = ns.split(".")

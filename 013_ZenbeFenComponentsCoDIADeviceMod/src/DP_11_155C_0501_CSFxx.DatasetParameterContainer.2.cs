@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
     

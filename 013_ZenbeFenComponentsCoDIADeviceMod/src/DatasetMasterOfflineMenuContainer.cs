@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 				new NoConstraintsAttribute(),
-				new ConstantEDDImagePathAttribute(resourceManagerName: "ImageResources", propertyName: "fmp5x.jpg"),
+				new ConstantEDDImagePathAttribute("ImageResources", "fmp5x.jpg"),
 			};
 		}
 		/// <summary>
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 				new NoConstraintsAttribute(),
-							new ConstantEDDImagePathAttribute(resourceManagerName: "ImageResources", propertyName: "DeviceCM44_small.png"),
+							new ConstantEDDImagePathAttribute("ImageResources", "DeviceCM44_small.png"),
 					};
 		}
 		private static DataObjectDecoratorAttributeBase[] AreaMenuImageRight_Logo_Image_Attrs()
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 				new NoConstraintsAttribute(),
-							new ConstantEDDImagePathAttribute(resourceManagerName: "ImageResources", propertyName: "ehlogo.gif"),
+							new ConstantEDDImagePathAttribute("ImageResources", "ehlogo.gif"),
 					};
 		}
         // Device standard identification (without Instances!)
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				new NoConstraintsAttribute(),
 			    constantEDDMenuItemListAttribute,
-							new ConstantEDDMenuStyleAttribute(style: "IDENTIFICATION_AREA_PARAMETERS"),
+							new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_PARAMETERS"),
 					};
 		}
         // Default left picture AreaMenu
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				new NoConstraintsAttribute(),
 			    constantEDDMenuItemListAttribute,
-							new ConstantEDDMenuStyleAttribute(style: "IDENTIFICATION_AREA_LEFT_IMAGE"),
+							new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_LEFT_IMAGE"),
 					};
 		}
         // Default right picture AreaMenu
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				new NoConstraintsAttribute(),
 			    constantEDDMenuItemListAttribute,
-							new ConstantEDDMenuStyleAttribute(style: "IDENTIFICATION_AREA_RIGHT_IMAGE"),
+							new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_RIGHT_IMAGE"),
 					};
 		}
         // ISE 0
@@ -124,12 +124,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "ise_slope_0ise 0", 
-				    guid: "62ed1ac0-3166-11e6-9ddc-70e2840a3eaa", 
-				    defaultTerm: "ISE 0", displayFormat: "ISE 0", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "ise_slope_0ise 0", 
+				    "62ed1ac0-3166-11e6-9ddc-70e2840a3eaa", 
+				    "ISE 0", "ISE 0", false, false),
 					};
 		}
         // Function Blocks
@@ -141,12 +141,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "ai01function blocks", 
-				    guid: "61bc629e-3166-11e6-94dc-70e2840a3eaa", 
-				    defaultTerm: "Function Blocks", displayFormat: "Function Blocks", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "ai01function blocks", 
+				    "61bc629e-3166-11e6-94dc-70e2840a3eaa", 
+				    "Function Blocks", "Function Blocks", false, false),
 					};
 		}
         // Measured Value Qsac
@@ -159,12 +159,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "meas_sac07sac", 
-				    guid: "6281fc91-3166-11e6-aa41-70e2840a3eaa", 
-				    defaultTerm: "SAC", displayFormat: "SAC", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "meas_sac07sac", 
+				    "6281fc91-3166-11e6-aa41-70e2840a3eaa", 
+				    "SAC", "SAC", false, false),
 					};
 		}
         // AO 04
@@ -174,12 +174,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "ao04ao 04", 
-				    guid: "629e8542-3166-11e6-bc09-70e2840a3eaa", 
-				    defaultTerm: "AO 04", displayFormat: "AO 04", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "ao04ao 04", 
+				    "629e8542-3166-11e6-bc09-70e2840a3eaa", 
+				    "AO 04", "AO 04", false, false),
 					};
 		}
         // Identification_part
@@ -192,12 +192,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "sensor_tagidentification", 
-				    guid: "62e37dad-3166-11e6-b005-70e2840a3eaa", 
-				    defaultTerm: "Identification", displayFormat: "Identification", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", 
+				    "62e37dad-3166-11e6-b005-70e2840a3eaa", 
+				    "Identification", "Identification", false, false),
 					};
 		}
         // Operating time_part
@@ -210,12 +210,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "op_time_totaloperating time", 
-				    guid: "62eaa990-3166-11e6-a527-70e2840a3eaa", 
-				    defaultTerm: "Operating time", displayFormat: "Operating time", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "op_time_totaloperating time", 
+				    "62eaa990-3166-11e6-a527-70e2840a3eaa", 
+				    "Operating time", "Operating time", false, false),
 					};
 		}
         // Measured Value Ultrasonic Interface
@@ -225,12 +225,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "meas_uis06ultrasonic interface", 
-				    guid: "627615b2-3166-11e6-93a4-70e2840a3eaa", 
-				    defaultTerm: "Ultrasonic Interface", displayFormat: "Ultrasonic Interface", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "meas_uis06ultrasonic interface", 
+				    "627615b2-3166-11e6-93a4-70e2840a3eaa", 
+				    "Ultrasonic Interface", "Ultrasonic Interface", false, false),
 					};
 		}
         // AI 11
@@ -240,12 +240,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "ai11ai 11", 
-				    guid: "61ff10f2-3166-11e6-abfa-70e2840a3eaa", 
-				    defaultTerm: "AI 11", displayFormat: "AI 11", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "ai11ai 11", 
+				    "61ff10f2-3166-11e6-abfa-70e2840a3eaa", 
+				    "AI 11", "AI 11", false, false),
 					};
 		}
         // Identification_part
@@ -258,12 +258,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "sensor_tagidentification", 
-				    guid: "62e37daf-3166-11e6-95e5-70e2840a3eaa", 
-				    defaultTerm: "Identification", displayFormat: "Identification", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", 
+				    "62e37daf-3166-11e6-95e5-70e2840a3eaa", 
+				    "Identification", "Identification", false, false),
 					};
 		}
         // Analog Output
@@ -275,12 +275,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "sp_01analog output", 
-				    guid: "62ef64e5-3166-11e6-9f27-70e2840a3eaa", 
-				    defaultTerm: "Analog Output", displayFormat: "Analog Output", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "sp_01analog output", 
+				    "62ef64e5-3166-11e6-9f27-70e2840a3eaa", 
+				    "Analog Output", "Analog Output", false, false),
 					};
 		}
         // Past message_part
@@ -290,12 +290,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "last_diag_sourcetypepast message", 
-				    guid: "62e85fa2-3166-11e6-9199-70e2840a3eaa", 
-				    defaultTerm: "Past message", displayFormat: "Past message", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", 
+				    "62e85fa2-3166-11e6-9199-70e2840a3eaa", 
+				    "Past message", "Past message", false, false),
 					};
 		}
         // Past message_part
@@ -307,12 +307,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "last_diag_sourcetypepast message", 
-				    guid: "62e85fa6-3166-11e6-b9ee-70e2840a3eaa", 
-				    defaultTerm: "Past message", displayFormat: "Past message", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", 
+				    "62e85fa6-3166-11e6-b9ee-70e2840a3eaa", 
+				    "Past message", "Past message", false, false),
 					};
 		}
         // Measured Value Ph_Orp_Rh
@@ -322,12 +322,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "meas_ph05ph_orp_rh", 
-				    guid: "621223c2-3166-11e6-a442-70e2840a3eaa", 
-				    defaultTerm: "pH_ORP_rH", displayFormat: "pH_ORP_rH", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "meas_ph05ph_orp_rh", 
+				    "621223c2-3166-11e6-a442-70e2840a3eaa", 
+				    "pH_ORP_rH", "pH_ORP_rH", false, false),
 					};
 		}
         // DO 01
@@ -337,12 +337,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "do01do 01", 
-				    guid: "62a0f642-3166-11e6-a7ce-70e2840a3eaa", 
-				    defaultTerm: "DO 01", displayFormat: "DO 01", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "do01do 01", 
+				    "62a0f642-3166-11e6-a7ce-70e2840a3eaa", 
+				    "DO 01", "DO 01", false, false),
 					};
 		}
         // Measured Value Turbidity
@@ -352,12 +352,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "meas_turbidity02turbidity", 
-				    guid: "6248c423-3166-11e6-a03e-70e2840a3eaa", 
-				    defaultTerm: "Turbidity", displayFormat: "Turbidity", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity02turbidity", 
+				    "6248c423-3166-11e6-a03e-70e2840a3eaa", 
+				    "Turbidity", "Turbidity", false, false),
 					};
 		}
         // Identification_part
@@ -367,12 +367,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		    return new DataObjectDecoratorAttributeBase[]
 			{
 							new EDDMenuConstraintAttribute(),
-			    			new ConstantEDDMenuAccessAttribute(eddMenuAccess: EnumMenuMethodAccess.Hidden),
+			    			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Hidden),
 							new ConstantEDDMenuStyleAttribute(style: EnumMenuStyle.ParameterList),
 			    constantEDDMenuItemListAttribute,
-							new ConstantLabelAttribute(resourceManagerName: "DeviceModelResources", propertyName: "sensor_tagidentification", 
-				    guid: "62e37db3-3166-11e6-99e0-70e2840a3eaa", 
-				    defaultTerm: "Identification", displayFormat: "Identification", isTimeDependant: false, isErrorText: false),
+							new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", 
+				    "62e37db3-3166-11e6-99e0-70e2840a3eaa", 
+				    "Identification", "Identification", false, false),
 					};
 		}
 	}

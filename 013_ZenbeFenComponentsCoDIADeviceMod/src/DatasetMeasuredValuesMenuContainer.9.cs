@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
     /// private static method returns a new array on every call, so callers never share one array
     /// instance.
     /// </summary>
-    public class DatasetMeasuredValuesMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase {
+    public partial class DatasetMeasuredValuesMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase {
         
         /// <summary>
         /// Every *_Attrs method builds the same fixed 5-slot array: slot 0 is the menu constraint,

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlineao_03ao03_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ao03ao 03", GUID: "618a5623-3166-11e6-8360-70e2840a3eaa", label: "AO 03", description: "AO 03" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ao03ao 03", "618a5623-3166-11e6-8360-70e2840a3eaa", "AO 03", "AO 03" )
             };
         }
         /// <summary>
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinesensor08current_message_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "current_diag_sourcetypecurrent message", GUID: "62d0921a-3166-11e6-ab09-70e2840a3eaa", label: "Current message", description: "Current message" )
+              new ConstantLabelAttribute( "DeviceModelResources", "current_diag_sourcetypecurrent message", "62d0921a-3166-11e6-ab09-70e2840a3eaa", "Current message", "Current message" )
             };
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinesensor_5pbb_onlinechlorinemeas_chlor05_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "meas_chlor05chlorine", GUID: "6153b5c2-3166-11e6-bf37-70e2840a3eaa", label: "Chlorine", description: "Chlorine" )
+              new ConstantLabelAttribute( "DeviceModelResources", "meas_chlor05chlorine", "6153b5c2-3166-11e6-bf37-70e2840a3eaa", "Chlorine", "Chlorine" )
             };
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise07ise_0_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_slope_0ise 0", GUID: "62d7970e-3166-11e6-8d93-70e2840a3eaa", label: "ISE 0", description: "ISE 0" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_slope_0ise 0", "62d7970e-3166-11e6-8d93-70e2840a3eaa", "ISE 0", "ISE 0" )
             };
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlineai_04ai04_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ai04ai 04", GUID: "609c4ca0-3166-11e6-9696-70e2840a3eaa", label: "AI 04", description: "AI 04" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ai04ai 04", "609c4ca0-3166-11e6-9696-70e2840a3eaa", "AI 04", "AI 04" )
             };
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinesensor06past_message_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "last_diag_sourcetypepast message", GUID: "62d2dbf8-3166-11e6-a078-70e2840a3eaa", label: "Past message", description: "Past message" )
+              new ConstantLabelAttribute( "DeviceModelResources", "last_diag_sourcetypepast message", "62d2dbf8-3166-11e6-a078-70e2840a3eaa", "Past message", "Past message" )
             };
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlineai_14ai14_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ai14ai 14", GUID: "6109db82-3166-11e6-9358-70e2840a3eaa", label: "AI 14", description: "AI 14" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ai14ai 14", "6109db82-3166-11e6-9358-70e2840a3eaa", "AI 14", "AI 14" )
             };
         }
         /// <summary>
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise03ise_2_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_meas_mode_electrode_1ise 2", GUID: "62ce20d8-3166-11e6-85d5-70e2840a3eaa", label: "ISE 2", description: "ISE 2" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_1ise 2", "62ce20d8-3166-11e6-85d5-70e2840a3eaa", "ISE 2", "ISE 2" )
             };
         }
         /// <summary>
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise03ise_1_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_meas_mode_electrode_0ise 1", GUID: "62ce20c4-3166-11e6-a80a-70e2840a3eaa", label: "ISE 1", description: "ISE 1" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_0ise 1", "62ce20c4-3166-11e6-a80a-70e2840a3eaa", "ISE 1", "ISE 1" )
             };
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinesensor_8pbb_onlineph_orp_rhmeas_ph08_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "meas_ph08ph_orp_rh", GUID: "611a7d53-3166-11e6-94d0-70e2840a3eaa", label: "pH_ORP_rH", description: "pH_ORP_rH" )
+              new ConstantLabelAttribute( "DeviceModelResources", "meas_ph08ph_orp_rh", "611a7d53-3166-11e6-94d0-70e2840a3eaa", "pH_ORP_rH", "pH_ORP_rH" )
             };
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinesensor_5pbb_onlinesacmeas_sac05_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "meas_sac05sac", GUID: "6155ffb2-3166-11e6-aaed-70e2840a3eaa", label: "SAC", description: "SAC" )
+              new ConstantLabelAttribute( "DeviceModelResources", "meas_sac05sac", "6155ffb2-3166-11e6-aaed-70e2840a3eaa", "SAC", "SAC" )
             };
         }
         /// <summary>
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinesensor_6pbb_onlineconductivitymeas_cond06_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "meas_cond06conductivity", GUID: "60fdf4a3-3166-11e6-b79c-70e2840a3eaa", label: "Conductivity", description: "Conductivity" )
+              new ConstantLabelAttribute( "DeviceModelResources", "meas_cond06conductivity", "60fdf4a3-3166-11e6-b79c-70e2840a3eaa", "Conductivity", "Conductivity" )
             };
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise03ise_4_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_meas_mode_electrode_3ise 4", GUID: "62d091c4-3166-11e6-b187-70e2840a3eaa", label: "ISE 4", description: "ISE 4" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_3ise 4", "62d091c4-3166-11e6-b187-70e2840a3eaa", "ISE 4", "ISE 4" )
             };
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinesensor_6pbb_onlineturbiditymeas_turbidity06_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "meas_turbidity06turbidity", GUID: "6161e691-3166-11e6-a2e9-70e2840a3eaa", label: "Turbidity", description: "Turbidity" )
+              new ConstantLabelAttribute( "DeviceModelResources", "meas_turbidity06turbidity", "6161e691-3166-11e6-a2e9-70e2840a3eaa", "Turbidity", "Turbidity" )
             };
         }
         /// <summary>
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise04ise_3_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_meas_mode_electrode_2ise 3", GUID: "62ce20ec-3166-11e6-be8e-70e2840a3eaa", label: "ISE 3", description: "ISE 3" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_2ise 3", "62ce20ec-3166-11e6-be8e-70e2840a3eaa", "ISE 3", "ISE 3" )
             };
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlineai_02ai02_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ai02ai 02", GUID: "608e1bd1-3166-11e6-bbf8-70e2840a3eaa", label: "AI 02", description: "AI 02" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ai02ai 02", "608e1bd1-3166-11e6-bbf8-70e2840a3eaa", "AI 02", "AI 02" )
             };
         }
         /// <summary>
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlinedo_07do07_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "do07do 07", GUID: "61ae0ac2-3166-11e6-8e2e-70e2840a3eaa", label: "DO 07", description: "DO 07" )
+              new ConstantLabelAttribute( "DeviceModelResources", "do07do 07", "61ae0ac2-3166-11e6-8e2e-70e2840a3eaa", "DO 07", "DO 07" )
             };
         }
         /// <summary>
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise04ise_0_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_slope_0ise 0", GUID: "62d79708-3166-11e6-9d50-70e2840a3eaa", label: "ISE 0", description: "ISE 0" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_slope_0ise 0", "62d79708-3166-11e6-9d50-70e2840a3eaa", "ISE 0", "ISE 0" )
             };
         }
         /// <summary>
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pb_onlinemeas_ise03ise_3_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "ise_meas_mode_electrode_2ise 3", GUID: "62ce20ea-3166-11e6-9068-70e2840a3eaa", label: "ISE 3", description: "ISE 3" )
+              new ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_2ise 3", "62ce20ea-3166-11e6-9068-70e2840a3eaa", "ISE 3", "ISE 3" )
             };
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess ),
               new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.HyperLink ),
               new ConstantEDDMenuValueListAttribute( typeof( online_pbb_onlinefunction_blockspbb_onlinedo_04do04_MenuItemList ) ),
-              new ConstantLabelAttribute( resourceClassName: "DeviceModelResources", moduleDataObjectInstanceId: "do04do 04", GUID: "619d68f2-3166-11e6-b803-70e2840a3eaa", label: "DO 04", description: "DO 04" )
+              new ConstantLabelAttribute( "DeviceModelResources", "do04do 04", "619d68f2-3166-11e6-b803-70e2840a3eaa", "DO 04", "DO 04" )
             };
         }
         #endregion

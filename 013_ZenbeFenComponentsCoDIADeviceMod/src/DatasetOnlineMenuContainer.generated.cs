@@ -26,8 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             // The menu constraint comes first in every sub-menu factory; only the upload root uses
             // NoConstraintsAttribute in this slot instead.
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
             // The item list is given as a type, not an instance, so adding or reordering entries
             // happens in the named MenuItemList class, not here.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor01identification_MenuItemList));
@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_4pbb_onlinenitratemeas_nitrate04_Attrs() {
             var attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_4pbb_onlinenitratemeas_nitrate04_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate04nitrate", "60eae1d1-3166-11e6-aac8-70e2840a3eaa", "Nitrate", "Nitrate");
             return attrs;
@@ -57,8 +57,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinemeas_ise08ise_2_Attrs() {
             var attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise08ise_2_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_1ise 2", "62ce20e2-3166-11e6-aab0-70e2840a3eaa", "ISE 2", "ISE 2");
             return attrs;
@@ -71,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlineao_02ao02_Attrs() {
             var attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinefunction_blockspbb_onlineao_02ao02_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ao02ao 02", "61859b32-3166-11e6-b53d-70e2840a3eaa", "AO 02", "AO 02");
             return attrs;
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinesensor05operating_time_Attrs() {
             var attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VerticalEditMenu);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor05operating_time_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "op_time_totaloperating time", "62d54ce4-3166-11e6-a249-70e2840a3eaa", "Operating time", "Operating time");
             return attrs;
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() {
             var attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new NoConstraintsAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MixedView);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MixedView);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.upload_root_MenuItemList));
             // The resource key is spelled "uplaod_menu" and must match the resource entry exactly,
             // so it cannot be corrected here alone.

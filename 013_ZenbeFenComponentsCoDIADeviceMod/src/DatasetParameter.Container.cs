@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.RulesAndDependencies;
 
     /// <summary>Declares DataObject Container.</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase

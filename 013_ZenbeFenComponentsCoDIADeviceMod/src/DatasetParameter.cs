@@ -46,18 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDU8DataObject do05_fsafe_val_d = new EDDU8DataObject(do05_fsafe_val_d_Attrs);
             public EDDEnumerated8DataObject do05_mode_blk_actual = new EDDEnumerated8DataObject(do05_mode_blk_actual_Attrs);
             public EDDU16DataObject do05_in_channel = new EDDU16DataObject(do05_in_channel_Attrs);
-            public EDDU8DataObject do05_simulate_d_simulate_status = new EDDU8DataObject(do05_simulate_d_simulate_status_Attrs);
-            public EDDEnumerated8DataObject do05_mode_blk_permitted = new EDDEnumerated8DataObject(do05_mode_blk_permitted_Attrs);
-            public EDDU16DataObject do05_batch_operation = new EDDU16DataObject(do05_batch_operation_Attrs);
-            public EDDU8DataObject do05_sp_d_value = new EDDU8DataObject(do05_sp_d_value_Attrs);
-            public EDDU16DataObject do05_batch_phase = new EDDU16DataObject(do05_batch_phase_Attrs);
-            public EDDEnumerated8DataObject do05_mode_blk_normal = new EDDEnumerated8DataObject(do05_mode_blk_normal_Attrs);
-            public EDDU16DataObject do05_strategy = new EDDU16DataObject(do05_strategy_Attrs);
-            public EDDU16DataObject do05_batch_rup = new EDDU16DataObject(do05_batch_rup_Attrs);
-            public EDDEnumerated8DataObject do05_fsafe_type = new EDDEnumerated8DataObject(do05_fsafe_type_Attrs);
-            public EDDU8DataObject do05_invert = new EDDU8DataObject(do05_invert_Attrs);
-            public EDDEnumerated8DataObject do05_target_mode = new EDDEnumerated8DataObject(do05_target_mode_Attrs);
-            public EDDEnumerated8DataObject do05_sp_d_status = new EDDEnumerated8DataObject(do05_sp_d_status_Attrs);
         }
     }
 }

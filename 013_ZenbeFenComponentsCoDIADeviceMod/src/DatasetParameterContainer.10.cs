@@ -33,17 +33,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
             public EDDEnumerated8DataObject ai01_lin_type = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai01_lin_type_Attrs));
 
-            public EDDFloatDataObject ai01_out_scale_eu_at_100 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_out_scale_eu_at_100_Attrs));
 
-            public EDDU32DataObject ai01_batch_batch_id = new EDDU32DataObject(new DataObjectBase.AttributesProvider(ai01_batch_batch_id_Attrs));
 
-            public EDDFloatDataObject ai01_pv_scale_end_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_pv_scale_end_of_range_Attrs));
 
             public EDDFloatDataObject ai01_pv_scale_begin_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_pv_scale_begin_of_range_Attrs));
 
             public EDDU16DataObject ai01_batch_rup = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai01_batch_rup_Attrs));
 
-            public EDDBitEnumerated16DataObject ai01_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai01_alarm_sum_unacknowledged_Attrs));
 
             public EDDU16DataObject ai01_st_rev = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai01_st_rev_Attrs));
 
@@ -55,28 +51,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
             public EDDBitEnumerated16DataObject ai01_alarm_sum_current = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai01_alarm_sum_current_Attrs));
 
-            public EDDFloatDataObject ai01_lo_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_lo_lim_Attrs));
 
-            public EDDFloatDataObject ai01_hi_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_hi_lim_Attrs));
 
-            public EDDFloatDataObject ai01_out_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_out_value_Attrs));
 
-            public EDDFloatDataObject ai01_simulate_simulate_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_simulate_simulate_value_Attrs));
 
-            public EDDFloatDataObject ai01_hi_hi_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_hi_hi_lim_Attrs));
 
-            public EDDU8DataObject ai01_simulate_simulate_enabled = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai01_simulate_simulate_enabled_Attrs));
 
             //! Vendor Specific
             public EDDRecordDataObject ai01_simulate_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai01_simulate_record_Attrs));
 
-            public EDDFloatDataObject ai01_out_scale_eu_at_0 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_out_scale_eu_at_0_Attrs));
 
             public EDDStringASCIIDataObject ai01_tag_desc = new EDDStringASCIIDataObject(new DataObjectBase.AttributesProvider(ai01_tag_desc_Attrs));
 
-            public EDDFloatDataObject ai01_fsafe_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai01_fsafe_value_Attrs));
 
-            public EDDBitEnumerated16DataObject ai01_alarm_sum_unreported = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai01_alarm_sum_unreported_Attrs));
 
             //! Vendor Specific
             public EDDRecordDataObject ai01_pv_scale_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai01_pv_scale_record_Attrs));
@@ -84,12 +71,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             //! Vendor Specific
             public EDDRecordDataObject ai01_batch_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai01_batch_record_Attrs));
 
-            public EDDU16DataObject ai01_batch_operation = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai01_batch_operation_Attrs));
 
             //! Alert key
-            public EDDU8DataObject ai01_alert_key = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai01_alert_key_Attrs));
 
-            public EDDU8DataObject ai01_out_scale_decimal_point = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai01_out_scale_decimal_point_Attrs));
 
             public EDDU8DataObject ai01_simulate_simulate_status = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai01_simulate_simulate_status_Attrs));
 

@@ -19,98 +19,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		public class ioContainer : DataObjectContainerBase
+		public partial class ioContainer : DataObjectContainerBase
 		{
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_16_range_begin_of_range;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_09_range_begin_of_range;
 			
-			/// <summary>
-			/// String: Description of the data sink for the value.
-			/// </summary>
-			public EDDStringASCIIDataObject io_sp_02_descr;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_14_range_begin_of_range;
 			
-			/// <summary>
-			/// Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.End_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_sp_04_range_end_of_range;
 			
-			/// <summary>
-			/// Enumerated: DO3
-			/// </summary>
-			public EDDEnumerated8DataObject io_sp_d_03_status;
 			
-			/// <summary>
-			/// Engineering unit of process value OUT. UNITS: Unit  DESCRIPTION: DS-37.Unit  LAYOUT:      UNSIGNED: FF_UNSIGNED_16
-			/// </summary>
-			public EDDEnumerated16DataObject io_out_07_unit;
 			
-			/// <summary>
-			/// String: Description of the data source for the value.
-			/// </summary>
-			public EDDStringASCIIDataObject io_out_d_02_descr;
 			
-			/// <summary>
-			/// Engineering unit of process value OUT. UNITS: Unit  DESCRIPTION: DS-37.Unit  LAYOUT:      UNSIGNED: FF_UNSIGNED_16
-			/// </summary>
-			public EDDEnumerated16DataObject io_out_02_unit;
 			
-			/// <summary>
-			/// Enumerated: AO3
-			/// </summary>
-			public EDDEnumerated8DataObject io_sp_03_status;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_09_range_end_of_range;
 			
-			/// <summary>
-			/// Digital process value, e.g. state of relay output. UNITS: Enumerated DESCRIPTION: Discrete setpoint. Values >=1 are  interpreted as 1. This parameter is  connected to an Discrete Output Function Block (DO)  with the same number.  LAYOUT: SIGNED: FF_UNSIGNED_8  ENUMERATION LIST:  Value  Meaning  0  NOT APPLICABLE  1  READBACK/SETPOINT ON
-			/// </summary>
-			public EDDU8DataObject io_sp_d_08_value;
 			
-			/// <summary>
-			/// Engineering unit of process value OUT. UNITS: Unit  DESCRIPTION: DS-37.Unit  LAYOUT:      UNSIGNED: FF_UNSIGNED_16
-			/// </summary>
-			public EDDEnumerated16DataObject io_out_01_unit;
 			
-			/// <summary>
-			/// Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.End_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_sp_03_range_end_of_range;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.End_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_11_range_end_of_range;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_15_range_begin_of_range;
 			
-			/// <summary>
-			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
-			/// </summary>
-			public EDDFloatDataObject io_out_11_range_begin_of_range;
 			
-			/// <summary>
-			/// Digital process value, e.g. state of relay output. UNITS: Enumerated DESCRIPTION: Discrete process value, e.g. state of relay output. This parameter is   connected to the Digital Input Function Block (DI) with   the  same number.  LAYOUT: SIGNED: FF_UNSIGNED_8 TYPE: ENUMERATED_1  ENUMERATION LIST:  Value  Meaning  0  BAD  1  GOOD NON CASCADE  2  GOOD NON CASCADE BAD NC LAST USABLE VALUE  3  GOOD NON CASCADE BAD NC NON SPECIFIC  4  GOOD NON CASCADE BAD NC NON INITIALISED  5  GOOD NON CASCADE BAD NC SENSOR FAILURE  6  GOOD NON CASCADE BAD NC NOT CONNECTED  7  GOOD NON CASCADE BAD NC DEVICE FAILURE  8  GOOD NON CASCADE BAD NC SENSOR CONVERSION NOT ACCURATE  9  GOOD NON CASCADE UNCERTAIN  10  GOOD NON CASCADE UNCERTAIN LS LAST USABLE VALUE  11  GOOD NON CASCADE UNCERTAIN LS SUBSTITUTE SET  12  GOOD CASCADE INITIATION OK  13  GOOD CASCADE NOT INVITED  14  GOOD CASCADE NOT SELECTED  15  GOOD CASCADE LOCAL OVERRIDE  16  GOOD CASCADE INITIATION REQUEST
-			/// </summary>
-			public EDDU8DataObject io_out_d_05_value;
 			/// <summary>
 			///  Range of floating point value to be output on AO1, AO2, AO3 in case of COMM_ERROR.  DESCRIPTION:      Range.Begin_of_Range  LAYOUT:           UNSIGNED: FF_FLOAT One can define for each enum value a value or a range of   values when the setpoint or process value OUT is used in the   Function Block Application. By packing several values into one   parameter, one can save some parameters. ex:  if the AOx parameters are   used to control a heating and a cooling device, one could define:   PARAM1 = 0...100 => earlier named (PARAM1 = 0) =>   heating the room and   => PARAM2 = 100..200 => earlier named (PARAM2 = 1)   => cooling the room.
 			/// </summary>		

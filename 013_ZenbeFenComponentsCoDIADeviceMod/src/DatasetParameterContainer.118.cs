@@ -152,14 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// These fields have no initializer, unlike those in mathematic01, so they stay null
-            /// until something assigns them. The record member names above refer to them by name.
-            /// </summary>
-            public EDDFloatDataObject mathematic02_math_degased_cond_range_end_of_range;
-            public EDDFloatDataObject mathematic02_math_degased_cond_range_begin_of_range;
-            public EDDEnumerated8DataObject mathematic02_math_ph_calculation_measurement_status;
-            public EDDFloatDataObject mathematic02_math_ph_calculation_pv;
         }
     }
 }

@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     // left unfilled stays null.
                     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
                     // Begin of TG-Slot
-                    attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: 4, index: 208, useChannelInfo: false, subindex: 0);
+                    attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(4, 208, false, 0);
                     // End of TG-Slot
-                    attrs[1] = new DeviceReadableWritableAttribute(isReadable: true, isWritable: false);
+                    attrs[1] = new DeviceReadableWritableAttribute(true, false);
                     // No value constraint is attached. Since this value is read-only (isWritable:
                     // false), the tool never writes it, so there is nothing to check before a
                     // write.

@@ -11,9 +11,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
 
   using DataType_ZenbeFen = System.Int64;
-  using DataType_ENUM16_PA_UNIT_Enumerated16 = global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM16_PA_UNIT_Enumerated16;
+  using DataType_ENUM16_PA_UNIT_Enumerated16 = global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using DataType_mathematic06_math_calculation_mode_Enumerated8 = global::CoDIA.Extension.Frameworks.EDDDataObjects.mathematic06_math_calculation_mode_Enumerated8;
+  using DataType_mathematic06_math_calculation_mode_Enumerated8 = global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_calculation_mode_Enumerated8;
   using DataType_DS60_Enumerated8 = global::CoDIA.Extension.Frameworks.EDDDataObjects.DS60_Enumerated8;
 
   #endregion using statements
@@ -161,7 +161,7 @@ return new DataObjectDecoratorAttributeBase[]
                       new NoConstraintsAttribute(),
                       new ConstantU16DefaultAttribute( 1997 ),
                       new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof( mathematic06_math_degased_cond_unit_global_dep ), "$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM16_PA_UNIT_Enumerated16)),
+                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                       new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_degased_cond_unit", "66a08587-3166-11e6-9762-70e2840a3eaa", "Degased Conductivity.Unit","Degased Conductivity.Unit")
                     };
 }
@@ -370,7 +370,7 @@ return new DataObjectDecoratorAttributeBase[]
                       new NoConstraintsAttribute(),
                       new ConstantU8DefaultAttribute( 0 ),
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.mathematic06_math_calculation_mode_Enumerated8)),
+                      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_calculation_mode_Enumerated8)),
                       new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_calculation_mode", "66a2cf70-3166-11e6-b87b-70e2840a3eaa", "Calculation Mode","Calculation Mode")
                     };
 }

@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic06_math_rh_calculation_measurement_status_global_dep),
                         new string[]{"$.Parameters.mathematic06.mathematic06_math_calculation_mode"}),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_measurement_status","5e14de83-3166-11e6-8276-70e2840a3eaa","rH calculated.Status", "rH calculated.Status"),
                 };
             }
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute((ushort)1997),
                     new DependencyAttribute(typeof(mathematic06_math_rh_calculation_unit_global_dep),
                         new string[]{"$.Parameters.mathematic06.mathematic06_math_calculation_mode"}),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_unit","66a2cf77-3166-11e6-a186-70e2840a3eaa","rH calculated.Unit", "rH calculated.Unit"),
                 };
             }
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor01_chlor_conc_ph_compensated_measurement_status_global_dep),
                         new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_chlor01_chlor_conc_ph_compensated_measurement_status","5e199981-3166-11e6-aaf3-70e2840a3eaa","pH.Status", "pH.Status"),
                 };
             }

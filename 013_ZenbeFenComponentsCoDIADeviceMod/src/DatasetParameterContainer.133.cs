@@ -30,11 +30,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // the same index 121. The slot number is therefore the only thing that separates
                 // the two revisions. Keep the two in step when either one moves.
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(17, (byte)121, true)
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                                                                 , new NoConstraintsAttribute()
                                                                 , new ConstantU16DefaultAttribute(Convert.ToUInt16(0))
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor01_st_rev_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("meas_chlor01_chlor_conc_ph_compensated_measurement_status",
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor01_st_rev_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("meas_chlor01_chlor_conc_ph_compensated_measurement_status",
                                                                                                                                                                             "meas_chlor01_chlor_temperature_damped_measurement_status",
                                                                                                                                                                             "meas_chlor01_chlor_current_damped_unit",
                                                                                                                                                                             "meas_chlor01_chlor_current_damped_range_end_of_range",
@@ -60,40 +60,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// arrays are built by the data object rather than at field initialisation. The six
             /// record objects group members of this container by field name.
             /// </summary>
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_current_damped_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_current_damped_record_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_current_damped_range_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_current_damped_range_record_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_conc_ph_compensated_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_conc_ph_compensated_record_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_temperature_damped_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_temperature_damped_record_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_temperature_damped_range_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_temperature_damped_range_record_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_conc_ph_compensated_range_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_conc_ph_compensated_range_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_current_damped_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_current_damped_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_current_damped_range_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_current_damped_range_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_conc_ph_compensated_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_conc_ph_compensated_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_temperature_damped_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_temperature_damped_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_temperature_damped_range_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_temperature_damped_range_record_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject meas_chlor01_chlor_conc_ph_compensated_range_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(meas_chlor01_chlor_conc_ph_compensated_range_record_Attrs);
             /// <summary>
             /// The fields from here through
             /// meas_chlor01_chlor_temperature_damped_range_end_of_range are exactly the names that
             /// the st_rev refresh list uses. A value field added to this block needs an entry there
             /// as well.
             /// </summary>
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_conc_ph_compensated_measurement_status = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_conc_ph_compensated_measurement_status_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_temperature_damped_measurement_status = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_temperature_damped_measurement_status_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_current_damped_unit = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_current_damped_unit_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_range_end_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_end_of_range_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_range_begin_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_begin_of_range_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_begin_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_begin_of_range_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_conc_ph_compensated_unit = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_conc_ph_compensated_unit_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_zero_point = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_zero_point_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_temperature_damped_unit = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_temperature_damped_unit_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_end_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_end_of_range_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_slope = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_slope_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_pv = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_pv_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_current_damped_measurement_status = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_current_damped_measurement_status_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_pv = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_pv_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_pv = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_pv_Attrs);
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_end_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_end_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_conc_ph_compensated_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_conc_ph_compensated_measurement_status_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_temperature_damped_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_temperature_damped_measurement_status_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_current_damped_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_current_damped_unit_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_range_end_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_end_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_begin_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_begin_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_conc_ph_compensated_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_conc_ph_compensated_unit_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_zero_point = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_zero_point_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor01_chlor_temperature_damped_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_chlor01_chlor_temperature_damped_unit_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_end_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_end_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_slope = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_slope_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_pv = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_pv_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor01_chlor_current_damped_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_chlor01_chlor_current_damped_measurement_status_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_current_damped_pv = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_current_damped_pv_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_pv = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_pv_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_end_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_end_of_range_Attrs);
             /// <summary>
             /// The static revision is a 16-bit unsigned value with a constant default of 0. It
             /// depends on the active sensor type of sensor01.
             /// </summary>
-            public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject meas_chlor01_st_rev = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(meas_chlor01_st_rev_Attrs);
+            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject meas_chlor01_st_rev = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(meas_chlor01_st_rev_Attrs);
         }
         public partial class meas_chlor02Container : DataObjectContainerBase
         {
@@ -150,9 +150,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // fourth argument, (byte)0. No default attribute is given, unlike the unit and the
                 // static revision.
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(18, (byte)133, false, (byte)0)
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                                                                 , new NoConstraintsAttribute()
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_current_damped_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_current_damped_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
                                                                 , new ConstantLabelAttribute("DeviceModelResources", "meas_chlor02_chlor_current_damped_range_begin_of_range", "5e36498c-3166-11e6-a06c-70e2840a3eaa", @"Current.Range.Begin_of_Range", @"Current.Range.Begin_of_Range")
                 };
             }
@@ -165,11 +165,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The default 1001 has to stay one of the entries of ENUM16_PA_UNIT_Enumerated16,
                 // which is attached two lines below as this parameter's enumerated list.
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(18, (byte)129, false)
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                                                                 , new NoConstraintsAttribute()
                                                                 , new ConstantU16DefaultAttribute((UInt16)1001)
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_temperature_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_temperature_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))
                                                                 , new ConstantLabelAttribute("DeviceModelResources", "meas_chlor02_chlor_temperature_damped_unit", "6600ea28-3166-11e6-b843-70e2840a3eaa", @"Temperature.Unit", @"Temperature.Unit")
                 };
             }
@@ -182,9 +182,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // Slot 18, index 139. No default is declared. The value follows sensor02's active
                 // sensor type through its dependency.
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(18, (byte)139, true)
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                                                                 , new NoConstraintsAttribute()
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_zero_point_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_chlor_zero_point_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
                                                                 , new ConstantLabelAttribute("DeviceModelResources", "meas_chlor02_chlor_zero_point", "6600ea29-3166-11e6-b8d5-70e2840a3eaa", @"Zero point", @"Zero point")
                 };
             }
@@ -198,11 +198,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // dependency path names sensor02, not sensor01, so copying a parameter from the
                 // other channel also means changing this path.
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(18, (byte)121, true)
-                                                                , new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
+                                                                , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                                                                 , new NoConstraintsAttribute()
                                                                 , new ConstantU16DefaultAttribute(Convert.ToUInt16(0))
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_st_rev_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
-                                                                , new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("meas_chlor02_chlor_current_damped_range_begin_of_range",
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_chlor02_st_rev_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")
+                                                                , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("meas_chlor02_chlor_current_damped_range_begin_of_range",
                                                                                                                                                                             "meas_chlor02_chlor_temperature_damped_unit",
                                                                                                                                                                             "meas_chlor02_chlor_zero_point",
                                                                                                                                                                             "meas_chlor02_chlor_current_damped_unit",

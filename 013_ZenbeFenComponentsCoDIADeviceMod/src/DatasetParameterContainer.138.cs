@@ -72,25 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
         public partial class meas_chlor05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The meas_chlor05 fields are declared without an initializer, so they stay null until
-            /// something else assigns them.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor05_chlor_zero_point;
-            public EDDEnumerated16DataObject meas_chlor05_chlor_temperature_damped_unit;
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_end_of_range;
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_pv;
-            public EDDEnumerated8DataObject meas_chlor05_chlor_current_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_end_of_range;
-            public EDDEnumerated16DataObject meas_chlor05_chlor_conc_ph_compensated_unit;
-            public EDDEnumerated8DataObject meas_chlor05_chlor_conc_ph_compensated_measurement_status;
-            public EDDEnumerated8DataObject meas_chlor05_chlor_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_end_of_range;
-            public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_pv;
-            public EDDFloatDataObject meas_chlor05_chlor_current_damped_pv;
 
             /// <summary>
             /// Each record's member list names fields by string, so renaming a field breaks the

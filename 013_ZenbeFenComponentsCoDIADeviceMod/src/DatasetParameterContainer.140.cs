@@ -145,10 +145,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// </summary>
         public partial class meas_chlor06Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_conc_ph_compensated_pv.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_pv;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_conc_ph_compensated_pv.
@@ -172,10 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_conc_ph_compensated_unit.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_chlor06_chlor_conc_ph_compensated_unit;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_conc_ph_compensated_unit.
@@ -200,10 +192,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_current_damped_measurement_status.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_chlor06_chlor_current_damped_measurement_status;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_current_damped_measurement_status.
@@ -226,10 +214,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_temperature_damped_pv.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_pv;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_temperature_damped_pv.
@@ -253,10 +237,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_zero_point.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_zero_point;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_zero_point.
@@ -278,10 +258,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range.
@@ -303,50 +279,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_current_damped_range_end_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_end_of_range;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_current_damped_range_begin_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_temperature_damped_measurement_status.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_chlor06_chlor_temperature_damped_measurement_status;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_temperature_damped_range_end_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_end_of_range;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_temperature_damped_unit.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_chlor06_chlor_temperature_damped_unit;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_temperature_damped_range_begin_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_conc_ph_compensated_range_end_of_range.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_end_of_range;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_current_damped_pv.
-            /// </summary>
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_pv;
 
-            /// <summary>
-            /// DataObject meas_chlor06_chlor_conc_ph_compensated_measurement_status.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_chlor06_chlor_conc_ph_compensated_measurement_status;
 
             /// <summary>
             /// attributes for meas_chlor06_chlor_conc_ph_compensated_range_record.

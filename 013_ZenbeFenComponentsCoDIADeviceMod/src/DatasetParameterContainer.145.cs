@@ -18,10 +18,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)129,
-						Readable: true,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)129,
+						true,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -30,18 +30,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_temperature_damped_measurement_status_global_dep),
-						DependencyProperties : new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_temperature_damped_measurement_status_global_dep),
+						new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(DS60_Enumerated8)
+						typeof(DS60_Enumerated8)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_temperature_damped_measurement_status", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e33d83a-3166-11e6-b9bc-70e2840a3eaa", 
-						DetailsConstant: "Temperature.Status", 
-						AlternateConstant: "Temperature.Status"
+						"DeviceModelResources", 
+						"meas_cond01_cond_temperature_damped_measurement_status", 
+						"5e33d83a-3166-11e6-b9bc-70e2840a3eaa", 
+						"Temperature.Status", 
+						"Temperature.Status"
 					),
 				};
 			}
@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)136,
-						Readable: false
+						(byte)9,
+						(byte)136,
+						false
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -69,21 +69,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-						Default: (ushort)1291
+						(ushort)1291
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_resistivity_unit_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_resistivity_unit_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(ENUM16_PA_UNIT_Enumerated16)
+						typeof(ENUM16_PA_UNIT_Enumerated16)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_resistivity_unit", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "65475e20-3166-11e6-84ab-70e2840a3eaa", 
-						DetailsConstant: "Resistivity.Unit", 
-						AlternateConstant: "Resistivity.Unit"
+						"DeviceModelResources", 
+						"meas_cond01_cond_resistivity_unit", 
+						"65475e20-3166-11e6-84ab-70e2840a3eaa", 
+						"Resistivity.Unit", 
+						"Resistivity.Unit"
 					),
 				};
 			}
@@ -100,10 +100,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)137,
-						Readable: false,
-						BitMask: (byte)0
+						(byte)9,
+						(byte)137,
+						false,
+						(byte)0
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -112,15 +112,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_resistivity_range_begin_of_range_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_resistivity_range_begin_of_range_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_resistivity_range_begin_of_range", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5dfd10e3-3166-11e6-8a1f-70e2840a3eaa", 
-						DetailsConstant: "Resistivity.Range.Begin_of_Range", 
-						AlternateConstant: "Resistivity.Range.Begin_of_Range"
+						"DeviceModelResources", 
+						"meas_cond01_cond_resistivity_range_begin_of_range", 
+						"5dfd10e3-3166-11e6-8a1f-70e2840a3eaa", 
+						"Resistivity.Range.Begin_of_Range", 
+						"Resistivity.Range.Begin_of_Range"
 					),
 				};
 			}
@@ -137,10 +137,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)143,
-						Readable: false,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)143,
+						false,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -149,15 +149,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_concentration_range_end_of_range_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_concentration_range_end_of_range_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_concentration_range_end_of_range", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e33d852-3166-11e6-98b8-70e2840a3eaa", 
-						DetailsConstant: "Concentration.Range.End_of_Range", 
-						AlternateConstant: "Concentration.Range.End_of_Range"
+						"DeviceModelResources", 
+						"meas_cond01_cond_concentration_range_end_of_range", 
+						"5e33d852-3166-11e6-98b8-70e2840a3eaa", 
+						"Concentration.Range.End_of_Range", 
+						"Concentration.Range.End_of_Range"
 					),
 				};
 			}
@@ -173,10 +173,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)131,
-						Readable: false,
-						BitMask: (byte)0
+						(byte)9,
+						(byte)131,
+						false,
+						(byte)0
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -185,15 +185,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_temperature_damped_range_begin_of_range_global_dep),
-						DependencyProperties : new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_temperature_damped_range_begin_of_range_global_dep),
+						new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_temperature_damped_range_begin_of_range", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e4e175c-3166-11e6-b255-70e2840a3eaa", 
-						DetailsConstant: "Temperature.Range.Begin_of_Range", 
-						AlternateConstant: "Temperature.Range.Begin_of_Range"
+						"DeviceModelResources", 
+						"meas_cond01_cond_temperature_damped_range_begin_of_range", 
+						"5e4e175c-3166-11e6-b255-70e2840a3eaa", 
+						"Temperature.Range.Begin_of_Range", 
+						"Temperature.Range.Begin_of_Range"
 					),
 				};
 			}
@@ -210,10 +210,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)141,
-						Readable: true,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)141,
+						true,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -222,18 +222,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_concentration_measurement_status_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_concentration_measurement_status_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(DS60_Enumerated8)
+						typeof(DS60_Enumerated8)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_concentration_measurement_status", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e23369a-3166-11e6-a86c-70e2840a3eaa", 
-						DetailsConstant: "Concentration.Status", 
-						AlternateConstant: "Concentration.Status"
+						"DeviceModelResources", 
+						"meas_cond01_cond_concentration_measurement_status", 
+						"5e23369a-3166-11e6-a86c-70e2840a3eaa", 
+						"Concentration.Status", 
+						"Concentration.Status"
 					),
 				};
 			}
@@ -249,10 +249,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)138,
-						Readable: true,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)138,
+						true,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -261,18 +261,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_concentration_tds_measurement_status_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_concentration_tds_measurement_status_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(DS60_Enumerated8)
+						typeof(DS60_Enumerated8)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_concentration_tds_measurement_status", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e33d822-3166-11e6-8067-70e2840a3eaa", 
-						DetailsConstant: "Concentration(TDS).Status", 
-						AlternateConstant: "Concentration(TDS).Status"
+						"DeviceModelResources", 
+						"meas_cond01_cond_concentration_tds_measurement_status", 
+						"5e33d822-3166-11e6-8067-70e2840a3eaa", 
+						"Concentration(TDS).Status", 
+						"Concentration(TDS).Status"
 					),
 				};
 			}
@@ -287,10 +287,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)137,
-						Readable: false,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)137,
+						false,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -299,15 +299,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_resistivity_range_end_of_range_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_resistivity_range_end_of_range_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_resistivity_range_end_of_range", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5dfd10e4-3166-11e6-849d-70e2840a3eaa", 
-						DetailsConstant: "Resistivity.Range.End_of_Range", 
-						AlternateConstant: "Resistivity.Range.End_of_Range"
+						"DeviceModelResources", 
+						"meas_cond01_cond_resistivity_range_end_of_range", 
+						"5dfd10e4-3166-11e6-849d-70e2840a3eaa", 
+						"Resistivity.Range.End_of_Range", 
+						"Resistivity.Range.End_of_Range"
 					),
 				};
 			}
@@ -323,10 +323,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)143,
-						Readable: false,
-						BitMask: (byte)0
+						(byte)9,
+						(byte)143,
+						false,
+						(byte)0
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -335,15 +335,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_concentration_range_begin_of_range_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_concentration_range_begin_of_range_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_concentration_range_begin_of_range", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e33d851-3166-11e6-ad03-70e2840a3eaa", 
-						DetailsConstant: "Concentration.Range.Begin_of_Range", 
-						AlternateConstant: "Concentration.Range.Begin_of_Range"
+						"DeviceModelResources", 
+						"meas_cond01_cond_concentration_range_begin_of_range", 
+						"5e33d851-3166-11e6-ad03-70e2840a3eaa", 
+						"Concentration.Range.Begin_of_Range", 
+						"Concentration.Range.Begin_of_Range"
 					),
 				};
 			}
@@ -359,9 +359,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)133,
-						Readable: false
+						(byte)9,
+						(byte)133,
+						false
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -370,21 +370,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-						Default: (ushort)1299
+						(ushort)1299
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_tc_conductivity_unit_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_tc_conductivity_unit_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(ENUM16_PA_UNIT_Enumerated16)
+						typeof(ENUM16_PA_UNIT_Enumerated16)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_tc_conductivity_unit", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "65475e21-3166-11e6-903f-70e2840a3eaa", 
-						DetailsConstant: "Conductivity(TC).Unit", 
-						AlternateConstant: "Conductivity(TC).Unit"
+						"DeviceModelResources", 
+						"meas_cond01_cond_tc_conductivity_unit", 
+						"65475e21-3166-11e6-903f-70e2840a3eaa", 
+						"Conductivity(TC).Unit", 
+						"Conductivity(TC).Unit"
 					),
 				};
 			}
@@ -400,10 +400,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)135,
-						Readable: true,
-						BitMask: (byte)4
+						(byte)9,
+						(byte)135,
+						true,
+						(byte)4
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -412,18 +412,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_resistivity_measurement_status_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_cond_resistivity_measurement_status_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-						Type: typeof(DS60_Enumerated8)
+						typeof(DS60_Enumerated8)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_resistivity_measurement_status", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e06ada1-3166-11e6-acf5-70e2840a3eaa", 
-						DetailsConstant: "Resistivity.Status", 
-						AlternateConstant: "Resistivity.Status"
+						"DeviceModelResources", 
+						"meas_cond01_cond_resistivity_measurement_status", 
+						"5e06ada1-3166-11e6-acf5-70e2840a3eaa", 
+						"Resistivity.Status", 
+						"Resistivity.Status"
 					),
 				};
 			}
@@ -441,10 +441,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)132,
-						Readable: true,
-						BitMask: (byte)0
+						(byte)9,
+						(byte)132,
+						true,
+						(byte)0
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -453,22 +453,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_tc_conductivity_pv_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_tc_conductivity_unit"}
+						typeof(meas_cond01_cond_tc_conductivity_pv_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_tc_conductivity_unit"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-						ResourceFile: "DeviceModelResources", 
-						ConstantAlias: "_unit", 
-						DetailsConstant: "unit",
-						ProviderUUID: "65475e22-3166-11e6-a280-70e2840a3eaa",
-						AlternateConstant: "UNIT"
+						"DeviceModelResources", 
+						"_unit", 
+						"unit",
+						"65475e22-3166-11e6-a280-70e2840a3eaa",
+						"UNIT"
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_tc_conductivity_pv", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e447a1a-3166-11e6-9937-70e2840a3eaa", 
-						DetailsConstant: "Conductivity(TC).PV", 
-						AlternateConstant: "Conductivity(TC).PV"
+						"DeviceModelResources", 
+						"meas_cond01_cond_tc_conductivity_pv", 
+						"5e447a1a-3166-11e6-9937-70e2840a3eaa", 
+						"Conductivity(TC).PV", 
+						"Conductivity(TC).PV"
 					),
 				};
 			}
@@ -484,10 +484,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)135,
-						Readable: true,
-						BitMask: (byte)0
+						(byte)9,
+						(byte)135,
+						true,
+						(byte)0
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -496,22 +496,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_cond_resistivity_pv_global_dep),
-						DependencyProperties : new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_resistivity_unit"}
+						typeof(meas_cond01_cond_resistivity_pv_global_dep),
+						new[] {"$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_resistivity_unit"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-						ResourceFile: "DeviceModelResources", 
-						ConstantAlias: "_unit", 
-						DetailsConstant: "unit",
-						ProviderUUID: "65475e23-3166-11e6-b919-70e2840a3eaa",
-						AlternateConstant: "UNIT"
+						"DeviceModelResources", 
+						"_unit", 
+						"unit",
+						"65475e23-3166-11e6-b919-70e2840a3eaa",
+						"UNIT"
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "meas_cond01_cond_resistivity_pv", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5e06ada0-3166-11e6-b570-70e2840a3eaa", 
-						DetailsConstant: "Resistivity.PV", 
-						AlternateConstant: "Resistivity.PV"
+						"DeviceModelResources", 
+						"meas_cond01_cond_resistivity_pv", 
+						"5e06ada0-3166-11e6-b570-70e2840a3eaa", 
+						"Resistivity.PV", 
+						"Resistivity.PV"
 					),
 				};
 			}
@@ -530,9 +530,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-						CyclicIO: (byte)9,
-						Index: (byte)121,
-						Readable: true
+						(byte)9,
+						(byte)121,
+						true
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 						true,
@@ -541,11 +541,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-						Default: System.Convert.ToUInt16(0)
+						System.Convert.ToUInt16(0)
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-						instance: typeof(meas_cond01_st_rev_global_dep),
-						DependencyProperties : new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
+						typeof(meas_cond01_st_rev_global_dep),
+						new[] {"$.Parameters.sensor01.sensor01_active_sensor_type"}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
 						new[]
@@ -580,18 +580,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						}
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-						ResourceLabel: "st_rev", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "65475e24-3166-11e6-8f4c-70e2840a3eaa", 
-						DetailsConstant: "ST_REV", 
-						AlternateConstant: "ST_REV"
+						"DeviceModelResources", 
+						"st_rev", 
+						"65475e24-3166-11e6-8f4c-70e2840a3eaa", 
+						"ST_REV", 
+						"ST_REV"
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
-						ResourceLabel: "PA_ST_REV", 
-						ResourceFile: "DeviceModelResources", 
-						ProviderUUID: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-						DetailsConstant: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-						AlternateConstant: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
+						"DeviceModelResources", 
+						"PA_ST_REV", 
+						"5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+						"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+						"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
 					),
 				};
 			}

@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(((UInt16)(1342))),
 				new DependencyAttribute(typeof(meas_cond08_cond_concentration_unit_global_dep), new String[] { @"$.Parameters.meas_cond08.meas_cond08_cond_meas_param", @"$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enumerations.Complex_Base_DataClasses_DT.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_concentration_unit", "6557fff2-3166-11e6-b70f-70e2840a3eaa", "Concentration.Unit", "Concentration.Unit")
 				};
 			}

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond08_cond_concentration_tds_measurement_status_global_dep),"$.Parameters.meas_cond08.meas_cond08_cond_meas_param","$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_concentration_tds_measurement_status", "5e33d837-3166-11e6-8659-70e2840a3eaa", "Concentration(TDS).Status", "Concentration(TDS).Status"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_concentration_tds_measurement_status", "5e33d837-3166-11e6-8659-70e2840a3eaa", "Concentration(TDS).Status", "Concentration(TDS).Status"),
                 };
             }
             private static DataObjectDecoratorAttributeBase[] meas_cond08_cond_concentration_tds_range_begin_of_range_Attrs()
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((0)),
                     new DependencyAttribute(typeof(meas_cond08_cond_meas_param_global_dep),"$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_cond08_cond_meas_param_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_meas_param", "655a49e6-3166-11e6-ac14-70e2840a3eaa", "Measurement Mode", "Measurement Mode"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond08_cond_meas_param_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_meas_param", "655a49e6-3166-11e6-ac14-70e2840a3eaa", "Measurement Mode", "Measurement Mode"),
                 };
             }
             /// <summary>
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond08_cond_resistivity_measurement_status_global_dep),"$.Parameters.meas_cond08.meas_cond08_cond_meas_param","$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_resistivity_measurement_status", "5e06adb6-3166-11e6-a70d-70e2840a3eaa", "Resistivity.Status", "Resistivity.Status"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_resistivity_measurement_status", "5e06adb6-3166-11e6-a70d-70e2840a3eaa", "Resistivity.Status", "Resistivity.Status"),
                 };
             }
             /// <summary>
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((0x3E9)),
                     new DependencyAttribute(typeof(meas_cond08_cond_temperature_damped_unit_global_dep),"$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_temperature_damped_unit", "655a49e7-3166-11e6-9241-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_temperature_damped_unit", "655a49e7-3166-11e6-9241-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit"),
                 };
             }
             /// <summary>
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond08_cond_tc_conductivity_measurement_status_global_dep),"$.Parameters.meas_cond08.meas_cond08_cond_meas_param","$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_tc_conductivity_measurement_status", "5e447a30-3166-11e6-8906-70e2840a3eaa", "Conductivity(TC).Status", "Conductivity(TC).Status"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),new ConstantLabelAttribute("DeviceModelResources", "meas_cond08_cond_tc_conductivity_measurement_status", "5e447a30-3166-11e6-8906-70e2840a3eaa", "Conductivity(TC).Status", "Conductivity(TC).Status"),
                 };
             }
             #endregion

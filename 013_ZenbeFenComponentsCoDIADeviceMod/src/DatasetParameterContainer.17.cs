@@ -219,13 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
       
       #region members
 
-        /// <summary>
-        /// These fields have no initializer, so they stay null until something assigns them.
-        /// </summary>
-        public EDDEnumerated16DataObject ai05_out_scale_units_index;
-        public EDDU8DataObject ai05_out_scale_decimal_point;
-        public EDDFloatDataObject ai05_out_scale_eu_at_0;
-        public EDDFloatDataObject ai05_out_scale_eu_at_100;
       #endregion
 
       #region defining attributes

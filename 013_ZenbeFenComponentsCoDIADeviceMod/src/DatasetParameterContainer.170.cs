@@ -18,11 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(108), identOnly : (bool)(false), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(108), (bool)(false), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_ph_damped_range_3_begin_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3","$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_3_begin_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3","$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_ph_damped_range_3_begin_of_range"), (string)("5e1023c2-3166-11e6-b1c9-70e2840a3eaa"), (string)("pH.Range.Begin_of_Range"), (string)("pH.Range.Begin_of_Range")),
 
 				};
@@ -42,12 +42,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// path in their dependencies, so renaming it breaks them.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(81), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(81), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_mode_electrode_3_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_3_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_mode_electrode_3_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_mode_electrode_3"), (string)("65eb8d62-3166-11e6-8876-70e2840a3eaa"), (string)("Measurement Mode ISE4"), (string)("Measurement Mode ISE4")),
 
@@ -63,12 +63,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(80), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(80), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_mode_electrode_2_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_2_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_mode_electrode_2_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_mode_electrode_2"), (string)("65eb8d63-3166-11e6-93ce-70e2840a3eaa"), (string)("Measurement Mode ISE3"), (string)("Measurement Mode ISE3")),
 
@@ -84,12 +84,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(79), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(79), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_mode_electrode_1_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_1_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_mode_electrode_1_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_mode_electrode_1"), (string)("65eb8d64-3166-11e6-81e2-70e2840a3eaa"), (string)("Measurement Mode ISE2"), (string)("Measurement Mode ISE2")),
 
@@ -106,11 +106,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(105), identOnly : (bool)(false), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(105), (bool)(false), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_ph_damped_range_2_begin_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2","$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_2_begin_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2","$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_ph_damped_range_2_begin_of_range"), (string)("5e10238f-3166-11e6-8cfb-70e2840a3eaa"), (string)("pH.Range.Begin_of_Range"), (string)("pH.Range.Begin_of_Range")),
 
 				};
@@ -125,11 +125,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(144), identOnly : (bool)(false), startingByte : (byte)(4)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(144), (bool)(false), (byte)(4)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_voltage_raw_range_3_end_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_range_3_end_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_voltage_raw_range_3_end_of_range"), (string)("5e46eb4a-3166-11e6-9c77-70e2840a3eaa"), (string)("RawVoltage.Range.End_of_Range"), (string)("RawVoltage.Range.End_of_Range")),
 
 				};
@@ -144,12 +144,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(131), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(131), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_type_electrode_2_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_type_electrode_2_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_type_electrode_2_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_type_electrode_2"), (string)("65eb8d65-3166-11e6-bb9e-70e2840a3eaa"), (string)("Electrode Type ISE3"), (string)("Electrode Type ISE3")),
 
@@ -165,12 +165,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(132), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(132), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_type_electrode_3_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_type_electrode_3_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_type_electrode_3_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_type_electrode_3"), (string)("65eb8d66-3166-11e6-8e6c-70e2840a3eaa"), (string)("Electrode Type ISE4"), (string)("Electrode Type ISE4")),
 
@@ -185,12 +185,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(129), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(129), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_type_electrode_0_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_type_electrode_0_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_type_electrode_0_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_type_electrode_0"), (string)("65eb8d67-3166-11e6-bfec-70e2840a3eaa"), (string)("Electrode Type ISE1"), (string)("Electrode Type ISE1")),
 
@@ -204,12 +204,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(130), identOnly : (bool)(false)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(130), (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_meas_type_electrode_1_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_type_electrode_1_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute((global::System.Type)(typeof(meas_ise01_ise_meas_type_electrode_1_Enumerated8))),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_meas_type_electrode_1"), (string)("65eb8d68-3166-11e6-8afb-70e2840a3eaa"), (string)("Electrode Type ISE2"), (string)("Electrode Type ISE2")),
 
@@ -226,11 +226,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(138), identOnly : (bool)(false), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(138), (bool)(false), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_voltage_raw_range_1_begin_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_range_1_begin_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_voltage_raw_range_1_begin_of_range"), (string)("5e316782-3166-11e6-8b1e-70e2840a3eaa"), (string)("RawVoltage.Range.Begin_of_Range"), (string)("RawVoltage.Range.Begin_of_Range")),
 
 				};
@@ -245,11 +245,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(138), identOnly : (bool)(false), startingByte : (byte)(4)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(138), (bool)(false), (byte)(4)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_voltage_raw_range_1_end_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_range_1_end_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_voltage_raw_range_1_end_of_range"), (string)("5e316783-3166-11e6-a07a-70e2840a3eaa"), (string)("RawVoltage.Range.End_of_Range"), (string)("RawVoltage.Range.End_of_Range")),
 
 				};
@@ -264,11 +264,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(93), identOnly : (bool)(false), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(93), (bool)(false), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_concentration_damped_range_2_begin_of_range_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2","$.Parameters.sensor01.sensor01_active_sensor_type" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_range_2_begin_of_range_global_dep), 
+						new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2","$.Parameters.sensor01.sensor01_active_sensor_type" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_concentration_damped_range_2_begin_of_range"), (string)("5e20c5a7-3166-11e6-992d-70e2840a3eaa"), (string)("Concentration.Range.Begin_of_Range"), (string)("Concentration.Range.Begin_of_Range")),
 
 				};
@@ -287,11 +287,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// last one read.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(133), identOnly : (bool)(true), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(133), (bool)(true), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_voltage_raw_0_pv_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type",@"$.Parameters.meas_ise01.meas_ise01_ise_voltage_raw_unit_0" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_0_pv_global_dep), 
+						new System.String[] { @"$.Parameters.sensor01.sensor01_active_sensor_type",@"$.Parameters.meas_ise01.meas_ise01_ise_voltage_raw_unit_0" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute((string)("DeviceModelResources"), (string)("_unit"), (string)("65eb8d69-3166-11e6-837a-70e2840a3eaa"), (string)("unit"), (string)("UNIT")),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_voltage_raw_0_pv"), (string)("5e043ca9-3166-11e6-a489-70e2840a3eaa"), (string)("Raw voltage.PV"), (string)("Raw voltage.PV")),
 
@@ -311,11 +311,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// must stay unique.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(command : (byte)25, index : (byte)(115), identOnly : (bool)(true), startingByte : (byte)(0)),
-					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read : (bool)(true), write : (bool)(false)),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)25, (byte)(115), (bool)(true), (byte)(0)),
+					new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(dependencyClass : typeof(meas_ise01_ise_voltage_damped_2_pv_global_dep), 
-						valuePaths : new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2",@"$.Parameters.sensor01.sensor01_active_sensor_type",@"$.Parameters.meas_ise01.meas_ise01_ise_voltage_damped_unit_2" }),
+					new  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_2_pv_global_dep), 
+						new System.String[] { @"$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2",@"$.Parameters.sensor01.sensor01_active_sensor_type",@"$.Parameters.meas_ise01.meas_ise01_ise_voltage_damped_unit_2" }),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute((string)("DeviceModelResources"), (string)("_unit"), (string)("65eb8d6a-3166-11e6-bbd5-70e2840a3eaa"), (string)("unit"), (string)("UNIT")),
 					new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)("DeviceModelResources"), (string)("meas_ise01_ise_voltage_damped_2_pv"), (string)("5e4e1708-3166-11e6-aef7-70e2840a3eaa"), (string)("ORPmV.PV"), (string)("ORPmV.PV")),
 

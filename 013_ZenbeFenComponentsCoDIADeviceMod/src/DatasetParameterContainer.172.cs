@@ -16,43 +16,18 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 	public partial class meas_ise01Container : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Selects the measuring mode of electrode 0; listed as a dependency of the electrode 0 pH
-		/// value, whose dependency rule reads it together with the active sensor type.
-		/// </summary>
-		public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_0;
 
-		/// <summary>
-		/// Unit selection for the electrode 2 pH value; the pH value's dependency list names it, so
-		/// the dynamic unit shown with that value follows it.
-		/// </summary>
-		public EDDEnumerated16DataObject meas_ise01_ise_ph_damped_unit_2;
 
-		public EDDEnumerated16DataObject meas_ise01_ise_ph_damped_unit_0;
 
-		public EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_2;
 
-		public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_2;
 
-		public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_1;
 
-		/// <summary>
-		/// Unit selection for the damped temperature; the temperature value lists it as a
-		/// dependency next to the active sensor type.
-		/// </summary>
-		public EDDEnumerated16DataObject meas_ise01_ise_temperature_damped_unit;
 
-		public EDDFloatDataObject meas_ise01_ise_concentration_damped_2_pv;
 
-		public EDDFloatDataObject meas_ise01_ise_zeropoint_0;
 
-		public EDDFloatDataObject meas_ise01_ise_voltage_damped_range_1_begin_of_range;
 
-		public EDDFloatDataObject meas_ise01_ise_ph_damped_0_pv;
 
-		public EDDFloatDataObject meas_ise01_ise_ph_damped_2_pv;
 
-		public EDDFloatDataObject meas_ise01_ise_temperature_damped_pv;
 
 		/// <summary>
 		/// All values here sit in PROFIBUS slot 25 and differ only by index (91 here), so moving a

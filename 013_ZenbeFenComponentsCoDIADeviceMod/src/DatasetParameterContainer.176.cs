@@ -28,12 +28,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x52, // 82,
-						useBitInBitEnumerated:true,
-						bitIndex: 4
+						26,
+						0x52, // 82,
+						true,
+						4
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_temperature_damped_measurement_status_global_dep),
@@ -57,11 +57,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x6F, // 111,
-						isFloat:false
+						26,
+						0x6F, // 111,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_damped_range_0_begin_of_range_global_dep),
@@ -85,12 +85,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x70, // 112,
-						isFloat:true,
-						byteOrder:0
+						26,
+						0x70, // 112,
+						true,
+						0
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_damped_1_pv_global_dep),
@@ -116,11 +116,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x82, // 130,
-						isFloat:false
+						26,
+						0x82, // 130,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_meas_type_electrode_1_global_dep),
@@ -144,11 +144,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x81, // 129,
-						isFloat:false
+						26,
+						0x81, // 129,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_meas_type_electrode_0_global_dep),
@@ -171,11 +171,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x84, // 132,
-						isFloat:false
+						26,
+						0x84, // 132,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_meas_type_electrode_3_global_dep),
@@ -198,11 +198,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x83, // 131,
-						isFloat:false
+						26,
+						0x83, // 131,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_meas_type_electrode_2_global_dep),
@@ -225,12 +225,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x88, // 136,
-						isFloat:true,
-						byteOrder:0
+						26,
+						0x88, // 136,
+						true,
+						0
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_raw_1_pv_global_dep),
@@ -254,12 +254,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x8E, // 142,
-						isFloat:true,
-						byteOrder:0
+						26,
+						0x8E, // 142,
+						true,
+						0
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_raw_3_pv_global_dep),
@@ -282,12 +282,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x8B, // 139,
-						useBitInBitEnumerated:true,
-						bitIndex: 4
+						26,
+						0x8B, // 139,
+						true,
+						4
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_raw_2_measurement_status_global_dep),
@@ -310,12 +310,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x70, // 112,
-						useBitInBitEnumerated:true,
-						bitIndex: 4
+						26,
+						0x70, // 112,
+						true,
+						4
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_damped_1_measurement_status_global_dep),
@@ -339,12 +339,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x61, // 97,
-						isFloat:true,
-						byteOrder:0
+						26,
+						0x61, // 97,
+						true,
+						0
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_ph_damped_0_pv_global_dep),
@@ -368,11 +368,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(
-						slotIndex: 26,
-						communicationReference: 0x87, // 135,
-						isFloat:false
+						26,
+						0x87, // 135,
+						false
 					),
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(
 						typeof(meas_ise02_ise_voltage_raw_range_0_begin_of_range_global_dep),

@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	/// container, and each parameter's decoration comes from a static factory method that returns a
 	/// fresh attribute array.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
 		/// Parameter group meas_ise04. Each electrode-specific entry carries a zero-based suffix 0
 		/// to 3. Every entry uses slot 28, so within this group only the second slot argument tells
 		/// the entries apart. That index must stay unique across all factory methods here.
 		/// </summary>
-		public class meas_ise04Container : DataObjectContainerBase
+		public partial class meas_ise04Container : DataObjectContainerBase
 		{
 		    /// <summary>
 		    /// Status of the damped pH value for electrode 3, at index 106. Its dependency paths
@@ -43,10 +43,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 106, true, 4),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_ph_damped_3_measurement_status_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_ph_damped_3_measurement_status_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
-		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_ph_damped_3_measurement_status", @"5e389351-3166-11e6-8fe4-70e2840a3eaa", @"pH.Status", @"pH.Status", true)
 		        };
 		    }
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 87, false, 0),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_concentration_damped_range_0_begin_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_range_0_begin_of_range_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_concentration_damped_range_0_begin_of_range", @"5df855c1-3166-11e6-bead-70e2840a3eaa", @"Concentration.Range.Begin_of_Range", @"Concentration.Range.Begin_of_Range", true)
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 111, false, 4),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_damped_range_0_end_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_range_0_end_of_range_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_voltage_damped_range_0_end_of_range", @"5dec6eff-3166-11e6-abd5-70e2840a3eaa", @"ORPmV.Range.End_of_Range", @"ORPmV.Range.End_of_Range", true)
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 126, true, null),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_zeropoint_1_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_zeropoint_1_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_zeropoint_1", @"65c31dcf-3166-11e6-b767-70e2840a3eaa", @"Zero point", @"Zero point", true)
 		        };
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 127, true, null),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_zeropoint_2_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_zeropoint_2_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_zeropoint_2", @"65c31dd0-3166-11e6-8eb1-70e2840a3eaa", @"Zero point", @"Zero point", true)
 		        };
@@ -129,9 +129,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 136, true, 4),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_raw_1_measurement_status_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_raw_1_measurement_status_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
-		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_voltage_raw_1_measurement_status", @"5e4ba615-3166-11e6-ad9a-70e2840a3eaa", @"Raw voltage.Status", @"Raw voltage.Status", true)
 		        };
 		    }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 122, true, null),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_slope_1_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_slope_1_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_slope_1", @"65c31dd1-3166-11e6-8672-70e2840a3eaa", @"Slope", @"Slope", true)
 		        };
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 121, true, null),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_slope_0_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_slope_0_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_slope_0", @"65c31dd2-3166-11e6-a2ce-70e2840a3eaa", @"Slope", @"Slope", true)
 		        };
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 124, true, null),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_slope_3_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_slope_3_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_slope_3", @"65c567c0-3166-11e6-bff2-70e2840a3eaa", @"Slope", @"Slope", true)
 		        };
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 120, false, 0),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_damped_range_3_begin_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_range_3_begin_of_range_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_voltage_damped_range_3_begin_of_range", @"5deee003-3166-11e6-87f6-70e2840a3eaa", @"ORPmV.Range.Begin_of_Range", @"ORPmV.Range.Begin_of_Range", true)
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 112, true, 0),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_damped_1_pv_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_1_pv_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type", 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_voltage_damped_unit_1"),
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 144, false, 4),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_raw_range_3_end_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_raw_range_3_end_of_range_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_voltage_raw_range_3_end_of_range", @"5e46eb50-3166-11e6-aead-70e2840a3eaa", @"RawVoltage.Range.End_of_Range", @"RawVoltage.Range.End_of_Range", true)
 		        };
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 93, false, 0),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_concentration_damped_range_2_begin_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_range_2_begin_of_range_global_dep), 
 		                "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2", 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_concentration_damped_range_2_begin_of_range", @"5e20c5ad-3166-11e6-9a36-70e2840a3eaa", @"Concentration.Range.Begin_of_Range", @"Concentration.Range.Begin_of_Range", true)
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new CommunicationConfigPROFIBUSSlotAttribute(28, 138, false, 0),
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_voltage_raw_range_1_begin_of_range_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_raw_range_1_begin_of_range_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_voltage_raw_range_1_begin_of_range", @"5e316788-3166-11e6-9f06-70e2840a3eaa", @"RawVoltage.Range.Begin_of_Range", @"RawVoltage.Range.Begin_of_Range", true)
 		        };
@@ -282,9 +282,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
 		            new ConstantU8DefaultAttribute(0),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_meas_type_electrode_3_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_3_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
-		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_meas_type_electrode_3_Enumerated8)),
+		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_3_Enumerated8)),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_meas_type_electrode_3", @"65c567c2-3166-11e6-8824-70e2840a3eaa", @"Electrode Type ISE4", @"Electrode Type ISE4", true)
 		        };
 		    }
@@ -300,9 +300,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
 		            new ConstantU8DefaultAttribute(0),
-		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_meas_type_electrode_2_global_dep), 
+		            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_2_global_dep), 
 		                "$.Parameters.sensor04.sensor04_active_sensor_type"),
-		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise04_ise_meas_type_electrode_2_Enumerated8)),
+		            new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_2_Enumerated8)),
 		            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise04_ise_meas_type_electrode_2", @"65c567c3-3166-11e6-a710-70e2840a3eaa", @"Electrode Type ISE3", @"Electrode Type ISE3", true)
 		        };
 		    }

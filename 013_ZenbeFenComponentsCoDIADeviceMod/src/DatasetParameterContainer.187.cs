@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
         new ConstantU8DefaultAttribute((byte)0),
-        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_type_electrode_1_global_dep), new string[] { @"$.Parameters.sensor04.sensor04_active_sensor_type" }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_type_electrode_1_Enumerated8)),
+        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_1_global_dep), new string[] { @"$.Parameters.sensor04.sensor04_active_sensor_type" }),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_type_electrode_1_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_meas_type_electrode_1", "65c567c4-3166-11e6-bc57-70e2840a3eaa", "Electrode Type ISE2", "Electrode Type ISE2")
       };
                 // A fresh array is built on every call, so callers never share or alias an
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // fixed choices. Its availability depends both on the electrode's measurement mode
                 // and on the active sensor type, in that path order.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)114, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_range_1_begin_of_range_global_dep), new string[2] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)114, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_range_1_begin_of_range_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
@@ -70,11 +70,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)1240),
-        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_unit_3_global_dep), new string[2] {
+        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_unit_3_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16)),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_unit_3", "65c567c5-3166-11e6-b9a8-70e2840a3eaa", "ORPmV.Unit", "ORPmV.Unit")
       };
                 return result;
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // DynamicUnitAttribute then shows that unit next to the value, so renaming the
                 // unit parameter breaks both the dependency and the displayed unit.
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)88, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_1_pv_global_dep), new string[3] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)88, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_1_pv_global_dep), new string[3] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
           @"$.Parameters.sensor04.sensor04_active_sensor_type",
           @"$.Parameters.meas_ise04.meas_ise04_ise_concentration_damped_unit_1"
@@ -107,11 +107,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_2_measurement_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)91, true, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_2_measurement_status_global_dep), new string[2] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)91, true, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_2_measurement_status_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8)),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_concentration_damped_2_measurement_status", "5e3fbf0d-3166-11e6-82c8-70e2840a3eaa", "Concentration.Status", "Concentration.Status") };
                 return result;
             }
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_range_0_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)111, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_range_0_begin_of_range_global_dep), new string[2] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)111, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_range_0_begin_of_range_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_range_3_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)120, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_range_3_end_of_range_global_dep), new string[2] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)120, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_range_3_end_of_range_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
@@ -155,10 +155,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
         new ConstantU8DefaultAttribute((byte)0),
-        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_3_global_dep), new string[1] {
+        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_mode_electrode_3_global_dep), new string[1] {
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_3_Enumerated8)),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_mode_electrode_3_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_meas_mode_electrode_3", "65c567c7-3166-11e6-a202-70e2840a3eaa", "Measurement Mode ISE4", "Measurement Mode ISE4")
       };
                 return result;
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_damped_2_pv_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)115, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_2_pv_global_dep), new string[3] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)115, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_damped_2_pv_global_dep), new string[3] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
           @"$.Parameters.sensor04.sensor04_active_sensor_type",
           @"$.Parameters.meas_ise04.meas_ise04_ise_voltage_damped_unit_2"
@@ -186,10 +186,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
         new ConstantU8DefaultAttribute((byte)0),
-        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_0_global_dep), new string[1] {
+        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_mode_electrode_0_global_dep), new string[1] {
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_0_Enumerated8)),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_meas_mode_electrode_0_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_meas_mode_electrode_0", "65c567c9-3166-11e6-bdc2-70e2840a3eaa", "Measurement Mode ISE1", "Measurement Mode ISE1")
       };
                 return result;
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_ph_damped_range_3_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)108, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_range_3_end_of_range_global_dep), new string[2] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)108, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_ph_damped_range_3_end_of_range_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_voltage_raw_range_2_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)141, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_raw_range_2_begin_of_range_global_dep), new string[1] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)141, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_voltage_raw_range_2_begin_of_range_global_dep), new string[1] {
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_raw_range_2_begin_of_range", "5deee01b-3166-11e6-8e77-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range") };
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_temperature_damped_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)84, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_temperature_damped_range_end_of_range_global_dep), new string[1] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)84, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_temperature_damped_range_end_of_range_global_dep), new string[1] {
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_temperature_damped_range_end_of_range", "5e31676a-3166-11e6-a2d6-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range") };
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_ise04_ise_concentration_damped_3_pv_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[6] {
-        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)94, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_3_pv_global_dep), new string[3] {
+        new CommunicationConfigPROFIBUSSlotAttribute((byte)28, (byte)94, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_3_pv_global_dep), new string[3] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
           @"$.Parameters.sensor04.sensor04_active_sensor_type",
           @"$.Parameters.meas_ise04.meas_ise04_ise_concentration_damped_unit_3"
@@ -257,11 +257,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)1097),
-        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_concentration_damped_unit_0_global_dep), new string[2] {
+        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise04_ise_concentration_damped_unit_0_global_dep), new string[2] {
           @"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
           @"$.Parameters.sensor04.sensor04_active_sensor_type"
         }),
-        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16)),
+        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
         new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_concentration_damped_unit_0", "65c567cb-3166-11e6-a5e9-70e2840a3eaa", "Concentration.Unit", "Concentration.Unit")
       };
                 return result;

@@ -14,110 +14,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         
         public partial class meas_ise04Container:global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_meas_mode_electrode_3" and EDD parameter ID 0x1f55aca3 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_3;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_meas_mode_electrode_0" and EDD parameter ID 0x1f55aca0 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_0;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_range_1_end_of_range" and EDD parameter ID 0x1ef9434f in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_ph_damped_range_1_end_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_concentration_damped_range_1_begin_of_range" and EDD parameter ID 0x1ef92d42 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_concentration_damped_range_1_begin_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_temperature_damped_pv" and EDD parameter ID 0x1ef8eee5 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_temperature_damped_pv;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_slope_2" and EDD parameter ID 0x1ef9c7c9 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_slope_2;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_voltage_raw_1_pv" and EDD parameter ID 0x1ef8ff95 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_voltage_raw_1_pv;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_unit_0" and EDD parameter ID 0x1f5587f9 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_0;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_unit_1" and EDD parameter ID 0x1f5587fa in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_1;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_unit_2" and EDD parameter ID 0x1f5587fb in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_2;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_unit_3" and EDD parameter ID 0x1f5587fc in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_3;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_concentration_damped_3_measurement_status" and EDD parameter ID 0x1ef9394a in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise04_ise_concentration_damped_3_measurement_status;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_concentration_damped_range_3_end_of_range" and EDD parameter ID 0x1ef93e46 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_concentration_damped_range_3_end_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_concentration_damped_range_1_end_of_range" and EDD parameter ID 0x1ef92d44 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_concentration_damped_range_1_end_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_concentration_damped_range_2_end_of_range" and EDD parameter ID 0x1ef93a45 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_concentration_damped_range_2_end_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_ph_damped_2_pv" and EDD parameter ID 0x1ef98ae7 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_ph_damped_2_pv;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_voltage_damped_range_2_end_of_range" and EDD parameter ID 0x1ef926e4 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise04_ise_voltage_damped_range_2_end_of_range;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_meas_mode_electrode_2" and EDD parameter ID 0x1f55aca2 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_2;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_meas_mode_electrode_1" and EDD parameter ID 0x1f55aca1 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_1;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_voltage_raw_unit_1" and EDD parameter ID 0x1f5587f7 in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_voltage_raw_unit_1;
             
-            /// <summary>
-            /// Element with name @"meas_ise04_ise_temperature_damped_unit" and EDD parameter ID 0x1f5587fd in block meas_ise04
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise04_ise_temperature_damped_unit;
             
             /// <summary>
             /// Get attributes of member meas_ise04_ise_ph_damped_range_1_end_of_range in container Parameters::meas_ise04 
@@ -134,15 +50,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // 28-byte data length, so offsets must stay inside that length. For example,
                 // offset 4 plus a 4-byte float ends at byte 8.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)102,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)102,
+                                    false,
+                                    (byte)4);
                 // Readable but not writable, so the value can be read from the device but not
                 // written back. Every member in this container is declared the same way.
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 // No value constraints are attached, so no range check is applied to this entry
                 // here.
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
@@ -152,11 +68,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute4=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_range_1_end_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute4;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_range_1_end_of_range",
-                                    p_label_guid:"5e0b6898-3166-11e6-a7d9-70e2840a3eaa",
-                                    p_defaultString:"pH.Range.End_of_Range",
-                                    p_resourceKey:"pH.Range.End_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_range_1_end_of_range",
+                                    "5e0b6898-3166-11e6-a7d9-70e2840a3eaa",
+                                    "pH.Range.End_of_Range",
+                                    "pH.Range.End_of_Range");
                 // A new array is built on every call, so callers never share or mutate a cached
                 // instance.
                 return baseAttrs;
@@ -172,24 +88,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // places the begin value at the start of the shared 28-byte record, and the end
                 // value follows at offset 4. Keep the two entries in step when either one moves.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)90,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)0);
+                                    (byte)28,
+                                    (byte)90,
+                                    false,
+                                    (byte)0);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Range 1 is tied to electrode 1's measuring mode and to sensor04's active sensor
                 // type.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute3=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_range_1_begin_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute3;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_concentration_damped_range_1_begin_of_range",
-                                    p_label_guid:"5e27f187-3166-11e6-9cfc-70e2840a3eaa",
-                                    p_defaultString:"Concentration.Range.Begin_of_Range",
-                                    p_resourceKey:"Concentration.Range.Begin_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_concentration_damped_range_1_begin_of_range",
+                                    "5e27f187-3166-11e6-9cfc-70e2840a3eaa",
+                                    "Concentration.Range.Begin_of_Range",
+                                    "Concentration.Range.Begin_of_Range");
                 return baseAttrs;
             }
             
@@ -206,13 +122,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // AddReadRequest true marks the process value for its own read request. The range
                 // and unit entries in this container set it to false.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)82,
-                                    AddReadRequest:true,
-                                    OffsetAtLength:(byte)0);
+                                    (byte)28,
+                                    (byte)82,
+                                    true,
+                                    (byte)0);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The temperature PV depends on the sensor type and on its own unit member. The
                 // unit member is declared in this container as
@@ -223,17 +139,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The dynamic unit shares the ID "_unit" and key "UNIT" with the other PV entries.
                 // Only p_unit_guid differs per member, so the GUID is what tells them apart.
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"_unit",
-                                    p_unit_guid:"65c7d8c0-3166-11e6-89a7-70e2840a3eaa",
-                                    p_defaultString:"unit",
-                                    p_resourceKey:"UNIT");
+                                    "DeviceModelResources",
+                                    "_unit",
+                                    "65c7d8c0-3166-11e6-89a7-70e2840a3eaa",
+                                    "unit",
+                                    "UNIT");
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_temperature_damped_pv",
-                                    p_label_guid:"5e316754-3166-11e6-99cb-70e2840a3eaa",
-                                    p_defaultString:"Temperature.PV",
-                                    p_resourceKey:"Temperature.PV");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_temperature_damped_pv",
+                                    "5e316754-3166-11e6-99cb-70e2840a3eaa",
+                                    "Temperature.PV",
+                                    "Temperature.PV");
                 return baseAttrs;
             }
             
@@ -246,23 +162,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // No OffsetAtLength is passed here, so the attribute's default offset applies. The
                 // slope is read on PNU 123 with its own read request.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)123,
-                                    AddReadRequest:true);
+                                    (byte)28,
+                                    (byte)123,
+                                    true);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The slope depends only on the sensor type, with no measuring-mode path, unlike
                 // the range and unit entries.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute4=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_slope_2_global_dep),"$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute4;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_slope_2",
-                                    p_label_guid:"65c7d8c1-3166-11e6-b92b-70e2840a3eaa",
-                                    p_defaultString:"Slope",
-                                    p_resourceKey:"Slope");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_slope_2",
+                                    "65c7d8c1-3166-11e6-b92b-70e2840a3eaa",
+                                    "Slope",
+                                    "Slope");
                 return baseAttrs;
             }
             
@@ -275,13 +191,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The raw voltage PV uses PNU 136 at offset 0 and requests its own read, like the
                 // other PV entries.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)136,
-                                    AddReadRequest:true,
-                                    OffsetAtLength:(byte)0);
+                                    (byte)28,
+                                    (byte)136,
+                                    true,
+                                    (byte)0);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The raw voltage PV depends on the sensor type and on voltage_raw_unit_1. That
                 // unit must keep the exact path string shown, because the dependency is resolved
@@ -291,17 +207,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // This is the same shared "_unit"/"UNIT" resource as the other PVs, with its own
                 // unit GUID.
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"_unit",
-                                    p_unit_guid:"65c7d8c2-3166-11e6-aa0f-70e2840a3eaa",
-                                    p_defaultString:"unit",
-                                    p_resourceKey:"UNIT");
+                                    "DeviceModelResources",
+                                    "_unit",
+                                    "65c7d8c2-3166-11e6-aa0f-70e2840a3eaa",
+                                    "unit",
+                                    "UNIT");
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_voltage_raw_1_pv",
-                                    p_label_guid:"5e4ba614-3166-11e6-929c-70e2840a3eaa",
-                                    p_defaultString:"Raw voltage.PV",
-                                    p_resourceKey:"Raw voltage.PV");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_voltage_raw_1_pv",
+                                    "5e4ba614-3166-11e6-929c-70e2840a3eaa",
+                                    "Raw voltage.PV",
+                                    "Raw voltage.PV");
                 return baseAttrs;
             }
             
@@ -315,12 +231,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // applies. They carry AddReadRequest false, unlike the process values. The four pH
                 // unit PNUs step by 3 per electrode: 98, 101, 104, 107.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)98,
-                                    AddReadRequest:false);
+                                    (byte)28,
+                                    (byte)98,
+                                    false);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Unit 0 follows electrode 0's mode and the sensor type. The digit in the path
                 // must match the "_0" suffix of this member.
@@ -329,15 +245,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The list of allowed values comes from the ENUM16_PA_UNIT_Enumerated16 type. This
                 // matches the 16-bit enumerated field declared for the unit members.
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-                                    p_enumeratedExpressionType:typeof(ENUM16_PA_UNIT_Enumerated16));
+                                    typeof(ENUM16_PA_UNIT_Enumerated16));
                 // All four pH unit labels share the resource key "pH.Unit", so they display the
                 // same text. The label GUID is the only per-electrode difference.
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_unit_0",
-                                    p_label_guid:"65c7d8c3-3166-11e6-8bfa-70e2840a3eaa",
-                                    p_defaultString:"pH.Unit",
-                                    p_resourceKey:"pH.Unit");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_unit_0",
+                                    "65c7d8c3-3166-11e6-8bfa-70e2840a3eaa",
+                                    "pH.Unit",
+                                    "pH.Unit");
                 return baseAttrs;
             }
             
@@ -350,24 +266,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // PNU 101 is electrode 1's unit slot, three above electrode 0's PNU 98. Keep the
                 // step of 3 if the indices are renumbered.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)101,
-                                    AddReadRequest:false);
+                                    (byte)28,
+                                    (byte)101,
+                                    false);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Unit 1 follows electrode 1's measuring mode.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute23=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_unit_1_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute23;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-                                    p_enumeratedExpressionType:typeof(ENUM16_PA_UNIT_Enumerated16));
+                                    typeof(ENUM16_PA_UNIT_Enumerated16));
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_unit_1",
-                                    p_label_guid:"65c7d8c4-3166-11e6-8db4-70e2840a3eaa",
-                                    p_defaultString:"pH.Unit",
-                                    p_resourceKey:"pH.Unit");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_unit_1",
+                                    "65c7d8c4-3166-11e6-8db4-70e2840a3eaa",
+                                    "pH.Unit",
+                                    "pH.Unit");
                 return baseAttrs;
             }
             
@@ -379,24 +295,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] baseAttrs=new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 // PNU 104 is electrode 2's unit slot in the 98/101/104/107 sequence.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)104,
-                                    AddReadRequest:false);
+                                    (byte)28,
+                                    (byte)104,
+                                    false);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Unit 2 follows electrode 2's measuring mode.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute28=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_unit_2_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute28;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-                                    p_enumeratedExpressionType:typeof(ENUM16_PA_UNIT_Enumerated16));
+                                    typeof(ENUM16_PA_UNIT_Enumerated16));
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_unit_2",
-                                    p_label_guid:"65c7d8c5-3166-11e6-8ee5-70e2840a3eaa",
-                                    p_defaultString:"pH.Unit",
-                                    p_resourceKey:"pH.Unit");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_unit_2",
+                                    "65c7d8c5-3166-11e6-8ee5-70e2840a3eaa",
+                                    "pH.Unit",
+                                    "pH.Unit");
                 return baseAttrs;
             }
             
@@ -408,24 +324,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] baseAttrs=new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 // PNU 107 is the last of the four pH unit slots, one per electrode index 0 to 3.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)107,
-                                    AddReadRequest:false);
+                                    (byte)28,
+                                    (byte)107,
+                                    false);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Unit 3 follows electrode 3's measuring mode.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute30=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_ph_damped_unit_3_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute30;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-                                    p_enumeratedExpressionType:typeof(ENUM16_PA_UNIT_Enumerated16));
+                                    typeof(ENUM16_PA_UNIT_Enumerated16));
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_unit_3",
-                                    p_label_guid:"65c7d8c6-3166-11e6-b88a-70e2840a3eaa",
-                                    p_defaultString:"pH.Unit",
-                                    p_resourceKey:"pH.Unit");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_unit_3",
+                                    "65c7d8c6-3166-11e6-b88a-70e2840a3eaa",
+                                    "pH.Unit",
+                                    "pH.Unit");
                 return baseAttrs;
             }
             
@@ -440,13 +356,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // limits, so the status is fetched with its own read. Moving it to offset 0 would
                 // read a different field of the 28-byte record.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)94,
-                                    AddReadRequest:true,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)94,
+                                    true,
+                                    (byte)4);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The status of electrode 3's concentration follows electrode 3's mode and the
                 // sensor type.
@@ -455,13 +371,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The status values come from DS60_Enumerated8. This matches the 8-bit enumerated
                 // field declared for the status member.
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-                                    p_enumeratedExpressionType:typeof(DS60_Enumerated8));
+                                    typeof(DS60_Enumerated8));
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_concentration_damped_3_measurement_status",
-                                    p_label_guid:"5e174f7a-3166-11e6-8349-70e2840a3eaa",
-                                    p_defaultString:"Concentration.Status",
-                                    p_resourceKey:"Concentration.Status");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_concentration_damped_3_measurement_status",
+                                    "5e174f7a-3166-11e6-8349-70e2840a3eaa",
+                                    "Concentration.Status",
+                                    "Concentration.Status");
                 return baseAttrs;
             }
             
@@ -475,23 +391,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // range 2 on PNU 93. The range-3 record is separate, and its end value is at byte
                 // 4.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)96,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)96,
+                                    false,
+                                    (byte)4);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Range 3 is tied to electrode 3, matching the "_3" suffix.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute22=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_range_3_end_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute22;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_concentration_damped_range_3_end_of_range",
-                                    p_label_guid:"5e27f16a-3166-11e6-8084-70e2840a3eaa",
-                                    p_defaultString:"Concentration.Range.End_of_Range",
-                                    p_resourceKey:"Concentration.Range.End_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_concentration_damped_range_3_end_of_range",
+                                    "5e27f16a-3166-11e6-8084-70e2840a3eaa",
+                                    "Concentration.Range.End_of_Range",
+                                    "Concentration.Range.End_of_Range");
                 return baseAttrs;
             }
             
@@ -507,24 +423,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // the offset on only one of the pair splits them across records, or makes them
                 // overlap within one.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)90,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)90,
+                                    false,
+                                    (byte)4);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This entry uses the same dependency paths as the range 1 begin entry, so both
                 // limits react to the same changes.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute3=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_range_1_end_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute3;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_concentration_damped_range_1_end_of_range",
-                                    p_label_guid:"5e27f188-3166-11e6-aab1-70e2840a3eaa",
-                                    p_defaultString:"Concentration.Range.End_of_Range",
-                                    p_resourceKey:"Concentration.Range.End_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_concentration_damped_range_1_end_of_range",
+                                    "5e27f188-3166-11e6-aab1-70e2840a3eaa",
+                                    "Concentration.Range.End_of_Range",
+                                    "Concentration.Range.End_of_Range");
                 return baseAttrs;
             }
             
@@ -537,23 +453,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // PNU 93 with offset 4 is the range-2 end slot. The concentration range PNUs step
                 // by 3 per range here: 90, 93, 96.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)93,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)93,
+                                    false,
+                                    (byte)4);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Range 2 is tied to electrode 2's measuring mode.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute3=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_concentration_damped_range_2_end_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute3;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_concentration_damped_range_2_end_of_range",
-                                    p_label_guid:"5e20c5ae-3166-11e6-893e-70e2840a3eaa",
-                                    p_defaultString:"Concentration.Range.End_of_Range",
-                                    p_resourceKey:"Concentration.Range.End_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_concentration_damped_range_2_end_of_range",
+                                    "5e20c5ae-3166-11e6-893e-70e2840a3eaa",
+                                    "Concentration.Range.End_of_Range",
+                                    "Concentration.Range.End_of_Range");
                 return baseAttrs;
             }
             
@@ -566,13 +482,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The pH PV for electrode 2 is read from offset 0 of PNU 103 with its own read
                 // request.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)103,
-                                    AddReadRequest:true,
-                                    OffsetAtLength:(byte)0);
+                                    (byte)28,
+                                    (byte)103,
+                                    true,
+                                    (byte)0);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This dependency names three sources: electrode 2's measuring mode, the sensor04
                 // active sensor type, and the electrode-2 pH unit. A change in any of the three
@@ -583,17 +499,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // This PV unit attribute again uses the shared "_unit" ID with a member-specific
                 // GUID.
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"_unit",
-                                    p_unit_guid:"65c7d8c7-3166-11e6-91d9-70e2840a3eaa",
-                                    p_defaultString:"unit",
-                                    p_resourceKey:"UNIT");
+                                    "DeviceModelResources",
+                                    "_unit",
+                                    "65c7d8c7-3166-11e6-91d9-70e2840a3eaa",
+                                    "unit",
+                                    "UNIT");
                 baseAttrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_ph_damped_2_pv",
-                                    p_label_guid:"5e129489-3166-11e6-bdca-70e2840a3eaa",
-                                    p_defaultString:"pH.PV",
-                                    p_resourceKey:"pH.PV");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_ph_damped_2_pv",
+                                    "5e129489-3166-11e6-bdca-70e2840a3eaa",
+                                    "pH.PV",
+                                    "pH.PV");
                 return baseAttrs;
             }
             
@@ -606,23 +522,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The voltage range-2 end value also sits at offset 4 of its own record, on PNU
                 // 117, with AddReadRequest false like the other range limits.
                 baseAttrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
-                                    Dpv1SaPdu_Data_Length:(byte)28,
-                                    PNU:(byte)117,
-                                    AddReadRequest:false,
-                                    OffsetAtLength:(byte)4);
+                                    (byte)28,
+                                    (byte)117,
+                                    false,
+                                    (byte)4);
                 baseAttrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                                    p_Readable:true,
-                                    p_Writable:false);
+                                    true,
+                                    false);
                 baseAttrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The voltage range 2 entry is tied to electrode 2's measuring mode.
                 global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependencyAttribute22=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_range_2_end_of_range_global_dep),"$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2","$.Parameters.sensor04.sensor04_active_sensor_type");
                 baseAttrs[3]=dependencyAttribute22;
                 baseAttrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                                    p_ResourceFilePath:"DeviceModelResources",
-                                    p_ID:"meas_ise04_ise_voltage_damped_range_2_end_of_range",
-                                    p_label_guid:"5e423027-3166-11e6-8844-70e2840a3eaa",
-                                    p_defaultString:"ORPmV.Range.End_of_Range",
-                                    p_resourceKey:"ORPmV.Range.End_of_Range");
+                                    "DeviceModelResources",
+                                    "meas_ise04_ise_voltage_damped_range_2_end_of_range",
+                                    "5e423027-3166-11e6-8844-70e2840a3eaa",
+                                    "ORPmV.Range.End_of_Range",
+                                    "ORPmV.Range.End_of_Range");
                 return baseAttrs;
             }
         }

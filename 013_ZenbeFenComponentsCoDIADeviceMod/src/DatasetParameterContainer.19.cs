@@ -15,13 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class ai05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The value sits at byte offset 4 inside the structured parameter at slot 5, index 24.
-            /// Batch.Operation shares that index at offset 6. Since this is a 16-bit value, it
-            /// fills bytes 4–5 and ends exactly where Batch.Operation begins. Changing either
-            /// offset can make the two values overlap.
-            /// </summary>
-            public EDDU16DataObject ai05_batch_rup;
 
             /// <summary>
             /// Each *_Attrs method is paired by name with the field just above it. It returns a new
@@ -43,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDFloatDataObject ai05_lo_lo_lim;
 
             /// <summary>
             /// The default of -3.4E+38 is just inside the negative float range (about -3.4028E+38).
@@ -64,7 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDFloatDataObject ai05_simulate_simulate_value;
 
             /// <summary>
             /// This value is read and written at byte offset 1 of slot 5, index 50. The enable flag
@@ -85,7 +76,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDFloatDataObject ai05_hi_lim;
 
             /// <summary>
             /// The default of 3.4E+38 is just below the largest float (about 3.4028E+38). No real
@@ -106,7 +96,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDEnumerated8DataObject ai05_lin_type;
 
             /// <summary>
             /// The array size is 8, one more than the other settings, because of the extra
@@ -129,12 +118,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// This shares slot 5, index 24 with Batch.Rup and sits at byte offset 6, directly
-            /// after that field's two bytes. Both fields also use the same help key and GUID, so
-            /// editing that help text changes it for both.
-            /// </summary>
-            public EDDU16DataObject ai05_batch_operation;
 
             private static DataObjectDecoratorAttributeBase[] ai05_batch_operation_Attrs()
             {
@@ -150,7 +133,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDU16DataObject ai05_strategy;
 
             /// <summary>
             /// Strategy is a user-chosen 16-bit key that has no effect on the measurement. The
@@ -170,7 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            public EDDFloatDataObject ai05_alarm_hys;
 
             /// <summary>
             /// A hysteresis of 0 means a limit alarm clears as soon as the value crosses back over

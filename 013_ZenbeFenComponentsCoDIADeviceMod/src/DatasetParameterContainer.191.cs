@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     /// <summary>
     /// Container for the dataset's parameter blocks. Each nested container describes one block.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// addressed in slot 28. Each builder returns a new array on every call, so callers do not
         /// share attribute instances.
         /// </summary>
-        public class meas_ise04Container : DataObjectContainerBase
+        public partial class meas_ise04Container : DataObjectContainerBase
         {
         	
         	

@@ -22,105 +22,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		
 		public partial class meas_ise05Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Indicates measurement status ise_voltage_damped_1
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_1_measurement_status;
 			
-			/// <summary>
-			/// Indicates measurement status ise_ph_damped_3
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_ph_damped_3_measurement_status;
 			
-			/// <summary>
-			/// Damped average value of concentration measurement.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_concentration_damped_1_pv;
 			
-			/// <summary>
-			/// This is the begin of the measurement range of the raw voltage value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_3_begin_of_range;
 			
-			/// <summary>
-			/// Indicates measurement status ise_voltage_raw_3
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_voltage_raw_3_measurement_status;
 			
-			/// <summary>
-			/// This is the begin of the range of the damped temperature value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_temperature_damped_range_begin_of_range;
 			
-			/// <summary>
-			/// This is the end of the measurement range of the raw voltage value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_3_end_of_range;
 			
-			/// <summary>
-			///   This is the end of the range of the damped pH value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_ph_damped_range_2_end_of_range;
 			
-			/// <summary>
-			/// Indicates measurement status ise_voltage_damped_0
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_0_measurement_status;
 			
-			/// <summary>
-			///   This is the end of the range of the damped voltage value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_voltage_damped_range_2_end_of_range;
 			
-			/// <summary>
-			/// The unit of the measured raw voltage value.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_0;
 			
-			/// <summary>
-			/// The unit of the measured raw voltage value.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_2;
 			
-			/// <summary>
-			/// The unit of the measured raw voltage value.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_3;
 			
-			/// <summary>
-			/// This is the begin value of the current measurement range of the raw voltage value.
-			/// </summary>
-			public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_0_begin_of_range;
 			
-			/// <summary>
-			/// The measurement unit of the damped voltage value.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_2;
 			
-			/// <summary>
-			/// Indicates the measurement mode of the ise electrode 3
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_3;
 			
-			/// <summary>
-			/// Measurement mode ise electrode 2
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_2;
 			
-			/// <summary>
-			/// Measurement mode ise electrode 1
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_1;
 			
-			/// <summary>
-			/// Measurement mode ise electrode 0
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_0;
 			
-			/// <summary>
-			/// The measurement unit of the damped concentration value.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ise05_ise_concentration_damped_unit_1;
 			
 			private static DataObjectDecoratorAttributeBase[] meas_ise05_ise_voltage_damped_1_measurement_status_Attrs()
 			{

@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new ConstantU16DefaultAttribute(1097),
-                        new DependencyAttribute(typeof(meas_turbidity04_tu_turbidity_ppm_damped_unit_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity04_tu_turbidity_ppm_damped_unit_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"}),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_unit", "6517c2a3-3166-11e6-a1b9-70e2840a3eaa", "ppm.Unit", "ppm.Unit")};
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new CommunicationConfigPROFIBUSSlotAttribute(20, 160, false, 0),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new DependencyAttribute(typeof(meas_turbidity04_tu_temperature_damped_range_begin_of_range_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity04_tu_temperature_damped_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"}),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_range_begin_of_range", "5e423006-3166-11e6-ba19-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")};
             }

@@ -17,34 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
         public partial class meas_ise06Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// These data objects get their slot, access, dependency and label metadata from the
-            /// matching static *_Attrs methods. Each method name must stay the field name plus
-            /// "_Attrs".
-            /// </summary>
-            public EDDFloatDataObject meas_ise06_ise_voltage_damped_range_1_begin_of_range;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_1;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_0;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_3;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_2;
-            public EDDEnumerated8DataObject meas_ise06_ise_voltage_damped_3_measurement_status;
-            public EDDFloatDataObject meas_ise06_ise_ph_damped_range_2_begin_of_range;
-            public EDDFloatDataObject meas_ise06_ise_voltage_raw_range_3_end_of_range;
-            public EDDEnumerated8DataObject meas_ise06_ise_concentration_damped_3_measurement_status;
-            public EDDFloatDataObject meas_ise06_ise_ph_damped_range_2_end_of_range;
-            public EDDFloatDataObject meas_ise06_ise_concentration_damped_range_3_end_of_range;
-            public EDDEnumerated8DataObject meas_ise06_ise_temperature_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_ise06_ise_concentration_damped_1_measurement_status;
-            public EDDFloatDataObject meas_ise06_ise_voltage_raw_range_0_end_of_range;
-            public EDDEnumerated8DataObject meas_ise06_ise_voltage_damped_2_measurement_status;
-            /// <summary>
-            /// Measurement modes are the source paths for the electrode-specific dependencies
-            /// below. Renaming one of these fields breaks the matching "$.Parameters.meas_ise06..."
-            /// path strings, which are plain text and not checked by the compiler.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_1;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_3;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_2;
 
             /// <summary>
             /// The damped voltage range 1 begin depends first on

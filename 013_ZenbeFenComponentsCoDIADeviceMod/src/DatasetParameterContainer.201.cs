@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_concentration_damped_range_2_begin_of_range_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_concentration_damped_range_2_begin_of_range",resourceLabelGuid: "5e20c5b1-3166-11e6-96e5-70e2840a3eaa",ebLabel: "Concentration.Range.Begin_of_Range",ebHelpText: "Concentration.Range.Begin_of_Range"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_concentration_damped_range_2_begin_of_range","5e20c5b1-3166-11e6-96e5-70e2840a3eaa","Concentration.Range.Begin_of_Range","Concentration.Range.Begin_of_Range"), 
                 };
             }
             /// <summary>
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_range_3_end_of_range_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_range_3_end_of_range",resourceLabelGuid: "5e1023cd-3166-11e6-80e3-70e2840a3eaa",ebLabel: "pH.Range.End_of_Range",ebHelpText: "pH.Range.End_of_Range"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_range_3_end_of_range","5e1023cd-3166-11e6-80e3-70e2840a3eaa","pH.Range.End_of_Range","pH.Range.End_of_Range"), 
                 };
             }
             /// <summary>
@@ -73,8 +73,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_voltage_raw_1_pv_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ise06.meas_ise06_ise_voltage_raw_unit_1"}),
-                    new DynamicUnitAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "_unit",resourceLabelGuid: "65d14e9e-3166-11e6-a378-70e2840a3eaa",ebLabel: "unit",ebHelpText: "UNIT"), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_voltage_raw_1_pv",resourceLabelGuid: "5e4ba61a-3166-11e6-a693-70e2840a3eaa",ebLabel: "Raw voltage.PV",ebHelpText: "Raw voltage.PV"), 
+                    new DynamicUnitAttribute("DeviceModelResources","_unit","65d14e9e-3166-11e6-a378-70e2840a3eaa","unit","UNIT"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_voltage_raw_1_pv","5e4ba61a-3166-11e6-a693-70e2840a3eaa","Raw voltage.PV","Raw voltage.PV"), 
                 };
             }
             /// <summary>
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_range_0_begin_of_range_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_0", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_range_0_begin_of_range",resourceLabelGuid: "5e19996b-3166-11e6-b819-70e2840a3eaa",ebLabel: "pH.Range.Begin_of_Range",ebHelpText: "pH.Range.Begin_of_Range"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_range_0_begin_of_range","5e19996b-3166-11e6-b819-70e2840a3eaa","pH.Range.Begin_of_Range","pH.Range.Begin_of_Range"), 
                 };
             }
             /// <summary>
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_voltage_raw_0_measurement_status_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_voltage_raw_0_measurement_status",resourceLabelGuid: "5e043cb9-3166-11e6-a468-70e2840a3eaa",ebLabel: "Raw voltage.Status",ebHelpText: "Raw voltage.Status"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_voltage_raw_0_measurement_status","5e043cb9-3166-11e6-a468-70e2840a3eaa","Raw voltage.Status","Raw voltage.Status"), 
                 };
             }
             /// <summary>
@@ -135,8 +135,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_3_pv_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ise06.meas_ise06_ise_ph_damped_unit_3"}),
-                    new DynamicUnitAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "_unit",resourceLabelGuid: "65d14e9f-3166-11e6-91d9-70e2840a3eaa",ebLabel: "unit",ebHelpText: "UNIT"), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_3_pv",resourceLabelGuid: "5e389356-3166-11e6-add5-70e2840a3eaa",ebLabel: "pH.PV",ebHelpText: "pH.PV"), 
+                    new DynamicUnitAttribute("DeviceModelResources","_unit","65d14e9f-3166-11e6-91d9-70e2840a3eaa","unit","UNIT"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_3_pv","5e389356-3166-11e6-add5-70e2840a3eaa","pH.PV","pH.PV"), 
                 };
             }
             /// <summary>
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_voltage_damped_unit_1_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_1", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_voltage_damped_unit_1",resourceLabelGuid: "65d14ea0-3166-11e6-be03-70e2840a3eaa",ebLabel: "ORPmV.Unit",ebHelpText: "ORPmV.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_voltage_damped_unit_1","65d14ea0-3166-11e6-be03-70e2840a3eaa","ORPmV.Unit","ORPmV.Unit"), 
                 };
             }
             /// <summary>
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_voltage_damped_unit_0_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_0", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_voltage_damped_unit_0",resourceLabelGuid: "65d14ea1-3166-11e6-a0db-70e2840a3eaa",ebLabel: "ORPmV.Unit",ebHelpText: "ORPmV.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_voltage_damped_unit_0","65d14ea1-3166-11e6-a0db-70e2840a3eaa","ORPmV.Unit","ORPmV.Unit"), 
                 };
             }
             /// <summary>
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_unit_2_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_unit_2",resourceLabelGuid: "65d14ea2-3166-11e6-8103-70e2840a3eaa",ebLabel: "pH.Unit",ebHelpText: "pH.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_unit_2","65d14ea2-3166-11e6-8103-70e2840a3eaa","pH.Unit","pH.Unit"), 
                 };
             }
             /// <summary>
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_unit_3_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_unit_3",resourceLabelGuid: "65d14ea3-3166-11e6-a289-70e2840a3eaa",ebLabel: "pH.Unit",ebHelpText: "pH.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_unit_3","65d14ea3-3166-11e6-a289-70e2840a3eaa","pH.Unit","pH.Unit"), 
                 };
             }
             /// <summary>
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_unit_0_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_0", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_unit_0",resourceLabelGuid: "65d14ea4-3166-11e6-b735-70e2840a3eaa",ebLabel: "pH.Unit",ebHelpText: "pH.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_unit_0","65d14ea4-3166-11e6-b735-70e2840a3eaa","pH.Unit","pH.Unit"), 
                 };
             }
             /// <summary>
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_unit_1_global_dep),
                     paths: new []{"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_1", "$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_ph_damped_unit_1",resourceLabelGuid: "65d14ea5-3166-11e6-a7de-70e2840a3eaa",ebLabel: "pH.Unit",ebHelpText: "pH.Unit"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_ph_damped_unit_1","65d14ea5-3166-11e6-a7de-70e2840a3eaa","pH.Unit","pH.Unit"), 
                 };
             }
             /// <summary>
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_zeropoint_2_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_zeropoint_2",resourceLabelGuid: "65d14ea6-3166-11e6-abef-70e2840a3eaa",ebLabel: "Zero point",ebHelpText: "Zero point"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_zeropoint_2","65d14ea6-3166-11e6-abef-70e2840a3eaa","Zero point","Zero point"), 
                 };
             }
             /// <summary>
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DependencyAttribute(typeof(meas_ise06_ise_voltage_raw_3_measurement_status_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_voltage_raw_3_measurement_status",resourceLabelGuid: "5df855e7-3166-11e6-b2d7-70e2840a3eaa",ebLabel: "Raw voltage.Status",ebHelpText: "Raw voltage.Status"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_voltage_raw_3_measurement_status","5df855e7-3166-11e6-b2d7-70e2840a3eaa","Raw voltage.Status","Raw voltage.Status"), 
                 };
             }
             /// <summary>
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_zeropoint_3_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_zeropoint_3",resourceLabelGuid: "65d14ea7-3166-11e6-9a24-70e2840a3eaa",ebLabel: "Zero point",ebHelpText: "Zero point"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_zeropoint_3","65d14ea7-3166-11e6-9a24-70e2840a3eaa","Zero point","Zero point"), 
                 };
             }
             /// <summary>
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),   
                     new DependencyAttribute(typeof(meas_ise06_ise_zeropoint_1_global_dep),
                     paths: new []{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
-                    new ConstantLabelAttribute(resourceManager: "DeviceModelResources",resourceLabelName: "meas_ise06_ise_zeropoint_1",resourceLabelGuid: "65d14ea8-3166-11e6-b967-70e2840a3eaa",ebLabel: "Zero point",ebHelpText: "Zero point"), 
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ise06_ise_zeropoint_1","65d14ea8-3166-11e6-b967-70e2840a3eaa","Zero point","Zero point"), 
                 };
             }
         }

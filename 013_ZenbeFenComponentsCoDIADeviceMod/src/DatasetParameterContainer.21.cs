@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			// The dependency rule runs against the path $.Parameters.ai06.ai06_fsafe_type. If that
 			// member is renamed or moved, this string must be changed with it, because the path is
 			// not checked at compile time.
-			memberAttrs[4] = new DependencyAttribute(typeof(ai06_fsafe_value_global_dep), new string[] {
+			memberAttrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ai06_fsafe_value_global_dep), new string[] {
 			"$.Parameters.ai06.ai06_fsafe_type"});
 			memberAttrs[5] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 			memberAttrs[6] = new ConstantLabelAttribute(

@@ -12,47 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 public partial class DatasetParameterContainer : DataObjectContainerBase {
         public partial class meas_ise07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             /// <summary>
-            /// This field only selects the unit. The concentration PV that depends on it reads its
-            /// unit text from this field's current value.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise07_ise_concentration_damped_unit_3;
-            /// <summary>
-            /// This field is the unit selector for the damped temperature PV.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise07_ise_temperature_damped_unit;
-            /// <summary>
-            /// No attribute method for this mode appears here, although the concentration PV for
-            /// electrode 3 lists it as a dependency.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_3;
-            /// <summary>
-            /// Each public field needs an attribute method with the same name plus _Attrs. The
-            /// field name, method name and resource key all have to change together.
-            /// </summary>
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_1;
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_2_end_of_range;
-            /// <summary>
-            /// The value is read from the device and shown with a unit chosen at runtime.
-            /// </summary>
-            public EDDFloatDataObject meas_ise07_ise_concentration_damped_3_pv;
-            public EDDFloatDataObject meas_ise07_ise_slope_3;
-            public EDDFloatDataObject meas_ise07_ise_slope_1;
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_1_begin_of_range;
-            /// <summary>
-            /// This field holds the status enumeration for the electrode 1 concentration.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_concentration_damped_1_measurement_status;
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_0;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_1;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_0;
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_2;
-            public EDDEnumerated8DataObject meas_ise07_ise_voltage_damped_0_measurement_status;
-            /// <summary>
-            /// The damped temperature carries its own unit selector, separate from the one used for
-            /// concentration.
-            /// </summary>
-            public EDDFloatDataObject meas_ise07_ise_temperature_damped_pv;
-            /// <summary>
             /// Zero point and slope share the indices 122 to 126: slope 1 at 122, slope 3 at 124,
             /// zero point 0 at 125 and zero point 1 at 126. Any new entry in this block has to
             /// avoid those numbers. Every item in this container is re-evaluated when

@@ -27,16 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_3_record {
-				// The record ID is passed twice, in the second and third arguments. It is the
-				// container prefix "meas_ise08_" joined to the short name in the last argument,
-				// for example "meas_ise08_" + "ise_voltage_raw_3_record" =
-				// "meas_ise08_ise_voltage_raw_3_record". Every record in this class keeps both
-				// copies and the RECORD_ID in the marker above equal. A rename has to change all
-				// three and the short name together, or the match breaks.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_3_record", "meas_ise08_ise_voltage_raw_3_record", meas_ise08_ise_voltage_raw_3_record_Attrs() , "ise_voltage_raw_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_2_record" RECORD_ID="meas_ise08_ise_voltage_raw_2_record"
 			/// The member attributes of record 'ise_voltage_raw_2_record'
@@ -50,13 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_2_record {
-				// Each property is read by its own string ID and shares no state with its
-				// neighbours. So the out-of-order channels (3, 2, 1, 0) can be moved without
-				// changing anything in this class.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_2_record", "meas_ise08_ise_voltage_raw_2_record", meas_ise08_ise_voltage_raw_2_record_Attrs() , "ise_voltage_raw_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_1_record" RECORD_ID="meas_ise08_ise_voltage_raw_1_record"
 			/// The member attributes of record 'ise_voltage_raw_1_record'
@@ -70,12 +53,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_1_record {
-				// The ID "meas_ise08_ise_voltage_raw_1_record" is passed twice and must equal the
-				// prefix plus the short name.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_1_record", "meas_ise08_ise_voltage_raw_1_record", meas_ise08_ise_voltage_raw_1_record_Attrs() , "ise_voltage_raw_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_0_record" RECORD_ID="meas_ise08_ise_voltage_raw_0_record"
 			/// The member attributes of record 'ise_voltage_raw_0_record'
@@ -89,12 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_0_record {
-				// A new attribute array is created on every read, because the getter calls the
-				// method above each time.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_0_record", "meas_ise08_ise_voltage_raw_0_record", meas_ise08_ise_voltage_raw_0_record_Attrs() , "ise_voltage_raw_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_range_2_record" RECORD_ID="meas_ise08_ise_concentration_damped_range_2_record"
 			/// The member attributes of record 'ise_concentration_damped_range_2_record'
@@ -110,12 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_range_2_record {
-				// The record ID "meas_ise08_ise_concentration_damped_range_2_record" appears twice
-				// and must stay equal to the prefix plus the short name in the last argument.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_range_2_record", "meas_ise08_ise_concentration_damped_range_2_record", meas_ise08_ise_concentration_damped_range_2_record_Attrs() , "ise_concentration_damped_range_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_range_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_range_3_record" RECORD_ID="meas_ise08_ise_concentration_damped_range_3_record"
 			/// The member attributes of record 'ise_concentration_damped_range_3_record'
@@ -128,12 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_range_3_record {
-				// Both ID arguments and the short name must change together if this record is
-				// renamed.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_range_3_record", "meas_ise08_ise_concentration_damped_range_3_record", meas_ise08_ise_concentration_damped_range_3_record_Attrs() , "ise_concentration_damped_range_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_range_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_range_0_record" RECORD_ID="meas_ise08_ise_concentration_damped_range_0_record"
 			/// The member attributes of record 'ise_concentration_damped_range_0_record'
@@ -147,11 +106,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_range_0_record {
-				// The ID is the "meas_ise08_" prefix plus the short name in the last argument.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_range_0_record", "meas_ise08_ise_concentration_damped_range_0_record", meas_ise08_ise_concentration_damped_range_0_record_Attrs() , "ise_concentration_damped_range_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_range_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_range_1_record" RECORD_ID="meas_ise08_ise_concentration_damped_range_1_record"
 			/// The member attributes of record 'ise_concentration_damped_range_1_record'
@@ -164,12 +118,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_range_1_record {
-				// The record ID is repeated in the second and third arguments and must stay
-				// identical in both.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_range_1_record", "meas_ise08_ise_concentration_damped_range_1_record", meas_ise08_ise_concentration_damped_range_1_record_Attrs() , "ise_concentration_damped_range_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_range_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_temperature_damped_record" RECORD_ID="meas_ise08_ise_temperature_damped_record"
 			/// The member attributes of record 'ise_temperature_damped_record'
@@ -184,13 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_temperature_damped_record {
-				// There is no channel number in the ID, so
-				// "meas_ise08_ise_temperature_damped_record" must not be given one unless the
-				// member names above change with it.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_temperature_damped_record", "meas_ise08_ise_temperature_damped_record", meas_ise08_ise_temperature_damped_record_Attrs() , "ise_temperature_damped_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_temperature_damped_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_0_record" RECORD_ID="meas_ise08_ise_concentration_damped_0_record"
 			/// The member attributes of record 'ise_concentration_damped_0_record'
@@ -203,12 +144,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_0_record {
-				// "meas_ise08_" + "ise_concentration_damped_0_record" gives the ID passed twice
-				// here.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_0_record", "meas_ise08_ise_concentration_damped_0_record", meas_ise08_ise_concentration_damped_0_record_Attrs() , "ise_concentration_damped_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_1_record" RECORD_ID="meas_ise08_ise_concentration_damped_1_record"
 			/// The member attributes of record 'ise_concentration_damped_1_record'
@@ -221,11 +156,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_1_record {
-				// The ID and the short name differ only by the "meas_ise08_" prefix.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_1_record", "meas_ise08_ise_concentration_damped_1_record", meas_ise08_ise_concentration_damped_1_record_Attrs() , "ise_concentration_damped_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_3_record" RECORD_ID="meas_ise08_ise_voltage_damped_3_record"
 			/// The member attributes of record 'ise_voltage_damped_3_record'
@@ -239,11 +169,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_3_record {
-				// The record ID is passed twice and must equal the prefix plus the short name.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_3_record", "meas_ise08_ise_voltage_damped_3_record", meas_ise08_ise_voltage_damped_3_record_Attrs() , "ise_voltage_damped_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_2_record" RECORD_ID="meas_ise08_ise_voltage_damped_2_record"
 			/// The member attributes of record 'ise_voltage_damped_2_record'
@@ -256,12 +181,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_2_record {
-				// Renaming needs both ID arguments, the short name and the marker's RECORD_ID
-				// changed together.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_2_record", "meas_ise08_ise_voltage_damped_2_record", meas_ise08_ise_voltage_damped_2_record_Attrs() , "ise_voltage_damped_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_1_record" RECORD_ID="meas_ise08_ise_voltage_damped_1_record"
 			/// The member attributes of record 'ise_voltage_damped_1_record'
@@ -274,11 +193,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_1_record {
-				// The ID is "meas_ise08_" plus the short name in the last argument.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_1_record", "meas_ise08_ise_voltage_damped_1_record", meas_ise08_ise_voltage_damped_1_record_Attrs() , "ise_voltage_damped_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_0_record" RECORD_ID="meas_ise08_ise_voltage_damped_0_record"
 			/// The member attributes of record 'ise_voltage_damped_0_record'
@@ -291,11 +205,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_0_record {
-				// A fresh attribute array is built on every property read.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_0_record", "meas_ise08_ise_voltage_damped_0_record", meas_ise08_ise_voltage_damped_0_record_Attrs() , "ise_voltage_damped_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_2_record" RECORD_ID="meas_ise08_ise_concentration_damped_2_record"
 			/// The member attributes of record 'ise_concentration_damped_2_record'
@@ -308,11 +217,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_2_record {
-				// The ID is repeated in the second and third arguments and must stay equal.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_2_record", "meas_ise08_ise_concentration_damped_2_record", meas_ise08_ise_concentration_damped_2_record_Attrs() , "ise_concentration_damped_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_concentration_damped_3_record" RECORD_ID="meas_ise08_ise_concentration_damped_3_record"
 			/// The member attributes of record 'ise_concentration_damped_3_record'
@@ -325,11 +229,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_concentration_damped_3_record {
-				// The ID and the short name differ only by the "meas_ise08_" prefix.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_concentration_damped_3_record", "meas_ise08_ise_concentration_damped_3_record", meas_ise08_ise_concentration_damped_3_record_Attrs() , "ise_concentration_damped_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_concentration_damped_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_0_record" RECORD_ID="meas_ise08_ise_ph_damped_0_record"
 			/// The member attributes of record 'ise_ph_damped_0_record'
@@ -342,12 +241,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_0_record {
-				// The pH records are declared in the order 0, 2, 3, 1. The order has no effect
-				// here, since each one is looked up by its own ID.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_0_record", "meas_ise08_ise_ph_damped_0_record", meas_ise08_ise_ph_damped_0_record_Attrs() , "ise_ph_damped_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_2_record" RECORD_ID="meas_ise08_ise_ph_damped_2_record"
 			/// The member attributes of record 'ise_ph_damped_2_record'
@@ -360,11 +253,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_2_record {
-				// The record ID is passed twice and must equal the prefix plus the short name.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_2_record", "meas_ise08_ise_ph_damped_2_record", meas_ise08_ise_ph_damped_2_record_Attrs() , "ise_ph_damped_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_3_record" RECORD_ID="meas_ise08_ise_ph_damped_3_record"
 			/// The member attributes of record 'ise_ph_damped_3_record'
@@ -377,11 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_3_record {
-				// Both ID arguments change together with the short name on a rename.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_3_record", "meas_ise08_ise_ph_damped_3_record", meas_ise08_ise_ph_damped_3_record_Attrs() , "ise_ph_damped_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_1_record" RECORD_ID="meas_ise08_ise_ph_damped_1_record"
 			/// The member attributes of record 'ise_ph_damped_1_record'
@@ -394,11 +277,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_1_record {
-				// The ID is "meas_ise08_" plus "ise_ph_damped_1_record".
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_1_record", "meas_ise08_ise_ph_damped_1_record", meas_ise08_ise_ph_damped_1_record_Attrs() , "ise_ph_damped_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_temperature_damped_range_record" RECORD_ID="meas_ise08_ise_temperature_damped_range_record"
 			/// The member attributes of record 'ise_temperature_damped_range_record'
@@ -412,12 +290,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_temperature_damped_range_record {
-				// The ID is "meas_ise08_" + "ise_temperature_damped_range_record". It is passed
-				// twice and must match the short name in the last argument.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_temperature_damped_range_record", "meas_ise08_ise_temperature_damped_range_record", meas_ise08_ise_temperature_damped_range_record_Attrs() , "ise_temperature_damped_range_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_temperature_damped_range_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_range_3_record" RECORD_ID="meas_ise08_ise_voltage_damped_range_3_record"
 			/// The member attributes of record 'ise_voltage_damped_range_3_record'
@@ -430,11 +302,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_range_3_record {
-				// The ID is repeated twice and must equal the prefix plus the short name.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_range_3_record", "meas_ise08_ise_voltage_damped_range_3_record", meas_ise08_ise_voltage_damped_range_3_record_Attrs() , "ise_voltage_damped_range_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_range_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_range_2_record" RECORD_ID="meas_ise08_ise_voltage_damped_range_2_record"
 			/// The member attributes of record 'ise_voltage_damped_range_2_record'
@@ -447,11 +314,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_range_2_record {
-				// The ID and the short name differ only by the "meas_ise08_" prefix.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_range_2_record", "meas_ise08_ise_voltage_damped_range_2_record", meas_ise08_ise_voltage_damped_range_2_record_Attrs() , "ise_voltage_damped_range_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_range_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_range_1_record" RECORD_ID="meas_ise08_ise_voltage_damped_range_1_record"
 			/// The member attributes of record 'ise_voltage_damped_range_1_record'
@@ -464,11 +326,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_range_1_record {
-				// Both ID arguments must stay identical.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_range_1_record", "meas_ise08_ise_voltage_damped_range_1_record", meas_ise08_ise_voltage_damped_range_1_record_Attrs() , "ise_voltage_damped_range_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_range_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_damped_range_0_record" RECORD_ID="meas_ise08_ise_voltage_damped_range_0_record"
 			/// The member attributes of record 'ise_voltage_damped_range_0_record'
@@ -481,11 +338,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_damped_range_0_record {
-				// A new attribute array is created on every read.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_damped_range_0_record", "meas_ise08_ise_voltage_damped_range_0_record", meas_ise08_ise_voltage_damped_range_0_record_Attrs() , "ise_voltage_damped_range_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_damped_range_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_range_2_record" RECORD_ID="meas_ise08_ise_ph_damped_range_2_record"
 			/// The member attributes of record 'ise_ph_damped_range_2_record'
@@ -498,11 +350,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_range_2_record {
-				// The ID is "meas_ise08_" plus the short name in the last argument.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_range_2_record", "meas_ise08_ise_ph_damped_range_2_record", meas_ise08_ise_ph_damped_range_2_record_Attrs() , "ise_ph_damped_range_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_range_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_range_3_record" RECORD_ID="meas_ise08_ise_ph_damped_range_3_record"
 			/// The member attributes of record 'ise_ph_damped_range_3_record'
@@ -515,11 +362,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_range_3_record {
-				// The record ID is passed twice and must stay equal in both places.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_range_3_record", "meas_ise08_ise_ph_damped_range_3_record", meas_ise08_ise_ph_damped_range_3_record_Attrs() , "ise_ph_damped_range_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_range_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_range_0_record" RECORD_ID="meas_ise08_ise_ph_damped_range_0_record"
 			/// The member attributes of record 'ise_ph_damped_range_0_record'
@@ -532,11 +374,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_range_0_record {
-				// Renaming needs both ID arguments and the short name changed together.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_range_0_record", "meas_ise08_ise_ph_damped_range_0_record", meas_ise08_ise_ph_damped_range_0_record_Attrs() , "ise_ph_damped_range_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_range_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_ph_damped_range_1_record" RECORD_ID="meas_ise08_ise_ph_damped_range_1_record"
 			/// The member attributes of record 'ise_ph_damped_range_1_record'
@@ -549,11 +386,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_ph_damped_range_1_record {
-				// The ID and the short name differ only by the "meas_ise08_" prefix.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_ph_damped_range_1_record", "meas_ise08_ise_ph_damped_range_1_record", meas_ise08_ise_ph_damped_range_1_record_Attrs() , "ise_ph_damped_range_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_ph_damped_range_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_range_3_record" RECORD_ID="meas_ise08_ise_voltage_raw_range_3_record"
 			/// The member attributes of record 'ise_voltage_raw_range_3_record'
@@ -567,11 +399,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_range_3_record {
-				// The record ID is repeated twice and must equal the prefix plus the short name.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_range_3_record", "meas_ise08_ise_voltage_raw_range_3_record", meas_ise08_ise_voltage_raw_range_3_record_Attrs() , "ise_voltage_raw_range_3_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_range_3_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_range_2_record" RECORD_ID="meas_ise08_ise_voltage_raw_range_2_record"
 			/// The member attributes of record 'ise_voltage_raw_range_2_record'
@@ -584,11 +411,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_range_2_record {
-				// Both ID arguments must stay identical.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_range_2_record", "meas_ise08_ise_voltage_raw_range_2_record", meas_ise08_ise_voltage_raw_range_2_record_Attrs() , "ise_voltage_raw_range_2_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_range_2_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_range_1_record" RECORD_ID="meas_ise08_ise_voltage_raw_range_1_record"
 			/// The member attributes of record 'ise_voltage_raw_range_1_record'
@@ -601,11 +423,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_range_1_record {
-				// The ID is "meas_ise08_" plus "ise_voltage_raw_range_1_record".
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_range_1_record", "meas_ise08_ise_voltage_raw_range_1_record", meas_ise08_ise_voltage_raw_range_1_record_Attrs() , "ise_voltage_raw_range_1_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_range_1_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.BeginRecord RECORD_NAME="ise_voltage_raw_range_0_record" RECORD_ID="meas_ise08_ise_voltage_raw_range_0_record"
 			/// The member attributes of record 'ise_voltage_raw_range_0_record'
@@ -618,11 +435,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				};
 			}
 
-			/// Gets the record identified by the recordId
-			public static SingleRecord meas_ise08_ise_voltage_raw_range_0_record {
-				// A fresh attribute array is built each time this property is read.
-				get { return GetSingleRecord(DatasetParameterContainer.APPLICATION_MODEL_NAME, "meas_ise08_ise_voltage_raw_range_0_record", "meas_ise08_ise_voltage_raw_range_0_record", meas_ise08_ise_voltage_raw_range_0_record_Attrs() , "ise_voltage_raw_range_0_record"); }
-			}
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndRecord RECORD_NAME="ise_voltage_raw_range_0_record"
 			// CoDIA: attribute.BlockCodeGeneration.ClassDefinition.EndContainer CONTAINER_NAME="meas_ise08"
 		}

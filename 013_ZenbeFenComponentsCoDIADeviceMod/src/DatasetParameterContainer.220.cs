@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_ise08_ise_voltage_raw_0_measurement_status_global_dep),new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_voltage_raw_0_measurement_status","5e043cbf-3166-11e6-9d0c-70e2840a3eaa","Raw voltage.Status","Raw voltage.Status"),
 			};
 		}
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new DeviceReadableWritableAttribute(true, false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_1_measurement_status_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_concentration_damped_1_measurement_status","5e258066-3166-11e6-9eb0-70e2840a3eaa","Concentration.Status","Concentration.Status"),
 			};
 		}
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(Convert.ToUInt16(1097)),
 				new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_unit_0_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_concentration_damped_unit_0","6656ab47-3166-11e6-95a8-70e2840a3eaa","Concentration.Unit","Concentration.Unit"),
 			};
 		}
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(Convert.ToUInt16(1097)),
 				new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_unit_1_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_concentration_damped_unit_1","6656ab48-3166-11e6-80fa-70e2840a3eaa","Concentration.Unit","Concentration.Unit"),
 			};
 		}
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(Convert.ToUInt16(1097)),
 				new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_unit_2_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_concentration_damped_unit_2","6656ab49-3166-11e6-a615-70e2840a3eaa","Concentration.Unit","Concentration.Unit"),
 			};
 		}
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(Convert.ToUInt16(1097)),
 				new DependencyAttribute(typeof(meas_ise08_ise_concentration_damped_unit_3_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_concentration_damped_unit_3","6656ab4a-3166-11e6-9156-70e2840a3eaa","Concentration.Unit","Concentration.Unit"),
 			};
 		}
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(Convert.ToUInt16(1240)),
 				new DependencyAttribute(typeof(meas_ise08_ise_voltage_damped_unit_3_global_dep),new string[] {"$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3","$.Parameters.sensor08.sensor08_active_sensor_type" }),
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 				new ConstantLabelAttribute("DeviceModelResources","meas_ise08_ise_voltage_damped_unit_3","6656ab4b-3166-11e6-bdf4-70e2840a3eaa","ORPmV.Unit","ORPmV.Unit"),
 			};
 		}

@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 109, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_voltage_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_0_measurement_status", "5e50611f-3166-11e6-b232-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status"),
                 };
             }
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 144, false, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_raw_range_3_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise08_ise_voltage_raw_range_3_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_range_3_end_of_range", "5e46eb58-3166-11e6-a399-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range"),
                 };
             }
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 142, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_voltage_raw_unit_3"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_voltage_raw_unit_3"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c40-3166-11e6-97ff-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_3_pv", "5df855ec-3166-11e6-8ec0-70e2840a3eaa", "Raw voltage.PV", "Raw voltage.PV"),
                 };
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 133, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_raw_0_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_voltage_raw_unit_0"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_voltage_raw_0_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_voltage_raw_unit_0"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c41-3166-11e6-957a-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_0_pv", "5e043cbe-3166-11e6-a537-70e2840a3eaa", "Raw voltage.PV", "Raw voltage.PV"),
                 };
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 87, false, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_range_0_end_of_range", "5df855ca-3166-11e6-9e89-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range"),
                 };
             }
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 114, false, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_voltage_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_range_1_begin_of_range", "5e3b0464-3166-11e6-b8d4-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range"),
                 };
             }
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 108, false, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_ph_damped_range_3_begin_of_range", "5e1023d0-3166-11e6-8589-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
                 };
             }
@@ -154,8 +154,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 85, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_0_measurement_status", "5dfac6c7-3166-11e6-9366-70e2840a3eaa", "Concentration.Status", "Concentration.Status"),
                 };
             }
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 85, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_0"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_0"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c42-3166-11e6-8f67-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_0_pv", "5dfac6c6-3166-11e6-83bc-70e2840a3eaa", "Concentration.PV", "Concentration.PV"),
                 };
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 94, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_3_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_3"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_3_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_3", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_3"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c43-3166-11e6-a751-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_3_pv", "5e174f85-3166-11e6-8f0b-70e2840a3eaa", "Concentration.PV", "Concentration.PV"),
                 };
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 88, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_1_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_1"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_1_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_1", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_1"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c44-3166-11e6-bc91-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_1_pv", "5e258065-3166-11e6-9aa1-70e2840a3eaa", "Concentration.PV", "Concentration.PV"),
                 };
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 91, true, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_concentration_damped_2_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_2"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_concentration_damped_2_pv_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2", "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_ise08.meas_ise08_ise_concentration_damped_unit_2"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "66591c45-3166-11e6-a1a0-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_concentration_damped_2_pv", "5e3fbf18-3166-11e6-9b42-70e2840a3eaa", "Concentration.PV", "Concentration.PV"),
                 };
@@ -236,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 97, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_ph_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_ph_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_0", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_ph_damped_0_measurement_status", "5e447a08-3166-11e6-bc8d-70e2840a3eaa", "pH.Status", "pH.Status"),
                 };
             }
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 141, false, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_raw_range_2_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_ise08_ise_voltage_raw_range_2_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_raw_range_2_end_of_range", "5deee024-3166-11e6-b9fe-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range"),
                 };
             }
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(32, 117, false, (byte) 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise08Container.meas_ise08_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2", "$.Parameters.sensor08.sensor08_active_sensor_type"),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise08_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise08.meas_ise08_ise_meas_mode_electrode_2", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ise08_ise_voltage_damped_range_2_begin_of_range", "5e42302e-3166-11e6-ab91-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range"),
                 };
             }

@@ -11,61 +11,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
         public partial class meas_ise08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// There is one measuring-mode field per electrode, numbered 0 to 3. Damped values,
-            /// ranges and statuses name the matching one in their dependencies.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_2;
 			
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_3;
 			
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_0;
 			
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_1;
 			
-            /// <summary>
-            /// There is one unit field per electrode. The damped value of the same channel lists it
-            /// as a dependency, so its displayed unit follows this field.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_3;
 			
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_2;
 			
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_1;
 			
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_0;
 			
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_1_measurement_status;
 
-			/// <summary>
-			/// Range bounds are float fields. Their attribute methods below give each one a bus
-			/// address and make it depend on its channel's mode and the sensor type.
-			/// </summary>
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_3_begin_of_range;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_raw_range_0_begin_of_range;
 			
-			public EDDFloatDataObject meas_ise08_ise_ph_damped_range_1_end_of_range;
 			
-			public EDDFloatDataObject meas_ise08_ise_concentration_damped_range_3_end_of_range;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_0_pv;
 			
-			public EDDEnumerated8DataObject meas_ise08_ise_voltage_raw_3_measurement_status;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_0_begin_of_range;
 			
-			public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_3_measurement_status;
 			
-			public EDDFloatDataObject meas_ise08_ise_ph_damped_range_2_begin_of_range;
 			
-			public EDDEnumerated8DataObject meas_ise08_ise_concentration_damped_2_measurement_status;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_2_pv;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_1_pv;
 			
-			public EDDFloatDataObject meas_ise08_ise_voltage_damped_3_pv;
 			
 			/// <summary>
 			/// This builds the attribute set for

@@ -12,19 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		public partial class meas_nitrate02Container : DataObjectContainerBase
-		{public  EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_range_begin_of_range;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_range_begin_of_range;
-			public  EDDEnumerated8DataObject meas_nitrate02_nitrate_no3_n_damped_measurement_status;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_pv;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_pv;
-			public  EDDEnumerated8DataObject meas_nitrate02_nitrate_temperature_damped_measurement_status;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_pv;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_temperature_damped_range_end_of_range;
-			public  EDDEnumerated8DataObject meas_nitrate02_nitrate_no3_damped_measurement_status;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_range_end_of_range;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_damped_range_end_of_range;
-			public  EDDFloatDataObject meas_nitrate02_nitrate_no3_n_damped_range_begin_of_range;
-			/// <summary>
+		{			/// <summary>
 			/// Each record names its two members by field name as strings, so renaming a member
 			/// field without updating this list breaks the pairing. The process value comes first
 			/// and the status second, which is the order the member offsets follow.

@@ -103,40 +103,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         
         public partial class meas_nitrate03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// In this container the fields are declared without initialisers. They must be created
-            /// with their Attrs providers elsewhere in the partial class before use, unlike
-            /// meas_nitrate02, which creates them inline.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_no3_damped_measurement_status;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_temperature_damped_measurement_status;
             
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_no3_damped_unit;
             
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_no3_n_damped_unit;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_pv;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_pv;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_range_begin_of_range;
             
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_no3_n_damped_measurement_status;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_pv;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_temperature_damped_unit;
             
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_range_end_of_range;
             
             /// <summary>
             /// Record members are given by field name as strings, so renaming a field without

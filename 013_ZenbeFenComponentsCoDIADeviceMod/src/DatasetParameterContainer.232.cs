@@ -219,26 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 };
             }
 
-            /// <summary>
-            /// These fields are matched by name to the strings in ST_REV's refresh list and to the
-            /// labels above. A renamed field silently drops out of that list.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_no3_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_switchdataset;
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_pv;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_range_end_of_range;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_pv;
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_no3_n_damped_unit;
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_range_end_of_range;
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_no3_damped_unit;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_pv;
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_no3_n_damped_measurement_status;
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_temperature_damped_unit;
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_range_end_of_range;
             #endregion
         }
     }

@@ -181,10 +181,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 201,
-                        passParamBufPtr: true,
-                        valueClass: 4
+                        14,
+                        201,
+                        true,
+                        4
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -222,10 +222,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 206,
-                        passParamBufPtr: false,
-                        valueClass: 4
+                        14,
+                        206,
+                        false,
+                        4
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -263,9 +263,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 207,
-                        passParamBufPtr: false
+                        14,
+                        207,
+                        false
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -315,10 +315,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 200,
-                        passParamBufPtr: false,
-                        valueClass: 0
+                        14,
+                        200,
+                        false,
+                        0
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -354,10 +354,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 200,
-                        passParamBufPtr: false,
-                        valueClass: 4
+                        14,
+                        200,
+                        false,
+                        4
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -393,10 +393,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 203,
-                        passParamBufPtr: false,
-                        valueClass: 4
+                        14,
+                        203,
+                        false,
+                        4
                     ),
                     new DeviceReadableWritableAttribute
                     (
@@ -433,10 +433,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute
                     (
-                        moduleId: 14,
-                        subIndex: 203,
-                        passParamBufPtr: false,
-                        valueClass: 0
+                        14,
+                        203,
+                        false,
+                        0
                     ),
                     new DeviceReadableWritableAttribute
                     (

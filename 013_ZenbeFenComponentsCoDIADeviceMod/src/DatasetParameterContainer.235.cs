@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 								// Slot 15 holds every parameter of this channel; index 191 is the
 								// lowest index used here, and the other parameters of the channel
 								// sit at higher indices in the same slot.
-								ret[0] = new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 191, secure: true );
+								ret[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 191, true );
                  // The flags are read as true and write as false, so the revision counter is only
                  // read from the device and never written back.
                  ret[1]=	new DeviceReadableWritableAttribute (true,	false );
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_nitrate07_nitrate_temperature_damped_pv_Attrs() {
                 var ret = new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 198, secure: true,offset : 0),
+                    new CommunicationConfigPROFIBUSSlotAttribute(15, 198, true,0),
                     new DeviceReadableWritableAttribute (true,	false ),
 new NoConstraintsAttribute(),
     new DependencyAttribute(typeof(meas_nitrate07_nitrate_temperature_damped_pv_global_dep),new [] {"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_nitrate07.meas_nitrate07_nitrate_temperature_damped_unit"}),
@@ -145,7 +145,7 @@ new NoConstraintsAttribute(),
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_nitrate07_nitrate_no3_damped_measurement_status_Attrs() {
                 var ret = new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 201, secure: true, offset: 4),
+                    new CommunicationConfigPROFIBUSSlotAttribute(15, 201, true, 4),
                     new DeviceReadableWritableAttribute (true,	false ),
 new NoConstraintsAttribute(),
     new DependencyAttribute(typeof(meas_nitrate07_nitrate_no3_damped_measurement_status_global_dep),new [] {"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -159,7 +159,7 @@ new NoConstraintsAttribute(),
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_nitrate07_nitrate_no3_n_damped_range_end_of_range_Attrs() {
                 var ret = new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 206, secure: false, offset: 4),
+                    new CommunicationConfigPROFIBUSSlotAttribute(15, 206, false, 4),
                     new DeviceReadableWritableAttribute (true,	false ),
 new NoConstraintsAttribute(),
     new DependencyAttribute(typeof(meas_nitrate07_nitrate_no3_n_damped_range_end_of_range_global_dep),new [] {"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -171,7 +171,7 @@ new NoConstraintsAttribute(),
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_nitrate07_nitrate_no3_n_damped_unit_Attrs() {
                 var ret = new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 205, secure: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(15, 205, false),
                     new DeviceReadableWritableAttribute (true,	false ),
 new NoConstraintsAttribute(),
     new ConstantU16DefaultAttribute(1097),
@@ -185,7 +185,7 @@ new NoConstraintsAttribute(),
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_nitrate07_nitrate_no3_n_damped_pv_Attrs() {
                 var ret = new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 204, secure: true,offset : 0),
+                    new CommunicationConfigPROFIBUSSlotAttribute(15, 204, true,0),
                     new DeviceReadableWritableAttribute (true,	false ),
 new NoConstraintsAttribute(),
     new DependencyAttribute(typeof(meas_nitrate07_nitrate_no3_n_damped_pv_global_dep),new [] {"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_nitrate07.meas_nitrate07_nitrate_no3_n_damped_unit"}),

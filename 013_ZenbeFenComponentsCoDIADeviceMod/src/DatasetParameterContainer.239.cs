@@ -13,41 +13,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         
         public partial class meas_oxygen01Container : DataObjectContainerBase {
             
-            public EDDEnumerated8DataObject meas_oxygen01_oxygen_main_meas;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_tau_raw_range_begin_of_range;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_partial_pressure_pv;
             
-            public EDDEnumerated8DataObject meas_oxygen01_oxygen_temperature_damped_measurement_status;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_concentration_liquid_pv;
             
-            public EDDEnumerated16DataObject meas_oxygen01_oxygen_partial_pressure_unit;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_concentration_liquid_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_oxygen01_oxygen_saturation_measurement_status;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_current_compensated_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_oxygen01_oxygen_partial_pressure_measurement_status;
             
-            public EDDFloatDataObject meas_oxygen01_oxygen_partial_pressure_range_end_of_range;
 
-            public EDDEnumerated16DataObject meas_oxygen01_oxygen_tau_raw_unit;
 
-            public EDDEnumerated8DataObject meas_oxygen01_oxygen_tau_raw_measurement_status;
 
-            public EDDFloatDataObject meas_oxygen01_oxygen_saturation_range_begin_of_range;
 
-            public EDDFloatDataObject meas_oxygen01_oxygen_saturation_range_end_of_range;
 
-            public EDDFloatDataObject meas_oxygen01_oxygen_saturation_pv;
 
-            public EDDEnumerated16DataObject meas_oxygen01_oxygen_concentration_liquid_unit;
 
-            public EDDEnumerated16DataObject meas_oxygen01_oxygen_saturation_unit;
             
             /// <summary>
             /// Each *_Attrs method fills a fixed-size array, so the size passed to new must equal

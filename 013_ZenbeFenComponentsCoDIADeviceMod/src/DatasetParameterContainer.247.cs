@@ -32,25 +32,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // value on the bus, so changing either points the tool at a different object.
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 177, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 4),
+                                11, 
+                                177, 
+                                true, 
+                                4),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_saturation_measurement_status_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_saturation_measurement_status_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantEDDEnumeratedListAttribute(
                                 typeof(DS60_Enumerated8)),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_saturation_measurement_status", 
-                                resourceID : "5dfac740-3166-11e6-9cb4-70e2840a3eaa", 
-                                defaultValue : "Saturation.Status", 
-                                defaultResource : "Saturation.Status"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_saturation_measurement_status", 
+                                "5dfac740-3166-11e6-9cb4-70e2840a3eaa", 
+                                "Saturation.Status", 
+                                "Saturation.Status"),
                 };
             }
             
@@ -65,26 +65,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // entries. The measured values and status entries set it to true.
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 163, 
-                                COMMUNICATION_INITIATED : false),
+                                11, 
+                                163, 
+                                false),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new ConstantU16DefaultAttribute(
                                 1209),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_current_compensated_unit_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_current_compensated_unit_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantEDDEnumeratedListAttribute(
                                 typeof(ENUM16_PA_UNIT_Enumerated16)),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_current_compensated_unit", 
-                                resourceID : "656175d9-3166-11e6-ab90-70e2840a3eaa", 
-                                defaultValue : "Current.Unit", 
-                                defaultResource : "Current.Unit"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_current_compensated_unit", 
+                                "656175d9-3166-11e6-ab90-70e2840a3eaa", 
+                                "Current.Unit", 
+                                "Current.Unit"),
                 };
             }
             
@@ -96,29 +96,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 174, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 0),
+                                11, 
+                                174, 
+                                true, 
+                                0),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_concentration_gas_pv_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_concentration_gas_unit"}),
+                                typeof(meas_oxygen03_oxygen_concentration_gas_pv_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_concentration_gas_unit"}),
                             new DynamicUnitAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "_unit", 
-                                resourceID : "656175da-3166-11e6-9d6c-70e2840a3eaa", 
-                                defaultValue : "unit", 
-                                defaultResource : "UNIT"),
+                                "DeviceModelResources", 
+                                "_unit", 
+                                "656175da-3166-11e6-9d6c-70e2840a3eaa", 
+                                "unit", 
+                                "UNIT"),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_concentration_gas_pv", 
-                                resourceID : "5e27f149-3166-11e6-9ac0-70e2840a3eaa", 
-                                defaultValue : "Concentration Gas.PV", 
-                                defaultResource : "Concentration Gas.PV"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_concentration_gas_pv", 
+                                "5e27f149-3166-11e6-9ac0-70e2840a3eaa", 
+                                "Concentration Gas.PV", 
+                                "Concentration Gas.PV"),
                 };
             }
             
@@ -130,29 +130,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 162, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 0),
+                                11, 
+                                162, 
+                                true, 
+                                0),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_current_compensated_pv_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_current_compensated_unit"}),
+                                typeof(meas_oxygen03_oxygen_current_compensated_pv_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_current_compensated_unit"}),
                             new DynamicUnitAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "_unit", 
-                                resourceID : "6563e6cf-3166-11e6-a551-70e2840a3eaa", 
-                                defaultValue : "unit", 
-                                defaultResource : "UNIT"),
+                                "DeviceModelResources", 
+                                "_unit", 
+                                "6563e6cf-3166-11e6-a551-70e2840a3eaa", 
+                                "unit", 
+                                "UNIT"),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_current_compensated_pv", 
-                                resourceID : "5e06adc2-3166-11e6-8989-70e2840a3eaa", 
-                                defaultValue : "Current.PV", 
-                                defaultResource : "Current.PV"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_current_compensated_pv", 
+                                "5e06adc2-3166-11e6-8989-70e2840a3eaa", 
+                                "Current.PV", 
+                                "Current.PV"),
                 };
             }
             
@@ -165,23 +165,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 167, 
-                                COMMUNICATION_INITIATED : false, 
-                                READ_ONLY_MASK : 0),
+                                11, 
+                                167, 
+                                false, 
+                                0),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_tau_raw_range_begin_of_range_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_tau_raw_range_begin_of_range_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_tau_raw_range_begin_of_range", 
-                                resourceID : "5e5060ed-3166-11e6-8d25-70e2840a3eaa", 
-                                defaultValue : "Tau.Range.Begin_of_Range", 
-                                defaultResource : "Tau.Range.Begin_of_Range"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_tau_raw_range_begin_of_range", 
+                                "5e5060ed-3166-11e6-8d25-70e2840a3eaa", 
+                                "Tau.Range.Begin_of_Range", 
+                                "Tau.Range.Begin_of_Range"),
                 };
             }
             
@@ -196,32 +196,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // block use indices 162 to 180.
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 151, 
-                                COMMUNICATION_INITIATED : true),
+                                11, 
+                                151, 
+                                true),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new ConstantU16DefaultAttribute(
                                 Convert.ToUInt16(0)),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_st_rev_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_st_rev_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new RefreshParametersAttribute(
-                                dataObjectPaths : new String[] {"meas_oxygen03_oxygen_concentration_liquid_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_measurement_status", "meas_oxygen03_oxygen_concentration_liquid_measurement_status", "meas_oxygen03_oxygen_saturation_pv", "meas_oxygen03_oxygen_saturation_range_begin_of_range", "meas_oxygen03_oxygen_main_meas", "meas_oxygen03_oxygen_temperature_damped_range_begin_of_range", "meas_oxygen03_oxygen_current_compensated_range_end_of_range", "meas_oxygen03_oxygen_temperature_damped_pv", "meas_oxygen03_oxygen_tau_raw_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_range_begin_of_range", "meas_oxygen03_oxygen_tau_raw_unit", "meas_oxygen03_oxygen_saturation_measurement_status", "meas_oxygen03_oxygen_current_compensated_unit", "meas_oxygen03_oxygen_concentration_gas_pv", "meas_oxygen03_oxygen_current_compensated_pv", "meas_oxygen03_oxygen_tau_raw_range_begin_of_range", "meas_oxygen03_oxygen_saturation_range_end_of_range", "meas_oxygen03_oxygen_partial_pressure_measurement_status", "meas_oxygen03_oxygen_partial_pressure_pv", "meas_oxygen03_oxygen_slope", "meas_oxygen03_oxygen_saturation_unit", "meas_oxygen03_oxygen_concentration_liquid_pv", "meas_oxygen03_oxygen_concentration_gas_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_unit", "meas_oxygen03_oxygen_temperature_damped_range_end_of_range", "meas_oxygen03_oxygen_concentration_liquid_range_begin_of_range", "meas_oxygen03_oxygen_partial_pressure_range_end_of_range", "meas_oxygen03_oxygen_partial_pressure_range_begin_of_range", "meas_oxygen03_oxygen_current_compensated_range_begin_of_range", "meas_oxygen03_oxygen_concentration_liquid_unit", "meas_oxygen03_oxygen_tau_raw_pv", "meas_oxygen03_oxygen_partial_pressure_unit", "meas_oxygen03_oxygen_current_compensated_measurement_status", "meas_oxygen03_oxygen_temperature_damped_measurement_status", "meas_oxygen03_oxygen_temperature_damped_unit", "meas_oxygen03_oxygen_zero_point", "meas_oxygen03_oxygen_tau_raw_measurement_status"}),
+                                new String[] {"meas_oxygen03_oxygen_concentration_liquid_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_measurement_status", "meas_oxygen03_oxygen_concentration_liquid_measurement_status", "meas_oxygen03_oxygen_saturation_pv", "meas_oxygen03_oxygen_saturation_range_begin_of_range", "meas_oxygen03_oxygen_main_meas", "meas_oxygen03_oxygen_temperature_damped_range_begin_of_range", "meas_oxygen03_oxygen_current_compensated_range_end_of_range", "meas_oxygen03_oxygen_temperature_damped_pv", "meas_oxygen03_oxygen_tau_raw_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_range_begin_of_range", "meas_oxygen03_oxygen_tau_raw_unit", "meas_oxygen03_oxygen_saturation_measurement_status", "meas_oxygen03_oxygen_current_compensated_unit", "meas_oxygen03_oxygen_concentration_gas_pv", "meas_oxygen03_oxygen_current_compensated_pv", "meas_oxygen03_oxygen_tau_raw_range_begin_of_range", "meas_oxygen03_oxygen_saturation_range_end_of_range", "meas_oxygen03_oxygen_partial_pressure_measurement_status", "meas_oxygen03_oxygen_partial_pressure_pv", "meas_oxygen03_oxygen_slope", "meas_oxygen03_oxygen_saturation_unit", "meas_oxygen03_oxygen_concentration_liquid_pv", "meas_oxygen03_oxygen_concentration_gas_range_end_of_range", "meas_oxygen03_oxygen_concentration_gas_unit", "meas_oxygen03_oxygen_temperature_damped_range_end_of_range", "meas_oxygen03_oxygen_concentration_liquid_range_begin_of_range", "meas_oxygen03_oxygen_partial_pressure_range_end_of_range", "meas_oxygen03_oxygen_partial_pressure_range_begin_of_range", "meas_oxygen03_oxygen_current_compensated_range_begin_of_range", "meas_oxygen03_oxygen_concentration_liquid_unit", "meas_oxygen03_oxygen_tau_raw_pv", "meas_oxygen03_oxygen_partial_pressure_unit", "meas_oxygen03_oxygen_current_compensated_measurement_status", "meas_oxygen03_oxygen_temperature_damped_measurement_status", "meas_oxygen03_oxygen_temperature_damped_unit", "meas_oxygen03_oxygen_zero_point", "meas_oxygen03_oxygen_tau_raw_measurement_status"}),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "st_rev", 
-                                resourceID : "6563e6d0-3166-11e6-9098-70e2840a3eaa", 
-                                defaultValue : "ST_REV", 
-                                defaultResource : "ST_REV"),
+                                "DeviceModelResources", 
+                                "st_rev", 
+                                "6563e6d0-3166-11e6-9098-70e2840a3eaa", 
+                                "ST_REV", 
+                                "ST_REV"),
                             new ConstantHelpAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "PA_ST_REV", 
-                                resourceID : "5b396bbe-a300-47b5-b533-8f8a6a5153aa", 
-                                defaultValue : "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", 
-                                defaultResource : "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
+                                "DeviceModelResources", 
+                                "PA_ST_REV", 
+                                "5b396bbe-a300-47b5-b533-8f8a6a5153aa", 
+                                "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", 
+                                "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
                 };
             }
             
@@ -235,23 +235,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // READ_ONLY_MASK is 4, the same as on the status entries.
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 179, 
-                                COMMUNICATION_INITIATED : false, 
-                                READ_ONLY_MASK : 4),
+                                11, 
+                                179, 
+                                false, 
+                                4),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_saturation_range_end_of_range_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_saturation_range_end_of_range_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_saturation_range_end_of_range", 
-                                resourceID : "5e1c0aba-3166-11e6-86d1-70e2840a3eaa", 
-                                defaultValue : "Saturation.Range.End_of_Range", 
-                                defaultResource : "Saturation.Range.End_of_Range"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_saturation_range_end_of_range", 
+                                "5e1c0aba-3166-11e6-86d1-70e2840a3eaa", 
+                                "Saturation.Range.End_of_Range", 
+                                "Saturation.Range.End_of_Range"),
                 };
             }
             
@@ -265,25 +265,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // They differ in READ_ONLY_MASK, which is 4 here and 0 there.
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 168, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 4),
+                                11, 
+                                168, 
+                                true, 
+                                4),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_partial_pressure_measurement_status_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_partial_pressure_measurement_status_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantEDDEnumeratedListAttribute(
                                 typeof(DS60_Enumerated8)),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_partial_pressure_measurement_status", 
-                                resourceID : "5e493530-3166-11e6-a6ea-70e2840a3eaa", 
-                                defaultValue : "Partial Pressure.Status", 
-                                defaultResource : "Partial Pressure.Status"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_partial_pressure_measurement_status", 
+                                "5e493530-3166-11e6-a6ea-70e2840a3eaa", 
+                                "Partial Pressure.Status", 
+                                "Partial Pressure.Status"),
                 };
             }
             
@@ -296,29 +296,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 168, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 0),
+                                11, 
+                                168, 
+                                true, 
+                                0),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_partial_pressure_pv_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_partial_pressure_unit"}),
+                                typeof(meas_oxygen03_oxygen_partial_pressure_pv_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_partial_pressure_unit"}),
                             new DynamicUnitAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "_unit", 
-                                resourceID : "6563e6d1-3166-11e6-9495-70e2840a3eaa", 
-                                defaultValue : "unit", 
-                                defaultResource : "UNIT"),
+                                "DeviceModelResources", 
+                                "_unit", 
+                                "6563e6d1-3166-11e6-9495-70e2840a3eaa", 
+                                "unit", 
+                                "UNIT"),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_partial_pressure_pv", 
-                                resourceID : "5e49352f-3166-11e6-9b59-70e2840a3eaa", 
-                                defaultValue : "Partial Pressure.PV", 
-                                defaultResource : "Partial Pressure.PV"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_partial_pressure_pv", 
+                                "5e49352f-3166-11e6-9b59-70e2840a3eaa", 
+                                "Partial Pressure.PV", 
+                                "Partial Pressure.PV"),
                 };
             }
             
@@ -330,22 +330,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 180, 
-                                COMMUNICATION_INITIATED : true),
+                                11, 
+                                180, 
+                                true),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_slope_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_slope_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_slope", 
-                                resourceID : "6563e6d2-3166-11e6-997e-70e2840a3eaa", 
-                                defaultValue : "Slope", 
-                                defaultResource : "Slope"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_slope", 
+                                "6563e6d2-3166-11e6-997e-70e2840a3eaa", 
+                                "Slope", 
+                                "Slope"),
                 };
             }
             
@@ -358,26 +358,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 178, 
-                                COMMUNICATION_INITIATED : false),
+                                11, 
+                                178, 
+                                false),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new ConstantU16DefaultAttribute(
                                 1342),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_saturation_unit_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_saturation_unit_global_dep), 
+                                new String[] {"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantEDDEnumeratedListAttribute(
                                 typeof(ENUM16_PA_UNIT_Enumerated16)),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_saturation_unit", 
-                                resourceID : "6563e6d3-3166-11e6-8df3-70e2840a3eaa", 
-                                defaultValue : "Saturationi.Unit", 
-                                defaultResource : "Saturationi.Unit"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_saturation_unit", 
+                                "6563e6d3-3166-11e6-8df3-70e2840a3eaa", 
+                                "Saturationi.Unit", 
+                                "Saturationi.Unit"),
                 };
             }
             
@@ -389,29 +389,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 171, 
-                                COMMUNICATION_INITIATED : true, 
-                                READ_ONLY_MASK : 0),
+                                11, 
+                                171, 
+                                true, 
+                                0),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_concentration_liquid_pv_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_concentration_liquid_unit"}),
+                                typeof(meas_oxygen03_oxygen_concentration_liquid_pv_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_concentration_liquid_unit"}),
                             new DynamicUnitAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "_unit", 
-                                resourceID : "6563e6d4-3166-11e6-b65c-70e2840a3eaa", 
-                                defaultValue : "unit", 
-                                defaultResource : "UNIT"),
+                                "DeviceModelResources", 
+                                "_unit", 
+                                "6563e6d4-3166-11e6-b65c-70e2840a3eaa", 
+                                "unit", 
+                                "UNIT"),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_concentration_liquid_pv", 
-                                resourceID : "5e3d4e8b-3166-11e6-9e81-70e2840a3eaa", 
-                                defaultValue : "Concentration Liquid.PV", 
-                                defaultResource : "Concentration Liquid.PV"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_concentration_liquid_pv", 
+                                "5e3d4e8b-3166-11e6-9e81-70e2840a3eaa", 
+                                "Concentration Liquid.PV", 
+                                "Concentration Liquid.PV"),
                 };
             }
             
@@ -424,23 +424,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(
-                                MODULE_NO : 11, 
-                                OBJECT_INDEX : 176, 
-                                COMMUNICATION_INITIATED : false, 
-                                READ_ONLY_MASK : 4),
+                                11, 
+                                176, 
+                                false, 
+                                4),
                             new DeviceReadableWritableAttribute(
-                                READABLE_FROM_DEVICE : true, 
-                                WRITABLE_TO_DEVICE : false),
+                                true, 
+                                false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(
-                                dataObjectTypeOfDependee : typeof(meas_oxygen03_oxygen_concentration_gas_range_end_of_range_global_dep), 
-                                dataObjectPaths : new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
+                                typeof(meas_oxygen03_oxygen_concentration_gas_range_end_of_range_global_dep), 
+                                new String[] {"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                             new ConstantLabelAttribute(
-                                resourceDllName : "DeviceModelResources", 
-                                resourcePrefix : "meas_oxygen03_oxygen_concentration_gas_range_end_of_range", 
-                                resourceID : "5e3b0414-3166-11e6-9ddc-70e2840a3eaa", 
-                                defaultValue : "Concentration Gas.Range.End_of_Range", 
-                                defaultResource : "Concentration Gas.Range.End_of_Range"),
+                                "DeviceModelResources", 
+                                "meas_oxygen03_oxygen_concentration_gas_range_end_of_range", 
+                                "5e3b0414-3166-11e6-9ddc-70e2840a3eaa", 
+                                "Concentration Gas.Range.End_of_Range", 
+                                "Concentration Gas.Range.End_of_Range"),
                 };
             }
         }

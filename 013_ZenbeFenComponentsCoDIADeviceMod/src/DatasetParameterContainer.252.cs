@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)161, false,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_range_end_of_range_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_range_end_of_range_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_temperature_damped_range_end_of_range", "5e043cf0-3166-11e6-a3c6-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
                     };
 
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
                     new ConstantU16DefaultAttribute((ushort)1097),
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_liquid_unit_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_liquid_unit_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_concentration_liquid_unit", "651096b6-3166-11e6-8685-70e2840a3eaa", "Concentration Liquid.Unit", "Concentration Liquid.Unit")
                     };
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)180, true), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_slope_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_slope_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_slope", "6512e0a1-3166-11e6-83e0-70e2840a3eaa", "Slope", "Slope")
                     };
 
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)179, false,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_range_end_of_range_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_range_end_of_range_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_saturation_range_end_of_range", "5e1c0abc-3166-11e6-a0d2-70e2840a3eaa", "Saturation.Range.End_of_Range", "Saturation.Range.End_of_Range")
                     };
 
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)168, true,(byte)0), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_partial_pressure_unit") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_partial_pressure_unit") {  },
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "6512e0a2-3166-11e6-81d3-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_partial_pressure_pv", "5e493532-3166-11e6-8609-70e2840a3eaa", "Partial Pressure.PV", "Partial Pressure.PV")
                     };
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)159, true,(byte)0), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_temperature_damped_unit") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_temperature_damped_unit") {  },
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "6512e0a3-3166-11e6-8155-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_temperature_damped_pv", "5e1999b3-3166-11e6-83b9-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
                     };
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)177, true,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_measurement_status_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_measurement_status_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_saturation_measurement_status", "5dfac743-3166-11e6-931a-70e2840a3eaa", "Saturation.Status", "Saturation.Status")
                     };
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
                     new ConstantU16DefaultAttribute((ushort)1562),
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_unit_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_unit_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_concentration_gas_unit", "6512e0a4-3166-11e6-bfcb-70e2840a3eaa", "Concentration Gas.Unit", "Concentration Gas.Unit")
                     };
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)176, false,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_range_end_of_range_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_concentration_gas_range_end_of_range_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_concentration_gas_range_end_of_range", "5e3b0416-3166-11e6-a811-70e2840a3eaa", "Concentration Gas.Range.End_of_Range", "Concentration Gas.Range.End_of_Range")
                     };
 
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
                     new ConstantU16DefaultAttribute((ushort)1130),
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_unit_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_partial_pressure_unit_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_partial_pressure_unit", "6512e0a5-3166-11e6-8f5a-70e2840a3eaa", "Partial Pressure.Unit", "Partial Pressure.Unit")
                     };
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)165, true,(byte)0), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_pv_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_tau_raw_unit") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_pv_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_tau_raw_unit") {  },
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "6512e0a6-3166-11e6-a12c-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_tau_raw_pv", "5e3fbf40-3166-11e6-9692-70e2840a3eaa", "Tau.PV", "Tau.PV")
                     };
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)159, true,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_measurement_status_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_temperature_damped_measurement_status_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_temperature_damped_measurement_status", "5e1999b4-3166-11e6-9144-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
                     };
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)177, true,(byte)0), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_saturation_unit") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_saturation_pv_global_dep) , "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_saturation_unit") {  },
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "6512e0a7-3166-11e6-a3bb-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_saturation_pv", "5dfac742-3166-11e6-b956-70e2840a3eaa", "Saturation.PV", "Saturation.PV")
                     };
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)165, true,(byte)4), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute() {  }, 
-                    new DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_measurement_status_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen04_oxygen_tau_raw_measurement_status_global_dep) , "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type") {  },
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_tau_raw_measurement_status", "5e3fbf41-3166-11e6-94e2-70e2840a3eaa", "Tau.Status", "Tau.Status")
                     };

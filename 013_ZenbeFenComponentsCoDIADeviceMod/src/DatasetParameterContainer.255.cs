@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using DataObjectContainerBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
+    using DataObjectContainerBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
     using CoDIA.Extension.Frameworks.EDDDataObjects;
     using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using CoDIA.Extension.Frameworks.EDDDataObjects.Extension;
-    using CommDTM = CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+    using CommDTM = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

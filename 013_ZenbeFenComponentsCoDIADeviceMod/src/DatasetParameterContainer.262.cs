@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 165, true, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_pv_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" , "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_tau_raw_unit" }),
-                    new DynamicUnitAttribute(rdClassName:"DeviceModelResources", keyIdPart:"_unit", guid:"6688b7c3-3166-11e6-87a0-70e2840a3eaa", identifier:"unit", primaryLabel:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6688b7c3-3166-11e6-87a0-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_tau_raw_pv", "5e3fbf49-3166-11e6-a5f0-70e2840a3eaa", "Tau.PV", "Tau.PV")
                 };
             }
@@ -53,10 +53,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 168, true, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_pv_global_dep), new[] { "$.Parameters.sensor07.sensor07_active_sensor_type" , "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_partial_pressure_unit" }),
-                    new DynamicUnitAttribute(rdClassName:"DeviceModelResources", keyIdPart:"_unit", guid:"6688b7c4-3166-11e6-89aa-70e2840a3eaa", identifier:"unit", primaryLabel:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6688b7c4-3166-11e6-89aa-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_partial_pressure_pv", "5e49353b-3166-11e6-80ea-70e2840a3eaa", "Partial Pressure.PV", "Partial Pressure.PV")
                 };
             }
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 176, false, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_range_begin_of_range_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_concentration_gas_range_begin_of_range", "5e3b041b-3166-11e6-9f71-70e2840a3eaa", "Concentration Gas.Range.Begin_of_Range", "Concentration Gas.Range.Begin_of_Range")
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 170, false, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_range_begin_of_range_global_dep), new[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_partial_pressure_range_begin_of_range", "5df855fb-3166-11e6-897d-70e2840a3eaa", "Partial Pressure.Range.Begin_of_Range", "Partial Pressure.Range.Begin_of_Range")
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 167, false, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_range_begin_of_range_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_tau_raw_range_begin_of_range", "5e5060f5-3166-11e6-bb51-70e2840a3eaa", "Tau.Range.Begin_of_Range", "Tau.Range.Begin_of_Range")
@@ -121,10 +121,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 171, true, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_liquid_pv_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" , "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_concentration_liquid_unit" }),
-                    new DynamicUnitAttribute(rdClassName:"DeviceModelResources", keyIdPart:"_unit", guid:"6688b7c5-3166-11e6-a8a0-70e2840a3eaa", identifier:"unit", primaryLabel:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6688b7c5-3166-11e6-a8a0-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_concentration_liquid_pv", "5e3d4e97-3166-11e6-b6de-70e2840a3eaa", "Concentration Liquid.PV", "Concentration Liquid.PV")
                 };
             }
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 164, false, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_current_compensated_range_begin_of_range_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_current_compensated_range_begin_of_range", "5e043ca2-3166-11e6-af27-70e2840a3eaa", "Current.Range.Begin_of_Range", "Current.Range.Begin_of_Range")
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 169, false),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1130),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_unit_global_dep), new[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 162, true, 4),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_current_compensated_measurement_status_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 160, false),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1001),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_temperature_damped_unit_global_dep), new[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 166, false),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1054),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_unit_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 173, false, 0),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_liquid_range_begin_of_range_global_dep), new[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas" , "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen07_oxygen_concentration_liquid_range_begin_of_range", "5e4ba5ed-3166-11e6-851d-70e2840a3eaa", "Concentration Liquid.Range.Begin_of_Range", "Concentration Liquid.Range.Begin_of_Range")
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(15, 158, false),
-                    new DeviceReadableWritableAttribute(isVisibleOnDevice:true, isModifiableOnDevice:false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
                     new DependencyAttribute(typeof(meas_oxygen07_oxygen_main_meas_global_dep), new[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),

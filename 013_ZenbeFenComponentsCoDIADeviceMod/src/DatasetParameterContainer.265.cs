@@ -18,36 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_oxygen08Container: DataObjectContainerBase
         {
 
-            /// <summary>
-            /// Each field is filled from the matching _Attrs method further down. The field name,
-            /// the method name prefix and the resource key in that method's label must stay
-            /// identical, or the parameter loses its attributes.
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_liquid_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_liquid_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_current_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_zero_point;
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_tau_raw_range_begin_of_range;
-            /// <summary>
-            /// Enumerated unit parameters take their allowed values from
-            /// ENUM16_PA_UNIT_Enumerated16. Status parameters take theirs from DS60_Enumerated8.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_concentration_liquid_unit;
-            public EDDFloatDataObject meas_oxygen08_oxygen_tau_raw_pv;
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_pv;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_tau_raw_unit;
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_concentration_liquid_measurement_status;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_temperature_damped_unit;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_current_compensated_measurement_status;
-            /// <summary>
-            /// This value is referenced by path from most dependency lists below. Renaming this
-            /// field or its container breaks those paths without a compile error.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_main_meas;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_saturation_unit;
             //DataObject: meas_oxygen08_oxygen_concentration_gas_range_end_of_range
 
 

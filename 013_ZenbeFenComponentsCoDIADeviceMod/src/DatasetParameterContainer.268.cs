@@ -12,55 +12,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_pem00Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Current Measurment Status
-            /// </summary>
-            public EDDEnumerated8DataObject meas_pem00_pem_meas_current_measurement_status;
 
-            /// <summary>
-            /// Range End of Range of jobcenter current task
-            /// </summary>
-            public EDDFloatDataObject meas_pem00_pem_meas_value_range_end_of_range;
 
-            /// <summary>
-            /// Current measurement status
-            /// </summary>
-            public EDDEnumerated8DataObject meas_pem00_pem_ref_current_measurement_status;
 
-            /// <summary>
-            /// Lamp Current Unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_pem00_pem_lamp_current_unit;
 
-            /// <summary>
-            /// Value of jobcenter current task measurement status
-            /// </summary>
-            public EDDEnumerated8DataObject meas_pem00_pem_meas_value_measurement_status;
 
-            /// <summary>
-            /// Lamp Voltage Unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_pem00_pem_lamp_voltage_unit;
 
-            /// <summary>
-            /// Range Begin of Range of lamp voltage
-            /// </summary>
-            public EDDFloatDataObject meas_pem00_pem_lamp_voltage_range_begin_of_range;
 
-            /// <summary>
-            /// Lamp voltage
-            /// </summary>
-            public EDDFloatDataObject meas_pem00_pem_lamp_voltage_pv;
 
-            /// <summary>
-            /// Lamp current
-            /// </summary>
-            public EDDFloatDataObject meas_pem00_pem_lamp_current_pv;
 
-            /// <summary>
-            /// Unit of jobcenter current task value
-            /// </summary>
-            public EDDEnumerated16DataObject meas_pem00_pem_meas_value_unit;
 
             /// <summary>
             /// The three status fields share the DS60_Enumerated8 value list, so editing that list

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The status is decoded through DS60_Enumerated8. It uses the same list as the
                 // other status entries in this container, so a change to that type affects all of
                 // them.
-                attrs[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8));
+                attrs[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_pem02_pem_ref_current_measurement_status", "5e1c0a68-3166-11e6-8688-70e2840a3eaa", "Temperature.Status", "Temperature.Status");
                 return attrs;
             }
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // 1213 is the default unit code. It must be a member of the enumeration on the
                 // next line. The reference-current unit uses the same default.
                 attrs[3] = new ConstantU16DefaultAttribute(1213);
-                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16));
+                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_pem02_pem_meas_current_unit", "67151948-3166-11e6-aea1-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
                 return attrs;
             }
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(50, 90, true, 4);
                 attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new NoConstraintsAttribute();
-                attrs[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8));
+                attrs[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_pem02_pem_lamp_voltage_measurement_status", "5e4ba62a-3166-11e6-b568-70e2840a3eaa", "Temperature.Status", "Temperature.Status");
                 return attrs;
             }
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU16DefaultAttribute(1213);
-                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16));
+                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_pem02_pem_ref_current_unit", "67151949-3166-11e6-97c3-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
                 return attrs;
             }
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The path string must match the field name meas_pem02_pem_meas_value_unit under
                 // the meas_pem02 group exactly. Renaming that field without updating this string
                 // breaks the unit dependency, and the compiler does not catch it.
-                attrs[3] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_pem02Container.meas_pem02_pem_meas_value_pv_global_dep),
+                attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_pem02_pem_meas_value_pv_global_dep),
                     new string[] { "$.Parameters.meas_pem02.meas_pem02_pem_meas_value_unit" });
                 // This dynamic unit works together with the dependency above: when the referenced
                 // unit parameter changes, the dependency type re-evaluates this value.
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The dependency points at meas_pem02_pem_lamp_voltage_unit, not at the
                 // measured-value unit. Each value must reference its own unit field, or the
                 // displayed unit follows the wrong parameter.
-                attrs[3] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_pem02Container.meas_pem02_pem_lamp_voltage_pv_global_dep),
+                attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.meas_pem02_pem_lamp_voltage_pv_global_dep),
                     new string[] { "$.Parameters.meas_pem02.meas_pem02_pem_lamp_voltage_unit" });
                 attrs[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "67178a40-3166-11e6-bb21-70e2840a3eaa", "unit", "UNIT");
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_pem02_pem_lamp_voltage_pv", "5e4ba629-3166-11e6-a045-70e2840a3eaa", "Temperature.PV", "Temperature.PV");

@@ -13,32 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_pem03Container : DataObjectContainerBase
         {
-            public EDDEnumerated8DataObject meas_pem03_pem_meas_dataset_mc;
-            public EDDFloatDataObject meas_pem03_pem_lamp_voltage_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_pem03_pem_lamp_current_measurement_status;
-            public EDDFloatDataObject meas_pem03_pem_lamp_current_pv;
-            public EDDEnumerated16DataObject meas_pem03_pem_lamp_current_unit;
-            public EDDFloatDataObject meas_pem03_pem_meas_current_pv;
-            public EDDFloatDataObject meas_pem03_pem_ref_current_range_end_of_range;
-            public EDDFloatDataObject meas_pem03_pem_meas_value_range_end_of_range;
-            public EDDFloatDataObject meas_pem03_pem_lamp_current_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_pem03_pem_lamp_voltage_unit;
-            public EDDFloatDataObject meas_pem03_pem_meas_value_pv;
-            public EDDEnumerated8DataObject meas_pem03_pem_meas_value_measurement_status;
-            public EDDEnumerated8DataObject meas_pem03_pem_lamp_voltage_measurement_status;
-            public EDDFloatDataObject meas_pem03_pem_ref_current_range_begin_of_range;
-            public EDDFloatDataObject meas_pem03_pem_lamp_voltage_range_end_of_range;
-            public EDDFloatDataObject meas_pem03_pem_lamp_voltage_pv;
-            public EDDEnumerated16DataObject meas_pem03_pem_meas_value_unit;
-            public EDDFloatDataObject meas_pem03_pem_meas_current_range_begin_of_range;
-            public EDDFloatDataObject meas_pem03_pem_meas_value_range_begin_of_range;
-            public EDDFloatDataObject meas_pem03_pem_ref_current_pv;
-            public EDDEnumerated16DataObject meas_pem03_pem_ref_current_unit;
-            public EDDFloatDataObject meas_pem03_pem_lamp_current_range_end_of_range;
-            public EDDFloatDataObject meas_pem03_pem_meas_current_range_end_of_range;
-            public EDDEnumerated8DataObject meas_pem03_pem_meas_current_measurement_status;
-            public EDDEnumerated8DataObject meas_pem03_pem_ref_current_measurement_status;
-            public EDDEnumerated16DataObject meas_pem03_pem_meas_current_unit;
             /// <summary>
             /// Descriptor for the block's static revision counter; it has no backing field in this
             /// class. Its slot is 51/71, and it is the only descriptor here that lists refresh

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 91),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantU16DefaultAttribute(1240),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 71, true),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
                     new RnD::RefreshParametersAttribute(new string[] { "meas_pem05_pem_lamp_current_measurement_status", "meas_pem05_pem_lamp_voltage_pv", "meas_pem05_pem_ref_current_range_begin_of_range", "meas_pem05_pem_meas_current_range_end_of_range", "meas_pem05_pem_ref_current_unit", "meas_pem05_pem_ref_current_pv", "meas_pem05_pem_ref_current_measurement_status", "meas_pem05_pem_meas_current_range_begin_of_range", "meas_pem05_pem_lamp_voltage_measurement_status", "meas_pem05_pem_meas_value_range_begin_of_range", "meas_pem05_pem_meas_dataset_mc", "meas_pem05_pem_lamp_current_range_end_of_range", "meas_pem05_pem_meas_current_pv", "meas_pem05_pem_lamp_voltage_range_begin_of_range", "meas_pem05_pem_lamp_current_unit", "meas_pem05_pem_meas_value_range_end_of_range", "meas_pem05_pem_lamp_voltage_range_end_of_range", "meas_pem05_pem_meas_value_pv", "meas_pem05_pem_meas_current_measurement_status", "meas_pem05_pem_lamp_voltage_unit", "meas_pem05_pem_ref_current_range_end_of_range", "meas_pem05_pem_meas_value_measurement_status", "meas_pem05_pem_meas_current_unit", "meas_pem05_pem_lamp_current_pv", "meas_pem05_pem_meas_value_unit", "meas_pem05_pem_lamp_current_range_begin_of_range" }),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 86, false, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_ref_current_range_end_of_range", "5e2f1daf-3166-11e6-a2f1-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
                 };
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 78, true, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new Attrib::ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_meas_value_measurement_status", "5e20c58c-3166-11e6-8704-70e2840a3eaa", "Temperature.Status", "Temperature.Status"),
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 82),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantU16DefaultAttribute(1213),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 87, true, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new RnD::DependencyAttribute(typeof(meas_pem05_pem_lamp_current_pv_global_dep), new string[] { "$.Parameters.meas_pem05.meas_pem05_pem_lamp_current_unit" }),
                     new Attrib::DynamicUnitAttribute("DeviceModelResources", "_unit", "670ded55-3166-11e6-bb57-70e2840a3eaa", "unit", "UNIT"),
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 79),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantU16DefaultAttribute((UInt16)34026),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(53, 89, false, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new Attrib::NoConstraintsAttribute(),
                     new Attrib::ConstantLabelAttribute("DeviceModelResources", "meas_pem05_pem_lamp_current_range_begin_of_range", "5e3d4e57-3166-11e6-8ecf-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
                 };

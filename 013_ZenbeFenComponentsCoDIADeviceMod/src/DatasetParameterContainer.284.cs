@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(95)), false, ((byte)(4)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_orp_percent_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"}),new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_orp_percent_range_end_of_range", @"5dfd10d4-3166-11e6-97a3-70e2840a3eaa", @"ORPpercent.Range.End_of_Range", @"ORPpercent.Range.End_of_Range")
                     };
             }
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(99)), true, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_leakage_current_pv_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_leakage_current_pv_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type",
                                 "$.Parameters.meas_ph01.meas_ph01_leakage_current_unit"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"65983d46-3166-11e6-ae00-70e2840a3eaa", @"unit", @"UNIT")
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(86)), false, ((byte)(4)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ph_compensated_range_end_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ph_compensated_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"}),new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ph_compensated_range_end_of_range", @"5e1c0aa6-3166-11e6-8567-70e2840a3eaa", @"pH.Range.End_of_Range", @"pH.Range.End_of_Range")
                     };
             }
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0))
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_st_rev_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_st_rev_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                                 @"meas_ph01_glas_impedance_range_begin_of_range",
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(86)), false, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ph_compensated_range_begin_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ph_compensated_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ph_compensated_range_begin_of_range", @"5e1c0aa5-3166-11e6-9175-70e2840a3eaa", @"pH.Range.Begin_of_Range", @"pH.Range.Begin_of_Range")
                     };
@@ -165,9 +165,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1209)))
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ref_impedance_unit_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ref_impedance_unit_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
-                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16))
+                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16))
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_unit", @"65983d48-3166-11e6-9841-70e2840a3eaa", @"Leakage current.Unit", @"Leakage current.Unit")
                     };
             }
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(105)), true, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ref_impedance_meas_pv_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ref_impedance_meas_pv_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type",
                                 "$.Parameters.meas_ph01.meas_ph01_ref_impedance_unit"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"659aae40-3166-11e6-9030-70e2840a3eaa", @"unit", @"UNIT")
@@ -205,9 +205,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(96)), true, ((byte)(4)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_glas_impedance_measurement_status_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_glas_impedance_measurement_status_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
-                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8))
+                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8))
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_glas_impedance_measurement_status", @"5e258069-3166-11e6-a0e9-70e2840a3eaa", @"Glass impedance.Status", @"Glass impedance.Status")
                     };
             }
@@ -225,9 +225,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1209)))
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_leakage_current_unit_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_leakage_current_unit_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
-                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16))
+                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16))
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_leakage_current_unit", @"659aae41-3166-11e6-a11e-70e2840a3eaa", @"Leakage current.Unit", @"Leakage current.Unit")
                     };
             }
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(107)), false, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ref_impedance_range_begin_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ref_impedance_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_range_begin_of_range", @"5e2f1db4-3166-11e6-88d6-70e2840a3eaa", @"Leakage current.Range.Begin_of_Range", @"Leakage current.Range.Begin_of_Range")
                     };
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(80)), false, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ph_temperature_damped_range_begin_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ph_temperature_damped_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ph_temperature_damped_range_begin_of_range", @"5e447a0a-3166-11e6-a7a8-70e2840a3eaa", @"Temperature.Range.Begin_of_Range", @"Temperature.Range.Begin_of_Range")
                     };
@@ -279,9 +279,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1240)))
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_ph_mv_damped_unit_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ph_mv_damped_unit_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
-                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16))
+                        ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16))
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ph_mv_damped_unit", @"659aae42-3166-11e6-b0c3-70e2840a3eaa", @"Raw value.Unit", @"Raw value.Unit")
                     };
             }
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(89)), false, ((byte)(4)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_rh_meas_range_end_of_range_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_rh_meas_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_rh_meas_range_end_of_range", @"5e14dea9-3166-11e6-b2c1-70e2840a3eaa", @"rH.Range.End_of_Range", @"rH.Range.End_of_Range")
                     };
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(87)), true, ((byte)(0)))
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ph01Container.meas_ph01_rh_meas_pv_global_dep), new string[] {
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_rh_meas_pv_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type",
                                 "$.Parameters.meas_ph01.meas_ph01_rh_meas_unit"})
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"659aae43-3166-11e6-9a77-70e2840a3eaa", @"unit", @"UNIT")

@@ -127,27 +127,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_ph02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             /// <summary>
-            /// These ph02 fields have no initializer, so each is null when the container is
-            /// constructed. Any read before assignment yields null, unlike the ph01 fields, which
-            /// are all created inline.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_range_end_of_range;
-            /// <summary>
-            /// The status of a measurement is an 8-bit enumeration, as on channel ph01. Its value
-            /// only has meaning together with the pv of the same measurement.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph02_rh_meas_measurement_status;
-            /// <summary>
-            /// The humidity reading itself, held as a float. Its range limits are the begin and end
-            /// fields declared beside it.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_pv;
-            /// <summary>
-            /// The lower range limit pairs with the upper limit on the first line of this group.
-            /// Both are floats in the same unit as the reading.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
-            /// <summary>
             /// Builds the decorator attributes for the relative humidity range record of channel
             /// ph02. A new array is allocated on every call, so each caller gets its own instance
             /// rather than a shared one that could be changed by another holder.

@@ -18,14 +18,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	/// <summary>
 	///  Abstract Parameters section to Embedded Docu.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
 		/// <summary>
 		/// This container groups the records, ranges, units and statuses of the pH03 measurement.
 		/// Each parameter returns its own attribute array, built anew on every call.
 		/// </summary>
-		public class meas_ph03Container : DataObjectContainerBase
+		public partial class meas_ph03Container : DataObjectContainerBase
 		{
 			
 			/// <summary>

@@ -16,23 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_ph03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Fields of the third pH sensor's measurement block. Each one is configured by the
-            /// matching static method named after it with the _Attrs suffix, so renaming a field
-            /// needs the method renamed too.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph03_glas_impedance_unit;
-            public EDDFloatDataObject meas_ph03_ref_impedance_range_end_of_range;
-            public EDDFloatDataObject meas_ph03_orp_percent_range_begin_of_range;
-            public EDDFloatDataObject meas_ph03_ph_temperature_damped_pv;
-            public EDDEnumerated8DataObject meas_ph03_ph_compensated_measurement_status;
-            public EDDFloatDataObject meas_ph03_glas_impedance_range_end_of_range;
-            public EDDFloatDataObject meas_ph03_ph_temperature_damped_range_end_of_range;
-            public EDDFloatDataObject meas_ph03_rh_meas_range_end_of_range;
-            public EDDEnumerated16DataObject meas_ph03_ph_temperature_damped_unit;
-            public EDDFloatDataObject meas_ph03_leakage_current_range_begin_of_range;
-            public EDDFloatDataObject meas_ph03_slope;
-            public EDDFloatDataObject meas_ph03_glas_impedance_pv;
 
             #region Attributes
             /// <summary>

@@ -263,29 +263,9 @@ public partial class meas_ph03Container : DataObjectContainerBase
 
 public partial class meas_ph04Container : DataObjectContainerBase
 {
-	/// <summary>
-	/// There is no initializer here, unlike the ph03 fields, so this stays null until some code
-	/// assigns it. Anything that reads it through the range record before then sees null.
-	/// </summary>
-	public EDDFloatDataObject meas_ph04_ph_temperature_damped_range_end_of_range;
 	
-	/// <summary>
-	/// This is the begin member named first in meas_ph04_ph_temperature_damped_range_record_Attrs.
-	/// It stays null until assigned.
-	/// </summary>
-	public EDDFloatDataObject meas_ph04_ph_temperature_damped_range_begin_of_range;
 	
-	/// <summary>
-	/// This is the end member named second in meas_ph04_orp_mv_range_record_Attrs. It stays null
-	/// until assigned.
-	/// </summary>
-	public EDDFloatDataObject meas_ph04_orp_mv_range_end_of_range;
 	
-	/// <summary>
-	/// This is the begin member named first in meas_ph04_orp_mv_range_record_Attrs. It stays null
-	/// until assigned.
-	/// </summary>
-	public EDDFloatDataObject meas_ph04_orp_mv_range_begin_of_range;
 	
 	/// <summary>
 	/// Range record for the ph04 mV channel. The two strings name its member fields by exact

@@ -25,36 +25,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_ph04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Read through the PV dependency path
-            /// $.Parameters.meas_ph04.meas_ph04_ph_compensated_unit. Renaming this field breaks
-            /// that path.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph04_ph_compensated_unit;
         
-            public EDDEnumerated16DataObject meas_ph04_leakage_current_unit;
         
-            public EDDFloatDataObject meas_ph04_ref_impedance_range_end_of_range;
         
-            /// <summary>
-            /// Its displayed unit follows meas_ph04_ph_compensated_unit through the dependency and
-            /// the dynamic unit attribute.
-            /// </summary>
-            public EDDFloatDataObject meas_ph04_ph_compensated_pv;
         
-            public EDDEnumerated8DataObject meas_ph04_glas_impedance_measurement_status;
         
-            public EDDEnumerated8DataObject meas_ph04_rh_meas_measurement_status;
         
-            public EDDEnumerated8DataObject meas_ph04_leakage_current_measurement_status;
         
-            public EDDFloatDataObject meas_ph04_leakage_current_range_end_of_range;
         
-            public EDDFloatDataObject meas_ph04_zero_point;
         
-            public EDDEnumerated8DataObject meas_ph04_orp_percent_measurement_status;
         
-            public EDDFloatDataObject meas_ph04_orp_mv_range_begin_of_range;
         
             
             /// <summary>

@@ -238,10 +238,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// as an item at an entry position. The slot on module 13 must not be
 						// shared with another parameter.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 97, readMode: false);
-						// Read-only in the tool: the value can be read from the device but never
+											13, 97, false);
+						// Read-only in the the value can be read from the device but never
 						// written.
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 						// This is the default when nothing has been read from the device yet. The
 						// code is a 16-bit value and must belong to the enumeration given at index
@@ -287,11 +287,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// position 0 of slot 84. Its status partner must use the same slot at the
 						// next position.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 84, 
-											item: true, gsd_entry_position: 0);
-						// The measured value is read-only: the tool shows it but never writes it
+											13, 84, 
+											true, 0);
+						// The measured value is read-the tool shows it but never writes it
 						// back.
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -331,8 +331,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// The leakage current unit has its own slot, 100, and is read as a whole
 						// through readMode false.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 100, readMode: false);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 100, false);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 						// This default is a separate code from the one for glass impedance. Both
 						// must stay codes of the same 16-bit unit enumeration.
@@ -372,9 +372,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// range at position 0. Range members use item false, unlike the
 						// value-and-status members.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 83, 
-											item: false, gsd_entry_position: 4);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 83, 
+											false, 4);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -409,9 +409,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// Begin of range of slot 107 at entry position 0; the matching end of
 						// range belongs at position 4 of the same slot.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 107, 
-											item: false, gsd_entry_position: 0);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 107, 
+											false, 0);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -451,9 +451,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// Status member of the value-and-status record: item true, at entry
 						// position 4 of slot 81, after the value at position 0.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 81, 
-											item: true, gsd_entry_position: 4);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 81, 
+											true, 4);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -488,8 +488,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// Read as a whole slot, 104, like the unit parameters, not as a record
 						// item.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 104, readMode: false);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 104, false);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -524,9 +524,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// Slot 89 holds the rH range: begin at entry position 0, with end expected
 						// at position 4.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 89, 
-											item: false, gsd_entry_position: 0);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 89, 
+											false, 0);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;
@@ -561,9 +561,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						// End of range of slot 86 at entry position 4, paired with begin of range
 						// at position 0 in the same slot.
 						attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-											module_number: 13, slot_number: 86, 
-											item: false, gsd_entry_position: 4);
-						attributes[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+											13, 86, 
+											false, 4);
+						attributes[1] = new DeviceReadableWritableAttribute(true, false);
 						attributes[2] = new NoConstraintsAttribute();
 				
 				return attributes;

@@ -23,89 +23,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// </summary>
         public partial class meas_ph05Container : DataObjectContainerBase
         {
-            /// <summary>PV-Unit</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_glas_impedance_unit
-            /// <para>See the <see cref="ENUM16_PA_UNIT_Enumerated16">ENUM16_PA_UNIT_Enumerated16</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated16DataObject meas_ph05_glas_impedance_unit;
 
-            /// <summary>PV-Unit</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_leakage_current_unit
-            /// <para>See the <see cref="ENUM16_PA_UNIT_Enumerated16">ENUM16_PA_UNIT_Enumerated16</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated16DataObject meas_ph05_leakage_current_unit;
 
-            /// <summary>PV-Unit</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_orp_percent_unit
-            /// <para>See the <see cref="ENUM16_PA_UNIT_Enumerated16">ENUM16_PA_UNIT_Enumerated16</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated16DataObject meas_ph05_orp_percent_unit;
 
-            /// <summary>Leakage current.PV</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_leakage_current_pv
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_leakage_current_pv;
 
-            /// <summary>Slope</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_slope
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_slope;
 
-            /// <summary>rH.Unit</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_rh_meas_unit
-            /// <para>See the <see cref="ENUM16_PA_UNIT_Enumerated16">ENUM16_PA_UNIT_Enumerated16</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated16DataObject meas_ph05_rh_meas_unit;
 
-            /// <summary>ORP%.PV</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_orp_percent_pv
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_orp_percent_pv;
 
-            /// <summary>Zero point</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_zero_point
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_zero_point;
 
-            /// <summary>rH.Range.End_of_Range</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_rh_meas_range_end_of_range
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_rh_meas_range_end_of_range;
 
-            /// <summary>ORPpercent.Range.Begin_of_Range</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_orp_percent_range_begin_of_range
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_orp_percent_range_begin_of_range;
 
-            /// <summary>ORP%.Status</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_orp_percent_measurement_status
-            /// <para>See the <see cref="DS60_Enumerated8">DS60_Enumerated8</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated8DataObject meas_ph05_orp_percent_measurement_status;
 
-            /// <summary>Glass impedance.PV</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_glas_impedance_pv
-            /// </remarks>
-            public EDDFloatDataObject meas_ph05_glas_impedance_pv;
 
-            /// <summary>ORPmV.Unit</summary>
-            /// <remarks>
-            /// DataObject identified by: DatasetParameter.meas_ph05.meas_ph05_orp_mv_unit
-            /// <para>See the <see cref="ENUM16_PA_UNIT_Enumerated16">ENUM16_PA_UNIT_Enumerated16</see> class for possible values.</para>
-            /// </remarks>
-            public EDDEnumerated16DataObject meas_ph05_orp_mv_unit;
 
 
             /// <summary>

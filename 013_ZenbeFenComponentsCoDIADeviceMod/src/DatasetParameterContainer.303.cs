@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
@@ -130,15 +130,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
             #endregion Attribute providers for compound data objects
 
-            /// <summary>
-            /// These fields have no initializer, unlike the meas_ph05 fields, so they stay null
-            /// until something assigns them; code that reads them, including the records whose
-            /// member names point at them, must not assume they exist at construction.
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_leakage_current_pv;
-            public EDDFloatDataObject meas_ph06_ref_impedance_meas_pv;
-            public EDDEnumerated8DataObject meas_ph06_ref_impedance_meas_measurement_status;
-            public EDDEnumerated8DataObject meas_ph06_leakage_current_measurement_status;
         }
 
         #endregion Containers

@@ -17,149 +17,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_ph06Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Temperature.Unit
-            /// 
-            /// <para>Temperature.Unit.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_ph_temperature_damped_unit;
 
-            /// <summary>
-            /// ORP%.Status
-            /// 
-            /// <para>ORP%.Status.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_orp_percent_measurement_status;
 
-            /// <summary>
-            /// rH.Unit
-            /// 
-            /// <para>rH.Unit.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_rh_meas_unit;
 
-            /// <summary>
-            /// GLAS_IMPEDANCE_RANGE.End_of_Range
-            /// 
-            /// <para>GLAS_IMPEDANCE_RANGE.End_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_glas_impedance_range_end_of_range;
 
-            /// <summary>
-            /// rH.Range.End_of_Range
-            /// 
-            /// <para>rH.Range.End_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_rh_meas_range_end_of_range;
 
-            /// <summary>
-            /// ORP%.PV
-            /// 
-            /// <para>ORP%.PV.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_orp_percent_pv;
 
-            /// <summary>
-            /// ORPmV.Range.Begin_of_Range
-            /// 
-            /// <para>ORPmV.Range.Begin_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_orp_mv_range_begin_of_range;
 
-            /// <summary>
-            /// Raw Value.Status
-            /// 
-            /// <para>Raw Value.Status.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_ph_mv_damped_measurement_status;
 
-            /// <summary>
-            /// pH.Range.Begin_of_Range
-            /// 
-            /// <para>pH.Range.Begin_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_ph_compensated_range_begin_of_range;
 
-            /// <summary>
-            /// Temperature.PV
-            /// 
-            /// <para>Temperature.PV.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_ph_temperature_damped_pv;
 
-            /// <summary>
-            /// Raw value.Range.Begin_of_Range
-            /// 
-            /// <para>Raw value.Range.Begin_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_ph_mv_damped_range_begin_of_range;
 
-            /// <summary>
-            /// Raw Value.Range.End_of_Range
-            /// 
-            /// <para>Raw Value.Range.End_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_ph_mv_damped_range_end_of_range;
 
-            /// <summary>
-            /// ORPmV.Status
-            /// 
-            /// <para>ORPmV.Status.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_orp_mv_measurement_status;
 
-            /// <summary>
-            /// GLAS_IMPEDANCE_RANGE.Begin_of_Range
-            /// 
-            /// <para>GLAS_IMPEDANCE_RANGE.Begin_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_glas_impedance_range_begin_of_range;
 
-            /// <summary>
-            /// ORPpercent.Unit
-            /// 
-            /// <para>ORPpercent.Unit.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_orp_percent_unit;
 
-            /// <summary>
-            /// Leakage current.Range.End_of_Range
-            /// 
-            /// <para>Leakage current.Range.End_of_Range.
-            /// 
-            /// </para>
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_ref_impedance_range_end_of_range;
 
             /// <summary>
             /// ORP%.Status attributes

@@ -13,33 +13,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
         
         public partial class meas_ph06Container : DataObjectContainerBase {
 
-            /// <summary>
-            /// Measurement values of sensor channel 06; each field's decorators come from the
-            /// matching static _Attrs method, so a renamed field needs its method renamed too.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_glas_impedance_unit;
             
-            public EDDEnumerated16DataObject meas_ph06_orp_mv_unit;
             
-            public EDDEnumerated8DataObject meas_ph06_ph_compensated_measurement_status;
             
-            public EDDEnumerated16DataObject meas_ph06_ref_impedance_unit;
             
-            public EDDFloatDataObject meas_ph06_glas_impedance_pv;
             
-            public EDDFloatDataObject meas_ph06_ref_impedance;
             
-            public EDDEnumerated8DataObject meas_ph06_ref_impedance_meas_measurement_status;
             
-            public EDDFloatDataObject meas_ph06_slope;
             
-            public EDDFloatDataObject meas_ph06_orp_mv_pv;
             
-            public EDDEnumerated8DataObject meas_ph06_leakage_current_measurement_status;
             
-            public EDDFloatDataObject meas_ph06_ph_compensated_range_end_of_range;
             
-            public EDDFloatDataObject meas_ph06_ref_impedance_range_begin_of_range;
             /// <summary>
             /// Every status and value here is marked device-readable but not writable, so the tool
             /// can only show these, never send them to the device.

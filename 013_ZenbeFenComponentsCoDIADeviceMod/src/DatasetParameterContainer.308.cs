@@ -180,17 +180,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         // Recordmember-Container
         public partial class meas_ph07Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Unlike the meas_ph06 container, these fields have no initializer, so they stay null
-            /// until something else assigns them and reading them first fails.
-            /// </summary>
-            public EDDFloatDataObject meas_ph07_orp_percent_range_begin_of_range;
 
-            public EDDFloatDataObject meas_ph07_ref_impedance_range_end_of_range;
 
-            public EDDFloatDataObject meas_ph07_ref_impedance_range_begin_of_range;
 
-            public EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range;
 
             /// <summary>
             /// Returns a new array on every call, so callers never share one instance and changing

@@ -26,27 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	{
 		public partial class ai09Container : DataObjectContainerBase  
       {
-	      /// <summary>
-	      /// One field per block parameter of slot 9; each field is described by the matching
-	      /// _Attrs method below.
-	      /// </summary>
-	      public EDDEnumerated8DataObject ai09_fsafe_type;
-	      public EDDBitEnumerated16DataObject ai09_alarm_sum_current;
-	      public EDDEnumerated8DataObject ai09_mode_blk_actual;
-	      public EDDEnumerated8DataObject ai09_target_mode;
-	      public EDDFloatDataObject ai09_hi_lim;
-	      public EDDEnumerated16DataObject ai09_out_scale_units_index;
-	      public EDDU16DataObject ai09_batch_phase;
-	      public EDDU16DataObject ai09_batch_rup;
-	      public EDDFloatDataObject ai09_pv_scale_begin_of_range;
-	      public EDDBitEnumerated16DataObject ai09_alarm_sum_disabled;
-	      public EDDBitEnumerated16DataObject ai09_alarm_sum_unreported;
-	      public EDDBitEnumerated16DataObject ai09_alarm_sum_unacknowledged;
-	      public EDDU8DataObject ai09_alert_key;
-	      public EDDFloatDataObject ai09_out_scale_eu_at_0;
-	      public EDDEnumerated8DataObject ai09_out_status;
-	      public EDDEnumerated8DataObject ai09_mode_blk_permitted;
-	      public EDDFloatDataObject ai09_fsafe_value;
 	      private static DataObjectDecoratorAttributeBase[] ai09_alarm_sum_current_Attrs()
 	      {
 	        // The array length must match the number of attributes set below, since any unset slot

@@ -17,17 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	{
 		public partial class meas_ph07Container: DataObjectContainerBase
 		{
-			public EDDEnumerated16DataObject meas_ph07_rh_meas_unit;
-			public EDDEnumerated16DataObject meas_ph07_ph_temperature_damped_unit;
-			public EDDFloatDataObject meas_ph07_rh_meas_pv;
-			public EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range;
-			public EDDEnumerated16DataObject meas_ph07_leakage_current_unit;
-			public EDDFloatDataObject meas_ph07_ph_mv_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_ph07_rh_meas_range_end_of_range;
-			public EDDFloatDataObject meas_ph07_orp_mv_range_begin_of_range;
-			public EDDFloatDataObject meas_ph07_ph_mv_damped_range_end_of_range;
-			public EDDEnumerated8DataObject meas_ph07_glas_impedance_measurement_status;
-			public EDDFloatDataObject meas_ph07_ph_temperature_damped_pv;
 
 			/// <summary>
 			/// Each *_Attrs method returns the decorator set for the field it is named after: bus

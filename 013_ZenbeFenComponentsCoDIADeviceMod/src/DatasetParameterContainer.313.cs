@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     /// <summary>
     /// A container for all variables, that are defined in the PG_Dataset_Parameter in the supported EDD.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
         #region Container_sub
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// factory is passed as a method group and not invoked here, so its array is built only
         /// when the data object calls it.
         /// </summary>
-        public class meas_ph07Container : DataObjectContainerBase
+        public partial class meas_ph07Container : DataObjectContainerBase
         {
             #region RECORD
             /// <summary>
@@ -46,33 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDRecordDataObject meas_ph07_orp_mv_range_record = new EDDRecordDataObject(meas_ph07_orp_mv_range_record_Attrs);
             public EDDRecordDataObject meas_ph07_glas_impedance_range_record = new EDDRecordDataObject(meas_ph07_glas_impedance_range_record_Attrs);
 
-            /// <summary>
-            /// The member names are plain strings matched against field names in this class.
-            /// Renaming a float or status field without editing these strings still compiles, but
-            /// it breaks the link between the record and its member.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_orp_percent_range_begin_of_range", "meas_ph07_orp_percent_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ref_impedance_range_begin_of_range", "meas_ph07_ref_impedance_range_end_of_range") }; }
-            /// <summary>
-            /// The measured value is listed before its status. Range records list the begin before
-            /// the end. Keep that order when adding records, so every record has the same layout.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_glas_impedance_pv", "meas_ph07_glas_impedance_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_compensated_pv", "meas_ph07_ph_compensated_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_leakage_current_pv", "meas_ph07_leakage_current_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_orp_percent_pv", "meas_ph07_orp_percent_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_meas_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ref_impedance_meas_pv", "meas_ph07_ref_impedance_meas_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_leakage_current_range_begin_of_range", "meas_ph07_leakage_current_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_rh_meas_pv", "meas_ph07_rh_meas_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_rh_meas_range_begin_of_range", "meas_ph07_rh_meas_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_orp_mv_pv", "meas_ph07_orp_mv_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_mv_damped_range_begin_of_range", "meas_ph07_ph_mv_damped_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_compensated_range_begin_of_range", "meas_ph07_ph_compensated_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_mv_damped_pv", "meas_ph07_ph_mv_damped_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_temperature_damped_pv", "meas_ph07_ph_temperature_damped_measurement_status") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_ph_temperature_damped_range_begin_of_range", "meas_ph07_ph_temperature_damped_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_orp_mv_range_begin_of_range", "meas_ph07_orp_mv_range_end_of_range") }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_range_record_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute("meas_ph07_glas_impedance_range_begin_of_range", "meas_ph07_glas_impedance_range_end_of_range") }; }
             #endregion
             #region FLOAT
 
@@ -120,40 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDFloatDataObject meas_ph07_ph_mv_damped_range_end_of_range = new EDDFloatDataObject(meas_ph07_ph_mv_damped_range_end_of_range_Attrs);
             public EDDFloatDataObject meas_ph07_ph_temperature_damped_pv = new EDDFloatDataObject(meas_ph07_ph_temperature_damped_pv_Attrs);
 
-            /// <summary>
-            /// Every float factory returns an empty array, so these fields carry no decorator
-            /// attributes. Each call creates a new array, and no instance is shared between fields.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_slope_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_zero_point_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_meas_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_range_begin_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_range_end_of_range_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_pv_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
             #endregion
             #region Enumerated8	
 
@@ -171,19 +110,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDEnumerated8DataObject meas_ph07_orp_mv_measurement_status = new EDDEnumerated8DataObject(meas_ph07_orp_mv_measurement_status_Attrs);
             public EDDEnumerated8DataObject meas_ph07_glas_impedance_measurement_status = new EDDEnumerated8DataObject(meas_ph07_glas_impedance_measurement_status_Attrs);
 
-            /// <summary>
-            /// These status factories also return empty arrays, so nothing beyond the type
-            /// distinguishes the fields.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_meas_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_measurement_status_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
             #endregion
             #region Enumerated16	
 
@@ -206,15 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDEnumerated16DataObject meas_ph07_rh_meas_unit = new EDDEnumerated16DataObject(meas_ph07_rh_meas_unit_Attrs);
             public EDDEnumerated16DataObject meas_ph07_ph_temperature_damped_unit = new EDDEnumerated16DataObject(meas_ph07_ph_temperature_damped_unit_Attrs);
 
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_mv_damped_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_compensated_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_percent_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_orp_mv_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_leakage_current_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_glas_impedance_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_rh_meas_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_ph_temperature_damped_unit_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
             #endregion
             #region U16	
             /// <summary>
@@ -222,7 +139,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             public EDDU16DataObject meas_ph07_st_rev = new EDDU16DataObject(meas_ph07_st_rev_Attrs);
 
-            private static DataObjectDecoratorAttributeBase[] meas_ph07_st_rev_Attrs() { return new DataObjectDecoratorAttributeBase[] { }; }
             #endregion
         }
 
@@ -231,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// attribute strings use the meas_ph08 stem and must match the field names declared in this
         /// class.
         /// </summary>
-        public class meas_ph08Container : DataObjectContainerBase
+        public partial class meas_ph08Container : DataObjectContainerBase
         {
             #region RECORD
             /// <summary>
@@ -248,12 +164,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             #endregion
             #region FLOAT
 
-            public EDDFloatDataObject meas_ph08_orp_mv_range_begin_of_range;
-            public EDDFloatDataObject meas_ph08_ph_compensated_pv;
 
             #endregion
             #region Enumerated8	
-            public EDDEnumerated8DataObject meas_ph08_ph_compensated_measurement_status;
             #endregion
             #region Enumerated16	
 
@@ -274,12 +187,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
             #endregion
 
-            /// <summary>
-            /// The end of range is declared after the empty regions, apart from its begin at the
-            /// top of the FLOAT region. Lookup by the record uses the name string, not the position
-            /// in the class.
-            /// </summary>
-            public EDDFloatDataObject meas_ph08_orp_mv_range_end_of_range;
         }
         #endregion Container_sub
     }

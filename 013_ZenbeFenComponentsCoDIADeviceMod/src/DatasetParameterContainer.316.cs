@@ -16,16 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     
         public partial class meas_ph08Container : DataObjectContainerBase
         {
-            public EDDEnumerated16DataObject meas_ph08_ph_compensated_unit;
-            public EDDEnumerated8DataObject meas_ph08_orp_mv_measurement_status;
-            public EDDEnumerated8DataObject meas_ph08_rh_meas_measurement_status;
-            public EDDFloatDataObject meas_ph08_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_ph08_leakage_current_range_end_of_range;
-            public EDDFloatDataObject meas_ph08_ph_mv_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_ph08_zero_point;
-            public EDDFloatDataObject meas_ph08_ref_impedance_meas_pv;
-            public EDDEnumerated16DataObject meas_ph08_ref_impedance_unit;
-            public EDDFloatDataObject meas_ph08_ref_impedance;
             /// <summary>
             /// Each *_Attrs method builds the decorators for the field of the same name. All of
             /// them place the value in PROFIBUS slot 16 and make it depend on

@@ -183,18 +183,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_sac01Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// These four fields are declared without initializers, so they stay null until
-            /// something else assigns them; the record attribute methods below refer to them only
-            /// by name.
-            /// </summary>
-            public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_sac01_sac_temperature_damped_pv;
 
-            public EDDEnumerated8DataObject meas_sac01_sac_temperature_damped_measurement_status;
 
-            public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_end_of_range;
 
             /// <summary>
             /// Builds a fresh attribute array on each call, so callers cannot share or mutate a

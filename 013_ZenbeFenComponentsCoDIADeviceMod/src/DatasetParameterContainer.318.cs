@@ -197,8 +197,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:89,useNameForCyclic:false,profileAmsType:0)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,89,false,0)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_absorption_damped_range_begin_of_range_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01_sac_absorption_damped_range_begin_of_range","5e5060f9-3166-11e6-893f-70e2840a3eaa","Absorbtion.Range.Begin_of_Range","Absorbtion.Range.Begin_of_Range"))
@@ -216,10 +216,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:82,useNameForCyclic:false)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,82,false)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(UINT16fixedBitString:34005)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(34005)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_unit_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01_sac_sac_damped_unit","663085a3-3166-11e6-b9f5-70e2840a3eaa","SAC.Unit","SAC.Unit"))
@@ -239,8 +239,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // path and the matching path in every other leaf must change with it.
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:81,useNameForCyclic:true,profileAmsType:4)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,81,true,4)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_measurement_status_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))),
@@ -257,8 +257,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:108,useNameForCyclic:false,profileAmsType:0)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,108,false,0)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_ubt10_damped_range_begin_of_range_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01_sac_ubt10_damped_range_begin_of_range","5e4e1740-3166-11e6-9efb-70e2840a3eaa","KHB.Range.Begin_of_Range","KHB.Range.Begin_of_Range"))
@@ -274,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:84,useNameForCyclic:true,profileAmsType:4)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,84,true,4)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_transmission_damped_measurement_status_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))),
@@ -291,8 +291,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] tmpAttrs = 
                 {
-                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot:17,index:106,useNameForCyclic:true,profileAmsType:4)),
-                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable:true,isDeviceWritable:false)),
+                    (new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(17,106,true,4)),
+                    (new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false)),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()),
                     (new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_uvt10_damped_measurement_status_global_dep),new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"})),
                     (new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))),

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(0)));
                 // Allowed values come from the DS101_Enumerated8 type. A value read from the
                 // device outside that list cannot be matched against an entry in it.
-                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS101_Enumerated8));
+                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS101_Enumerated8));
                 // The resource file, key and GUID identify the label text, and the two trailing
                 // strings hold the same English text twice. Keep the key and GUID unchanged when
                 // editing the text, or the lookup stops matching.

@@ -20,29 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		public partial class meas_sac01Container : DataObjectContainerBase
 		{
 			/// <summary>
-			/// Fields are declared in no particular order. The attribute method for each field is
-			/// named after it with an "_Attrs" suffix, so renaming a field means renaming its
-			/// method too.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_sac01_sac_doc_damped_unit;
-			public EDDEnumerated16DataObject meas_sac01_sac_khb_damped_unit;
-			public EDDEnumerated16DataObject meas_sac01_sac_toc_damped_unit;
-			public EDDFloatDataObject meas_sac01_sac_uvt10_damped_pv;
-			public EDDFloatDataObject meas_sac01_sac_transmission_damped_range_end_of_range;
-			public EDDEnumerated16DataObject meas_sac01_sac_uvt10_damped_unit;
-			public EDDFloatDataObject meas_sac01_sac_doc_damped_pv;
-			public EDDFloatDataObject meas_sac01_sac_bsb_damped_pv;
-			public EDDEnumerated16DataObject meas_sac01_sac_absorption_damped_unit;
-			public EDDEnumerated8DataObject meas_sac01_sac_bsb_damped_measurement_status;
-			public EDDFloatDataObject meas_sac01_sac_temperature_damped_pv;
-			public EDDEnumerated8DataObject meas_sac01_sac_toc_damped_measurement_status;
-			public EDDFloatDataObject meas_sac01_sac_csb_damped_range_end_of_range;
-			public EDDFloatDataObject meas_sac01_sac_toc_damped_range_end_of_range;
-			public EDDEnumerated8DataObject meas_sac01_sac_switchdataset;
-			public EDDFloatDataObject meas_sac01_sac_khb_damped_pv;
-			public EDDEnumerated16DataObject meas_sac01_sac_temperature_damped_unit;
-			public EDDEnumerated16DataObject meas_sac01_sac_bsb_damped_unit;
-			/// <summary>
 			/// Builds the descriptor set for the KHB unit selector at slot 17, index 103. The
 			/// default 1097 must be a member of ENUM16_PA_UNIT_Enumerated16, because the
 			/// allowed-value list is taken from that type and a default outside it could not be

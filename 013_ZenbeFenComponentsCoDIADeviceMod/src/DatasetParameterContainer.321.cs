@@ -12,9 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_sac01Container : DataObjectContainerBase
         {
-            public EDDEnumerated16DataObject meas_sac01_sac_transmission_damped_unit;
-            public EDDEnumerated16DataObject meas_sac01_sac_toc_damped_unit;
-            public EDDFloatDataObject meas_sac01_sac_toc_damped_pv;
             /// <summary>
             /// Attributes for the damped TOC value: slot 0x11, index 0x5D, offset 0, with the flag
             /// set to true as on the other PV and status entries here.
@@ -44,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var4,var3,var6};
             }
-            public EDDFloatDataObject meas_sac01_sac_absorption_damped_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_absorption_damped_range_end_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -64,7 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDEnumerated8DataObject meas_sac01_sac_doc_damped_measurement_status;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_doc_damped_measurement_status_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -86,7 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var4,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_toc_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_toc_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -103,7 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_transmission_damped_pv;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_transmission_damped_pv_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -126,7 +119,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var4,var3,var6};
             }
-            public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_temperature_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -144,7 +136,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDEnumerated8DataObject meas_sac01_sac_temperature_damped_measurement_status;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_temperature_damped_measurement_status_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -162,7 +153,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var4,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_transmission_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_transmission_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -178,7 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_csb_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_csb_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -195,7 +184,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_khb_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_khb_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -211,7 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDEnumerated16DataObject meas_sac01_sac_temperature_damped_unit;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_temperature_damped_unit_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -236,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var5,var3,var4,var6};
             }
-            public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_temperature_damped_range_end_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -253,7 +239,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_sac_damped_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_sac_damped_range_begin_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -269,7 +254,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_ubt10_damped_range_end_of_range_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes
@@ -288,7 +272,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 return new DataObjectDecoratorAttributeBase[] {
                 prot_var0,var1,var2,var3,var5};
             }
-            public EDDEnumerated8DataObject meas_sac01_sac_csb_damped_measurement_status;
             private static DataObjectDecoratorAttributeBase[] meas_sac01_sac_csb_damped_measurement_status_Attrs()
             {
                 // Profibus/ProfiNet protocol specific Attributes

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_sac01Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac01_sac_csb_damped_unit;
             /// <summary>
             /// Attribute set for the damped-value unit: PROFIBUS slot 0x11, index 0x5b, default
             /// 0x449, allowed values limited to the ENUM16_PA_UNIT_Enumerated16 list. It is tied

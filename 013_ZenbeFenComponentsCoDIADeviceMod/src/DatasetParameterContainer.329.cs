@@ -20,53 +20,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_sac03Container : DataObjectContainerBase
         {
             #region FIELDS
-            /// <summary>Process values.</summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_pv;
 
-            /// <summary>The lower cut-off of an absorption range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_absorption_damped_range_begin_of_range;
 
-            /// <summary>Measurement unit of primary value.</summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_temperature_damped_unit;
 
-            /// <summary>The upper cut-off of a TOC range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_doc_damped_range_end_of_range;
 
-            /// <summary>Measurement unit of primary value.</summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_toc_damped_unit;
 
-            /// <summary>The upper cut-off of a temperature range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_range_end_of_range;
 
-            /// <summary>Diagnostic indication for the given measurement.</summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_temperature_damped_measurement_status;
 
-            /// <summary>The lower cut-off of a CSB range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_begin_of_range;
 
-            /// <summary>The upper cut-off of a CSB range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_end_of_range;
 
-            /// <summary>Measurement unit of primary value.</summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_doc_damped_unit;
 
-            /// <summary>Diagnostic indication for the given measurement.</summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_absorption_damped_measurement_status;
 
-            /// <summary>The upper cut-off of a SAC transmission range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_transmission_damped_range_end_of_range;
 
-            /// <summary>The lower cut-off of a DOC range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_bsb_damped_range_begin_of_range;
 
-            /// <summary>The lower cut-off of a SAC range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_begin_of_range;
 
-            /// <summary>The upper cut-off of a SAC range.</summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_end_of_range;
 
-            /// <summary>Dataset</summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_switchdataset;
             #endregion
 
             /// <summary>

@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
   /// parameters of one measuring channel. Each parameter's behaviour comes from the attribute array
   /// returned by its matching _Attrs method.
   /// </summary>
-  public  class DatasetParameterContainer: DataObjectContainerBase
+  public  partial class DatasetParameterContainer: DataObjectContainerBase
   { 
         /// <summary>
         /// Parameters of measuring channel meas_sac04. Every item is tied to PROFIBUS slot 0x14 and
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// re-evaluated when the active sensor type changes. The slot/index pairs must stay unique
         /// per item except where a value and its status share an index, as described below.
         /// </summary>
-        public class meas_sac04Container: DataObjectContainerBase
+        public partial class meas_sac04Container: DataObjectContainerBase
         { 
                /// <summary>
                /// Damped SAC primary value, read-only from the device. It shares index 81 with

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_bsb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("ENUM16_PA_UNIT_Enumerated16")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					//[ConstantLabel("DeviceModelResources", "sac_bsb_damped_unit", "66166df0-3166-11e6-81b7-70e2840a3eaa", "SAC_BSB_DAMPED_UNIT", "SAC_BSB_DAMPED_UNIT")]
 					new ConstantLabelAttribute("DeviceModelResources", "sac_bsb_damped_unit", "66166df0-3166-11e6-81b7-70e2840a3eaa", "SAC_BSB_DAMPED_UNIT", "SAC_BSB_DAMPED_UNIT"),
 						};
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_doc_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_doc_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("DS60_Enumerated8")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_doc_damped_measurement_status", "5e38936c-3166-11e6-ada5-70e2840a3eaa", "DOC.Status", "DOC.Status")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_doc_damped_measurement_status", "5e38936c-3166-11e6-ada5-70e2840a3eaa", "DOC.Status", "DOC.Status"),
 						};
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_csb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_csb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("ENUM16_PA_UNIT_Enumerated16")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_csb_damped_unit", "66166df1-3166-11e6-9e54-70e2840a3eaa", "CSB.Unit", "CSB.Unit")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_csb_damped_unit", "66166df1-3166-11e6-9e54-70e2840a3eaa", "CSB.Unit", "CSB.Unit"),
 						};
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_khb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_khb_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("ENUM16_PA_UNIT_Enumerated16")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_khb_damped_unit", "66166df3-3166-11e6-b162-70e2840a3eaa", "KHB.Unit", "KHB.Unit")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_khb_damped_unit", "66166df3-3166-11e6-b162-70e2840a3eaa", "KHB.Unit", "KHB.Unit"),
 						};
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_uvt10_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_uvt10_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("DS60_Enumerated8")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_uvt10_damped_measurement_status", "5e3b042c-3166-11e6-abff-70e2840a3eaa", "KHB.Status", "KHB.Status")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_uvt10_damped_measurement_status", "5e3b042c-3166-11e6-abff-70e2840a3eaa", "KHB.Status", "KHB.Status"),
 						};
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[UserLevelHandling(1, "$.Parameters.LocalUserLevel")]
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 					//[ConstantEDDEnumeratedList("ENUM8_SAC_SWITCHDATASET_Enumerated8")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM8_SAC_SWITCHDATASET_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_SAC_SWITCHDATASET_Enumerated8)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_switchdataset", "66166df4-3166-11e6-bf0b-70e2840a3eaa", "Dataset Switch", "Dataset Switch")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_switchdataset", "66166df4-3166-11e6-bf0b-70e2840a3eaa", "Dataset Switch", "Dataset Switch"),
 						};
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					//[Dependency(typeof(meas_sac05_sac_transmission_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_transmission_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					//[ConstantEDDEnumeratedList("ENUM16_PA_UNIT_Enumerated16")]
-					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_transmission_damped_unit", "66166df5-3166-11e6-ad0a-70e2840a3eaa", "Transmission.Unit", "Transmission.Unit")]
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_transmission_damped_unit", "66166df5-3166-11e6-ad0a-70e2840a3eaa", "Transmission.Unit", "Transmission.Unit"),
 						};

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_st_rev_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_st_rev_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("meas_sac06_sac_toc_damped_range_end_of_range", "meas_sac06_sac_doc_damped_unit", "meas_sac06_sac_uvt10_damped_unit", "meas_sac06_sac_absorption_damped_range_end_of_range", "meas_sac06_sac_csb_damped_pv", "meas_sac06_sac_khb_damped_range_begin_of_range", "meas_sac06_sac_temperature_damped_pv", "meas_sac06_sac_bsb_damped_measurement_status", "meas_sac06_sac_sac_damped_range_end_of_range", "meas_sac06_sac_sac_damped_measurement_status", "meas_sac06_sac_uvt10_damped_measurement_status", "meas_sac06_sac_temperature_damped_unit", "meas_sac06_sac_khb_damped_unit", "meas_sac06_sac_csb_damped_range_begin_of_range", "meas_sac06_sac_absorption_damped_pv", "meas_sac06_sac_khb_damped_pv", "meas_sac06_sac_absorption_damped_measurement_status", "meas_sac06_sac_csb_damped_unit", "meas_sac06_sac_temperature_damped_range_end_of_range", "meas_sac06_sac_doc_damped_range_begin_of_range", "meas_sac06_sac_doc_damped_range_end_of_range", "meas_sac06_sac_transmission_damped_pv", "meas_sac06_sac_transmission_damped_range_end_of_range", "meas_sac06_sac_csb_damped_range_end_of_range", "meas_sac06_sac_transmission_damped_measurement_status", "meas_sac06_sac_temperature_damped_measurement_status", "meas_sac06_sac_bsb_damped_range_begin_of_range", "meas_sac06_sac_toc_damped_unit", "meas_sac06_sac_switchdataset", "meas_sac06_sac_toc_damped_range_begin_of_range", "meas_sac06_sac_bsb_damped_unit", "meas_sac06_sac_sac_damped_unit", "meas_sac06_sac_bsb_damped_pv", "meas_sac06_sac_khb_damped_range_end_of_range", "meas_sac06_sac_ubt10_damped_range_end_of_range", "meas_sac06_sac_absorption_damped_unit", "meas_sac06_sac_ubt10_damped_range_begin_of_range", "meas_sac06_sac_transmission_damped_unit", "meas_sac06_sac_sac_damped_range_begin_of_range", "meas_sac06_sac_khb_damped_measurement_status", "meas_sac06_sac_temperature_damped_range_begin_of_range", "meas_sac06_sac_sac_damped_pv", "meas_sac06_sac_uvt10_damped_pv", "meas_sac06_sac_bsb_damped_range_end_of_range", "meas_sac06_sac_toc_damped_pv", "meas_sac06_sac_absorption_damped_range_begin_of_range", "meas_sac06_sac_transmission_damped_range_begin_of_range", "meas_sac06_sac_toc_damped_measurement_status", "meas_sac06_sac_doc_damped_pv", "meas_sac06_sac_doc_damped_measurement_status", "meas_sac06_sac_csb_damped_measurement_status"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "st_rev", "64f8c8f4-3166-11e6-8dd1-70e2840a3eaa", "ST_REV", "ST_REV"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 78, true, 0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_temperature_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_temperature_damped_unit"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_temperature_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_temperature_damped_unit"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "64f8c8f5-3166-11e6-8282-70e2840a3eaa", "unit", "UNIT"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_temperature_damped_pv", "5e2cac33-3166-11e6-96e7-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
 				};
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 99, true, 4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_measurement_status", "5e2a6260-3166-11e6-b134-70e2840a3eaa", "BSB.Status", "BSB.Status")
 				};
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 83, false, 4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_sac_damped_range_end_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_sac_damped_range_end_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_sac_damped_range_end_of_range", "5e20c567-3166-11e6-9fa9-70e2840a3eaa", "SAC.Range.End_of_Range", "SAC.Range.End_of_Range")
 				};
 			}
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 81, true, 4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_sac_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_sac_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_sac_damped_measurement_status", "5e3b044a-3166-11e6-9b6b-70e2840a3eaa", "SAC.Status", "SAC.Status")
 				};
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 106, true, 4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_uvt10_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_uvt10_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_uvt10_damped_measurement_status", "5e3b042f-3166-11e6-9a7a-70e2840a3eaa", "KHB.Status", "KHB.Status")
 				};
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1001),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_temperature_damped_unit", "64f8c8f6-3166-11e6-adb2-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
 				};
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1097),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_khb_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_khb_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_khb_damped_unit", "64f8c8f7-3166-11e6-bff6-70e2840a3eaa", "KHB.Unit", "KHB.Unit")
 				};
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 92, false, 0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_csb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_csb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_csb_damped_range_begin_of_range", "5e20c5a1-3166-11e6-912c-70e2840a3eaa", "CSB.Range.Begin_of_Range", "CSB.Range.Begin_of_Range")
 				};
 			}
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 87, true, 0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_absorption_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_absorption_damped_unit"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_absorption_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_absorption_damped_unit"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "64f8c8f8-3166-11e6-bbd7-70e2840a3eaa", "unit", "UNIT"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_absorption_damped_pv", "5e2cac4b-3166-11e6-8a1a-70e2840a3eaa", "Absorbtion.PV", "Absorbtion.PV")
 				};
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 102, true, 0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_khb_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_khb_damped_unit"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_khb_damped_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_sac06.meas_sac06_sac_khb_damped_unit"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "64fb12de-3166-11e6-88be-70e2840a3eaa", "unit", "UNIT"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_khb_damped_pv", "5dfd10ca-3166-11e6-b4c1-70e2840a3eaa", "KHB.PV", "KHB.PV")
 				};
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(22, 87, true, 4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_absorption_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_absorption_damped_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_absorption_damped_measurement_status", "5e2cac4c-3166-11e6-b304-70e2840a3eaa", "Absorbtion.Status", "Absorbtion.Status")
 				};
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1097),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_sac06Container.meas_sac06_sac_csb_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac06_sac_csb_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_csb_damped_unit", "64fb12df-3166-11e6-b94e-70e2840a3eaa", "CSB.Unit", "CSB.Unit")
 				};

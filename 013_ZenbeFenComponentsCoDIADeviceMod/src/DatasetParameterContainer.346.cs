@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     {
         public partial class meas_sac06Container : DataObjectContainerBase
         {
-            public EDDEnumerated8DataObject meas_sac06_sac_csb_damped_measurement_status;
 
             /// <summary>
             /// Builds the decorators for the field below. The dependency names the sensor-6 active

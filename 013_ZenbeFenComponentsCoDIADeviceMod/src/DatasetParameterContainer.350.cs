@@ -35,8 +35,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // constraints, dependency, then unit or enum, then label. Keep new entries in the
                 // same shape so that they stay comparable line by line.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:84, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,84, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_transmission_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_transmission_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d725ea-3166-11e6-9e9f-70e2840a3eaa","unit","UNIT"),
@@ -51,8 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_sac_damped_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:81, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,81, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_sac_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_sac_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d725eb-3166-11e6-a8f1-70e2840a3eaa","unit","UNIT"),
@@ -67,8 +67,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_doc_damped_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:96, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,96, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_doc_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_doc_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d996e1-3166-11e6-8e6c-70e2840a3eaa","unit","UNIT"),
@@ -86,8 +86,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_temperature_damped_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:79),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,79),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(value:1001),
                     new DependencyAttribute(typeof(meas_sac07_sac_temperature_damped_unit_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -103,8 +103,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_csb_damped_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:91),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,91),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(value:1097),
                     new DependencyAttribute(typeof(meas_sac07_sac_csb_damped_unit_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -120,8 +120,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_bsb_damped_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:99, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,99, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_bsb_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d996e4-3166-11e6-a75d-70e2840a3eaa","unit","UNIT"),
@@ -138,8 +138,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_temperature_damped_range_end_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:80, consistencyByte4:false, dataBlockSelector:(byte)4),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,80, false, (byte)4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_temperature_damped_range_end_of_range_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_temperature_damped_range_end_of_range","5e1e7bbc-3166-11e6-b3ea-70e2840a3eaa","Temperature.Range.End_of_Range","Temperature.Range.End_of_Range"),
@@ -153,8 +153,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_uvt10_damped_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:106, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,106, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_uvt10_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_uvt10_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d996e5-3166-11e6-8007-70e2840a3eaa","unit","UNIT"),
@@ -169,8 +169,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_doc_damped_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:98, consistencyByte4:false, dataBlockSelector:(byte)0),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,98, false, (byte)0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_doc_damped_range_begin_of_range_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_doc_damped_range_begin_of_range","5e423048-3166-11e6-ab81-70e2840a3eaa","TOC.Range.Begin_of_Range","TOC.Range.Begin_of_Range"),
@@ -185,8 +185,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_toc_damped_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:94),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,94),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(value:1097),
                     new DependencyAttribute(typeof(meas_sac07_sac_toc_damped_unit_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_absorption_damped_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:88),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,88),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(value:1997),
                     new DependencyAttribute(typeof(meas_sac07_sac_absorption_damped_unit_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_temperature_damped_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:78, consistencyByte4:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,78, true),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_temperature_damped_pv_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_sac07.meas_sac07_sac_temperature_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources","_unit","66d996e8-3166-11e6-81d3-70e2840a3eaa","unit","UNIT"),
@@ -235,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_khb_damped_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:104, consistencyByte4:false, dataBlockSelector:(byte)0),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,104, false, (byte)0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_range_begin_of_range_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_khb_damped_range_begin_of_range","5e3fbf33-3166-11e6-bf31-70e2840a3eaa","KHB.Range.Begin_of_Range","KHB.Range.Begin_of_Range"),
@@ -251,8 +251,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_csb_damped_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:90, consistencyByte4:true, dataBlockSelector:(byte)4),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,90, true, (byte)4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_csb_damped_measurement_status_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -267,8 +267,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_khb_damped_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:102, consistencyByte4:true, dataBlockSelector:(byte)4),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,102, true, (byte)4),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_measurement_status_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -284,8 +284,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_ubt10_damped_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,cycSlot:108, consistencyByte4:false, dataBlockSelector:(byte)0),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)23,108, false, (byte)0),
+                    new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac07_sac_ubt10_damped_range_begin_of_range_global_dep),"$.Parameters.sensor07.sensor07_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_ubt10_damped_range_begin_of_range","5e4e174c-3166-11e6-862e-70e2840a3eaa","KHB.Range.Begin_of_Range","KHB.Range.Begin_of_Range"),

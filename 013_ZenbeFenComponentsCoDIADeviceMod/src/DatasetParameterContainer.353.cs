@@ -239,42 +239,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                             };
             }
             
-            public EDDFloatDataObject 
-                meas_sac08_sac_transmission_damped_range_end_of_range;
-            public EDDEnumerated8DataObject 
-                meas_sac08_sac_transmission_damped_measurement_status;
-            public EDDFloatDataObject 
-                meas_sac08_sac_khb_damped_range_end_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_csb_damped_range_begin_of_range;
-            public EDDEnumerated8DataObject 
-                meas_sac08_sac_sac_damped_measurement_status;
-            public EDDFloatDataObject 
-                meas_sac08_sac_csb_damped_pv;
-            public EDDEnumerated16DataObject 
-                meas_sac08_sac_toc_damped_unit;
-            public EDDFloatDataObject 
-                meas_sac08_sac_khb_damped_range_begin_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_ubt10_damped_range_begin_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_doc_damped_pv;
-            public EDDEnumerated16DataObject 
-                meas_sac08_sac_csb_damped_unit;
-            public EDDFloatDataObject 
-                meas_sac08_sac_temperature_damped_range_end_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_ubt10_damped_range_end_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_bsb_damped_pv;
-            public EDDFloatDataObject 
-                meas_sac08_sac_sac_damped_range_begin_of_range;
-            public EDDFloatDataObject 
-                meas_sac08_sac_bsb_damped_range_end_of_range;
-            public EDDEnumerated16DataObject 
-                meas_sac08_sac_doc_damped_unit;
-            public EDDEnumerated16DataObject 
-                meas_sac08_sac_bsb_damped_unit;
         }
 
     }

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     /// whose name is the parameter name plus "_Attrs", and record members refer to parameters by
     /// those same names.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Submember System
         /// <summary>
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// </para>
         /// 
         /// </summary>
-        public class meas_turbidity01Container : DataObjectContainerBase
+        public partial class meas_turbidity01Container : DataObjectContainerBase
         {
             #region Container record members attributes
             /// <summary>

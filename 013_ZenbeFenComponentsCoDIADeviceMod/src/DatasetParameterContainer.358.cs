@@ -10,12 +10,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     /// <summary>
     /// Represents all Data Objects implementing or referencing the block "Dataset_Parameter"
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Represents all Data Objects implementing or referencing the block "Meas_Turbidity01"
         /// </summary>
-        public class meas_turbidity01Container : DataObjectContainerBase
+        public partial class meas_turbidity01Container : DataObjectContainerBase
         {
             /// <summary>
             /// Every entry in this container sits in slot 17 and depends on the active sensor type,
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)169, false, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_ppm_damped_range_begin_of_range", "5e2a6268-3166-11e6-9895-70e2840a3eaa", "ppm.Range.Begin_of_Range", "ppm.Range.Begin_of_Range")
                 };
             }
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)163, false, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_damped_range_end_of_range", "5e199999-3166-11e6-bf19-70e2840a3eaa", "Turbidity.Range.End_of_Range", "Turbidity.Range.End_of_Range")
                 };
             }
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)163, false, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_damped_range_begin_of_range", "5e199998-3166-11e6-8859-70e2840a3eaa", "Turbidity.Range.Begin_of_Range", "Turbidity.Range.Begin_of_Range")
                 };
             }
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)34013),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_damped_unit", "667333f0-3166-11e6-973f-70e2840a3eaa", "Turbidity.Unit", "Turbidity.Unit")
                 };
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)166, false, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_cust_damped_range_begin_of_range", "5e1e7b8b-3166-11e6-a7c9-70e2840a3eaa", "CUST.Range.Begin_of_Range", "CUST.Range.Begin_of_Range")
                 };
             }
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)166, false, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_cust_damped_range_end_of_range", "5e1e7b8c-3166-11e6-8c7c-70e2840a3eaa", "CUST.Range.End_of_Range", "CUST.Range.End_of_Range")
                 };
             }
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)161, true, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_pv_global_dep), new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_pv_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type",
                                 "$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_damped_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "667333f1-3166-11e6-bb03-70e2840a3eaa", "unit", "UNIT"),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1001),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_temperature_damped_unit", "667333f2-3166-11e6-9c94-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
                 };
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)172, false, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_percent_damped_range_begin_of_range", "5e20c5b7-3166-11e6-813b-70e2840a3eaa", "Turbidity Percent.Range.Begin_of_Range", "Turbidity Percent.Range.Begin_of_Range")
                 };
             }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)(0)),
-                    new DependencyAttribute(typeof(meas_turbidity01_turbidity_switchdataset_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_turbidity_switchdataset_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM8_TURBIDITY_SWITCHDATASET_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_turbidity_switchdataset", "667333f3-3166-11e6-b275-70e2840a3eaa", "Dataset Switch", "Dataset Switch")
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)170, true, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_percent_damped_measurement_status", "5e233658-3166-11e6-bb48-70e2840a3eaa", "Turbidity%.Status", "Turbidity%.Status")
                 };
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)164, true, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_cust_damped_measurement_status", "5e129507-3166-11e6-9fc8-70e2840a3eaa", "CUST.Status", "CUST.Status")
                 };
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)167, true, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_ppm_damped_measurement_status", "5e0b68a2-3166-11e6-a8aa-70e2840a3eaa", "ppm.Status", "ppm.Status")
                 };
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1097),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_percent_damped_unit", "667333f4-3166-11e6-aa5a-70e2840a3eaa", "Turbidity Percent.Unit", "Turbidity Percent.Unit")
                 };
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)158, true, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_temperature_damped_measurement_status", "5e1c0ac6-3166-11e6-9f84-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
                 };
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)161, true, (byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_damped_measurement_status", "5e1c0a7a-3166-11e6-b1ef-70e2840a3eaa", "Turbidity.Status", "Turbidity.Status")
                 };

@@ -46,43 +46,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 		public partial class meas_turbidity03Container : DataObjectContainerBase {
 
 		#region meas_turbidity03_tu_turbidity_ppm_damped_unit
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 1
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_ppm_damped_unit
-		/// 
-		/// Values:	0x00000000 - 0x000003ff
-		/// 
-		/// Default Value: 0x00000447
-		/// 	float: NaN
-		/// 	int32: 1095
-		/// 	uint32: 1095
-		/// 	ascii: ''
-		/// </remarks>
-		public EDDEnumerated16DataObject meas_turbidity03_tu_turbidity_ppm_damped_unit;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_cust_damped_unit
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 2
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_cust_damped_unit
-		/// 
-		/// Values:	0x00000000 - 0x000003ff
-		/// 
-		/// Default Value: 0x00000447
-		/// 	float: NaN
-		/// 	int32: 1095
-		/// 	uint32: 1095
-		/// 	ascii: ''
-		/// </remarks>
-		public EDDEnumerated16DataObject meas_turbidity03_tu_turbidity_cust_damped_unit;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_percent_damped_unit
@@ -104,23 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 3
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_percent_damped_unit
-		/// 
-		/// Values:	0x00000000 - 0x000003ff
-		/// 
-		/// Default Value: 0x00000449
-		/// 	float: NaN
-		/// 	int32: 1097
-		/// 	uint32: 1097
-		/// 	ascii: ''
-		/// </remarks>
-		public EDDEnumerated16DataObject meas_turbidity03_tu_turbidity_percent_damped_unit;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_ppm_damped_pv
@@ -141,23 +90,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 4
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_ppm_damped_pv
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0x4241221e
-		/// 	float: 48.5349159240723
-		/// 	int32: 1111473694
-		/// 	uint32: 1111473694
-		/// 	ascii: 'Ah/B'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_ppm_damped_pv;
 		#endregion
 
 		#region meas_turbidity03_tu_temperature_damped_unit
@@ -178,23 +110,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 5
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_temperature_damped_unit
-		/// 
-		/// Values:	0x00000000 - 0x000003ff
-		/// 
-		/// Default Value: 0x000003e9
-		/// 	float: NaN
-		/// 	int32: 1001
-		/// 	uint32: 1001
-		/// 	ascii: ''
-		/// </remarks>
-		public EDDEnumerated16DataObject meas_turbidity03_tu_temperature_damped_unit;
 		#endregion
 
 		#region meas_turbidity03_tu_temperature_damped_measurement_status
@@ -214,23 +129,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 6
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_temperature_damped_measurement_status
-		/// 
-		/// Values:	0x00000000 - 0x00000003
-		/// 
-		/// Default Value: 0x00000000
-		/// 	float: 0.0
-		/// 	int32: 0
-		/// 	uint32: 0
-		/// 	ascii: '????'
-		/// </remarks>
-		public EDDEnumerated8DataObject meas_turbidity03_tu_temperature_damped_measurement_status;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_percent_damped_range_begin_of_range
@@ -249,23 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 7
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_percent_damped_range_begin_of_range
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0xc3480000
-		/// 	float: -200.0
-		/// 	int32: -1014167552
-		/// 	uint32: 3280799744
-		/// 	ascii: 'ÃH\0\0'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_percent_damped_range_begin_of_range;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_cust_damped_range_end_of_range
@@ -284,23 +165,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 8
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_cust_damped_range_end_of_range
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0x42480000
-		/// 	float: 50.0
-		/// 	int32: 1112014848
-		/// 	uint32: 1112014848
-		/// 	ascii: 'BH\0\0'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_cust_damped_range_end_of_range;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_damped_range_begin_of_range
@@ -319,23 +183,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 9
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_damped_range_begin_of_range
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0x3f000000
-		/// 	float: 0.5
-		/// 	int32: 1056964608
-		/// 	uint32: 1056964608
-		/// 	ascii: '?\0\0\0'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_damped_range_begin_of_range;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_damped_unit
@@ -357,23 +204,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 10
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_damped_unit
-		/// 
-		/// Values:	0x00000000 - 0x000003ff
-		/// 
-		/// Default Value: 0x000084dd
-		/// 	float: NaN
-		/// 	int32: 34013
-		/// 	uint32: 34013
-		/// 	ascii: ''
-		/// </remarks>
-		public EDDEnumerated16DataObject meas_turbidity03_tu_turbidity_damped_unit;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_damped_range_end_of_range
@@ -392,23 +222,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 11
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_damped_range_end_of_range
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0x3f400000
-		/// 	float: 0.75
-		/// 	int32: 1059061760
-		/// 	uint32: 1059061760
-		/// 	ascii: '?@\0\0'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_damped_range_end_of_range;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_cust_damped_pv
@@ -429,23 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 12
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_cust_damped_pv
-		/// 
-		/// Values:	-infinity - infinity
-		/// 
-		/// Default Value: 0x422fb62d
-		/// 	float: 43.92942810058594
-		/// 	int32: 1110196781
-		/// 	uint32: 1110196781
-		/// 	ascii: 'B/¶-'
-		/// </remarks>
-		public EDDFloatDataObject meas_turbidity03_tu_turbidity_cust_damped_pv;
 		#endregion
 
 		#region meas_turbidity03_tu_turbidity_cust_damped_measurement_status
@@ -465,23 +261,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			};
 		}
 
-		/// <summary>
-		/// </summary>
-		/// <remarks>
-		/// No documentation provided for this DataObject in the ApplicationProcessModelFile.
-		/// 
-		/// Subindex: 13
-		/// Direct access from: $.Parameters.meas_turbidity03.meas_turbidity03_tu_turbidity_cust_damped_measurement_status
-		/// 
-		/// Values:	0x00000000 - 0x00000003
-		/// 
-		/// Default Value: 0x00000000
-		/// 	float: 0.0
-		/// 	int32: 0
-		/// 	uint32: 0
-		/// 	ascii: '????'
-		/// </remarks>
-		public EDDEnumerated8DataObject meas_turbidity03_tu_turbidity_cust_damped_measurement_status;
 		#endregion
 		}
 		#endregion

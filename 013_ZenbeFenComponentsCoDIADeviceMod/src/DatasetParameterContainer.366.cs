@@ -47,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_turbidity_switchdataset_Attrs;
 			}
 			
-			public EDDEnumerated8DataObject meas_turbidity04_turbidity_switchdataset;
 			
 			/// <summary>
 			/// The unit parameter is read-only. Its 16-bit default 0x84dd must be one of the values
@@ -70,7 +69,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_damped_unit_Attrs;
 			}
 			
-			public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_damped_unit;
 			
 			/// <summary>
 			/// Holds the end of the custom range as a float. It has no default attribute, so the
@@ -92,7 +90,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_cust_damped_range_end_of_range_Attrs;
 			}
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_end_of_range;
 			
 			/// <summary>
 			/// Builds the attributes for the static revision counter at index 0x97. Because the
@@ -150,46 +147,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_st_rev_Attrs;
 			}
 			
-			/// <summary>
-			/// The attribute builders for the fields from here down are not shown in this file
-			/// part. They must exist elsewhere in the partial class with names that match the
-			/// refresh list.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_ppm_damped_unit;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_begin_of_range;
 			
-			public EDDEnumerated16DataObject meas_turbidity04_tu_temperature_damped_unit;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_end_of_range;
 			
-			public EDDEnumerated8DataObject meas_turbidity04_tu_temperature_damped_measurement_status;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_end_of_range;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_pv;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_pv;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_begin_of_range;
 			
-			public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_percent_damped_measurement_status;
 			
-			public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_ppm_damped_measurement_status;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_end_of_range;
 			
-			public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_cust_damped_unit;
 			
-			public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_percent_damped_unit;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_pv;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range;
 			
 			/// <summary>
 			/// The custom PV shares index 0xa4 with its status. The PV is at offset 0x00 and the
@@ -215,7 +189,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_cust_damped_pv_Attrs;
 			}
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_pv;
 			
 			/// <summary>
 			/// The status is read from index 0xa1 at offset 0x04, next to the turbidity PV at
@@ -237,7 +210,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_damped_measurement_status_Attrs;
 			}
 			
-			public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_damped_measurement_status;
 			
 			/// <summary>
 			/// Same layout as the turbidity status, but at index 0xa4, paired with the custom PV.
@@ -256,9 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_cust_damped_measurement_status_Attrs;
 			}
 			
-			public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_cust_damped_measurement_status;
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_begin_of_range;
 			
 			/// <summary>
 			/// Begin of the percent range at index 0xac, offset 0x00. Like the other range values
@@ -277,7 +247,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				return meas_turbidity04_tu_turbidity_percent_damped_range_begin_of_range_Attrs;
 			}
 			
-			public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_pv;
 			
 			/// <summary>
 			/// The turbidity PV is at index 0xa1, offset 0x00. Its unit follows

@@ -29,15 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // because that enumeration is the value list the tool offers. The percent unit
                 // uses the same default and the same list.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA5, IsAllowedInDataExchange : false)
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA5, false)
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
-                    , new DMAttrs.ConstantU16DefaultAttribute(Value : 0x449)
+                    , new DMAttrs.ConstantU16DefaultAttribute(0x449)
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_cust_damped_unit_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_cust_damped_unit", GlobalKey : "65bbf1e1-3166-11e6-8df1-70e2840a3eaa", ShortLabel : "CUST.Unit", Label : "CUST.Unit")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_cust_damped_unit", "65bbf1e1-3166-11e6-8df1-70e2840a3eaa", "CUST.Unit", "CUST.Unit")
                 };
             }
             
@@ -50,13 +50,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // shares that subindex with another field of the same record. It is excluded from
                 // data exchange and is read-only.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA0, IsAllowedInDataExchange : false, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA0, false, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_temperature_damped_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_temperature_damped_range_end_of_range", GlobalKey : "5e423009-3166-11e6-898a-70e2840a3eaa", ShortLabel : "Temperature.Range.End_of_Range", Label : "Temperature.Range.End_of_Range")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_temperature_damped_range_end_of_range", "5e423009-3166-11e6-898a-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
                 };
             }
             
@@ -71,16 +71,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // ENUM8_TURBIDITY_SWITCHDATASET_Enumerated8. Unlike the PVs, it is excluded from
                 // data exchange and is set only acyclically.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xAD, IsAllowedInDataExchange : false)
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : true)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xAD, false)
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, true)
                     , new DMAttrs.NoConstraintsAttribute()
-                    , new DMAttrs.ConstantU8DefaultAttribute(Value : 0x0)
+                    , new DMAttrs.ConstantU8DefaultAttribute(0x0)
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_turbidity_switchdataset_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
-                    , new DevAppEDDAttrs.UserLevelHandlingAttribute(MinUserLevel : 0x1, UserLevelPath : "$.Parameters.LocalUserLevel")
+                    , new DevAppEDDAttrs.UserLevelHandlingAttribute(0x1, "$.Parameters.LocalUserLevel")
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(ENUM8_TURBIDITY_SWITCHDATASET_Enumerated8))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_turbidity_switchdataset", GlobalKey : "65bbf1e2-3166-11e6-af99-70e2840a3eaa", ShortLabel : "Dataset Switch", Label : "Dataset Switch")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_turbidity_switchdataset", "65bbf1e2-3166-11e6-af99-70e2840a3eaa", "Dataset Switch", "Dataset Switch")
                 };
             }
             
@@ -95,15 +95,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // fall out of step with the value. The PV occupies BitPosition 0 of Subindex 0xA7,
                 // which it shares with the ppm status at BitPosition 4.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA7, IsAllowedInDataExchange : true, BitPosition : ((byte)(0)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA7, true, ((byte)(0)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_ppm_damped_pv_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                             , "$.Parameters.meas_turbidity05.meas_turbidity05_tu_turbidity_ppm_damped_unit"
                     })
-                    , new DMAttrs.DynamicUnitAttribute(DeviceModelResources : "DeviceModelResources", LangKeyForPrefix : "_unit", GlobalKey : "65bbf1e3-3166-11e6-9643-70e2840a3eaa", ShortLabel : "unit", Label : "UNIT")
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_ppm_damped_pv", GlobalKey : "5e0b68ad-3166-11e6-bd39-70e2840a3eaa", ShortLabel : "ppm.PV", Label : "ppm.PV")
+                    , new DMAttrs.DynamicUnitAttribute("DeviceModelResources", "_unit", "65bbf1e3-3166-11e6-9643-70e2840a3eaa", "unit", "UNIT")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_ppm_damped_pv", "5e0b68ad-3166-11e6-bd39-70e2840a3eaa", "ppm.PV", "ppm.PV")
                 };
             }
             
@@ -117,15 +117,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // container without a matching status definition here, so nothing else in this
                 // list claims Subindex 0x9E.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0x9E, IsAllowedInDataExchange : true, BitPosition : ((byte)(0)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x9E, true, ((byte)(0)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_temperature_damped_pv_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                             , "$.Parameters.meas_turbidity05.meas_turbidity05_tu_temperature_damped_unit"
                     })
-                    , new DMAttrs.DynamicUnitAttribute(DeviceModelResources : "DeviceModelResources", LangKeyForPrefix : "_unit", GlobalKey : "65bbf1e4-3166-11e6-b737-70e2840a3eaa", ShortLabel : "unit", Label : "UNIT")
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_temperature_damped_pv", GlobalKey : "5e1e7b62-3166-11e6-a054-70e2840a3eaa", ShortLabel : "Temperature.PV", Label : "Temperature.PV")
+                    , new DMAttrs.DynamicUnitAttribute("DeviceModelResources", "_unit", "65bbf1e4-3166-11e6-b737-70e2840a3eaa", "unit", "UNIT")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_temperature_damped_pv", "5e1e7b62-3166-11e6-a054-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
                 };
             }
             
@@ -138,15 +138,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // type, so the dynamic unit label tracks that unit. BitPosition 0 of Subindex 0xA1
                 // belongs to this PV, and BitPosition 4 belongs to the turbidity status.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA1, IsAllowedInDataExchange : true, BitPosition : ((byte)(0)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA1, true, ((byte)(0)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_damped_pv_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                             , "$.Parameters.meas_turbidity05.meas_turbidity05_tu_turbidity_damped_unit"
                     })
-                    , new DMAttrs.DynamicUnitAttribute(DeviceModelResources : "DeviceModelResources", LangKeyForPrefix : "_unit", GlobalKey : "65bbf1e5-3166-11e6-89f9-70e2840a3eaa", ShortLabel : "unit", Label : "UNIT")
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_damped_pv", GlobalKey : "5e1c0a85-3166-11e6-b96f-70e2840a3eaa", ShortLabel : "Turbidity.PV", Label : "Turbidity.PV")
+                    , new DMAttrs.DynamicUnitAttribute("DeviceModelResources", "_unit", "65bbf1e5-3166-11e6-89f9-70e2840a3eaa", "unit", "UNIT")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_damped_pv", "5e1c0a85-3166-11e6-b96f-70e2840a3eaa", "Turbidity.PV", "Turbidity.PV")
                 };
             }
             
@@ -159,15 +159,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // container on Subindex 0xAB. Keep the dependency path here in step with that
                 // parameter's name, or the unit shown next to the value stops updating.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xAA, IsAllowedInDataExchange : true, BitPosition : ((byte)(0)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xAA, true, ((byte)(0)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_percent_damped_pv_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                             , "$.Parameters.meas_turbidity05.meas_turbidity05_tu_turbidity_percent_damped_unit"
                     })
-                    , new DMAttrs.DynamicUnitAttribute(DeviceModelResources : "DeviceModelResources", LangKeyForPrefix : "_unit", GlobalKey : "65bbf1e6-3166-11e6-9c13-70e2840a3eaa", ShortLabel : "unit", Label : "UNIT")
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_percent_damped_pv", GlobalKey : "5e233663-3166-11e6-93ad-70e2840a3eaa", ShortLabel : "Turbidity%.PV", Label : "Turbidity%.PV")
+                    , new DMAttrs.DynamicUnitAttribute("DeviceModelResources", "_unit", "65bbf1e6-3166-11e6-9c13-70e2840a3eaa", "unit", "UNIT")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_percent_damped_pv", "5e233663-3166-11e6-93ad-70e2840a3eaa", "Turbidity%.PV", "Turbidity%.PV")
                 };
             }
             
@@ -181,15 +181,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // list under st_rev as well. Its default of 0x449 has to remain a member of
                 // ENUM16_PA_UNIT_Enumerated16.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xAB, IsAllowedInDataExchange : false)
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xAB, false)
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
-                    , new DMAttrs.ConstantU16DefaultAttribute(Value : 0x449)
+                    , new DMAttrs.ConstantU16DefaultAttribute(0x449)
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_percent_damped_unit_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_percent_damped_unit", GlobalKey : "65bbf1e7-3166-11e6-9400-70e2840a3eaa", ShortLabel : "Turbidity Percent.Unit", Label : "Turbidity Percent.Unit")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_percent_damped_unit", "65bbf1e7-3166-11e6-9400-70e2840a3eaa", "Turbidity Percent.Unit", "Turbidity Percent.Unit")
                 };
             }
             
@@ -205,14 +205,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // like the other measurement statuses, and its dependency list leaves out the unit
                 // parameter that the matching PV also watches.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA1, IsAllowedInDataExchange : true, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA1, true, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_damped_measurement_status_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_damped_measurement_status", GlobalKey : "5e1c0a86-3166-11e6-94b5-70e2840a3eaa", ShortLabel : "Turbidity.Status", Label : "Turbidity.Status")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_damped_measurement_status", "5e1c0a86-3166-11e6-94b5-70e2840a3eaa", "Turbidity.Status", "Turbidity.Status")
                 };
             }
             
@@ -225,13 +225,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // read-only and depends only on the active sensor type. When changing the subindex
                 // or BitPosition, keep them consistent with the other end-of-range definitions.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA6, IsAllowedInDataExchange : false, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA6, false, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_cust_damped_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_cust_damped_range_end_of_range", GlobalKey : "5e1e7b94-3166-11e6-9a06-70e2840a3eaa", ShortLabel : "CUST.Range.End_of_Range", Label : "CUST.Range.End_of_Range")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_cust_damped_range_end_of_range", "5e1e7b94-3166-11e6-9a06-70e2840a3eaa", "CUST.Range.End_of_Range", "CUST.Range.End_of_Range")
                 };
             }
             
@@ -245,14 +245,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // active sensor type drives its dependency, because a status value does not depend
                 // on a unit.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA7, IsAllowedInDataExchange : true, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA7, true, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_ppm_damped_measurement_status_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_ppm_damped_measurement_status", GlobalKey : "5e0b68ae-3166-11e6-b9ec-70e2840a3eaa", ShortLabel : "ppm.Status", Label : "ppm.Status")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_ppm_damped_measurement_status", "5e0b68ae-3166-11e6-b9ec-70e2840a3eaa", "ppm.Status", "ppm.Status")
                 };
             }
             
@@ -264,13 +264,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // The end of the ppm range sits at BitPosition 4 of Subindex 0xA9 and, like the
                 // other range ends, is kept out of data exchange.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xA9, IsAllowedInDataExchange : false, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA9, false, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_ppm_damped_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_ppm_damped_range_end_of_range", GlobalKey : "5e2a6271-3166-11e6-b5ff-70e2840a3eaa", ShortLabel : "ppm.Range.End_of_Range", Label : "ppm.Range.End_of_Range")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_ppm_damped_range_end_of_range", "5e2a6271-3166-11e6-b5ff-70e2840a3eaa", "ppm.Range.End_of_Range", "ppm.Range.End_of_Range")
                 };
             }
             
@@ -290,14 +290,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // container, it is readable but not writable and depends on the active sensor type
                 // of sensor05.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0x97, IsAllowedInDataExchange : true)
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x97, true)
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
-                    , new DMAttrs.ConstantU16DefaultAttribute(Value : Convert.ToUInt16(0))
+                    , new DMAttrs.ConstantU16DefaultAttribute(Convert.ToUInt16(0))
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_st_rev_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
-                    , new DMRulesAttrs.RefreshParametersAttribute(ParameterPaths : new string[] {
+                    , new DMRulesAttrs.RefreshParametersAttribute(new string[] {
                             "meas_turbidity05_tu_turbidity_damped_unit"
                             , "meas_turbidity05_tu_turbidity_percent_damped_range_begin_of_range"
                             , "meas_turbidity05_tu_turbidity_cust_damped_unit"
@@ -325,8 +325,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                             , "meas_turbidity05_tu_temperature_damped_range_begin_of_range"
                             , "meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range"
                     })
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "st_rev", GlobalKey : "65be62de-3166-11e6-b5b8-70e2840a3eaa", ShortLabel : "ST_REV", Label : "ST_REV")
-                    , new DMAttrs.ConstantHelpAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "PA_ST_REV", GlobalKey : "5b396bbe-a300-47b5-b533-8f8a6a5153aa", ShortHelp : "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", Help : "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "st_rev", "65be62de-3166-11e6-b5b8-70e2840a3eaa", "ST_REV", "ST_REV")
+                    , new DMAttrs.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
             }
             
@@ -340,14 +340,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // IsAllowedInDataExchange true, so the pair is treated as data-exchange data and
                 // not only as an acyclic parameter.
                 return new DataObjectDecoratorAttributeBase[] {
-                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(Index : 0x15, Subindex : 0xAA, IsAllowedInDataExchange : true, BitPosition : ((byte)(4)))
-                    , new DevAppAttrs.DeviceReadableWritableAttribute(IsDeviceReadable : true, IsDeviceWritable : false)
+                    new CommDTM.CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xAA, true, ((byte)(4)))
+                    , new DevAppAttrs.DeviceReadableWritableAttribute(true, false)
                     , new DMAttrs.NoConstraintsAttribute()
                     , new DMRulesAttrs.DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_percent_damped_measurement_status_global_dep), new string[] {
                             "$.Parameters.sensor05.sensor05_active_sensor_type"
                     })
                     , new DevAppEDDAttrs.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8))
-                    , new DMAttrs.ConstantLabelAttribute(DeviceModelResources : "DeviceModelResources", LangKey : "meas_turbidity05_tu_turbidity_percent_damped_measurement_status", GlobalKey : "5e233664-3166-11e6-a295-70e2840a3eaa", ShortLabel : "Turbidity%.Status", Label : "Turbidity%.Status")
+                    , new DMAttrs.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_percent_damped_measurement_status", "5e233664-3166-11e6-a295-70e2840a3eaa", "Turbidity%.Status", "Turbidity%.Status")
                 };
             }
         }

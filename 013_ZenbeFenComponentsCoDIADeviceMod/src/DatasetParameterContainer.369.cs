@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// matching _global_dep type.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA3, false, 0x04),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_damped_range_end_of_range", "5e1999a1-3166-11e6-9acd-70e2840a3eaa", "Turbidity.Range.End_of_Range", "Turbidity.Range.End_of_Range")
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x9E, true, 0x04),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA6, false, 0x00),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_cust_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_cust_damped_range_begin_of_range", "5e1e7b93-3166-11e6-96b1-70e2840a3eaa", "CUST.Range.Begin_of_Range", "CUST.Range.Begin_of_Range")
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// offsets apart.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA4, true, 0x00),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_cust_damped_pv_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_turbidity05.meas_turbidity05_tu_turbidity_cust_damped_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "65be62df-3166-11e6-ad9e-70e2840a3eaa", "unit", "UNIT"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// together.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA8, false),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(0x0449),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_ppm_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA3, false, 0x00),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_damped_range_begin_of_range", "5e1999a0-3166-11e6-832b-70e2840a3eaa", "Turbidity.Range.Begin_of_Range", "Turbidity.Range.Begin_of_Range")
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// its own default.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0x9F, false),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(0x03E9),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_temperature_damped_unit_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA9, false, 0x00),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_ppm_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_ppm_damped_range_begin_of_range", "5e2a6270-3166-11e6-bdf3-70e2840a3eaa", "ppm.Range.Begin_of_Range", "ppm.Range.Begin_of_Range")
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// temperature status.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA4, true, 0x04),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_cust_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xA0, false, 0x00),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_temperature_damped_range_begin_of_range", "5e423008-3166-11e6-b300-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{ 
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(0x15, 0xAC, false, 0x04),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range", "5e233650-3166-11e6-80ce-70e2840a3eaa", "Turbidity Percent.Range.End_of_Range", "Turbidity Percent.Range.End_of_Range")

@@ -177,21 +177,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_uis03Container : DataObjectContainerBase
         {
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_pv;
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_range_end_of_range;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_range_begin_of_range;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_pv;
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_range_begin_of_range;
 
-            public EDDEnumerated8DataObject meas_uis03_uis_interface_measurement_status;
 
-            public EDDEnumerated8DataObject meas_uis03_uis_turbidity_measurement_status;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_range_end_of_range;
 
             private static DataObjectDecoratorAttributeBase[] meas_uis03_uis_interface_record_Attrs()
             {

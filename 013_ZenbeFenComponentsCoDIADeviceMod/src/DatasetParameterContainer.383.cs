@@ -14,37 +14,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_uis08Container : DataObjectContainerBase
         {
             // 667cd0e7-3166-11e6-8405-70e2840a3eaa
-            public EDDEnumerated8DataObject meas_uis08_uis_turbidity_meas;
 
             // 667cd0e2-3166-11e6-8e8d-70e2840a3eaa
-            public EDDEnumerated16DataObject meas_uis08_uis_interface_unit;
 
             // 667cd0e3-3166-11e6-8e8f-70e2840a3eaa
-            public EDDEnumerated16DataObject meas_uis08_uis_turbidity_unit;
 
             // 5e2f1d92-3166-11e6-aeeb-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_interface_pv;
 
             // 5e08f7c3-3166-11e6-870c-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_turbidity_pv;
 
             // 5e08f7c4-3166-11e6-9867-70e2840a3eaa
-            public EDDEnumerated8DataObject meas_uis08_uis_turbidity_measurement_status;
 
             // 5e0db2aa-3166-11e6-a0d7-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_interface_range_end_of_range;
 
             // 5de9fe15-3166-11e6-bd01-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_turbidity_range_end_of_range;
 
             // 5e0db2a9-3166-11e6-bdba-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_interface_range_begin_of_range;
 
             // 5de9fe14-3166-11e6-a756-70e2840a3eaa
-            public EDDFloatDataObject meas_uis08_uis_turbidity_range_begin_of_range;
 
             // 5e2f1d93-3166-11e6-8d5b-70e2840a3eaa
-            public EDDEnumerated8DataObject meas_uis08_uis_interface_measurement_status;
 
             /// <summary>
             /// The record members are matched by name to the fields above. Renaming a field without

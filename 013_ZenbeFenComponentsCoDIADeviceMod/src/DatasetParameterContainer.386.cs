@@ -274,67 +274,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		public partial class outputcurrent07Container : DataObjectContainerBase
 		{
 			#region Children
-			/// <summary>
-			/// Groups the process value and status of output 7. The member names must match the
-			/// field names declared below.
-			/// </summary>
-			private static DataObjectDecoratorAttributeBase[] outputcurrent07_pv_record_Attrs()
-			{
-				DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[1];
-				attributes[0] = new EDDRecordMembersAttribute(new string[] {"outputcurrent07_pv_pv", "outputcurrent07_pv_measurement_status"});
-				return attributes;
-			}
 			
-			/// <summary>
-			/// Groups begin and end of range of output 7, with begin first to follow byte offsets 0
-			/// and 4.
-			/// </summary>
-			private static DataObjectDecoratorAttributeBase[] outputcurrent07_pv_range_record_Attrs()
-			{
-				DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[1];
-				attributes[0] = new EDDRecordMembersAttribute(new string[] {"outputcurrent07_pv_range_begin_of_range", "outputcurrent07_pv_range_end_of_range"});
-				return attributes;
-			}
 			
-			/// <summary>
-			/// Builds the end of range value of output 7, at slot 7, index 140, offset 4.
-			/// </summary>
-			private static DataObjectDecoratorAttributeBase[] outputcurrent07_pv_range_end_of_range_Attrs()
-			{
-				DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
-				attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)7, 140, false, (byte)4);
-				attributes[1] = new DeviceReadableWritableAttribute(true);
-				attributes[2] = new NoConstraintsAttribute();
-				attributes[3] = new ConstantLabelAttribute("DeviceModelResources", "outputcurrent07_pv_range_end_of_range", "5e2cac61-3166-11e6-8417-70e2840a3eaa", "Process Value.Range.End_of_Range", "Process Value.Range.End_of_Range");
-				return attributes;
-			}
 			
-			public EDDFloatDataObject outputcurrent07_pv_range_end_of_range;
 			
-			/// <summary>
-			/// Builds the static revision parameter of output 7, at slot 7, index 131. When its
-			/// value changes, the five listed output 7 values are reloaded.
-			/// </summary>
-			private static DataObjectDecoratorAttributeBase[] outputcurrent07_st_rev_Attrs()
-			{
-				DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
-				attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)7, 131, true);
-				attributes[1] = new DeviceReadableWritableAttribute(true);
-				attributes[2] = new NoConstraintsAttribute();
-				attributes[3] = new ConstantU16DefaultAttribute(Convert.ToUInt16(0));
-				attributes[4] = new RefreshParametersAttribute(new string[] {"outputcurrent07_pv_range_end_of_range", "outputcurrent07_pv_range_begin_of_range", "outputcurrent07_pv_measurement_status", "outputcurrent07_pv_unit", "outputcurrent07_pv_pv"});
-				attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "st_rev", "66485361-3166-11e6-a4b8-70e2840a3eaa", "ST_REV", "ST_REV");
-				attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
-				return attributes;
-			}
 			
-			public EDDFloatDataObject outputcurrent07_pv_range_begin_of_range;
 			
-			public EDDEnumerated8DataObject outputcurrent07_pv_measurement_status;
 			
-			public EDDEnumerated16DataObject outputcurrent07_pv_unit;
 			
-			public EDDFloatDataObject outputcurrent07_pv_pv;
 			
 			#endregion
 		}

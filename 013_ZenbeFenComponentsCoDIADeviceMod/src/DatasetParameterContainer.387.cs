@@ -356,13 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
         public partial class outputrelay01Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Relay state value, a single byte. It is paired with the status field below in one
-            /// record.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject outputrelay01_relay_state_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject outputrelay01_relay_state_status;
 
             /// <summary>
             /// Groups the value and status into the relay state record; the member names must match

@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute(0x1),
-                new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.regulator01_control_mode_Enumerated8)),
+                new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.regulator01_control_mode_Enumerated8)),
                 new ConstantLabelAttribute("DeviceModelResources", "regulator01_control_mode", "64ece212-3166-11e6-8e6a-70e2840a3eaa", "Control Mode", "Control Mode"),
                 };
             } // DataObjectDecoratorAttributeBase[] Attrs of regulator01_control_mode
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 new CommunicationConfigPROFIBUSSlotAttribute(0x22,0x55,true,0x4),
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
-                new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                 new ConstantLabelAttribute("DeviceModelResources", "regulator01_output_unipolar_minus_measurement_status", "5e3fbf1c-3166-11e6-bfe9-70e2840a3eaa", "Output Unipoloar -.Status", "Output Unipoloar -.Status"),
                 };
             } // DataObjectDecoratorAttributeBase[] Attrs of regulator01_output_unipolar_minus_measurement_status

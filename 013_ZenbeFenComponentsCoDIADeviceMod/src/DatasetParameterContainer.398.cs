@@ -9,15 +9,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
     using CoDIA.Extension.EDDDataTypes;
     
     
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-        public partial class samplerContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
+        public partial class samplerContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             /// <summary>
             /// Attributes for the current bottle fill level, read-only on slot 7 index 0xad. Like
             /// every parameter in this container it depends on $.Parameters.pb.pb_device_id_num, so
             /// its handling can change with the connected device's ident number. It has no default,
             /// so it has no value until read from the device. The label shows the unit as m3.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_current_bottle_fill_level_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_current_bottle_fill_level_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xad)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the date of the next sampling, read-only at index 0xa4; no default is
             /// given, so it is empty until read.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_datetime_next_sampling_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_datetime_next_sampling_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa4)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the program state, a read-only enumerated U8 at index 0xa0 with
             /// default 0. The default has to name an entry in sampler_program_state_Enumerated8.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_state_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_state_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa0)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// fixes it at 16 characters, so the length must match the device's field or reads and
             /// writes misalign.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_name_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_name_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0x9f)), false),
                         new DeviceReadableWritableAttribute(true, false),
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// sampler_sampling_technique_Enumerated8. It is read-only here even though its slot
             /// flag is false like the writable parameters.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_sampling_technique_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_sampling_technique_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xae)), false),
                         new DeviceReadableWritableAttribute(true, false),
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// U8 default is 1 rather than 0, so value 1 must remain a valid entry of
             /// sampler_manual_sampling_park_pos_Enumerated8. Writable, gated by user level 1.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_manual_sampling_park_pos_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_manual_sampling_park_pos_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xaf)), false),
                         new DeviceReadableWritableAttribute(true, true),
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// initial value falls outside the list the tool offers. The slot flag is false here,
             /// unlike the read-only status values.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_command_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_command_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa7)), false),
                         new DeviceReadableWritableAttribute(true, true),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the bottle position used by the running program, read-only at 0xa1
             /// with no value list.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_bottle_position_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_program_bottle_position_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa1)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// It has no default and no value list, so any value the data type allows is accepted
             /// by this description.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_volume_perist_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_volume_perist_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa8)), false),
                         new DeviceReadableWritableAttribute(true, true),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the flow value at which the next sampling happens, read-only at 0xa5
             /// next to the date-based trigger at 0xa4.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_flow_next_sampling_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_flow_next_sampling_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa5)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the start time of the last sampling, read-only at 0xb0, the highest
             /// index in this container.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_last_sampling_start_time_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_last_sampling_start_time_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xb0)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// no default or constraint. It sits at index 0xac, directly after the left tray at
             /// 0xab.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_bottle_volume_right_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_bottle_volume_right_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xac)), false),
                         new DeviceReadableWritableAttribute(true, true),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// gated, yet unlike the other writable parameters its slot flag is true. The default 0
             /// must stay within sampler_man_sampling_bottle_pos_Enumerated8.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_bottle_pos_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_man_sampling_bottle_pos_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa9)), true),
                         new DeviceReadableWritableAttribute(true, true),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the left-tray bottle volume in m3, the counterpart of the right tray
             /// one index below it.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_bottle_volume_left_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_bottle_volume_left_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xab)), false),
                         new DeviceReadableWritableAttribute(true, true),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// Attributes for the sampling state, a read-only enumerated U8 at 0xa6 with default 0
             /// taken from sampler_sampling_state_Enumerated8.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_sampling_state_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_sampling_state_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0xa6)), true),
                         new DeviceReadableWritableAttribute(true, false),
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             /// too. The names are matched as plain strings, so a typo is not caught by the
             /// compiler.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_st_rev_Attrs() {
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sampler_st_rev_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(((byte)(0x7)), ((byte)(0x97)), true),
                         new DeviceReadableWritableAttribute(true, false),

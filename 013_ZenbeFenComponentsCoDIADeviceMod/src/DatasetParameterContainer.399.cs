@@ -112,23 +112,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class sensor01Container : DataObjectContainerBase
         {
             /// <summary>
-            /// The sensor fields below have no initializer here, unlike the sampler fields, so they
-            /// stay null until they are assigned elsewhere in this partial class; reading one
-            /// before that throws a NullReferenceException.
-            /// </summary>
-            public EDDU8DataObject sensor01_last_diag_port;
-            public EDDStringASCIIDataObject sensor01_sensor_sw_version;
-            public EDDFloatDataObject sensor01_op_time_cap_filter_changed;
-            public EDDFloatDataObject sensor01_op_time_total;
-            public EDDStringASCIIDataObject sensor01_sensor_serial;
-            public EDDEnumerated16DataObject sensor01_current_diag_code;
-            public EDDStringASCIIDataObject sensor01_sensor_hw_version;
-            public EDDU16DataObject sensor01_op_time_cap_calibrations;
-            public EDDU8DataObject sensor01_op_time_cap_sterilisations;
-            public EDDEnumerated8DataObject sensor01_current_diag_modul;
-            public EDDFloatDataObject sensor01_op_time_above_spec_temp;
-            public EDDEnumerated8DataObject sensor01_current_diag_ne107_status;
-            /// <summary>
             /// The sensor 1 parameters all sit in slot 0x01. The third argument of the slot
             /// attribute is true only for the current-diagnosis entries (indices 0x56, 0x58, 0x59
             /// and 0x5E) and false for the static sensor data. Keep that flag consistent with the

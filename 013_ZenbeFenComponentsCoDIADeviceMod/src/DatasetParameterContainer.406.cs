@@ -13,141 +13,59 @@ global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
-            /// <summary>
-            /// Each field is a fieldbus data object whose slot, index, access, limits and labels
-            /// come from the _Attrs method of the same name below.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject sensor04_last_diag_port;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_last_diag_modul;
 
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject sensor04_op_time_cap_sterilisations;
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject
-sensor04_sensor_sw_version;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_last_diag_sourcetype;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_current_diag_sourcetype;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_active_sensor_type;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_connected_sensor_type;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_above_spec_temp;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject
-sensor04_sensor_serial;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_cap_filter_changed;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_current_diag_ne107_status;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_cap_calib_timer;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject
-sensor04_op_time_cap_calibrations;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_lamp_life;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_sensor_enable;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject
-sensor04_op_time_cip_cycles;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject
-sensor04_last_diag_ne107_status;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject
-sensor04_number_additional_diag;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-sensor04_current_diag_modul;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-sensor04_current_diag_code;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject
-sensor04_op_time_sterilisations;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject
-sensor04_sensor_tag;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_total;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-sensor04_last_diag_code;
 
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject sensor04_current_diag_port;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-sensor04_op_time_below_spec_temp;
 
             
-            public
-global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject
-sensor04_sensor_hw_version;
             
             /// <summary>
             /// Each _Attrs method returns a new array of decorators for the field of the same name.

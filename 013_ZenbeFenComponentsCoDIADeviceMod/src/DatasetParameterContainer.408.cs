@@ -10,7 +10,6 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BasicDataTypes = Basic.DataTypes;
 using DataTypes = global::CoDIA.Extension.DataTypes;
 /// <summary>
 /// DatasetParameterContainer class. It contains all container classes and dataobjects of this DAPM.
@@ -241,38 +240,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         };
     }
 
-    /// <summary>
-    /// These fields must keep their names in step with the strings in the ST_REV refresh list and
-    /// in each label key.
-    /// </summary>
-    public EDDU8DataObject sensor06_current_diag_port;
-    public EDDFloatDataObject sensor06_op_time_total;
-    public EDDEnumerated8DataObject sensor06_current_diag_modul;
-    public EDDU8DataObject sensor06_number_additional_diag;
-    public EDDEnumerated8DataObject sensor06_active_sensor_type;
-    public EDDFloatDataObject sensor06_op_time_below_spec_temp;
-    public EDDFloatDataObject sensor06_op_time_cap_filter_changed;
-    public EDDU16DataObject sensor06_op_time_cip_cycles;
-    public EDDFloatDataObject sensor06_op_time_above_spec_temp;
-    public EDDEnumerated8DataObject sensor06_current_diag_ne107_status;
-    public EDDEnumerated16DataObject sensor06_current_diag_code;
-    public EDDStringASCIIDataObject sensor06_sensor_hw_version;
-    public EDDEnumerated8DataObject sensor06_sensor_enable;
-    public EDDStringASCIIDataObject sensor06_sensor_tag;
-    public EDDU8DataObject sensor06_op_time_cap_sterilisations;
-    public EDDStringASCIIDataObject sensor06_sensor_sw_version;
-    public EDDU8DataObject sensor06_last_diag_ne107_status;
-    public EDDFloatDataObject sensor06_op_time_cap_calib_timer;
-    public EDDU16DataObject sensor06_op_time_cap_calibrations;
-    public EDDEnumerated8DataObject sensor06_last_diag_modul;
-    public EDDEnumerated8DataObject sensor06_connected_sensor_type;
-    public EDDEnumerated16DataObject sensor06_last_diag_code;
-    public EDDEnumerated8DataObject sensor06_last_diag_sourcetype;
-    public EDDU16DataObject sensor06_op_time_sterilisations;
-    public EDDU8DataObject sensor06_last_diag_port;
-    public EDDFloatDataObject sensor06_op_time_lamp_life;
-    public EDDEnumerated8DataObject sensor06_current_diag_sourcetype;
-    public EDDStringASCIIDataObject sensor06_sensor_serial;
     #endregion
   }
 }

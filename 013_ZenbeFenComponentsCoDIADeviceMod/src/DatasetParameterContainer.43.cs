@@ -25,13 +25,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// literal for ConstantFloatDefaultAttribute.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 28, shiftValueBit: 0 ),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 28, 0 ),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(defaultValue: 1.12040349e+9f),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_out_scale_eu_at_100", _id: "5e36496b-3166-11e6-8cdd-70e2840a3eaa", _cultureString: "Out scale.EU_at_100", _defaultValue: "Out scale.EU_at_100"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_OUT_SCALE", _id: "aa9e2fb6-0149-40c2-a104-05abf2fa7228", _cultureString: "OUT_SCALE contains the values of the lower limit and upper limit effective range.", _defaultValue: "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
+				ConstantFloatDefaultAttribute(1.12040349e+9f),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_eu_at_100", "5e36496b-3166-11e6-8cdd-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
 				]
 			public EDDFloatDataObject ai15_out_scale_eu_at_100;
 
@@ -41,14 +41,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// here also changes how ai15_fsafe_value is evaluated through its dependency.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 33, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 33, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU8DefaultAttribute(defaultValue: 1),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantEDDEnumeratedListAttribute(eddEnumeratedType: typeof(ENUM8_AIDI_FSAFE_TYPE_Enumerated8 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_fsafe_type", _id: "66e7eec7-3166-11e6-9f99-70e2840a3eaa", _cultureString: "Fail safe type", _defaultValue: "Fail safe type"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_FSAFE_TYPE", _id: "1dada53f-220c-4900-84ee-e212cb7735ad", _cultureString: "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", _defaultValue: "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
+				ConstantU8DefaultAttribute(1),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantEDDEnumeratedListAttribute(typeof(ENUM8_AIDI_FSAFE_TYPE_Enumerated8 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_fsafe_type", "66e7eec7-3166-11e6-9f99-70e2840a3eaa", "Fail safe type", "Fail safe type"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_TYPE", "1dada53f-220c-4900-84ee-e212cb7735ad", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
 				]
 			public EDDEnumerated8DataObject ai15_fsafe_type;
 
@@ -60,13 +60,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// equal.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 43, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 43, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(defaultValue: -3.40000000e+38f),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_lo_lo_lim", _id: "66e7eec8-3166-11e6-92f2-70e2840a3eaa", _cultureString: "Lo Lo Lim", _defaultValue: "Lo Lo Lim"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_LO_LO_LIM", _id: "81d2994d-6a41-445e-a3e7-bad16be08179", _cultureString: "The setting for the lower alarm limit in engineering units.", _defaultValue: "The setting for the lower alarm limit in engineering units."),
+				ConstantFloatDefaultAttribute(-3.40000000e+38f),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_lo_lo_lim", "66e7eec8-3166-11e6-92f2-70e2840a3eaa", "Lo Lo Lim", "Lo Lo Lim"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LO_LIM", "81d2994d-6a41-445e-a3e7-bad16be08179", "The setting for the lower alarm limit in engineering units.", "The setting for the lower alarm limit in engineering units."),
 				]
 			public EDDFloatDataObject ai15_lo_lo_lim;
 
@@ -76,13 +76,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// NoConstraintsAttribute means nothing here enforces that lo stays at or above lo lo.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 41, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 41, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(defaultValue: -3.40000000e+38f),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_lo_lim", _id: "66e7eec9-3166-11e6-9e9c-70e2840a3eaa", _cultureString: "Lo Lim", _defaultValue: "Lo Lim"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_LO_LIM", _id: "9bde6f3d-eeeb-496d-9f96-b4917cb3b72c", _cultureString: "The setting for the lower warning limit in engineering units.", _defaultValue: "The setting for the lower warning limit in engineering units."),
+				ConstantFloatDefaultAttribute(-3.40000000e+38f),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_lo_lim", "66e7eec9-3166-11e6-9e9c-70e2840a3eaa", "Lo Lim", "Lo Lim"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LIM", "9bde6f3d-eeeb-496d-9f96-b4917cb3b72c", "The setting for the lower warning limit in engineering units.", "The setting for the lower warning limit in engineering units."),
 				]
 			public EDDFloatDataObject ai15_lo_lim;
 
@@ -92,14 +92,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// ENUM8_TARGET_MODE_Enumerated8 to display with a label.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 21, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 21, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU8DefaultAttribute(defaultValue: 8),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantEDDEnumeratedListAttribute(eddEnumeratedType: typeof(ENUM8_TARGET_MODE_Enumerated8 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_target_mode", _id: "66e7eeca-3166-11e6-9341-70e2840a3eaa", _cultureString: "Target mode", _defaultValue: "Target mode"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_TARGET_MODE", _id: "b18742f6-234a-4684-89f7-3e03c0bb1965", _cultureString: "The TARGET_MODE parameter indicates which mode is desired for the block.", _defaultValue: "The TARGET_MODE parameter indicates which mode is desired for the block."),
+				ConstantU8DefaultAttribute(8),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantEDDEnumeratedListAttribute(typeof(ENUM8_TARGET_MODE_Enumerated8 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_target_mode", "66e7eeca-3166-11e6-9341-70e2840a3eaa", "Target mode", "Target mode"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block.", "The TARGET_MODE parameter indicates which mode is desired for the block."),
 				]
 			public EDDEnumerated8DataObject ai15_target_mode;
 
@@ -109,13 +109,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// of 0 fits the whole 32-bit range, with no constraint applied.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 24, shiftValueBit: 0 ),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 24, 0 ),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU32DefaultAttribute(defaultValue: 0),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_batch_batch_id", _id: "5de9fdfe-3166-11e6-985d-70e2840a3eaa", _cultureString: "Batch.Batch_ID", _defaultValue: "Batch.Batch_ID"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_BATCH", _id: "2ce64ae4-23fc-488a-835a-4de12bed22bd", _cultureString: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", _defaultValue: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
+				ConstantU32DefaultAttribute(0),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_batch_batch_id", "5de9fdfe-3166-11e6-985d-70e2840a3eaa", "Batch.Batch_ID", "Batch.Batch_ID"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH", "2ce64ae4-23fc-488a-835a-4de12bed22bd", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
 				]
 			public EDDU32DataObject ai15_batch_batch_id;
 
@@ -127,12 +127,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// a change to that list affects all three.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 23, shiftValueBit: 2 ),
-				DeviceReadableWritableAttribute(readable: true , writable: false ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 23, 2 ),
+				DeviceReadableWritableAttribute(true , false ),
 				NoConstraintsAttribute(),
-				ConstantU16DefaultAttribute(defaultValue: 0),
-				ConstantEDDBitEnumeratedListAttribute(eddEnumeratedType: typeof(DS42_BitEnumerated16 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_alarm_sum_unacknowledged", _id: "5e102380-3166-11e6-a23e-70e2840a3eaa", _cultureString: "Alarm summary.Unacknowledged", _defaultValue: "Alarm summary.Unacknowledged"),
+				ConstantU16DefaultAttribute(0),
+				ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_alarm_sum_unacknowledged", "5e102380-3166-11e6-a23e-70e2840a3eaa", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged"),
 				]
 			public EDDBitEnumerated16DataObject ai15_alarm_sum_unacknowledged;
 
@@ -145,16 +145,16 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// here.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 34, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 34, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(defaultValue: 0.00000000e+0f),
+				ConstantFloatDefaultAttribute(0.00000000e+0f),
 				DependencyAttribute(
 					typeof(ai15_fsafe_value_global_dep),
 					new string[] {"$.Parameters.ai15.ai15_fsafe_type"}),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_fsafe_value", _id: "66e7eecb-3166-11e6-995a-70e2840a3eaa", _cultureString: "Fail safe value", _defaultValue: "Fail safe value"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_FSAFE_VALUE", _id: "5fe759fd-b6d8-4e3d-bd3b-130893a71a85", _cultureString: "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.", _defaultValue: "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected."),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_fsafe_value", "66e7eecb-3166-11e6-995a-70e2840a3eaa", "Fail safe value", "Fail safe value"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_VALUE", "5fe759fd-b6d8-4e3d-bd3b-130893a71a85", "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.", "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected."),
 				]
 			public EDDFloatDataObject ai15_fsafe_value;
 
@@ -165,13 +165,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// scale fields, so editing that help entry changes the text for all of them.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 28, shiftValueBit: 10 ),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 28, 10 ),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU8DefaultAttribute(defaultValue: 0),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_out_scale_decimal_point", _id: "5e36496f-3166-11e6-ac1a-70e2840a3eaa", _cultureString: "Out scale.Decimal_Point", _defaultValue: "Out scale.Decimal_Point"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_OUT_SCALE", _id: "aa9e2fb6-0149-40c2-a104-05abf2fa7228", _cultureString: "OUT_SCALE contains the values of the lower limit and upper limit effective range.", _defaultValue: "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
+				ConstantU8DefaultAttribute(0),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_decimal_point", "5e36496f-3166-11e6-ac1a-70e2840a3eaa", "Out scale.Decimal_Point", "Out scale.Decimal_Point"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
 				]
 			public EDDU8DataObject ai15_out_scale_decimal_point;
 
@@ -181,14 +181,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// list cannot label the initial value.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 29, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 29, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU8DefaultAttribute(defaultValue: 0),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantEDDEnumeratedListAttribute(eddEnumeratedType: typeof(ENUM8_LINTYPE_Enumerated8 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_lin_type", _id: "66e7eecc-3166-11e6-9c61-70e2840a3eaa", _cultureString: "Lin type", _defaultValue: "Lin type"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_LIN_TYPE", _id: "af942c46-b0b9-45b9-801a-06378f30cbcb", _cultureString: "Type of linearization.", _defaultValue: "Type of linearization."),
+				ConstantU8DefaultAttribute(0),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantEDDEnumeratedListAttribute(typeof(ENUM8_LINTYPE_Enumerated8 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_lin_type", "66e7eecc-3166-11e6-9c61-70e2840a3eaa", "Lin type", "Lin type"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYPE", "af942c46-b0b9-45b9-801a-06378f30cbcb", "Type of linearization.", "Type of linearization."),
 				]
 			public EDDEnumerated8DataObject ai15_lin_type;
 
@@ -198,13 +198,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// U8 with no value list, so any byte written is accepted as is.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 50, shiftValueBit: 0 ),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 50, 0 ),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU8DefaultAttribute(defaultValue: 79),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_simulate_simulate_status", _id: "5e3d4e2a-3166-11e6-8ff7-70e2840a3eaa", _cultureString: "Simulate.Simulate_Status", _defaultValue: "Simulate.Simulate_Status"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_SIMULATE", _id: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", _cultureString: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", _defaultValue: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
+				ConstantU8DefaultAttribute(79),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_simulate_simulate_status", "5e3d4e2a-3166-11e6-8ff7-70e2840a3eaa", "Simulate.Simulate_Status", "Simulate.Simulate_Status"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_SIMULATE", "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
 				]
 			public EDDU8DataObject ai15_simulate_simulate_status;
 
@@ -214,12 +214,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// siblings, and it uses the same bit list, so no help text is attached.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 23, shiftValueBit: 4 ),
-				DeviceReadableWritableAttribute(readable: true , writable: false ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 23, 4 ),
+				DeviceReadableWritableAttribute(true , false ),
 				NoConstraintsAttribute(),
-				ConstantU16DefaultAttribute(defaultValue: 0),
-				ConstantEDDBitEnumeratedListAttribute(eddEnumeratedType: typeof(DS42_BitEnumerated16 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_alarm_sum_unreported", _id: "5e102381-3166-11e6-b912-70e2840a3eaa", _cultureString: "Alarm summary.Unreported", _defaultValue: "Alarm summary.Unreported"),
+				ConstantU16DefaultAttribute(0),
+				ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_alarm_sum_unreported", "5e102381-3166-11e6-b912-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported"),
 				]
 			public EDDBitEnumerated16DataObject ai15_alarm_sum_unreported;
 
@@ -229,12 +229,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// record, so the other two views are laid out relative to it.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 23, shiftValueBit: 0 ),
-				DeviceReadableWritableAttribute(readable: true , writable: false ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 23, 0 ),
+				DeviceReadableWritableAttribute(true , false ),
 				NoConstraintsAttribute(),
-				ConstantU16DefaultAttribute(defaultValue: 0),
-				ConstantEDDBitEnumeratedListAttribute(eddEnumeratedType: typeof(DS42_BitEnumerated16 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_alarm_sum_current", _id: "5e0db33f-3166-11e6-8f5f-70e2840a3eaa", _cultureString: "Alarm summary.Current", _defaultValue: "Alarm summary.Current"),
+				ConstantU16DefaultAttribute(0),
+				ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_alarm_sum_current", "5e0db33f-3166-11e6-8f5f-70e2840a3eaa", "Alarm summary.Current", "Alarm summary.Current"),
 				]
 			public EDDBitEnumerated16DataObject ai15_alarm_sum_current;
 
@@ -245,14 +245,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// list, or the displayed unit has no label.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 28, shiftValueBit: 8 ),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 28, 8 ),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU16DefaultAttribute(defaultValue: 1997),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantEDDEnumeratedListAttribute(eddEnumeratedType: typeof(DS36_Enumerated16 )),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_out_scale_units_index", _id: "5e36496d-3166-11e6-b129-70e2840a3eaa", _cultureString: "Out scale.Units_Index", _defaultValue: "Out scale.Units_Index"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_OUT_SCALE", _id: "aa9e2fb6-0149-40c2-a104-05abf2fa7228", _cultureString: "OUT_SCALE contains the values of the lower limit and upper limit effective range.", _defaultValue: "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
+				ConstantU16DefaultAttribute(1997),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantEDDEnumeratedListAttribute(typeof(DS36_Enumerated16 )),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_units_index", "5e36496d-3166-11e6-b129-70e2840a3eaa", "Out scale.Units_Index", "Out scale.Units_Index"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
 				]
 			public EDDEnumerated16DataObject ai15_out_scale_units_index;
 
@@ -262,13 +262,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// accepted.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 19, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 19, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantU16DefaultAttribute(defaultValue: 0),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_strategy", _id: "66e7eecd-3166-11e6-9cae-70e2840a3eaa", _cultureString: "Strategy", _defaultValue: "Strategy"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_STRATEGY", _id: "a8a04ca5-cdeb-4089-b99c-ce6148435584", _cultureString: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", _defaultValue: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information."),
+				ConstantU16DefaultAttribute(0),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_strategy", "66e7eecd-3166-11e6-9cae-70e2840a3eaa", "Strategy", "Strategy"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_STRATEGY", "a8a04ca5-cdeb-4089-b99c-ce6148435584", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information."),
 				]
 			public EDDU16DataObject ai15_strategy;
 
@@ -279,13 +279,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// NoConstraintsAttribute is applied.
 			/// </summary>
 			[
-				CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 37, isBitAccessWholeElementOfOctetString: false),
-				DeviceReadableWritableAttribute(readable: true , writable: true ),
+				CommunicationConfigPROFIBUSSlotAttribute(15, 37, false),
+				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(defaultValue: 3.40000000e+38f),
-				UserLevelHandlingAttribute(userLevelRelevant: 1, userLevelExpression: "$.Parameters.LocalUserLevel"),
-				ConstantLabelAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "ai15_hi_hi_lim", _id: "66e7eece-3166-11e6-866e-70e2840a3eaa", _cultureString: "Hi Hi Lim", _defaultValue: "Hi Hi Lim"),
-				ConstantHelpAttribute(_resourcesLocation: "DeviceModelResources", _resourceId: "PA_AI_HI_HI_LIM", _id: "5bb0fb65-3de9-4e4d-8a22-9634929bb41d", _cultureString: "The setting for the upper alarm limit in engineering units.", _defaultValue: "The setting for the upper alarm limit in engineering units."),
+				ConstantFloatDefaultAttribute(3.40000000e+38f),
+				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+				ConstantLabelAttribute("DeviceModelResources", "ai15_hi_hi_lim", "66e7eece-3166-11e6-866e-70e2840a3eaa", "Hi Hi Lim", "Hi Hi Lim"),
+				ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_HI_LIM", "5bb0fb65-3de9-4e4d-8a22-9634929bb41d", "The setting for the upper alarm limit in engineering units.", "The setting for the upper alarm limit in engineering units."),
 				]
 			public EDDFloatDataObject ai15_hi_hi_lim;
 		}

@@ -8,7 +8,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.DataTypes;
 

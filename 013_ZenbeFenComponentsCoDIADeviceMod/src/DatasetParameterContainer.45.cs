@@ -76,85 +76,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
 			/// </summary>
 			public EDDU16DataObject ai15_batch_rup = new EDDU16DataObject(ai15_batch_rup_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.OUT_SCALE.EU_at_100_pct
-			/// </summary>
-			public EDDFloatDataObject ai15_out_scale_eu_at_100 = new EDDFloatDataObject(ai15_out_scale_eu_at_100_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.FSAFE_TYPE
-			/// </summary>
-			public EDDEnumerated8DataObject ai15_fsafe_type = new EDDEnumerated8DataObject(ai15_fsafe_type_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.LO_LO_LIM
-			/// </summary>
-			public EDDFloatDataObject ai15_lo_lo_lim = new EDDFloatDataObject(ai15_lo_lo_lim_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.LO_LIM
-			/// </summary>
-			public EDDFloatDataObject ai15_lo_lim = new EDDFloatDataObject(ai15_lo_lim_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.TARGET_MODE
-			/// </summary>
-			public EDDEnumerated8DataObject ai15_target_mode = new EDDEnumerated8DataObject(ai15_target_mode_Attrs);
 			
-			/// <summary>
-			/// Dataobject for ai15_batch_batch_id
-			/// </summary>
-			public EDDU32DataObject ai15_batch_batch_id = new EDDU32DataObject(ai15_batch_batch_id_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.ALARM_SUM.Unacknowledged
-			/// </summary>
-			public EDDBitEnumerated16DataObject ai15_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(ai15_alarm_sum_unacknowledged_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.FSAFE_VALUE
-			/// </summary>
-			public EDDFloatDataObject ai15_fsafe_value = new EDDFloatDataObject(ai15_fsafe_value_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.OUT_SCALE.Decimal_Point
-			/// </summary>
-			public EDDU8DataObject ai15_out_scale_decimal_point = new EDDU8DataObject(ai15_out_scale_decimal_point_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.LIN_TYPE
-			/// </summary>
-			public EDDEnumerated8DataObject ai15_lin_type = new EDDEnumerated8DataObject(ai15_lin_type_Attrs);
 			
-			/// <summary>
-			/// Dataobject for ai15_simulate_simulate_status
-			/// </summary>
-			public EDDU8DataObject ai15_simulate_simulate_status = new EDDU8DataObject(ai15_simulate_simulate_status_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.ALARM_SUM.Unreported
-			/// </summary>
-			public EDDBitEnumerated16DataObject ai15_alarm_sum_unreported = new EDDBitEnumerated16DataObject(ai15_alarm_sum_unreported_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.ALARM_SUM.Current
-			/// </summary>
-			public EDDBitEnumerated16DataObject ai15_alarm_sum_current = new EDDBitEnumerated16DataObject(ai15_alarm_sum_current_Attrs);
 			
-			/// <summary>
-			/// Dataobject for &lt;Macro:unsupported&gt; ai15_out_scale_units_index
-			/// </summary>
-			public EDDEnumerated16DataObject ai15_out_scale_units_index = new EDDEnumerated16DataObject(ai15_out_scale_units_index_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.STRATEGY
-			/// </summary>
-			public EDDU16DataObject ai15_strategy = new EDDU16DataObject(ai15_strategy_Attrs);
 			
-			/// <summary>
-			/// Dataobject for Analog-Input.HI_HI_LIM
-			/// </summary>
-			public EDDFloatDataObject ai15_hi_hi_lim = new EDDFloatDataObject(ai15_hi_hi_lim_Attrs);
 			
 			/// <summary>
 			/// Dataobject for Analog-Input.ALERT_KEY

@@ -59,8 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						true
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true,
-						writable: false
+						true,
+						false
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
@@ -141,8 +141,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						8
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true,
-						writable: true
+						true,
+						true
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),
@@ -193,8 +193,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						10
 					),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true,
-						writable: true
+						true,
+						true
 					),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(
 					),

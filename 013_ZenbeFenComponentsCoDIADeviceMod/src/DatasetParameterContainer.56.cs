@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
    {
       public partial class ao04Container : DataObjectContainerBase
       {
-         public EDDFloatDataObject ao04_pv_scale_eu_at_0;
 
          /// <summary>
          /// Each _Attrs method builds the attribute set for the field of the same name. The array
@@ -43,7 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_fsafe_type;
 
          private static DataObjectDecoratorAttributeBase[] ao04_fsafe_type_Attrs()
          {
@@ -63,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDU8DataObject ao04_simulate_simulate_status;
 
          private static DataObjectDecoratorAttributeBase[] ao04_simulate_simulate_status_Attrs()
          {
@@ -83,7 +80,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated16DataObject ao04_out_scale_units_index;
 
          private static DataObjectDecoratorAttributeBase[] ao04_out_scale_units_index_Attrs()
          {
@@ -103,7 +99,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_sp_status;
 
          private static DataObjectDecoratorAttributeBase[] ao04_sp_status_Attrs()
          {
@@ -125,7 +120,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDFloatDataObject ao04_sp_value;
 
          private static DataObjectDecoratorAttributeBase[] ao04_sp_value_Attrs()
          {
@@ -141,7 +135,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_mode_blk_normal;
 
          private static DataObjectDecoratorAttributeBase[] ao04_mode_blk_normal_Attrs()
          {
@@ -162,7 +155,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDU16DataObject ao04_batch_rup;
 
          private static DataObjectDecoratorAttributeBase[] ao04_batch_rup_Attrs()
          {
@@ -182,7 +174,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDU8DataObject ao04_simulate_simulate_enabled;
 
          private static DataObjectDecoratorAttributeBase[] ao04_simulate_simulate_enabled_Attrs()
          {
@@ -200,7 +191,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDU16DataObject ao04_batch_phase;
 
          private static DataObjectDecoratorAttributeBase[] ao04_batch_phase_Attrs()
          {
@@ -216,7 +206,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_target_mode;
 
          private static DataObjectDecoratorAttributeBase[] ao04_target_mode_Attrs()
          {
@@ -234,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDFloatDataObject ao04_out_scale_eu_at_100;
 
          private static DataObjectDecoratorAttributeBase[] ao04_out_scale_eu_at_100_Attrs()
          {
@@ -252,7 +240,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_mode_blk_permitted;
 
          private static DataObjectDecoratorAttributeBase[] ao04_mode_blk_permitted_Attrs()
          {
@@ -269,7 +256,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDBitEnumerated16DataObject ao04_alarm_sum_unacknowledged;
 
          private static DataObjectDecoratorAttributeBase[] ao04_alarm_sum_unacknowledged_Attrs()
          {
@@ -287,7 +273,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDU16DataObject ao04_batch_operation;
 
          private static DataObjectDecoratorAttributeBase[] ao04_batch_operation_Attrs()
          {
@@ -304,7 +289,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             return Attrs;
          }
 
-         public EDDEnumerated8DataObject ao04_out_status;
 
          private static DataObjectDecoratorAttributeBase[] ao04_out_status_Attrs()
          {

@@ -212,13 +212,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // leaves null entries at the end, and a smaller one throws
                 // IndexOutOfRangeException.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:18,index:30,exportIN:false);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(18,30,false);
+                attrs[1] = new DeviceReadableWritableAttribute(true,false);
                 // With no constraints, any UInt16 from 0 to 65535 is accepted.
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0));
-                attrs[4] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di02_channel",id:"66d26af3-3166-11e6-a7d0-70e2840a3eaa",defaultValue:"Channel",enDefaultValue:"Channel");
-                attrs[5] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_DI_CHANNEL",id:"ea8e28e2-98f9-491a-a160-bc49edf57438",defaultValue:"Reference to the active Transducer Block which provides the measurement value to the Function Block.",enDefaultValue:"Reference to the active Transducer Block which provides the measurement value to the Function Block.");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources","di02_channel","66d26af3-3166-11e6-a7d0-70e2840a3eaa","Channel","Channel");
+                attrs[5] = new ConstantHelpAttribute("DeviceModelResources","PA_DI_CHANNEL","ea8e28e2-98f9-491a-a160-bc49edf57438","Reference to the active Transducer Block which provides the measurement value to the Function Block.","Reference to the active Transducer Block which provides the measurement value to the Function Block.");
                 return attrs;
             }
 
@@ -290,15 +290,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // This is a record member, so it carries a subIndex, unlike plain parameters such
                 // as target mode at index 21.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:22,exportIN:true,subIndex:0);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,22,true,0);
+                attrs[1] = new DeviceReadableWritableAttribute(true,false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU8DefaultAttribute((byte)8);
                 attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8));
-                attrs[5] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_mode_blk_actual",id:"5e50613f-3166-11e6-94a0-70e2840a3eaa",defaultValue:"Mode block.Actual",enDefaultValue:"Mode block.Actual");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources","di03_mode_blk_actual","5e50613f-3166-11e6-94a0-70e2840a3eaa","Mode block.Actual","Mode block.Actual");
                 // PA_MODE_BLK is a help key shared by the mode block record, so this text is
                 // record-wide rather than specific to the actual member.
-                attrs[6] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_MODE_BLK",id:"0d051792-adf4-497f-a24d-188289a2cfa9",defaultValue:"The normal mode is the desired operating mode of the block.",enDefaultValue:"The normal mode is the desired operating mode of the block.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources","PA_MODE_BLK","0d051792-adf4-497f-a24d-188289a2cfa9","The normal mode is the desired operating mode of the block.","The normal mode is the desired operating mode of the block.");
                 return attrs;
             }
             
@@ -308,19 +308,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] di03_target_mode_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:21,exportIN:false);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:true);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,21,false);
+                attrs[1] = new DeviceReadableWritableAttribute(true,true);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU8DefaultAttribute((byte)8);
                 // Like the other writable parameters in this container, it is gated by user level
                 // 1. That level is read from the parameter at this path, so the path string must
                 // track any rename of that parameter.
-                attrs[4] = new UserLevelHandlingAttribute(localUserLevel:1,localUserLevelParameterPath:"$.Parameters.LocalUserLevel");
+                attrs[4] = new UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel");
                 // This uses its own enumeration type, not the DS37 list used for the mode block
                 // members.
                 attrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_TARGET_MODE_Enumerated8));
-                attrs[6] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_target_mode",id:"66d02100-3166-11e6-a92e-70e2840a3eaa",defaultValue:"Target mode",enDefaultValue:"Target mode");
-                attrs[7] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_TARGET_MODE",id:"b18742f6-234a-4684-89f7-3e03c0bb1965",defaultValue:"The TARGET_MODE parameter indicates which mode is desired for the block.",enDefaultValue:"The TARGET_MODE parameter indicates which mode is desired for the block.");
+                attrs[6] = new ConstantLabelAttribute("DeviceModelResources","di03_target_mode","66d02100-3166-11e6-a92e-70e2840a3eaa","Target mode","Target mode");
+                attrs[7] = new ConstantHelpAttribute("DeviceModelResources","PA_TARGET_MODE","b18742f6-234a-4684-89f7-3e03c0bb1965","The TARGET_MODE parameter indicates which mode is desired for the block.","The TARGET_MODE parameter indicates which mode is desired for the block.");
                 return attrs;
             }
             
@@ -328,13 +328,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // subIndex 8 is the byte offset after batch_id (4), rup (2) and operation (2).
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:24,exportIN:false,subIndex:8);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:true);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,24,false,8);
+                attrs[1] = new DeviceReadableWritableAttribute(true,true);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0));
-                attrs[4] = new UserLevelHandlingAttribute(localUserLevel:1,localUserLevelParameterPath:"$.Parameters.LocalUserLevel");
-                attrs[5] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_batch_phase",id:"5e14de90-3166-11e6-b187-70e2840a3eaa",defaultValue:"Batch.Phase",enDefaultValue:"Batch.Phase");
-                attrs[6] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_DI_BATCH",id:"18d847e2-d8f1-4f36-8a81-998ece35d40b",defaultValue:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",enDefaultValue:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[4] = new UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources","di03_batch_phase","5e14de90-3166-11e6-b187-70e2840a3eaa","Batch.Phase","Batch.Phase");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources","PA_DI_BATCH","18d847e2-d8f1-4f36-8a81-998ece35d40b","This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.","This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return attrs;
             }
             
@@ -345,15 +345,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             private static DataObjectDecoratorAttributeBase[] di03_out_d_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:26,exportIN:true,subIndex:1);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,26,true,1);
+                attrs[1] = new DeviceReadableWritableAttribute(true,false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU8DefaultAttribute((byte)0);
                 attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8));
-                attrs[5] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_out_d_status",id:"5df12a04-3166-11e6-b76f-70e2840a3eaa",defaultValue:"Out.Status",enDefaultValue:"Out.Status");
+                attrs[5] = new ConstantLabelAttribute("DeviceModelResources","di03_out_d_status","5df12a04-3166-11e6-b76f-70e2840a3eaa","Out.Status","Out.Status");
                 // The help key and id are shared with out_d_value, so a change to that resource
                 // entry changes the help for both members.
-                attrs[6] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_DI_OUT_D",id:"8836307c-677f-4b47-a225-dc640575a9e2",defaultValue:"OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.",enDefaultValue:"OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
+                attrs[6] = new ConstantHelpAttribute("DeviceModelResources","PA_DI_OUT_D","8836307c-677f-4b47-a225-dc640575a9e2","OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.","OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
                 return attrs;
             }
             
@@ -362,12 +362,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
                 // This shares slot 19, index 26 with the status, and only the subIndex tells the
                 // two apart.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:26,exportIN:true,subIndex:0);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:false);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,26,true,0);
+                attrs[1] = new DeviceReadableWritableAttribute(true,false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU8DefaultAttribute(System.Convert.ToByte(0));
-                attrs[4] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_out_d_value",id:"5df12a03-3166-11e6-bdc4-70e2840a3eaa",defaultValue:"Out.Value",enDefaultValue:"Out.Value");
-                attrs[5] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_DI_OUT_D",id:"8836307c-677f-4b47-a225-dc640575a9e2",defaultValue:"OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.",enDefaultValue:"OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources","di03_out_d_value","5df12a03-3166-11e6-bdc4-70e2840a3eaa","Out.Value","Out.Value");
+                attrs[5] = new ConstantHelpAttribute("DeviceModelResources","PA_DI_OUT_D","8836307c-677f-4b47-a225-dc640575a9e2","OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.","OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
                 return attrs;
             }
             
@@ -379,19 +379,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
                 // This is a single-value parameter, so no subIndex is given.
-                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot:19,index:37,exportIN:false);
-                attrs[1] = new DeviceReadableWritableAttribute(enableReadFromDev:true,enableWriteToDev:true);
+                attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(19,37,false);
+                attrs[1] = new DeviceReadableWritableAttribute(true,true);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantU8DefaultAttribute(System.Convert.ToByte(0));
                 // The dependency rule lives in di03_fsafe_value_d_global_dep. The path must name
                 // the di03 container and the di03_fsafe_type field exactly, because renaming
                 // either leaves the dependency pointing at nothing.
                 attrs[4] = new DependencyAttribute(typeof(di03_fsafe_value_d_global_dep),new string[]{"$.Parameters.di03.di03_fsafe_type"});
-                attrs[5] = new UserLevelHandlingAttribute(localUserLevel:1,localUserLevelParameterPath:"$.Parameters.LocalUserLevel");
-                attrs[6] = new ConstantLabelAttribute(resxName:"DeviceModelResources",key:"di03_fsafe_value_d",id:"66d02101-3166-11e6-83a0-70e2840a3eaa",defaultValue:"Fail safe value",enDefaultValue:"Fail safe value");
+                attrs[5] = new UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel");
+                attrs[6] = new ConstantLabelAttribute("DeviceModelResources","di03_fsafe_value_d","66d02101-3166-11e6-83a0-70e2840a3eaa","Fail safe value","Fail safe value");
                 // The help text ties this value to FSAFE_TYPE being 0 with fail-safe active, which
                 // is the setting the dependency above watches.
-                attrs[7] = new ConstantHelpAttribute(resxName:"DeviceModelResources",key:"PA_DO_FSAFE_VAL_D",id:"5e17c940-bc87-4df6-af0f-631a3730c75b",defaultValue:"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.",enDefaultValue:"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.");
+                attrs[7] = new ConstantHelpAttribute("DeviceModelResources","PA_DO_FSAFE_VAL_D","5e17c940-bc87-4df6-af0f-631a3730c75b","OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.","OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.");
                 return attrs;
             }
         }

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
     new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true)
     ,new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
     ,new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(System.Convert.ToByte(0))
-    ,new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.di05Container.di05_fsafe_value_d_global_dep),"$.Parameters.di05.di05_fsafe_type")
+    ,new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.di05_fsafe_value_d_global_dep),"$.Parameters.di05.di05_fsafe_type")
     ,new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(0x1, @"$.Parameters.LocalUserLevel")
     ,new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"di05_fsafe_value_d",@"66d26afc-3166-11e6-bff4-70e2840a3eaa",@"Fail safe value",@"Fail safe value")
     ,new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources",@"PA_DO_FSAFE_VAL_D",@"5e17c940-bc87-4df6-af0f-631a3730c75b",@"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.",@"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")

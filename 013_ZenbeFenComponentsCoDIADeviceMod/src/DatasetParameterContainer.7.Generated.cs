@@ -8,42 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 		public partial class pbContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-			   /// <summary>
-			   /// String ASCII
-			  /// 
-			  /// <para>
-			  /// Sensor 4
-			  /// </para>
-			  /// </summary>
-			   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject pb_sensor_4_software_revision;
-			   /// <summary>
-			   /// String Octet
-			  /// 
-			  /// <para>
-			  /// Profile version
-			  /// </para>
-			  /// </summary>
-			   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject pb_profile_revision;
-			   /// <summary>
-			   /// String ASCII
-			  /// 
-			  /// <para>
-			  /// Sensor 8
-			  /// </para>
-			  /// </summary>
-			   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject pb_sensor_8_ser_num;
-			   /// <summary>
-			   /// Bit enumerated 32
-			  /// 
-			  /// <para>
-			  /// Diagnosis Extension
-			  /// </para>
-			  /// <para>
-			  /// Additional manufacturer-specific information of the device.
-			  /// More than one message possible at once.
-			  /// </para>
-			  /// </summary>
-			   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject pb_diagnosis_extension;
 			/// <summary>
 			/// The diagnosis extension is a 32-bit field in slot 0 at index 30 (0x1E). Several bits
 			/// may be set at once, so callers should test individual flags rather than compare the

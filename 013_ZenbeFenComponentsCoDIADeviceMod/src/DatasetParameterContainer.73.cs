@@ -93,25 +93,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDU8DataObject do01_alert_key = new EDDU8DataObject(do01_alert_key_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: OUT_CHANNEL
-			/// </summary>
-			public EDDU16DataObject do01_out_channel = new EDDU16DataObject(do01_out_channel_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: BATCH_PHASE
-			/// </summary>
-			public EDDU16DataObject do01_batch_phase = new EDDU16DataObject(do01_batch_phase_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: SIMULATE_D_RECORD
 			/// </summary>
 			public EDDRecordDataObject do01_simulate_d_record = new EDDRecordDataObject(do01_simulate_d_record_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: INVERT
-			/// </summary>
-			public EDDU8DataObject do01_invert = new EDDU8DataObject(do01_invert_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: OUT_D_STATUS
@@ -128,40 +116,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDU16DataObject do01_strategy = new EDDU16DataObject(do01_strategy_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: ALARM_SUM_UNACKNOWLEDGED
-			/// </summary>
-			public EDDBitEnumerated16DataObject do01_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(do01_alarm_sum_unacknowledged_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: IN_CHANNEL
-			/// </summary>
-			public EDDU16DataObject do01_in_channel = new EDDU16DataObject(do01_in_channel_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: SIMULATE_D_SIMULATE_STATUS
-			/// </summary>
-			public EDDU8DataObject do01_simulate_d_simulate_status = new EDDU8DataObject(do01_simulate_d_simulate_status_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: MODE_BLK_NORMAL
 			/// </summary>
 			public EDDEnumerated8DataObject do01_mode_blk_normal = new EDDEnumerated8DataObject(do01_mode_blk_normal_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: FSAFE_TIME
-			/// </summary>
-			public EDDFloatDataObject do01_fsafe_time = new EDDFloatDataObject(do01_fsafe_time_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: BATCH_BATCH_ID
-			/// </summary>
-			public EDDU32DataObject do01_batch_batch_id = new EDDU32DataObject(do01_batch_batch_id_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: MODE_BLK_PERMITTED
-			/// </summary>
-			public EDDEnumerated8DataObject do01_mode_blk_permitted = new EDDEnumerated8DataObject(do01_mode_blk_permitted_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: SP_D_RECORD
@@ -183,15 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDU16DataObject do01_st_rev = new EDDU16DataObject(do01_st_rev_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: SIMULATE_D_SIMULATE_VALUE
-			/// </summary>
-			public EDDU8DataObject do01_simulate_d_simulate_value = new EDDU8DataObject(do01_simulate_d_simulate_value_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: FSAFE_VAL_D
-			/// </summary>
-			public EDDU8DataObject do01_fsafe_val_d = new EDDU8DataObject(do01_fsafe_val_d_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: BATCH_OPERATION
@@ -208,10 +164,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDRecordDataObject do01_out_d_record = new EDDRecordDataObject(do01_out_d_record_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: SIMULATE_D_SIMULATE_ENABLED
-			/// </summary>
-			public EDDU8DataObject do01_simulate_d_simulate_enabled = new EDDU8DataObject(do01_simulate_d_simulate_enabled_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: SP_D_VALUE
@@ -228,25 +180,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDRecordDataObject do01_alarm_sum_record = new EDDRecordDataObject(do01_alarm_sum_record_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: TARGET_MODE
-			/// </summary>
-			public EDDEnumerated8DataObject do01_target_mode = new EDDEnumerated8DataObject(do01_target_mode_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: OUT_D_VALUE
 			/// </summary>
 			public EDDU8DataObject do01_out_d_value = new EDDU8DataObject(do01_out_d_value_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: SP_D_STATUS
-			/// </summary>
-			public EDDEnumerated8DataObject do01_sp_d_status = new EDDEnumerated8DataObject(do01_sp_d_status_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: FSAFE_TYPE
-			/// </summary>
-			public EDDEnumerated8DataObject do01_fsafe_type = new EDDEnumerated8DataObject(do01_fsafe_type_Attrs);
 
 			/// <summary>
 			/// Mapping to EDD Name: BATCH_RECORD
@@ -258,10 +198,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			public EDDBitEnumerated16DataObject do01_alarm_sum_current = new EDDBitEnumerated16DataObject(do01_alarm_sum_current_Attrs);
 
-			/// <summary>
-			/// Mapping to EDD Name: MODE_BLK_ACTUAL
-			/// </summary>
-			public EDDEnumerated8DataObject do01_mode_blk_actual = new EDDEnumerated8DataObject(do01_mode_blk_actual_Attrs);
 		}
 
 		/// <summary>

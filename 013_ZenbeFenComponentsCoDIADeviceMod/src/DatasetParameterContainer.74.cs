@@ -204,20 +204,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new EDDRecordMembersAttribute((String[]) new String[] { "do03_alarm_sum_current", "do03_alarm_sum_unacknowledged", "do03_alarm_sum_unreported", "do03_alarm_sum_disabled" })
             }; }
 
-            /// <summary>
-            /// Represents the referenced data object do03_alarm_sum_current.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do03_alarm_sum_current = null;
 
-            /// <summary>
-            /// Represents the referenced data object do03_alarm_sum_unacknowledged.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do03_alarm_sum_unacknowledged = null;
 
-            /// <summary>
-            /// Represents the referenced data object do03_alarm_sum_unreported.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do03_alarm_sum_unreported = null;
 
             /// <summary>
             /// Simulation record members are named here; the three fields below start as null and
@@ -227,25 +215,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new EDDRecordMembersAttribute((String[]) new String[] { "do03_simulate_d_simulate_status", "do03_simulate_d_simulate_value", "do03_simulate_d_simulate_enabled" })
             }; }
 
-            /// <summary>
-            /// Represents the referenced data object do03_simulate_d_simulate_status.
-            /// </summary>
-            public EDDU8DataObject do03_simulate_d_simulate_status = null;
 
-            /// <summary>
-            /// Represents the referenced data object do03_simulate_d_simulate_value.
-            /// </summary>
-            public EDDU8DataObject do03_simulate_d_simulate_value = null;
 
-            /// <summary>
-            /// Represents the referenced data object do03_simulate_d_simulate_enabled.
-            /// </summary>
-            public EDDU8DataObject do03_simulate_d_simulate_enabled = null;
 
-            /// <summary>
-            /// Represents the referenced data object do03_alarm_sum_disabled.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do03_alarm_sum_disabled = null;
         }
     }
 }

@@ -263,131 +263,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         {
             
             // do04 PA_DO_BATCH_RUP Batch.Rup
-            /// <summary>
-            /// Indicates whether batch information published/acquired by Input/Output blocks should be interpreted as Right, Up (true) or Left, Down (false).
-            /// OBSOLETE.
-            /// </summary>
-            /// <remarks>Orientation attribute has been made obsolete but parameter is still referred to in many of CODIAs documents. Changed the protocol specific attributes to insure backward compatibility.</remarks>
-            public EDDU16DataObject do04_batch_rup;
             
             // do04 PA_DO_ALARM_SUM_UNACKNOWLEDGED Alarm_Sum.Unacknowledged
-            /// <summary>
-            /// Unacknowledged alarm state of the block alarms
-            /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_unacknowledged;
             
             // do04 PA_DO_SIMULATE_D_SIMULATE_VALUE Simulate_D.Simulate_Value
-            /// <summary>
-            /// Simulated value of OUT_D READBACK referred to as Simulate_D_Value
-            /// </summary>
-            public EDDU8DataObject do04_simulate_d_simulate_value;
             
             // do04 PA_DO_ALARM_SUM_UNREPORTED Alarm_Sum.Unreported
-            /// <summary>
-            /// Possible states are:
-            /// - Unreported: there are unreported alarms present pending the time delay
-            /// - Reported: there are reported alarms present
-            /// Per CoDIA issue #75217 this constraint was deleted from this attribute.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_unreported;
             
             // do04 PA_DO_SP_D_VALUE SP_D.Value
-            /// <summary>
-            /// Desired OUT_D value for DO block when MODE_BLK = AUTO (per PA.PDO.FuncBlock-10)
-            /// </summary>
-            public EDDU8DataObject do04_sp_d_value;
             
             // do04 PA_DO_INVERT Invert
-            /// <summary>
-            /// Indicates whether the SP_D should be logically inverted before writing to OUT_D in mode AUTO or RCAS.
-            /// </summary>
-            public EDDU8DataObject do04_invert;
 
             // do04 PA_DO_SIMULATE_D_SIMULATE_STATUS Simulate_D.Simulate_Status
-            /// <summary>
-            /// Status of OUT_D READBACK simulation
-            /// </summary>
-            public EDDU8DataObject do04_simulate_d_simulate_status;
             
             // do04 PA_DO_SIMULATE_D_SIMULATE_ENABLED Simulate_D.Simulate_Enabled
-            /// <summary>
-            /// Indicates whether the field has been reconnected to continue normal operations
-            /// </summary>
-            public EDDU8DataObject do04_simulate_d_simulate_enabled;
             
             // do04 PA_DO_MODE_BLK_NORMAL MODE_BLK.Normal
-            /// <summary>
-            /// The block mode that should be used during ”normal” conditions, as selected by the user
-            /// </summary>
-            public EDDEnumerated8DataObject do04_mode_blk_normal;
             
             // do04 PA_DO_BATCH_BATCH_ID Batch.Batch_ID
-            /// <summary>
-            /// Pertains to a specific batch run within a unit.
-            /// </summary>
-            /// <remarks>Revised the URN range for this parameter to be between 1 to 4294967295.</remarks>
-            public EDDU32DataObject do04_batch_batch_id;
             
             // do04 PA_DO_ALARM_SUM_CURRENT Alarm_Sum.Current
-            /// <summary>
-            /// Current alarm status, unacknowledged, unreported, and disabled alarms of the block alarms.
-            /// </summary>
-            /// <remarks>
-            /// Alarm_Sum.Current
-            /// </remarks>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_current;
             
             // do04 PA_DO_SP_D_STATUS SP_D.Status
-            /// <summary>
-            /// Status of SP_D attribute
-            /// </summary>
-            public EDDEnumerated8DataObject do04_sp_d_status;
             
             // do04 PA_DO_BATCH_PHASE Batch.Phase
-            /// <summary>
-            /// Pertains to a specific phase within a batch
-            /// </summary>
-            /// <remarks>Revised the URN range for this parameter to be between 1 to 6500.</remarks>
-            public EDDU16DataObject do04_batch_phase;
             
             // do04 PA_DO_OUT_D_VALUE OUT_D.Value
-            /// <summary>
-            /// Available only in Man mode and will only process the OUT_D.Value
-            /// </summary>
-            /// <remarks> Getting rid of PA.DO.TypeUSINT constraint for this attribute.</remarks>
-            public EDDU8DataObject do04_out_d_value;
             
             // do04 PA_DO_MODE_BLK_PERMITTED MODE_BLK.Permitted
-            /// <summary>
-            /// Allowed modes that can not be limited by an application
-            /// </summary>
-            public EDDEnumerated8DataObject do04_mode_blk_permitted;
 
             
             // do04 PA_DO_MODE_BLK_ACTUAL MODE_BLK.Actual
-            /// <summary>
-            /// The action mode currently being exercised during the execution of the block
-            /// </summary>
-            public EDDEnumerated8DataObject do04_mode_blk_actual;
             
             // do04 PA_DO_OUT_D_STATUS OUT_D.Status
-            /// <summary>
-            /// The resulting status value of the algorithm within the function block.
-            /// </summary>
-            public EDDEnumerated8DataObject do04_out_d_status;
             
             // do04 PA_DO_ALARM_SUM_DISABLED Alarm_Sum.Disabled
-            /// <summary>
-            /// Bits are set for all enabled alarms. Disable state is set with Alarm_Sum.Enable or the Configuration Tool.
-            /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_disabled;
             
             // do04 PA_DO_BATCH_OPERATION Batch.Operation
-            /// <summary>
-            /// Pertains to a specific operation within a phase
-            /// </summary>
-            /// <remarks>Revised the URN range for this parameter to be between 1 to 6500.</remarks>
-            public EDDU16DataObject do04_batch_operation;
             
             // do04 PA_DO_ALARM_SUM_RECORD Alarm_Sum
             // do04 PA_DO_ALARM_SUM_RECORD Alarm_Sum

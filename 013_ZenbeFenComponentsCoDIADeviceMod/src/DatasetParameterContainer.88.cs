@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_flowrate_totalized_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_flowrate_totalized_pv", "inputbinary01_flowrate_totalized_measurement_status")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_flowrate_totalized_pv", "inputbinary01_flowrate_totalized_measurement_status")};
 				return attrs;
             }
             /// <summary>
@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_rainfall_per_time_range_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_per_time_range_begin_of_range", "inputbinary01_rainfall_per_time_range_end_of_range")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_per_time_range_begin_of_range", "inputbinary01_rainfall_per_time_range_end_of_range")};
 				return attrs;
             }
             /// <summary>
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_rainfall_totalized_range_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_totalized_range_begin_of_range", "inputbinary01_rainfall_totalized_range_end_of_range")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_totalized_range_begin_of_range", "inputbinary01_rainfall_totalized_range_end_of_range")};
 				return attrs;
             }
             /// <summary>
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_rainfall_totalized_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_totalized_pv", "inputbinary01_rainfall_totalized_measurement_status")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_totalized_pv", "inputbinary01_rainfall_totalized_measurement_status")};
 				return attrs;
             }
             /// <summary>
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_rainfall_per_time_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_per_time_pv", "inputbinary01_rainfall_per_time_measurement_status")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_rainfall_per_time_pv", "inputbinary01_rainfall_per_time_measurement_status")};
 				return attrs;
             }
             /// <summary>
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_binary_value_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_binary_value_value", "inputbinary01_binary_value_status")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_binary_value_value", "inputbinary01_binary_value_status")};
 				return attrs;
             }
             /// <summary>
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_flowrate_totalized_range_record_Attrs()
 	        {
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_flowrate_totalized_range_begin_of_range", "inputbinary01_flowrate_totalized_range_end_of_range")};
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( "inputbinary01_flowrate_totalized_range_begin_of_range", "inputbinary01_flowrate_totalized_range_end_of_range")};
 				return attrs;
             }
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_binary_value_value_Attrs()
@@ -78,15 +78,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 	            // The binary value shares index 0xB2 with its status. The U8 value occupies only
 	            // byte 0x00, so the status starts at offset 0x01, not 0x04 as it does for the
 	            // Float PVs. Keep these two offsets in step if the value type changes.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB2, (bool)true, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB2, (bool)true, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.U8, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.U1, 
 (bool)false, 
 (byte)0), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_binary_value_value", new System.Guid("5DEC6EEC-3166-11e6-AD26-70E2840A3EAA"), "Binaryvalue.Value", "Binaryvalue.Value"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_binary_value_value", new System.Guid("5DEC6EEC-3166-11e6-AD26-70E2840A3EAA"), "Binaryvalue.Value", "Binaryvalue.Value"), 
 };
 				return attrs;
             }
@@ -95,16 +95,16 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // The status shares index 0xB3 with the totalized flowrate PV. It sits at offset
 	            // 0x04, directly after the 4-byte Float PV at offset 0x00. Both entries carry the
 	            // same true flag, so the pair is described consistently as one record.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB3, (bool)true, 0x04), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB3, (bool)true, 0x04), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle8, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_measurement_status", new System.Guid("5E233670-3166-11e6-AE87-70E2840A3EAA"), "Totalized Flowrate.Status", "Totalized Flowrate.Status"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_measurement_status", new System.Guid("5E233670-3166-11e6-AE87-70E2840A3EAA"), "Totalized Flowrate.Status", "Totalized Flowrate.Status"), 
 };
 				return attrs;
             }
@@ -112,15 +112,15 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	        {
 	            // This is the begin of the rainfall per time range, at index 0xB8, offset 0x00.
 	            // Its end-of-range partner is expected at offset 0x04 of index 0xB8.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB8, (bool)false, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB8, (bool)false, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_range_begin_of_range", new System.Guid("5E46EB13-3166-11e6-BC0F-70E2840A3EAA"), "Rainfall per time.Range.Begin_of_Range", "Rainfall per time.Range.Begin_of_Range"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_range_begin_of_range", new System.Guid("5E46EB13-3166-11e6-BC0F-70E2840A3EAA"), "Rainfall per time.Range.Begin_of_Range", "Rainfall per time.Range.Begin_of_Range"), 
 };
 				return attrs;
             }
@@ -131,17 +131,17 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // "$.Parameters.inputbinary01.inputbinary01_rainfall_per_time_unit". That path
 	            // must stay in line with the unit parameter's name, or the displayed unit will not
 	            // follow changes to it.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB6, (bool)true, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB6, (bool)true, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.inputbinary01_rainfall_per_time_pv_global_dep), new string[]{"$.Parameters.inputbinary01.inputbinary01_rainfall_per_time_unit"}), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "_unit", new System.Guid("66CB3F00-3166-11e6-8BA6-70E2840A3EAA"), "unit", "UNIT"), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_pv", new System.Guid("5E447A3A-3166-11e6-9B7C-70E2840A3EAA"), "Rainfall per time.PV", "Rainfall per time.PV"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.inputbinary01_rainfall_per_time_pv_global_dep), new string[]{"$.Parameters.inputbinary01.inputbinary01_rainfall_per_time_unit"}), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "_unit", new System.Guid("66CB3F00-3166-11e6-8BA6-70E2840A3EAA"), "unit", "UNIT"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_pv", new System.Guid("5E447A3A-3166-11e6-9B7C-70E2840A3EAA"), "Rainfall per time.PV", "Rainfall per time.PV"), 
 };
 				return attrs;
             }
@@ -150,31 +150,31 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // Begin and end of range share index 0xB5. Begin sits at offset 0x00 and end at
 	            // offset 0x04, each a 4-byte Float. The flag is false here, unlike the PV and
 	            // status entries, and it is the same on both range members.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB5, (bool)false, 0x04), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB5, (bool)false, 0x04), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_range_end_of_range", new System.Guid("5DEEDFE2-3166-11e6-A2AB-70E2840A3EAA"), "Totalized Flowrate.Range.End_of_Range", "Totalized Flowrate.Range.End_of_Range"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_range_end_of_range", new System.Guid("5DEEDFE2-3166-11e6-A2AB-70E2840A3EAA"), "Totalized Flowrate.Range.End_of_Range", "Totalized Flowrate.Range.End_of_Range"), 
 };
 				return attrs;
             }
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputbinary01_rainfall_per_time_measurement_status_Attrs()
 	        {
 	            // The status is at offset 0x04 of index 0xB6, behind the 4-byte Float PV.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB6, (bool)true, 0x04), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB6, (bool)true, 0x04), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle8, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_measurement_status", new System.Guid("5E447A3B-3166-11e6-BF23-70E2840A3EAA"), "Rainfall per time.Status", "Rainfall per time.Status"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_measurement_status", new System.Guid("5E447A3B-3166-11e6-BF23-70E2840A3EAA"), "Rainfall per time.Status", "Rainfall per time.Status"), 
 };
 				return attrs;
             }
@@ -182,17 +182,17 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	        {
 	            // The unit is at index 0xBA and takes the whole index. The default 1010 must be an
 	            // entry of ENUM16_PA_UNIT_Enumerated16.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBA, (bool)false), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBA, (bool)false), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1010), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_unit", new System.Guid("66CB3F01-3166-11e6-A4B6-70E2840A3EAA"), "Rainfall toatalized.Unit", "Rainfall toatalized.Unit"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1010), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_unit", new System.Guid("66CB3F01-3166-11e6-A4B6-70E2840A3EAA"), "Rainfall toatalized.Unit", "Rainfall toatalized.Unit"), 
 };
 				return attrs;
             }
@@ -201,17 +201,17 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // Unit entries give no offset, so the whole index 0xB4 is taken as one
 	            // EnumSingle16. The default 1034 must be one of the entries of
 	            // ENUM16_PA_UNIT_Enumerated16, because that list constrains the values offered.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB4, (bool)false), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB4, (bool)false), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1034), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_unit", new System.Guid("66CB3F02-3166-11e6-81C0-70E2840A3EAA"), "Totalized Flowrate.Unit", "Totalized Flowrate.Unit"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1034), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_unit", new System.Guid("66CB3F02-3166-11e6-81C0-70E2840A3EAA"), "Totalized Flowrate.Unit", "Totalized Flowrate.Unit"), 
 };
 				return attrs;
             }
@@ -220,16 +220,16 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // The status sits at offset 0x01, right after the single-byte value at offset 0x00
 	            // of index 0xB2. It uses the DS102 list, while the flowrate and rainfall statuses
 	            // use DS60, so the two lists are not interchangeable here.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB2, (bool)true, 0x01), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB2, (bool)true, 0x01), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle8, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS102_Enumerated8)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_binary_value_status", new System.Guid("5DEC6EED-3166-11e6-AAA6-70E2840A3EAA"), "Binaryvalue.Status", "Binaryvalue.Status"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_binary_value_status", new System.Guid("5DEC6EED-3166-11e6-AAA6-70E2840A3EAA"), "Binaryvalue.Status", "Binaryvalue.Status"), 
 };
 				return attrs;
             }
@@ -237,15 +237,15 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	        {
 	            // This is the end of the rainfall totalized range, at index 0xBB, offset 0x04. It
 	            // is paired with the begin of range at offset 0x00 of the same index.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBB, (bool)false, 0x04), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBB, (bool)false, 0x04), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_range_end_of_range", new System.Guid("5E4E1751-3166-11e6-8448-70E2840A3EAA"), "Rainfall toatalized.Range.End_of_Range", "Rainfall toatalized.Range.End_of_Range"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_range_end_of_range", new System.Guid("5E4E1751-3166-11e6-8448-70E2840A3EAA"), "Rainfall toatalized.Range.End_of_Range", "Rainfall toatalized.Range.End_of_Range"), 
 };
 				return attrs;
             }
@@ -254,17 +254,17 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // The unit is at index 0xB7 and takes the whole index. The default 1061 must be an
 	            // entry of ENUM16_PA_UNIT_Enumerated16. The rainfall per time PV depends on this
 	            // parameter for its displayed unit.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB7, (bool)false), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB7, (bool)false), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.EnumSingle16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1061), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_unit", new System.Guid("66CB3F03-3166-11e6-BA81-70E2840A3EAA"), "Rainfall per time.Unit", "Rainfall per time.Unit"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1061), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_per_time_unit", new System.Guid("66CB3F03-3166-11e6-BA81-70E2840A3EAA"), "Rainfall per time.Unit", "Rainfall per time.Unit"), 
 };
 				return attrs;
             }
@@ -274,16 +274,16 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // U16. Its refresh list names every other parameter of this block. When a
 	            // parameter is added to or removed from the block, this list must change too, or
 	            // that parameter will no longer be refreshed together with the others.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xAB, (bool)true), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xAB, (bool)true), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.U16, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.U16, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0x0000)), 
-new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"inputbinary01_binary_value_value", 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0x0000)), 
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"inputbinary01_binary_value_value", 
 "inputbinary01_flowrate_totalized_measurement_status", 
 "inputbinary01_rainfall_per_time_range_begin_of_range", 
 "inputbinary01_rainfall_per_time_pv", 
@@ -300,8 +300,8 @@ new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParameter
 "inputbinary01_rainfall_per_time_range_end_of_range", 
 "inputbinary01_rainfall_totalized_measurement_status", 
 "inputbinary01_rainfall_totalized_pv"}), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "st_rev", new System.Guid("66CB3F04-3166-11e6-8F58-70E2840A3EAA"), "ST_REV", "ST_REV"), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "PA_ST_REV", new System.Guid("5B396BBE-A300-47b5-B533-8F8A6A5153AA"), "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "st_rev", new System.Guid("66CB3F04-3166-11e6-8F58-70E2840A3EAA"), "ST_REV", "ST_REV"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "PA_ST_REV", new System.Guid("5B396BBE-A300-47b5-B533-8F8A6A5153AA"), "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."), 
 };
 				return attrs;
             }
@@ -309,15 +309,15 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(CoDI
 	        {
 	            // The begin of range is at offset 0x00 of index 0xBB. The end of range follows at
 	            // offset 0x04.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBB, (bool)false, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xBB, (bool)false, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_range_begin_of_range", new System.Guid("5E4E1750-3166-11e6-BCFF-70E2840A3EAA"), "Rainfall toatalized.Range.Begin_of_Range", "Rainfall toatalized.Range.Begin_of_Range"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_rainfall_totalized_range_begin_of_range", new System.Guid("5E4E1750-3166-11e6-BCFF-70E2840A3EAA"), "Rainfall toatalized.Range.Begin_of_Range", "Rainfall toatalized.Range.Begin_of_Range"), 
 };
 				return attrs;
             }
@@ -325,15 +325,15 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	        {
 	            // The begin of range is at offset 0x00 of index 0xB5. The end of range follows at
 	            // offset 0x04.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB5, (bool)false, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB5, (bool)false, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_range_begin_of_range", new System.Guid("5DEEDFE1-3166-11e6-8752-70E2840A3EAA"), "Totalized Flowrate.Range.Begin_of_Range", "Totalized Flowrate.Range.Begin_of_Range"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_range_begin_of_range", new System.Guid("5DEEDFE1-3166-11e6-8752-70E2840A3EAA"), "Totalized Flowrate.Range.Begin_of_Range", "Totalized Flowrate.Range.Begin_of_Range"), 
 };
 				return attrs;
             }
@@ -348,17 +348,17 @@ new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoD
 	            // takes 4 bytes, so it fills bytes 0 to 3, and the status follows at offset 0x04
 	            // in the same index. If the PV's type width changes, the status offset must move
 	            // with it.
-	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB3, (bool)true, 0x00), 
-new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+	            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = { new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x01, 0xB3, (bool)true, 0x00), 
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.Float, 
 (bool)true, 
 global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes.S32, 
 (bool)false, 
 Convert.ToDecimal(0)), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.inputbinary01_flowrate_totalized_pv_global_dep), new string[]{"$.Parameters.inputbinary01.inputbinary01_flowrate_totalized_unit"}), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "_unit", new System.Guid("66CB3F05-3166-11e6-9BD9-70E2840A3EAA"), "unit", "UNIT"), 
-new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_pv", new System.Guid("5E23366F-3166-11e6-9E88-70E2840A3EAA"), "Totalized Flowrate.PV", "Totalized Flowrate.PV"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.inputbinary01_flowrate_totalized_pv_global_dep), new string[]{"$.Parameters.inputbinary01.inputbinary01_flowrate_totalized_unit"}), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "_unit", new System.Guid("66CB3F05-3166-11e6-9BD9-70E2840A3EAA"), "unit", "UNIT"), 
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES, "inputbinary01_flowrate_totalized_pv", new System.Guid("5E23366F-3166-11e6-9E88-70E2840A3EAA"), "Totalized Flowrate.PV", "Totalized Flowrate.PV"), 
 };
 				return attrs;
             }

@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					
                     new DeviceReadableWritableAttribute( true, false ),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute( typeof( inputbinarymodule01_inputpfm_pv_global_dep ) , "$.Parameters.inputbinarymodule01.inputbinarymodule01_inputpfm_unit"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof( inputbinarymodule01_inputpfm_pv_global_dep ) , "$.Parameters.inputbinarymodule01.inputbinarymodule01_inputpfm_unit"),
                     new DynamicUnitAttribute( "DeviceModelResources", "_unit", "65369543-3166-11e6-843b-70e2840a3eaa", "unit", "UNIT" ),
                     new ConstantLabelAttribute( "DeviceModelResources", "inputbinarymodule01_inputpfm_pv", "5e1294fa-3166-11e6-9021-70e2840a3eaa", "Input Current.PV", "Input Current.PV" )
                     

@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 // Measurement status draws its labels from DS60_Enumerated8, while the binary
                 // status uses DS102_Enumerated8. The two lists are not interchangeable even though
                 // both are 8-bit status values.
-                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8));
+                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 Attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule02_inputpfm_measurement_status", "5e1294fe-3166-11e6-a6ba-70e2840a3eaa", "Input Current.Status", "Input Current.Status");
                 return Attributes;
             }
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 Attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(26, 208, true, 1);
                 Attributes[1] = new DeviceReadableWritableAttribute(true, false);
                 Attributes[2] = new NoConstraintsAttribute();
-                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS102_Enumerated8));
+                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8));
                 Attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule02_binary_value_status", "5e316746-3166-11e6-b2a2-70e2840a3eaa", "Binaryvalue.Status", "Binaryvalue.Status");
                 return Attributes;
             }
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 // PV declares a dependency on the unit parameter by its full path. If the unit
                 // field or the module name is renamed, this path string has to be updated by hand,
                 // since nothing here checks it.
-                Attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(inputbinarymodule02_inputpfm_pv_global_dep), new string[] {
+                Attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(inputbinarymodule02_inputpfm_pv_global_dep), new string[] {
                                 "$.Parameters.inputbinarymodule02.inputbinarymodule02_inputpfm_unit"});
                 // The unit shown next to PV is resolved at run time through the dependency above,
                 // not fixed here. PV therefore has no constant unit or enumerated list of its own.
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 // Every listed name is reread when ST_REV changes. A new parameter in this module
                 // has to be added here, or it can stay stale after the device bumps its static
                 // revision. The names must match field names exactly.
-                Attributes[4] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
+                Attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                                 "inputbinarymodule02_binary_value_value",
                                 "inputbinarymodule02_inputpfm_range_end_of_range",
                                 "inputbinarymodule02_inputpfm_measurement_status",
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 // 1211 is the starting value before a device read. It has to be one of the entries
                 // in ENUM16_PA_UNIT_Enumerated16, or it is shown without a label.
                 Attributes[3] = new ConstantU16DefaultAttribute(((ushort)(1211)));
-                Attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16));
+                Attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 Attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule02_inputpfm_unit", "65390642-3166-11e6-a594-70e2840a3eaa", "Input Current.Unit", "Input Current.Unit");
                 return Attributes;
             }
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 Attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(27, 208, true, 1);
                 Attributes[1] = new DeviceReadableWritableAttribute(true, false);
                 Attributes[2] = new NoConstraintsAttribute();
-                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS102_Enumerated8));
+                Attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8));
                 Attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule03_binary_value_status", "5e316748-3166-11e6-bd81-70e2840a3eaa", "Binaryvalue.Status", "Binaryvalue.Status");
                 return Attributes;
             }
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 // The default 1211 and the unit list are the same as module 02's, so both modules
                 // start with the same unit.
                 Attributes[3] = new ConstantU16DefaultAttribute(((ushort)(1211)));
-                Attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16));
+                Attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 Attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule03_inputpfm_unit", "65390643-3166-11e6-86a6-70e2840a3eaa", "Input Current.Unit", "Input Current.Unit");
                 return Attributes;
             }

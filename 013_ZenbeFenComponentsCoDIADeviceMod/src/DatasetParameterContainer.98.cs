@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attributes = { new CommunicationConfigPROFIBUSSlotAttribute(27, 209, true, 0),
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.inputbinarymodule03Container.inputbinarymodule03_inputpfm_pv_global_dep), new String[] { (string)(@"$.Parameters.inputbinarymodule03.inputbinarymodule03_inputpfm_unit") }),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.inputbinarymodule03_inputpfm_pv_global_dep), new String[] { (string)(@"$.Parameters.inputbinarymodule03.inputbinarymodule03_inputpfm_unit") }),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "65390644-3166-11e6-a7ab-70e2840a3eaa", "unit", "UNIT"),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule03_inputpfm_pv", "5e129500-3166-11e6-8360-70e2840a3eaa", @"Input Current.PV", @"Input Current.PV") };
                 return attributes;
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attributes = { new CommunicationConfigPROFIBUSSlotAttribute(27, 209, true, 4),
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
-						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule03_inputpfm_measurement_status", "5e129501-3166-11e6-805e-70e2840a3eaa", @"Input Current.Status", @"Input Current.Status") };
                 return attributes;
             }
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attributes = { new CommunicationConfigPROFIBUSSlotAttribute(28, 208, true, 1),
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
-						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS102_Enumerated8)),
+						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8)),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule04_binary_value_status", "5e31674a-3166-11e6-a58e-70e2840a3eaa", @"Binaryvalue.Status", @"Binaryvalue.Status") };
                 return attributes;
             }
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
 						new ConstantU16DefaultAttribute(Convert.ToUInt16(1211)),
-						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule04_inputpfm_unit", "653b7740-3166-11e6-baa4-70e2840a3eaa", @"Input Current.Unit", @"Input Current.Unit") };
                 return attributes;
             }
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attributes = { new CommunicationConfigPROFIBUSSlotAttribute(28, 209, true, 4),
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
-						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+						new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule04_inputpfm_measurement_status", "5e129504-3166-11e6-bc6e-70e2840a3eaa", @"Input Current.Status", @"Input Current.Status") };
                 return attributes;
             }
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 DataObjectDecoratorAttributeBase[] attributes = { new CommunicationConfigPROFIBUSSlotAttribute(28, 209, true, 0),
 						new DeviceReadableWritableAttribute(true,false),
 						new NoConstraintsAttribute(),
-						new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.inputbinarymodule04Container.inputbinarymodule04_inputpfm_pv_global_dep), new String[] { (string)(@"$.Parameters.inputbinarymodule04.inputbinarymodule04_inputpfm_unit") }),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.inputbinarymodule04_inputpfm_pv_global_dep), new String[] { (string)(@"$.Parameters.inputbinarymodule04.inputbinarymodule04_inputpfm_unit") }),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "653b7742-3166-11e6-99bb-70e2840a3eaa", "unit", "UNIT"),
 						new ConstantLabelAttribute("DeviceModelResources", "inputbinarymodule04_inputpfm_pv", "5e129503-3166-11e6-a06c-70e2840a3eaa", @"Input Current.PV", @"Input Current.PV") };
                 return attributes;

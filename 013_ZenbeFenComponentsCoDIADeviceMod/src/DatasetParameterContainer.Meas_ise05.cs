@@ -21,119 +21,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_ise05Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
-            /// <summary>
-            /// meas_ise05_ise_voltage_damped_unit_2
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_2;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_mode_electrode_3
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_3;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_mode_electrode_2
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_2;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_mode_electrode_1
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_1;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_mode_electrode_0
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_0;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_type_electrode_2
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_2;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_type_electrode_0
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_0;
             
-            /// <summary>
-            /// meas_ise05_ise_meas_type_electrode_1
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_1;
             
-            /// <summary>
-            /// meas_ise05_ise_voltage_damped_2_pv
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_damped_2_pv;
             
-            /// <summary>
-            /// meas_ise05_ise_voltage_raw_range_0_end_of_range
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_raw_range_0_end_of_range;
             
-            /// <summary>
-            /// meas_ise05_ise_concentration_damped_range_0_end_of_range
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_concentration_damped_range_0_end_of_range;
             
-            /// <summary>
-            /// meas_ise05_ise_ph_damped_range_3_end_of_range
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_ph_damped_range_3_end_of_range;
             
-            /// <summary>
-            /// meas_ise05_ise_zeropoint_0
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_zeropoint_0;
             
-            /// <summary>
-            /// meas_ise05_ise_slope_1
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_slope_1;
             
-            /// <summary>
-            /// meas_ise05_ise_slope_2
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_slope_2;
             
-            /// <summary>
-            /// meas_ise05_ise_slope_3
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_slope_3;
             
-            /// <summary>
-            /// meas_ise05_ise_voltage_damped_range_1_end_of_range
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_damped_range_1_end_of_range;
             
-            /// <summary>
-            /// meas_ise05_ise_ph_damped_2_measurement_status
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_ph_damped_2_measurement_status;
             
-            /// <summary>
-            /// meas_ise05_ise_concentration_damped_range_0_begin_of_range
-            /// 
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_concentration_damped_range_0_begin_of_range;
             
             /// <summary>
             /// Returns Attributes of meas_ise05_ise_meas_type_electrode_2

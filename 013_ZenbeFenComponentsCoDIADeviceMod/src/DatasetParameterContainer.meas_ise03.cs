@@ -41,10 +41,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // unique within slot 27.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(139), true, (Byte)(4)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_2_measurement_status_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(139), true, (Byte)(4)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_2_measurement_status_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_voltage_raw_2_measurement_status", @"5e3d4e74-3166-11e6-806a-70e2840a3eaa", @"Raw voltage.Status", @"Raw voltage.Status"), 
                 };
@@ -61,10 +61,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // changes.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(90), false, (Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_1_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(90), false, (Byte)(0)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_1_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_concentration_damped_range_1_begin_of_range", @"5e27f185-3166-11e6-8807-70e2840a3eaa", @"Concentration.Range.Begin_of_Range", @"Concentration.Range.Begin_of_Range"), 
                 };
             }
@@ -77,10 +77,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(87), false, (Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(87), false, (Byte)(0)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_concentration_damped_range_0_begin_of_range", @"5df12a15-3166-11e6-b751-70e2840a3eaa", @"Concentration.Range.Begin_of_Range", @"Concentration.Range.Begin_of_Range"), 
                 };
             }
@@ -95,10 +95,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // meas_mode_electrode_2 rather than a fixed electrode.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(117), false, (Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_range_2_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(117), false, (Byte)(0)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_range_2_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_voltage_damped_range_2_begin_of_range", @"5e423024-3166-11e6-8db4-70e2840a3eaa", @"ORPmV.Range.Begin_of_Range", @"ORPmV.Range.Begin_of_Range"), 
                 };
             }
@@ -114,10 +114,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // is at 102, just as unit_0 at 98 is followed by range_0 at 99.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(102), false, (Byte)(4)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(102), false, (Byte)(4)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_range_1_end_of_range", @"5e0b6896-3166-11e6-bd10-70e2840a3eaa", @"pH.Range.End_of_Range", @"pH.Range.End_of_Range"), 
                 };
             }
@@ -130,10 +130,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(99), false, (Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(99), false, (Byte)(0)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_range_0_begin_of_range", @"5e199965-3166-11e6-bbb6-70e2840a3eaa", @"pH.Range.Begin_of_Range", @"pH.Range.Begin_of_Range"), 
                 };
             }
@@ -146,10 +146,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(135), false, (Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(135), false, (Byte)(0)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_0_begin_of_range_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_voltage_raw_range_0_begin_of_range", @"5e46eaf6-3166-11e6-b0fd-70e2840a3eaa", @"RawVoltage.Range.Begin_of_Range", @"RawVoltage.Range.Begin_of_Range"), 
                 };
             }
@@ -164,10 +164,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // entries.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(144), false, (Byte)(4)), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_3_end_of_range_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(144), false, (Byte)(4)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_3_end_of_range_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_voltage_raw_range_3_end_of_range", @"5e46eb4e-3166-11e6-a69f-70e2840a3eaa", @"RawVoltage.Range.End_of_Range", @"RawVoltage.Range.End_of_Range"), 
                 };
             }
@@ -182,10 +182,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // Unit_1 is at index 101, which is 98 + 3.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(101), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_1_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(101), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_1_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_unit_1", @"663c6c80-3166-11e6-9bd5-70e2840a3eaa", @"pH.Unit", @"pH.Unit"), 
                 };
@@ -198,10 +198,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(98), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_0_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(98), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_0_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_unit_0", @"663c6c81-3166-11e6-9395-70e2840a3eaa", @"pH.Unit", @"pH.Unit"), 
                 };
@@ -214,10 +214,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(107), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_3_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(107), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_3_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_unit_3", @"663c6c82-3166-11e6-8c38-70e2840a3eaa", @"pH.Unit", @"pH.Unit"), 
                 };
@@ -231,10 +231,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(104), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_2_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(104), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_2_global_dep), new string[]{"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_ph_damped_unit_2", @"663c6c83-3166-11e6-a2fb-70e2840a3eaa", @"pH.Unit", @"pH.Unit"), 
                 };
@@ -250,10 +250,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // slot 27.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(125), true), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_zeropoint_0_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(125), true), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_zeropoint_0_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_zeropoint_0", @"663c6c84-3166-11e6-8c2b-70e2840a3eaa", @"Zero point", @"Zero point"), 
                 };
             }
@@ -270,11 +270,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // own Enumerated8 list.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(79), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(79), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
                     new ConstantU8DefaultAttribute((Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_1_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_1_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_1_Enumerated8)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_meas_mode_electrode_1", @"663c6c85-3166-11e6-9849-70e2840a3eaa", @"Measurement Mode ISE2", @"Measurement Mode ISE2"), 
                 };
@@ -290,11 +290,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // can differ per electrode even though the default is 0 for all of them.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(78), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(78), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
                     new ConstantU8DefaultAttribute((Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_Enumerated8)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_meas_mode_electrode_0", @"663c6c86-3166-11e6-b406-70e2840a3eaa", @"Measurement Mode ISE1", @"Measurement Mode ISE1"), 
                 };
@@ -309,11 +309,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // entries do.
                 return new DataObjectDecoratorAttributeBase[] 
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(81), false), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((Byte)(27), (Byte)(81), false), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
                     new ConstantU8DefaultAttribute((Byte)(0)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}), 
                     new ConstantEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_Enumerated8)), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise03_ise_meas_mode_electrode_3", @"663c6c87-3166-11e6-97bf-70e2840a3eaa", @"Measurement Mode ISE4", @"Measurement Mode ISE4"), 
                 };

@@ -18,33 +18,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         public partial class meas_ph02Container : DataObjectContainerBase
         {
             
-            /// <summary>
-            /// This field is declared but has no attribute factory in this part of the class. Its
-            /// slot and label are not defined here.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph02_orp_percent_unit;
             
-            /// <summary>
-            /// The device only reads this value; the tool never writes it. Its presence depends on
-            /// the active sensor type of sensor02.
-            /// </summary>
-            public EDDFloatDataObject meas_ph02_ph_compensated_range_end_of_range;
             
-            public EDDFloatDataObject meas_ph02_ph_temperature_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_ph02_ph_compensated_unit;
             
-            public EDDEnumerated8DataObject meas_ph02_glas_impedance_measurement_status;
             
-            public EDDFloatDataObject meas_ph02_ref_impedance_range_begin_of_range;
             
-            public EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
             
-            public EDDFloatDataObject meas_ph02_orp_percent_pv;
             
-            public EDDFloatDataObject meas_ph02_ph_temperature_damped_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_ph02_ph_compensated_measurement_status;
             
             /// <summary>
             /// These attribute factories return a fresh array on each call and share no state. Each

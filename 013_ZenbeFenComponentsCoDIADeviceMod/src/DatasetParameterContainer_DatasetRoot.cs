@@ -259,127 +259,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             public EDDEnumerated16DataObject meas_cond03_cond_tc_conductivity_unit = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(meas_cond03_cond_tc_conductivity_unit_Attrs));
             public EDDFloatDataObject meas_cond03_cond_temperature_damped_pv = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond03_cond_temperature_damped_pv_Attrs));
 
-            /// <summary>
-            /// Groups the resistivity begin and end of range for meas_cond03. Names must match the
-            /// fields declared above.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_resistivity_range_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_resistivity_range_begin_of_range", "meas_cond03_cond_resistivity_range_end_of_range"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Groups the concentration begin and end of range for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_concentration_range_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_concentration_range_begin_of_range", "meas_cond03_cond_concentration_range_end_of_range"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Pairs the TDS concentration value with its measurement status for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_concentration_tds_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_concentration_tds_pv", "meas_cond03_cond_concentration_tds_measurement_status"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Groups the temperature-compensated conductivity begin and end of range for
-            /// meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_tc_conductivity_range_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_tc_conductivity_range_begin_of_range", "meas_cond03_cond_tc_conductivity_range_end_of_range"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Pairs the damped temperature value with its measurement status for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_temperature_damped_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_temperature_damped_pv", "meas_cond03_cond_temperature_damped_measurement_status"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Groups the TDS concentration begin and end of range for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_concentration_tds_range_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_concentration_tds_range_begin_of_range", "meas_cond03_cond_concentration_tds_range_end_of_range"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Groups the damped temperature begin and end of range for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_temperature_damped_range_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_temperature_damped_range_begin_of_range", "meas_cond03_cond_temperature_damped_range_end_of_range"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Pairs the concentration value with its measurement status for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_concentration_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_concentration_pv", "meas_cond03_cond_concentration_measurement_status"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Pairs the resistivity value with its measurement status for meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_resistivity_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_resistivity_pv", "meas_cond03_cond_resistivity_measurement_status"}),
-                };
-            }
 
 
-            /// <summary>
-            /// Pairs the temperature-compensated conductivity value with its measurement status for
-            /// meas_cond03.
-            /// </summary>
-            private static DataObjectDecoratorAttributeBase[] meas_cond03_cond_tc_conductivity_record_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new EDDRecordMembersAttribute(new string[]{"meas_cond03_cond_tc_conductivity_pv", "meas_cond03_cond_tc_conductivity_measurement_status"}),
-                };
-            }
 
         }
 

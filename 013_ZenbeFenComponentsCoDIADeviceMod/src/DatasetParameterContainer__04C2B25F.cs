@@ -20,32 +20,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         {
             
             
-            /// <summary>
-            /// The fields are bound by name to the matching *_Attrs() methods below. Renaming a
-            /// field without renaming its method detaches the slot, access, default and label
-            /// metadata.
-            /// </summary>
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_nitrate07_nitrate_temperature_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_nitrate07_nitrate_temperature_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_nitrate07_nitrate_temperature_damped_unit;
             
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_switchdataset;
             
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_n_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_nitrate07_nitrate_no3_damped_unit;
             
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_no3_n_damped_measurement_status;
             
-            public EDDFloatDataObject meas_nitrate07_nitrate_no3_damped_pv;
             
-            public EDDEnumerated8DataObject meas_nitrate07_nitrate_temperature_damped_measurement_status;
             
             /// <summary>
             /// Shares slot 15, index 203 with the begin-of-range value. The last argument, 4,

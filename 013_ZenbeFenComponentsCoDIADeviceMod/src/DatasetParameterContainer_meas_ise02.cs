@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new DataObjectAttributes.ConstantU16DefaultAttribute(1240),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_unit_1_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_unit_1", "65f2b95a-3166-11e6-b4fd-70e2840a3eaa", "RawVoltage.Unit", "RawVoltage.Unit")};}
             /// <summary>
             /// Raw voltage unit for electrode 0, at index 0x86, the first of the step-3 run. Its
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new DataObjectAttributes.ConstantU16DefaultAttribute(1240),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_unit_0_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_unit_0", "65f2b95b-3166-11e6-b72c-70e2840a3eaa", "RawVoltage.Unit", "RawVoltage.Unit")};}
             /// <summary>
             /// Raw voltage unit for electrode 3, at index 0x8F, the last of the step-3 run from
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new DataObjectAttributes.ConstantU16DefaultAttribute(1240),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_unit_3_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_unit_3", "65f2b95c-3166-11e6-9b74-70e2840a3eaa", "RawVoltage.Unit", "RawVoltage.Unit")};}
             /// <summary>
             /// Raw voltage unit for electrode 2, at index 0x8C. Only the index, dependency type and
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new DataObjectAttributes.ConstantU16DefaultAttribute(1240),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_raw_unit_2_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.ENUM16_PA_UNIT_Enumerated16)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_voltage_raw_unit_2", "65f2b95d-3166-11e6-8e6f-70e2840a3eaa", "RawVoltage.Unit", "RawVoltage.Unit")};}
             /// <summary>
             /// pH status for electrode 0, at index 0x61, offset 0x04. Its enumeration is
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_ph_damped_0_measurement_status", "5e4479f6-3166-11e6-a7e5-70e2840a3eaa", "pH.Status", "pH.Status")};}
             /// <summary>
             /// Concentration begin of range for electrode 3, at index 0x60, offset 0x00, with the
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_concentration_damped_1_measurement_status", "5e258054-3166-11e6-9fb2-70e2840a3eaa", "Concentration.Status", "Concentration.Status")};}
             /// <summary>
             /// End of range sits at index 0x72, offset 0x04. Begin of range (line 117) uses the
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                                new EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                                                new DataObjectAttributes.NoConstraintsAttribute(),
                                                new RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_0_measurement_status_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"),
-                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DS60_Enumerated8)),
+                                               new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                                                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_concentration_damped_0_measurement_status", "5df85621-3166-11e6-8d65-70e2840a3eaa", "Concentration.Status", "Concentration.Status")};}
             /// <summary>
             /// pH end of range for electrode 1, at index 0x66, offset 0x04. The third slot argument

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* ConstantU16DefaultAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_st_rev_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_st_rev_global_dep)
 				     ,new string[]{
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
 				     }),
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_raw_1_measurement_status_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_raw_1_measurement_status_global_dep)
 				     ,new string[]{
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
 				     }),
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_3_begin_of_range_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_range_3_begin_of_range_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* ConstantU16DefaultAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0x04D8)),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_unit_0_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_unit_0_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_3_pv_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_3_pv_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type", 
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_2_pv_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_2_pv_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type", 
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_0_end_of_range_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_range_0_end_of_range_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
@@ -359,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_concentration_damped_1_pv_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_concentration_damped_1_pv_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type", 
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_1_end_of_range_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_damped_range_1_end_of_range_global_dep)
 				     ,new string[]{
 				     "$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", 
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_raw_range_2_end_of_range_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_voltage_raw_range_2_end_of_range_global_dep)
 				     ,new string[]{
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
 				     }),
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				     /* NoConstraintsAttribute */
 				     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				     /* DependencyAttribute */
-				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_temperature_damped_measurement_status_global_dep)
+				     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ise03_ise_temperature_damped_measurement_status_global_dep)
 				     ,new string[]{
 				     "$.Parameters.sensor03.sensor03_active_sensor_type"
 				     }),

@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 {
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     
     
     /// <summary>

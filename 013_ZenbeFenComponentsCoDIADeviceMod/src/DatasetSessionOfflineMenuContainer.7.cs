@@ -9,7 +9,6 @@ using CoDIA.Extension.EDDDataTypes.BaseTypes;
 
 using CoDIA.Extension.Interfaces;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.MenuItemLists;
 
 

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
               // when adding a value to either group.
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x58, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_NE107_Enumerated8))
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x5D, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(sensor05_last_diag_modul_Enumerated8))
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x59, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new DependencyAttribute(typeof(SPV_DiagListItem6Union_1_DiagnosisDep), "$.Parameters.DiagnosisRootPage.Failure_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Check_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Failure_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Check_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem6Union_Local_MI")
         , new ConstantEDDEnumeratedListAttribute(typeof(sensor05_current_diag_code_Enumerated16))
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x57, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_port", "669e1492-3166-11e6-8296-70e2840a3eaa", "Source Port Number", "Source Port Number")
       };
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x4E, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(sensor05_sensor_enable_Enumerated8))
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x68, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_calibrations", "669e1494-3166-11e6-80cc-70e2840a3eaa", "Number Cap Calibrations", "Number Cap Calibrations")
       };
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x6A, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_sterilisations", "669e1495-3166-11e6-9cdb-70e2840a3eaa", "Number Cap Sterilizations", "Number Cap Sterilizations")
       };
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x5B, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_number_additional_diag", "669e1496-3166-11e6-a0c0-70e2840a3eaa", "Number additional diagnosis", "Number additional diagnosis")
       };
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x52, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new EDDStringSizeAttribute(0x10)
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_serial", "669e1497-3166-11e6-99d2-70e2840a3eaa", "Serial number", "Serial number")
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x51, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new EDDStringSizeAttribute(0x20)
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_tag", "66a08580-3166-11e6-b818-70e2840a3eaa", "Tag description", "Tag description")
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x4F, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(sensor05_active_sensor_type_Enumerated8))
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x63, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_above_spec_temp", "66a08582-3166-11e6-a196-70e2840a3eaa", "Above specified temperature/s", "Above specified temperature/s")
       };
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x5C, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_DIAG_SOURCETYPE_Enumerated8))
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x5E, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_port", "66a08584-3166-11e6-82ba-70e2840a3eaa", "Source Port Number", "Source Port Number")
       };
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x55, true)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantU8DefaultAttribute(0x0)
         , new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_DIAG_SOURCETYPE_Enumerated8))
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           { 
               return new DataObjectDecoratorAttributeBase[] {
           new CommunicationConfigPROFIBUSSlotAttribute(0x5, 0x65, false)
-        , new DeviceReadableWritableAttribute(readableByDevice: true, writableByDevice: false)
+        , new DeviceReadableWritableAttribute(true, false)
         , new NoConstraintsAttribute()
         , new ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_lamp_life", "66a08586-3166-11e6-9d65-70e2840a3eaa", "Lamp life/s", "Lamp life/s")
       };

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// and reads subindex 4 of that record. If the record layout changes, the index and
 				// subindex have to move together.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 158, isSlotValidForWrite: true, subindex: 4),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 158, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// The second dependency path makes the shown unit follow the percent unit
 				// parameter. Without it, the unit text would not refresh when that unit changes.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 170, isSlotValidForWrite: true, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 170, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_percent_damped_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_turbidity07.meas_turbidity07_tu_turbidity_percent_damped_un" +
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// Only the active sensor type drives this value. There is no unit dependency, so
 				// no dynamic unit is attached.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 160, isSlotValidForWrite: false, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 160, false, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// through the device access path rather than the slot flag. The list of allowed
 				// values comes from the dataset-switch enumeration.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 173, isSlotValidForWrite: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 173, false),
 					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
 					new ConstantU8DefaultAttribute(((byte)(0))),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// It uses the same status enumeration as the other status values, so a change to
 				// that list affects all of them.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 170, isSlotValidForWrite: true, subindex: 4),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 170, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_percent_damped_measurement_status_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// Both dependencies are needed. The sensor type controls whether the value is
 				// relevant, and the temperature unit parameter supplies the unit that is shown.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 158, isSlotValidForWrite: true, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 158, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_temperature_damped_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_turbidity07.meas_turbidity07_tu_temperature_damped_unit"),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// No unit dependency is declared here. Any range unit therefore has to come from
 				// somewhere other than this list.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 166, isSlotValidForWrite: false, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 166, false, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_cust_damped_range_begin_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// The ppm unit path in the dependency must match the name of the ppm unit
 				// parameter exactly. A renamed parameter breaks the unit update silently.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 167, isSlotValidForWrite: true, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 167, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_ppm_damped_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_turbidity07.meas_turbidity07_tu_turbidity_ppm_damped_unit"),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// read-only in the device model, and its default of 1001 is one of the values in
 				// the PA unit enumeration.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 159, isSlotValidForWrite: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 159, false),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(((ushort)(1001))),
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// The unit for this value comes from the turbidity unit parameter at index 162
 				// through the dependency path.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 161, isSlotValidForWrite: true, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 161, true, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_damped_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_turbidity07.meas_turbidity07_tu_turbidity_damped_unit"),
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// It is read-only and not valid for slot writes, like the other range values in
 				// this container.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 172, isSlotValidForWrite: false, subindex: 0),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 172, false, 0),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_percent_damped_range_begin_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				// Only the sensor type is a dependency, because status values carry no unit.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 161, isSlotValidForWrite: true, subindex: 4),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 161, true, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_damped_measurement_status_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// Changing this value changes the unit shown with the ppm PV through that PV's
 				// dependency.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 168, isSlotValidForWrite: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 168, false),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(((ushort)(1097))),
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				// The base turbidity PV depends on this parameter for its unit.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 162, isSlotValidForWrite: false),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 162, false),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(((ushort)(34013))),
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// here with a nonzero subindex, so its address differs from the begin-of-range
 				// pattern.
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(23, 163, isSlotValidForWrite: false, subindex: 4),
+					new CommunicationConfigPROFIBUSSlotAttribute(23, 163, false, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_turbidity07_tu_turbidity_damped_range_end_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),

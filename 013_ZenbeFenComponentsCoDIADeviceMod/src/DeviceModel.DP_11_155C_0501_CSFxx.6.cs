@@ -329,35 +329,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             #endregion
             #region DATA OBJECTS
             
-			/// <summary>
-			/// Each field's data object type must match the width of its default attribute (U8,
-			/// U16, U32 or float) and any enumerated list. A mismatch gives the framework a default
-			/// of the wrong size.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai14_fsafe_type;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai14_out_scale_decimal_point;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai14_batch_batch_id;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai14_simulate_simulate_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai14_out_scale_eu_at_100;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai14_pv_ftime;
-			/// <summary>
-			/// A bit-enumerated type is used here, unlike the plain enumerated fields, because its
-			/// list attribute is ConstantEDDBitEnumeratedListAttribute.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ai14_alarm_sum_unacknowledged;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai14_pv_scale_end_of_range;
-			/// <summary>
-			/// This field's value depends on ai14_fsafe_type, declared above, through the
-			/// dependency path in ai14_fsafe_value_Attrs.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai14_fsafe_value;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai14_target_mode;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai14_batch_rup;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai14_batch_operation;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai14_alert_key;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai14_pv_scale_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ai14_out_scale_units_index;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai14_batch_phase;
             #endregion
 		}
 	}

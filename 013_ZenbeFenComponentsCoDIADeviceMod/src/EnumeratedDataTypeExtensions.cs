@@ -97,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             // Wraps the array as it was built, so list order is the order of the initializer
             // above.
             EnumItemsList ul_ListToReturn = new EnumItemsList(ul_TempArray);
-
             return ul_ListToReturn;
+
         }
     }
 
@@ -154,8 +154,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // Unlike the two enumerated lists, this returns a BitEnumItemsList, which matches
                 // the IEDDBitEnumerationListProvider contract the class implements.
                 BitEnumItemsList ul_ListToReturn = new BitEnumItemsList(ul_TempArray);
+                return ul_ListToReturn;
 
-            return ul_ListToReturn;
         }
     }
 
@@ -210,8 +210,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             // Wraps all 11 entries, including the two that share the "Slot 1" text, without
             // removing duplicates.
             EnumItemsList ul_ListToReturn = new EnumItemsList(ul_TempArray);
-
             return ul_ListToReturn;
+
         }
     }
 }

@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// constraints, default, dependency or user level, then label and help.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 34, false),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(0F),
 					new DependencyAttribute(typeof(ai02_fsafe_value_global_dep), "$.Parameters.ai02.ai02_fsafe_type"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 28, false, 4),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(0F),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 37, false),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(3.4E+38F),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 29, false),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 23, false, 4),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(0),
 					new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 21, false),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(8),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(2, 35, false),
-					new DeviceReadableWritableAttribute(isReadable : true, isWritable : true),
+					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(0F),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),

@@ -14,27 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		public partial class meas_chlor01Container : DataObjectContainerBase
 		{
 			//direct references
-			public EDDEnumerated8DataObject meas_chlor01_chlor_temperature_damped_measurement_status;
-			/// <summary>
-			/// Fields of the EDDEnumerated16 type hold unit codes, and those of the EDDEnumerated8
-			/// type hold status bytes. Each field is paired with the Attrs method of the same name
-			/// plus an _Attrs suffix, which supplies its slot mapping, dependencies and labels.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_chlor01_chlor_current_damped_unit;
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_end_of_range;
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_begin_of_range;
-			public EDDEnumerated16DataObject meas_chlor01_chlor_conc_ph_compensated_unit;
-			public EDDFloatDataObject meas_chlor01_chlor_zero_point;
-			public EDDEnumerated16DataObject meas_chlor01_chlor_temperature_damped_unit;
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_end_of_range;
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range;
-			public EDDFloatDataObject meas_chlor01_chlor_slope;
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_pv;
-			public EDDEnumerated8DataObject meas_chlor01_chlor_current_damped_measurement_status;
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_pv;
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_pv;
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_end_of_range;
 
 			/// <summary>
 			/// The status shares index 128 with the temperature PV at line 177. The PV float sits
@@ -48,12 +27,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// them back to the device.
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)128, isMandatory: true, subindex: (byte)4),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)128, true, (byte)4),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantEDDEnumeratedListAttribute(type: typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_temperature_damped_measurement_status", deviceResourceID: "5e3d4e33-3166-11e6-9b10-70e2840a3eaa", English: "Temperature.Status", German: "Temperature.Status")
+					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_temperature_damped_measurement_status", "5e3d4e33-3166-11e6-9b10-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
 				};
 			}
 
@@ -66,13 +45,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)132, isMandatory: false),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)132, false),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
-					new ConstantU16DefaultAttribute(defaultValue: (UInt16)1209),
+					new ConstantU16DefaultAttribute((UInt16)1209),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_current_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantEDDEnumeratedListAttribute(type: typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_current_damped_unit", deviceResourceID: "66035b28-3166-11e6-91f3-70e2840a3eaa", English: "Current.Unit", German: "Current.Unit")
+					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_current_damped_unit", "66035b28-3166-11e6-91f3-70e2840a3eaa", "Current.Unit", "Current.Unit")
 				};
 			}
 
@@ -85,11 +64,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)133, isMandatory: false, subindex: (byte)4),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)133, false, (byte)4),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_current_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_current_damped_range_end_of_range", deviceResourceID: "5e36498b-3166-11e6-93fc-70e2840a3eaa", English: "Current.Range.End_of_Range", German: "Current.Range.End_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_current_damped_range_end_of_range", "5e36498b-3166-11e6-93fc-70e2840a3eaa", "Current.Range.End_of_Range", "Current.Range.End_of_Range")
 				};
 			}
 
@@ -97,11 +76,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)133, isMandatory: false, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)133, false, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_current_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_current_damped_range_begin_of_range", deviceResourceID: "5e36498a-3166-11e6-af50-70e2840a3eaa", English: "Current.Range.Begin_of_Range", German: "Current.Range.Begin_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_current_damped_range_begin_of_range", "5e36498a-3166-11e6-af50-70e2840a3eaa", "Current.Range.Begin_of_Range", "Current.Range.Begin_of_Range")
 				};
 			}
 
@@ -113,11 +92,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)130, isMandatory: false, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)130, false, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_temperature_damped_range_begin_of_range", deviceResourceID: "5e20c56c-3166-11e6-8580-70e2840a3eaa", English: "Temperature.Range.Begin_of_Range", German: "Temperature.Range.Begin_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_temperature_damped_range_begin_of_range", "5e20c56c-3166-11e6-8580-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
 				};
 			}
 
@@ -130,13 +109,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)135, isMandatory: false),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)135, false),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
-					new ConstantU16DefaultAttribute(defaultValue: (UInt16)1097),
+					new ConstantU16DefaultAttribute((UInt16)1097),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_conc_ph_compensated_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantEDDEnumeratedListAttribute(type: typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_conc_ph_compensated_unit", deviceResourceID: "6605cc21-3166-11e6-afd2-70e2840a3eaa", English: "pH.Unit", German: "pH.Unit")
+					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_conc_ph_compensated_unit", "6605cc21-3166-11e6-afd2-70e2840a3eaa", "pH.Unit", "pH.Unit")
 				};
 			}
 
@@ -148,11 +127,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)139, isMandatory: true),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)139, true),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_zero_point_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_zero_point", deviceResourceID: "6605cc22-3166-11e6-b47e-70e2840a3eaa", English: "Zero point", German: "Zero point")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_zero_point", "6605cc22-3166-11e6-b47e-70e2840a3eaa", "Zero point", "Zero point")
 				};
 			}
 
@@ -164,13 +143,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)129, isMandatory: false),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)129, false),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
-					new ConstantU16DefaultAttribute(defaultValue: (UInt16)1001),
+					new ConstantU16DefaultAttribute((UInt16)1001),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_temperature_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantEDDEnumeratedListAttribute(type: typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_temperature_damped_unit", deviceResourceID: "6605cc23-3166-11e6-a5ab-70e2840a3eaa", English: "Temperature.Unit", German: "Temperature.Unit")
+					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_temperature_damped_unit", "6605cc23-3166-11e6-a5ab-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
 				};
 			}
 
@@ -182,11 +161,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)136, isMandatory: false, subindex: (byte)4),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)136, false, (byte)4),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_conc_ph_compensated_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_conc_ph_compensated_range_end_of_range", deviceResourceID: "5e0b68ba-3166-11e6-9377-70e2840a3eaa", English: "pH.Range.End_of_Range", German: "pH.Range.End_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_conc_ph_compensated_range_end_of_range", "5e0b68ba-3166-11e6-9377-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range")
 				};
 			}
 
@@ -194,11 +173,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)136, isMandatory: false, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)136, false, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range", deviceResourceID: "5e0b68b9-3166-11e6-a40d-70e2840a3eaa", English: "pH.Range.Begin_of_Range", German: "pH.Range.Begin_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range", "5e0b68b9-3166-11e6-a40d-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")
 				};
 			}
 
@@ -206,11 +185,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)138, isMandatory: true),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)138, true),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_slope_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_slope", deviceResourceID: "6605cc24-3166-11e6-bb77-70e2840a3eaa", English: "Slope", German: "Slope")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_slope", "6605cc24-3166-11e6-bb77-70e2840a3eaa", "Slope", "Slope")
 				};
 			}
 
@@ -223,12 +202,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)128, isMandatory: true, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)128, true, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_temperature_damped_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_chlor01.meas_chlor01_chlor_temperature_damped_unit"),
-					new DynamicUnitAttribute(resourceName: "DeviceModelResources", ID: "_unit", deviceResourceID: "6605cc25-3166-11e6-92fa-70e2840a3eaa", English: "unit", German: "UNIT"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_temperature_damped_pv", deviceResourceID: "5e3d4e32-3166-11e6-ad84-70e2840a3eaa", English: "Temperature.PV", German: "Temperature.PV")
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "6605cc25-3166-11e6-92fa-70e2840a3eaa", "unit", "UNIT"),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_temperature_damped_pv", "5e3d4e32-3166-11e6-ad84-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
 				};
 			}
 
@@ -240,12 +219,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)131, isMandatory: true, subindex: (byte)4),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)131, true, (byte)4),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_current_damped_measurement_status_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantEDDEnumeratedListAttribute(type: typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_current_damped_measurement_status", deviceResourceID: "5e174f9b-3166-11e6-b7a8-70e2840a3eaa", English: "Current.Status", German: "Current.Status")
+					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_current_damped_measurement_status", "5e174f9b-3166-11e6-b7a8-70e2840a3eaa", "Current.Status", "Current.Status")
 				};
 			}
 
@@ -253,12 +232,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)131, isMandatory: true, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)131, true, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_current_damped_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_chlor01.meas_chlor01_chlor_current_damped_unit"),
-					new DynamicUnitAttribute(resourceName: "DeviceModelResources", ID: "_unit", deviceResourceID: "6605cc26-3166-11e6-936e-70e2840a3eaa", English: "unit", German: "UNIT"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_current_damped_pv", deviceResourceID: "5e174f9a-3166-11e6-b655-70e2840a3eaa", English: "Current.PV", German: "Current.PV")
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "6605cc26-3166-11e6-936e-70e2840a3eaa", "unit", "UNIT"),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_current_damped_pv", "5e174f9a-3166-11e6-b655-70e2840a3eaa", "Current.PV", "Current.PV")
 				};
 			}
 
@@ -270,12 +249,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)134, isMandatory: true, subindex: (byte)0),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)134, true, (byte)0),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_conc_ph_compensated_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_chlor01.meas_chlor01_chlor_conc_ph_compensated_unit"),
-					new DynamicUnitAttribute(resourceName: "DeviceModelResources", ID: "_unit", deviceResourceID: "6605cc27-3166-11e6-80c1-70e2840a3eaa", English: "unit", German: "UNIT"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_conc_ph_compensated_pv", deviceResourceID: "5e199980-3166-11e6-a0fc-70e2840a3eaa", English: "pH.PV", German: "pH.PV")
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "6605cc27-3166-11e6-80c1-70e2840a3eaa", "unit", "UNIT"),
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_conc_ph_compensated_pv", "5e199980-3166-11e6-a0fc-70e2840a3eaa", "pH.PV", "pH.PV")
 				};
 			}
 
@@ -283,11 +262,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigPROFIBUSSlotAttribute(slot_number: (byte)17, index: (byte)130, isMandatory: false, subindex: (byte)4),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)17, (byte)130, false, (byte)4),
 					new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_chlor01_chlor_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-					new ConstantLabelAttribute(resourceName: "DeviceModelResources", ID: "meas_chlor01_chlor_temperature_damped_range_end_of_range", deviceResourceID: "5e20c56d-3166-11e6-9480-70e2840a3eaa", English: "Temperature.Range.End_of_Range", German: "Temperature.Range.End_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01_chlor_temperature_damped_range_end_of_range", "5e20c56d-3166-11e6-9480-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				};
 			}
 		}

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_CIModbusGPValuesExpert_1965633919_1053077620_2_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "GPValues", "0d9ca0ab-f9cc-9e58-b494-a9f1eef7cb80", "GP values", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_SetupDrumCalibration2_1965670334_992269667_1_PrintableDep), "Parameters.SMS_DrumCalibration2_1", "Parameters.SensorModuleServo_ActInstance", "Parameters.SMS_DrumTableCalibrationTimeWarning_1", "Parameters.SMS_SettingHighWeight_1", "Parameters.SMS_MakeDrumTable_1", "Parameters.SMS_CalibrationStatus_1", "Parameters.SMS_MakeLowTable_1", "Parameters.SMS_SettingLowWeight_1"),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_SetupDrumCalibration2_1965670334_992269667_1_Container", typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_SetupDrumCalibration2_1965670334_992269667_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "fb0c2911-5549-b9ab-d4e8-d5aabbcec9a5", "Drum calibration", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_DeviceInfo_1967273462_1183416581_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "ecd5a582-f3ca-9c87-9c9c-9ac2eab2dd80", "Device information", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_ProfileDensityX_1969443775_1779362236_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProfileDensity", "b8e5c8ee-36ef-c18d-a27a-89cfccb79cb5", "Profile density", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_CIV1InputSelectorExpert_1969488259_1053077620_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "V1InputSelector", "0c01140a-4d40-13f6-c4bd-7ca4e00af6be", "V1 input selector", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_CIV1InputSelectorExpert_1969488259_1053077620_2_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "V1InputSelector", "0c01140a-4d40-13f6-c4bd-7ca4e00af6be", "V1 input selector", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_AnalogIP_1979990258_2031710911_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "46434239-8462-291a-3322-50847f676734", "Page 1", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_AnalogIP_1979990258_2031710911_2_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "46434239-8462-291a-3322-50847f676734", "Page 1", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                                     false}),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_DisplaySetup_1984180660_955145056_1_MenuItemsList_GlobalDep), "Parameters.MDI_ModuleAvailable_4"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "fbf8ebc8-00be-2e15-3138-25664e8f4972", "Display", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_TB_Config_1987816495_386597327_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TBConfig", "d9afae3e-826a-3027-0826-278867608a79", "Tank configuration", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_PageDeviceCheckSMS_1990582850_905735412_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "ad87a9cc-01fd-b3a2-7956-233951644e3c", "Page 1", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_SetupEnterSpanWeight_1996311427_1197423576_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "24fa2500-6728-2d1e-c5da-e1049f99c0ac", "Sensor calibration", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_HARTConfigExpertPage_1998593918_587325436_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "ad8dbbab-e803-bd99-9dae-6f675b5d4f40", "Page 1", "Tooling Page #79"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Special, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Display),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_IOModule3Page_2000094106_526123732_1_MenuItemsList)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "c5dbdb9e-ac66-2b1f-140f-27605f557627", "Page 1", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.ExtendedExpert, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.ExtendedExpert, _String_Parameters_LocalUserLevel)
                     };
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                                     false}),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_IO_Module_2006750475_1870153010_1_MenuItemsList_GlobalDep), "Parameters.IOM_ModuleType_1", "Parameters.IOM_ModuleType_2", "Parameters.IOM_ModuleType_3", "Parameters.IOM_ModuleType_4", "Parameters.IOM_ModuleType_5"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "d7b9b3a4-7d62-2e1c-1320-0293647b6b78", "I/O module", "no description available"),
-                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.General.EnumUserLevel.ExtendedExpert, _String_Parameters_LocalUserLevel)
+                        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.ExtendedExpert, _String_Parameters_LocalUserLevel)
                     };
         }
     }

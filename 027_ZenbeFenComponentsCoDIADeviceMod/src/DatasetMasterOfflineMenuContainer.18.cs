@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CTShExpertPage_2028372135_168928974_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "d8c4d7d4-e390-2a19-201c-1f42685e4b75", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SysUnits_2033150456_952434192_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "4d48413c-8065-2a2c-3f62-2a9487905603", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Detector_2033827438_111606028_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Detector", "b4b6403e-7d67-2916-3163-2e8d9f8b8777", "Detector", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Service, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelReferenceCheckX_2037512383_735277665_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdafb3a1-e7d3-b1b2-c3d6-7390404f4d3b", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelReferenceCheckX_2037512383_735277665_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdafb3a1-e7d3-b1b2-c3d6-7390404f4d3b", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiscreteXSelector", "c4ad4160-8a77-f4da-dcd4-dc2931372dd1", "Discrete selector", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiscreteXSelector", "c4ad4160-8a77-f4da-dcd4-dc2931372dd1", "Discrete selector", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "798de6c8-140b-d274-2e2c-226e4f542c0a", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule1Page_2053892186_986566549_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "c5dbdb9e-ac6a-311f-1813-2a5e605c7625", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Specialist, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Page1", "56273b4b-91e9-b98e-ac99-97a6cfbf94ad", "Page 1", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIVI_ConfigExpert_2064159171_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "22ac84df-0106-d9bd-a57e-73cb8ecac0b0", "Configuration", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -357,7 +357,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIVI_ConfigExpert_2064159171_1053077620_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "22ac84df-0106-d9bd-a57e-73cb8ecac0b0", "Configuration", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.SelectVisibleElements),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "UserValueXSelector", "60c4b6a9-8684-24da-ccec-f817073d3703", "User value source", "no description available"),
-				new UserLevelValidityAttribute(global::CoDIA.Extension.Interfaces.User.UserLevel.Installer, _String_Parameters_LocalUserLevel),
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Installer, _String_Parameters_LocalUserLevel),
 
 			};
 		}

@@ -50,7 +50,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // A user level of 1 together with _String_Parameters_LocalUserLevel decides when this
             // menu is valid. NoMethodValidity means no device method takes part in that check, so
             // the level comparison alone applies.
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -63,7 +63,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SetupEnterOffsetWeight_1074411742_1197423576_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SensorCalibration", @"1e112a08-6413-3836-cfc4-c90bd57aaeb5", @"Sensor calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -76,7 +76,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SetupSetSpanWeight_1077071422_1197423576_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SensorCalibration", @"340d4537-11f2-ebd9-a662-8ad6cf88b7ba", @"Sensor calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -89,7 +89,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulatedValueExpert_1078737124_285262496_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SimulatedValue", @"302aacb0-10f5-daeb-e3aa-a4dfbc8d8fc2", @"Simulated value", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -102,7 +102,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulatedValueExpert_1078737124_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SimulatedValue", @"302aacb0-10f5-daeb-e3aa-a4dfbc8d8fc2", @"Simulated value", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -121,7 +121,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"cbdedda2-a344-3a3b-3320-327f3a486782", @"Page 1", @"Tooling Page #49.4");
             // A user level of 3 is higher than the 1 used by most menus in this container. Only
             // this page, its twin below and DiagnosticsSM use 3.
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -135,7 +135,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // Same key and label as the other DisplayInfoPage group, but with its own identifier
             // so the two entries stay apart.
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"bad8dfd6-d43e-4040-331d-348039443a91", @"Page 1", @"Tooling Page #49.4");
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -148,7 +148,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_PlaceDisplacer_1089741893_1358477317_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"ReferenceCalibration", @"4c5157dd-daba-a395-687b-84d3c4baceea", @"Reference calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -161,7 +161,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_EndOPCalibrationExpert_1090819555_285262496_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"EndOfSequence", @"202014b4-e8b2-cad9-a68f-bae1c1b3aecc", @"End of sequence", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -174,7 +174,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_EndOPCalibrationExpert_1090819555_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"EndOfSequence", @"202014b4-e8b2-cad9-a68f-bae1c1b3aecc", @"End of sequence", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -190,7 +190,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Temperature", @"deb9a5b2-f0c3-a237-2e17-418e867b8198", @"Temperature", @"no description available");
             // Level 2 places the temperature menu between the level 1 calibration menus and the
             // level 3 info and diagnostics pages.
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)2, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)2, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -202,7 +202,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplacerX_1098101793_1783820683_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"4b4d493f-7c3f-3840-361d-5d81847a5f53", @"Page 1", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -217,7 +217,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // The SIL/WHG confirmation window follows the same read-only, level 1 layout as the
             // calibration windows; its entries come from its own MenuItemsList.
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"SILWHGConfirmation", @"4533c0ce-eb95-5c85-817b-acbbca99bfce", @"SIL/WHG confirmation", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -229,7 +229,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpertPage_1100095113_101954483_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"b4c2ba85-f0b5-a0c9-b99d-d40ec869363f", @"Page 1", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -243,7 +243,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"Page1", @"d2947040-793f-402e-2524-4071915a669d", @"Page 1", @"no description available");
             // Level 3, like the DisplayInfoPage groups, unlike the level 1 expert diagnostic list
             // above.
-            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)3, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -258,7 +258,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             // The _1 and _2 variants of the 20 mA start window differ only in their MenuItemsList
             // type; label, style and level are identical.
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"Start20mACalibrationSeq", @"03edf2f6-571f-0e1d-0804-5a76430d06d7", @"Start 20 mA calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         
@@ -271,7 +271,7 @@ using CoDIA.Extension.EDDDataTypes.SpecificDatatypes;
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.MENU_READ_ONLY);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_WaitFor20mACalStartExpert_1103962288_285262496_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"Start20mACalibrationSeq", @"03edf2f6-571f-0e1d-0804-5a76430d06d7", @"Start 20 mA calibration", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.Byte)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
+            attrs[6] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UNSIGNED8)1, _String_Parameters_LocalUserLevel, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode.NoMethodValidity);
             return attrs;
         }
         #endregion

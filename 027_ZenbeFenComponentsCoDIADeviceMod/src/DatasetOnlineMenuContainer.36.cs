@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// The required user level is the enum value 1, paired with
 			// _String_Parameters_LocalUserLevel. Every menu in this file uses the same pair, so a
 			// change here affects only this variant's visibility.
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// above.
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_2_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_3_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_4_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_5_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_6_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_7_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_8_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_9_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_10_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_11_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_12_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_13_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_14_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			array[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceX_1527350225_440460300_15_MenuItemsList));
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "98879690-b8d6-d3d1-cdbc-75a26645476b", "Page 1", "no description available");
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// The label uses resource key "CalibrationValue1mA" with "Low current value" as its
 			// text. Both calibration variants share this key and identifier.
 			array[5] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue1mA", "2320ec16-314d-20e6-c9c1-7adaca9daab7", "Low current value", "no description available");
-			array[6] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[6] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This must name the index-2 list to match the attribute triple above.
 			array[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_EnterCalValue1Expert_1529945268_977792285_2_MenuItemsList));
 			array[5] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue1mA", "2320ec16-314d-20e6-c9c1-7adaca9daab7", "Low current value", "no description available");
-			array[6] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[6] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			array[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e6aca13d-764f-191c-171c-49755f50538b", "Page 1", "no description available");
 			// Same user-level pair as every other menu here: enum value 1 with
 			// _String_Parameters_LocalUserLevel.
-			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
+			array[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevel)1, _String_Parameters_LocalUserLevel);
 			return array;
 		}
 	}

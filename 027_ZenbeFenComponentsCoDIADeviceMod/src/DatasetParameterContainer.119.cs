@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTElementTemp_10_GlobalDep), new[]{ "SU_DecimalPlacesTemperature_1","SU_Temperature_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTTempElem",  "e4e65c3d-7b3f-4a39-3556-639167816e7a", "Element temperature",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTElementTemp_TT",  "cecab49a-c8c1-9429-6340-83896c80819e", "Shows the temperature of the element.", "no description available"),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTGainAdjust_10_GlobalDep), new[]{ "HD_DeviceType_10","HD_NMTConfigureDevice_10","STD_LockingState_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTGainAdjust",  "03f3bf0f-7a6e-3938-3e3e-749644488399", "Gain adjust",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTGainAdjust_TT",  "f4c8787d-ec5c-3f32-4b60-816e36759ead", "Adjustment of all shown temperature elements. Also reference elements 0 and 17.e.g.0.8 ->   80%1.0 -> 100% of factory calibration1.2 -> 120%", "no description available"),
-				new UserLevelAttribute(  1.0,  2.0)
+				new UserLevelAttribute(  1,  2)
 			};
 
 			return attributes;
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new DatasetAffinityAttribute( 1.0, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute( "DeviceModelResources", "OutputTemperature",  "344d13a7-24ed-f8e4-d9d1-00f7d1e6dac2", "Output temperature",  "Selects which device value is output as 'Temperature' to the system"),
 				new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorTemperature_TT",  "41242238-8a7d-6042-5150-374e2bdac5bd", "Defines which HART variable is the temperature.", "Selects which device value is output as 'Temperature' to the system"),
-				new UserLevelAttribute(  1.0,  2.0)
+				new UserLevelAttribute(  1,  2)
 			};
 
 			return attributes;
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new DatasetAffinityAttribute( 1.0, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute( "DeviceModelResources", "OutputVaporTemp",  "ddf0d2a4-21f4-d8de-d7df-fdd6beadba7c", "Output vapor temperature",  "Selects which device value is output as 'Vapor Temp' to the system"),
 				new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorVaporTemp_TT",  "614e0335-8c69-491c-37da-e1f2a092e2f8", "Defines which HART variable is the vapor temperature.", "Selects which device value is output as 'Vapor Temp' to the system"),
-				new UserLevelAttribute(  1.0,  2.0)
+				new UserLevelAttribute(  1,  2)
 			};
 
 			return attributes;
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantEDDEnumeratedListAttribute( noyes_enum16_list),
 				new ConstraintAttribute( typeof (EDDEnumValidationRule)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Enable",  "793d1c3d-8f71-6b68-7266-ee2df505211f", "Enable",  "no description available"),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMTSoftwareVersion_10_GlobalDep), new[]{ "HD_DeviceType_10" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "SoftwareVersion",  "d1e3c3a7-19f0-ccb3-96a3-6f867b6a9b96", "Software version",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTSoftwareVersion_TT",  "e6debcd4-0ed2-b68d-b5c4-dbf1a5c0e781", "Shows the software version of the NMT device.", "no description available"),
-				new UserLevelValidityAttribute(  2.0)
+				new UserLevelValidityAttribute(  2)
 			};
 
 			return attributes;
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new EDDStringSizeAttribute(  32.0),
 				new ConstantLabelAttribute( "DeviceModelResources", "Device_Message",  "f4d2b274-7a64-4772-8262-727159638d8e", "Device message",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "DeviceMessage_TT",  "d9b9787d-e26a-7976-6f5e-5c71698d938d", "Shows a user defined HART message of the connected device", "no description available"),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantStringValidationRegexAttribute( "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$"),
 				new ConstraintAttribute( typeof (StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(  22.0),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstantU16DefaultAttribute( 32979),
 				new ConstantEDDEnumeratedListAttribute( noyes_enum16_list),
 				new ConstraintAttribute( typeof (EDDEnumValidationRule)),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new ConstraintAttribute( typeof (U8MinMaxRule)),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTDiagnosticCode",  "eadd9ec0-23dd-ad5f-86c2-be735756918f", "Diagnostic code",  "no description available"),
 				new ConstantHelpAttribute( "DeviceModelResources", "NMTDiagnosticCode_TT",  "dea7cad1-08d0-667a-cfaa-bdd598839495", "Shows the current diagnostic code of NMT. Check NMT manual for details.", "no description available"),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_ValueQVunit_10_GlobalDep), new[]{ "LocalUserLevel" }),
 				new RefreshParametersAttribute( 5000, new[]{ "HD_ValueQV_10","HD_ValueQV_11","HD_ValueQV_12","HD_ValueQV_13","HD_ValueQV_14","HD_ValueQV_15" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "HartUnit",  "793d1c3d-9278-7177-6d69-64890a111e2e", "HART unit",  "no description available"),
-				new UserLevelValidityAttribute(  1.0)
+				new UserLevelValidityAttribute(  1)
 			};
 
 			return attributes;
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				new DynamicUnitAttribute( "DeviceModelResources", "_unit",  "a080654d-5445-6279-8144-8a442b1f424f", "unit",  "UNIT"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(HD_NMT8TempElemOffset_10_GlobalDep), new[]{ "SU_TemperatureDiff_1" }),
 				new ConstantLabelAttribute( "DeviceModelResources", "NMTZeroAdjust",  "f9ca93a8-28e9-d2be-0c1a-6e7a523c7b84", "Zero adjust",  "no description available"),
-				new UserLevelAttribute(  1.0,  3.0)
+				new UserLevelAttribute(  1,  3)
 			};
 
 			return attributes;

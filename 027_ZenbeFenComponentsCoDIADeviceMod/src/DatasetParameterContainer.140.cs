@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new ConstraintAttribute(typeof(U8MinMaxRule)),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"LastDiagnostic", @"e9e2cdc1-27e6-b37f-2356-69944c805a8a", "Last diagnostic", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"NMTLastDiagnostic_TT", @"c0d1bdc9-0bdc-968b-ccba-caab9a6999a7", "Shows the previous diagnostic code of NMT. Check NMT manual for details.", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new ConstantEDDEnumeratedListAttribute(hartdeviceclass_enum16_list),
 		        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"DeviceClass", @"793d203d-8e6a-7976-6f5e-526e62779b2d", "Device class", "Internal 'DeviceClass' parameter is used for the visibility of the parameters and menu items of the device."),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_NMTReference0_14_GlobalDep), new [] { @"SU_DecimalPlacesTemperature_1", "HD_DeviceType_14", "SU_Temperature_1"}),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"Reference0", @"7f3c4b0f-7e6e-3d50-5b60-8289756b884d", "Reference 0", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"NMTReference0_TT", @"a2847881-ec5c-3f3d-5a61-7596687a908d", "Shows the temperature of internal reference element 0.", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_ValueQV_14_GlobalDep), new [] { @"HD_DeviceClass_14", "HD_OperatingMode_14", "HD_ValueQVName_1", "HD_ValueQVunit_14"}),
 		        new DynamicLabelAttribute(@"$.Parameters.HD_ValueQVName_14"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"ValueQV_TT", @"6e615d5e-9278-6960-5ce6-001ec1da1e1b", "Shows the fourth HART variable (QV).", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_NMTElementPos_14_GlobalDep), new [] { @"SU_DecimalPlacesLength_1", @"SU_Length_1", "STD_LockingState_1"}),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"NMTElemPos", @"897f4b0f-7e6e-3938-3c47-7b916761987d", "Element position", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"NMTElementPos_TT", @"efc77881-ec5c-3f30-5467-7c9164898384", "Shows the position of the temperature element.", "no description available"),
-		        new UserLevelAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1), (global::CoDIA.Extension.Interfaces.Enums.UserLevel)(3))
+		        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))
 		    };
 		}
 		
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_NMTTankLevel_14_GlobalDep), new [] { @"HD_DeviceClass_14", "HD_DeviceType_14", "SU_Length_1"}),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"TankLeveltoNMT", @"d4b87112-a963-4c59-6243-7da046749f8e", "Tank level to NMT", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"NMTTankLevel_TT", @"cb7a7058-875b-463f-6572-80575b93899d", "Shows the level transfered to NMT.", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(2))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(2))
 		    };
 		}
 		
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_DeviceInfo_14_GlobalDep), new [] { "STD_LockingState_1"}),
 		        new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"InformationX_14", @"7c744b27-b86b-727f-795a-837172777c78", "Information 14", "Binary coded infomation about the device"),
-		        new UserLevelAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1), (global::CoDIA.Extension.Interfaces.Enums.UserLevel)(2))
+		        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(2))
 		    };
 		}
 		
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new ConstantEDDDisplayFormatAttribute(@"#x"),
 		        new ConstraintAttribute(typeof(U32MinMaxRule)),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"FirmwareCRC", @"c2a18121-a940-1f4a-2145-859e797b8891", "Firmware CRC", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"HartBus", @"626d5e52-8c7e-7209-17d7-1f32f3d3e819", "HART bus", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"HartBus_TT", @"6e675c3b-a895-6f5f-390b-1d1ec1da1e0d", "Information about the used IO-Slot", "no description available"),
-		        new UserLevelValidityAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1))
+		        new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))
 		    };
 		}
 		
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"OutputLevel", @"04efaa8f-26eb-e477-723c-527149848e8d", "Output level", "Selects which device value is output as 'Level' to the system"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"OutputSelectorLevel_TT", @"45ba99ca-16fe-f2d5-bb8a-c1e9d7ecf103", "Defines which HART variable is the level.", "Selects which device value is output as 'Level' to the system"),
-		        new UserLevelAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1), (global::CoDIA.Extension.Interfaces.Enums.UserLevel)(2))
+		        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(2))
 		    };
 		}
 		
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		        new DependencyAttribute(typeof(HD_EnterDeviceNumber_14_GlobalDep), new [] { "HD_BlockEnable_1", "HD_BlockEnable_2", "HD_BlockEnable_3", "HD_BlockEnable_4", "HD_BlockEnable_5", "HD_BlockEnable_6", "HD_BlockEnable_7", "HD_BlockEnable_8", "HD_BlockEnable_9", "HD_BlockEnable_10", "HD_BlockEnable_11", "HD_BlockEnable_12", "HD_BlockEnable_13", "HD_BlockEnable_14", "HD_BlockEnable_15"}),
 		        new ConstantLabelAttribute(@"DeviceModelResources", @"ForgetDevice", @"ace6cfa9-13dd-6b3c-3c67-34937d737d93", "Forget device", "no description available"),
 		        new ConstantHelpAttribute(@"DeviceModelResources", @"ForgetDevice_TT", @"e7d8b3c1-08ed-9784-7420-7ea7616f9857", "With this function an offline device can be deleted from the device list.", "no description available"),
-		        new UserLevelAttribute((global::CoDIA.Extension.Interfaces.Enums.UserLevel)(1), (global::CoDIA.Extension.Interfaces.Enums.UserLevel)(2))
+		        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(2))
 		    };
 		}
 	}

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckArgument(getMode_49114f78_a870_4dae_a9e9_41ef508b3767);
 			Log.Debug(this, "Dependency:IsTGDeviceNMS started to change menu item visibility from Offline_DensityOperation_1299711222_1112618072_1");
 			#line 1 "Default"
-			if ((((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_49114f78_a870_4dae_a9e9_41ef508b3767)).Value == 2))
+			if ((((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_49114f78_a870_4dae_a9e9_41ef508b3767)).Value == 2))
 			{
 				_this.SetItemValidity(1, true);
 				_this.SetItemPrintability(1, true);

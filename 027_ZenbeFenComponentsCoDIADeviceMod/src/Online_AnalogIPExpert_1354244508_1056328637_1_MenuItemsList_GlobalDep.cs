@@ -38,8 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			#line 1 "Default"
 			// The sensor type is read as an unsigned 16-bit value. 32778 is 0x800A, which is above
 			// the signed 16-bit range and valid only because the value is unsigned.
-			if (((((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_2a2b10f2_defb_4fee_afe2_6e17aceed5b0)).Value == 1598) 
-						|| (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_2a2b10f2_defb_4fee_afe2_6e17aceed5b0)).Value == 32778)))
+			if (((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_2a2b10f2_defb_4fee_afe2_6e17aceed5b0)).Value == 1598) 
+						|| (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_2a2b10f2_defb_4fee_afe2_6e17aceed5b0)).Value == 32778)))
 			{
 				_this.SetItemValidity(1, true);
 				_this.SetItemPrintability(1, true);

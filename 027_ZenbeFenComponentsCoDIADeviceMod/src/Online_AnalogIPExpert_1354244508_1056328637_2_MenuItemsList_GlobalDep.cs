@@ -38,8 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			#line 1 "Default"
 			// Same two unsigned 16-bit codes as the first instance. 32778 is 0x800A. Keep both
 			// lists in step.
-			if (((((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_f51ad386_404d_472a_b093_0894c65f5060)).Value == 1598) 
-						|| (((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_f51ad386_404d_472a_b093_0894c65f5060)).Value == 32778)))
+			if (((((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_f51ad386_404d_472a_b093_0894c65f5060)).Value == 1598) 
+						|| (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)(PV_Input_SensorType_f51ad386_404d_472a_b093_0894c65f5060)).Value == 32778)))
 			{
 				_this.SetItemValidity(1, true);
 				_this.SetItemPrintability(1, true);

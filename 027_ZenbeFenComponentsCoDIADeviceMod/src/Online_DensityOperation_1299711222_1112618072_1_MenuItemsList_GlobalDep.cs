@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckArgument(getMode_f051e2c7_8799_403e_b823_667e0dda33db);
 			Log.Debug(this, "Dependency:IsTGDeviceNMS started to change menu item visibility from Online_DensityOperation_1299711222_1112618072_1");
 			#line 1 "Default"
-			if ((((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_f051e2c7_8799_403e_b823_667e0dda33db)).Value == 2))
+			if ((((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_f051e2c7_8799_403e_b823_667e0dda33db)).Value == 2))
 			{
 				_this.SetItemValidity(1, true);
 				_this.SetItemPrintability(1, true);

@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckArgument(getMode_c2118bdf_f7a4_4326_ba2f_9077afda2f23);
 			Log.Debug(this, "Dependency:IsSILWHGStateActive started to change menu item visibility from Online_SILDeactivationSequence_1245287027_955145056_1");
 			#line 1 "Default"
-			if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-							|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-						&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+			if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+							|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+						&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 			{
 				_this.SetItemPrintability(0, true);
 			}
@@ -54,9 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			}
 			Log.Debug(this, "Dependency:IsSILWHGStateActive started to change menu item visibility from Online_SILDeactivationSequence_1245287027_955145056_1");
 			#line 1 "Default"
-			if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-							|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-						&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+			if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+							|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+						&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 			{
 				_this.SetItemPrintability(1, true);
 			}

@@ -91,9 +91,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public override void DoCalculate(System.Object sender, IPublishingReasons reason, ButtonControl button)
 		{
 			#line 1 "External_ArgumentCount_Code"
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32 = (this._arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject sgCodeStatusWord_1245286960_1152320235 = (this._arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject);
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject getMode_c2118bdf_f7a4_4326_ba2f_9077afda2f23 = (this._arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32 = (this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject sgCodeStatusWord_1245286960_1152320235 = (this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject getMode_c2118bdf_f7a4_4326_ba2f_9077afda2f23 = (this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject);
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu SILDeactivationSequence");
 			#line 1 "Custom_AdditionalAccess"
 			#line 1 "Default"
@@ -115,9 +115,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// This is the exact negation of the active test below. When status bits 16 and 8 are
 			// both clear, or the PPS mode is not 2, the rule falls back to defaults and skips the
 			// rest. Example: a status of 0x18 with mode 2 passes, and a status of 0x04 does not.
-			if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) != 16) 
-							&& ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) != 8)) 
-						|| (!(((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2)))))
+			if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) != 16) 
+							&& ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) != 8)) 
+						|| (!(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2)))))
 			{
 				this.RestoreDefaults();
 				return;
@@ -126,9 +126,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			#line 1 "Default"
 			// This repeats the gate above, so after it the condition always holds and the true
 			// branch is taken.
-			if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-							|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-						&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+			if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+							|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+						&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 			{
 				this.SetItemValidity(0, true);
 			}
@@ -138,9 +138,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			}
 			Log.Debug(this, "Dependency:IsSILWHGStateActive started to change menu item visibility from Online_SILDeactivationSequence_1245287027_955145056_1");
 			#line 1 "Default"
-			if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-							|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-						&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+			if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+							|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+						&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 			{
 				this.SetItemValidity(1, true);
 			}
@@ -171,9 +171,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				// change while on page 0 then relocks it.
 				this.Next.Disable();
 				#line 1 "Default"
-				if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-								|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-							&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+				if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+								|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+							&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 				{
 					#line 1 "Default"
 					this.Next.Enable();
@@ -194,9 +194,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 								#line 1 "PageFlips"
 								if ((WriteParameterFlag == false))
 								{
-									if ((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
-													|| ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
-												&& (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
+									if ((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) == 16) 
+													|| ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) == 8)) 
+												&& (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value == 2))))
 									{
 										// Moves to page 1 with a condition object built from the
 										// status word and mode values at the moment of the press.
@@ -256,10 +256,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 									#line 1 "IF"
 									// Both branches jump to page 0, so the outcome of this check
 									// does not change where Next leads from page 1.
-									if ((((((((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) != 16) 
-															&& ((((CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) != 8)) 
-														|| (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_c2118bdf_f7a4_4326_ba2f_9077afda2f23)).Value != 0)) 
-													|| (((CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value != 2)))))
+									if ((((((((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 16) != 16) 
+															&& ((((global::CoDIA.Extension.Frameworks.DataObjects.U32DataObject)(sgCodeStatusWord_1245286960_1152320235)).Value & 8) != 8)) 
+														|| (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(getMode_c2118bdf_f7a4_4326_ba2f_9077afda2f23)).Value != 0)) 
+													|| (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)(setPPS_Mode_1abe53a2_9f78_49d7_9c15_899cab172c32)).Value != 2)))))
 									{
 										#line 1 "Default"
 										base.JumpTo(((System.UInt16)(0)));

@@ -10,5 +10,7 @@ namespace CoDIA.Extension.EDDDataTypes
         F2FSale = 2,
         Techician = 3,
         Wizzard = 4,
+        Special = 2, ExtendedExpert = 4,
+        OPERATOR = 1, Specialist = 3, SERVICE = 4,
     }
 }

@@ -47,5 +47,8 @@ namespace CoDIA.Extension.EDDDataTypes
         Operate = 1,
         DEVELOP = 13,
         MAINTENANCE = Maintenance,
+        Installer = Maintenance,
+        ul_operator = 1, ul_service = 4, Level2 = 2, Level3 = 3,
+        SDS_User = 1, Diag_User = 2, SystemIntegrator = 4,
     }
 }

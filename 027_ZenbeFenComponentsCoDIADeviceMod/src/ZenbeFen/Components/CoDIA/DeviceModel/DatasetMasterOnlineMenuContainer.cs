@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "362bd39c-17ed-dbcb-936a-accab9b68ecf", "Diagnostic list", "no description available");
 				// Operator is the minimum level for this page. Every menu in this container checks
 				// against the same _String_Parameters_LocalUserLevel member.
-				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "eeb0aaa9-ebb3-abba-9274-a6adc3d7bdcf", "Page 1", "no description available");
 				// This page requires Technician, a higher bar than the Operator-level pages around
 				// it.
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Technician, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Technician, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online));
 				_Attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_ProfileDensity_249739278_1165863260_1_MenuItemsList));
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProfileDensity", "f5f9f0d4-e1af-8ba0-9a90-a5d9b1366f86", "Profile density", "no description available");
-				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "f713260f-532d-432e-cecf-d102cf8cabd8", "Sensor calibration", "WriteBlk on this parameter starts calibration.  Value written is used as user message at end of sequence.");
 				// Starting a sensor calibration is open to Operator, the same level as read-only
 				// pages.
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "dde0e7df-d44e-3f2e-3225-317853293d94", "Page 1", "no description available");
 				// Service is the only level used here that appears just once in this container.
 				// Lowering it exposes this page to Operator or Technician users.
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Service, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// As with sensor calibration, a block write starts the sequence, and the written
 				// value is returned as the closing user message.
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "26241bdd-e903-f1d4-b1b2-80dfc9b27bcf", "Drum calibration", "WriteBlk on this parameter starts calibration.  Value written is used as user message at end of sequence.");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The resource key carries an "X" prefix. Lookups use the key as written, so it
 				// must not be normalised.
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "XDiagnostics_IOM", "12f41014-42f7-f42d-b899-cef0bde28fb7", "IOM diagnostics", "no description available");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Technician, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Technician, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online));
 				_Attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_DigitalB12_264910054_535599449_1_MenuItemsList));
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "4f494641-7d46-3c32-3051-4e9b67370522", "Page 1", "no description available");
-				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// always show the same text. Giving one a distinct label means giving it a new
 				// GUID as well.
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProofInputValues", "0f21340c-5ce1-f3da-debe-8ee3d5c2c1a8", "Proof input value", "no description available");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online));
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_ProofInputValueExpert_268555669_977792285_2_MenuItemsList));
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProofInputValues", "0f21340c-5ce1-f3da-debe-8ee3d5c2c1a8", "Proof input value", "no description available");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_EnterCalValue2ResLowExpert_275305071_1446138721_1_MenuItemsList));
 				// This label is shared, GUID included, with the _2 entry below.
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e713-09db-1de2f0d5e0f0", "Calibration value", "no description available");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_Attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online));
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_EnterCalValue2ResLowExpert_275305071_1446138721_2_MenuItemsList));
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e713-09db-1de2f0d5e0f0", "Calibration value", "no description available");
-				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The description text is shown as written. Only the GUID tells this "Page1" apart
 				// from the others.
 				_Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "bad8dfd6-d44e-4a2d-3315-1377663c4696", "Page 1", "Tooling Page #43 + #100");
-				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Operator, _String_Parameters_LocalUserLevel);
+				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// This label is shared, GUID included, with the channel 2 calibration menu.
 				_Attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UserCalibration", "441a101a-4111-1406-0dfb-1403e4c5c9ea", "User calibration", "no description available");
 				// Running the calibration sequence requires Technician.
-				_Attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Technician, _String_Parameters_LocalUserLevel);
+				_Attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Technician, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// with the _2 suffix.
 				_Attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_AnalogIO_OPCalibrationExpert_285262496_1812385628_2_Container",typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_AnalogIO_OPCalibrationExpert_285262496_1812385628_2_MenuItemsList));
 				_Attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UserCalibration", "441a101a-4111-1406-0dfb-1403e4c5c9ea", "User calibration", "no description available");
-				_Attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevel.Technician, _String_Parameters_LocalUserLevel);
+				_Attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Technician, _String_Parameters_LocalUserLevel);
 				return	_Attrs;
 				}
 				

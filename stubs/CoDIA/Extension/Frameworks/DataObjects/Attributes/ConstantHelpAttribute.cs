@@ -10,6 +10,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             if (string.IsNullOrEmpty(defaultText) && more.Length > 0 && more[0] is string) { defaultText = (string)more[0]; description = more.Length > 1 ? more[1] as string : description; }
             Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description);
         }
+        /// <summary>The resources given by their manager.</summary>
+        public ConstantHelpAttribute(System.Resources.ResourceManager resources, string key, string guid, string defaultText) : this(resources.BaseName, key, guid, defaultText) { }
+        public ConstantHelpAttribute(string resourceBase, string key, System.Guid guid, string defaultText, string description) : this(resourceBase, key, guid.ToString(), defaultText, description) { }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Help = Text; }
     }

@@ -12,6 +12,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
         /// <summary>Without default text: the key stands for it.</summary>
         public ConstantLabelAttribute(string resourceBase, string key, string guid) : this(resourceBase, key, guid, key) { }
+        public ConstantLabelAttribute(string resourceBase, string key, System.Guid guid, string defaultText, string description) : this(resourceBase, key, guid.ToString(), defaultText, description) { }
+        /// <summary>The resources given by their manager.</summary>
+        public ConstantLabelAttribute(System.Resources.ResourceManager resources, string key, string guid, string defaultText) : this(resources.BaseName, key, guid, defaultText) { }
         /// <summary>The arguments (resource base, key, guid, default text, description) given as one array.</summary>
         /// <summary>The default text and description given as one array.</summary>
         public ConstantLabelAttribute(string resourceBase, string key, string guid, string[] texts) : this(resourceBase, key, guid, texts[0], texts.Length > 1 ? texts[1] : null) { }

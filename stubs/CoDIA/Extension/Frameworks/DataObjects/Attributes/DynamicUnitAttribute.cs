@@ -8,6 +8,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         /// <summary>A unit given by a formula over other parameters (the dependencies compute it; no unit at first).</summary>
         public DynamicUnitAttribute(string formula) : this() { }
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) : base(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat) { }
+        /// <summary>Without a unit text: the dependencies give it.</summary>
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid) : this(unitID, unitLocalID, unitLocalGuid, null, null) { }
+        public DynamicUnitAttribute(string unitID, string unitLocalID, System.Guid unitLocalGuid, string constantUnit, string useNumberFormat) : this(unitID, unitLocalID, unitLocalGuid.ToString(), constantUnit, useNumberFormat) { }
+        /// <summary>The resources given by their manager, with the unit text.</summary>
+        public DynamicUnitAttribute(System.Resources.ResourceManager resources, string unitLocalID, string unitLocalGuid, string constantUnit) : this(resources.BaseName, unitLocalID, unitLocalGuid, constantUnit, null) { }
+        /// <summary>With whether the number format is used (the stand-in formats plainly).</summary>
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string description, bool useNumberFormat) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, description) { }
         /// <summary>With a further argument (none, or the text where the fourth is empty).</summary>
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more)
             : base(unitID, unitLocalID, unitLocalGuid, string.IsNullOrEmpty(constantUnit) && more != null ? useNumberFormat : constantUnit, string.IsNullOrEmpty(constantUnit) && more != null ? more : useNumberFormat) { }

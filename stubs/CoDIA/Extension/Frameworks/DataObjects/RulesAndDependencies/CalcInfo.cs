@@ -56,6 +56,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         public void CheckAttribute(object dataObject, object attribute) { CheckedAttributes.Add(attribute.ToString()); }
+        public void CheckAttribute(object dataObject, object attribute, object value) { CheckAttribute(dataObject, attribute); }
 
         /// <summary>True when the data object belongs to an online model or session.</summary>
         public bool IsParameterOnline(object dataObject)

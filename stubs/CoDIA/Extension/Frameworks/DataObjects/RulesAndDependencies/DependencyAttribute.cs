@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] Paths { get; private set; }
 
         public DependencyAttribute(Type dependencyType, params string[] paths) { DependencyType = dependencyType; Paths = paths ?? new string[0]; }
+        /// <summary>The argument paths given as full names (from the root).</summary>
+        public DependencyAttribute(Type dependencyType, global::CoDIA.Extension.DataTypes.FullName[] paths) : this(dependencyType, Array.ConvertAll(paths, p => (string)p)) { }
         /// <summary>On a dependency executor class: its pattern group, the EDD element (id, kind) and parameter it serves, descriptions.</summary>
         public DependencyAttribute(string patternGroup, int elementId, Type elementKind, string parameter, params string[] descriptions) { Paths = new string[0]; }
         /// <summary>Paths with "{0}": filled with the index of the array element the data object stands in.</summary>
@@ -36,7 +38,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// paths as seen from <paramref name="from"/>, and subscribes it (Init).</summary>
         public DependencyBase Create(DataObjectBase target, DataObjectContainerBase from)
         {
-            var dep = (DependencyBase)Activator.CreateInstance(DependencyType, true);
+            // A refresh-on-read hook (IRefreshOnReadEnabledAndDisabled) computes nothing; an evaluator is made with its data object.
+            if (!typeof(DependencyBase).IsAssignableFrom(DependencyType)) return null;
+            var dep = DependencyType.GetConstructor(Type.EmptyTypes) == null && typeof(DependencyEvaluatorBase).IsAssignableFrom(DependencyType)
+                ? (DependencyBase)Activator.CreateInstance(DependencyType, target, null, null)
+                : (DependencyBase)Activator.CreateInstance(DependencyType, true);
             object[] args = Paths.Select(p => (object)from.Find(Fill(p, target))).ToArray();
             for (int i = 0; i < args.Length; i++)
                 if (args[i] == null) Log.Debug(dep, target.Name + ": argument path not found: " + Paths[i]);

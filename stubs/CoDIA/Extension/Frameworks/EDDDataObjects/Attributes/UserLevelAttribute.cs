@@ -10,12 +10,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(long readLevel, long writeLevel) : this(writeLevel) { ReadLevel = readLevel; }
         public UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel readLevel, global::CoDIA.Extension.EDDDataTypes.UserLevel writeLevel) : this((long)readLevel, (long)writeLevel) { }
         public UserLevelAttribute(long readLevel, long writeLevel, string userLevelPath) : this(writeLevel, userLevelPath) { ReadLevel = readLevel; }
+        /// <summary>The read and write levels followed by the level group and its flag (not needed here).</summary>
+        public UserLevelAttribute(long readLevel, long writeLevel, long group, bool flag) : this(readLevel, writeLevel) { }
         /// <summary>A level of another level enumeration (by its number on the same scale).</summary>
         public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
         /// <summary>The levels by the names some device models give them.</summary>
-        public static class UserLevel { public const int AllAccess = 1, OperatorLocked = 2; }
-        public static class UserLevelEnum { public const int OPERATE = 1, MAINTENANCE = 2; }
+        public static class UserLevel { public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_NO_USER = 0, USER_LEVEL_OPERATOR = 1; }
+        public static class UserLevelEnum { public const int OPERATE = 1, MAINTENANCE = 2, Normal = 1, Firstcommissioning = 2; }
         public static class UserLevelType { public const int Normal = 1, NormalRange = 1; }
         public long ReadLevel { get; private set; }
         public long Level { get; private set; }

@@ -7,6 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(ulong level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
+        /// <summary>The form that also says whether a device method takes part in the validity (not modelled: the level alone counts).</summary>
+        public UserLevelValidityAttribute(long level, string userLevelPath, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode methodValidity) : this(level, userLevelPath) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }
@@ -14,5 +16,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public static UserLevelValidityAttribute Create(object context, long level, string userLevelPath) { return new UserLevelValidityAttribute(level, userLevelPath); }
         /// <summary>The levels by the user rights some device models name (on the UserLevel scale).</summary>
         public enum UserRight { Operator = 1, Maintenance = 2, Service = 4 }
+        /// <summary>The levels by the device states some device models name (on the UserLevel scale).</summary>
+        public enum UserLevelValidity { Normal = 1, Firstcommissioning = 2, Simulation = 4 }
     }
 }

@@ -1,4 +1,4 @@
-namespace Acme.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 {
     using System;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -3,5 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 {
     public class EDDMenuConstraintAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        public EDDMenuConstraintAttribute() { }
+        /// <summary>With the names of the rules (none, where the parts give an empty list).</summary>
+        public EDDMenuConstraintAttribute(string[] rules) { }
     }
 }

@@ -13,9 +13,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         /// <summary>With the bit offset in that byte too (kept; the stand-in addresses bytes).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, int offset, int bitOffset) : this(slot, index, readOnly, offset) { }
         /// <summary>A variable whose slot is not given but mapped (the slot of the channel that transmits it).</summary>
-        public CommunicationConfigPROFIBUSSlotAttribute(MappingType mapping, byte index, bool readOnly, byte offset = 0) : this((byte)0, index, readOnly, (int)offset) { Mapping = mapping; }
+        public CommunicationConfigPROFIBUSSlotAttribute(MappingType mapping, byte index, bool readOnly, int offset = 0) : this((byte)0, index, readOnly, offset) { Mapping = mapping; }
         /// <summary>Slot and index written as plain numbers (slot 0 then names the slot, not a mapping).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(int slot, byte index, bool readOnly, int offset = 0) : this((byte)slot, index, readOnly, offset) { }
+        /// <summary>Slot, index and offset written as unsigned numbers.</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(uint slot, uint index, bool readOnly, uint offset = 0) : this((byte)slot, (byte)index, readOnly, (int)offset) { }
+        /// <summary>Slot and index with no offset given (null).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, int? offset) : this(slot, index, readOnly, offset ?? 0) { }
+        /// <summary>With how the device encodes the number (the stand-in keeps values as they are).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, NumberHandlingStrategyTypePROFIBUS numberHandling) : this(slot, index, readOnly) { }
+        /// <summary>The byte offset in the record, by its other name.</summary>
+        public int Slot_offset { get { return Offset; } set { Offset = value; } }
+        /// <summary>An index in the physical block (slot 0) with its transfer size and byte offset.</summary>
+        public static CommunicationConfigPROFIBUSSlotAttribute CreateAttribute(int aSlotIndex, bool aTransferTimeActive, int aTransferredBytes, int aRelativeByteOffset) { return new CommunicationConfigPROFIBUSSlotAttribute((byte)0, (byte)aSlotIndex, false, aRelativeByteOffset); }
         /// <summary>How the slot is found when it is mapped rather than given.</summary>
         public MappingType? Mapping { get; private set; }
         public byte Slot { get; private set; }
