@@ -66,7 +66,7 @@ namespace Tests.DeviceModel004
         }
 
         [Fact]
-        public void CorrectedVolumeUnit_ConvertsTheCounterOnlyWhileItCountsCorrectedVolume()
+        public void OfflineUnits_ConvertTheCounterOnlyWhileItCountsThatFlow_AndTemperaturesWithTheirOffset()
         {
             P("TIC_Value_2").SetObjectValue("3");
             P("TIC_CorrectedVolumeUnit_2").SetObjectValue("1574");   // Nl, but counter 2 counts mass: the value stays
@@ -75,6 +75,9 @@ namespace Tests.DeviceModel004
             P("TIC_CorrectedVolumeUnit_2").SetObjectValue("1573");   // Nl -> Nm³
             Assert.Equal(0.003f, (float)P("TIC_Value_2").ObjectValue, 6);
             Assert.Equal("Nm³ (1573)", P("TIC_CorrectedVolumeUnit_2_Local").ValueText);
+            P("C4W_ElecTempMax_1").SetObjectValue("100");
+            P("SU_Temperature_1").SetObjectValue("1002");             // °C -> °F: a unit with an offset
+            Assert.Equal(212f, (float)P("C4W_ElecTempMax_1").ObjectValue, 3);
         }
 
         [Fact]

@@ -74,5 +74,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 if (items[i].Value == value) dep.DataObject.SetItemValidity(i, valid);
             calcInfo.CheckAttribute(dep.DataObject, "EDDEnumerationlist");
         }
+        /// <summary>The unit of the process variable a selector chooses: the selector's code names the unit parameter
+        /// (argument index) whose current item gives the unit; another code leaves the unit.</summary>
+        public static void UnitBySelector(CalcInfo calcInfo, DependencyBase dep, object selector, System.Collections.Generic.IDictionary<long, int> unitArgumentByCode, object[] arguments)
+        {
+            int index;
+            if (unitArgumentByCode.TryGetValue(Value(calcInfo, selector), out index)) Unit(calcInfo, dep, arguments[index]);
+        }
+
+        /// <summary>The user unit's item is labelled with the user's unit text (TIC_MassUnit_1_GlobalDep).</summary>
+        public static void UserUnitText(CalcInfo calcInfo, DependencyBase dep, ulong userUnit, object text)
+        {
+            calcInfo.CheckArgument(text);
+            var items = dep.DataObject.EnumItems;
+            for (int i = 0; i < items.Length; i++)
+                if (items[i].Value == userUnit)
+                    dep.DataObject.SetItemDescription(i, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { ((DataObjectBase)text).ObjectValue.ToString() }));
+            calcInfo.CheckAttribute(dep.DataObject, "EDDEnumerationlist");
+        }
+        /// <summary>The value of an instance of a block applies while the block has that many instances (the
+        /// ModuleInfo_ActInstance count, as the block instances of part 003's BlockDependencyRules); returns whether it does.</summary>
+        public static bool Instance(CalcInfo calcInfo, DependencyBase dep, object instances, int instance)
+        {
+            bool applies = Value(calcInfo, instances) >= instance;
+            dep.DataObject.IsNotApplicable = !applies;
+            return applies;
+        }
     }
 }

@@ -2,7 +2,8 @@
 // values its arguments name from the unit kept in its local twin (argument 0) to the unit just chosen, as its siblings
 // do (SU_DynamicViscosity_1_OfflineUnitDep, src/Copied from part 028; TIC_VolumeUnit_N_OfflineUnitDep of parts 003
 // and 034): only offline, only when the unit changed, not during up/download or restore; then the twin takes the new
-// unit. The unit sizes are this device's codes (StdVolume_ENUM16, StdDensity_ENUM16, the kinematic viscosity list).
+// unit. The unit sizes are this device's codes (StdVolume_ENUM16, Mass_ENUM16, Volume_ENUM16, StdDensity_ENUM16, the
+// kinematic viscosity list). The totalizer mass and volume units resolved to part 003's classes, written for other arguments.
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -24,48 +25,97 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             ulong now = Convert.ToUInt64(DataObject.ObjectValue), before = Convert.ToUInt64(previous.ObjectValue);
             if (!calcInfo.IsParameterOnline(DataObject) && now != before && !IsUpOrDownloadActive() && !IsRestoreActive())
             {
-                double? from = Size(before), to = Size(now);
-                if (from != null && to != null)
+                if (Size(before) != null && Size(now) != null)
                     foreach (int i in Values)
                     {
                         var value = (DataObjectBase)_arguments[i];
-                        value.SetValueUnchecked((float)(Convert.ToDouble(value.ObjectValue) * from.Value / to.Value));
+                        value.SetValueUnchecked((float)FromBase(ToBase(Convert.ToDouble(value.ObjectValue), before), now));
                     }
             }
             previous.SetValueUnchecked(DataObject.ObjectValue);
         }
 
+        /// <summary>A value in the base unit (a unit's size times the value; a unit with an offset overrides these).</summary>
+        protected virtual double ToBase(double value, ulong unit) { return value * Size(unit).Value; }
+        protected virtual double FromBase(double value, ulong unit) { return value / Size(unit).Value; }
+
         protected static double? Lookup(Dictionary<ulong, double> sizes, ulong unit) { double s; return sizes.TryGetValue(unit, out s) ? s : (double?)null; }
     }
 
-    /// <summary>Counter N's corrected volume unit: its totalizer value and preset quantity (arguments N and 3 + N), while
-    /// the counter counts the corrected volume flow (TIC_Channel_N 33093, as TIC_CorrectedVolumeUnit_N_GlobalDep shows the
-    /// unit); the user corrected volume is as large as SU_UserCorrVolumeFactor_1 (argument 7) in Nm³.</summary>
-    public abstract class TIC_CorrectedVolumeUnitDependency : UnitConversionDependency
+    /// <summary>A unit of counter N: its totalizer value and preset quantity (arguments N and 3 + N), while the counter counts
+    /// a flow of this unit (TIC_Channel_N, as TIC_XUnit_N_GlobalDep shows the unit for the same channels); the user unit is
+    /// as large as its factor (argument 7) in the base unit.</summary>
+    public abstract class TotalizerUnitDependency : UnitConversionDependency
     {
-        private static readonly Dictionary<ulong, double> Sizes = new Dictionary<ulong, double>
-        {
-            { 1574, 0.001 }, { 1573, 1 }, { 1576, 0.001 }, { 1575, 1 }, { 1053, 0.028316846 },
-            { 32852, 0.0037854118 }, { 32857, 0.11924047 }, { 32862, 0.004546092 },
-        };
         protected abstract int Counter { get; }
+        protected abstract ulong[] Channels { get; }
+        protected abstract ulong UserUnit { get; }
+        protected abstract Dictionary<ulong, double> Sizes { get; }
         protected override int[] Values
         {
             get
             {
                 var channel = DataObject.Parent.Find("TIC_Channel_" + Counter);
-                return channel != null && Convert.ToUInt64(channel.ObjectValue) == 33093 ? new[] { Counter, 3 + Counter } : new int[0];
+                return channel != null && Array.IndexOf(Channels, Convert.ToUInt64(channel.ObjectValue)) >= 0 ? new[] { Counter, 3 + Counter } : new int[0];
             }
         }
         protected override double? Size(ulong unit)
         {
-            return unit == 32989 ? Convert.ToDouble(((DataObjectBase)_arguments[7]).ObjectValue) : Lookup(Sizes, unit);
+            return unit == UserUnit ? Convert.ToDouble(((DataObjectBase)_arguments[7]).ObjectValue) : Lookup(Sizes, unit);
         }
+    }
+
+    /// <summary>The corrected volume (Nm³ base, StdVolume_ENUM16; user 32989) of the corrected volume flow channel (33093).</summary>
+    public abstract class TIC_CorrectedVolumeUnitDependency : TotalizerUnitDependency
+    {
+        private static readonly Dictionary<ulong, double> Units = new Dictionary<ulong, double>
+        {
+            { 1574, 0.001 }, { 1573, 1 }, { 1576, 0.001 }, { 1575, 1 }, { 1053, 0.028316846 },
+            { 32852, 0.0037854118 }, { 32857, 0.11924047 }, { 32862, 0.004546092 },
+        };
+        protected override ulong[] Channels { get { return new ulong[] { 33093 }; } }
+        protected override ulong UserUnit { get { return 32989; } }
+        protected override Dictionary<ulong, double> Sizes { get { return Units; } }
+    }
+
+    /// <summary>The mass (kg base, Mass_ENUM16; user 32774) of the mass, target and carrier mass flow channels (32961, 901, 793).</summary>
+    public abstract class TIC_MassUnitDependency : TotalizerUnitDependency
+    {
+        private static readonly Dictionary<ulong, double> Units = new Dictionary<ulong, double>
+        {
+            { 1089, 0.001 }, { 1088, 1 }, { 1092, 1000 }, { 1093, 0.028349523 }, { 1094, 0.45359237 }, { 1095, 907.18474 },
+        };
+        protected override ulong[] Channels { get { return new ulong[] { 32961, 901, 793 }; } }
+        protected override ulong UserUnit { get { return 32774; } }
+        protected override Dictionary<ulong, double> Sizes { get { return Units; } }
+    }
+
+    /// <summary>The volume (m³ base, Volume_ENUM16; user 32803) of the volume flow channel (33122).</summary>
+    public abstract class TIC_VolumeUnitDependency : TotalizerUnitDependency
+    {
+        private static readonly Dictionary<ulong, double> Units = new Dictionary<ulong, double>
+        {
+            { 1571, 1e-6 }, { 1035, 1e-3 }, { 1034, 1 }, { 1040, 1e-6 }, { 1038, 1e-3 }, { 1041, 0.1 }, { 32805, 1000 },
+            { 1572, 1233.4818 }, { 1043, 0.028316846 }, { 1570, 2.9573530e-5 }, { 1048, 0.0037854118 }, { 1648, 3.7854118 },
+            { 32806, 3785.4118 }, { 1051, 0.1589873 }, { 1052, 0.11924047 }, { 1641, 0.11734777 }, { 32808, 0.15898729 },
+            { 1049, 0.004546092 }, { 32807, 4546.092 }, { 32809, 0.16365924 },
+        };
+        protected override ulong[] Channels { get { return new ulong[] { 33122 }; } }
+        protected override ulong UserUnit { get { return 32803; } }
+        protected override Dictionary<ulong, double> Sizes { get { return Units; } }
     }
 
     public class TIC_CorrectedVolumeUnit_1_OfflineUnitDep : TIC_CorrectedVolumeUnitDependency { protected override int Counter { get { return 1; } } }
     public class TIC_CorrectedVolumeUnit_2_OfflineUnitDep : TIC_CorrectedVolumeUnitDependency { protected override int Counter { get { return 2; } } }
     public class TIC_CorrectedVolumeUnit_3_OfflineUnitDep : TIC_CorrectedVolumeUnitDependency { protected override int Counter { get { return 3; } } }
+
+    public class TIC_MassUnit_1_OfflineUnitDep : TIC_MassUnitDependency { protected override int Counter { get { return 1; } } }
+    public class TIC_MassUnit_2_OfflineUnitDep : TIC_MassUnitDependency { protected override int Counter { get { return 2; } } }
+    public class TIC_MassUnit_3_OfflineUnitDep : TIC_MassUnitDependency { protected override int Counter { get { return 3; } } }
+
+    public class TIC_VolumeUnit_1_OfflineUnitDep : TIC_VolumeUnitDependency { protected override int Counter { get { return 1; } } }
+    public class TIC_VolumeUnit_2_OfflineUnitDep : TIC_VolumeUnitDependency { protected override int Counter { get { return 2; } } }
+    public class TIC_VolumeUnit_3_OfflineUnitDep : TIC_VolumeUnitDependency { protected override int Counter { get { return 3; } } }
 
     /// <summary>The reference density unit (kg/Nm³ base): the forced reference density, the limits, input, simulation,
     /// raw and output values (arguments 1 to 7).</summary>
@@ -97,5 +147,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
     {
         protected override int[] Values { get { return new int[0]; } }
         protected override double? Size(ulong unit) { return null; }
+    }
+
+    /// <summary>The temperature unit (K base, Temperature_ENUM16: °C 1001, K 1000, °F 1002, °R 1003): the 20 temperatures its
+    /// arguments name (1 to 20); part 032's class of this name serves other arguments.</summary>
+    public class SU_Temperature_1_OfflineUnitDep : UnitConversionDependency
+    {
+        private static readonly Dictionary<ulong, double> Sizes = new Dictionary<ulong, double> { { 1001, 1 }, { 1000, 1 }, { 1002, 5.0 / 9 }, { 1003, 5.0 / 9 } };
+        private static readonly Dictionary<ulong, double> Zeros = new Dictionary<ulong, double> { { 1001, 273.15 }, { 1000, 0 }, { 1002, 459.67 }, { 1003, 0 } };
+        protected override int[] Values { get { int[] all = new int[_arguments.Length - 1]; for (int i = 0; i < all.Length; i++) all[i] = i + 1; return all; } }
+        protected override double? Size(ulong unit) { return Lookup(Sizes, unit); }
+        protected override double ToBase(double value, ulong unit) { return (value + Zeros[unit]) * Sizes[unit]; }
+        protected override double FromBase(double value, ulong unit) { return value / Sizes[unit] - Zeros[unit]; }
+    }
+
+    /// <summary>The corrected volume flow unit (Nm³/s base, StdVolumeFlow_ENUM16; the user units per second, minute, hour
+    /// and day are as large as their factors, arguments 5 to 8): the raw and output values (1, 4), the simulation value and
+    /// the low flow limit (2, 3) while their selectors choose the corrected volume flow (33093); part 032's class of this
+    /// name serves other arguments.</summary>
+    public class SU_CorrVolumeFlow_1_OfflineUnitDep : UnitConversionDependency
+    {
+        private static readonly Dictionary<ulong, double> Sizes = new Dictionary<ulong, double>();
+        static SU_CorrVolumeFlow_1_OfflineUnitDep()
+        {
+            double[] per = { 1, 60, 3600, 86400 };
+            ulong[][] codes = { new ulong[] { 1592, 1593, 1594, 1595 }, new ulong[] { 1588, 1589, 1590, 1591 }, new ulong[] { 1596, 1597, 1598, 1599 },
+                new ulong[] { 1604, 1360, 1361, 1605 }, new ulong[] { 32853, 32854, 32855, 32856 }, new ulong[] { 32858, 32859, 32860, 32861 }, new ulong[] { 32863, 32864, 32865, 32866 } };
+            double[] volume = { 0.001, 1, 1, 0.028316846, 0.0037854118, 0.11924047, 0.004546092 };
+            for (int v = 0; v < codes.Length; v++)
+                for (int t = 0; t < 4; t++) Sizes[codes[v][t]] = volume[v] / per[t];
+        }
+        private static readonly ulong[] User = { 32995, 32994, 32993, 32992 };
+        protected override int[] Values
+        {
+            get
+            {
+                var values = new List<int> { 1, 4 };
+                var simulation = DataObject.Parent.Find("FLOW_SimulationSelector_1");
+                var monitoring = DataObject.Parent.Find("FLOW_FlowMonitoringSelector_1");
+                if (simulation != null && Convert.ToUInt64(simulation.ObjectValue) == 33093) values.Add(2);
+                if (monitoring != null && Convert.ToUInt64(monitoring.ObjectValue) == 33093) values.Add(3);
+                return values.ToArray();
+            }
+        }
+        protected override double? Size(ulong unit)
+        {
+            int user = Array.IndexOf(User, unit);
+            return user >= 0 ? Convert.ToDouble(((DataObjectBase)_arguments[5 + user]).ObjectValue) / new double[] { 1, 60, 3600, 86400 }[user] : Lookup(Sizes, unit);
+        }
     }
 }
