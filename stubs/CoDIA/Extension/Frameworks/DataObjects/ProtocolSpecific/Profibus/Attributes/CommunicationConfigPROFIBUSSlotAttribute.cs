@@ -26,12 +26,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public int Slot_offset { get { return Offset; } set { Offset = value; } }
         /// <summary>An index in the physical block (slot 0) with its transfer size and byte offset.</summary>
         public static CommunicationConfigPROFIBUSSlotAttribute CreateAttribute(int aSlotIndex, bool aTransferTimeActive, int aTransferredBytes, int aRelativeByteOffset) { return new CommunicationConfigPROFIBUSSlotAttribute((byte)0, (byte)aSlotIndex, false, aRelativeByteOffset); }
+        /// <summary>Slot, index and the rest given by name (SlotNumber = 2, Index = 0x8C, Offset = 4).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute() { }
+        public byte SlotNumber { get { return Slot; } set { Slot = value; } }
+        public bool IsEnumValue { get; set; }
+        public int AbsoluteBitNumber { get; set; }
         /// <summary>How the slot is found when it is mapped rather than given.</summary>
         public MappingType? Mapping { get; private set; }
         public byte Slot { get; private set; }
-        public byte Index { get; private set; }
+        public byte Index { get; set; }
         public bool ReadOnly { get; private set; }
-        public int Offset { get; private set; }
+        public int Offset { get; set; }
         /// <summary>The address the device stand-in keys the variable by, e.g. "PROFIBUS 12/141" or "PROFIBUS 9/98+4".</summary>
         public string Address { get { return "PROFIBUS " + (Mapping == null ? Slot.ToString() : Mapping.ToString()) + "/" + Index + (Offset > 0 ? "+" + Offset : ""); } }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ReadAddress = target.WriteAddress = Address; }

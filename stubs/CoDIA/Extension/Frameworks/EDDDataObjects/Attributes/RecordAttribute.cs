@@ -1,0 +1,12 @@
+// Stand-in for the CoDIA framework: declares an EDD record by its type id, name and label (resource arguments).
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    [System.AttributeUsage(System.AttributeTargets.Field | System.AttributeTargets.Property)]
+    public class RecordAttribute : System.Attribute
+    {
+        public RecordAttribute(string typeId, string name, object[] label) { TypeGuid = typeId; Name = name; Label = label; }
+        public string TypeGuid { get; private set; }
+        public string Name { get; private set; }
+        public object[] Label { get; private set; }
+    }
+}
