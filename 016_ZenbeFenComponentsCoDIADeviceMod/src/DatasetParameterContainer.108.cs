@@ -24,6 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// inputcurrent04_parameter_pv_Attrs names this field, so renaming it means changing
 			/// that path string too.
 			/// </summary>
+			public EDDEnumerated16DataObject inputcurrent04_parameter_unit;
 
 			#region  daCommunicationAttributes
 
@@ -44,6 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_unit' Data Object Declaration
 			#region 'inputcurrent04_parameter_pv' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_parameter_pv;
 
 			#region  daCommunicationAttributes
 
@@ -63,6 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_pv' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_measurement_status' Data Object Declaration
 
+			public EDDEnumerated8DataObject inputcurrent04_totalizedflowrate_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -79,6 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_measurement_status' Data Object Declaration
 
+			public EDDEnumerated8DataObject inputcurrent04_inputcurrent_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -97,6 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_flowrate_pv' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_flowrate_pv;
 
 			#region  daCommunicationAttributes
 
@@ -113,6 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_pv' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_range_end_of_range' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_inputcurrent_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -134,6 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_flowrate_unit' Data Object Declaration
 
+			public EDDEnumerated16DataObject inputcurrent04_flowrate_unit;
 
 			#region  daCommunicationAttributes
 
@@ -153,6 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_unit' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_pv' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_inputcurrent_pv;
 
 			#region  daCommunicationAttributes
 
@@ -168,6 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_pv' Data Object Declaration
 			#region 'inputcurrent04_flowrate_measurement_status' Data Object Declaration
 
+			public EDDEnumerated8DataObject inputcurrent04_flowrate_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -185,6 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_unit' Data Object Declaration
 
+			public EDDEnumerated16DataObject inputcurrent04_inputcurrent_unit;
 
 			#region  daCommunicationAttributes
 
@@ -201,6 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_unit' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_range_begin_of_range' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_inputcurrent_range_begin_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -219,6 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_range_begin_of_range' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_unit' Data Object Declaration
 
+			public EDDEnumerated16DataObject inputcurrent04_totalizedflowrate_unit;
 
 			#region  daCommunicationAttributes
 
@@ -234,6 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_unit' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_range_end_of_range' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_totalizedflowrate_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -250,6 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_parameter_measurement_status' Data Object Declaration
 
+			public EDDEnumerated8DataObject inputcurrent04_parameter_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -265,6 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_parameter_range_end_of_range' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_parameter_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -283,6 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_pv' Data Object Declaration
 
+			public EDDFloatDataObject inputcurrent04_totalizedflowrate_pv;
 
 			#endregion 'inputcurrent04_totalizedflowrate_pv' Data Object Declaration
 

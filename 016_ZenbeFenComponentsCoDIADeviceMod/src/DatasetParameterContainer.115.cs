@@ -49,6 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_16_range_begin_of_range
+            public EDDFloatDataObject io_out_16_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_09_range_begin_of_range"
@@ -69,6 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_09_range_begin_of_range
+            public EDDFloatDataObject io_out_09_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_02_descr"
@@ -96,6 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_02_descr
+            public EDDStringASCIIDataObject io_sp_02_descr;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_14_range_begin_of_range"
@@ -114,6 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_14_range_begin_of_range
+            public EDDFloatDataObject io_out_14_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_04_range_end_of_range"
@@ -133,6 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_04_range_end_of_range
+            public EDDFloatDataObject io_sp_04_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_d_03_status"
@@ -160,6 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_d_03_status
+            public EDDEnumerated8DataObject io_sp_d_03_status;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_07_unit"
@@ -182,6 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_07_unit
+            public EDDEnumerated16DataObject io_out_07_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_d_02_descr"
@@ -201,6 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_d_02_descr
+            public EDDStringASCIIDataObject io_out_d_02_descr;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_02_unit"
@@ -221,6 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_02_unit
+            public EDDEnumerated16DataObject io_out_02_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_03_status"
@@ -242,6 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_03_status
+            public EDDEnumerated8DataObject io_sp_03_status;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_09_range_end_of_range"
@@ -258,6 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_09_range_end_of_range
+            public EDDFloatDataObject io_out_09_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_d_08_value"
@@ -279,6 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_d_08_value
+            public EDDU8DataObject io_sp_d_08_value;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_01_unit"
@@ -299,6 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_01_unit
+            public EDDEnumerated16DataObject io_out_01_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_03_range_end_of_range"
@@ -316,6 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_03_range_end_of_range
+            public EDDFloatDataObject io_sp_03_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_11_range_end_of_range"
@@ -332,6 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_11_range_end_of_range
+            public EDDFloatDataObject io_out_11_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_15_range_begin_of_range"
@@ -349,6 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_15_range_begin_of_range
+            public EDDFloatDataObject io_out_15_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_11_range_begin_of_range"
@@ -365,6 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_11_range_begin_of_range
+            public EDDFloatDataObject io_out_11_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_d_05_value"
@@ -386,6 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_d_05_value
+            public EDDU8DataObject io_out_d_05_value;
            
             #endregion
         }

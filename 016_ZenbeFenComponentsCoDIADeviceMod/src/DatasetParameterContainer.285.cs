@@ -65,6 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -83,6 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -100,6 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -117,6 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -133,6 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -149,6 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -165,6 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -180,6 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -195,6 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -211,6 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
+        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -258,10 +268,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_range_begin_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(86), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -309,10 +320,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_pv
+        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(84), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -364,10 +376,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_range_begin_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(89), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -413,10 +426,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_unit
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(88), false), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1211)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -465,10 +479,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_pv
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(87), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -518,10 +533,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_voltage_range_begin_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_voltage_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_voltage_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(92), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -567,10 +583,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_value_range_end_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_meas_value_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_value_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(80), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -616,10 +633,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_value_pv
+        [DebuggerDisplayAttribute("meas_pem06_pem_meas_value_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_value_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(78), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -669,10 +687,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_voltage_unit
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_voltage_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_voltage_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(91), false), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1240)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -720,10 +739,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_dataset_mc
+        [DebuggerDisplayAttribute("meas_pem06_pem_meas_dataset_mc")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_dataset_mc_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_dataset_mc
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(93), false), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  true),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: true),
         new NoConstraintsAttribute(),
         new ConstantU8DefaultAttribute((byte)(0)), //  Default
         new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel"),
@@ -773,10 +793,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_range_end_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(89), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -822,10 +843,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_current_range_end_of_range
+        [DebuggerDisplayAttribute("meas_pem06_pem_meas_current_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_current_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(83), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -871,10 +893,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_unit
+        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(85), false), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1213)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -922,10 +945,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_current_unit
+        [DebuggerDisplayAttribute("meas_pem06_pem_meas_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(82), false), //  Communication configuration
-        new DeviceReadableWritableAttribute( true,  false),
+        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1213)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation

@@ -54,6 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_temperature_damped_pv;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_absorption_damped_range_begin_of_range' (1a396448-3167-11e6-8c76-70e2840a3eaa).
@@ -66,6 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_absorption_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_unit' (22b441d2-3167-11e6-ac3f-70e2840a3eaa).
@@ -81,6 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated16DataObject meas_sac03_sac_temperature_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_doc_damped_range_end_of_range' (1a2d7d19-3167-11e6-834a-70e2840a3eaa).
@@ -93,6 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_doc_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_toc_damped_unit' (22b441d3-3167-11e6-bb7d-70e2840a3eaa).
@@ -108,6 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated16DataObject meas_sac03_sac_toc_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_range_end_of_range' (1a0e83c0-3167-11e6-bf30-70e2840a3eaa).
@@ -120,6 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_temperature_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_measurement_status' (1a1a6a13-3167-11e6-b6e1-70e2840a3eaa).
@@ -132,6 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated8DataObject meas_sac03_sac_temperature_damped_measurement_status;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_csb_damped_range_begin_of_range' (1a10cd69-3167-11e6-9dec-70e2840a3eaa).
@@ -144,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_csb_damped_range_end_of_range' (1a10cd6a-3167-11e6-b4af-70e2840a3eaa).
@@ -156,6 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_doc_damped_unit' (22b441d4-3167-11e6-a6c7-70e2840a3eaa).
@@ -171,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated16DataObject meas_sac03_sac_doc_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_absorption_damped_measurement_status' (1a1a6a2b-3167-11e6-8232-70e2840a3eaa).
@@ -183,6 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated8DataObject meas_sac03_sac_absorption_damped_measurement_status;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_transmission_damped_range_end_of_range' (1a3481d0-3167-11e6-9951-70e2840a3eaa).
@@ -195,6 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_transmission_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_bsb_damped_range_begin_of_range' (19f444ca-3167-11e6-bfdc-70e2840a3eaa).
@@ -207,6 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_bsb_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_sac_damped_range_begin_of_range' (1a10cd2e-3167-11e6-9ef4-70e2840a3eaa).
@@ -219,6 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_sac_damped_range_end_of_range' (1a10cd2f-3167-11e6-9a38-70e2840a3eaa).
@@ -231,6 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_switchdataset' (22b441d5-3167-11e6-a73c-70e2840a3eaa).
@@ -243,6 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
+            public EDDEnumerated8DataObject meas_sac03_sac_switchdataset;
 
             /// <summary>
             /// The temperature PV is the offset-0 part of slot 19, index 78; its status is the
@@ -300,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 79, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1001),
+            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1001),
             new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_temperature_damped_unit", "22b441d2-3167-11e6-ac3f-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit"),
@@ -343,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 94, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
+            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
             new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_toc_damped_unit", "22b441d3-3167-11e6-bb7d-70e2840a3eaa", "TOC.Unit", "TOC.Unit"),
@@ -445,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 97, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
+            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
             new DependencyAttribute(typeof(meas_sac03_sac_doc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_doc_damped_unit", "22b441d4-3167-11e6-a6c7-70e2840a3eaa", "DOC.Unit", "DOC.Unit"),
@@ -567,7 +583,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 105, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ true),
             new NoConstraintsAttribute(),
-            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
+            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
             new DependencyAttribute(typeof(meas_sac03_sac_switchdataset_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_SAC_SWITCHDATASET_Enumerated8)),

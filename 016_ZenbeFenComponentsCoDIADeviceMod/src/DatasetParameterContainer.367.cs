@@ -14,25 +14,49 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// Each field here is described by the _Attrs method with the same name plus the
 			/// suffix. Keep the names identical when adding or renaming members.
 			/// </summary>
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
+				meas_turbidity06_tu_turbidity_cust_damped_measurement_status;
 
 			/// <summary>
 			/// The label and resource key come from
 			/// meas_turbidity06_tu_turbidity_cust_damped_pv_Attrs.
 			/// </summary>
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
+				meas_turbidity06_tu_turbidity_cust_damped_pv;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
+				meas_turbidity06_tu_turbidity_cust_damped_unit;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
+				meas_turbidity06_tu_temperature_damped_unit;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
+				meas_turbidity06_tu_turbidity_percent_damped_range_begin_of_range;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
+				meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
+				meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range;
 
 			/// <summary>
 			/// This field is not read-only; see meas_turbidity06_turbidity_switchdataset_Attrs for
 			/// its access rule.
 			/// </summary>
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
+				meas_turbidity06_turbidity_switchdataset;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
+				meas_turbidity06_tu_turbidity_ppm_damped_pv;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
+				meas_turbidity06_tu_turbidity_percent_damped_unit;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
+				meas_turbidity06_tu_turbidity_ppm_damped_unit;
 
+			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
+				meas_turbidity06_tu_turbidity_ppm_damped_measurement_status;
 
 			/// <summary>
 			/// The custom status shares slot 22, index 0xA4 and the true flag with the custom PV
@@ -52,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA4, (bool)true, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_measurement_status_global_dep),
@@ -80,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA4, (bool)true, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_pv_global_dep),
@@ -110,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA5, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						 true,  false),
+						readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -140,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0x9F, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						 true,  false),
+						readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -172,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAC, (bool)false, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_percent_damped_range_begin_of_range_global_dep),
@@ -199,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA9, (bool)false, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range_global_dep),
@@ -225,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA6, (bool)false, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range_global_dep),
@@ -255,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAD, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						 true,  true),
+						readable: true, writable: true),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(
 						(byte)0x00),
@@ -290,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA7, (bool)true, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_pv_global_dep),
@@ -319,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAB, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						 true,  false),
+						readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -350,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA8, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						 true,  false),
+						readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -381,7 +405,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA7, (bool)true, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute( true,  false),
+						DeviceReadableWritableAttribute(readable: true, writable: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_measurement_status_global_dep),

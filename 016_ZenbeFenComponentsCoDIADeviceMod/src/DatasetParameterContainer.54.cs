@@ -31,6 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDEnumerated8DataObject ao03_mode_blk_normal;
 
 			/// <summary>
 			/// Builds the attribute set for the normal mode field. The array length must equal the
@@ -61,6 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDEnumerated8DataObject ao03_target_mode;
 
 			/// <summary>
 			/// Builds the attribute set for the target mode. Eight entries, because a writable
@@ -93,6 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_out_scale_eu_at_0;
 
 			/// <summary>
 			/// Builds the attributes for the lower end of the output scale.
@@ -118,6 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8),CAS(8),MAN(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDEnumerated8DataObject ao03_mode_blk_permitted;
 
 			/// <summary>
 			/// Builds the attribute set for the permitted modes. It mirrors the normal mode field
@@ -148,6 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDU32DataObject ao03_batch_batch_id;
 
 			/// <summary>
 			/// Builds the attributes for the batch ID.
@@ -176,6 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Holdlast Value(2)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDEnumerated8DataObject ao03_fsafe_type;
 
 			/// <summary>
 			/// Builds the attributes for the fail safe type.
@@ -203,6 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Not Compressed(38),Bit Packed(38)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDU16DataObject ao03_out_channel;
 
 			/// <summary>
 			/// Builds the attributes for the out channel. It has six entries and no user level,
@@ -227,6 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(2)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDBitEnumerated16DataObject ao03_alarm_sum_unacknowledged;
 
 			/// <summary>
 			/// Builds the attributes for the unacknowledged alarm flags. It has no help entry,
@@ -254,6 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_pv_scale_eu_at_0;
 
 			/// <summary>
 			/// Builds the attributes for the lower end of the PV scale.
@@ -279,6 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_out_value;
 
 			/// <summary>
 			/// Builds the attributes for the output value. It has only five entries: no default and
@@ -302,6 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(6)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDU16DataObject ao03_batch_operation;
 
 			/// <summary>
 			/// Builds the attributes for the batch operation, at position 6 of index 24.
@@ -326,6 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_out_scale_eu_at_100;
 
 			/// <summary>
 			/// Builds the attributes for the upper end of the output scale, at position 0 of index
@@ -352,6 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDU16DataObject ao03_batch_rup;
 
 			/// <summary>
 			/// Builds the attributes for the batch Rup, at position 4 of index 24, right after the
@@ -376,6 +389,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW, S:Idx(-0.125)]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_fsafe_time;
 
 			/// <summary>
 			/// Builds the attributes for the fail safe time in seconds.
@@ -400,6 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
+			public EDDFloatDataObject ao03_simulate_simulate_value;
 
 			/// <summary>
 			/// Builds the attributes for the simulated value.
@@ -425,6 +440,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
+			public EDDBitEnumerated16DataObject ao03_alarm_sum_unreported;
 
 			/// <summary>
 			/// Builds the attributes for the unreported alarm flags. Like the unacknowledged field,
