@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // which is 8 + 128. Auto, Manual, OOS is 152, which is 8 + 16 + 128. RCas, Auto,
             // Manual, LO, OOS is 186, which is 2 + 8 + 16 + 32 + 128.
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)DS37_Enumerated8_List.mode_RCAS,	new LocalizedString("DeviceModelResources", "mode_RCAS", resourceId: "1a3bade9-3167-11e6-bdc2-70e2840a3eaa", defaultText: "Remote-Cascade (RCas)")),
-            	new EnumListItem(1, (uint)DS37_Enumerated8_List.mode_AUTO, new LocalizedString("DeviceModelResources", "mode_AUTO", resourceId: "1a3badea-3167-11e6-908c-70e2840a3eaa", defaultText: "Automatic (Auto)")),
-            	new EnumListItem(2, (uint)DS37_Enumerated8_List.mode_MAN, new LocalizedString("DeviceModelResources", "mode_MAN", resourceId: "1a3badeb-3167-11e6-a424-70e2840a3eaa", defaultText: "Manual (Man)")),
-            	new EnumListItem(3, (uint)DS37_Enumerated8_List.mode_LO, new LocalizedString("DeviceModelResources", "mode_LO", resourceId: "1a3badec-3167-11e6-9c9f-70e2840a3eaa", defaultText: "Local Override (LO)")),
-            	new EnumListItem(4, (uint)DS37_Enumerated8_List.mode_OUT_OF_SERVICE, new LocalizedString("DeviceModelResources", "mode_OUT_OF_SERVICE", resourceId: "1a3baded-3167-11e6-b687-70e2840a3eaa", defaultText: "OOS")),
-            	new EnumListItem(5, (uint)DS37_Enumerated8_List.mode_AUTO_OOS, new LocalizedString("DeviceModelResources", "mode_AUTO_OOS", resourceId: "1a3badee-3167-11e6-8dcb-70e2840a3eaa", defaultText: "Auto, OOS")),
-            	new EnumListItem(6, (uint)DS37_Enumerated8_List.mode_AUTO_MANUAL, new LocalizedString("DeviceModelResources", "mode_AUTO_MANUAL", resourceId: "1a3badef-3167-11e6-88c7-70e2840a3eaa", defaultText: "Auto, Manual, OOS")),
-            	new EnumListItem(7, (uint)DS37_Enumerated8_List.mode_RCAS_AUTO_MANUAL, new LocalizedString("DeviceModelResources", "mode_RCAS_AUTO_MANUAL", resourceId: "1a3badf0-3167-11e6-a28c-70e2840a3eaa", defaultText: "RCas, Auto, Manual, LO, OOS"))
+                new EnumListItem(0, (uint)DS37_Enumerated8_List.mode_RCAS,	new LocalizedString("DeviceModelResources", "mode_RCAS",  "1a3bade9-3167-11e6-bdc2-70e2840a3eaa",  "Remote-Cascade (RCas)")),
+            	new EnumListItem(1, (uint)DS37_Enumerated8_List.mode_AUTO, new LocalizedString("DeviceModelResources", "mode_AUTO",  "1a3badea-3167-11e6-908c-70e2840a3eaa",  "Automatic (Auto)")),
+            	new EnumListItem(2, (uint)DS37_Enumerated8_List.mode_MAN, new LocalizedString("DeviceModelResources", "mode_MAN",  "1a3badeb-3167-11e6-a424-70e2840a3eaa",  "Manual (Man)")),
+            	new EnumListItem(3, (uint)DS37_Enumerated8_List.mode_LO, new LocalizedString("DeviceModelResources", "mode_LO",  "1a3badec-3167-11e6-9c9f-70e2840a3eaa",  "Local Override (LO)")),
+            	new EnumListItem(4, (uint)DS37_Enumerated8_List.mode_OUT_OF_SERVICE, new LocalizedString("DeviceModelResources", "mode_OUT_OF_SERVICE",  "1a3baded-3167-11e6-b687-70e2840a3eaa",  "OOS")),
+            	new EnumListItem(5, (uint)DS37_Enumerated8_List.mode_AUTO_OOS, new LocalizedString("DeviceModelResources", "mode_AUTO_OOS",  "1a3badee-3167-11e6-8dcb-70e2840a3eaa",  "Auto, OOS")),
+            	new EnumListItem(6, (uint)DS37_Enumerated8_List.mode_AUTO_MANUAL, new LocalizedString("DeviceModelResources", "mode_AUTO_MANUAL",  "1a3badef-3167-11e6-88c7-70e2840a3eaa",  "Auto, Manual, OOS")),
+            	new EnumListItem(7, (uint)DS37_Enumerated8_List.mode_RCAS_AUTO_MANUAL, new LocalizedString("DeviceModelResources", "mode_RCAS_AUTO_MANUAL",  "1a3badf0-3167-11e6-a28c-70e2840a3eaa",  "RCas, Auto, Manual, LO, OOS"))
             });
             return list;
         }

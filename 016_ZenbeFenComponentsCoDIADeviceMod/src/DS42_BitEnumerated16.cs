@@ -21,12 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // The positions run 0 to 5, but the bits are 8 to 12 and 15. Bits 13 and 14 have no
             // entry, and the low byte has no entries at all.
             var list = new BitEnumItemsList(new IBitEnumListItem[]{
-                new BitEnumListItem(0, (uint)DS42_BitEnumerated16_List.alarmSummaryDiscreteAlarm,	new LocalizedString("DeviceModelResources", "alarmSummaryDiscreteAlarm", resourceId: "1a029c3c-3167-11e6-ba5b-70e2840a3eaa", defaultText: "Discrete alarm (LSB)")),
-            	new BitEnumListItem(1, (uint)DS42_BitEnumerated16_List.alarmSummaryHIHIAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", resourceId: "1a029c3d-3167-11e6-a1d5-70e2840a3eaa", defaultText: "HI HI Alarm")),
-            	new BitEnumListItem(2, (uint)DS42_BitEnumerated16_List.alarmSummaryHIAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", resourceId: "1a029c3e-3167-11e6-8c1f-70e2840a3eaa", defaultText: "HI Alarm")),
-            	new BitEnumListItem(3, (uint)DS42_BitEnumerated16_List.alarmSummaryLOLOAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", resourceId: "1a029c3f-3167-11e6-98ee-70e2840a3eaa", defaultText: "LO LO Alarm")),
-            	new BitEnumListItem(4, (uint)DS42_BitEnumerated16_List.alarmSummaryLOAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", resourceId: "1a029c40-3167-11e6-91db-70e2840a3eaa", defaultText: "LO Alarm")),
-            	new BitEnumListItem(5, (uint)DS42_BitEnumerated16_List.alarmSummaryUpdateEvent, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", resourceId: "1a029c41-3167-11e6-b7c3-70e2840a3eaa", defaultText: "Update Event"))
+                new BitEnumListItem(0, (uint)DS42_BitEnumerated16_List.alarmSummaryDiscreteAlarm,	new LocalizedString("DeviceModelResources", "alarmSummaryDiscreteAlarm",  "1a029c3c-3167-11e6-ba5b-70e2840a3eaa",  "Discrete alarm (LSB)")),
+            	new BitEnumListItem(1, (uint)DS42_BitEnumerated16_List.alarmSummaryHIHIAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm",  "1a029c3d-3167-11e6-a1d5-70e2840a3eaa",  "HI HI Alarm")),
+            	new BitEnumListItem(2, (uint)DS42_BitEnumerated16_List.alarmSummaryHIAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm",  "1a029c3e-3167-11e6-8c1f-70e2840a3eaa",  "HI Alarm")),
+            	new BitEnumListItem(3, (uint)DS42_BitEnumerated16_List.alarmSummaryLOLOAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm",  "1a029c3f-3167-11e6-98ee-70e2840a3eaa",  "LO LO Alarm")),
+            	new BitEnumListItem(4, (uint)DS42_BitEnumerated16_List.alarmSummaryLOAlarm, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm",  "1a029c40-3167-11e6-91db-70e2840a3eaa",  "LO Alarm")),
+            	new BitEnumListItem(5, (uint)DS42_BitEnumerated16_List.alarmSummaryUpdateEvent, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent",  "1a029c41-3167-11e6-b7c3-70e2840a3eaa",  "Update Event"))
             });
             return list;
         }

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             // A new array is built on every call, so each data object gets its own attribute
             // instances rather than a shared array.
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDImagePathAttribute(@"ImageResources", @"fmp5x.jpg")
 		};
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] AreaMenuImageLeft_Device_Image_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDImagePathAttribute(@"ImageResources", @"DeviceCM44_small.png")
 		};
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] AreaMenuImageRight_Logo_Image_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDImagePathAttribute(@"ImageResources", @"ehlogo.gif")
 		};
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] OnlineIdentificationAreaMenu_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDMenuValueListAttribute(typeof(OnlineIdentificationAreaMenuItemsList))
 		};
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] OnlineIdentificationAreaParameters_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDMenuValueListAttribute(typeof(OnlineIdentificationAreaParameterItemsList)),
 			new ConstantEDDMenuStyleAttribute(@"IDENTIFICATION_AREA_PARAMETERS")
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] IdentificationAreaMenuImageLeft_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageLeftItemsList)),
 			new ConstantEDDMenuStyleAttribute(@"IDENTIFICATION_AREA_LEFT_IMAGE")
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] IdentificationAreaMenuImageRight_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new NoConstraintsAttribute(),
 			new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageRightItemsList)),
 			new ConstantEDDMenuStyleAttribute(@"IDENTIFICATION_AREA_RIGHT_IMAGE")
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_1_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_3_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_2_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_5_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_4_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_7_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_6_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagsensor_8_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor01past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor08current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor06current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] OnlineDeviceMenu_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor02past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor01current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagpbcurrent_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pbb_diagphysical_block_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor04past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor07current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor05past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor02current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagpbpast_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor05current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -424,7 +424,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor03past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -438,7 +438,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor08past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -452,7 +452,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor04current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -466,7 +466,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor07past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor03current_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),
@@ -494,7 +494,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// </summary>
         static DataObjectDecoratorAttributeBase[] online_pb_diagsensor06past_message_Attrs()
         {
-            return new [] { 
+            return new DataObjectDecoratorAttributeBase[] { 
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Executable),
 			new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.PickerItems),

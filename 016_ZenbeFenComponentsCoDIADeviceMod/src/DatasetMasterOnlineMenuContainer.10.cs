@@ -1,6 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix

@@ -54,8 +54,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             attrs[0] = new EDDMenuConstraintAttribute();
             // Invisible access keeps the menu out of the visible tree; it is still defined so that
             // other menus can reference it as a sub-menu or item source.
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             // The item list type is passed as a Type and is not instantiated here, so renaming or
             // removing that nested class breaks the build rather than failing at runtime.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise01ise_2_MenuItemList));
@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_1pbb_onlinenitratemeas_nitrate01_MenuItemList));
             // Sensor-specific measurement menus, nitrate here, carry the sensor slot number both
             // in the method name and in the item list type; keep both in step when copying an
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_5pbb_onlineconductivitymeas_cond05_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","meas_cond05conductivity","1cb734e0-3167-11e6-af44-70e2840a3eaa","Conductivity", "Conductivity");
             return attrs;
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_1pbb_onlineph_orp_rhmeas_ph01_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","meas_ph01ph_orp_rh","1c82de72-3167-11e6-be93-70e2840a3eaa","pH_ORP_rH", "pH_ORP_rH");
             return attrs;
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor06operating_time_MenuItemList));
             // This key and text are the same as the sensor 3 operating time label; the two entries
             // differ only in their identifier and item list, so the identifier rather than the key
@@ -120,8 +120,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesampler_MenuItemList));
             // The sampler menu sits outside the sensor slots, so its name carries no slot number,
             // yet it still follows the same slot order and item list pattern as the others.
@@ -133,8 +133,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_3pbb_onlineoxygenmeas_oxygen03_MenuItemList));
             // Oxygen for sensor 3 and oxygen for sensor 8 show the same text but use different
             // keys and identifiers, so each slot's label can be localized on its own.
@@ -149,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // index falls outside it or a slot stays null.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             // Unlike every other entry here, the item list is dynamic: it is re-evaluated through
             // the dependency declared next rather than fixed once, so this menu's contents can
             // change while the device is online.
@@ -170,8 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedi_08di08_MenuItemList));
             // Digital input, digital output and analog output function block menus follow the same
             // five-attribute pattern; the block number appears in the key, the text and the item
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor07identification_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","sensor_tagidentification","1f0cbdcc-3167-11e6-877b-70e2840a3eaa","Identification", "Identification");
             return attrs;
@@ -195,8 +195,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_8pbb_onlineoxygenmeas_oxygen08_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","meas_oxygen08oxygen","1cebb263-3167-11e6-b86f-70e2840a3eaa","Oxygen", "Oxygen");
             return attrs;
@@ -206,8 +206,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedo_08do08_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","do08do 08","1da7af60-3167-11e6-9e31-70e2840a3eaa","DO 08", "DO 08");
             return attrs;
@@ -217,8 +217,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineao_01ao01_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","ao01ao 01","1d6e9e02-3167-11e6-858f-70e2840a3eaa","AO 01", "AO 01");
             return attrs;
@@ -228,8 +228,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor01current_message_MenuItemList));
             // The resource key starts with the diagnostic source type variable name followed by
             // the label text; keep that form if the label text changes, or the resource lookup no
@@ -242,8 +242,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor07past_message_MenuItemList));
             // Sensor 7, sensor 3 and the device-level past message menus all share this key and
             // text; only the identifier and item list type separate them.
@@ -255,8 +255,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor03past_message_MenuItemList));
             // Same key as the other past message entries; editing the shared resource text changes
             // all of them at once.
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor03operating_time_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","op_time_totaloperating time","1f13e9cf-3167-11e6-b9a5-70e2840a3eaa","Operating time", "Operating time");
             return attrs;
@@ -279,8 +279,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinepbpast_message_MenuItemList));
             // This is the past message menu at device level rather than for one sensor, but it
             // uses the same resource key as the per-sensor ones.
@@ -292,8 +292,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blocks_MenuItemList));
             // The resource key begins with the AI 01 variable name even though the label is the
             // function block folder; leave the key as it is, since it is what the resource lookup
@@ -306,8 +306,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase [5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(EnumMenuAccess.Invisible);
-            attrs[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Edit);
+            attrs[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Invisible);
+            attrs[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Edit);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise01ise_4_MenuItemList));
             // ISE 4 uses a key built on electrode 3, the same one-step offset seen for ISE 2 built
             // on electrode 1, so the key numbering does not match the displayed number.

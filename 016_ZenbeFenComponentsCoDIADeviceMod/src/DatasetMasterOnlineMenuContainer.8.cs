@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             // The access and style values are raw integers cast to the framework enums rather than
             // named members. Every menu in this class uses the same two values, so changing one
             // menu alone makes it behave differently from its siblings.
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             // The item list type is passed as a Type and not as an instance, so it is resolved
             // when the menu is used. Renaming the nested list class means updating this typeof as
             // well, although the compiler will flag it.
@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinesensor02operating_time_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor02operating_time_MenuItemList));
             // The resource key contains a space. It has to match the resource entry character for
             // character, spaces included, or the lookup will not find the translated caption.
@@ -59,8 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlineiodiscrete_input_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlineiodiscrete_input_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "out_d_01discrete input", "1f1b15ae-3167-11e6-b0f8-70e2840a3eaa", "Discrete Input", "Discrete Input");
             return attrs;
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinesensor04identification_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinesensor04identification_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", "1f0cbdc6-3167-11e6-a10c-70e2840a3eaa", "Identification", "Identification");
             return attrs;
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_5pbb_onlinenitratemeas_nitrate05_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_5pbb_onlinenitratemeas_nitrate05_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate05nitrate", "1cb9a5e3-3167-11e6-af67-70e2840a3eaa", "Nitrate", "Nitrate");
             return attrs;
@@ -89,8 +89,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlinedi_01di01_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedi_01di01_MenuItemList));
             // The function block menus for DI, AI and DO follow one pattern, with the block number
             // appearing in both the key and the caption. The key for each new block must be
@@ -102,8 +102,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlineai_09ai09_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_09ai09_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai09ai 09", "1c879960-3167-11e6-a92d-70e2840a3eaa", "AI 09", "AI 09");
             return attrs;
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlinedo_05do05_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedo_05do05_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "do05do 05", "1d970d91-3167-11e6-93c2-70e2840a3eaa", "DO 05", "DO 05");
             return attrs;
@@ -122,8 +122,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinemeas_ise03ise_0_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise03ise_0_MenuItemList));
             // The key and the caption do not share the same numbering here either: the key ends in
             // "_0" and the caption reads "ISE 0". The key has to match the resource entry as
@@ -135,8 +135,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlineai_08ai08_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_08ai08_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai08ai 08", "1c796891-3167-11e6-885f-70e2840a3eaa", "AI 08", "AI 08");
             return attrs;
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlinedi_04di04_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedi_04di04_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "di04di 04", "1d2befb2-3167-11e6-b472-70e2840a3eaa", "DI 04", "DI 04");
             return attrs;
@@ -155,8 +155,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlineai_05ai05_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_05ai05_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai05ai 05", "1c6655c2-3167-11e6-9634-70e2840a3eaa", "AI 05", "AI 05");
             return attrs;
@@ -165,8 +165,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_1pbb_onlinechlorinemeas_chlor01_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_1pbb_onlinechlorinemeas_chlor01_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_chlor01chlorine", "1cf2b742-3167-11e6-aeae-70e2840a3eaa", "Chlorine", "Chlorine");
             return attrs;
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_5pbb_onlinesacmeas_sac05_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_5pbb_onlinesacmeas_sac05_MenuItemList));
             // This caption matches the one on the sensor 2 SAC menu. Only the key "meas_sac05sac"
             // and the identifier tell the two apart, so neither should be copied from the other.
@@ -187,8 +187,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pb_onlinemeas_ise05ise_2_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pb_onlinemeas_ise05ise_2_MenuItemList));
             // The key and the caption do not share the same numbering: the key ends in "_1" while
             // the caption reads "ISE 2". Align them only if the resource entry changes too.
@@ -199,8 +199,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlinedi_02di02_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlinedi_02di02_MenuItemList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "di02di 02", "1d0cf602-3167-11e6-b6f7-70e2840a3eaa", "DI 02", "DI 02");
             return attrs;
@@ -213,8 +213,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             // is built.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             // Unlike every other menu in this class, the item list here is dynamic rather than
             // constant, so the items can change while the menu is online. The list type must be
             // able to yield different items for each sensor type, since the dependency below is
@@ -235,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_1pbb_onlineultrasonic_interfacemeas_uis01_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_1pbb_onlineultrasonic_interfacemeas_uis01_MenuItemList));
             // This key, like the one for operating time, carries a space before its last word, and
             // that space is part of the lookup.
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static DataObjectDecoratorAttributeBase[] online_pbb_onlinesensor_7pbb_onlineph_orp_rhmeas_ph07_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
             attrs[0] = new EDDMenuConstraintAttribute();
-            attrs[1] = new ConstantEDDMenuAccessAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
-            attrs[2] = new ConstantEDDMenuStyleAttribute(((CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
+            attrs[1] = new ConstantEDDMenuAccessAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)));
+            attrs[2] = new ConstantEDDMenuStyleAttribute(((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(4)));
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinesensor_7pbb_onlineph_orp_rhmeas_ph07_MenuItemList));
             // The display text here uses underscores in the caption itself, so it appears exactly
             // as written unless a translation overrides it.

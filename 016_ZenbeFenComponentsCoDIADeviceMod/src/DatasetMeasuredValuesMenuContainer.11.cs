@@ -1,5 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.Alpro;
     using global::CoDIA.Extension.Frameworks.DataObjects;

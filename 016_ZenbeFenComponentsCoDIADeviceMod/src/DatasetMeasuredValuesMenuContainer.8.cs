@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             // The dependency ties this menu to a single path, the active sensor type of sensor 5.
             // The path string has to match the parameter tree exactly, because a misspelt path
             // would leave the dynamic list without the value it depends on.
-            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.online_pbb_obsersensor_5___ise_global_dep), new string[] {
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_obsersensor_5___ise_global_dep), new string[] {
                         "$.Parameters.sensor05.sensor05_active_sensor_type"});
             attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise05sensor 5 - ise", "20effc8f-3167-11e6-bbf8-70e2840a3eaa", "Sensor 5 - ISE", "Sensor 5 - ISE");
             return attributes;
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             // All eight sensors' active-sensor-type paths are listed here, sensor01 through
             // sensor08, so a change to any one of them re-evaluates the top menu. A sensor whose
             // path is dropped from this array would no longer trigger that update.
-            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.online_observe_menu_global_dep), new string[] {
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_observe_menu_global_dep), new string[] {
                         "$.Parameters.sensor01.sensor01_active_sensor_type",
                         "$.Parameters.sensor02.sensor02_active_sensor_type",
                         "$.Parameters.sensor03.sensor03_active_sensor_type",

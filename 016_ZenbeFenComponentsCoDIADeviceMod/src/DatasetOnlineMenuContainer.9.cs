@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ToolTip),
                 new DynamicEDDMenuValueListAttribute(typeof(
 								online_pbb_onlinesensor_8pbb_onlineisemeas_ise08_MenuItemList)),
-	new DependencyAttribute(typeof(online_pbb_onlinesensor_8pbb_onlineisemeas_ise08_global_dep), 
+	new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(online_pbb_onlinesensor_8pbb_onlineisemeas_ise08_global_dep), 
 					new String[] { "$.Parameters.sensor08.sensor08_active_sensor_type"}),
                 new ConstantLabelAttribute
                     ("DeviceModelResources", "meas_ise08ise", "1d949c91-3167-11e6-96d6-70e2840a3eaa", "ISE", "ISE"),

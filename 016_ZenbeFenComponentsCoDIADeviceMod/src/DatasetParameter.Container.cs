@@ -42,10 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // parameters or the dependency cannot be evaluated.
                 refDependencyProperties3[0] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas";
                 refDependencyProperties3[1] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_concentration_liquid_measurement_status_global_dep), refDependencyProperties3);
+                attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_concentration_liquid_measurement_status_global_dep), refDependencyProperties3);
                 // The status values shown come from the shared DS60 list, which the gas status
                 // also uses.
-                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 // The label is looked up by resource name and key in DeviceModelResources; the two
                 // trailing strings are the fallback texts and are given twice, once for each text
                 // form the attribute takes.
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The unit is listed as a third dependency so that a change of unit re-evaluates
                 // this value together with its dynamic unit label.
                 refDependencyProperties8[2] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_current_compensated_unit";
-                attrs6[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_current_compensated_pv_global_dep), refDependencyProperties8);
+                attrs6[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_current_compensated_pv_global_dep), refDependencyProperties8);
                 // The unit shown with this value is not fixed; it follows the unit parameter
                 // listed among the dependencies above.
                 attrs6[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "23006601-3167-11e6-be0e-70e2840a3eaa", "unit", "UNIT");
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 string[] refDependencyProperties13 = new string[2];
                 refDependencyProperties13[0] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas";
                 refDependencyProperties13[1] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs11[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_concentration_gas_range_begin_of_range_global_dep), refDependencyProperties13);
+                attrs11[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_concentration_gas_range_begin_of_range_global_dep), refDependencyProperties13);
                 attrs11[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_concentration_gas_range_begin_of_range", "1a265147-3167-11e6-a317-70e2840a3eaa", "Concentration Gas.Range.Begin_of_Range", "Concentration Gas.Range.Begin_of_Range");
                 return attrs11;
             }
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // Temperature does not list the measurement mode, only the sensor type and its
                 // unit, so it applies in every mode the sensor type allows.
                 refDependencyProperties19[1] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_temperature_damped_unit";
-                attrs17[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_temperature_damped_pv_global_dep), refDependencyProperties19);
+                attrs17[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_temperature_damped_pv_global_dep), refDependencyProperties19);
                 attrs17[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "23006602-3167-11e6-8ea0-70e2840a3eaa", "unit", "UNIT");
                 attrs17[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_temperature_damped_pv", "1a0c1241-3167-11e6-82a3-70e2840a3eaa", "Temperature.PV", "Temperature.PV");
                 return attrs17;
@@ -117,10 +117,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The temperature unit depends only on the active sensor type; it is not tied to
                 // the measurement mode.
                 refDependencyProperties24[0] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs22[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_temperature_damped_unit_global_dep), refDependencyProperties24);
+                attrs22[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_temperature_damped_unit_global_dep), refDependencyProperties24);
                 // The choices come from the 16-bit PA unit list, which is why the default above is
                 // 16 bits wide.
-                attrs22[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                attrs22[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 attrs22[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_temperature_damped_unit", "23006603-3167-11e6-a5ce-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
                 return attrs22;
             }
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs28[2] = new NoConstraintsAttribute();
                 string[] refDependencyProperties30 = new string[1];
                 refDependencyProperties30[0] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs28[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_temperature_damped_range_begin_of_range_global_dep), refDependencyProperties30);
+                attrs28[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_temperature_damped_range_begin_of_range_global_dep), refDependencyProperties30);
                 attrs28[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_temperature_damped_range_begin_of_range", "19fb7050-3167-11e6-9367-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range");
                 return attrs28;
             }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 string[] refDependencyProperties35 = new string[2];
                 refDependencyProperties35[0] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas";
                 refDependencyProperties35[1] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs33[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_tau_raw_range_end_of_range_global_dep), refDependencyProperties35);
+                attrs33[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_tau_raw_range_end_of_range_global_dep), refDependencyProperties35);
                 attrs33[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_tau_raw_range_end_of_range", "1a396435-3167-11e6-b977-70e2840a3eaa", "Tau.Range.End_of_Range", "Tau.Range.End_of_Range");
                 return attrs33;
             }
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The gas PV also depends on its own unit parameter, which drives the dynamic unit
                 // text on the next attribute.
                 refDependencyProperties40[2] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_concentration_gas_unit";
-                attrs38[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_concentration_gas_pv_global_dep), refDependencyProperties40);
+                attrs38[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_concentration_gas_pv_global_dep), refDependencyProperties40);
                 attrs38[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "23006604-3167-11e6-a2ce-70e2840a3eaa", "unit", "UNIT");
                 attrs38[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_concentration_gas_pv", "1a15af48-3167-11e6-b709-70e2840a3eaa", "Concentration Gas.PV", "Concentration Gas.PV");
                 return attrs38;
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 string[] refDependencyProperties45 = new string[1];
                 // ST_REV itself applies according to the active sensor type alone.
                 refDependencyProperties45[0] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs43[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_st_rev_global_dep), refDependencyProperties45);
+                attrs43[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_st_rev_global_dep), refDependencyProperties45);
                 // Thirty-eight entries, indexed 0 to 37; adding a name means raising the array
                 // length as well, since an unset slot stays null and would be passed on as a null
                 // name.
@@ -255,9 +255,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs50[3] = new ConstantU8DefaultAttribute(((byte)(0)));
                 string[] refDependencyProperties52 = new string[1];
                 refDependencyProperties52[0] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs50[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_main_meas_global_dep), refDependencyProperties52);
+                attrs50[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_main_meas_global_dep), refDependencyProperties52);
                 // Mode choices come from a list specific to this parameter, not from a shared one.
-                attrs50[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_main_meas_Enumerated8));
+                attrs50[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_main_meas_Enumerated8));
                 attrs50[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_main_meas", "23006606-3167-11e6-bf98-70e2840a3eaa", "Measurement Mode", "Measurement Mode");
                 return attrs50;
             }
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 string[] refDependencyProperties58 = new string[2];
                 refDependencyProperties58[0] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas";
                 refDependencyProperties58[1] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs56[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_concentration_liquid_range_begin_of_range_global_dep), refDependencyProperties58);
+                attrs56[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_concentration_liquid_range_begin_of_range_global_dep), refDependencyProperties58);
                 attrs56[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_concentration_liquid_range_begin_of_range", "1a34820c-3167-11e6-b1b0-70e2840a3eaa", "Concentration Liquid.Range.Begin_of_Range", "Concentration Liquid.Range.Begin_of_Range");
                 return attrs56;
             }
@@ -286,8 +286,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 string[] refDependencyProperties63 = new string[2];
                 refDependencyProperties63[0] = "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas";
                 refDependencyProperties63[1] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs61[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_concentration_gas_measurement_status_global_dep), refDependencyProperties63);
-                attrs61[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                attrs61[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_concentration_gas_measurement_status_global_dep), refDependencyProperties63);
+                attrs61[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attrs61[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_concentration_gas_measurement_status", "1a15af49-3167-11e6-9dcc-70e2840a3eaa", "Concentration Gas.Status", "Concentration Gas.Status");
                 return attrs61;
             }
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // Partial pressure range depends only on the sensor type, unlike the gas and
                 // liquid ranges, which also follow the measurement mode.
                 refDependencyProperties68[0] = "$.Parameters.sensor01.sensor01_active_sensor_type";
-                attrs66[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_oxygen01_oxygen_partial_pressure_range_begin_of_range_global_dep), refDependencyProperties68);
+                attrs66[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_oxygen01_oxygen_partial_pressure_range_begin_of_range_global_dep), refDependencyProperties68);
                 attrs66[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01_oxygen_partial_pressure_range_begin_of_range", "19ed1877-3167-11e6-8593-70e2840a3eaa", "Partial Pressure.Range.Begin_of_Range", "Partial Pressure.Range.Begin_of_Range");
                 return attrs66;
             }

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // Dependency paths are plain strings that the compiler does not check. They must match
             // the parameter names exactly, including those in the sensor07 block.
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_tc_conductivity_range_begin_of_range_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_tc_conductivity_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             // The label arguments are the resource file, a key equal to this parameter's name, a
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(137)), false, ((byte)(4)));
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_resistivity_range_end_of_range_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_resistivity_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_resistivity_range_end_of_range", "19f444ab-3167-11e6-86a5-70e2840a3eaa", "Resistivity.Range.End_of_Range", "Resistivity.Range.End_of_Range");
@@ -65,11 +65,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(141)), true, ((byte)(4)));
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_measurement_status_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_measurement_status_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             // Status choices come from DS60_Enumerated8, the same list the TDS status uses.
-            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
             _res[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_concentration_measurement_status", "1a133e55-3167-11e6-b98a-70e2840a3eaa", "Concentration.Status", "Concentration.Status");
             return _res;
         }
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // The cell constant follows the sensor type only, not the measurement mode.
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_cell_constant_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_cell_constant_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_cell_constant", "21b59680-3167-11e6-a92f-70e2840a3eaa", "Cell constant", "Cell constant");
             return _res;
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // This is the only value in the file that also lists the TDS unit setting. That
             // setting goes with the dynamic unit attribute placed next.
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_tds_pv_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_tds_pv_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type",
                         "$.Parameters.meas_cond07.meas_cond07_cond_concentration_tds_unit"});
@@ -122,10 +122,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(138)), true, ((byte)(4)));
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_tds_measurement_status_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_tds_measurement_status_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
             _res[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_concentration_tds_measurement_status", "1a2195f4-3167-11e6-b5cc-70e2840a3eaa", "Concentration(TDS).Status", "Concentration(TDS).Status");
             return _res;
         }
@@ -142,9 +142,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
             // Measurement mode depends only on the sensor type. Most other values in this channel
             // list measurement mode as a dependency, so this setting sits one level above them.
-            _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_meas_param_global_dep), new string[] {
+            _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_meas_param_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-            _res[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_meas_param_Enumerated8));
+            _res[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_meas_param_Enumerated8));
             _res[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_meas_param", "21b59682-3167-11e6-8be6-70e2840a3eaa", "Measurement Mode", "Measurement Mode");
             return _res;
         }
@@ -156,11 +156,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(139)), false);
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_tds_unit_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_tds_unit_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             // This uses the same 16-bit unit list as the conductivity unit.
-            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+            _res[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
             _res[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_concentration_tds_unit", "21b59683-3167-11e6-b7de-70e2840a3eaa", "Concentration(TDS).Unit", "Concentration(TDS).Unit");
             return _res;
         }
@@ -175,10 +175,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // The default is a U16, matching the 16-bit unit list set below, while measurement
             // mode uses a U8 default for its 8-bit list.
             _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1299)));
-            _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_tc_conductivity_unit_global_dep), new string[] {
+            _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_tc_conductivity_unit_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-            _res[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+            _res[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
             _res[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_tc_conductivity_unit", "21b59684-3167-11e6-be48-70e2840a3eaa", "Conductivity(TC).Unit", "Conductivity(TC).Unit");
             return _res;
         }
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(143)), false, ((byte)(4)));
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_range_end_of_range_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_concentration_range_end_of_range", "1a21961e-3167-11e6-8c63-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range");
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(15)), ((byte)(140)), false, ((byte)(0)));
             _res[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_concentration_tds_range_begin_of_range_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_concentration_tds_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.meas_cond07.meas_cond07_cond_meas_param",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_concentration_tds_range_begin_of_range", "19f6b573-3167-11e6-a519-70e2840a3eaa", "Concentration(TDS).Range.Begin_of_Range", "Concentration(TDS).Range.Begin_of_Range");
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             _res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // Like the cell constant, this temperature range depends only on the sensor type, not
             // on the measurement mode.
-            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_cond07_cond_temperature_damped_range_end_of_range_global_dep), new string[] {
+            _res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_cond07_cond_temperature_damped_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
             _res[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond07_cond_temperature_damped_range_end_of_range", "1a396417-3167-11e6-8459-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range");
             return _res;

@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new probono.DeviceReadableWritableAttribute(true, false),
 					new Attributes.NoConstraintsAttribute(),
 					new Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-					new RulesAndDependencies.RefreshParametersAttribute(new [] {"inputbinary06_rainfall_totalized_range_begin_of_range","inputbinary06_rainfall_per_time_range_begin_of_range","inputbinary06_rainfall_totalized_pv","inputbinary06_rainfall_per_time_unit","inputbinary06_flowrate_totalized_range_end_of_range","inputbinary06_rainfall_per_time_range_end_of_range","inputbinary06_flowrate_totalized_range_begin_of_range","inputbinary06_rainfall_totalized_measurement_status","inputbinary06_flowrate_totalized_pv","inputbinary06_rainfall_per_time_measurement_status","inputbinary06_rainfall_per_time_pv","inputbinary06_rainfall_totalized_range_end_of_range","inputbinary06_binary_value_value","inputbinary06_flowrate_totalized_measurement_status","inputbinary06_binary_value_status","inputbinary06_flowrate_totalized_unit","inputbinary06_rainfall_totalized_unit"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new [] {"inputbinary06_rainfall_totalized_range_begin_of_range","inputbinary06_rainfall_per_time_range_begin_of_range","inputbinary06_rainfall_totalized_pv","inputbinary06_rainfall_per_time_unit","inputbinary06_flowrate_totalized_range_end_of_range","inputbinary06_rainfall_per_time_range_end_of_range","inputbinary06_flowrate_totalized_range_begin_of_range","inputbinary06_rainfall_totalized_measurement_status","inputbinary06_flowrate_totalized_pv","inputbinary06_rainfall_per_time_measurement_status","inputbinary06_rainfall_per_time_pv","inputbinary06_rainfall_totalized_range_end_of_range","inputbinary06_binary_value_value","inputbinary06_flowrate_totalized_measurement_status","inputbinary06_binary_value_status","inputbinary06_flowrate_totalized_unit","inputbinary06_rainfall_totalized_unit"}),
 					new Attributes.ConstantLabelAttribute( "DeviceModelResources", "st_rev", "2259c5c0-3167-11e6-ac42-70e2840a3eaa", "ST_REV", "ST_REV"),
 					new Attributes.ConstantHelpAttribute( "DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
 				};
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 185, true, 0),
 					new probono.DeviceReadableWritableAttribute(true, false),
 					new Attributes.NoConstraintsAttribute(),
-					new RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_rainfall_totalized_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_rainfall_totalized_unit"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_rainfall_totalized_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_rainfall_totalized_unit"}),
 					new CommonAttributes.DynamicUnitAttribute( "DeviceModelResources", "_unit", "2259c5c1-3167-11e6-a1fd-70e2840a3eaa", "unit", "UNIT"),
 					new Attributes.ConstantLabelAttribute( "DeviceModelResources", "inputbinary06_rainfall_totalized_pv", "1a396429-3167-11e6-98cc-70e2840a3eaa", "Rainfall toatalized.PV", "Rainfall toatalized.PV")
 				};
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 179, true, 0),
 					new probono.DeviceReadableWritableAttribute(true, false),
 					new Attributes.NoConstraintsAttribute(),
-					new RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_flowrate_totalized_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_flowrate_totalized_unit"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_flowrate_totalized_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_flowrate_totalized_unit"}),
 					new CommonAttributes.DynamicUnitAttribute( "DeviceModelResources", "_unit", "2259c5c3-3167-11e6-8d29-70e2840a3eaa", "unit", "UNIT"),
 					new Attributes.ConstantLabelAttribute( "DeviceModelResources", "inputbinary06_flowrate_totalized_pv", "1a133e27-3167-11e6-886d-70e2840a3eaa", "Totalized Flowrate.PV", "Totalized Flowrate.PV")
 				};
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 182, true, 0),
 					new probono.DeviceReadableWritableAttribute(true, false),
 					new Attributes.NoConstraintsAttribute(),
-					new RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_rainfall_per_time_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_rainfall_per_time_unit"}),
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(inputbinary06_rainfall_per_time_pv_global_dep), new [] {"$.Parameters.inputbinary06.inputbinary06_rainfall_per_time_unit"}),
 					new CommonAttributes.DynamicUnitAttribute( "DeviceModelResources", "_unit", "2259c5c4-3167-11e6-af88-70e2840a3eaa", "unit", "UNIT"),
 					new Attributes.ConstantLabelAttribute( "DeviceModelResources", "inputbinary06_rainfall_per_time_pv", "1a2fc709-3167-11e6-b0b5-70e2840a3eaa", "Rainfall per time.PV", "Rainfall per time.PV")
 				};

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// inputcurrent04_parameter_pv_Attrs names this field, so renaming it means changing
 			/// that path string too.
 			/// </summary>
-			public EDDEnumerated16DataObject inputcurrent04_parameter_unit;
 
 			#region  daCommunicationAttributes
 
@@ -45,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_unit' Data Object Declaration
 			#region 'inputcurrent04_parameter_pv' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_parameter_pv;
 
 			#region  daCommunicationAttributes
 
@@ -65,7 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_pv' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_measurement_status' Data Object Declaration
 
-			public EDDEnumerated8DataObject inputcurrent04_totalizedflowrate_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -82,7 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_measurement_status' Data Object Declaration
 
-			public EDDEnumerated8DataObject inputcurrent04_inputcurrent_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -101,7 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_flowrate_pv' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_flowrate_pv;
 
 			#region  daCommunicationAttributes
 
@@ -118,7 +113,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_pv' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_range_end_of_range' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_inputcurrent_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -140,7 +134,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_flowrate_unit' Data Object Declaration
 
-			public EDDEnumerated16DataObject inputcurrent04_flowrate_unit;
 
 			#region  daCommunicationAttributes
 
@@ -160,7 +153,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_unit' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_pv' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_inputcurrent_pv;
 
 			#region  daCommunicationAttributes
 
@@ -176,7 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_pv' Data Object Declaration
 			#region 'inputcurrent04_flowrate_measurement_status' Data Object Declaration
 
-			public EDDEnumerated8DataObject inputcurrent04_flowrate_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -194,7 +185,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_flowrate_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_unit' Data Object Declaration
 
-			public EDDEnumerated16DataObject inputcurrent04_inputcurrent_unit;
 
 			#region  daCommunicationAttributes
 
@@ -211,7 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_unit' Data Object Declaration
 			#region 'inputcurrent04_inputcurrent_range_begin_of_range' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_inputcurrent_range_begin_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -230,7 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_inputcurrent_range_begin_of_range' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_unit' Data Object Declaration
 
-			public EDDEnumerated16DataObject inputcurrent04_totalizedflowrate_unit;
 
 			#region  daCommunicationAttributes
 
@@ -246,7 +234,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_unit' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_range_end_of_range' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_totalizedflowrate_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -263,7 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_totalizedflowrate_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_parameter_measurement_status' Data Object Declaration
 
-			public EDDEnumerated8DataObject inputcurrent04_parameter_measurement_status;
 
 			#region  daCommunicationAttributes
 
@@ -279,7 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_measurement_status' Data Object Declaration
 			#region 'inputcurrent04_parameter_range_end_of_range' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_parameter_range_end_of_range;
 
 			#region  daCommunicationAttributes
 
@@ -298,7 +283,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			#endregion 'inputcurrent04_parameter_range_end_of_range' Data Object Declaration
 			#region 'inputcurrent04_totalizedflowrate_pv' Data Object Declaration
 
-			public EDDFloatDataObject inputcurrent04_totalizedflowrate_pv;
 
 			#endregion 'inputcurrent04_totalizedflowrate_pv' Data Object Declaration
 

@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 158, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_inputcurrent_measurement_status", "1a3bae2c-3167-11e6-9505-70e2840a3eaa", "Input Current.Status", "Input Current.Status")
                 };
             }
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 164, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_parameter_measurement_status", "1a3237da-3167-11e6-8b67-70e2840a3eaa", "Parameter.Status", "Parameter.Status")
                 };
             }
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1997),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_parameter_unit", "22d7f66f-3167-11e6-8f9f-70e2840a3eaa", "Parameter.Unit", "Parameter.Unit")
                 };
             }
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 167, true, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_totalizedflowrate_measurement_status", "1a002b95-3167-11e6-b867-70e2840a3eaa", "Totalized Flowrate.Status", "Totalized Flowrate.Status")
                 };
             }
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1347),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_flowrate_unit", "22d7f670-3167-11e6-a4b3-70e2840a3eaa", "Flowrate.Unit", "Flowrate.Unit")
                 };
             }
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1211),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "inputcurrent05_inputcurrent_unit", "22d7f671-3167-11e6-82a0-70e2840a3eaa", "Input Current.Unit", "Input Current.Unit")
                 };
             }

@@ -49,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_16_range_begin_of_range
-            public EDDFloatDataObject io_out_16_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_09_range_begin_of_range"
@@ -70,7 +69,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_09_range_begin_of_range
-            public EDDFloatDataObject io_out_09_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_02_descr"
@@ -98,7 +96,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_02_descr
-            public EDDStringASCIIDataObject io_sp_02_descr;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_14_range_begin_of_range"
@@ -117,7 +114,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_14_range_begin_of_range
-            public EDDFloatDataObject io_out_14_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_04_range_end_of_range"
@@ -137,7 +133,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_04_range_end_of_range
-            public EDDFloatDataObject io_sp_04_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_d_03_status"
@@ -165,7 +160,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_d_03_status
-            public EDDEnumerated8DataObject io_sp_d_03_status;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_07_unit"
@@ -188,7 +182,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_07_unit
-            public EDDEnumerated16DataObject io_out_07_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_d_02_descr"
@@ -208,7 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_d_02_descr
-            public EDDStringASCIIDataObject io_out_d_02_descr;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_02_unit"
@@ -229,7 +221,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_02_unit
-            public EDDEnumerated16DataObject io_out_02_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_03_status"
@@ -251,7 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_03_status
-            public EDDEnumerated8DataObject io_sp_03_status;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_09_range_end_of_range"
@@ -268,7 +258,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_09_range_end_of_range
-            public EDDFloatDataObject io_out_09_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_d_08_value"
@@ -290,7 +279,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_d_08_value
-            public EDDU8DataObject io_sp_d_08_value;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_01_unit"
@@ -311,7 +299,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_01_unit
-            public EDDEnumerated16DataObject io_out_01_unit;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_sp_03_range_end_of_range"
@@ -329,7 +316,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_sp_03_range_end_of_range
-            public EDDFloatDataObject io_sp_03_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_11_range_end_of_range"
@@ -346,7 +332,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_11_range_end_of_range
-            public EDDFloatDataObject io_out_11_range_end_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_15_range_begin_of_range"
@@ -364,7 +349,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_15_range_begin_of_range
-            public EDDFloatDataObject io_out_15_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_11_range_begin_of_range"
@@ -381,7 +365,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_11_range_begin_of_range
-            public EDDFloatDataObject io_out_11_range_begin_of_range;
            
             #endregion
             #region "\\Application\\DP_11-155E-0401-CA80xx\\io_out_d_05_value"
@@ -403,7 +386,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
              }
 
             /// path: \Application\DP_11-155E-0401-CA80xx\io_out_d_05_value
-            public EDDU8DataObject io_out_d_05_value;
            
             #endregion
         }

@@ -17,31 +17,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Field names mirror the resource keys in their label attributes, so renaming a field
             /// without the matching *_Attrs method and label key separates them.
             /// </summary>
-            public EDDFloatDataObject io_sp_01_range_end_of_range;
 
-            public EDDU8DataObject io_out_d_01_value;
 
-            public EDDStringASCIIDataObject io_out_d_05_descr;
 
-            public EDDU8DataObject io_sp_d_01_value;
 
-            public EDDFloatDataObject io_sp_01_range_begin_of_range;
 
-            public EDDFloatDataObject io_out_01_range_begin_of_range;
 
-            public EDDEnumerated16DataObject io_sp_01_unit;
 
-            public EDDEnumerated8DataObject io_out_d_05_status;
 
-            public EDDFloatDataObject io_sp_03_range_begin_of_range;
 
-            public EDDEnumerated8DataObject io_out_01_measurement_status;
 
-            public EDDEnumerated16DataObject io_out_09_unit;
 
-            public EDDEnumerated8DataObject io_out_d_03_status;
 
-            public EDDEnumerated8DataObject io_sp_d_08_status;
 
             /// <summary>
             /// Every *_Attrs method builds a fresh array, so callers can never alter attributes

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
   /// Groups the dataset parameters of this device model. The only members shown are the io
   /// parameters in the nested container.
   /// </summary>
-  public class DatasetParameterContainer : DataObjectContainerBase
+  public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     #region inner classes
     /// <summary>
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     /// always the PROFIBUS slot attribute. Every parameter here uses slot 33, so parameters are
     /// told apart only by index and the last argument.
     /// </summary>
-    public class ioContainer : DataObjectContainerBase
+    public partial class ioContainer : DataObjectContainerBase
     {
       #region internal members
       

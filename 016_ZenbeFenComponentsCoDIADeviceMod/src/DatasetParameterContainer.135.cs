@@ -22,26 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
       /// Fields are declared in no slot order; the PROFIBUS slot and index live only in each
       /// *_Attrs method, so reordering fields here changes nothing on the bus.
       /// </summary>
-      public EDDEnumerated8DataObject mathematic04_math_degased_cond_measurement_status;
-      public EDDFloatDataObject mathematic04_math_rh_calculation_range_begin_of_range;
-      public EDDEnumerated16DataObject mathematic04_math_redundancy_unit;
-      public EDDEnumerated16DataObject mathematic04_math_degased_cond_unit;
-      public EDDFloatDataObject mathematic04_math_difference_range_begin_of_range;
-      public EDDEnumerated8DataObject mathematic04_math_rh_calculation_measurement_status;
-      public EDDEnumerated8DataObject mathematic04_math_difference_cond_measurement_status;
-      public EDDFloatDataObject mathematic04_math_ph_calculation_range_end_of_range;
-      public EDDFloatDataObject mathematic04_math_redundancy_range_end_of_range;
-      public EDDFloatDataObject mathematic04_math_redundancy_pv;
-      public EDDEnumerated16DataObject mathematic04_math_difference_unit;
       /// <summary>
       /// Driving parameter for the whole container; the other fields are re-evaluated through their
       /// dependency classes when this value changes.
       /// </summary>
-      public EDDEnumerated8DataObject mathematic04_math_calculation_mode;
-      public EDDFloatDataObject mathematic04_math_difference_pv;
-      public EDDEnumerated16DataObject mathematic04_math_difference_cond_unit;
-      public EDDEnumerated16DataObject mathematic04_math_ph_calculation_unit;
-      public EDDFloatDataObject mathematic04_math_degased_cond_range_end_of_range;
       /// <summary>
       /// Status entries (slots 197, 203, 212) share one shape: the third slot argument is true with
       /// a trailing 4, and values come from the DS60_Enumerated8 list. Keep that list type when

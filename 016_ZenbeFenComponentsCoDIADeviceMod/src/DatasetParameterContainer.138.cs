@@ -51,11 +51,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 203, true, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_difference_cond_measurement_status_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_difference_cond_measurement_status_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_difference_cond_measurement_status", "1a1f24ff-3167-11e6-a29d-70e2840a3eaa", "Difference Conductivity.Status", "Difference Conductivity.Status"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_difference_cond_measurement_status", "1a1f24ff-3167-11e6-a29d-70e2840a3eaa", "Difference Conductivity.Status", "Difference Conductivity.Status"),
      
                 };
             }
@@ -72,11 +72,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 209, true, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_redundancy_measurement_status_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_redundancy_measurement_status_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_measurement_status", "1a3963e9-3167-11e6-8b86-70e2840a3eaa", "Redundancy.Status", "Redundancy.Status"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_measurement_status", "1a3963e9-3167-11e6-8b86-70e2840a3eaa", "Redundancy.Status", "Redundancy.Status"),
      
                 };
             }
@@ -93,11 +93,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 206, true, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_ph_calculation_measurement_status_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_ph_calculation_measurement_status_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_measurement_status", "1a0e83b4-3167-11e6-bead-70e2840a3eaa", "Calculated pH.Status", "Calculated pH.Status"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_measurement_status", "1a0e83b4-3167-11e6-bead-70e2840a3eaa", "Calculated pH.Status", "Calculated pH.Status"),
      
                 };
             }
@@ -116,11 +116,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 197, true, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_degased_cond_pv_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_degased_cond_pv_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_degased_cond_unit"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c63853-3167-11e6-abe2-70e2840a3eaa", "unit", "UNIT"), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_pv", "1a36f2f4-3167-11e6-b345-70e2840a3eaa", "Degased Conductivity.PV", "Degased Conductivity.PV"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c63853-3167-11e6-abe2-70e2840a3eaa", "unit", "UNIT"), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_pv", "1a36f2f4-3167-11e6-b345-70e2840a3eaa", "Degased Conductivity.PV", "Degased Conductivity.PV"),
      
                 };
             }
@@ -138,12 +138,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 207, false), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
-                    new Dependency(typeof(mathematic05_math_ph_calculation_unit_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_ph_calculation_unit_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_unit", "21c63854-3167-11e6-a9f2-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_unit", "21c63854-3167-11e6-a9f2-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit"),
      
                 };
             }
@@ -160,12 +160,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 210, false), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
-                    new Dependency(typeof(mathematic05_math_redundancy_unit_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_redundancy_unit_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_unit", "21c63855-3167-11e6-bc7f-70e2840a3eaa", "Redundancy.Unit", "Redundancy.Unit"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_unit", "21c63855-3167-11e6-bc7f-70e2840a3eaa", "Redundancy.Unit", "Redundancy.Unit"),
      
                 };
             }
@@ -181,10 +181,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 205, false, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_difference_cond_range_end_of_range_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_difference_cond_range_end_of_range_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_difference_cond_range_end_of_range", "19eaced3-3167-11e6-b3d9-70e2840a3eaa", "Difference Conductivity.Range.End_of_Range", "Difference Conductivity.Range.End_of_Range"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_difference_cond_range_end_of_range", "19eaced3-3167-11e6-b3d9-70e2840a3eaa", "Difference Conductivity.Range.End_of_Range", "Difference Conductivity.Range.End_of_Range"),
      
                 };
             }
@@ -201,11 +201,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 209, true, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_redundancy_pv_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_redundancy_pv_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_redundancy_unit"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c88240-3167-11e6-9035-70e2840a3eaa", "unit", "UNIT"), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_pv", "1a3963e8-3167-11e6-88a5-70e2840a3eaa", "Redundancy.PV", "Redundancy.PV"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c88240-3167-11e6-9035-70e2840a3eaa", "unit", "UNIT"), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_pv", "1a3963e8-3167-11e6-88a5-70e2840a3eaa", "Redundancy.PV", "Redundancy.PV"),
      
                 };
             }
@@ -222,10 +222,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 211, false, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_redundancy_range_begin_of_range_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_redundancy_range_begin_of_range_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_range_begin_of_range", "19fde188-3167-11e6-baee-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_range_begin_of_range", "19fde188-3167-11e6-baee-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
      
                 };
             }
@@ -241,10 +241,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 199, false, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_degased_cond_range_begin_of_range_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_degased_cond_range_begin_of_range_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_range_begin_of_range", "1a1f2542-3167-11e6-b83d-70e2840a3eaa", "Degased Conductivity.Range.Begin_of_Range", "Degased Conductivity.Range.Begin_of_Range"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_range_begin_of_range", "1a1f2542-3167-11e6-b83d-70e2840a3eaa", "Degased Conductivity.Range.Begin_of_Range", "Degased Conductivity.Range.Begin_of_Range"),
      
                 };
             }
@@ -260,11 +260,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 197, true, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_degased_cond_measurement_status_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_degased_cond_measurement_status_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_measurement_status", "1a36f2f5-3167-11e6-8404-70e2840a3eaa", "Degased Conductivity.Status", "Degased Conductivity.Status"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_measurement_status", "1a36f2f5-3167-11e6-8404-70e2840a3eaa", "Degased Conductivity.Status", "Degased Conductivity.Status"),
      
                 };
             }
@@ -281,12 +281,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 198, false), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
-                    new Dependency(typeof(mathematic05_math_degased_cond_unit_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1997), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_degased_cond_unit_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_unit", "21c88241-3167-11e6-ad68-70e2840a3eaa", "Degased Conductivity.Unit", "Degased Conductivity.Unit"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_degased_cond_unit", "21c88241-3167-11e6-ad68-70e2840a3eaa", "Degased Conductivity.Unit", "Degased Conductivity.Unit"),
      
                 };
             }
@@ -303,11 +303,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 212, true, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_rh_calculation_pv_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_rh_calculation_pv_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode", "$.Parameters.mathematic05.mathematic05_math_rh_calculation_unit"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c88242-3167-11e6-8dbb-70e2840a3eaa", "unit", "UNIT"), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_pv", "1a075745-3167-11e6-bbe3-70e2840a3eaa", "rH calculated.PV", "rH calculated.PV"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21c88242-3167-11e6-8dbb-70e2840a3eaa", "unit", "UNIT"), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_pv", "1a075745-3167-11e6-bbe3-70e2840a3eaa", "rH calculated.PV", "rH calculated.PV"),
      
                 };
             }
@@ -323,10 +323,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 208, false, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_ph_calculation_range_end_of_range_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_ph_calculation_range_end_of_range_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_end_of_range", "1a0c1214-3167-11e6-acd0-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_end_of_range", "1a0c1214-3167-11e6-acd0-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
      
                 };
             }
@@ -341,10 +341,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 214, false, 0), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_rh_calculation_range_begin_of_range_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_rh_calculation_range_begin_of_range_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_range_begin_of_range", "1a3237bd-3167-11e6-b44e-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_range_begin_of_range", "1a3237bd-3167-11e6-b44e-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range"),
      
                 };
             }
@@ -360,11 +360,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(5, 212, true, 4), 
                     new ReadWrite(true, false), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new Dependency(typeof(mathematic05_math_rh_calculation_measurement_status_global_dep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic05_math_rh_calculation_measurement_status_global_dep), 
                         new System.String[] { "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}), 
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_measurement_status", "1a075746-3167-11e6-994a-70e2840a3eaa", "rH calculated.Status", "rH calculated.Status"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_rh_calculation_measurement_status", "1a075746-3167-11e6-994a-70e2840a3eaa", "rH calculated.Status", "rH calculated.Status"),
      
                 };
             }

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 {
 	using System;
-	using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationContainers;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -36,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// The dependency class is evaluated against the calculation mode path. If that
 				// parameter is renamed or moved, this string must follow it, because the path is
 				// not checked when this code is compiled.
-				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_redundancy_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_redundancy_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
 				result[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_unit", "2328d597-3167-11e6-963b-70e2840a3eaa", "Redundancy.Unit", "Redundancy.Unit");
 				return result;
@@ -57,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(205)), false, ((byte)(0)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_cond_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_cond_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_difference_cond_range_begin_of_range", "19eaced4-3167-11e6-85cb-70e2840a3eaa", "Difference Conductivity.Range.Begin_of_Range", "Difference Conductivity.Range.Begin_of_Range");
 				return result;
 			}
@@ -77,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(203)), true, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_cond_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_cond_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				// The status values are limited to the DS60_Enumerated8 list. This is the same
 				// list used by every status parameter in this container.
 				result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
@@ -97,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(214)), false, ((byte)(0)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_rh_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_rh_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_rh_calculation_range_begin_of_range", "1a3237bf-3167-11e6-990d-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range");
 				return result;
 			}
@@ -114,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(209)), true, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_redundancy_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_redundancy_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
 				result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_measurement_status", "1a3963ec-3167-11e6-925c-70e2840a3eaa", "Redundancy.Status", "Redundancy.Status");
 				return result;
@@ -134,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// This dependency has two sources: the calculation mode and the pH unit at index
 				// 207. Both paths must stay valid, and the dependency class must accept the two
 				// inputs in this order.
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_ph_calculation_pv_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode", "$.Parameters.mathematic06.mathematic06_math_ph_calculation_unit");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_ph_calculation_pv_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode", "$.Parameters.mathematic06.mathematic06_math_ph_calculation_unit");
 				// The unit is resolved at run time rather than taken from a fixed list. The
 				// dependency on the unit parameter above is what makes the dynamic unit follow
 				// changes to that parameter.
@@ -155,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(197)), true, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_degased_cond_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_degased_cond_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
 				result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_degased_cond_measurement_status", "1a36f2f8-3167-11e6-bb0c-70e2840a3eaa", "Degased Conductivity.Status", "Degased Conductivity.Status");
 				return result;
@@ -173,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(199)), false, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_degased_cond_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_degased_cond_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_degased_cond_range_end_of_range", "1a1f2545-3167-11e6-aa7c-70e2840a3eaa", "Degased Conductivity.Range.End_of_Range", "Degased Conductivity.Range.End_of_Range");
 				return result;
 			}
@@ -191,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1997)));
-				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
 				result[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_difference_unit", "2328d599-3167-11e6-84b1-70e2840a3eaa", "Difference.Unit", "Difference.Unit");
 				return result;
@@ -209,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(205)), false, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_cond_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_cond_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_difference_cond_range_end_of_range", "19ed185e-3167-11e6-8613-70e2840a3eaa", "Difference Conductivity.Range.End_of_Range", "Difference Conductivity.Range.End_of_Range");
 				return result;
 			}
@@ -226,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(208)), false, ((byte)(0)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_begin_of_range", "1a0c1215-3167-11e6-bfe6-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
 				return result;
 			}
@@ -242,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(202)), false, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_difference_range_end_of_range", "1a1cb4ab-3167-11e6-9c16-70e2840a3eaa", "Difference.Range.End_of_Range", "Difference.Range.End_of_Range");
 				return result;
 			}
@@ -261,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// The second dependency path points at mathematic06_math_difference_cond_unit. The
 				// unit resolved for this PV comes from that parameter, so the path must name an
 				// existing member.
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_difference_cond_pv_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode", "$.Parameters.mathematic06.mathematic06_math_difference_cond_unit");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_difference_cond_pv_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode", "$.Parameters.mathematic06.mathematic06_math_difference_cond_unit");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "2328d59a-3167-11e6-815c-70e2840a3eaa", "unit", "UNIT");
 				result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_difference_cond_pv", "1a1f2501-3167-11e6-bb12-70e2840a3eaa", "Difference Conductivity.PV", "Difference Conductivity.PV");
 				return result;
@@ -278,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(211)), false, ((byte)(0)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_begin_of_range", "19fde18a-3167-11e6-aa00-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
 				return result;
 			}
@@ -296,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1997)));
-				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_ph_calculation_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_ph_calculation_unit_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
 				result[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_unit", "2328d59b-3167-11e6-9785-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit");
 				return result;
@@ -314,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(6)), ((byte)(212)), true, ((byte)(4)));
 				result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 				result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Attributes.mathematic06_math_rh_calculation_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
+				result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.mathematic06_math_rh_calculation_measurement_status_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode");
 				result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
 				result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_rh_calculation_measurement_status", "1a075749-3167-11e6-9a41-70e2840a3eaa", "rH calculated.Status", "rH calculated.Status");
 				return result;

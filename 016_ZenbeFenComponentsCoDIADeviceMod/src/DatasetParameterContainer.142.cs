@@ -78,23 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         
         public partial class meas_chlor02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            public EDDFloatDataObject meas_chlor02_chlor_current_damped_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_chlor02_chlor_temperature_damped_unit;
-            public EDDFloatDataObject meas_chlor02_chlor_zero_point;
-            public EDDEnumerated16DataObject meas_chlor02_chlor_current_damped_unit;
-            public EDDEnumerated8DataObject meas_chlor02_chlor_current_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor02_chlor_temperature_damped_range_end_of_range;
-            public EDDEnumerated16DataObject meas_chlor02_chlor_conc_ph_compensated_unit;
-            public EDDFloatDataObject meas_chlor02_chlor_conc_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor02_chlor_slope;
-            public EDDEnumerated8DataObject meas_chlor02_chlor_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor02_chlor_current_damped_range_end_of_range;
-            public EDDFloatDataObject meas_chlor02_chlor_conc_ph_compensated_range_end_of_range;
-            public EDDFloatDataObject meas_chlor02_chlor_current_damped_pv;
-            public EDDFloatDataObject meas_chlor02_chlor_temperature_damped_pv;
-            public EDDEnumerated8DataObject meas_chlor02_chlor_conc_ph_compensated_measurement_status;
-            public EDDFloatDataObject meas_chlor02_chlor_conc_ph_compensated_pv;
-            public EDDFloatDataObject meas_chlor02_chlor_temperature_damped_range_begin_of_range;
             
             static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_chlor02_chlor_current_damped_record_Attrs()
 			{

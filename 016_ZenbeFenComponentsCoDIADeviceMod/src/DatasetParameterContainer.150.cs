@@ -151,82 +151,66 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_temperature_damped_range_begin_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated8DataObject meas_chlor08_chlor_current_damped_measurement_status;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_conc_ph_compensated_pv;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated8DataObject meas_chlor08_chlor_conc_ph_compensated_measurement_status;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_zero_point;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_temperature_damped_pv;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_current_damped_pv;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor08_chlor_current_damped_unit;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated8DataObject meas_chlor08_chlor_temperature_damped_measurement_status;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_temperature_damped_range_end_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_current_damped_range_begin_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor08_chlor_temperature_damped_unit;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_conc_ph_compensated_range_end_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor08_chlor_conc_ph_compensated_unit;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_current_damped_range_end_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
             /// </summary>
-            public EDDFloatDataObject meas_chlor08_chlor_conc_ph_compensated_range_begin_of_range;
 
             /// <summary>
             /// This data object was automatically refactored.
@@ -326,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // of sensor 8 changes.
                 return new DataObjectDecoratorAttributeBase[5]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)130, Rx: false, (byte)0),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)130,  false, (byte)0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
@@ -346,7 +330,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // that list affects every status shown.
                 return new DataObjectDecoratorAttributeBase[6]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)131, Rx: true, (byte)4),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)131,  true, (byte)4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_current_damped_measurement_status_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
@@ -368,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // resource entry, not from the field name.
                 return new DataObjectDecoratorAttributeBase[6]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)134, Rx: true, (byte)0),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)134,  true, (byte)0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_conc_ph_compensated_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_chlor08.meas_chlor08_chlor_conc_ph_compensated_unit"),
@@ -387,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // because a status has no unit.
                 return new DataObjectDecoratorAttributeBase[6]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)134, Rx: true, (byte)4),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)134,  true, (byte)4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_conc_ph_compensated_measurement_status_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
@@ -407,7 +391,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // point are never written to the device through this object.
                 return new DataObjectDecoratorAttributeBase[5]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)139, Rx: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)139,  true),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_zero_point_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
@@ -426,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // carries a separate attribute set that is not declared in this container.
                 return new DataObjectDecoratorAttributeBase[6]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)128, Rx: true, (byte)0),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)128,  true, (byte)0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_temperature_damped_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_chlor08.meas_chlor08_chlor_temperature_damped_unit"),
@@ -446,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // renamed.
                 return new DataObjectDecoratorAttributeBase[6]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)131, Rx: true, (byte)0),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)24, (byte)131,  true, (byte)0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor08_chlor_current_damped_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_chlor08.meas_chlor08_chlor_current_damped_unit"),

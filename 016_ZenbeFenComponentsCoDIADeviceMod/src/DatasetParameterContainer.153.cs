@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Selection —Measurement parameter
             /// </summary>
 
-            [CommunicationConfigPROFIBUSSlotAttribute(9, 134, false, 0)]
-            [DeviceReadableWritableAttribute(true, false)]
-            [NoConstraintsAttribute]
-            [DependencyAttribute(typeof(meas_cond01_cond_meas_param_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabelAttribute("DeviceModelResources", "meas_cond01_cond_meas_param", "218bab8f-3167-11e6-9626-70e2840a3eaa", 
-                "Selection —Measurement parameter", "Selection —Measurement parameter")]
-            public EDDEnumerated8DataObject meas_cond01_cond_meas_param;
 
             /// <summary>
             /// Conductivity(TC).Range.Begin_of_Range

@@ -14,31 +14,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
 			/// Unit for the temperature-compensated conductivity. The PV lists this field's path as
 			/// a dependency, so keep its name in step with that path.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond08_cond_tc_conductivity_unit;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_tc_conductivity_range_end_of_range;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_resistivity_range_begin_of_range;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_concentration_tds_measurement_status;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_concentration_tds_range_begin_of_range;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_cell_constant;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_concentration_range_end_of_range;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_meas_param;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_temperature_damped_range_end_of_range;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_resistivity_measurement_status;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_cond08_cond_temperature_damped_unit;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_cond08_cond_tc_conductivity_pv;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_cond08_cond_tc_conductivity_measurement_status;
 			
 			/// <summary>
 			/// Builds the decorators for the end-of-range value of temperature-compensated

@@ -12,41 +12,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class meas_ise02Container : DataObjectContainerBase
         {
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_2;
 
-            public EDDFloatDataObject meas_ise02_ise_concentration_damped_range_0_begin_of_range;
 
-            public EDDFloatDataObject meas_ise02_ise_ph_damped_2_pv;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_2;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_3;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_1;
 
-            public EDDFloatDataObject meas_ise02_ise_concentration_damped_range_2_end_of_range;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_temperature_damped_unit;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_0;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_0;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_3;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_damped_range_3_end_of_range;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_damped_range_0_end_of_range;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_range_2_end_of_range;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_range_1_end_of_range;
 
-            public EDDFloatDataObject meas_ise02_ise_zeropoint_2;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_ph_damped_unit_2;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_1;
             
             // Concentration.Range.Begin_of_Range
             private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_concentration_damped_range_0_begin_of_range_Attrs()

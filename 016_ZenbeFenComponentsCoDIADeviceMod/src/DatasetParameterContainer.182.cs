@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x52), (bool)(true), (byte)(0x04))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
 			[DataObjectDecorator(typeof(ConstantEDDEnumeratedListAttribute), typeof(DS60_Enumerated8))]
@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x6f), (bool)(false), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_damped_range_0_begin_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type")]
 			[DataObjectDecorator(typeof(ConstantLabelAttribute), "DeviceModelResources", "meas_ise02_ise_voltage_damped_range_0_begin_of_range", "19e613bd-3167-11e6-938b-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")]
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x70), (bool)(true), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_damped_1_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_damped_unit_1")]
 			[DataObjectDecorator(typeof(DynamicUnitAttribute), "DeviceModelResources", "_unit", "2284a659-3167-11e6-824d-70e2840a3eaa", "unit", "UNIT")]
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x82), (bool)(false))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(ConstantU8DefaultAttribute), (byte)(0x00))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_meas_type_electrode_1_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x81), (bool)(false))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(ConstantU8DefaultAttribute), (byte)(0x00))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_meas_type_electrode_0_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x84), (bool)(false))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(ConstantU8DefaultAttribute), (byte)(0x00))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_meas_type_electrode_3_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x83), (bool)(false))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(ConstantU8DefaultAttribute), (byte)(0x00))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_meas_type_electrode_2_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x88), (bool)(true), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_raw_1_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_1")]
 			[DataObjectDecorator(typeof(DynamicUnitAttribute), "DeviceModelResources", "_unit", "2284a65e-3167-11e6-86e7-70e2840a3eaa", "unit", "UNIT")]
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x8e), (bool)(true), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_voltage_raw_unit_3")]
 			[DataObjectDecorator(typeof(DynamicUnitAttribute), "DeviceModelResources", "_unit", "2286f040-3167-11e6-a9b5-70e2840a3eaa", "unit", "UNIT")]
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x8b), (bool)(true), (byte)(0x04))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_raw_2_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
 			[DataObjectDecorator(typeof(ConstantEDDEnumeratedListAttribute), typeof(DS60_Enumerated8))]
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x70), (bool)(true), (byte)(0x04))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type")]
 			[DataObjectDecorator(typeof(ConstantEDDEnumeratedListAttribute), typeof(DS60_Enumerated8))]
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x61), (bool)(true), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_ph_damped_0_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_ph_damped_unit_0")]
 			[DataObjectDecorator(typeof(DynamicUnitAttribute), "DeviceModelResources", "_unit", "2286f041-3167-11e6-8903-70e2840a3eaa", "unit", "UNIT")]
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// EDD-Parameter
 			/// </summary>
 			[DataObjectDecorator(typeof(CommunicationConfigPROFIBUSSlotAttribute), (byte)(0x1a), (byte)(0x87), (bool)(false), (byte)(0x00))]
-			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), Read: true, Write: false)]
+			[DataObjectDecorator(typeof(DeviceReadableWritableAttribute), true, false)]
 			[DataObjectDecorator(typeof(NoConstraintsAttribute))]
 			[DataObjectDecorator(typeof(DependencyAttribute), typeof(meas_ise02_ise_voltage_raw_range_0_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
 			[DataObjectDecorator(typeof(ConstantLabelAttribute), "DeviceModelResources", "meas_ise02_ise_voltage_raw_range_0_begin_of_range", "1a2fc710-3167-11e6-b3fe-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")]

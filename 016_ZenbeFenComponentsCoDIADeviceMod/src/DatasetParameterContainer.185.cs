@@ -795,91 +795,78 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_temperature_damped_measurement_status = new EDDEnumerated8DataObject(meas_ise02_ise_temperature_damped_measurement_status_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_damped_range_0_begin_of_range
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_voltage_damped_range_0_begin_of_range = new EDDFloatDataObject(meas_ise02_ise_voltage_damped_range_0_begin_of_range_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_damped_1_pv
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_voltage_damped_1_pv = new EDDFloatDataObject(meas_ise02_ise_voltage_damped_1_pv_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_meas_type_electrode_1
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_1 = new EDDEnumerated8DataObject(meas_ise02_ise_meas_type_electrode_1_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_meas_type_electrode_0
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_0 = new EDDEnumerated8DataObject(meas_ise02_ise_meas_type_electrode_0_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_meas_type_electrode_3
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_3 = new EDDEnumerated8DataObject(meas_ise02_ise_meas_type_electrode_3_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_meas_type_electrode_2
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_2 = new EDDEnumerated8DataObject(meas_ise02_ise_meas_type_electrode_2_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_raw_1_pv
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_1_pv = new EDDFloatDataObject(meas_ise02_ise_voltage_raw_1_pv_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_raw_3_pv
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_3_pv = new EDDFloatDataObject(meas_ise02_ise_voltage_raw_3_pv_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_raw_2_measurement_status
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_voltage_raw_2_measurement_status = new EDDEnumerated8DataObject(meas_ise02_ise_voltage_raw_2_measurement_status_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_damped_1_measurement_status
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise02_ise_voltage_damped_1_measurement_status = new EDDEnumerated8DataObject(meas_ise02_ise_voltage_damped_1_measurement_status_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_ph_damped_0_pv
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_ph_damped_0_pv = new EDDFloatDataObject(meas_ise02_ise_ph_damped_0_pv_Attrs);
             #endregion
 
             #region attribute meas_ise02.ise_voltage_raw_range_0_begin_of_range
             /// <summary>
             /// Variable representing main attribute mainAttr
             /// </summary>
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_range_0_begin_of_range = new EDDFloatDataObject(meas_ise02_ise_voltage_raw_range_0_begin_of_range_Attrs);
             #endregion
 
             #region attribute meas_ise02.st_rev

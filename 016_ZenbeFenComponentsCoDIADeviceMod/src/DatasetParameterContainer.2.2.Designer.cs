@@ -30,13 +30,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.st_rev", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.st_rev", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 71, true),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Unspecified),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Unspecified),
 
 
 
@@ -66,13 +66,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_pv", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_pv", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 78, true, 0),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -106,13 +106,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_bsb_damped_measurement_status", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_bsb_damped_measurement_status", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 99, true, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -140,13 +140,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_sac_damped_range_end_of_range", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_sac_damped_range_end_of_range", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 83, false, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 
@@ -174,13 +174,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_sac_damped_measurement_status", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_sac_damped_measurement_status", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 81, true, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -208,13 +208,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_uvt10_damped_measurement_status", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_uvt10_damped_measurement_status", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 106, true, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -242,13 +242,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_unit", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_unit", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 79, false),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 
@@ -278,13 +278,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_khb_damped_unit", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_khb_damped_unit", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 103, false),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 
@@ -314,13 +314,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_csb_damped_range_begin_of_range", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_csb_damped_range_begin_of_range", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 92, false, 0),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 
@@ -348,13 +348,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_absorption_damped_pv", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_absorption_damped_pv", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 87, true, 0),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -388,13 +388,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_khb_damped_pv", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_khb_damped_pv", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 102, true, 0),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -428,13 +428,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_absorption_damped_measurement_status", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_absorption_damped_measurement_status", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(8)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 87, true, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Dynamic),
 
 
 
@@ -462,13 +462,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_csb_damped_unit", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_csb_damped_unit", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(16)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 91, false),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 
@@ -498,13 +498,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 
 
-                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_range_end_of_range", new CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
+                    new EDDOffsetInfoAttribute("SDC625:meas_sac06.sac_temperature_damped_range_end_of_range", new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitEnd(1), new global::CoDIA.Extension.Frameworks.EDDDataObjects.BitLength(32)),
 
 
 
                     new CommunicationConfigPROFIBUSSlotAttribute(22, 80, false, 4),
 
-                    new EDDAttribute<CoDIA.Extension.EDDDataTypes.EDDVariableClass>(CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
+                    new EDDAttribute<global::CoDIA.Extension.EDDDataTypes.EDDVariableClass>(global::CoDIA.Extension.EDDDataTypes.EDDVariableClass.Static),
 
 
 

@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // ProfibusPAslot attributes
                     new CommunicationConfigPROFIBUSSlotAttribute(slot : 11, index : 134),
                     // Read/Write
-                    new DeviceReadableWritableAttribute(localMode: true, remoteMode: false ),
+                    new DeviceReadableWritableAttribute( true,  false ),
                     // Validation
                     new NoConstraintsAttribute(),
                     // Dependency
@@ -235,9 +235,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                 {
                     // ProfibusPAslot attributes
-                    new CommunicationConfigPROFIBUSSlotAttribute(slot : 11, index : 135, isSubIndex : true, subindex : 4),
+                    new CommunicationConfigPROFIBUSSlotAttribute( 11,  135,  true,  4),
                     // Read/Write
-                    new DeviceReadableWritableAttribute(localMode: true, remoteMode: false ),
+                    new DeviceReadableWritableAttribute( true,  false ),
                     // Validation
                     new NoConstraintsAttribute(),
                     // Dependency

@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Failure_DiagListItem2Union_Local_MI_DiagnosisDep)
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Maintenance_DiagListItem2Union_Local_DiagnosisDep)
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -114,8 +114,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep)
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -154,8 +154,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Check_DiagListItem2Union_Local_DiagnosisDep)
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -195,8 +195,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Check_DiagListItem2Union_Local_MI_DiagnosisDep)
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -237,8 +237,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep)
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -278,8 +278,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep)
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor01_current_diag_code_Enumerated16)
+                        typeof (sensor01_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -321,8 +321,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Failure_DiagListItem3Union_Local_DiagnosisDep)
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -363,8 +363,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Failure_DiagListItem3Union_Local_MI_DiagnosisDep)
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -404,8 +404,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Maintenance_DiagListItem3Union_Local_DiagnosisDep)
@@ -418,7 +418,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -445,8 +445,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep)
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -484,8 +484,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Check_DiagListItem3Union_Local_DiagnosisDep)
@@ -498,7 +498,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -524,8 +524,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Check_DiagListItem3Union_Local_MI_DiagnosisDep)
@@ -538,7 +538,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -566,8 +566,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep)
@@ -580,7 +580,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -607,8 +607,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                    new DeviceReadableWritableAttribute(
-                        isReadable:true,
-                        isWritable:false
+                        true,
+                        false
                         )
                    ,
                    new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep)
@@ -621,7 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         )
                    ,
                    new ConstantEDDEnumeratedListAttribute(
-                        type:typeof (sensor02_current_diag_code_Enumerated16)
+                        typeof (sensor02_current_diag_code_Enumerated16)
                         )
                    ,
                    new ConstraintAttribute(typeof(EDDEnumValidationRule))

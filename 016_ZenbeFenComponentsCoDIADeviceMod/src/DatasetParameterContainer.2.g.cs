@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_ph_mv_damped_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ph_mv_damped_measurement_status", "1a0e838d-3167-11e6-8dbc-70e2840a3eaa", "Raw value.Status", "Raw value.Status");
                 return __decoratorAttrs;
             }
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_orp_mv_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_orp_mv_measurement_status", "1a3963b1-3167-11e6-ac8f-70e2840a3eaa", "ORPmV.Status", "ORPmV.Status");
                 return __decoratorAttrs;
             }
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_ph_temperature_damped_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ph_temperature_damped_measurement_status", "1a1a6a61-3167-11e6-9e72-70e2840a3eaa", "Temperature.Status", "Temperature.Status");
                 return __decoratorAttrs;
             }
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[3] = new ConstantU16DefaultAttribute(((ushort)(1240)));
                 __decoratorAttrs[4] = new DependencyAttribute(typeof(meas_ph07_orp_mv_unit_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 __decoratorAttrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_orp_mv_unit", "22171771-3167-11e6-aba0-70e2840a3eaa", "ORPmV.Unit", "ORPmV.Unit");
                 return __decoratorAttrs;
             }
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_orp_percent_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_orp_percent_measurement_status", "1a15af43-3167-11e6-87d7-70e2840a3eaa", "ORP%.Status", "ORP%.Status");
                 return __decoratorAttrs;
             }
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_leakage_current_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_leakage_current_measurement_status", "1a23e05a-3167-11e6-bba3-70e2840a3eaa", "Leakage current.Status", "Leakage current.Status");
                 return __decoratorAttrs;
             }
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[3] = new ConstantU16DefaultAttribute(((ushort)(34014)));
                 __decoratorAttrs[4] = new DependencyAttribute(typeof(meas_ph07_rh_meas_unit_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 __decoratorAttrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_rh_meas_unit", "22171774-3167-11e6-978a-70e2840a3eaa", "rH.Unit", "rH.Unit");
                 return __decoratorAttrs;
             }
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_rh_meas_measurement_status_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                __decoratorAttrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 __decoratorAttrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_rh_meas_measurement_status", "19f444c1-3167-11e6-8cec-70e2840a3eaa", "rH.Status", "rH.Status");
                 return __decoratorAttrs;
             }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[3] = new ConstantU16DefaultAttribute(((ushort)(1001)));
                 __decoratorAttrs[4] = new DependencyAttribute(typeof(meas_ph07_ph_temperature_damped_unit_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                __decoratorAttrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 __decoratorAttrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ph_temperature_damped_unit", "22171776-3167-11e6-b0f6-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
                 return __decoratorAttrs;
             }

@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_batch_rup
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai05_batch_rup;
             
             /// <summary>
             /// DataObject Attributes ai05_batch_rup
@@ -48,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_lo_lo_lim
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai05_lo_lo_lim;
             
             /// <summary>
             /// DataObject Attributes ai05_lo_lo_lim
@@ -73,7 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_simulate_simulate_value
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai05_simulate_simulate_value;
             
             /// <summary>
             /// DataObject Attributes ai05_simulate_simulate_value
@@ -99,7 +96,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_hi_lim
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai05_hi_lim;
             
             /// <summary>
             /// DataObject Attributes ai05_hi_lim
@@ -122,7 +118,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_lin_type
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai05_lin_type;
             
             /// <summary>
             /// DataObject Attributes ai05_lin_type
@@ -152,7 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_batch_operation
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai05_batch_operation;
             
             /// <summary>
             /// DataObject Attributes ai05_batch_operation
@@ -180,7 +174,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_strategy
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai05_strategy;
             
             /// <summary>
             /// DataObject Attributes ai05_strategy
@@ -204,7 +197,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// DataObject ai05_alarm_hys
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai05_alarm_hys;
             
             /// <summary>
             /// DataObject Attributes ai05_alarm_hys

@@ -23,26 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         public partial class meas_ise05Container : decorator::DataObjectContainerBase
         {
             #region Fields
-            public EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_1_measurement_status;
-            public EDDEnumerated8DataObject meas_ise05_ise_ph_damped_3_measurement_status;
-            public EDDFloatDataObject meas_ise05_ise_concentration_damped_1_pv;
-            public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_3_begin_of_range;
-            public EDDEnumerated8DataObject meas_ise05_ise_voltage_raw_3_measurement_status;
-            public EDDFloatDataObject meas_ise05_ise_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_3_end_of_range;
-            public EDDFloatDataObject meas_ise05_ise_ph_damped_range_2_end_of_range;
-            public EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_0_measurement_status;
-            public EDDFloatDataObject meas_ise05_ise_voltage_damped_range_2_end_of_range;
-            public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_0;
-            public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_2;
-            public EDDEnumerated16DataObject meas_ise05_ise_voltage_raw_unit_3;
-            public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_0_begin_of_range;
-            public EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_2;
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_3;
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_2;
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_1;
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_0;
-            public EDDEnumerated16DataObject meas_ise05_ise_concentration_damped_unit_1;
             #endregion
             #region Attributes
             #region meas_ise05_ise_voltage_damped_1_measurement_status

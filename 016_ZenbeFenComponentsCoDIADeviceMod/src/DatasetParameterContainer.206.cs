@@ -27,52 +27,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// dependency of the damped voltage process value of electrode 2, so renaming it breaks
             /// that dependency string.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_2;
 
             /// <summary>
             /// The measuring mode fields are used by path in the dependency lists of the range,
             /// status and process value entries. The path suffix must match this field name
             /// exactly.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_3;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_2;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_1;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_0;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_2;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_0;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_meas_type_electrode_1;
 
-            public EDDFloatDataObject meas_ise05_ise_voltage_damped_2_pv;
 
-            public EDDFloatDataObject meas_ise05_ise_voltage_raw_range_0_end_of_range;
 
-            public EDDFloatDataObject meas_ise05_ise_concentration_damped_range_0_end_of_range;
 
-            public EDDFloatDataObject meas_ise05_ise_ph_damped_range_3_end_of_range;
 
-            public EDDFloatDataObject meas_ise05_ise_zeropoint_0;
 
-            public EDDFloatDataObject meas_ise05_ise_slope_1;
 
-            public EDDFloatDataObject meas_ise05_ise_slope_2;
 
-            public EDDFloatDataObject meas_ise05_ise_slope_3;
 
-            public EDDFloatDataObject meas_ise05_ise_voltage_damped_range_1_end_of_range;
 
-            public EDDEnumerated8DataObject meas_ise05_ise_ph_damped_2_measurement_status;
 
             /// <summary>
             /// Begin and end of this range are two fields that map to the same device record. They
             /// should be read together so that they stay consistent.
             /// </summary>
-            public EDDFloatDataObject meas_ise05_ise_concentration_damped_range_0_begin_of_range;
 
             #region Attributes definition
 

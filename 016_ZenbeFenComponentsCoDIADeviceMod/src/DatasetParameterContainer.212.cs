@@ -13,41 +13,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// its decorator array; the method takes the field name plus "_Attrs", so renaming a
             /// field means renaming its method too.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise06_ise_concentration_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_voltage_raw_0_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_voltage_raw_2_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_concentration_damped_2_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_voltage_raw_range_0_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_voltage_raw_range_2_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_voltage_damped_range_3_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_voltage_raw_range_1_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_concentration_damped_3_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise06_ise_voltage_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise06_ise_voltage_damped_unit_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_ph_damped_range_1_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise06_ise_ph_damped_range_1_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise06_ise_voltage_raw_unit_0;
             
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise06_ise_voltage_raw_0_pv_Attrs()
             {
@@ -91,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 _attributes[3] = _attributes3;
                 // The status values come from the shared DS60_Enumerated8 list, which the
                 // concentration status also uses, so editing that list changes both.
-                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise06_ise_voltage_raw_2_measurement_status", "1a2b0bc7-3167-11e6-9131-70e2840a3eaa", "Raw voltage.Status", "Raw voltage.Status");
                 return _attributes;
             }
@@ -109,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 																																		"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2",
 																																		"$.Parameters.sensor06.sensor06_active_sensor_type"});
                 _attributes[3] = _attributes3;
-                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise06_ise_concentration_damped_2_measurement_status", "1a2b0bfa-3167-11e6-8cd4-70e2840a3eaa", "Concentration.Status", "Concentration.Status");
                 return _attributes;
             }
@@ -270,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 _attributes[4] = _attributes4;
                 // Both damped voltage units use the shared ENUM16_PA_UNIT list, so editing it
                 // affects every unit field that uses it.
-                _attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                _attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 _attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise06_ise_voltage_damped_unit_3", "2260f1af-3167-11e6-8cba-70e2840a3eaa", "ORPmV.Unit", "ORPmV.Unit");
                 return _attributes;
             }
@@ -286,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 																																		"$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2",
 																																		"$.Parameters.sensor06.sensor06_active_sensor_type"});
                 _attributes[4] = _attributes4;
-                _attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+                _attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 _attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise06_ise_voltage_damped_unit_2", "2260f1b0-3167-11e6-8021-70e2840a3eaa", "ORPmV.Unit", "ORPmV.Unit");
                 return _attributes;
             }

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x66, false, 0x04),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_1_end_of_range_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_1_end_of_range", "19fde199-3167-11e6-a8a9-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range")
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x5b, true, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_2_pv_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_concentration_damped_unit_2" }),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "22681da1-3167-11e6-82e7-70e2840a3eaa", "unit", "UNIT"),
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x80, true),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_zeropoint_3_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_zeropoint_3", "22681da2-3167-11e6-ac60-70e2840a3eaa", "Zero point", "Zero point")
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x7f, true),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_zeropoint_2_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_zeropoint_2", "22681da3-3167-11e6-b295-70e2840a3eaa", "Zero point", "Zero point")
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x78, false, 0x04),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_3_end_of_range_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_range_3_end_of_range", "19e85db9-3167-11e6-9dbc-70e2840a3eaa", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range")
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x77, false),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1240),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_3_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x5b, true, 0x04),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_2_measurement_status_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x8d, false, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_2_begin_of_range_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_range_2_begin_of_range", "19e85dd0-3167-11e6-aa90-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x54, false, 0x04),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_temperature_damped_range_end_of_range_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_temperature_damped_range_end_of_range", "1a1f2534-3167-11e6-acbd-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x78, false, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_3_begin_of_range_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_range_3_begin_of_range", "19e85db8-3167-11e6-92d3-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x90, false, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_3_begin_of_range_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_range_3_begin_of_range", "1a323803-3167-11e6-9930-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x67, true, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_2_pv_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_ph_damped_unit_2" }),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "22681da5-3167-11e6-9d23-70e2840a3eaa", "unit", "UNIT"),
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x76, true, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_3_pv_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_voltage_damped_unit_3" }),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "22681da6-3167-11e6-8805-70e2840a3eaa", "unit", "UNIT"),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x66, false, 0x00),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_1_begin_of_range_global_dep), new String[] { "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1", "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_1_begin_of_range", "19fde198-3167-11e6-8b7a-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x8c, false),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1240),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_unit_2_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1f, 0x8f, false),
-					new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1240),
 					new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_unit_3_global_dep), new String[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),

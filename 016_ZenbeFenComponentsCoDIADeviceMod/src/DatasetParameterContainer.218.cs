@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x86, false),
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Default settings
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x89, false),
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Default settings
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x6A, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x52, true, 0x00000004), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x61, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x70, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x64, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x6D, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x60, false, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x5D, false, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x73, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x7B, true), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x79, true), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x88, true, 0x00000000), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Rules and dependencies
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					// Communication
 					new CommunicationConfigPROFIBUSSlotAttribute(0x1F, 0x53, false), 
 					// Access
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					// Constraints
 					new NoConstraintsAttribute(),
 					// Default settings

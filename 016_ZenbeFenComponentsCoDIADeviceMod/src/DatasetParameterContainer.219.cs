@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_ph_damped_range_2_end_of_range.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_2_end_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2","$.Parameters.sensor07.sensor07_active_sensor_type"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_ph_damped_range_2_end_of_range", uuid : "1a029ce1-3167-11e6-8458-70e2840a3eaa", en : @"pH.Range.End_of_Range", zh : @"pH.Range.End_of_Range"),       /*       meas_ise07_ise_ph_damped_range_2_end_of_range       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_ph_damped_range_2_end_of_range",  "1a029ce1-3167-11e6-8458-70e2840a3eaa",  @"pH.Range.End_of_Range",  @"pH.Range.End_of_Range"),       /*       meas_ise07_ise_ph_damped_range_2_end_of_range       */
 		            };
 			}
 			
@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_raw_0_pv.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_0_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_0"),
-		                new DynamicUnitAttribute(resourceName : "DeviceModelResources", entryName : "_unit", uuid : "226cd891-3167-11e6-98f3-70e2840a3eaa", en : @"unit", zh : @"UNIT"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_raw_0_pv", uuid : "19f8ff97-3167-11e6-92a3-70e2840a3eaa", en : @"Raw voltage.PV", zh : @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_0_pv       */
+		                new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "226cd891-3167-11e6-98f3-70e2840a3eaa",  @"unit",  @"UNIT"),
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_raw_0_pv",  "19f8ff97-3167-11e6-92a3-70e2840a3eaa",  @"Raw voltage.PV",  @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_0_pv       */
 		            };
 			}
 			
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_raw_range_0_end_of_range.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_0_end_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_raw_range_0_end_of_range", uuid : "1a2fc71b-3167-11e6-bd1c-70e2840a3eaa", en : @"RawVoltage.Range.End_of_Range", zh : @"RawVoltage.Range.End_of_Range"),       /*       meas_ise07_ise_voltage_raw_range_0_end_of_range       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_raw_range_0_end_of_range",  "1a2fc71b-3167-11e6-bd1c-70e2840a3eaa",  @"RawVoltage.Range.End_of_Range",  @"RawVoltage.Range.End_of_Range"),       /*       meas_ise07_ise_voltage_raw_range_0_end_of_range       */
 		            };
 			}
 			
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_damped_range_2_end_of_range.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_2_end_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2","$.Parameters.sensor07.sensor07_active_sensor_type"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_range_2_end_of_range", uuid : "1a2d7d05-3167-11e6-830f-70e2840a3eaa", en : @"ORPmV.Range.End_of_Range", zh : @"ORPmV.Range.End_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_2_end_of_range       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_range_2_end_of_range",  "1a2d7d05-3167-11e6-830f-70e2840a3eaa",  @"ORPmV.Range.End_of_Range",  @"ORPmV.Range.End_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_2_end_of_range       */
 		            };
 			}
 			
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_raw_3_pv.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_3"),
-		                new DynamicUnitAttribute(resourceName : "DeviceModelResources", entryName : "_unit", uuid : "226cd892-3167-11e6-870b-70e2840a3eaa", en : @"unit", zh : @"UNIT"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_raw_3_pv", uuid : "19ed1871-3167-11e6-9df1-70e2840a3eaa", en : @"Raw voltage.PV", zh : @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_3_pv       */
+		                new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "226cd892-3167-11e6-870b-70e2840a3eaa",  @"unit",  @"UNIT"),
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_raw_3_pv",  "19ed1871-3167-11e6-9df1-70e2840a3eaa",  @"Raw voltage.PV",  @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_3_pv       */
 		            };
 			}
 			
@@ -133,8 +133,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_raw_2_pv.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_2_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_2"),
-		                new DynamicUnitAttribute(resourceName : "DeviceModelResources", entryName : "_unit", uuid : "226cd893-3167-11e6-89dd-70e2840a3eaa", en : @"unit", zh : @"UNIT"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_raw_2_pv", uuid : "1a2b0bc9-3167-11e6-8887-70e2840a3eaa", en : @"Raw voltage.PV", zh : @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_2_pv       */
+		                new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "226cd893-3167-11e6-89dd-70e2840a3eaa",  @"unit",  @"UNIT"),
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_raw_2_pv",  "1a2b0bc9-3167-11e6-8887-70e2840a3eaa",  @"Raw voltage.PV",  @"Raw voltage.PV"),       /*       meas_ise07_ise_voltage_raw_2_pv       */
 		            };
 			}
 			
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_ph_damped_unit_1.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_unit_1_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_ph_damped_unit_1", uuid : "226cd894-3167-11e6-bb3b-70e2840a3eaa", en : @"pH.Unit", zh : @"pH.Unit"),       /*       meas_ise07_ise_ph_damped_unit_1       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_ph_damped_unit_1",  "226cd894-3167-11e6-bb3b-70e2840a3eaa",  @"pH.Unit",  @"pH.Unit"),       /*       meas_ise07_ise_ph_damped_unit_1       */
 		            };
 			}
 			
@@ -170,8 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_concentration_damped_1_pv.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_1_pv_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1","$.Parameters.sensor07.sensor07_active_sensor_type","$.Parameters.meas_ise07.meas_ise07_ise_concentration_damped_unit_1"),
-		                new DynamicUnitAttribute(resourceName : "DeviceModelResources", entryName : "_unit", uuid : "226cd895-3167-11e6-8b04-70e2840a3eaa", en : @"unit", zh : @"UNIT"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_concentration_damped_1_pv", uuid : "1a15af12-3167-11e6-9ea6-70e2840a3eaa", en : @"Concentration.PV", zh : @"Concentration.PV"),       /*       meas_ise07_ise_concentration_damped_1_pv       */
+		                new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "226cd895-3167-11e6-8b04-70e2840a3eaa",  @"unit",  @"UNIT"),
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_concentration_damped_1_pv",  "1a15af12-3167-11e6-9ea6-70e2840a3eaa",  @"Concentration.PV",  @"Concentration.PV"),       /*       meas_ise07_ise_concentration_damped_1_pv       */
 		            };
 			}
 			
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_voltage_damped_unit_0.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_0_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_0","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_unit_0", uuid : "226cd896-3167-11e6-97de-70e2840a3eaa", en : @"ORPmV.Unit", zh : @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_0       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_unit_0",  "226cd896-3167-11e6-97de-70e2840a3eaa",  @"ORPmV.Unit",  @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_0       */
 		            };
 			}
 			
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_voltage_damped_unit_1.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_1_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_unit_1", uuid : "226cd897-3167-11e6-88a3-70e2840a3eaa", en : @"ORPmV.Unit", zh : @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_1       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_unit_1",  "226cd897-3167-11e6-88a3-70e2840a3eaa",  @"ORPmV.Unit",  @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_1       */
 		            };
 			}
 			
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_voltage_damped_unit_2.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_2_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_unit_2", uuid : "226cd898-3167-11e6-9464-70e2840a3eaa", en : @"ORPmV.Unit", zh : @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_2       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_unit_2",  "226cd898-3167-11e6-9464-70e2840a3eaa",  @"ORPmV.Unit",  @"ORPmV.Unit"),       /*       meas_ise07_ise_voltage_damped_unit_2       */
 		            };
 			}
 			
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_damped_range_2_begin_of_range.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2","$.Parameters.sensor07.sensor07_active_sensor_type"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_range_2_begin_of_range", uuid : "1a2d7d04-3167-11e6-8086-70e2840a3eaa", en : @"ORPmV.Range.Begin_of_Range", zh : @"ORPmV.Range.Begin_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_2_begin_of_range       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_range_2_begin_of_range",  "1a2d7d04-3167-11e6-8086-70e2840a3eaa",  @"ORPmV.Range.Begin_of_Range",  @"ORPmV.Range.Begin_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_2_begin_of_range       */
 		            };
 			}
 			
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_ph_damped_1_measurement_status.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_ph_damped_1_measurement_status", uuid : "1a029cf9-3167-11e6-87e9-70e2840a3eaa", en : @"pH.Status", zh : @"pH.Status"),       /*       meas_ise07_ise_ph_damped_1_measurement_status       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_ph_damped_1_measurement_status",  "1a029cf9-3167-11e6-87e9-70e2840a3eaa",  @"pH.Status",  @"pH.Status"),       /*       meas_ise07_ise_ph_damped_1_measurement_status       */
 		            };
 			}
 			
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					   new NoConstraintsAttribute(),
 		                /*       meas_ise07_ise_voltage_damped_range_0_begin_of_range.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_0_begin_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_0","$.Parameters.sensor07.sensor07_active_sensor_type"),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_voltage_damped_range_0_begin_of_range", uuid : "19e613c7-3167-11e6-bd7c-70e2840a3eaa", en : @"ORPmV.Range.Begin_of_Range", zh : @"ORPmV.Range.Begin_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_0_begin_of_range       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_voltage_damped_range_0_begin_of_range",  "19e613c7-3167-11e6-bd7c-70e2840a3eaa",  @"ORPmV.Range.Begin_of_Range",  @"ORPmV.Range.Begin_of_Range"),       /*       meas_ise07_ise_voltage_damped_range_0_begin_of_range       */
 		            };
 			}
 			
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		                /*       meas_ise07_ise_ph_damped_3_measurement_status.dependency:  */
 		                new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_3_measurement_status_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3","$.Parameters.sensor07.sensor07_active_sensor_type"),
 		                new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-		                new ConstantLabelAttribute(resourceName : "DeviceModelResources", entryName : "meas_ise07_ise_ph_damped_3_measurement_status", uuid : "1a23e072-3167-11e6-8a9f-70e2840a3eaa", en : @"pH.Status", zh : @"pH.Status"),       /*       meas_ise07_ise_ph_damped_3_measurement_status       */
+		                new ConstantLabelAttribute( "DeviceModelResources",  "meas_ise07_ise_ph_damped_3_measurement_status",  "1a23e072-3167-11e6-8a9f-70e2840a3eaa",  @"pH.Status",  @"pH.Status"),       /*       meas_ise07_ise_ph_damped_3_measurement_status       */
 		            };
 			}
 			

@@ -20,59 +20,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// This unit selector drives the dynamic unit of the electrode_3 concentration value.
             /// It is listed in that value's dependency.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ise07_ise_concentration_damped_unit_3;
             
             /// <summary>
             /// This unit field is referenced by the temperature dependency, so it decides the unit
             /// shown for the temperature value.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ise07_ise_temperature_damped_unit;
             
             /// <summary>
             /// This mode is the only electrode mode declared here without its own attribute method.
             /// The electrode_3 concentration still references it by path.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_3;
             
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_1;
             
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_2_end_of_range;
             
             /// <summary>
             /// The electrode_3 concentration value is re-evaluated when the electrode_3 mode, the
             /// sensor type or the electrode_3 unit changes.
             /// </summary>
-            public EDDFloatDataObject meas_ise07_ise_concentration_damped_3_pv;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_3;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_1;
             
-            public EDDFloatDataObject meas_ise07_ise_voltage_raw_range_1_begin_of_range;
             
             /// <summary>
             /// The electrode_1 concentration status is limited to the DS60_Enumerated8 values.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_concentration_damped_1_measurement_status;
             
-            public EDDFloatDataObject meas_ise07_ise_zeropoint_0;
             
             /// <summary>
             /// Electrode mode fields default to 0 through their attribute methods.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_1;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_0;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_2;
             
             /// <summary>
             /// The electrode_0 voltage status shares the DS60_Enumerated8 value list with the
             /// concentration status.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ise07_ise_voltage_damped_0_measurement_status;
             
-            public EDDFloatDataObject meas_ise07_ise_temperature_damped_pv;
             
             /// <summary>
             /// Provides a list of attributes to the <see cref="meas_ise07_ise_zeropoint_1"/> data object.

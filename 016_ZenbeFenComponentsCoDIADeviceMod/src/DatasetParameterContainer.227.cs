@@ -23,59 +23,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Their only use in this container is as dependency sources for the pv units of
             /// channels 1 and 2.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise08_ise_ph_damped_unit_1;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise08_ise_ph_damped_unit_2;
 
             /// <summary>
             /// Range begin and end values are plain floats with no constraints. Nothing in this
             /// container enforces that begin stays at or below end.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_ph_damped_range_0_begin_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_concentration_damped_range_0_begin_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_voltage_raw_range_1_begin_of_range;
 
             /// <summary>
             /// The zero point is a float, and whether it is shown or evaluated depends only on the
             /// sensor type.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_zeropoint_0;
 
             /// <summary>
             /// Both status fields use 8-bit enumerations with the shared DS60_Enumerated8 list,
             /// while the pv values they accompany are floats.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_ph_damped_3_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_temperature_damped_range_begin_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_concentration_damped_range_1_end_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_ph_damped_2_pv;
 
             /// <summary>
             /// Each pv field's unit is dynamic, not constant. It is resolved from the matching
             /// ph_damped_unit field through the dependency declared in the field's *_Attrs method.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_ph_damped_1_pv;
 
             /// <summary>
             /// The mode fields take their choices from per-electrode enumeration types, and each
             /// has a constant default of 0 when no device value has been read.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_2;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_3;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_0;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_1;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise08_ise_ph_damped_1_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise08_ise_ph_damped_range_0_end_of_range;
 
             /// <summary>
             /// The pH range begin and end share slot 32, index 99 and differ only in the last

@@ -18,45 +18,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
       /// follow electrode order (0 is 0x60, 3 is 0x63). Only this mode entry sets AbsoluteBitNumber
       /// = 0x01, so keep that when copying the pattern from the other electrodes.
       /// </summary>
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_meas_mode_electrode_2", "1a165ab7-3167-11e6-ac7b-70e2840a3eaa", "Measurement mode electrode 2", "Measurement mode electrode 2"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x61, AbsoluteBitNumber = 0x01), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS60_Enumerated8))]
-      public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_2;
 
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_meas_mode_electrode_3", "19e85d9c-3167-11e6-be2b-70e2840a3eaa", "Measurement mode electrode 3", "Measurement mode electrode 3"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x63), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS60_Enumerated8))]
-      public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_3;
 
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_meas_mode_electrode_0", "1a07eb85-3167-11e6-9304-70e2840a3eaa", "Measurement mode electrode 0", "Measurement mode electrode 0"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x60), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS60_Enumerated8))]
-      public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_0;
 
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_meas_mode_electrode_1", "19dfa172-3167-11e6-9be5-70e2840a3eaa", "Measurement mode electrode 1", "Measurement mode electrode 1"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x62), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS60_Enumerated8))]
-      public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_1;
 
       /// <summary>
       /// The four voltage units all use the DS34_Enumerated16 list and read bit 1 of their
       /// electrode's block index. The measurement modes and status entries use DS60_Enumerated8
       /// instead.
       /// </summary>
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_voltage_damped_unit_3", "19eab9b0-3167-11e6-81f7-70e2840a3eaa", "Voltage unit", "Voltage unit"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x76, AbsoluteBitNumber = 0x01), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS34_Enumerated16))]
-      public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_3;
 
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_voltage_damped_unit_2", "19eb4d3d-3167-11e6-8ff1-70e2840a3eaa", "Voltage unit", "Voltage unit"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x73, AbsoluteBitNumber = 0x01), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS34_Enumerated16))]
-      public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_2;
 
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_voltage_damped_unit_1", "19e76cf7-3167-11e6-8224-70e2840a3eaa", "Voltage unit", "Voltage unit"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x70, AbsoluteBitNumber = 0x01), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS34_Enumerated16))]
-      public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_1;
 
       /// <summary>
       /// Each electrode's damped voltage block starts 3 indices after the previous one: 0x6D, 0x70,
@@ -64,10 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
       /// that block's index. For example, electrode 1 at 0x70 holds its unit at bit 1, its value at
       /// offset 0x00 and its status at offset 0x04.
       /// </summary>
-      [ConstantLabel("DeviceModelResources", "meas_ise08_ise_voltage_damped_unit_0", "1a10f117-3167-11e6-8bae-70e2840a3eaa", "Voltage unit", "Voltage unit"), NoConstraints]
-      [CommunicationConfigPROFIBUSSlot(0x20, 0x6D, AbsoluteBitNumber = 0x01), DeviceReadableWritable(Readable = true)]
-      [ConstantEDDEnumeratedList(typeof(DS34_Enumerated16))]
-      public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_0;
 
       /// <summary>
       /// The status shares index 0x70 with voltage value 1 (offset 0x00) and voltage unit 1 (bit

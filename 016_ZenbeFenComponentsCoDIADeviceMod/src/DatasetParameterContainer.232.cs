@@ -503,41 +503,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             
             public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_2_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_range_2_begin_of_range_Attrs);
             
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_1_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_damped_1_measurement_status_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_3_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_range_3_begin_of_range_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_voltage_raw_range_0_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_raw_range_0_begin_of_range_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_ph_damped_range_1_end_of_range = new EDDFloatDataObject(meas_ise08_ise_ph_damped_range_1_end_of_range_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_concentration_damped_range_3_end_of_range = new EDDFloatDataObject(meas_ise08_ise_concentration_damped_range_3_end_of_range_Attrs);
             
             /// <summary>
             /// The damped-voltage pv fields are spread out. Channel 0 is here, and channels 1 to 3
             /// come at the end of the class.
             /// </summary>
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_0_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_0_pv_Attrs);
             
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_raw_3_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_raw_3_measurement_status_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_0_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_range_0_begin_of_range_Attrs);
             
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_3_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_damped_3_measurement_status_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_ph_damped_range_2_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_ph_damped_range_2_begin_of_range_Attrs);
             
-            public EDDEnumerated8DataObject meas_ise08_ise_concentration_damped_2_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_concentration_damped_2_measurement_status_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_2_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_2_pv_Attrs);
             
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_1_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_1_pv_Attrs);
             
             /// <summary>
             /// This is the last field, so it is initialized last. Anything added below it will be
             /// initialized after every channel field.
             /// </summary>
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_3_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_3_pv_Attrs);
         }
     }
 }

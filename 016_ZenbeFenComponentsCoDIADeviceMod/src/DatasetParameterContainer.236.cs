@@ -88,35 +88,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// each field is built from its _Attrs method at declaration. Code reading these fields
             /// must not assume they are set at construction.
             /// </summary>
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_no3_damped_measurement_status;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_range_end_of_range;
 
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_temperature_damped_measurement_status;
 
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_no3_damped_unit;
 
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_no3_n_damped_unit;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_pv;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_pv;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_range_begin_of_range;
 
-            public EDDEnumerated8DataObject meas_nitrate03_nitrate_no3_n_damped_measurement_status;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_pv;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_temperature_damped_range_end_of_range;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_damped_range_begin_of_range;
 
-            public EDDEnumerated16DataObject meas_nitrate03_nitrate_temperature_damped_unit;
 
-            public EDDFloatDataObject meas_nitrate03_nitrate_no3_n_damped_range_end_of_range;
 
             private static DataObjectDecoratorAttributeBase[] meas_nitrate03_nitrate_temperature_damped_record_Attrs()
             {

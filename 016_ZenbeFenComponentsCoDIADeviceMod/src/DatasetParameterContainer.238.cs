@@ -102,40 +102,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// offset inside that block, since the PV at the same index uses offset 0. Changing
             /// either offset makes the status and PV overlap.
             /// </summary>
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_no3_damped_measurement_status;
             
             /// <summary>
             /// Dataset switch
             /// </summary>
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_switchdataset;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_pv;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_pv;
             
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_no3_n_damped_unit;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_temperature_damped_measurement_status;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_no3_damped_unit;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_pv;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_no3_n_damped_range_begin_of_range;
             
-            public EDDEnumerated8DataObject meas_nitrate05_nitrate_no3_n_damped_measurement_status;
             
-            public EDDEnumerated16DataObject meas_nitrate05_nitrate_temperature_damped_unit;
             
-            public EDDFloatDataObject meas_nitrate05_nitrate_temperature_damped_range_end_of_range;
             
             /// <summary>
             /// Every record builder lists its members by field name as a string. Renaming a field
@@ -209,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)201, true, (byte)4),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_damped_measurement_status_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_damped_measurement_status_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"}),
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate05_nitrate_no3_damped_measurement_status", "1a36f2ad-3167-11e6-93bb-70e2840a3eaa", "Nitrate.Status", "Nitrate.Status")};
@@ -227,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new DeviceReadableWritableAttribute(true, true),
                         new NoConstraintsAttribute(),
                         new ConstantU8DefaultAttribute((byte)0),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_switchdataset_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_switchdataset_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"}),
                         new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_NITRATE_SWITCHDATASET_Enumerated8)),
@@ -245,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)198, true, (byte)0),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_temperature_damped_pv_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_temperature_damped_pv_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type",
                                 "$.Parameters.meas_nitrate05.meas_nitrate05_nitrate_temperature_damped_unit"}),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "21eea7e1-3167-11e6-955e-70e2840a3eaa", "unit", "UNIT"),
@@ -263,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)206, false, (byte)4),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_n_damped_range_end_of_range_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_n_damped_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"}),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate05_nitrate_no3_n_damped_range_end_of_range", "1a1cb4d5-3167-11e6-a9b1-70e2840a3eaa", "NO3.Range.End_of_Range", "NO3.Range.End_of_Range")};
             }
@@ -279,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)201, true, (byte)0),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_damped_pv_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_damped_pv_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type",
                                 "$.Parameters.meas_nitrate05.meas_nitrate05_nitrate_no3_damped_unit"}),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "21eea7e2-3167-11e6-af9b-70e2840a3eaa", "unit", "UNIT"),
@@ -298,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new ConstantU16DefaultAttribute((ushort)1097u),
-                        new DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_n_damped_unit_global_dep), new string[] {
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_nitrate05_nitrate_no3_n_damped_unit_global_dep), new string[] {
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"}),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate05_nitrate_no3_n_damped_unit", "21eea7e3-3167-11e6-8a7b-70e2840a3eaa", "NO3.Unit", "NO3.Unit")};

@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new DependencyAttribute(typeof(meas_nitrate08_nitrate_no3_n_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type"}),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_no3_n_damped_range_end_of_range", propertyId: "1a1cb4db-3167-11e6-b08e-70e2840a3eaa",text: "NO3.Range.End_of_Range", description: "NO3.Range.End_of_Range")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_no3_n_damped_range_end_of_range",  "1a1cb4db-3167-11e6-b08e-70e2840a3eaa", "NO3.Range.End_of_Range",  "NO3.Range.End_of_Range")
 				} ;
 			}
 
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new DependencyAttribute(typeof(meas_nitrate08_nitrate_no3_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type"}),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_no3_damped_range_end_of_range", propertyId: "1a17f92d-3167-11e6-90d9-70e2840a3eaa",text: "Nitrate.Range.End_of_Range", description: "Nitrate.Range.End_of_Range")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_no3_damped_range_end_of_range",  "1a17f92d-3167-11e6-90d9-70e2840a3eaa", "Nitrate.Range.End_of_Range",  "Nitrate.Range.End_of_Range")
 				} ;
 			}
 
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new DependencyAttribute(typeof(meas_nitrate08_nitrate_temperature_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type"}),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_temperature_damped_range_end_of_range", propertyId: "1a133e69-3167-11e6-8560-70e2840a3eaa",text: "Temperature.Range.End_of_Range", description: "Temperature.Range.End_of_Range")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_temperature_damped_range_end_of_range",  "1a133e69-3167-11e6-8560-70e2840a3eaa", "Temperature.Range.End_of_Range",  "Temperature.Range.End_of_Range")
 				} ;
 			}
 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new DependencyAttribute(typeof(meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range_global_dep), new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type"}),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range", propertyId: "1a1cb4da-3167-11e6-9691-70e2840a3eaa",text: "NO3.Range.Begin_of_Range", description: "NO3.Range.Begin_of_Range")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range",  "1a1cb4da-3167-11e6-9691-70e2840a3eaa", "NO3.Range.Begin_of_Range",  "NO3.Range.Begin_of_Range")
 				} ;
 			}
 
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_NITRATE_SWITCHDATASET_Enumerated8)),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_switchdataset", propertyId: "224923f3-3167-11e6-8c95-70e2840a3eaa",text: "Dataset Switch", description: "Dataset Switch")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_switchdataset",  "224923f3-3167-11e6-8c95-70e2840a3eaa", "Dataset Switch",  "Dataset Switch")
 				} ;
 			}
 
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_no3_n_damped_measurement_status", propertyId: "1a002b6c-3167-11e6-9429-70e2840a3eaa",text: "NO3.Status", description: "NO3.Status")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_no3_n_damped_measurement_status",  "1a002b6c-3167-11e6-9429-70e2840a3eaa", "NO3.Status",  "NO3.Status")
 				} ;
 			}
 
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 					 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 
-					 new ConstantLabelAttribute("DeviceModelResources", idKey:  "meas_nitrate08_nitrate_temperature_damped_measurement_status", propertyId: "19f8ff56-3167-11e6-8372-70e2840a3eaa",text: "Temperature.Status", description: "Temperature.Status")
+					 new ConstantLabelAttribute("DeviceModelResources",   "meas_nitrate08_nitrate_temperature_damped_measurement_status",  "19f8ff56-3167-11e6-8372-70e2840a3eaa", "Temperature.Status",  "Temperature.Status")
 				} ;
 			}
 

@@ -14,28 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// "$.Parameters.meas_oxygen01.meas_oxygen01_oxygen_main_meas". Those path strings have
             /// to match this field name.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen01_oxygen_main_meas;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_tau_raw_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_partial_pressure_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen01_oxygen_temperature_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_concentration_liquid_pv;
             /// <summary>
             /// The unit fields use 16-bit enumerations, while the status fields use 8-bit ones.
             /// Each type has to match the enumeration list named in that field's attributes.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen01_oxygen_partial_pressure_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_concentration_liquid_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen01_oxygen_saturation_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_current_compensated_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen01_oxygen_partial_pressure_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_partial_pressure_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen01_oxygen_tau_raw_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen01_oxygen_tau_raw_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_saturation_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_saturation_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen01_oxygen_saturation_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen01_oxygen_concentration_liquid_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen01_oxygen_saturation_unit;
             #endregion 
             
             #region Parameter attributes 

@@ -30,22 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		 	/// described by the matching _Attrs method, which gives its PROFIBUS address, access,
 		 	/// default, allowed values, label and dependencies.
 		 	/// </summary>
-		 	public EDDEnumerated8DataObject meas_oxygen03_oxygen_main_meas; 
-		 	public EDDEnumerated16DataObject meas_oxygen03_oxygen_tau_raw_unit; 
-		 	public EDDEnumerated16DataObject meas_oxygen03_oxygen_concentration_gas_unit; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_temperature_damped_range_end_of_range; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_concentration_liquid_range_begin_of_range; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_partial_pressure_range_end_of_range; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_partial_pressure_range_begin_of_range; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_current_compensated_range_begin_of_range; 
-		 	public EDDEnumerated16DataObject meas_oxygen03_oxygen_concentration_liquid_unit; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_tau_raw_pv; 
-		 	public EDDEnumerated16DataObject meas_oxygen03_oxygen_partial_pressure_unit; 
-		 	public EDDEnumerated8DataObject meas_oxygen03_oxygen_current_compensated_measurement_status; 
-		 	public EDDEnumerated8DataObject meas_oxygen03_oxygen_temperature_damped_measurement_status; 
-		 	public EDDEnumerated16DataObject meas_oxygen03_oxygen_temperature_damped_unit; 
-		 	public EDDFloatDataObject meas_oxygen03_oxygen_zero_point; 
-		 	public EDDEnumerated8DataObject meas_oxygen03_oxygen_tau_raw_measurement_status; 
 		 	
 		 		/// <summary>
 		 		/// Unit parameters give no offset and so map to a whole index. Their defaults are

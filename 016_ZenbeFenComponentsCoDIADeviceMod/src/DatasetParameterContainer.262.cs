@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					{
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_saturation_measurement_status", "19f4446e-3167-11e6-b0f5-70e2840a3eaa", "Saturation.Status", "Saturation.Status")
 				};
 			}
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					{
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_saturation_unit", "230ebde2-3167-11e6-8e92-70e2840a3eaa", "Saturationi.Unit", "Saturationi.Unit")
 				};
 			}
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					{
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_partial_pressure_unit", "230ebde3-3167-11e6-9203-70e2840a3eaa", "Partial Pressure.Unit", "Partial Pressure.Unit")
 				};
 			}
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						"$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_tau_raw_measurement_status", "1a2b0c2e-3167-11e6-994d-70e2840a3eaa", "Tau.Status", "Tau.Status")
 				};
 			}
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					{
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_temperature_damped_unit", "230ebde4-3167-11e6-a8d8-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit")
 				};
 			}
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						"$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_current_compensated_unit", "230ebde6-3167-11e6-889e-70e2840a3eaa", "Current.Unit", "Current.Unit")
 				};
 			}
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					{
 						"$.Parameters.sensor06.sensor06_active_sensor_type"
 					}),
-					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen06_oxygen_partial_pressure_measurement_status", "1a3481f9-3167-11e6-ab99-70e2840a3eaa", "Partial Pressure.Status", "Partial Pressure.Status")
 				};
 			}

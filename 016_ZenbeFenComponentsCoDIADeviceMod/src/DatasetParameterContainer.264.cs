@@ -62,19 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             public EDDEnumerated8DataObject meas_oxygen06_oxygen_temperature_damped_measurement_status = new EDDEnumerated8DataObject(meas_oxygen06_oxygen_temperature_damped_measurement_status_Attrs);
             public EDDU16DataObject meas_oxygen06_st_rev = new EDDU16DataObject(meas_oxygen06_st_rev_Attrs);
             public EDDFloatDataObject meas_oxygen06_oxygen_current_compensated_pv = new EDDFloatDataObject(meas_oxygen06_oxygen_current_compensated_pv_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_tau_raw_range_begin_of_range = new EDDFloatDataObject(meas_oxygen06_oxygen_tau_raw_range_begin_of_range_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_concentration_gas_range_end_of_range = new EDDFloatDataObject(meas_oxygen06_oxygen_concentration_gas_range_end_of_range_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_tau_raw_pv = new EDDFloatDataObject(meas_oxygen06_oxygen_tau_raw_pv_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_saturation_range_end_of_range = new EDDFloatDataObject(meas_oxygen06_oxygen_saturation_range_end_of_range_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_slope = new EDDFloatDataObject(meas_oxygen06_oxygen_slope_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_concentration_gas_pv = new EDDFloatDataObject(meas_oxygen06_oxygen_concentration_gas_pv_Attrs);
-            public EDDEnumerated16DataObject meas_oxygen06_oxygen_concentration_liquid_unit = new EDDEnumerated16DataObject(meas_oxygen06_oxygen_concentration_liquid_unit_Attrs);
-            public EDDEnumerated8DataObject meas_oxygen06_oxygen_concentration_liquid_measurement_status = new EDDEnumerated8DataObject(meas_oxygen06_oxygen_concentration_liquid_measurement_status_Attrs);
-            public EDDEnumerated8DataObject meas_oxygen06_oxygen_concentration_gas_measurement_status = new EDDEnumerated8DataObject(meas_oxygen06_oxygen_concentration_gas_measurement_status_Attrs);
-            public EDDEnumerated16DataObject meas_oxygen06_oxygen_tau_raw_unit = new EDDEnumerated16DataObject(meas_oxygen06_oxygen_tau_raw_unit_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_partial_pressure_pv = new EDDFloatDataObject(meas_oxygen06_oxygen_partial_pressure_pv_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_current_compensated_range_begin_of_range = new EDDFloatDataObject(meas_oxygen06_oxygen_current_compensated_range_begin_of_range_Attrs);
-            public EDDFloatDataObject meas_oxygen06_oxygen_temperature_damped_range_end_of_range = new EDDFloatDataObject(meas_oxygen06_oxygen_temperature_damped_range_end_of_range_Attrs);
         }
         public partial class meas_oxygen07Container : DataObjectContainerBase
         {

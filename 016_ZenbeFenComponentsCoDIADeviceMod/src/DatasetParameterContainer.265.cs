@@ -110,11 +110,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// whenever the main measurement or the active sensor type changes.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 176, writeable: false, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  176,  false,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_range_end_of_range_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_concentration_gas_range_end_of_range", attachmentId: "1a265154-3167-11e6-b9f2-70e2840a3eaa", valueEn: "Concentration Gas.Range.End_of_Range", value: "Concentration Gas.Range.End_of_Range"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_concentration_gas_range_end_of_range",  "1a265154-3167-11e6-b9f2-70e2840a3eaa",  "Concentration Gas.Range.End_of_Range",  "Concentration Gas.Range.End_of_Range"),
     			};
     			return result;
     		}
@@ -129,12 +129,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// DS60_Enumerated8, which is shared by every status in this container.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 168, writeable: true, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  168,  true,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_measurement_status_global_dep), new System.String[] { "$.Parameters.sensor07.sensor07_active_sensor_type", }),
     				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_partial_pressure_measurement_status", attachmentId: "1a3481fc-3167-11e6-aa4c-70e2840a3eaa", valueEn: "Partial Pressure.Status", value: "Partial Pressure.Status"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_partial_pressure_measurement_status",  "1a3481fc-3167-11e6-aa4c-70e2840a3eaa",  "Partial Pressure.Status",  "Partial Pressure.Status"),
     			};
     			return result;
     		}
@@ -149,12 +149,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// flag.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 177, writeable: true, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  177,  true,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_saturation_measurement_status_global_dep), new System.String[] { "$.Parameters.sensor07.sensor07_active_sensor_type", }),
     				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_saturation_measurement_status", attachmentId: "19f44471-3167-11e6-a189-70e2840a3eaa", valueEn: "Saturation.Status", value: "Saturation.Status"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_saturation_measurement_status",  "19f44471-3167-11e6-a189-70e2840a3eaa",  "Saturation.Status",  "Saturation.Status"),
     			};
     			return result;
     		}
@@ -167,11 +167,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// range, it follows both the main measurement and the sensor type.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 167, writeable: false, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  167,  false,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_range_end_of_range_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_tau_raw_range_end_of_range", attachmentId: "1a396441-3167-11e6-9fa5-70e2840a3eaa", valueEn: "Tau.Range.End_of_Range", value: "Tau.Range.End_of_Range"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_tau_raw_range_end_of_range",  "1a396441-3167-11e6-9fa5-70e2840a3eaa",  "Tau.Range.End_of_Range",  "Tau.Range.End_of_Range"),
     			};
     			return result;
     		}
@@ -186,12 +186,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// "unit"/"UNIT" values are only the label resource.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 159, writeable: true, subindex: 0),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  159,  true,  0),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_temperature_damped_pv_global_dep), new System.String[] { "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_temperature_damped_unit", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceFileName: "DeviceModelResources", labelName: "_unit", attachmentId: "231107d5-3167-11e6-8614-70e2840a3eaa", valueEn: "unit", value: "UNIT"),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_temperature_damped_pv", attachmentId: "1a0c1253-3167-11e6-ab95-70e2840a3eaa", valueEn: "Temperature.PV", value: "Temperature.PV"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "231107d5-3167-11e6-8614-70e2840a3eaa",  "unit",  "UNIT"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_temperature_damped_pv",  "1a0c1253-3167-11e6-ab95-70e2840a3eaa",  "Temperature.PV",  "Temperature.PV"),
     			};
     			return result;
     		}
@@ -205,11 +205,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// subindex 4 of the same index.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 179, writeable: false, subindex: 0),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  179,  false,  0),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_saturation_range_begin_of_range_global_dep), new System.String[] { "$.Parameters.sensor07.sensor07_active_sensor_type", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_saturation_range_begin_of_range", attachmentId: "1a0e835e-3167-11e6-99b0-70e2840a3eaa", valueEn: "Saturation.Range.Begin_of_Range", value: "Saturation.Range.Begin_of_Range"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_saturation_range_begin_of_range",  "1a0e835e-3167-11e6-99b0-70e2840a3eaa",  "Saturation.Range.Begin_of_Range",  "Saturation.Range.Begin_of_Range"),
     			};
     			return result;
     		}
@@ -223,12 +223,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// value and its unit display.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 162, writeable: true, subindex: 0),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  162,  true,  0),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_current_compensated_pv_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_current_compensated_unit", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceFileName: "DeviceModelResources", labelName: "_unit", attachmentId: "231378cf-3167-11e6-802c-70e2840a3eaa", valueEn: "unit", value: "UNIT"),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_current_compensated_pv", attachmentId: "19fde152-3167-11e6-ac08-70e2840a3eaa", valueEn: "Current.PV", value: "Current.PV"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "231378cf-3167-11e6-802c-70e2840a3eaa",  "unit",  "UNIT"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_current_compensated_pv",  "19fde152-3167-11e6-ac08-70e2840a3eaa",  "Current.PV",  "Current.PV"),
     			};
     			return result;
     		}
@@ -242,11 +242,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// main measurement.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 161, writeable: false, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  161,  false,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_temperature_damped_range_end_of_range_global_dep), new System.String[] { "$.Parameters.sensor07.sensor07_active_sensor_type", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_temperature_damped_range_end_of_range", attachmentId: "19fb705d-3167-11e6-83c6-70e2840a3eaa", valueEn: "Temperature.Range.End_of_Range", value: "Temperature.Range.End_of_Range"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_temperature_damped_range_end_of_range",  "19fb705d-3167-11e6-83c6-70e2840a3eaa",  "Temperature.Range.End_of_Range",  "Temperature.Range.End_of_Range"),
     			};
     			return result;
     		}
@@ -259,12 +259,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// the shared status enumeration.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 165, writeable: true, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  165,  true,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_measurement_status_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", }),
     				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_tau_raw_measurement_status", attachmentId: "1a2b0c31-3167-11e6-9762-70e2840a3eaa", valueEn: "Tau.Status", value: "Tau.Status"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_tau_raw_measurement_status",  "1a2b0c31-3167-11e6-9762-70e2840a3eaa",  "Tau.Status",  "Tau.Status"),
     			};
     			return result;
     		}
@@ -278,12 +278,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// must move together, or the record's two members would point at different blocks.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 174, writeable: true, subindex: 0),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  174,  true,  0),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_pv_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_concentration_gas_unit", }),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceFileName: "DeviceModelResources", labelName: "_unit", attachmentId: "231378d0-3167-11e6-ab33-70e2840a3eaa", valueEn: "unit", value: "UNIT"),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_concentration_gas_pv", attachmentId: "1a15af5a-3167-11e6-91f6-70e2840a3eaa", valueEn: "Concentration Gas.PV", value: "Concentration Gas.PV"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "231378d0-3167-11e6-ab33-70e2840a3eaa",  "unit",  "UNIT"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_concentration_gas_pv",  "1a15af5a-3167-11e6-91f6-70e2840a3eaa",  "Concentration Gas.PV",  "Concentration Gas.PV"),
     			};
     			return result;
     		}
@@ -297,12 +297,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// carries no unit.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 174, writeable: true, subindex: 4),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  174,  true,  4),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_measurement_status_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", }),
     				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_concentration_gas_measurement_status", attachmentId: "1a15af5b-3167-11e6-8652-70e2840a3eaa", valueEn: "Concentration Gas.Status", value: "Concentration Gas.Status"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_concentration_gas_measurement_status",  "1a15af5b-3167-11e6-8652-70e2840a3eaa",  "Concentration Gas.Status",  "Concentration Gas.Status"),
     			};
     			return result;
     		}
@@ -316,13 +316,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     			// ENUM16_PA_UNIT_Enumerated16, or the default will not display as a valid choice.
     			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 15, index: 172, writeable: false),
-    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanWrite: true, hostCanWrite: false),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute( 15,  172,  false),
+    				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true,  false),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
     				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
     				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_liquid_unit_global_dep), new System.String[] { "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas", "$.Parameters.sensor07.sensor07_active_sensor_type", }),
     				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFileName: "DeviceModelResources", labelName: "meas_oxygen07_oxygen_concentration_liquid_unit", attachmentId: "231378d1-3167-11e6-a16a-70e2840a3eaa", valueEn: "Concentration Liquid.Unit", value: "Concentration Liquid.Unit"),
+    				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_oxygen07_oxygen_concentration_liquid_unit",  "231378d1-3167-11e6-a16a-70e2840a3eaa",  "Concentration Liquid.Unit",  "Concentration Liquid.Unit"),
     			};
     			return result;
     		}

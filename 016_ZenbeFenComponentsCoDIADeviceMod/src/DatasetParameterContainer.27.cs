@@ -48,25 +48,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         public EDDBitEnumerated16DataObject ai07_alarm_sum_disabled = new EDDBitEnumerated16DataObject(ai07_alarm_sum_disabled_Attrs);
         public EDDU8DataObject ai07_alert_key = new EDDU8DataObject(ai07_alert_key_Attrs);
         public EDDEnumerated8DataObject ai07_mode_blk_permitted = new EDDEnumerated8DataObject(ai07_mode_blk_permitted_Attrs);
-        public EDDFloatDataObject ai07_pv_scale_begin_of_range = new EDDFloatDataObject(ai07_pv_scale_begin_of_range_Attrs);
-        public EDDFloatDataObject ai07_alarm_hys = new EDDFloatDataObject(ai07_alarm_hys_Attrs);
-        public EDDEnumerated8DataObject ai07_target_mode = new EDDEnumerated8DataObject(ai07_target_mode_Attrs);
-        public EDDU8DataObject ai07_out_scale_decimal_point = new EDDU8DataObject(ai07_out_scale_decimal_point_Attrs);
-        public EDDFloatDataObject ai07_out_scale_eu_at_100 = new EDDFloatDataObject(ai07_out_scale_eu_at_100_Attrs);
-        public EDDEnumerated8DataObject ai07_fsafe_type = new EDDEnumerated8DataObject(ai07_fsafe_type_Attrs);
-        public EDDFloatDataObject ai07_lo_lo_lim = new EDDFloatDataObject(ai07_lo_lo_lim_Attrs);
-        public EDDU16DataObject ai07_batch_rup = new EDDU16DataObject(ai07_batch_rup_Attrs);
         /// <summary>
         /// Engineering units are a 16-bit enumeration, while the other enumerated fields in this
         /// block are 8-bit.
         /// </summary>
-        public EDDEnumerated16DataObject ai07_out_scale_units_index = new EDDEnumerated16DataObject(ai07_out_scale_units_index_Attrs);
-        public EDDFloatDataObject ai07_hi_lim = new EDDFloatDataObject(ai07_hi_lim_Attrs);
-        public EDDEnumerated8DataObject ai07_mode_blk_actual = new EDDEnumerated8DataObject(ai07_mode_blk_actual_Attrs);
-        public EDDBitEnumerated16DataObject ai07_alarm_sum_unreported = new EDDBitEnumerated16DataObject(ai07_alarm_sum_unreported_Attrs);
-        public EDDFloatDataObject ai07_out_scale_eu_at_0 = new EDDFloatDataObject(ai07_out_scale_eu_at_0_Attrs);
-        public EDDEnumerated8DataObject ai07_out_status = new EDDEnumerated8DataObject(ai07_out_status_Attrs);
-        public EDDU16DataObject ai07_batch_operation = new EDDU16DataObject(ai07_batch_operation_Attrs);
         }
         
         public partial class ai08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {

@@ -25,23 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// means renaming its attribute method and every "$.Parameters.meas_oxygen08..." path
             /// that points to it.
             /// </summary>
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_liquid_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_liquid_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_current_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_zero_point;
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen08_oxygen_tau_raw_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_concentration_liquid_unit;
-            public EDDFloatDataObject meas_oxygen08_oxygen_tau_raw_pv;
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_pv;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_tau_raw_unit;
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_concentration_liquid_measurement_status;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_temperature_damped_unit;
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_current_compensated_measurement_status;
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_main_meas;
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_saturation_unit;
 
             #region Attributes
 

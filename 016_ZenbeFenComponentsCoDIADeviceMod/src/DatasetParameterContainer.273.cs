@@ -22,16 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Each field pairs with the static method named after it with "_Attrs" added. Renaming
             /// a field means renaming its method as well.
             /// </summary>
-            public EDDEnumerated8DataObject meas_pem00_pem_meas_current_measurement_status;
-            public EDDFloatDataObject meas_pem00_pem_meas_value_range_end_of_range;
-            public EDDEnumerated8DataObject meas_pem00_pem_ref_current_measurement_status;
-            public EDDEnumerated16DataObject meas_pem00_pem_lamp_current_unit;
-            public EDDEnumerated8DataObject meas_pem00_pem_meas_value_measurement_status;
-            public EDDEnumerated16DataObject meas_pem00_pem_lamp_voltage_unit;
-            public EDDFloatDataObject meas_pem00_pem_lamp_voltage_range_begin_of_range;
-            public EDDFloatDataObject meas_pem00_pem_lamp_voltage_pv;
-            public EDDFloatDataObject meas_pem00_pem_lamp_current_pv;
-            public EDDEnumerated16DataObject meas_pem00_pem_meas_value_unit;
 
             /// <summary>
             /// Builds the attributes for the status of the current measurement. Every entry in this

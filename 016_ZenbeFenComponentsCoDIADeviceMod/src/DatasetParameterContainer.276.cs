@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The dependency path names the lamp-current unit parameter in this same
                 // container. If that member is renamed, the path string must change with it,
                 // because the link is resolved by text and not by reference.
-                attr[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem01Container.meas_pem01_pem_lamp_current_pv_global_dep), new string[] { "$.Parameters.meas_pem01.meas_pem01_pem_lamp_current_unit" });
+                attr[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_pem01_pem_lamp_current_pv_global_dep), new string[] { "$.Parameters.meas_pem01.meas_pem01_pem_lamp_current_unit" });
                 // The unit shown for the value is looked up from the dependency declared in the
                 // previous entry, so this entry only makes sense together with it.
                 attr[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"238cc788-3167-11e6-a59b-70e2840a3eaa", @"unit", @"UNIT");
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attr[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The status list is bound by type. Changing DS60_Enumerated8 changes the status
                 // texts of every status value that refers to it.
-                attr[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.DS60_Enumerated8));
+                attr[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
                 attr[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "meas_pem01_pem_lamp_current_measurement_status", @"19eace7c-3167-11e6-a88a-70e2840a3eaa", @"Temperature.Status", @"Temperature.Status");
                 return attr;
             }
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attr[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This path must name meas_pem01_pem_meas_current_unit exactly, because it is
                 // resolved by string.
-                attr[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem01Container.meas_pem01_pem_meas_current_pv_global_dep), new string[] { "$.Parameters.meas_pem01.meas_pem01_pem_meas_current_unit" });
+                attr[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem01_pem_meas_current_pv_global_dep), new string[] { "$.Parameters.meas_pem01.meas_pem01_pem_meas_current_unit" });
                 // The resource GUID differs from the lamp-current unit entry. Each dynamic unit
                 // keeps its own resource key even though the key text "_unit" is the same.
                 attr[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"238cc789-3167-11e6-a113-70e2840a3eaa", @"unit", @"UNIT");
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attr[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)(1240));
                 // The unit codes come from the shared ENUM16_PA_UNIT_Enumerated16 type, the same
                 // list the other unit members refer to.
-                attr[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.ENUM16_PA_UNIT_Enumerated16));
+                attr[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
                 attr[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "meas_pem01_pem_lamp_voltage_unit", @"238cc78a-3167-11e6-9de8-70e2840a3eaa", @"Temperature.Unit", @"Temperature.Unit");
                 return attr;
             }

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(0),
                     new UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CoDIA.DeviceModel.LanteTix.ENUM8_PEM_SWITCHDATASET_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_PEM_SWITCHDATASET_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_pem03_pem_meas_dataset_mc","2385c2ac-3167-11e6-a43d-70e2840a3eaa","Dataset Switch","Dataset Switch")
                 };
             }
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(51,87,true,4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_pem03_pem_lamp_current_measurement_status","19eace82-3167-11e6-921c-70e2840a3eaa","Temperature.Status","Temperature.Status")
                 };
             }
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1211),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_pem03_pem_lamp_current_unit","23880c90-3167-11e6-ab80-70e2840a3eaa","Temperature.Unit","Temperature.Unit")
                 };
             }
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1240),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_pem03_pem_lamp_voltage_unit","23880c92-3167-11e6-8e9a-70e2840a3eaa","Temperature.Unit","Temperature.Unit")
                 };
             }
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(51,78,true,4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","meas_pem03_pem_meas_value_measurement_status","1a10cd54-3167-11e6-b86b-70e2840a3eaa","Temperature.Status","Temperature.Status")
                 };
             }

@@ -39,22 +39,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                    {
                                                                                    new CommunicationConfigPROFIBUSSlotAttribute(8, 23, false, 6),
                                                                                    new DeviceReadableWritableAttribute(
-                                                                                       isReadable: true,
-                                                                                       isWritable: false),
+                                                                                        true,
+                                                                                        false),
                                                                                    new NoConstraintsAttribute(),
                                                                                    new ConstantU16DefaultAttribute(
-                                                                                       defaultValue: 0),
+                                                                                        0),
                                                                                    new ConstantEDDBitEnumeratedListAttribute(
-                                                                                       eDDType: typeof (
+                                                                                        typeof (
                                                                                                 DS42_BitEnumerated16)),
                                                                                    new ConstantLabelAttribute(
-                                                                                       nameSpace: "DeviceModelResources",
-                                                                                       fieldName:
+                                                                                        "DeviceModelResources",
+                                                                                       
                                                                                            "ai08_alarm_sum_disabled",
-                                                                                       id: "1a029c81-3167-11e6-851c-70e2840a3eaa",
-                                                                                       originalValue:
+                                                                                        "1a029c81-3167-11e6-851c-70e2840a3eaa",
+                                                                                       
                                                                                            "Alarm summary.Disabled",
-                                                                                       defaultValue:
+                                                                                       
                                                                                            "Alarm summary.Disabled"),
                                                                                    };
                 // Each call returns a new array, so a caller that changes the result does not
@@ -80,28 +80,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                               37,
                                                                               false),
                                                                           new DeviceReadableWritableAttribute(
-                                                                              isReadable: true,
-                                                                              isWritable: true),
+                                                                               true,
+                                                                               true),
                                                                           new NoConstraintsAttribute(),
                                                                           new ConstantFloatDefaultAttribute(
-                                                                              defaultValue: 3.4E+38F),
+                                                                               3.4E+38F),
                                                                           new UserLevelHandlingAttribute(
-                                                                              userLevelAttribute: 1,
-                                                                              overruledBy:
+                                                                               1,
+                                                                              
                                                                                   @"$.Parameters.LocalUserLevel"),
                                                                           new ConstantLabelAttribute(
-                                                                              nameSpace: "DeviceModelResources",
-                                                                              fieldName: "ai08_hi_hi_lim",
-                                                                              id: "22a3a006-3167-11e6-bde3-70e2840a3eaa",
-                                                                              originalValue: "Hi Hi Lim",
-                                                                              defaultValue: "Hi Hi Lim"),
+                                                                               "DeviceModelResources",
+                                                                               "ai08_hi_hi_lim",
+                                                                               "22a3a006-3167-11e6-bde3-70e2840a3eaa",
+                                                                               "Hi Hi Lim",
+                                                                               "Hi Hi Lim"),
                                                                           new ConstantHelpAttribute(
-                                                                              nameSpace: "DeviceModelResources",
-                                                                              helpFieldName: "PA_AI_HI_HI_LIM",
-                                                                              id: "5bb0fb65-3de9-4e4d-8a22-9634929bb41d",
-                                                                              originalValue:
+                                                                               "DeviceModelResources",
+                                                                               "PA_AI_HI_HI_LIM",
+                                                                               "5bb0fb65-3de9-4e4d-8a22-9634929bb41d",
+                                                                              
                                                                                   "The setting for the upper alarm limit in engineering units.",
-                                                                              defaultValue:
+                                                                              
                                                                                   "The setting for the upper alarm limit in engineering units."),
                                                                           };
                 // The label and help attributes use separate ids, so the display text and the help
@@ -126,30 +126,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                              29,
                                                                              false),
                                                                          new DeviceReadableWritableAttribute(
-                                                                             isReadable: true,
-                                                                             isWritable: true),
+                                                                              true,
+                                                                              true),
                                                                          new NoConstraintsAttribute(),
                                                                          new ConstantU8DefaultAttribute(
-                                                                             defaultValue: 0),
+                                                                              0),
                                                                          new UserLevelHandlingAttribute(
-                                                                             userLevelAttribute: 1,
-                                                                             overruledBy:
+                                                                              1,
+                                                                             
                                                                                  @"$.Parameters.LocalUserLevel"),
                                                                          new ConstantEDDEnumeratedListAttribute(
-                                                                             eDDType: typeof (
+                                                                              typeof (
                                                                                           ENUM8_LINTYPE_Enumerated8)),
                                                                          new ConstantLabelAttribute(
-                                                                             nameSpace: "DeviceModelResources",
-                                                                             fieldName: "ai08_lin_type",
-                                                                             id: "22a3a007-3167-11e6-a4df-70e2840a3eaa",
-                                                                             originalValue: "Lin type",
-                                                                             defaultValue: "Lin type"),
+                                                                              "DeviceModelResources",
+                                                                              "ai08_lin_type",
+                                                                              "22a3a007-3167-11e6-a4df-70e2840a3eaa",
+                                                                              "Lin type",
+                                                                              "Lin type"),
                                                                          new ConstantHelpAttribute(
-                                                                             nameSpace: "DeviceModelResources",
-                                                                             helpFieldName: "PA_AI_LIN_TYPE",
-                                                                             id: "af942c46-b0b9-45b9-801a-06378f30cbcb",
-                                                                             originalValue: "Type of linearization.",
-                                                                             defaultValue: "Type of linearization."),
+                                                                              "DeviceModelResources",
+                                                                              "PA_AI_LIN_TYPE",
+                                                                              "af942c46-b0b9-45b9-801a-06378f30cbcb",
+                                                                              "Type of linearization.",
+                                                                              "Type of linearization."),
                                                                          };
                 // The returned order follows the initializer order. Code that reads the attributes
                 // by type does not depend on that order.
@@ -177,34 +177,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                           4),
                                                                                       new DeviceReadableWritableAttribute
                                                                                           (
-                                                                                          isReadable: true,
-                                                                                          isWritable: true),
+                                                                                           true,
+                                                                                           true),
                                                                                       new NoConstraintsAttribute(),
                                                                                       new ConstantFloatDefaultAttribute(
-                                                                                          defaultValue: 1.1204035E+09F),
+                                                                                           1.1204035E+09F),
                                                                                       new UserLevelHandlingAttribute(
-                                                                                          userLevelAttribute: 1,
-                                                                                          overruledBy:
+                                                                                           1,
+                                                                                          
                                                                                               @"$.Parameters.LocalUserLevel"),
                                                                                       new ConstantLabelAttribute(
-                                                                                          nameSpace:
+                                                                                          
                                                                                               "DeviceModelResources",
-                                                                                          fieldName:
+                                                                                          
                                                                                               "ai08_pv_scale_end_of_range",
-                                                                                          id: "1a23e036-3167-11e6-838a-70e2840a3eaa",
-                                                                                          originalValue:
+                                                                                           "1a23e036-3167-11e6-838a-70e2840a3eaa",
+                                                                                          
                                                                                               "PV scale.End_of_Range",
-                                                                                          defaultValue:
+                                                                                          
                                                                                               "PV scale.End_of_Range"),
                                                                                       new ConstantHelpAttribute(
-                                                                                          nameSpace:
+                                                                                          
                                                                                               "DeviceModelResources",
-                                                                                          helpFieldName:
+                                                                                          
                                                                                               "PA_AI_PV_SCALE",
-                                                                                          id: "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
-                                                                                          originalValue:
+                                                                                           "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
+                                                                                          
                                                                                               "Conversion of the Process Variable into percent using the high and low scale values",
-                                                                                          defaultValue:
+                                                                                          
                                                                                               "Conversion of the Process Variable into percent using the high and low scale values"),
                                                                                       };
                 // The help text is shared with the begin entry through the same help id, so
@@ -232,36 +232,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                             0),
                                                                                         new DeviceReadableWritableAttribute
                                                                                             (
-                                                                                            isReadable: true,
-                                                                                            isWritable: true),
+                                                                                             true,
+                                                                                             true),
                                                                                         new NoConstraintsAttribute(),
                                                                                         new ConstantFloatDefaultAttribute
                                                                                             (
-                                                                                            defaultValue: 0),
+                                                                                             0),
                                                                                         new UserLevelHandlingAttribute
                                                                                             (
-                                                                                            userLevelAttribute: 1,
-                                                                                            overruledBy:
+                                                                                             1,
+                                                                                            
                                                                                                 @"$.Parameters.LocalUserLevel"),
                                                                                         new ConstantLabelAttribute(
-                                                                                            nameSpace:
+                                                                                            
                                                                                                 "DeviceModelResources",
-                                                                                            fieldName:
+                                                                                            
                                                                                                 "ai08_pv_scale_begin_of_range",
-                                                                                            id: "1a23e035-3167-11e6-a602-70e2840a3eaa",
-                                                                                            originalValue:
+                                                                                             "1a23e035-3167-11e6-a602-70e2840a3eaa",
+                                                                                            
                                                                                                 "PV scale.Begin_of_Range",
-                                                                                            defaultValue:
+                                                                                            
                                                                                                 "PV scale.Begin_of_Range"),
                                                                                         new ConstantHelpAttribute(
-                                                                                            nameSpace:
+                                                                                            
                                                                                                 "DeviceModelResources",
-                                                                                            helpFieldName:
+                                                                                            
                                                                                                 "PA_AI_PV_SCALE",
-                                                                                            id: "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
-                                                                                            originalValue:
+                                                                                             "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
+                                                                                            
                                                                                                 "Conversion of the Process Variable into percent using the high and low scale values",
-                                                                                            defaultValue:
+                                                                                            
                                                                                                 "Conversion of the Process Variable into percent using the high and low scale values"),
                                                                                         };
                 // The help id bad9e7b5 is reused on purpose to point both scale ends at one help
@@ -288,32 +288,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                       false,
                                                                                       4),
                                                                                   new DeviceReadableWritableAttribute(
-                                                                                      isReadable: true,
-                                                                                      isWritable: true),
+                                                                                       true,
+                                                                                       true),
                                                                                   new NoConstraintsAttribute(),
                                                                                   new ConstantFloatDefaultAttribute(
-                                                                                      defaultValue: 0),
+                                                                                       0),
                                                                                   new UserLevelHandlingAttribute(
-                                                                                      userLevelAttribute: 1,
-                                                                                      overruledBy:
+                                                                                       1,
+                                                                                      
                                                                                           @"$.Parameters.LocalUserLevel"),
                                                                                   new ConstantLabelAttribute(
-                                                                                      nameSpace:
+                                                                                      
                                                                                           "DeviceModelResources",
-                                                                                      fieldName:
+                                                                                      
                                                                                           "ai08_out_scale_eu_at_0",
-                                                                                      id: "1a23dfd6-3167-11e6-91e8-70e2840a3eaa",
-                                                                                      originalValue: "Out scale.EU_at_0",
-                                                                                      defaultValue: "Out scale.EU_at_0"),
+                                                                                       "1a23dfd6-3167-11e6-91e8-70e2840a3eaa",
+                                                                                       "Out scale.EU_at_0",
+                                                                                       "Out scale.EU_at_0"),
                                                                                   new ConstantHelpAttribute(
-                                                                                      nameSpace:
+                                                                                      
                                                                                           "DeviceModelResources",
-                                                                                      helpFieldName:
+                                                                                      
                                                                                           "PA_AI_OUT_SCALE",
-                                                                                      id: "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
-                                                                                      originalValue:
+                                                                                       "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
+                                                                                      
                                                                                           "OUT_SCALE contains the values of the lower limit and upper limit effective range.",
-                                                                                      defaultValue:
+                                                                                      
                                                                                           "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                                                                                   };
                 // The help id aa9e2fb6 is shared with the EU_at_100 entry.
@@ -338,24 +338,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                       false,
                                                                                       0),
                                                                                   new DeviceReadableWritableAttribute(
-                                                                                      isReadable: true,
-                                                                                      isWritable: false),
+                                                                                       true,
+                                                                                       false),
                                                                                   new NoConstraintsAttribute(),
                                                                                   new ConstantU16DefaultAttribute(
-                                                                                      defaultValue: 0),
+                                                                                       0),
                                                                                   new ConstantEDDBitEnumeratedListAttribute
                                                                                       (
-                                                                                      eDDType: typeof (
+                                                                                       typeof (
                                                                                                    DS42_BitEnumerated16
                                                                                                    )),
                                                                                   new ConstantLabelAttribute(
-                                                                                      nameSpace:
+                                                                                      
                                                                                           "DeviceModelResources",
-                                                                                      fieldName:
+                                                                                      
                                                                                           "ai08_alarm_sum_current",
-                                                                                      id: "1a029c7e-3167-11e6-b92e-70e2840a3eaa",
-                                                                                      originalValue: "Alarm summary.Current",
-                                                                                      defaultValue: "Alarm summary.Current"),
+                                                                                       "1a029c7e-3167-11e6-b92e-70e2840a3eaa",
+                                                                                       "Alarm summary.Current",
+                                                                                       "Alarm summary.Current"),
                                                                                   };
                 // This entry has no help attribute, so only six attributes are declared.
                 return ai08_alarm_sum_current_Attrs;
@@ -380,31 +380,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                        true,
                                                                                        1),
                                                                                    new DeviceReadableWritableAttribute(
-                                                                                       isReadable: true,
-                                                                                       isWritable: false),
+                                                                                        true,
+                                                                                        false),
                                                                                    new NoConstraintsAttribute(),
                                                                                    new ConstantU8DefaultAttribute(
-                                                                                       defaultValue: 152),
+                                                                                        152),
                                                                                    new ConstantEDDEnumeratedListAttribute
                                                                                        (
-                                                                                       eDDType: typeof (
+                                                                                        typeof (
                                                                                                     DS37_Enumerated8)),
                                                                                    new ConstantLabelAttribute(
-                                                                                       nameSpace:
+                                                                                       
                                                                                            "DeviceModelResources",
-                                                                                       fieldName:
+                                                                                       
                                                                                            "ai08_mode_blk_permitted",
-                                                                                       id: "1a1cb42b-3167-11e6-a60d-70e2840a3eaa",
-                                                                                       originalValue: "Mode block.Permitted",
-                                                                                       defaultValue: "Mode block.Permitted"),
+                                                                                        "1a1cb42b-3167-11e6-a60d-70e2840a3eaa",
+                                                                                        "Mode block.Permitted",
+                                                                                        "Mode block.Permitted"),
                                                                                    new ConstantHelpAttribute(
-                                                                                       nameSpace:
+                                                                                       
                                                                                            "DeviceModelResources",
-                                                                                       helpFieldName: "PA_MODE_BLK",
-                                                                                       id: "0d051792-adf4-497f-a24d-188289a2cfa9",
-                                                                                       originalValue:
+                                                                                        "PA_MODE_BLK",
+                                                                                        "0d051792-adf4-497f-a24d-188289a2cfa9",
+                                                                                       
                                                                                            "The normal mode is the desired operating mode of the block.",
-                                                                                       defaultValue:
+                                                                                       
                                                                                            "The normal mode is the desired operating mode of the block."),
                                                                                    };
                 // The help text is the general mode-block help, shared by name with the other
@@ -428,28 +428,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                    false,
                                                                                    0),
                                                                                new DeviceReadableWritableAttribute(
-                                                                                   isReadable: true,
-                                                                                   isWritable: true),
+                                                                                    true,
+                                                                                    true),
                                                                                new NoConstraintsAttribute(),
                                                                                new ConstantU32DefaultAttribute(
-                                                                                   defaultValue: 0),
+                                                                                    0),
                                                                                new UserLevelHandlingAttribute(
-                                                                                   userLevelAttribute: 1,
-                                                                                   overruledBy:
+                                                                                    1,
+                                                                                   
                                                                                        @"$.Parameters.LocalUserLevel"),
                                                                                new ConstantLabelAttribute(
-                                                                                   nameSpace: "DeviceModelResources",
-                                                                                   fieldName: "ai08_batch_batch_id",
-                                                                                   id: "19e3a34f-3167-11e6-8873-70e2840a3eaa",
-                                                                                   originalValue: "Batch.Batch_ID",
-                                                                                   defaultValue: "Batch.Batch_ID"),
+                                                                                    "DeviceModelResources",
+                                                                                    "ai08_batch_batch_id",
+                                                                                    "19e3a34f-3167-11e6-8873-70e2840a3eaa",
+                                                                                    "Batch.Batch_ID",
+                                                                                    "Batch.Batch_ID"),
                                                                                new ConstantHelpAttribute(
-                                                                                   nameSpace: "DeviceModelResources",
-                                                                                   helpFieldName: "PA_AI_BATCH",
-                                                                                   id: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
-                                                                                   originalValue:
+                                                                                    "DeviceModelResources",
+                                                                                    "PA_AI_BATCH",
+                                                                                    "2ce64ae4-23fc-488a-835a-4de12bed22bd",
+                                                                                   
                                                                                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                                                                                   defaultValue:
+                                                                                   
                                                                                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1."),
                                                                                };
                 // Only this entry among those shown is at index 24.
@@ -472,27 +472,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                true,
                                                                                4),
                                                                            new DeviceReadableWritableAttribute(
-                                                                               isReadable: true,
-                                                                               isWritable: false),
+                                                                                true,
+                                                                                false),
                                                                            new NoConstraintsAttribute(),
                                                                            new ConstantU8DefaultAttribute(
-                                                                               defaultValue: 0),
+                                                                                0),
                                                                            new ConstantEDDEnumeratedListAttribute(
-                                                                               eDDType: typeof (
+                                                                                typeof (
                                                                                             DS101_Enumerated8)),
                                                                            new ConstantLabelAttribute(
-                                                                               nameSpace: "DeviceModelResources",
-                                                                               fieldName: "ai08_out_status",
-                                                                               id: "1a2d7cc7-3167-11e6-9cf2-70e2840a3eaa",
-                                                                               originalValue: "OUT.Status",
-                                                                               defaultValue: "OUT.Status"),
+                                                                                "DeviceModelResources",
+                                                                                "ai08_out_status",
+                                                                                "1a2d7cc7-3167-11e6-9cf2-70e2840a3eaa",
+                                                                                "OUT.Status",
+                                                                                "OUT.Status"),
                                                                            new ConstantHelpAttribute(
-                                                                               nameSpace: "DeviceModelResources",
-                                                                               helpFieldName: "PA_AI_OUT",
-                                                                               id: "c7472dde-1656-4588-a7b4-18216525aa5d",
-                                                                               originalValue:
+                                                                                "DeviceModelResources",
+                                                                                "PA_AI_OUT",
+                                                                                "c7472dde-1656-4588-a7b4-18216525aa5d",
+                                                                               
                                                                                    "OUT contains the current measurement value.",
-                                                                               defaultValue:
+                                                                               
                                                                                    "OUT contains the current measurement value."),
                                                                            };
                 // The default status 0 has to be listed in DS101_Enumerated8 for the display to
@@ -520,37 +520,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                               5),
                                                                                           new DeviceReadableWritableAttribute
                                                                                               (
-                                                                                              isReadable: true,
-                                                                                              isWritable: true),
+                                                                                               true,
+                                                                                               true),
                                                                                           new NoConstraintsAttribute(),
                                                                                           new ConstantU8DefaultAttribute(
-                                                                                              defaultValue:
+                                                                                              
                                                                                                   System.Convert.ToByte(
                                                                                                       0)),
                                                                                           new UserLevelHandlingAttribute
                                                                                               (
-                                                                                              userLevelAttribute: 1,
-                                                                                              overruledBy:
+                                                                                               1,
+                                                                                              
                                                                                                   @"$.Parameters.LocalUserLevel"),
                                                                                           new ConstantLabelAttribute(
-                                                                                              nameSpace:
+                                                                                              
                                                                                                   "DeviceModelResources",
-                                                                                              fieldName:
+                                                                                              
                                                                                                   "ai08_simulate_simulate_enabled",
-                                                                                              id: "1a289af7-3167-11e6-816a-70e2840a3eaa",
-                                                                                              originalValue:
+                                                                                               "1a289af7-3167-11e6-816a-70e2840a3eaa",
+                                                                                              
                                                                                                   "Simulate.Simulate_Enabled",
-                                                                                              defaultValue:
+                                                                                              
                                                                                                   "Simulate.Simulate_Enabled"),
                                                                                           new ConstantHelpAttribute(
-                                                                                              nameSpace:
+                                                                                              
                                                                                                   "DeviceModelResources",
-                                                                                              helpFieldName:
+                                                                                              
                                                                                                   "PA_AI_SIMULATE",
-                                                                                              id: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                                                                                              originalValue:
+                                                                                               "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                                                                                              
                                                                                                   "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                                                                                              defaultValue:
+                                                                                              
                                                                                                   "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
                                                                                           };
                 // The help text is shared with the simulate-status entry through the same help id
@@ -577,37 +577,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                              0),
                                                                                          new DeviceReadableWritableAttribute
                                                                                              (
-                                                                                             isReadable: true,
-                                                                                             isWritable: true),
+                                                                                              true,
+                                                                                              true),
                                                                                          new NoConstraintsAttribute(),
                                                                                          new ConstantU8DefaultAttribute(
-                                                                                             defaultValue:
+                                                                                             
                                                                                                  System.Convert.ToByte(
                                                                                                      79)),
                                                                                          new UserLevelHandlingAttribute
                                                                                              (
-                                                                                             userLevelAttribute: 1,
-                                                                                             overruledBy:
+                                                                                              1,
+                                                                                             
                                                                                                  @"$.Parameters.LocalUserLevel"),
                                                                                          new ConstantLabelAttribute(
-                                                                                             nameSpace:
+                                                                                             
                                                                                                  "DeviceModelResources",
-                                                                                             fieldName:
+                                                                                             
                                                                                                  "ai08_simulate_simulate_status",
-                                                                                             id: "1a289af5-3167-11e6-a2f5-70e2840a3eaa",
-                                                                                             originalValue:
+                                                                                              "1a289af5-3167-11e6-a2f5-70e2840a3eaa",
+                                                                                             
                                                                                                  "Simulate.Simulate_Status",
-                                                                                             defaultValue:
+                                                                                             
                                                                                                  "Simulate.Simulate_Status"),
                                                                                          new ConstantHelpAttribute(
-                                                                                             nameSpace:
+                                                                                             
                                                                                                  "DeviceModelResources",
-                                                                                             helpFieldName:
+                                                                                             
                                                                                                  "PA_AI_SIMULATE",
-                                                                                             id: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                                                                                             originalValue:
+                                                                                              "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                                                                                             
                                                                                                  "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                                                                                             defaultValue:
+                                                                                             
                                                                                                  "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
                                                                                          };
                 // Unlike ai08_out_status, this status entry has no enumerated list, so its value
@@ -633,32 +633,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                         false,
                                                                                         0),
                                                                                     new DeviceReadableWritableAttribute(
-                                                                                        isReadable: true,
-                                                                                        isWritable: true),
+                                                                                         true,
+                                                                                         true),
                                                                                     new NoConstraintsAttribute(),
                                                                                     new ConstantFloatDefaultAttribute(
-                                                                                        defaultValue: 1.1204035E+09F),
+                                                                                         1.1204035E+09F),
                                                                                     new UserLevelHandlingAttribute(
-                                                                                        userLevelAttribute: 1,
-                                                                                        overruledBy:
+                                                                                         1,
+                                                                                        
                                                                                             @"$.Parameters.LocalUserLevel"),
                                                                                     new ConstantLabelAttribute(
-                                                                                        nameSpace:
+                                                                                        
                                                                                             "DeviceModelResources",
-                                                                                        fieldName:
+                                                                                        
                                                                                             "ai08_out_scale_eu_at_100",
-                                                                                        id: "1a23dfd5-3167-11e6-bfa4-70e2840a3eaa",
-                                                                                        originalValue: "Out scale.EU_at_100",
-                                                                                        defaultValue: "Out scale.EU_at_100"),
+                                                                                         "1a23dfd5-3167-11e6-bfa4-70e2840a3eaa",
+                                                                                         "Out scale.EU_at_100",
+                                                                                         "Out scale.EU_at_100"),
                                                                                     new ConstantHelpAttribute(
-                                                                                        nameSpace:
+                                                                                        
                                                                                             "DeviceModelResources",
-                                                                                        helpFieldName:
+                                                                                        
                                                                                             "PA_AI_OUT_SCALE",
-                                                                                        id: "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
-                                                                                        originalValue:
+                                                                                         "aa9e2fb6-0149-40c2-a104-05abf2fa7228",
+                                                                                        
                                                                                             "OUT_SCALE contains the values of the lower limit and upper limit effective range.",
-                                                                                        defaultValue:
+                                                                                        
                                                                                             "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                                                                                     };
                 // The help id aa9e2fb6 is shared with the EU_at_0 entry, so editing the text
@@ -681,31 +681,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                33,
                                                                                false),
                                                                            new DeviceReadableWritableAttribute(
-                                                                               isReadable: true,
-                                                                               isWritable: true),
+                                                                                true,
+                                                                                true),
                                                                            new NoConstraintsAttribute(),
                                                                            new ConstantU8DefaultAttribute(
-                                                                               defaultValue: 1),
+                                                                                1),
                                                                            new UserLevelHandlingAttribute(
-                                                                               userLevelAttribute: 1,
-                                                                               overruledBy:
+                                                                                1,
+                                                                               
                                                                                    @"$.Parameters.LocalUserLevel"),
                                                                            new ConstantEDDEnumeratedListAttribute(
-                                                                               eDDType: typeof (
+                                                                                typeof (
                                                                                             ENUM8_AIDI_FSAFE_TYPE_Enumerated8)),
                                                                            new ConstantLabelAttribute(
-                                                                               nameSpace: "DeviceModelResources",
-                                                                               fieldName: "ai08_fsafe_type",
-                                                                               id: "22a3a009-3167-11e6-83e4-70e2840a3eaa",
-                                                                               originalValue: "Fail safe type",
-                                                                               defaultValue: "Fail safe type"),
+                                                                                "DeviceModelResources",
+                                                                                "ai08_fsafe_type",
+                                                                                "22a3a009-3167-11e6-83e4-70e2840a3eaa",
+                                                                                "Fail safe type",
+                                                                                "Fail safe type"),
                                                                            new ConstantHelpAttribute(
-                                                                               nameSpace: "DeviceModelResources",
-                                                                               helpFieldName: "PA_AI_FSAFE_TYPE",
-                                                                               id: "1dada53f-220c-4900-84ee-e212cb7735ad",
-                                                                               originalValue:
+                                                                                "DeviceModelResources",
+                                                                                "PA_AI_FSAFE_TYPE",
+                                                                                "1dada53f-220c-4900-84ee-e212cb7735ad",
+                                                                               
                                                                                    "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.",
-                                                                               defaultValue:
+                                                                               
                                                                                    "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
                                                                            };
                 // The help text states that the actual mode stays in AUTO when this reaction
@@ -729,32 +729,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                 21,
                                                                                 false),
                                                                             new DeviceReadableWritableAttribute(
-                                                                                isReadable: true,
-                                                                                isWritable: true),
+                                                                                 true,
+                                                                                 true),
                                                                             new NoConstraintsAttribute(),
                                                                             new ConstantU8DefaultAttribute(
-                                                                                defaultValue: 8),
+                                                                                 8),
                                                                             new UserLevelHandlingAttribute(
-                                                                                userLevelAttribute: 1,
-                                                                                overruledBy:
+                                                                                 1,
+                                                                                
                                                                                     @"$.Parameters.LocalUserLevel"),
                                                                             new ConstantEDDEnumeratedListAttribute(
-                                                                                eDDType: typeof (
+                                                                                 typeof (
                                                                                              ENUM8_TARGET_MODE_Enumerated8
                                                                                              )),
                                                                             new ConstantLabelAttribute(
-                                                                                nameSpace: "DeviceModelResources",
-                                                                                fieldName: "ai08_target_mode",
-                                                                                id: "22a3a00a-3167-11e6-8307-70e2840a3eaa",
-                                                                                originalValue: "Target mode",
-                                                                                defaultValue: "Target mode"),
+                                                                                 "DeviceModelResources",
+                                                                                 "ai08_target_mode",
+                                                                                 "22a3a00a-3167-11e6-8307-70e2840a3eaa",
+                                                                                 "Target mode",
+                                                                                 "Target mode"),
                                                                             new ConstantHelpAttribute(
-                                                                                nameSpace: "DeviceModelResources",
-                                                                                helpFieldName: "PA_TARGET_MODE",
-                                                                                id: "b18742f6-234a-4684-89f7-3e03c0bb1965",
-                                                                                originalValue:
+                                                                                 "DeviceModelResources",
+                                                                                 "PA_TARGET_MODE",
+                                                                                 "b18742f6-234a-4684-89f7-3e03c0bb1965",
+                                                                                
                                                                                     "The TARGET_MODE parameter indicates which mode is desired for the block.",
-                                                                                defaultValue:
+                                                                                
                                                                                     "The TARGET_MODE parameter indicates which mode is desired for the block."),
                                                                             };
                 // The permitted modes at index 22 are read-only, while this target mode is
@@ -775,26 +775,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                        new CommunicationConfigPROFIBUSSlotAttribute(8,
                                                                            39, false),
                                                                        new DeviceReadableWritableAttribute(
-                                                                           isReadable: true,
-                                                                           isWritable: true),
+                                                                            true,
+                                                                            true),
                                                                        new NoConstraintsAttribute(),
                                                                        new ConstantFloatDefaultAttribute(
-                                                                           defaultValue: 3.4E+38F),
+                                                                            3.4E+38F),
                                                                        new UserLevelHandlingAttribute(
-                                                                           userLevelAttribute: 1, overruledBy:
+                                                                            1, 
                                                                                @"$.Parameters.LocalUserLevel"),
                                                                        new ConstantLabelAttribute(
-                                                                           nameSpace: "DeviceModelResources",
-                                                                           fieldName: "ai08_hi_lim",
-                                                                           id: "22a3a00b-3167-11e6-803c-70e2840a3eaa",
-                                                                           originalValue: "Hi Lim",
-                                                                           defaultValue: "Hi Lim"),
+                                                                            "DeviceModelResources",
+                                                                            "ai08_hi_lim",
+                                                                            "22a3a00b-3167-11e6-803c-70e2840a3eaa",
+                                                                            "Hi Lim",
+                                                                            "Hi Lim"),
                                                                        new ConstantHelpAttribute(
-                                                                           nameSpace: "DeviceModelResources",
-                                                                           helpFieldName: "PA_AI_HI_LIM",
-                                                                           id: "0a2bb478-1245-4b30-a057-d245d7c09e37",
-                                                                           originalValue: "The setting for the upper warning limit in engineering units.",
-                                                                           defaultValue: "The setting for the upper warning limit in engineering units.")
+                                                                            "DeviceModelResources",
+                                                                            "PA_AI_HI_LIM",
+                                                                            "0a2bb478-1245-4b30-a057-d245d7c09e37",
+                                                                            "The setting for the upper warning limit in engineering units.",
+                                                                            "The setting for the upper warning limit in engineering units.")
                                                                        };
                 // The hi limit and the hi-hi limit are separate, independently writable entries,
                 // and nothing here keeps one below the other.

@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 retVal[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The lamp current value is tied to its unit at index 0x58. A change to that unit
                 // is what triggers re-evaluation through the dependency type named here.
-                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem04Container.meas_pem04_pem_lamp_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_lamp_current_unit"});
+                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem04_pem_lamp_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_lamp_current_unit"});
                 retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","2385c2a2-3167-11e6-8a13-70e2840a3eaa","unit","UNIT");
                 retVal[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_pem04_pem_lamp_current_pv","19eace84-3167-11e6-86e4-70e2840a3eaa","Temperature.PV","Temperature.PV");
                 return retVal;
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The path points to a unit parameter that has no attribute method in this
                 // container. It must still resolve elsewhere under the same parameter root for the
                 // dynamic unit to work.
-                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem04Container.meas_pem04_pem_meas_value_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_meas_value_unit"});
+                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem04_pem_meas_value_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_meas_value_unit"});
                 retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","2385c2a6-3167-11e6-b022-70e2840a3eaa","unit","UNIT");
                 retVal[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_pem04_pem_meas_value_pv","1a10cd56-3167-11e6-8e84-70e2840a3eaa","Temperature.PV","Temperature.PV");
                 return retVal;
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // dynamic unit on the next line is resolved through that unit parameter, so
                 // pointing the path at another reading's unit would show a value under the wrong
                 // unit.
-                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem04Container.meas_pem04_pem_lamp_voltage_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_lamp_voltage_unit"});
+                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem04_pem_lamp_voltage_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_lamp_voltage_unit"});
                 // The dynamic unit is read from the parameter named in the dependency just above,
                 // not fixed here. The two entries only make sense together.
                 retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","2385c2a7-3167-11e6-9a0f-70e2840a3eaa","unit","UNIT");
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 retVal[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The reference current value depends on the reference current unit, so the unit
                 // shown follows whatever unit the device reports at 0x55.
-                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem04Container.meas_pem04_pem_ref_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_ref_current_unit"});
+                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem04_pem_ref_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_ref_current_unit"});
                 retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","2385c2a8-3167-11e6-9d8f-70e2840a3eaa","unit","UNIT");
                 retVal[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_pem04_pem_ref_current_pv","1a0c1265-3167-11e6-beee-70e2840a3eaa","Temperature.PV","Temperature.PV");
                 return retVal;
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 retVal[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The measuring current value follows its own unit parameter at index 0x52 through
                 // this dependency.
-                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DatasetParameterContainer.meas_pem04Container.meas_pem04_pem_meas_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_meas_current_unit"});
+                retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_pem04_pem_meas_current_pv_global_dep),new string[]{"$.Parameters.meas_pem04.meas_pem04_pem_meas_current_unit"});
                 retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","2385c2a9-3167-11e6-82e9-70e2840a3eaa","unit","UNIT");
                 retVal[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_pem04_pem_meas_current_pv","1a002b7c-3167-11e6-bc4b-70e2840a3eaa","Temperature.PV","Temperature.PV");
                 return retVal;

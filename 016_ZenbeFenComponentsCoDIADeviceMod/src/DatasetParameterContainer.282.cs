@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             // DS60_Enumerated8 supplies the allowed status codes and their texts. It must fit the
             // 8-bit type of the field it decorates.
-            attributesArray[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8));
+            attributesArray[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8));
             // The resource key repeats the field name exactly, and the GUID identifies the label
             // resource. Changing the key without the resource entry leaves the display text
             // unresolved.
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             attributesArray[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
             // The switch values come from this enumeration. Adding an option means changing the
             // enumeration, not this attribute.
-            attributesArray[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM8_PEM_SWITCHDATASET_Enumerated8));
+            attributesArray[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_PEM_SWITCHDATASET_Enumerated8));
             attributesArray[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem04_pem_meas_dataset_mc", "2385c2aa-3167-11e6-8388-70e2840a3eaa", "Dataset Switch", "Dataset Switch");
             return attributesArray;
             }
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // 16-bit default unit code. It has to exist in ENUM16_PA_UNIT_Enumerated16 to display
             // as a named unit.
             attributesArray[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(34026);
-            attributesArray[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16));
+            attributesArray[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16));
             attributesArray[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_pem04_pem_meas_value_unit", "2385c2ab-3167-11e6-a75f-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit");
             return attributesArray;
             }

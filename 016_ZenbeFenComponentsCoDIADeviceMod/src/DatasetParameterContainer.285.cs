@@ -65,7 +65,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -84,7 +83,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -102,7 +100,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -120,7 +117,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -137,7 +133,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -154,7 +149,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -171,7 +165,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -187,7 +180,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -203,7 +195,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -220,7 +211,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// Attributes for DataObjectContainer meas_pem06Container
         /// </summary>
 		[DataObjectContainer]
-        [DebuggerDisplayAttribute("meas_pem06")]
         private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_range_record_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Define multi-attribute, if available and supported
         new EDDRecordMembersAttribute(
@@ -268,11 +258,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_range_begin_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(86), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -320,11 +309,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_pv
-        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(84), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -376,11 +364,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_range_begin_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(89), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -426,11 +413,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_unit
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(88), false), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1211)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -479,11 +465,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_pv
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(87), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -533,11 +518,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_voltage_range_begin_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_voltage_range_begin_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_range_begin_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_voltage_range_begin_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(92), false, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -583,11 +567,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_value_range_end_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_meas_value_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_value_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(80), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -633,11 +616,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_value_pv
-        [DebuggerDisplayAttribute("meas_pem06_pem_meas_value_pv")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_value_pv_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_value_pv
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(78), true, (byte)(0)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
 
         //#########    Variable unit
@@ -687,11 +669,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_voltage_unit
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_voltage_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_voltage_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_voltage_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(91), false), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1240)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -739,11 +720,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_dataset_mc
-        [DebuggerDisplayAttribute("meas_pem06_pem_meas_dataset_mc")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_dataset_mc_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_dataset_mc
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(93), false), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: true),
+        new DeviceReadableWritableAttribute( true,  true),
         new NoConstraintsAttribute(),
         new ConstantU8DefaultAttribute((byte)(0)), //  Default
         new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel"),
@@ -793,11 +773,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_lamp_current_range_end_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_lamp_current_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_lamp_current_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_lamp_current_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(89), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -843,11 +822,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_current_range_end_of_range
-        [DebuggerDisplayAttribute("meas_pem06_pem_meas_current_range_end_of_range")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_range_end_of_range_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_current_range_end_of_range
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(83), false, (byte)(4)), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute()
           ,         //Label
         // reference to resource files
@@ -893,11 +871,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_ref_current_unit
-        [DebuggerDisplayAttribute("meas_pem06_pem_ref_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_ref_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_ref_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(85), false), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1213)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation
@@ -945,11 +922,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         )]
 		[DataObjectContainer(ContentType = typeof(meas_pem06Container))]
         ////Renderer specific attributes for meas_pem06_pem_meas_current_unit
-        [DebuggerDisplayAttribute("meas_pem06_pem_meas_current_unit")]
          private static DataObjectDecoratorAttributeBase[] meas_pem06_pem_meas_current_unit_Attrs() {DataObjectDecoratorAttributeBase[] attrs= new DataObjectDecoratorAttributeBase[]{
         // Renderer specific attributes for meas_pem06_pem_meas_current_unit
         new CommunicationConfigPROFIBUSSlotAttribute((byte)(54), (byte)(82), false), //  Communication configuration
-        new DeviceReadableWritableAttribute(bIsReadable: true, bIsWritable: false),
+        new DeviceReadableWritableAttribute( true,  false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute((ushort)(1213)), //  Default
         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), //  Screen representation

@@ -55,30 +55,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)81,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)0),
+                     (byte)54,
+                     (byte)81,
+                     true,
+                     (byte)0),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(
-                    sourceType: typeof(meas_pem06_pem_meas_current_pv_global_dep),
-                    dependentFields: new string[] {
+                     typeof(meas_pem06_pem_meas_current_pv_global_dep),
+                     new string[] {
                         "$.Parameters.meas_pem06.meas_pem06_pem_meas_current_unit",}),
                 new DynamicUnitAttribute(
-                    parentcontext: "DeviceModelResources",
-                    unitcontext: "_unit",
-                    keyRef: "2380e0a9-3167-11e6-8c64-70e2840a3eaa",
-                    key: "unit",
-                    keytext: "UNIT"),
+                     "DeviceModelResources",
+                     "_unit",
+                     "2380e0a9-3167-11e6-8c64-70e2840a3eaa",
+                     "unit",
+                     "UNIT"),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_current_pv",
-                    keyRef: "1a002b82-3167-11e6-93ea-70e2840a3eaa",
-                    key: "Temperature.PV",
-                    keytext: "Temperature.PV"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_current_pv",
+                     "1a002b82-3167-11e6-93ea-70e2840a3eaa",
+                     "Temperature.PV",
+                     "Temperature.PV"),
                 };
             }
 
@@ -93,21 +93,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)81,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)81,
+                     true,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_current_measurement_status",
-                    keyRef: "1a002b83-3167-11e6-9b98-70e2840a3eaa",
-                    key: "Temperature.Status",
-                    keytext: "Temperature.Status"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_current_measurement_status",
+                     "1a002b83-3167-11e6-9b98-70e2840a3eaa",
+                     "Temperature.Status",
+                     "Temperature.Status"),
                 };
             }
 
@@ -124,21 +124,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)79,
-                    optimizedByteSequenceForFloatingPointNumber: false),
+                     (byte)54,
+                     (byte)79,
+                     false),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(34026),
                 new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_value_unit",
-                    keyRef: "2380e0aa-3167-11e6-9f12-70e2840a3eaa",
-                    key: "Temperature.Unit",
-                    keytext: "Temperature.Unit"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_value_unit",
+                     "2380e0aa-3167-11e6-9f12-70e2840a3eaa",
+                     "Temperature.Unit",
+                     "Temperature.Unit"),
                 };
             }
 
@@ -156,30 +156,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)90,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)0),
+                     (byte)54,
+                     (byte)90,
+                     true,
+                     (byte)0),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(
-                    sourceType: typeof(meas_pem06_pem_lamp_voltage_pv_global_dep),
-                    dependentFields: new string[] {
+                     typeof(meas_pem06_pem_lamp_voltage_pv_global_dep),
+                     new string[] {
                         "$.Parameters.meas_pem06.meas_pem06_pem_lamp_voltage_unit",}),
                 new DynamicUnitAttribute(
-                    parentcontext: "DeviceModelResources",
-                    unitcontext: "_unit",
-                    keyRef: "2380e0ab-3167-11e6-93cd-70e2840a3eaa",
-                    key: "unit",
-                    keytext: "UNIT"),
+                     "DeviceModelResources",
+                     "_unit",
+                     "2380e0ab-3167-11e6-93cd-70e2840a3eaa",
+                     "unit",
+                     "UNIT"),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_lamp_voltage_pv",
-                    keyRef: "1a36f2e2-3167-11e6-a5f1-70e2840a3eaa",
-                    key: "Temperature.PV",
-                    keytext: "Temperature.PV"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_lamp_voltage_pv",
+                     "1a36f2e2-3167-11e6-a5f1-70e2840a3eaa",
+                     "Temperature.PV",
+                     "Temperature.PV"),
                 };
             }
 
@@ -194,21 +194,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)87,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)87,
+                     true,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_lamp_current_measurement_status",
-                    keyRef: "19eace8b-3167-11e6-ae6c-70e2840a3eaa",
-                    key: "Temperature.Status",
-                    keytext: "Temperature.Status"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_lamp_current_measurement_status",
+                     "19eace8b-3167-11e6-ae6c-70e2840a3eaa",
+                     "Temperature.Status",
+                     "Temperature.Status"),
                 };
             }
 
@@ -222,21 +222,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)90,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)90,
+                     true,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_lamp_voltage_measurement_status",
-                    keyRef: "1a36f2e3-3167-11e6-9bed-70e2840a3eaa",
-                    key: "Temperature.Status",
-                    keytext: "Temperature.Status"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_lamp_voltage_measurement_status",
+                     "1a36f2e3-3167-11e6-9bed-70e2840a3eaa",
+                     "Temperature.Status",
+                     "Temperature.Status"),
                 };
             }
 
@@ -251,20 +251,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)83,
-                    optimizedByteSequenceForFloatingPointNumber: false,
-                    offset: (byte)0),
+                     (byte)54,
+                     (byte)83,
+                     false,
+                     (byte)0),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_current_range_begin_of_range",
-                    keyRef: "19fb704c-3167-11e6-9327-70e2840a3eaa",
-                    key: "Temperature.Range.Begin_of_Range",
-                    keytext: "Temperature.Range.Begin_of_Range"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_current_range_begin_of_range",
+                     "19fb704c-3167-11e6-9327-70e2840a3eaa",
+                     "Temperature.Range.Begin_of_Range",
+                     "Temperature.Range.Begin_of_Range"),
                 };
             }
 
@@ -278,21 +278,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)78,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)78,
+                     true,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_value_measurement_status",
-                    keyRef: "1a10cd5d-3167-11e6-8288-70e2840a3eaa",
-                    key: "Temperature.Status",
-                    keytext: "Temperature.Status"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_value_measurement_status",
+                     "1a10cd5d-3167-11e6-8288-70e2840a3eaa",
+                     "Temperature.Status",
+                     "Temperature.Status"),
                 };
             }
 
@@ -307,20 +307,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)80,
-                    optimizedByteSequenceForFloatingPointNumber: false,
-                    offset: (byte)0),
+                     (byte)54,
+                     (byte)80,
+                     false,
+                     (byte)0),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_meas_value_range_begin_of_range",
-                    keyRef: "1a04e65b-3167-11e6-9339-70e2840a3eaa",
-                    key: "Temperature.Range.Begin_of_Range",
-                    keytext: "Temperature.Range.Begin_of_Range"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_meas_value_range_begin_of_range",
+                     "1a04e65b-3167-11e6-9339-70e2840a3eaa",
+                     "Temperature.Range.Begin_of_Range",
+                     "Temperature.Range.Begin_of_Range"),
                 };
             }
 
@@ -336,20 +336,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)86,
-                    optimizedByteSequenceForFloatingPointNumber: false,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)86,
+                     false,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_ref_current_range_end_of_range",
-                    keyRef: "1a1cb4b9-3167-11e6-b286-70e2840a3eaa",
-                    key: "Temperature.Range.End_of_Range",
-                    keytext: "Temperature.Range.End_of_Range"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_ref_current_range_end_of_range",
+                     "1a1cb4b9-3167-11e6-b286-70e2840a3eaa",
+                     "Temperature.Range.End_of_Range",
+                     "Temperature.Range.End_of_Range"),
                 };
             }
 
@@ -363,21 +363,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)84,
-                    optimizedByteSequenceForFloatingPointNumber: true,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)84,
+                     true,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_ref_current_measurement_status",
-                    keyRef: "1a0e8311-3167-11e6-a709-70e2840a3eaa",
-                    key: "Temperature.Status",
-                    keytext: "Temperature.Status"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_ref_current_measurement_status",
+                     "1a0e8311-3167-11e6-a709-70e2840a3eaa",
+                     "Temperature.Status",
+                     "Temperature.Status"),
                 };
             }
 
@@ -393,20 +393,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)92,
-                    optimizedByteSequenceForFloatingPointNumber: false,
-                    offset: (byte)4),
+                     (byte)54,
+                     (byte)92,
+                     false,
+                     (byte)4),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "meas_pem06_pem_lamp_voltage_range_end_of_range",
-                    keyRef: "19e85da9-3167-11e6-8094-70e2840a3eaa",
-                    key: "Temperature.Range.End_of_Range",
-                    keytext: "Temperature.Range.End_of_Range"),
+                     "DeviceModelResources",
+                     "meas_pem06_pem_lamp_voltage_range_end_of_range",
+                     "19e85da9-3167-11e6-8094-70e2840a3eaa",
+                     "Temperature.Range.End_of_Range",
+                     "Temperature.Range.End_of_Range"),
                 };
             }
 
@@ -428,29 +428,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    communication: (byte)54,
-                    slot: (byte)71,
-                    optimizedByteSequenceForFloatingPointNumber: true),
+                     (byte)54,
+                     (byte)71,
+                     true),
                 new DeviceReadableWritableAttribute(
-                    isDeviceReadable: true,
-                    isDeviceWritable: false),
+                     true,
+                     false),
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(global::System.Convert.ToUInt16(0)),
                 new RefreshParametersAttribute(
                     new string[] {
                         "meas_pem06_pem_ref_current_range_begin_of_range", "meas_pem06_pem_ref_current_pv", "meas_pem06_pem_lamp_current_range_begin_of_range", "meas_pem06_pem_lamp_current_unit", "meas_pem06_pem_lamp_current_pv", "meas_pem06_pem_lamp_voltage_range_begin_of_range", "meas_pem06_pem_meas_value_range_end_of_range", "meas_pem06_pem_meas_value_pv", "meas_pem06_pem_lamp_voltage_unit", "meas_pem06_pem_meas_dataset_mc", "meas_pem06_pem_lamp_current_range_end_of_range", "meas_pem06_pem_meas_current_range_end_of_range", "meas_pem06_pem_ref_current_unit", "meas_pem06_pem_meas_current_unit", "meas_pem06_pem_meas_current_pv", "meas_pem06_pem_meas_current_measurement_status", "meas_pem06_pem_meas_value_unit", "meas_pem06_pem_lamp_voltage_pv", "meas_pem06_pem_lamp_current_measurement_status", "meas_pem06_pem_lamp_voltage_measurement_status", "meas_pem06_pem_meas_current_range_begin_of_range", "meas_pem06_pem_meas_value_measurement_status", "meas_pem06_pem_meas_value_range_begin_of_range", "meas_pem06_pem_ref_current_range_end_of_range", "meas_pem06_pem_ref_current_measurement_status", "meas_pem06_pem_lamp_voltage_range_end_of_range"}),
                 new ConstantLabelAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "st_rev",
-                    keyRef: "2380e0ac-3167-11e6-9051-70e2840a3eaa",
-                    key: "ST_REV",
-                    keytext: "ST_REV"),
+                     "DeviceModelResources",
+                     "st_rev",
+                     "2380e0ac-3167-11e6-9051-70e2840a3eaa",
+                     "ST_REV",
+                     "ST_REV"),
                 new ConstantHelpAttribute(
-                    parentcontext: "DeviceModelResources",
-                    scopecontext: "PA_ST_REV",
-                    keyRef: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                    key: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                    keytext: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
+                     "DeviceModelResources",
+                     "PA_ST_REV",
+                     "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                     "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                     "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
                 };
             }
         }

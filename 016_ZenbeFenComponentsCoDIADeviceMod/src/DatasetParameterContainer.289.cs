@@ -46,17 +46,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 var attrs = new DataObjectDecoratorAttributeBase[6];
 				
 				// constant attribute: CommunicationConfigPROFIBUSSlotAttribute
-				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x37, index: 0x54, isStructured: true, pnuOffset: 0x00);
+				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( 0x37,  0x54,  true,  0x00);
 				// constant attribute: DeviceReadableWritableAttribute
-				attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				attrs[1] = new DeviceReadableWritableAttribute( true,  false);
 				// constant attribute: NoConstraintsAttribute
 				attrs[2] = new NoConstraintsAttribute();
 				// constant attribute: DependencyAttribute
-				attrs[3] = new DependencyAttribute(type: typeof(meas_pem07_pem_ref_current_pv_global_dep), condition: new string[] { "$.Parameters.meas_pem07.meas_pem07_pem_ref_current_unit" });
+				attrs[3] = new DependencyAttribute( typeof(meas_pem07_pem_ref_current_pv_global_dep),  new string[] { "$.Parameters.meas_pem07.meas_pem07_pem_ref_current_unit" });
 				// constant attribute: DynamicUnitAttribute
-				attrs[4] = new DynamicUnitAttribute (baseName: "DeviceModelResources", prefix: "_unit", conditionId: "237e96b7-3167-11e6-8262-70e2840a3eaa", valueId: "unit", fallbackLabel: "UNIT");
+				attrs[4] = new DynamicUnitAttribute ( "DeviceModelResources",  "_unit",  "237e96b7-3167-11e6-8262-70e2840a3eaa",  "unit",  "UNIT");
 				// constant attribute: ConstantLabelAttribute
-				attrs[5] = new ConstantLabelAttribute (baseName: "DeviceModelResources", idref: "meas_pem07_pem_ref_current_pv", labelId: "1a0e8313-3167-11e6-98b8-70e2840a3eaa", fallbackLabel: "Temperature.PV", tooltipTextID: "Temperature.PV");
+				attrs[5] = new ConstantLabelAttribute ( "DeviceModelResources",  "meas_pem07_pem_ref_current_pv",  "1a0e8313-3167-11e6-98b8-70e2840a3eaa",  "Temperature.PV",  "Temperature.PV");
                 return attrs;
             }
             /// <summary>
@@ -68,15 +68,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 var attrs = new DataObjectDecoratorAttributeBase[5];
 				
 				// constant attribute: CommunicationConfigPROFIBUSSlotAttribute
-				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x37, index: 0x4E, isStructured: true, pnuOffset: 0x04);
+				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( 0x37,  0x4E,  true,  0x04);
 				// constant attribute: DeviceReadableWritableAttribute
-				attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				attrs[1] = new DeviceReadableWritableAttribute( true,  false);
 				// constant attribute: NoConstraintsAttribute
 				attrs[2] = new NoConstraintsAttribute();
 				// constant attribute: EDDEnumeratedListAttribute
 				attrs[3] = new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
 				// constant attribute: ConstantLabelAttribute
-				attrs[4] = new ConstantLabelAttribute (baseName: "DeviceModelResources", idref: "meas_pem07_pem_meas_value_measurement_status", labelId: "1a10cd60-3167-11e6-b9e5-70e2840a3eaa", fallbackLabel: "Temperature.Status", tooltipTextID: "Temperature.Status");
+				attrs[4] = new ConstantLabelAttribute ( "DeviceModelResources",  "meas_pem07_pem_meas_value_measurement_status",  "1a10cd60-3167-11e6-b9e5-70e2840a3eaa",  "Temperature.Status",  "Temperature.Status");
                 return attrs;
             }
             /// <summary>
@@ -89,9 +89,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 var attrs = new DataObjectDecoratorAttributeBase[6];
 				
 				// constant attribute: CommunicationConfigPROFIBUSSlotAttribute
-				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x37, index: 0x4F, isStructured: false);
+				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( 0x37,  0x4F,  false);
 				// constant attribute: DeviceReadableWritableAttribute
-				attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				attrs[1] = new DeviceReadableWritableAttribute( true,  false);
 				// constant attribute: NoConstraintsAttribute
 				attrs[2] = new NoConstraintsAttribute();
 				// constant attribute: ConstantU16DefaultAttribute
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// constant attribute: EDDEnumeratedListAttribute
 				attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
 				// constant attribute: ConstantLabelAttribute
-				attrs[5] = new ConstantLabelAttribute (baseName: "DeviceModelResources", idref: "meas_pem07_pem_meas_value_unit", labelId: "237e96b8-3167-11e6-9e50-70e2840a3eaa", fallbackLabel: "Temperature.Unit", tooltipTextID: "Temperature.Unit");
+				attrs[5] = new ConstantLabelAttribute ( "DeviceModelResources",  "meas_pem07_pem_meas_value_unit",  "237e96b8-3167-11e6-9e50-70e2840a3eaa",  "Temperature.Unit",  "Temperature.Unit");
                 return attrs;
             }
             /// <summary>
@@ -112,17 +112,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 var attrs = new DataObjectDecoratorAttributeBase[6];
 				
 				// constant attribute: CommunicationConfigPROFIBUSSlotAttribute
-				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x37, index: 0x51, isStructured: true, pnuOffset: 0x00);
+				attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( 0x37,  0x51,  true,  0x00);
 				// constant attribute: DeviceReadableWritableAttribute
-				attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+				attrs[1] = new DeviceReadableWritableAttribute( true,  false);
 				// constant attribute: NoConstraintsAttribute
 				attrs[2] = new NoConstraintsAttribute();
 				// constant attribute: DependencyAttribute
-				attrs[3] = new DependencyAttribute(type: typeof(meas_pem07_pem_meas_current_pv_global_dep), condition: new string[] { "$.Parameters.meas_pem07.meas_pem07_pem_meas_current_unit" });
+				attrs[3] = new DependencyAttribute( typeof(meas_pem07_pem_meas_current_pv_global_dep),  new string[] { "$.Parameters.meas_pem07.meas_pem07_pem_meas_current_unit" });
 				// constant attribute: DynamicUnitAttribute
-				attrs[4] = new DynamicUnitAttribute (baseName: "DeviceModelResources", prefix: "_unit", conditionId: "237e96b9-3167-11e6-9358-70e2840a3eaa", valueId: "unit", fallbackLabel: "UNIT");
+				attrs[4] = new DynamicUnitAttribute ( "DeviceModelResources",  "_unit",  "237e96b9-3167-11e6-9358-70e2840a3eaa",  "unit",  "UNIT");
 				// constant attribute: ConstantLabelAttribute
-				attrs[5] = new ConstantLabelAttribute (baseName: "DeviceModelResources", idref: "meas_pem07_pem_meas_current_pv", labelId: "1a002b85-3167-11e6-9bb2-70e2840a3eaa", fallbackLabel: "Temperature.PV", tooltipTextID: "Temperature.PV");
+				attrs[5] = new ConstantLabelAttribute ( "DeviceModelResources",  "meas_pem07_pem_meas_current_pv",  "1a002b85-3167-11e6-9bb2-70e2840a3eaa",  "Temperature.PV",  "Temperature.PV");
                 return attrs;
             }
             #endregion

@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)71, isStatic:true),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)71, true),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)106, isStatic:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)106, false),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1209),
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)100, isStatic:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)100, false),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1209),
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)82, isStatic:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute((byte)9, (byte)82, false),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute((ushort)1240),

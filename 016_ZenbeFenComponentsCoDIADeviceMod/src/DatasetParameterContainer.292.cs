@@ -23,8 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Has no attribute method here. The glass impedance value names it as a dependency, so
             /// its selection supplies that value's unit.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph01_glas_impedance_unit;
-            public EDDEnumerated8DataObject meas_ph01_ph_compensated_measurement_status;
             /// <summary>
             /// The ...Attrs factories keep the same order: fieldbus slot and index, read/write
             /// access, constraints, dependencies, then enumeration or unit and label. Each returns
@@ -47,7 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Index 85 directly follows the status at 84. This is the only entry whose slot
             /// attribute has no fourth argument.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph01_ph_compensated_unit;
             private static DataObjectDecoratorAttributeBase[] meas_ph01_ph_compensated_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -62,7 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Index 92, while the percent range start uses 95. Keep them apart, because two values
             /// at one index would read the same device data.
             /// </summary>
-            public EDDFloatDataObject meas_ph01_orp_mv_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_ph01_orp_mv_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -77,7 +73,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// unit is a dependency so that a change of unit is propagated to this value, which
             /// shows its unit through DynamicUnitAttribute and not as a fixed unit.
             /// </summary>
-            public EDDFloatDataObject meas_ph01_glas_impedance_pv;
             private static DataObjectDecoratorAttributeBase[] meas_ph01_glas_impedance_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -92,7 +87,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Same sensor-type dependency as the mV range start. Only the index and the label
             /// differ.
             /// </summary>
-            public EDDFloatDataObject meas_ph01_orp_percent_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] meas_ph01_orp_percent_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -106,7 +100,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Uses the same DS60_Enumerated8 list as the pH status. A change to that list affects
             /// both status values.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ph01_rh_meas_measurement_status;
             private static DataObjectDecoratorAttributeBase[] meas_ph01_rh_meas_measurement_status_Attrs()
             {
                 // Index 87 sits between the pH unit at 85 and the ORP mV range start at 92.

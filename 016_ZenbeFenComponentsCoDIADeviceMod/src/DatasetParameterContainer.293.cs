@@ -162,27 +162,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// Declared without an initializer, so it stays null until something assigns it. Any
             /// code that reads this field first must expect that.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_range_end_of_range;
             
             /// <summary>
             /// Holds no object until assigned. The status is an 8-bit enumeration, the same as the
             /// ph01 status fields, and the record built in meas_ph02_rh_meas_record_Attrs lists it
             /// after the process value.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph02_rh_meas_measurement_status;
             
             /// <summary>
             /// Holds no object until assigned. This is the humidity process value that
             /// meas_ph02_rh_meas_record_Attrs names as the first member of its record.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_pv;
             
             /// <summary>
             /// Holds no object until assigned. It is the lower bound paired with
             /// meas_ph02_rh_meas_range_end_of_range in the range record, and the record refers to
             /// it by this exact name.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
             
             /// <summary>
             /// Builds the attribute list for the ph02 humidity range record. The names must match

@@ -18,73 +18,61 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///	<para>Name: meas_ph03_glas_impedance_unit</para>
             ///	<para>Label: Glass impedance.Unit</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph03_glas_impedance_unit;
             
             /// <summary>
             ///	<para>Name: meas_ph03_ref_impedance_range_end_of_range</para>
             ///	<para>Label: Leakage current.Range.End_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_ref_impedance_range_end_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_orp_percent_range_begin_of_range</para>
             ///	<para>Label: ORPpercent.Range.Begin_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_orp_percent_range_begin_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_ph_temperature_damped_pv</para>
             ///	<para>Label: Temperature.PV</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_ph_temperature_damped_pv;
             
             /// <summary>
             ///	<para>Name: meas_ph03_ph_compensated_measurement_status</para>
             ///	<para>Label: pH.Status</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ph03_ph_compensated_measurement_status;
             
             /// <summary>
             ///	<para>Name: meas_ph03_glas_impedance_range_end_of_range</para>
             ///	<para>Label: GLAS_IMPEDANCE_RANGE.End_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_glas_impedance_range_end_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_ph_temperature_damped_range_end_of_range</para>
             ///	<para>Label: Temperature.Range.End_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_ph_temperature_damped_range_end_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_rh_meas_range_end_of_range</para>
             ///	<para>Label: rH.Range.End_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_rh_meas_range_end_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_ph_temperature_damped_unit</para>
             ///	<para>Label: Temperature.Unit</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph03_ph_temperature_damped_unit;
             
             /// <summary>
             ///	<para>Name: meas_ph03_leakage_current_range_begin_of_range</para>
             ///	<para>Label: Leakage current.Range.Begin_of_Range</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_leakage_current_range_begin_of_range;
             
             /// <summary>
             ///	<para>Name: meas_ph03_slope</para>
             ///	<para>Label: Slope</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_slope;
             
             /// <summary>
             ///	<para>Name: meas_ph03_glas_impedance_pv</para>
             ///	<para>Label: Glass impedance.PV</para>
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph03_glas_impedance_pv;
             
             /// <summary>
             /// Builds the decorator set for this range end. The order here is the order the

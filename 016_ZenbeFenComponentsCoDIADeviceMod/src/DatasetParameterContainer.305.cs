@@ -185,13 +185,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// These fields have no initializer here. They stay null until another part of this
             /// partial class assigns them, so nothing should read them before that happens.
             /// </summary>
-            public EDDEnumerated8DataObject meas_ph05_glas_impedance_measurement_status;
             
-            public EDDFloatDataObject meas_ph05_ph_temperature_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_ph05_ph_temperature_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_ph05_glas_impedance_pv;
             
             /// <summary>
             /// The strings must equal the field names exactly, since nothing in this method refers

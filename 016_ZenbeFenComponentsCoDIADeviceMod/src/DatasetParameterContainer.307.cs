@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
 				new ConstantU16DefaultAttribute(1209) ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ref_impedance_unit_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ref_impedance_unit_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ref_impedance_unit", "220404a4-3167-11e6-8686-70e2840a3eaa","Leakage current.Unit","Leakage current.Unit"), 
             }; }
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 98,false,0 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_glas_impedance_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_glas_impedance_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_glas_impedance_range_begin_of_range", "1a10cd10-3167-11e6-bab0-70e2840a3eaa","GLAS_IMPEDANCE_RANGE.Begin_of_Range","GLAS_IMPEDANCE_RANGE.Begin_of_Range"), 
             }; }
 
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 101,false,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_leakage_current_range_end_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_leakage_current_range_end_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_leakage_current_range_end_of_range", "1a09c841-3167-11e6-9de7-70e2840a3eaa","Leakage current.Range.End_of_Range","Leakage current.Range.End_of_Range"), 
             }; }
 
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 78,true,0 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ph_temperature_damped_pv_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type","$.Parameters.meas_ph05.meas_ph05_ph_temperature_damped_unit" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ph_temperature_damped_pv_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type","$.Parameters.meas_ph05.meas_ph05_ph_temperature_damped_unit" ) ,
 				new DynamicUnitAttribute("DeviceModelResources","_unit", "2206759e-3167-11e6-95f7-70e2840a3eaa","unit","UNIT"), 
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ph_temperature_damped_pv", "1a1a6a5a-3167-11e6-8c55-70e2840a3eaa","Temperature.PV","Temperature.PV"), 
             }; }
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 84,true,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ph_compensated_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ph_compensated_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ph_compensated_measurement_status", "19f8ff65-3167-11e6-9c37-70e2840a3eaa","pH.Status","pH.Status"), 
             }; }
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 92,false,0 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_orp_mv_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_orp_mv_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_orp_mv_range_begin_of_range", "1a289b45-3167-11e6-ace0-70e2840a3eaa","ORPmV.Range.Begin_of_Range","ORPmV.Range.Begin_of_Range"), 
             }; }
 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 78,true,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ph_temperature_damped_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ph_temperature_damped_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ph_temperature_damped_measurement_status", "1a1a6a5b-3167-11e6-a3fc-70e2840a3eaa","Temperature.Status","Temperature.Status"), 
             }; }
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 95,false,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_orp_percent_range_end_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_orp_percent_range_end_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_orp_percent_range_end_of_range", "19f44497-3167-11e6-8f6d-70e2840a3eaa","ORPpercent.Range.End_of_Range","ORPpercent.Range.End_of_Range"), 
             }; }
 
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 96,true,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_glas_impedance_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_glas_impedance_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_glas_impedance_measurement_status", "1a15af25-3167-11e6-90d3-70e2840a3eaa","Glass impedance.Status","Glass impedance.Status"), 
             }; }
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
 				new ConstantU16DefaultAttribute(Convert.ToUInt16( 0 )) ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_st_rev_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_st_rev_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new RefreshParametersAttribute("meas_ph05_glas_impedance_unit","meas_ph05_ph_compensated_pv","meas_ph05_leakage_current_unit","meas_ph05_ph_mv_damped_range_end_of_range","meas_ph05_ref_impedance_range_begin_of_range","meas_ph05_ph_mv_damped_measurement_status","meas_ph05_ref_impedance","meas_ph05_rh_meas_range_begin_of_range","meas_ph05_ph_compensated_range_end_of_range","meas_ph05_ref_impedance_unit","meas_ph05_glas_impedance_range_begin_of_range","meas_ph05_leakage_current_range_end_of_range","meas_ph05_ph_temperature_damped_pv","meas_ph05_ph_compensated_measurement_status","meas_ph05_orp_mv_range_begin_of_range","meas_ph05_ph_temperature_damped_measurement_status","meas_ph05_orp_percent_range_end_of_range","meas_ph05_glas_impedance_measurement_status","meas_ph05_ph_compensated_range_begin_of_range","meas_ph05_ph_mv_damped_unit","meas_ph05_ref_impedance_meas_pv","meas_ph05_orp_mv_measurement_status","meas_ph05_ph_compensated_unit","meas_ph05_glas_impedance_range_end_of_range","meas_ph05_ph_mv_damped_pv","meas_ph05_ph_temperature_damped_range_end_of_range","meas_ph05_leakage_current_range_begin_of_range","meas_ph05_orp_mv_pv","meas_ph05_orp_mv_range_end_of_range","meas_ph05_orp_percent_unit","meas_ph05_rh_meas_measurement_status","meas_ph05_ph_temperature_damped_unit","meas_ph05_ph_mv_damped_range_begin_of_range","meas_ph05_ref_impedance_meas_measurement_status","meas_ph05_leakage_current_measurement_status","meas_ph05_rh_meas_pv","meas_ph05_ref_impedance_range_end_of_range","meas_ph05_ph_temperature_damped_range_begin_of_range","meas_ph05_leakage_current_pv","meas_ph05_slope","meas_ph05_rh_meas_unit","meas_ph05_orp_percent_pv","meas_ph05_zero_point","meas_ph05_rh_meas_range_end_of_range","meas_ph05_orp_percent_range_begin_of_range","meas_ph05_orp_percent_measurement_status","meas_ph05_glas_impedance_pv","meas_ph05_orp_mv_unit"), 
 				new ConstantLabelAttribute("DeviceModelResources","st_rev", "2206759f-3167-11e6-9851-70e2840a3eaa","ST_REV","ST_REV"), 
 				new ConstantHelpAttribute("DeviceModelResources","PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."), 
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 86,false,0 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ph_compensated_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ph_compensated_range_begin_of_range_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ph_compensated_range_begin_of_range", "1a0e834a-3167-11e6-9b22-70e2840a3eaa","pH.Range.Begin_of_Range","pH.Range.Begin_of_Range"), 
             }; }
 
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
 				new ConstantU16DefaultAttribute((UInt16)1240) ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ph_mv_damped_unit_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ph_mv_damped_unit_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ph_mv_damped_unit", "220675a0-3167-11e6-a31b-70e2840a3eaa","Raw value.Unit","Raw value.Unit"), 
             }; }
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 105,true,0 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_ref_impedance_meas_pv_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type","$.Parameters.meas_ph05.meas_ph05_ref_impedance_unit" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ref_impedance_meas_pv_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type","$.Parameters.meas_ph05.meas_ph05_ref_impedance_unit" ) ,
 				new DynamicUnitAttribute("DeviceModelResources","_unit", "220675a1-3167-11e6-a171-70e2840a3eaa","unit","UNIT"), 
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ref_impedance_meas_pv", "19fb706c-3167-11e6-bbeb-70e2840a3eaa","Reference impedance.PV","Reference impedance.PV"), 
             }; }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 90,true,4 ) ,
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) ,
 				new NoConstraintsAttribute() ,
-				new DependencyAttribute(typeof(DatasetParameterContainer.meas_ph05_orp_mv_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_orp_mv_measurement_status_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)) ,
 				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_orp_mv_measurement_status", "1a3963ab-3167-11e6-a039-70e2840a3eaa","ORPmV.Status","ORPmV.Status"), 
             }; }

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 87, true, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_rh_meas_pv_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ph06.meas_ph06_rh_meas_unit"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_rh_meas_pv_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ph06.meas_ph06_rh_meas_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "220feb81-3167-11e6-b973-70e2840a3eaa", "unit", "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_rh_meas_pv", "19f444bd-3167-11e6-9cee-70e2840a3eaa", "rH.PV", "rH.PV")
                 };
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 101, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_leakage_current_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_leakage_current_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_leakage_current_range_end_of_range", "1a09c843-3167-11e6-9d6d-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
                 };
             }
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 89, false, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_rh_meas_range_begin_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_rh_meas_range_begin_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_rh_meas_range_begin_of_range", "1a075778-3167-11e6-8fb2-70e2840a3eaa", "rH.Range.Begin_of_Range", "rH.Range.Begin_of_Range")
                 };
             }
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_st_rev_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_st_rev_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "meas_ph06_ph_compensated_unit", "meas_ph06_ph_mv_damped_pv", "meas_ph06_ph_temperature_damped_unit", "meas_ph06_leakage_current_pv", "meas_ph06_zero_point", "meas_ph06_orp_percent_range_begin_of_range", "meas_ph06_ref_impedance_meas_pv", "meas_ph06_ph_temperature_damped_range_begin_of_range", "meas_ph06_orp_percent_range_end_of_range", "meas_ph06_orp_percent_measurement_status", "meas_ph06_rh_meas_unit", "meas_ph06_glas_impedance_range_end_of_range", "meas_ph06_glas_impedance_unit", "meas_ph06_rh_meas_range_end_of_range", "meas_ph06_orp_percent_pv", "meas_ph06_orp_mv_range_begin_of_range", "meas_ph06_ph_mv_damped_measurement_status", "meas_ph06_ph_compensated_range_begin_of_range", "meas_ph06_ph_temperature_damped_pv", "meas_ph06_ph_mv_damped_range_begin_of_range", "meas_ph06_ph_mv_damped_range_end_of_range", "meas_ph06_orp_mv_measurement_status", "meas_ph06_glas_impedance_range_begin_of_range", "meas_ph06_orp_percent_unit", "meas_ph06_ref_impedance_range_end_of_range", "meas_ph06_rh_meas_pv", "meas_ph06_leakage_current_range_end_of_range", "meas_ph06_rh_meas_range_begin_of_range", "meas_ph06_ph_temperature_damped_measurement_status", "meas_ph06_orp_mv_unit", "meas_ph06_rh_meas_measurement_status", "meas_ph06_ph_mv_damped_unit", "meas_ph06_glas_impedance_measurement_status", "meas_ph06_ph_temperature_damped_range_end_of_range", "meas_ph06_orp_mv_range_end_of_range", "meas_ph06_leakage_current_unit", "meas_ph06_ph_compensated_pv", "meas_ph06_leakage_current_range_begin_of_range", "meas_ph06_ph_compensated_measurement_status", "meas_ph06_ref_impedance_unit", "meas_ph06_glas_impedance_pv", "meas_ph06_ref_impedance", "meas_ph06_ref_impedance_meas_measurement_status", "meas_ph06_slope", "meas_ph06_orp_mv_pv", "meas_ph06_leakage_current_measurement_status", "meas_ph06_ph_compensated_range_end_of_range", "meas_ph06_ref_impedance_range_begin_of_range"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "st_rev", "220feb82-3167-11e6-93df-70e2840a3eaa", "ST_REV", "ST_REV"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 78, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_ph_temperature_damped_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_ph_temperature_damped_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_temperature_damped_measurement_status", "1a1a6a5e-3167-11e6-993c-70e2840a3eaa", "Temperature.Status", "Temperature.Status")
                 };
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1240),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_orp_mv_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_orp_mv_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_orp_mv_unit", "220feb83-3167-11e6-9a92-70e2840a3eaa", "ORPmV.Unit", "ORPmV.Unit")
                 };
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 87, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_rh_meas_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_rh_meas_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_rh_meas_measurement_status", "19f444be-3167-11e6-a697-70e2840a3eaa", "rH.Status", "rH.Status")
                 };
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1240),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_ph_mv_damped_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_ph_mv_damped_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_mv_damped_unit", "220feb84-3167-11e6-92b2-70e2840a3eaa", "Raw value.Unit", "Raw value.Unit")
                 };
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 96, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_glas_impedance_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_glas_impedance_measurement_status_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_glas_impedance_measurement_status", "1a15af28-3167-11e6-839b-70e2840a3eaa", "Glass impedance.Status", "Glass impedance.Status")
                 };
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 80, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_ph_temperature_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_ph_temperature_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_temperature_damped_range_end_of_range", "1a2fc6d5-3167-11e6-8e1c-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
                 };
             }
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 92, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_orp_mv_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_orp_mv_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_orp_mv_range_end_of_range", "1a289b48-3167-11e6-a9fe-70e2840a3eaa", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range")
                 };
             }
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1209),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_leakage_current_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_leakage_current_unit_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_leakage_current_unit", "220feb85-3167-11e6-ad9e-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
                 };
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 84, true, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_ph_compensated_pv_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ph06.meas_ph06_ph_compensated_unit"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_ph_compensated_pv_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ph06.meas_ph06_ph_compensated_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "220feb86-3167-11e6-9ca4-70e2840a3eaa", "unit", "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_compensated_pv", "19f8ff67-3167-11e6-bb71-70e2840a3eaa", "pH.PV", "pH.PV")
                 };
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(14, 101, false, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ph06Container.meas_ph06_leakage_current_range_begin_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph06_leakage_current_range_begin_of_range_global_dep), new string[] {"$.Parameters.sensor06.sensor06_active_sensor_type"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_leakage_current_range_begin_of_range", "1a09c842-3167-11e6-b10f-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
                 };
             }

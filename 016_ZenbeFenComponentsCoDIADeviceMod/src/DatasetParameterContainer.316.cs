@@ -388,65 +388,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             )
             );
 
-            public EDDFloatDataObject meas_ph07_rh_meas_pv = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_rh_meas_pv_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_orp_percent_range_end_of_range = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_orp_percent_range_end_of_range_Attrs
-            )
-            );
 
-            public EDDEnumerated16DataObject meas_ph07_leakage_current_unit = new EDDEnumerated16DataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_leakage_current_unit_Attrs
-            )
-            );
 
-            public EDDEnumerated16DataObject meas_ph07_glas_impedance_unit = new EDDEnumerated16DataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_glas_impedance_unit_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_ph_mv_damped_range_begin_of_range = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_ph_mv_damped_range_begin_of_range_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_rh_meas_range_end_of_range = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_rh_meas_range_end_of_range_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_orp_mv_range_begin_of_range = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_orp_mv_range_begin_of_range_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_ph_mv_damped_range_end_of_range = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_ph_mv_damped_range_end_of_range_Attrs
-            )
-            );
 
-            public EDDEnumerated8DataObject meas_ph07_glas_impedance_measurement_status = new EDDEnumerated8DataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_glas_impedance_measurement_status_Attrs
-            )
-            );
 
-            public EDDFloatDataObject meas_ph07_ph_temperature_damped_pv = new EDDFloatDataObject(
-                new DataObjectBase.AttributesProvider(
-                    meas_ph07_ph_temperature_damped_pv_Attrs
-            )
-            );
 
             #endregion
         }
@@ -460,13 +410,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// initializer, so each stays null until something assigns it. Code that reads them, or
             /// resolves the record member names below to these fields, must allow for null.
             /// </summary>
-            public EDDFloatDataObject meas_ph08_orp_mv_range_begin_of_range;
 
-            public EDDFloatDataObject meas_ph08_ph_compensated_pv;
 
-            public EDDEnumerated8DataObject meas_ph08_ph_compensated_measurement_status;
 
-            public EDDFloatDataObject meas_ph08_orp_mv_range_end_of_range;
 
 
             #endregion

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:78) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 78, true,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_ph_temperature_damped_measurement_status_global_dep", dependency-type "global" and expression(s) (1)  
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (DS60_Enumerated8)  
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     // Attribute 'ConstantLabel' "Temperature.Status" with guid "1a1a6a64-3167-11e6-af35-70e2840a3eaa" and origin Text ("Temperature.Status") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_ph_temperature_damped_measurement_status", labelGuid:"1a1a6a64-3167-11e6-af35-70e2840a3eaa", labelOriginTextKey: "Temperature.Status", labelDefaultText: "Temperature.Status")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_ph_temperature_damped_measurement_status", "1a1a6a64-3167-11e6-af35-70e2840a3eaa",  "Temperature.Status",  "Temperature.Status")
                 };
 
                 // A measured value and its status are read as one unit. This status uses position
@@ -60,15 +60,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:90) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 90, true,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_orp_mv_pv_global_dep", dependency-type "global" and expression(s) (2)  
                     new DependencyAttribute(typeof(meas_ph08_orp_mv_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type","$.Parameters.meas_ph08.meas_ph08_orp_mv_unit"),
                     // Attribute 'DynamicUnit'  
-                    new DynamicUnitAttribute(projectIdForLabel: "DeviceModelResources", labelId: "_unit", labelGuid: "21f5d3d3-3167-11e6-b03d-70e2840a3eaa", labelOriginTextKey: "unit", labelDefaultText: "UNIT"),
+                    new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "21f5d3d3-3167-11e6-b03d-70e2840a3eaa",  "unit",  "UNIT"),
                     // Attribute 'ConstantLabel' "ORPmV.PV" with guid "1a3963b3-3167-11e6-8f81-70e2840a3eaa" and origin Text ("ORPmV.PV") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_orp_mv_pv", labelGuid:"1a3963b3-3167-11e6-8f81-70e2840a3eaa", labelOriginTextKey: "ORPmV.PV", labelDefaultText: "ORPmV.PV")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_orp_mv_pv", "1a3963b3-3167-11e6-8f81-70e2840a3eaa",  "ORPmV.PV",  "ORPmV.PV")
                 };
 
                 // The ORP mV value sits at position 0 of slot 90, so the 4 bytes after it stay
@@ -92,13 +92,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:102) (DefaultValueSet:False) (Position:x) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 102, false),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_slope_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_slope_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "Slope" with guid "21f5d3d4-3167-11e6-a81a-70e2840a3eaa" and origin Text ("Slope") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_slope", labelGuid:"21f5d3d4-3167-11e6-a81a-70e2840a3eaa", labelOriginTextKey: "Slope", labelDefaultText: "Slope")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_slope", "21f5d3d4-3167-11e6-a81a-70e2840a3eaa",  "Slope",  "Slope")
                 };
 
                 // No position is given for the slope, so the entry is taken as a whole slot (102)
@@ -120,13 +120,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:86) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 86, false,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_ph_compensated_range_end_of_range_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_ph_compensated_range_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "pH.Range.End_of_Range" with guid "1a0e8351-3167-11e6-bf50-70e2840a3eaa" and origin Text ("pH.Range.End_of_Range") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_ph_compensated_range_end_of_range", labelGuid:"1a0e8351-3167-11e6-bf50-70e2840a3eaa", labelOriginTextKey: "pH.Range.End_of_Range", labelDefaultText: "pH.Range.End_of_Range")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_ph_compensated_range_end_of_range", "1a0e8351-3167-11e6-bf50-70e2840a3eaa",  "pH.Range.End_of_Range",  "pH.Range.End_of_Range")
                 };
 
                 // Range limits come in begin and end pairs inside one slot. This end of range is
@@ -148,15 +148,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:87) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 87, true,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_rh_meas_pv_global_dep", dependency-type "global" and expression(s) (2)  
                     new DependencyAttribute(typeof(meas_ph08_rh_meas_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type","$.Parameters.meas_ph08.meas_ph08_rh_meas_unit"),
                     // Attribute 'DynamicUnit'  
-                    new DynamicUnitAttribute(projectIdForLabel: "DeviceModelResources", labelId: "_unit", labelGuid: "21f81dc0-3167-11e6-86d5-70e2840a3eaa", labelOriginTextKey: "unit", labelDefaultText: "UNIT"),
+                    new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "21f81dc0-3167-11e6-86d5-70e2840a3eaa",  "unit",  "UNIT"),
                     // Attribute 'ConstantLabel' "rH.PV" with guid "19f444c3-3167-11e6-be34-70e2840a3eaa" and origin Text ("rH.PV") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_rh_meas_pv", labelGuid:"19f444c3-3167-11e6-be34-70e2840a3eaa", labelOriginTextKey: "rH.PV", labelDefaultText: "rH.PV")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_rh_meas_pv", "19f444c3-3167-11e6-be34-70e2840a3eaa",  "rH.PV",  "rH.PV")
                 };
 
                 // The rH value is read from position 0 of slot 87. Its unit comes from
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:94) (DefaultValueSet:False) (Position:x) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 94, false),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'ConstantU16Default' with 'defaultValue' "1342"  
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (ENUM16_PA_UNIT_Enumerated16)  
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     // Attribute 'ConstantLabel' "ORPpercent.Unit" with guid "21f81dc1-3167-11e6-9326-70e2840a3eaa" and origin Text ("ORPpercent.Unit") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_orp_percent_unit", labelGuid:"21f81dc1-3167-11e6-9326-70e2840a3eaa", labelOriginTextKey: "ORPpercent.Unit", labelDefaultText: "ORPpercent.Unit")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_orp_percent_unit", "21f81dc1-3167-11e6-9326-70e2840a3eaa",  "ORPpercent.Unit",  "ORPpercent.Unit")
                 };
 
                 // This unit is an unsigned 16-bit enumeration and fills the whole of slot 94. Its
@@ -210,13 +210,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:95) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 95, false,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_orp_percent_range_begin_of_range_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_orp_percent_range_begin_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "ORPpercent.Range.Begin_of_Range" with guid "19f4449c-3167-11e6-b5c6-70e2840a3eaa" and origin Text ("ORPpercent.Range.Begin_of_Range") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_orp_percent_range_begin_of_range", labelGuid:"19f4449c-3167-11e6-b5c6-70e2840a3eaa", labelOriginTextKey: "ORPpercent.Range.Begin_of_Range", labelDefaultText: "ORPpercent.Range.Begin_of_Range")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_orp_percent_range_begin_of_range", "19f4449c-3167-11e6-b5c6-70e2840a3eaa",  "ORPpercent.Range.Begin_of_Range",  "ORPpercent.Range.Begin_of_Range")
                 };
 
                 // The begin of range for the ORP percent value sits at position 0 of slot 95.
@@ -237,15 +237,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:84) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 84, true,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_ph_compensated_pv_global_dep", dependency-type "global" and expression(s) (2)  
                     new DependencyAttribute(typeof(meas_ph08_ph_compensated_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type","$.Parameters.meas_ph08.meas_ph08_ph_compensated_unit"),
                     // Attribute 'DynamicUnit'  
-                    new DynamicUnitAttribute(projectIdForLabel: "DeviceModelResources", labelId: "_unit", labelGuid: "21f81dc2-3167-11e6-927b-70e2840a3eaa", labelOriginTextKey: "unit", labelDefaultText: "UNIT"),
+                    new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "21f81dc2-3167-11e6-927b-70e2840a3eaa",  "unit",  "UNIT"),
                     // Attribute 'ConstantLabel' "pH.PV" with guid "19f8ff6d-3167-11e6-b731-70e2840a3eaa" and origin Text ("pH.PV") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_ph_compensated_pv", labelGuid:"19f8ff6d-3167-11e6-b731-70e2840a3eaa", labelOriginTextKey: "pH.PV", labelDefaultText: "pH.PV")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_ph_compensated_pv", "19f8ff6d-3167-11e6-b731-70e2840a3eaa",  "pH.PV",  "pH.PV")
                 };
 
                 // The compensated pH value occupies position 0 of slot 84, which it shares with
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:96) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 96, true,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_glas_impedance_measurement_status_global_dep", dependency-type "global" and expression(s) (1)  
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (DS60_Enumerated8)  
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     // Attribute 'ConstantLabel' "Glass impedance.Status" with guid "1a15af2e-3167-11e6-b38a-70e2840a3eaa" and origin Text ("Glass impedance.Status") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_glas_impedance_measurement_status", labelGuid:"1a15af2e-3167-11e6-b38a-70e2840a3eaa", labelOriginTextKey: "Glass impedance.Status", labelDefaultText: "Glass impedance.Status")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_glas_impedance_measurement_status", "1a15af2e-3167-11e6-b38a-70e2840a3eaa",  "Glass impedance.Status",  "Glass impedance.Status")
                 };
 
                 // The glass impedance status is the byte at position 4 of slot 96. It uses the
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:93) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 93, true,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_orp_percent_measurement_status_global_dep", dependency-type "global" and expression(s) (1)  
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (DS60_Enumerated8)  
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     // Attribute 'ConstantLabel' "ORP%.Status" with guid "1a15af46-3167-11e6-8319-70e2840a3eaa" and origin Text ("ORP%.Status") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_orp_percent_measurement_status", labelGuid:"1a15af46-3167-11e6-8319-70e2840a3eaa", labelOriginTextKey: "ORP%.Status", labelDefaultText: "ORP%.Status")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_orp_percent_measurement_status", "1a15af46-3167-11e6-8319-70e2840a3eaa",  "ORP%.Status",  "ORP%.Status")
                 };
 
                 // The ORP percent status is at position 4 of slot 93. Its unit is in slot 94 and
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:84) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 84, true,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_ph_compensated_measurement_status_global_dep", dependency-type "global" and expression(s) (1)  
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (DS60_Enumerated8)  
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     // Attribute 'ConstantLabel' "pH.Status" with guid "19f8ff6e-3167-11e6-98ac-70e2840a3eaa" and origin Text ("pH.Status") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_ph_compensated_measurement_status", labelGuid:"19f8ff6e-3167-11e6-98ac-70e2840a3eaa", labelOriginTextKey: "pH.Status", labelDefaultText: "pH.Status")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_ph_compensated_measurement_status", "19f8ff6e-3167-11e6-98ac-70e2840a3eaa",  "pH.Status",  "pH.Status")
                 };
 
                 // This status byte has the same index, slot and position as the other DS60 status
@@ -355,13 +355,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:89) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 89, false,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_rh_meas_range_begin_of_range_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_rh_meas_range_begin_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "rH.Range.Begin_of_Range" with guid "1a07577c-3167-11e6-a25a-70e2840a3eaa" and origin Text ("rH.Range.Begin_of_Range") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_rh_meas_range_begin_of_range", labelGuid:"1a07577c-3167-11e6-a25a-70e2840a3eaa", labelOriginTextKey: "rH.Range.Begin_of_Range", labelDefaultText: "rH.Range.Begin_of_Range")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_rh_meas_range_begin_of_range", "1a07577c-3167-11e6-a25a-70e2840a3eaa",  "rH.Range.Begin_of_Range",  "rH.Range.Begin_of_Range")
                 };
 
                 // The rH begin of range is the float at position 0 of slot 89. That keeps range
@@ -382,13 +382,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:98) (DefaultValueSet:False) (Position:0) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 98, false,0),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_glas_impedance_range_begin_of_range_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_glas_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "GLAS_IMPEDANCE_RANGE.Begin_of_Range" with guid "1a10cd16-3167-11e6-a62c-70e2840a3eaa" and origin Text ("GLAS_IMPEDANCE_RANGE.Begin_of_Range") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_glas_impedance_range_begin_of_range", labelGuid:"1a10cd16-3167-11e6-a62c-70e2840a3eaa", labelOriginTextKey: "GLAS_IMPEDANCE_RANGE.Begin_of_Range", labelDefaultText: "GLAS_IMPEDANCE_RANGE.Begin_of_Range")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_glas_impedance_range_begin_of_range", "1a10cd16-3167-11e6-a62c-70e2840a3eaa",  "GLAS_IMPEDANCE_RANGE.Begin_of_Range",  "GLAS_IMPEDANCE_RANGE.Begin_of_Range")
                 };
 
                 // The glass impedance begin of range is at position 0 of slot 98. The status of
@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:88) (DefaultValueSet:False) (Position:x) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 88, false),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'ConstantU16Default' with 'defaultValue' "34014"  
@@ -419,7 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (ENUM16_PA_UNIT_Enumerated16)  
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     // Attribute 'ConstantLabel' "rH.Unit" with guid "21f81dc4-3167-11e6-99d8-70e2840a3eaa" and origin Text ("rH.Unit") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_rh_meas_unit", labelGuid:"21f81dc4-3167-11e6-99d8-70e2840a3eaa", labelOriginTextKey: "rH.Unit", labelDefaultText: "rH.Unit")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_rh_meas_unit", "21f81dc4-3167-11e6-99d8-70e2840a3eaa",  "rH.Unit",  "rH.Unit")
                 };
 
                 // The rH unit is a 16-bit enumeration read as a whole slot (88). Its default 34014
@@ -442,13 +442,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:83) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 83, false,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_ph_mv_damped_range_end_of_range_global_dep", dependency-type "global" and expression(s) (1)  
                     new DependencyAttribute(typeof(meas_ph08_ph_mv_damped_range_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                     // Attribute 'ConstantLabel' "Raw value.Range.End_of_Range" with guid "1a23e014-3167-11e6-a254-70e2840a3eaa" and origin Text ("Raw value.Range.End_of_Range") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_ph_mv_damped_range_end_of_range", labelGuid:"1a23e014-3167-11e6-a254-70e2840a3eaa", labelOriginTextKey: "Raw value.Range.End_of_Range", labelDefaultText: "Raw value.Range.End_of_Range")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_ph_mv_damped_range_end_of_range", "1a23e014-3167-11e6-a254-70e2840a3eaa",  "Raw value.Range.End_of_Range",  "Raw value.Range.End_of_Range")
                 };
 
                 // The raw mV range end uses position 4 of slot 83, after a 4-byte begin value. The
@@ -469,7 +469,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // PROFIBUS - CommunicationConfigPROFIBUSSlotAttribute ( information (Index:16) (Slot:99) (DefaultValueSet:False) (Position:4) )  
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 99, true,4),
                     // Attribute 'NotClearable'  
-                    new DeviceReadableWritableAttribute(isWritable: true, isClearable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     // Attribute 'NoConstraints'  
                     new NoConstraintsAttribute(),
                     // Attribute 'Dependency' with full-qualified dependency-name "$.Parameters.meas_ph08.meas_ph08_leakage_current_measurement_status_global_dep", dependency-type "global" and expression(s) (1)  
@@ -477,7 +477,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // Attribute 'ConstantEDDEnumeratedList' with enum list (DS60_Enumerated8)  
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     // Attribute 'ConstantLabel' "Leakage current.Status" with guid "1a23e05d-3167-11e6-bd8e-70e2840a3eaa" and origin Text ("Leakage current.Status") located in project "DeviceModelResources".  
-                    new ConstantLabelAttribute(projectIdForLabel: "DeviceModelResources", labelId: "meas_ph08_leakage_current_measurement_status", labelGuid:"1a23e05d-3167-11e6-bd8e-70e2840a3eaa", labelOriginTextKey: "Leakage current.Status", labelDefaultText: "Leakage current.Status")
+                    new ConstantLabelAttribute( "DeviceModelResources",  "meas_ph08_leakage_current_measurement_status", "1a23e05d-3167-11e6-bd8e-70e2840a3eaa",  "Leakage current.Status",  "Leakage current.Status")
                 };
 
                 // The leakage current status is at position 4 of slot 99, next to the glass

@@ -18,37 +18,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Each field has a matching static method named after it with an _Attrs suffix that
             /// builds its attribute list. Renaming one without the other breaks that pairing.
             /// </summary>
-            public EDDFloatDataObject ai10_simulate_simulate_value;
             
-            public EDDEnumerated8DataObject ai10_mode_blk_normal;
             
-            public EDDFloatDataObject ai10_out_scale_eu_at_100;
             
-            public EDDFloatDataObject ai10_lo_lo_lim;
             
-            public EDDEnumerated8DataObject ai10_mode_blk_permitted;
             
-            public EDDFloatDataObject ai10_out_value;
             
-            public EDDU32DataObject ai10_batch_batch_id;
             
-            public EDDFloatDataObject ai10_pv_scale_begin_of_range;
             
-            public EDDFloatDataObject ai10_pv_ftime;
             
-            public EDDFloatDataObject ai10_hi_lim;
             
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unreported;
             
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unacknowledged;
             
-            public EDDEnumerated16DataObject ai10_out_scale_units_index;
             
-            public EDDFloatDataObject ai10_pv_scale_end_of_range;
             
-            public EDDU8DataObject ai10_simulate_simulate_enabled;
             
-            public EDDEnumerated8DataObject ai10_mode_blk_actual;
             
             /// <summary>
             /// Every attribute builder fills exactly as many entries as it allocates. Any element

@@ -21,16 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Each field here is decorated by the static method named after it with the suffix
             /// _Attrs. Renaming a field without renaming its method breaks that pairing.
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph08_ph_compensated_unit;
-            public EDDEnumerated8DataObject meas_ph08_orp_mv_measurement_status;
-            public EDDEnumerated8DataObject meas_ph08_rh_meas_measurement_status;
-            public EDDFloatDataObject meas_ph08_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_ph08_leakage_current_range_end_of_range;
-            public EDDFloatDataObject meas_ph08_ph_mv_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_ph08_zero_point;
-            public EDDFloatDataObject meas_ph08_ref_impedance_meas_pv;
-            public EDDEnumerated16DataObject meas_ph08_ref_impedance_unit;
-            public EDDFloatDataObject meas_ph08_ref_impedance;
             /// <summary>
             /// Every attribute set in this container uses slot 16 and a distinct index, so the
             /// index alone identifies the value within the channel. A new entry needs an index not

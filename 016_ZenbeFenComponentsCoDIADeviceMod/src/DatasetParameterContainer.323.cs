@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			  
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_st_rev_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_st_rev_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					 
 					
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_sac_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_sac_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_absorption_damped_measurement_status_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_absorption_damped_measurement_status_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_csb_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_csb_damped_unit" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_csb_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_csb_damped_unit" } ),
 					
 					
 						
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_absorption_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_absorption_damped_unit" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_absorption_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_absorption_damped_unit" } ),
 					
 					
 						
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_khb_damped_measurement_status_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_khb_damped_measurement_status_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_doc_damped_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_doc_damped_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_sac_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_sac_damped_unit" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_sac_damped_pv_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_sac01.meas_sac01_sac_sac_damped_unit" } ),
 					
 					
 						
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_khb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_khb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_bsb_damped_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_bsb_damped_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_doc_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_doc_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			  
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_transmission_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_transmission_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			  
 					
 						
-						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.meas_sac01_sac_doc_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
+						new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac01_sac_doc_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" } ),
 					
 					
 						

@@ -39,55 +39,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         public partial class meas_sac01Container : DataObjectContainerBase
         {
             /// <summary>FDI DataObject 'meas_sac01_sac_transmission_damped_unit'.</summary>
-            public EDDEnumerated16DataObject meas_sac01_sac_transmission_damped_unit;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_toc_damped_unit'.</summary>
-            public EDDEnumerated16DataObject meas_sac01_sac_toc_damped_unit;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_toc_damped_pv'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_toc_damped_pv;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_absorption_damped_range_end_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_absorption_damped_range_end_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_doc_damped_measurement_status'.</summary>
-            public EDDEnumerated8DataObject meas_sac01_sac_doc_damped_measurement_status;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_toc_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_toc_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_transmission_damped_pv'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_transmission_damped_pv;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_temperature_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_temperature_damped_measurement_status'.</summary>
-            public EDDEnumerated8DataObject meas_sac01_sac_temperature_damped_measurement_status;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_transmission_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_transmission_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_csb_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_csb_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_khb_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_khb_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_temperature_damped_unit'.</summary>
-            public EDDEnumerated16DataObject meas_sac01_sac_temperature_damped_unit;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_temperature_damped_range_end_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_temperature_damped_range_end_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_sac_damped_range_begin_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_sac_damped_range_begin_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_ubt10_damped_range_end_of_range'.</summary>
-            public EDDFloatDataObject meas_sac01_sac_ubt10_damped_range_end_of_range;
             
             /// <summary>FDI DataObject 'meas_sac01_sac_csb_damped_measurement_status'.</summary>
-            public EDDEnumerated8DataObject meas_sac01_sac_csb_damped_measurement_status;
             
             /// <summary>
             /// Builds the decorators for the damped TOC primary value. The framework reads the

@@ -11,33 +11,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// method named after the field plus "_Attrs", so renaming a field means renaming that
             /// method and the matching "_global_dep" type together.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_sac_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_absorption_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_csb_damped_range_end_of_range;
             /// <summary>
             /// Status parameters use an 8-bit enumerated object and the list type DS60_Enumerated8.
             /// Unit parameters use a 16-bit enumerated object, so a unit default has to fit in 16
             /// bits.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_sac02_sac_bsb_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_absorption_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_ubt10_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_doc_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_temperature_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_doc_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_khb_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_sac02_sac_doc_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_doc_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_absorption_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_bsb_damped_range_begin_of_range;
             /// <summary>
             /// This unit field is listed in the dependency paths of meas_sac02_sac_sac_damped_pv,
             /// so the displayed value depends on the unit chosen here.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac02_sac_sac_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_sac02_sac_toc_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac02_sac_doc_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac02_sac_absorption_damped_unit;
             #endregion
 
             #region DataObjectDecorators

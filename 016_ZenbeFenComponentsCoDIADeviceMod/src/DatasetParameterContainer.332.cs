@@ -54,7 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_pv;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_absorption_damped_range_begin_of_range' (1a396448-3167-11e6-8c76-70e2840a3eaa).
@@ -67,7 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_absorption_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_unit' (22b441d2-3167-11e6-ac3f-70e2840a3eaa).
@@ -83,7 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_temperature_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_doc_damped_range_end_of_range' (1a2d7d19-3167-11e6-834a-70e2840a3eaa).
@@ -96,7 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_doc_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_toc_damped_unit' (22b441d3-3167-11e6-bb7d-70e2840a3eaa).
@@ -112,7 +108,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_toc_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_range_end_of_range' (1a0e83c0-3167-11e6-bf30-70e2840a3eaa).
@@ -125,7 +120,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_temperature_damped_measurement_status' (1a1a6a13-3167-11e6-b6e1-70e2840a3eaa).
@@ -138,7 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_temperature_damped_measurement_status;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_csb_damped_range_begin_of_range' (1a10cd69-3167-11e6-9dec-70e2840a3eaa).
@@ -151,7 +144,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_csb_damped_range_end_of_range' (1a10cd6a-3167-11e6-b4af-70e2840a3eaa).
@@ -164,7 +156,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_csb_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_doc_damped_unit' (22b441d4-3167-11e6-a6c7-70e2840a3eaa).
@@ -180,7 +171,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_doc_damped_unit;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_absorption_damped_measurement_status' (1a1a6a2b-3167-11e6-8232-70e2840a3eaa).
@@ -193,7 +183,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_absorption_damped_measurement_status;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_transmission_damped_range_end_of_range' (1a3481d0-3167-11e6-9951-70e2840a3eaa).
@@ -206,7 +195,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_transmission_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_bsb_damped_range_begin_of_range' (19f444ca-3167-11e6-bfdc-70e2840a3eaa).
@@ -219,7 +207,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_bsb_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_sac_damped_range_begin_of_range' (1a10cd2e-3167-11e6-9ef4-70e2840a3eaa).
@@ -232,7 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_begin_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_sac_damped_range_end_of_range' (1a10cd2f-3167-11e6-9a38-70e2840a3eaa).
@@ -245,7 +231,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_range_end_of_range;
 
             ///-------------------------------------------------------------------------------------------------
             /// <summary>   Variable 'meas_sac03_sac_switchdataset' (22b441d5-3167-11e6-a73c-70e2840a3eaa).
@@ -258,7 +243,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             ///             <para>
             ///             Variable refers to BLOCK 'SENSOR3_ABS_TRANS' 
             ///             </para></summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_switchdataset;
 
             /// <summary>
             /// The temperature PV is the offset-0 part of slot 19, index 78; its status is the
@@ -316,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 79, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1001),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1001),
             new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_temperature_damped_unit", "22b441d2-3167-11e6-ac3f-70e2840a3eaa", "Temperature.Unit", "Temperature.Unit"),
@@ -359,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 94, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
             new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_toc_damped_unit", "22b441d3-3167-11e6-bb7d-70e2840a3eaa", "TOC.Unit", "TOC.Unit"),
@@ -461,7 +445,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 97, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
             new DependencyAttribute(typeof(meas_sac03_sac_doc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_doc_damped_unit", "22b441d4-3167-11e6-a6c7-70e2840a3eaa", "DOC.Unit", "DOC.Unit"),
@@ -583,7 +567,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new CommunicationConfigPROFIBUSSlotAttribute(19, 105, false),
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ true),
             new NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
             new DependencyAttribute(typeof(meas_sac03_sac_switchdataset_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
             new ConstantEDDEnumeratedListAttribute(typeof(ENUM8_SAC_SWITCHDATASET_Enumerated8)),

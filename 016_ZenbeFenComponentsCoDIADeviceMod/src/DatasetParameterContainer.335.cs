@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Enumeration representing DOC Status
             /// </summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_doc_damped_measurement_status;
 
             /// <summary>
             /// Property attributes for meas_sac03_sac_doc_damped_measurement_status

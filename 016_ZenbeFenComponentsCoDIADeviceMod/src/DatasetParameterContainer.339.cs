@@ -33,11 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// above.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(81), (System.Boolean)(true), (System.Byte)((byte)0)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_sac_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_sac04.meas_sac04_sac_sac_damped_unit"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceName: "DeviceModelResources", key: "_unit", guid: "23431450-3167-11e6-a0b1-70e2840a3eaa", text: "unit", originalText: "UNIT"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_sac_damped_pv", guid: "1a26517b-3167-11e6-a48f-70e2840a3eaa", text: "SAC.PV", originalText: "SAC.PV") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "23431450-3167-11e6-a0b1-70e2840a3eaa",  "unit",  "UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_sac_damped_pv",  "1a26517b-3167-11e6-a48f-70e2840a3eaa",  "SAC.PV",  "SAC.PV") };
 			}
 
 			/// <summary>
@@ -50,10 +50,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// entries pass true.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(108), (System.Boolean)(false), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_ubt10_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_ubt10_damped_range_end_of_range", guid: "1a3963f5-3167-11e6-b038-70e2840a3eaa", text: "KHB.Range.End_of_Range", originalText: "KHB.Range.End_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_ubt10_damped_range_end_of_range",  "1a3963f5-3167-11e6-b038-70e2840a3eaa",  "KHB.Range.End_of_Range",  "KHB.Range.End_of_Range") };
 			}
 
 			/// <summary>
@@ -64,10 +64,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(101), (System.Boolean)(false), (System.Byte)(0.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_bsb_damped_range_begin_of_range", guid: "19f444cc-3167-11e6-8947-70e2840a3eaa", text: "DOC.Range.Begin_of_Range", originalText: "DOC.Range.Begin_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_bsb_damped_range_begin_of_range",  "19f444cc-3167-11e6-8947-70e2840a3eaa",  "DOC.Range.Begin_of_Range",  "DOC.Range.Begin_of_Range") };
 			}
 
 			/// <summary>
@@ -78,10 +78,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(92), (System.Boolean)(false), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_csb_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_csb_damped_range_end_of_range", guid: "1a10cd6c-3167-11e6-a2c6-70e2840a3eaa", text: "CSB.Range.End_of_Range", originalText: "CSB.Range.End_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_csb_damped_range_end_of_range",  "1a10cd6c-3167-11e6-a2c6-70e2840a3eaa",  "CSB.Range.End_of_Range",  "CSB.Range.End_of_Range") };
 			}
 
 			/// <summary>
@@ -91,10 +91,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(83), (System.Boolean)(false), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_sac_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_sac_damped_range_end_of_range", guid: "1a10cd31-3167-11e6-89dd-70e2840a3eaa", text: "SAC.Range.End_of_Range", originalText: "SAC.Range.End_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_sac_damped_range_end_of_range",  "1a10cd31-3167-11e6-89dd-70e2840a3eaa",  "SAC.Range.End_of_Range",  "SAC.Range.End_of_Range") };
 			}
 
 			/// <summary>
@@ -105,11 +105,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(96), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_doc_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_doc_damped_measurement_status", guid: "1a2650d7-3167-11e6-a67a-70e2840a3eaa", text: "DOC.Status", originalText: "DOC.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_doc_damped_measurement_status",  "1a2650d7-3167-11e6-a67a-70e2840a3eaa",  "DOC.Status",  "DOC.Status") };
 			}
 
 			/// <summary>
@@ -120,10 +120,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(89), (System.Boolean)(false), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_absorption_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_absorption_damped_range_end_of_range", guid: "1a39644b-3167-11e6-a7fb-70e2840a3eaa", text: "Absorbtion.Range.End_of_Range", originalText: "Absorbtion.Range.End_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_absorption_damped_range_end_of_range",  "1a39644b-3167-11e6-a7fb-70e2840a3eaa",  "Absorbtion.Range.End_of_Range",  "Absorbtion.Range.End_of_Range") };
 			}
 
 			/// <summary>
@@ -134,11 +134,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(78), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_temperature_damped_measurement_status", guid: "1a1a6a16-3167-11e6-932b-70e2840a3eaa", text: "Temperature.Status", originalText: "Temperature.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_temperature_damped_measurement_status",  "1a1a6a16-3167-11e6-932b-70e2840a3eaa",  "Temperature.Status",  "Temperature.Status") };
 			}
 
 			/// <summary>
@@ -148,11 +148,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(84), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_transmission_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_transmission_damped_measurement_status", guid: "19e6139c-3167-11e6-8fd9-70e2840a3eaa", text: "Transmission.Status", originalText: "Transmission.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_transmission_damped_measurement_status",  "19e6139c-3167-11e6-8fd9-70e2840a3eaa",  "Transmission.Status",  "Transmission.Status") };
 			}
 
 			/// <summary>
@@ -166,11 +166,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// meas_sac04_sac_toc_damped_unit.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(93), (System.Boolean)(true), (System.Byte)(0.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_toc_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_sac04.meas_sac04_sac_toc_damped_unit"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceName: "DeviceModelResources", key: "_unit", guid: "23431451-3167-11e6-aff4-70e2840a3eaa", text: "unit", originalText: "UNIT"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_toc_damped_pv", guid: "1a3481ba-3167-11e6-bfb6-70e2840a3eaa", text: "TOC.PV", originalText: "TOC.PV") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "23431451-3167-11e6-aff4-70e2840a3eaa",  "unit",  "UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_toc_damped_pv",  "1a3481ba-3167-11e6-bfb6-70e2840a3eaa",  "TOC.PV",  "TOC.PV") };
 			}
 
 			/// <summary>
@@ -181,11 +181,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(93), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_toc_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_toc_damped_measurement_status", guid: "1a3481bb-3167-11e6-b512-70e2840a3eaa", text: "TOC.Status", originalText: "TOC.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_toc_damped_measurement_status",  "1a3481bb-3167-11e6-b512-70e2840a3eaa",  "TOC.Status",  "TOC.Status") };
 			}
 
 			/// <summary>
@@ -198,12 +198,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// code outside that list has no entry to show.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(88), (System.Boolean)(false)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)(1997)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_absorption_damped_unit_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_absorption_damped_unit", guid: "23431452-3167-11e6-9e66-70e2840a3eaa", text: "Absorbtion.Unit", originalText: "Absorbtion.Unit") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_absorption_damped_unit",  "23431452-3167-11e6-9e66-70e2840a3eaa",  "Absorbtion.Unit",  "Absorbtion.Unit") };
 			}
 
 			/// <summary>
@@ -214,11 +214,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(99), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_bsb_damped_measurement_status", guid: "1a17f938-3167-11e6-8f22-70e2840a3eaa", text: "BSB.Status", originalText: "BSB.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_bsb_damped_measurement_status",  "1a17f938-3167-11e6-8f22-70e2840a3eaa",  "BSB.Status",  "BSB.Status") };
 			}
 
 			/// <summary>
@@ -231,11 +231,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// dependency, so a unit change re-evaluates it.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(99), (System.Boolean)(true), (System.Byte)(0.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_sac04.meas_sac04_sac_bsb_damped_unit"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceName: "DeviceModelResources", key: "_unit", guid: "23431453-3167-11e6-b1ff-70e2840a3eaa", text: "unit", originalText: "UNIT"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_bsb_damped_pv", guid: "1a17f937-3167-11e6-9975-70e2840a3eaa", text: "BSB.PV", originalText: "BSB.PV") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "23431453-3167-11e6-b1ff-70e2840a3eaa",  "unit",  "UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_bsb_damped_pv",  "1a17f937-3167-11e6-9975-70e2840a3eaa",  "BSB.PV",  "BSB.PV") };
 			}
 
 			/// <summary>
@@ -245,11 +245,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			{
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(102), (System.Boolean)(true), (System.Byte)(4.0f)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:false ),
+				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_khb_damped_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_khb_damped_measurement_status", guid: "19f44480-3167-11e6-868f-70e2840a3eaa", text: "KHB.Status", originalText: "KHB.Status") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_khb_damped_measurement_status",  "19f44480-3167-11e6-868f-70e2840a3eaa",  "KHB.Status",  "KHB.Status") };
 			}
 
 			/// <summary>
@@ -262,13 +262,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// the level found at $.Parameters.LocalUserLevel, against an access level of 1.
 				return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(20), (byte)(107), (System.Boolean)(false)),
-				new DeviceReadableWritableAttribute( isReadable:true, isWritable:true ),
+				new DeviceReadableWritableAttribute( true, true ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)(1097)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_uvt10_damped_unit_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( currentAccessUserLevel:1,userLevelPath:"$.Parameters.LocalUserLevel"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( 1,"$.Parameters.LocalUserLevel"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", key: "meas_sac04_sac_uvt10_damped_unit", guid: "23431454-3167-11e6-b358-70e2840a3eaa", text: "KHB.Unit", originalText: "KHB.Unit") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_uvt10_damped_unit",  "23431454-3167-11e6-b358-70e2840a3eaa",  "KHB.Unit",  "KHB.Unit") };
 			}
 		}
 	}

@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     ///  meas_sac12_sac_bsb_range_begin_of_range
     ///  meas_sac12_sac_bsb_range_end_of_range
     /// </summary>
-    public class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
         /// <summary>
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         ///  meas_sac12_sac_bsb_range_begin_of_range
         ///  meas_sac12_sac_bsb_range_end_of_range
         /// </summary>
-        public class meas_sac05Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+        public partial class meas_sac05Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
             /// <summary>

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     /// holds static factories that return the attribute arrays decorating one parameter, and an
     /// entry's meaning depends on the attribute types and the arguments given in each array.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Parameters of the meas_sac08 block. Every parameter shown here is addressed in PROFIBUS
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         /// moved, its index must not collide with one already in use in this slot. For example,
         /// temperature uses 0x4e for status and 0x4f for unit, and transmission PV uses 0x54.
         /// </summary>
-        public class meas_sac08Container : DataObjectContainerBase
+        public partial class meas_sac08Container : DataObjectContainerBase
         {
             /// <summary>
             /// The record factories carry only member names. The strings must match the names of

@@ -14,87 +14,61 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	// UCR/SDR: 0, implementation ID (HART device)/tag name (data type): 155E_0401_CA80xx
 	// --- EDD meta data object ---
 
-	public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		public partial class meas_turbidity02Container : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+		public partial class meas_turbidity02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
 			// Item tag name: meas_turbidity02_tu_turbidity_damped_range_begin_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_damped_range_begin_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_percent_damped_range_begin_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_percent_damped_range_begin_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_cust_damped_unit
-			public EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_cust_damped_unit;
 
 			// Item tag name: meas_turbidity02_tu_temperature_damped_pv
-			public EDDFloatDataObject meas_turbidity02_tu_temperature_damped_pv;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_percent_damped_unit
-			public EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_percent_damped_unit;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_percent_damped_range_end_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_percent_damped_range_end_of_range;
 
 			// Item tag name: meas_turbidity02_tu_temperature_damped_unit
-			public EDDEnumerated16DataObject meas_turbidity02_tu_temperature_damped_unit;
 
 			// Item tag name: meas_turbidity02_tu_temperature_damped_measurement_status
-			public EDDEnumerated8DataObject meas_turbidity02_tu_temperature_damped_measurement_status;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_percent_damped_pv
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_percent_damped_pv;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_cust_damped_pv
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_cust_damped_pv;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_damped_range_end_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_damped_range_end_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_damped_pv
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_damped_pv;
 
 			// Item tag name: meas_turbidity02_tu_temperature_damped_range_begin_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_temperature_damped_range_begin_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_ppm_damped_pv
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_ppm_damped_pv;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_damped_measurement_status
-			public EDDEnumerated8DataObject meas_turbidity02_tu_turbidity_damped_measurement_status;
 
 			// Item tag name: meas_turbidity02_tu_temperature_damped_range_end_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_temperature_damped_range_end_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_cust_damped_measurement_status
-			public EDDEnumerated8DataObject meas_turbidity02_tu_turbidity_cust_damped_measurement_status;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_ppm_damped_unit
-			public EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_ppm_damped_unit;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_ppm_damped_range_end_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_ppm_damped_range_end_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_cust_damped_range_end_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_cust_damped_range_end_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_percent_damped_measurement_status
-			public EDDEnumerated8DataObject meas_turbidity02_tu_turbidity_percent_damped_measurement_status;
 
 			// Item tag name: meas_turbidity02_turbidity_switchdataset
-			public EDDEnumerated8DataObject meas_turbidity02_turbidity_switchdataset;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_ppm_damped_range_begin_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_ppm_damped_range_begin_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_cust_damped_range_begin_of_range
-			public EDDFloatDataObject meas_turbidity02_tu_turbidity_cust_damped_range_begin_of_range;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_damped_unit
-			public EDDEnumerated16DataObject meas_turbidity02_tu_turbidity_damped_unit;
 
 			// Item tag name: meas_turbidity02_tu_turbidity_ppm_damped_measurement_status
-			public EDDEnumerated8DataObject meas_turbidity02_tu_turbidity_ppm_damped_measurement_status;
 
 			/// <summary>
 			/// Status byte for the CUST value at slot 18, index 164, labelled CUST.Status. The

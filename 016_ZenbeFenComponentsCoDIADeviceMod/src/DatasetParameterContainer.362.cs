@@ -37,32 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// down. Each name there must match a field name exactly, so renaming a field means
             /// updating that list too.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_ppm_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_temperature_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_temperature_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_percent_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_ppm_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_cust_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_percent_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_turbidity_switchdataset;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_cust_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_pv;
 
             /// <summary>
             /// Builds the attributes for the dataset switch. It is the only parameter here marked

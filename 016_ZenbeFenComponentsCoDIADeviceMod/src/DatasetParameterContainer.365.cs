@@ -26,29 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// attributes below hold the PROFIBUS slot and index, read-only access, unit list,
             /// default unit and display label.
             /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity05_tu_turbidity_cust_damped_unit;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_damped_range_end_of_range;
 
-            public EDDEnumerated8DataObject meas_turbidity05_tu_temperature_damped_measurement_status;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_cust_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_cust_damped_pv;
 
-            public EDDEnumerated16DataObject meas_turbidity05_tu_turbidity_ppm_damped_unit;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_damped_range_begin_of_range;
 
-            public EDDEnumerated16DataObject meas_turbidity05_tu_temperature_damped_unit;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_ppm_damped_range_begin_of_range;
 
-            public EDDEnumerated8DataObject meas_turbidity05_tu_turbidity_cust_damped_measurement_status;
 
-            public EDDFloatDataObject meas_turbidity05_tu_temperature_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity05_tu_turbidity_percent_damped_range_end_of_range;
 
             #region DataObjectDecoratorAttributes
             #pragma warning disable 169

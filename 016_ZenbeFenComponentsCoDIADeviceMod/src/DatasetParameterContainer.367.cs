@@ -14,49 +14,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// Each field here is described by the _Attrs method with the same name plus the
 			/// suffix. Keep the names identical when adding or renaming members.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-				meas_turbidity06_tu_turbidity_cust_damped_measurement_status;
 
 			/// <summary>
 			/// The label and resource key come from
 			/// meas_turbidity06_tu_turbidity_cust_damped_pv_Attrs.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-				meas_turbidity06_tu_turbidity_cust_damped_pv;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-				meas_turbidity06_tu_turbidity_cust_damped_unit;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-				meas_turbidity06_tu_temperature_damped_unit;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-				meas_turbidity06_tu_turbidity_percent_damped_range_begin_of_range;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-				meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-				meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range;
 
 			/// <summary>
 			/// This field is not read-only; see meas_turbidity06_turbidity_switchdataset_Attrs for
 			/// its access rule.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-				meas_turbidity06_turbidity_switchdataset;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-				meas_turbidity06_tu_turbidity_ppm_damped_pv;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-				meas_turbidity06_tu_turbidity_percent_damped_unit;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-				meas_turbidity06_tu_turbidity_ppm_damped_unit;
 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
-				meas_turbidity06_tu_turbidity_ppm_damped_measurement_status;
 
 			/// <summary>
 			/// The custom status shares slot 22, index 0xA4 and the true flag with the custom PV
@@ -76,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA4, (bool)true, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_measurement_status_global_dep),
@@ -104,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA4, (bool)true, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_pv_global_dep),
@@ -134,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA5, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true, writable: false),
+						 true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -164,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0x9F, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true, writable: false),
+						 true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -196,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAC, (bool)false, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_percent_damped_range_begin_of_range_global_dep),
@@ -223,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA9, (bool)false, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range_global_dep),
@@ -249,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA6, (bool)false, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range_global_dep),
@@ -279,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAD, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true, writable: true),
+						 true,  true),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(
 						(byte)0x00),
@@ -314,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA7, (bool)true, (byte)0),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_pv_global_dep),
@@ -343,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xAB, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true, writable: false),
+						 true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -374,7 +350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 						.CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA8, (bool)false),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-						readable: true, writable: false),
+						 true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new
 						global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
@@ -405,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.
 							CommunicationConfigPROFIBUSSlotAttribute((byte)22, (byte)0xA7, (bool)true, (byte)4),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.
-						DeviceReadableWritableAttribute(readable: true, writable: false),
+						DeviceReadableWritableAttribute( true,  false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 						typeof(meas_turbidity06_tu_turbidity_ppm_damped_measurement_status_global_dep),

@@ -28,63 +28,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// matching *_Attrs method takes its bus address, access, default, label and help from
 			/// that method.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai12_fsafe_type;	        
 			
 						
 			/// <summary>
 			/// This is the lower bound of the PV scale, stored as a float. Its attributes come from
 			/// ai12_pv_scale_begin_of_range_Attrs.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai12_pv_scale_begin_of_range;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai12_out_status;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai12_alert_key;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai12_fsafe_value;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai12_simulate_simulate_enabled;	        
 			
 						
 			/// <summary>
 			/// The 16-bit bit-enumerated field is paired with DS42_BitEnumerated16, so each bit is
 			/// shown as a separate flag.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ai12_alarm_sum_disabled;	        
 			
 						
 			/// <summary>
 			/// The 32-bit batch identifier shares its index with ai12_batch_rup.
 			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai12_batch_batch_id;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai12_hi_lim;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai12_strategy;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai12_simulate_simulate_status;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai12_batch_rup;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai12_out_scale_decimal_point;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai12_mode_blk_permitted;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai12_simulate_simulate_value;	        
 			
 						
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai12_pv_ftime;	        
 			#endregion
 			
 			#region ObjectAttributes

@@ -9,57 +9,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// Selected unit for the damped turbidity PV; the PV's dependency list names this
             /// parameter, so changing it re-evaluates the PV's unit display.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_damped_unit;
             
             /// <summary>
             /// The customer-scale status is the one field here with a constant enumerated list of
             /// the 8-bit kind (DS60_Enumerated8); the unit fields use a 16-bit list.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity08_tu_turbidity_cust_damped_measurement_status;
             
             /// <summary>
             /// End and begin of the customer range share slot 24 index 166; end sits at byte offset
             /// 4 and begin at offset 0 of that record.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_end_of_range;
             
             /// <summary>
             /// This begin-of-range field is the only one in this container not followed by an
             /// end-of-range field alongside it.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_range_begin_of_range;
             
             /// <summary>
             /// Begin of the ppm range, at offset 0 of slot 24 index 169; the end of range sits at
             /// offset 4 of the same index.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_begin_of_range;
             
             /// <summary>
             /// Damped temperature PV; its displayed unit follows
             /// meas_turbidity08_tu_temperature_damped_unit through a dependency.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_temperature_damped_pv;
             
             /// <summary>
             /// Damped turbidity PV; its displayed unit follows
             /// meas_turbidity08_tu_turbidity_damped_unit through a dependency.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_percent_damped_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_ppm_damped_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_end_of_range;
             
             /// <summary>
             /// Temperature unit whose value drives the unit shown for the temperature PV; its
             /// default is 1001.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity08_tu_temperature_damped_unit;
             
             /// <summary>
             /// Attributes for the customer-scale status: slot 24 index 164, byte offset 4,

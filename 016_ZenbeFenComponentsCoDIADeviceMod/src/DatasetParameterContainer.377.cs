@@ -94,27 +94,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// meas_uis04 fields, which are built inline. The member names in the record and
             /// refresh attributes below must match these field names exactly.
             /// </summary>
-            public EDDEnumerated8DataObject meas_uis05_uis_turbidity_measurement_status;
             
-            public EDDEnumerated16DataObject meas_uis05_uis_interface_unit;
             
-            public EDDFloatDataObject meas_uis05_uis_turbidity_pv;
             
-            public EDDFloatDataObject meas_uis05_uis_turbidity_range_end_of_range;
             
-            public EDDFloatDataObject meas_uis05_uis_interface_range_begin_of_range;
             
-            public EDDFloatDataObject meas_uis05_uis_interface_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_uis05_uis_turbidity_meas;
             
-            public EDDEnumerated8DataObject meas_uis05_uis_interface_measurement_status;
             
-            public EDDFloatDataObject meas_uis05_uis_interface_pv;
             
-            public EDDEnumerated16DataObject meas_uis05_uis_turbidity_unit;
             
-            public EDDFloatDataObject meas_uis05_uis_turbidity_range_begin_of_range;
             
             /// <summary>
             /// Record members are listed in device order, PV first and status second, matching

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1010)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_uis07_uis_interface_unit_global_dep), new string[] {
                 "$.Parameters.sensor07.sensor07_active_sensor_type"}),
-            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.ENUM16_PA_UNIT_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_uis07_uis_interface_unit", "22f6f01f-3167-11e6-a1d0-70e2840a3eaa", "Interface.Unit", "Interface.Unit")};
             }
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_uis07_uis_turbidity_unit_Attrs()
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_uis07_uis_turbidity_unit_global_dep), new string[] {
                 "$.Parameters.meas_uis07.meas_uis07_uis_turbidity_meas",
                 "$.Parameters.sensor07.sensor07_active_sensor_type"}),
-            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.ENUM16_PA_UNIT_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_uis07_uis_turbidity_unit", "22f6f020-3167-11e6-bcb3-70e2840a3eaa", "Turbidity.Unit", "Turbidity.Unit")};
             }
             /// <summary>
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(1)),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_uis07_uis_turbidity_meas_global_dep), new string[] {
                 "$.Parameters.sensor07.sensor07_active_sensor_type"}),
-            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_uis07_uis_turbidity_meas_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_uis07_uis_turbidity_meas_Enumerated8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_uis07_uis_turbidity_meas", "22f6f021-3167-11e6-9ffe-70e2840a3eaa", "Measurement Mode", "Measurement Mode")};
             }
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_uis07_uis_interface_measurement_status_Attrs()
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
             new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_uis07_uis_interface_measurement_status_global_dep), new string[] {
                 "$.Parameters.sensor07.sensor07_active_sensor_type"}),
-            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.DS60_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_uis07_uis_interface_measurement_status", "1a1cb498-3167-11e6-a667-70e2840a3eaa", "Interface.Status", "Interface.Status")};
             }
             /// <summary>

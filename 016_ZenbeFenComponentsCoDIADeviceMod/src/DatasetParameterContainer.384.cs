@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[7]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, 131, true),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
 					new RefreshParametersAttribute("outputcurrent04_pv_range_begin_of_range", "outputcurrent04_pv_measurement_status", "outputcurrent04_pv_range_end_of_range", "outputcurrent04_pv_unit", "outputcurrent04_pv_pv"),
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[4]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, 140, false, 0),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent04_pv_range_begin_of_range", "1a1a6a42-3167-11e6-b164-70e2840a3eaa", "Process Value.Range.Begin_of_Range", "Process Value.Range.Begin_of_Range")
 				};
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[5]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, (byte)138, true, (byte)4),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent04_pv_measurement_status", "19f8ffa7-3167-11e6-b02c-70e2840a3eaa", "Process Value.Status", "Process Value.Status")
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[4]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, 140, false, 4),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent04_pv_range_end_of_range", "1a1a6a43-3167-11e6-a7b9-70e2840a3eaa", "Process Value.Range.End_of_Range", "Process Value.Range.End_of_Range")
 				};
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, 139, false),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1211),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(4, (byte)138, true, 0),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(outputcurrent04_pv_pv_global_dep), new string[1]
 					{
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[5]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, (byte)138, true, 4),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent05_pv_measurement_status", "19f8ffaa-3167-11e6-88c1-70e2840a3eaa", "Process Value.Status", "Process Value.Status")
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, (byte)139, false),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1211),
 					new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[7]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, (byte)131, true),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
 					new RefreshParametersAttribute("outputcurrent05_pv_measurement_status", "outputcurrent05_pv_unit", "outputcurrent05_pv_pv", "outputcurrent05_pv_range_end_of_range", "outputcurrent05_pv_range_begin_of_range"),
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, (byte)138, true, 0),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(outputcurrent05_pv_pv_global_dep), new string[1]
 					{
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[4]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, 140, false, 4),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent05_pv_range_end_of_range", "1a1a6a45-3167-11e6-ab0d-70e2840a3eaa", "Process Value.Range.End_of_Range", "Process Value.Range.End_of_Range")
 				};
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				return new DataObjectDecoratorAttributeBase[4]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(5, 140, false, 0),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute( true,  false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources", "outputcurrent05_pv_range_begin_of_range", "1a1a6a44-3167-11e6-ad4c-70e2840a3eaa", "Process Value.Range.Begin_of_Range", "Process Value.Range.Begin_of_Range")
 				};

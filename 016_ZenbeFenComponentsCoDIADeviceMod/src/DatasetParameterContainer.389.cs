@@ -18,9 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 using CoDIA.Extension.EDD.DataTypes;
     
     /// This class defines structure of container "DatasetParameterContainer".
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public class pbContainer : DataObjectContainerBase
+        public partial class pbContainer : DataObjectContainerBase
         {
             /// <summary>
             /// Read-only U16 parameter at slot 0, index 175. Its default is 0xFFFF, the largest U16

@@ -24,25 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// index comes only from each field's *_Attrs slot attribute, so reordering these
 			/// declarations does not move any parameter on the bus.
 			/// </summary>
-			public EDDStringASCIIDataObject pb_extension_modul_6_ser_num;
-			public EDDStringASCIIDataObject pb_sensor_1_ser_num;
-			public EDDU16DataObject pb_device_man_id;
-			public EDDStringASCIIDataObject pb_sensor_7_software_revision;
-			public EDDEnumerated8DataObject pb_global_status;
-			public EDDEnumerated8DataObject pb_mode_blk_actual;
-			public EDDU16DataObject pb_strategy;
-			public EDDEnumerated16DataObject pb_factory_reset;
-			public EDDEnumerated8DataObject pb_profibus_enabled;
-			public EDDStringASCIIDataObject pb_sensor_2_software_revision;
-			public EDDEnumerated8DataObject pb_current_diag_ne107_status;
-			public EDDStringASCIIDataObject pb_software_revision;
-			public EDDStringASCIIDataObject pb_extension_modul_1_ser_num;
-			public EDDEnumerated8DataObject pb_mode_blk_normal;
-			public EDDU8DataObject pb_last_diag_ne107_status;
-			public EDDBitEnumerated32DataObject pb_diagnosis_extension;
-			public EDDStringASCIIDataObject pb_sensor_4_software_revision;
-			public EDDStringASCIIDataObject pb_sensor_8_ser_num;
-			public EDDStringOctetDataObject pb_profile_revision;
 
 			#region initialize pb_extension_modul_6_ser_num
 			/// <summary>

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_last_diag_code
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sensor02_last_diag_code;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sensor02_last_diag_code_Attrs( )
             {
                 // Each parameter's attribute list is built by a static method of this shape and
@@ -43,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The enumerated list type sets which 16-bit codes have a text. A value read from
                 // the device that is missing from that list has no entry to show, so the list must
                 // follow the codes the device can report.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.sensor02_last_diag_code_Enumerated16));
+                attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.sensor02_last_diag_code_Enumerated16));
                 // The label arguments are the resource set, the resource key, a unique identifier,
                 // and two display texts. The key matches the field name, and the identifier
                 // differs for every parameter; copying a block without giving it a new identifier
@@ -55,7 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_op_time_cap_calibrations
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject sensor02_op_time_cap_calibrations;
             /// <summary>
             /// Counter of cap calibrations, held as an unsigned 16-bit value, so it runs from 0 to
             /// 65535.
@@ -76,7 +74,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_op_time_total
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sensor02_op_time_total;
             /// <summary>
             /// Total operating time, held as a float. The label ends in "/s", so the value shown is
             /// in seconds.
@@ -96,7 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_sensor_serial
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject sensor02_sensor_serial;
             /// <summary>
             /// Sensor serial number, an ASCII string limited to 16 characters by the size attribute
             /// below.
@@ -117,7 +113,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_sensor_tag
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject sensor02_sensor_tag;
             /// <summary>
             /// Tag description at index 81; unlike the 16-character strings in this container it
             /// allows 32 characters.
@@ -136,7 +131,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_op_time_above_spec_temp
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sensor02_op_time_above_spec_temp;
             /// <summary>
             /// Time above the specified temperature, held as a float and shown in seconds, as the
             /// "/s" in its label indicates.
@@ -154,7 +148,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_current_diag_modul
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject sensor02_current_diag_modul;
             /// <summary>
             /// Source module slot of the current diagnosis, an 8-bit enumerated value. Before any
             /// value has been read from the device it starts at the default of 0 set below.
@@ -168,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The default byte 0 applies until a device value replaces it, so the enumerated
                 // list should give 0 a text, or the first display is a bare number.
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte) (0)));
-                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.sensor02_current_diag_modul_Enumerated8));
+                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.sensor02_current_diag_modul_Enumerated8));
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor02_current_diag_modul", "2315c2ca-3167-11e6-bdde-70e2840a3eaa", "Source Modul Slot", "Source Modul Slot");
                 return attrs;
             }
@@ -176,7 +169,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_sensor_hw_version
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject sensor02_sensor_hw_version;
             /// <summary>
             /// Hardware revision string, limited to 16 ASCII characters like the serial number.
             /// </summary>
@@ -194,7 +186,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_connected_sensor_type
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject sensor02_connected_sensor_type;
             /// <summary>
             /// Type of the connected sensor at index 80, an 8-bit enumeration with default 0. This
             /// is the lowest index in this container except the enable flag at 78.
@@ -214,7 +205,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_sensor_enable
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject sensor02_sensor_enable;
             /// <summary>
             /// Enable flag of this channel, an 8-bit enumeration with default 0. Like every
             /// parameter here it is marked readable but not writable, so it is only shown.
@@ -226,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte) (0)));
-                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.sensor02_sensor_enable_Enumerated8));
+                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.sensor02_sensor_enable_Enumerated8));
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor02_sensor_enable", "2315c2cd-3167-11e6-b283-70e2840a3eaa", "Enabled", "Enabled");
                 return attrs;
             }
@@ -234,7 +224,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_current_diag_code
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sensor02_current_diag_code;
             /// <summary>
             /// Current diagnosis code. It is the only parameter in this container that carries a
             /// dependency, which links it to the diagnosis list items of the diagnosis page.
@@ -250,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // those parameters on the diagnosis page means changing the string here as well,
                 // or the dependency no longer finds its target. The order of the decorators in
                 // this array puts the dependency before the enumerated list.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.SPV_DiagListItem3Union_1_DiagnosisDep), new string[] {
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.SPV_DiagListItem3Union_1_DiagnosisDep), new string[] {
                                 "$.Parameters.DiagnosisRootPage.Failure_DiagListItem3Union_Local",
                                 "$.Parameters.DiagnosisRootPage.Check_DiagListItem3Union_Local",
                                 "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem3Union_Local",
@@ -261,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                 "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem3Union_Local_MI"});
                 // A separate enumerated list type from the one used for the last diagnosis code,
                 // so the two lists can differ even though both are 16-bit codes.
-                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.sensor02_current_diag_code_Enumerated16));
+                attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.sensor02_current_diag_code_Enumerated16));
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor02_current_diag_code", "2315c2ce-3167-11e6-b7ec-70e2840a3eaa", "Diagnosis Code", "Diagnosis Code");
                 return attrs;
             }
@@ -269,7 +258,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_op_time_sterilisations
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject sensor02_op_time_sterilisations;
             /// <summary>
             /// Count of sterilisations, an unsigned 16-bit value from 0 to 65535. On sensor01 the
             /// cap sterilisation counter is only 8 bits, so it stops at 255.
@@ -287,7 +275,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Parameter object DatasetParameterContainer::sensor02Container.sensor02_op_time_cap_calib_timer
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sensor02_op_time_cap_calib_timer;
             /// <summary>
             /// Cap calibration timer, held as a float, at index 105. That is the highest index used
             /// in this container.

@@ -139,33 +139,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// one is null until it is assigned outside these declarations, so reading one before
             /// then throws.
             /// </summary>
-            public EDDEnumerated8DataObject sensor03_sensor_enable;
             
-            public EDDStringASCIIDataObject sensor03_sensor_serial;
             
-            public EDDU8DataObject sensor03_current_diag_port;
             
-            public EDDEnumerated8DataObject sensor03_current_diag_modul;
             
-            public EDDFloatDataObject sensor03_op_time_total;
             
-            public EDDU8DataObject sensor03_last_diag_ne107_status;
             
-            public EDDEnumerated16DataObject sensor03_last_diag_code;
             
-            public EDDFloatDataObject sensor03_op_time_lamp_life;
             
-            public EDDU16DataObject sensor03_op_time_sterilisations;
             
-            public EDDU8DataObject sensor03_op_time_cap_sterilisations;
             
-            public EDDU16DataObject sensor03_op_time_cap_calibrations;
             
-            public EDDEnumerated8DataObject sensor03_last_diag_modul;
             
-            public EDDEnumerated8DataObject sensor03_active_sensor_type;
             
-            public EDDU8DataObject sensor03_last_diag_port;
             
             /// <summary>
             /// Every attribute method for sensor 03 uses slot 3. The second slot argument is the

@@ -56,21 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             public EDDDataObjects.EDDFloatDataObject ai14_out_value = new EDDDataObjects.EDDFloatDataObject(ai14_out_value_Attrs);
             public EDDDataObjects.EDDFloatDataObject ai14_hi_lim = new EDDDataObjects.EDDFloatDataObject(ai14_hi_lim_Attrs);
             public EDDDataObjects.EDDFloatDataObject ai14_out_scale_eu_at_0 = new EDDDataObjects.EDDFloatDataObject(ai14_out_scale_eu_at_0_Attrs);
-            public EDDDataObjects.EDDU8DataObject ai14_out_scale_decimal_point = new EDDDataObjects.EDDU8DataObject(ai14_out_scale_decimal_point_Attrs);
-            public EDDDataObjects.EDDU32DataObject ai14_batch_batch_id = new EDDDataObjects.EDDU32DataObject(ai14_batch_batch_id_Attrs);
-            public EDDDataObjects.EDDU8DataObject ai14_simulate_simulate_status = new EDDDataObjects.EDDU8DataObject(ai14_simulate_simulate_status_Attrs);
-            public EDDDataObjects.EDDFloatDataObject ai14_out_scale_eu_at_100 = new EDDDataObjects.EDDFloatDataObject(ai14_out_scale_eu_at_100_Attrs);
-            public EDDDataObjects.EDDFloatDataObject ai14_pv_ftime = new EDDDataObjects.EDDFloatDataObject(ai14_pv_ftime_Attrs);
-            public EDDDataObjects.EDDBitEnumerated16DataObject ai14_alarm_sum_unacknowledged = new EDDDataObjects.EDDBitEnumerated16DataObject(ai14_alarm_sum_unacknowledged_Attrs);
-            public EDDDataObjects.EDDFloatDataObject ai14_pv_scale_end_of_range = new EDDDataObjects.EDDFloatDataObject(ai14_pv_scale_end_of_range_Attrs);
-            public EDDDataObjects.EDDFloatDataObject ai14_fsafe_value = new EDDDataObjects.EDDFloatDataObject(ai14_fsafe_value_Attrs);
-            public EDDDataObjects.EDDEnumerated8DataObject ai14_target_mode = new EDDDataObjects.EDDEnumerated8DataObject(ai14_target_mode_Attrs);
-            public EDDDataObjects.EDDU16DataObject ai14_batch_rup = new EDDDataObjects.EDDU16DataObject(ai14_batch_rup_Attrs);
-            public EDDDataObjects.EDDU16DataObject ai14_batch_operation = new EDDDataObjects.EDDU16DataObject(ai14_batch_operation_Attrs);
-            public EDDDataObjects.EDDU8DataObject ai14_alert_key = new EDDDataObjects.EDDU8DataObject(ai14_alert_key_Attrs);
-            public EDDDataObjects.EDDFloatDataObject ai14_pv_scale_begin_of_range = new EDDDataObjects.EDDFloatDataObject(ai14_pv_scale_begin_of_range_Attrs);
-            public EDDDataObjects.EDDEnumerated16DataObject ai14_out_scale_units_index = new EDDDataObjects.EDDEnumerated16DataObject(ai14_out_scale_units_index_Attrs);
-            public EDDDataObjects.EDDU16DataObject ai14_batch_phase = new EDDDataObjects.EDDU16DataObject(ai14_batch_phase_Attrs);
         }
 
         public partial class ai15Container : DataObjectContainerBase

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Each field is paired with a static _Attrs method that builds its decorator array.
             /// The two names must stay in step.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @ai15_out_scale_eu_at_100;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_out_scale_eu_at_100_Attrs()
             {
                 // Seven slots: address, access, constraints, default, user level, label and help.
@@ -44,7 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject @ai15_fsafe_type;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_fsafe_type_Attrs()
             {
                 // Eight slots, because an enumerated entry adds its value list at attrs[5], which
@@ -64,7 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_TYPE", "1dada53f-220c-4900-84ee-e212cb7735ad", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @ai15_lo_lo_lim;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_lo_lo_lim_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -79,7 +76,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LO_LIM", "81d2994d-6a41-445e-a3e7-bad16be08179", "The setting for the lower alarm limit in engineering units.", "The setting for the lower alarm limit in engineering units.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @ai15_lo_lim;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_lo_lim_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -95,7 +91,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The target mode is an 8-bit enumerated entry, so its default and list use U8 types.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject @ai15_target_mode;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_target_mode_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
@@ -114,7 +109,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The batch ID is an unsigned 32-bit field, so its default must be a uint.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject @ai15_batch_batch_id;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_batch_batch_id_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -130,7 +124,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_BATCH", "2ce64ae4-23fc-488a-835a-4de12bed22bd", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject @ai15_alarm_sum_unacknowledged;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_alarm_sum_unacknowledged_Attrs()
             {
                 // The array length must match the number of entries filled below. A shorter array
@@ -153,7 +146,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai15_alarm_sum_unacknowledged", "1a029cc5-3167-11e6-86ca-70e2840a3eaa", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @ai15_fsafe_value;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_fsafe_value_Attrs()
             {
                 // This array has eight slots: the usual seven plus the dependency. Adding or
@@ -175,7 +167,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_VALUE", "5fe759fd-b6d8-4e3d-bd3b-130893a71a85", "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.", "Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject @ai15_out_scale_decimal_point;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_out_scale_decimal_point_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -192,7 +183,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject @ai15_lin_type;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_lin_type_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
@@ -207,7 +197,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYPE", "af942c46-b0b9-45b9-801a-06378f30cbcb", "Type of linearization.", "Type of linearization.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject @ai15_simulate_simulate_status;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_simulate_simulate_status_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -224,7 +213,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_SIMULATE", "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject @ai15_alarm_sum_unreported;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_alarm_sum_unreported_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -236,7 +224,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai15_alarm_sum_unreported", "1a029cc6-3167-11e6-a5af-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject @ai15_alarm_sum_current;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_alarm_sum_current_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -252,7 +239,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// The units index is a 16-bit enumerated entry, so its default uses the U16 attribute
             /// and a 16-bit list.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject @ai15_out_scale_units_index;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_out_scale_units_index_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
@@ -268,7 +254,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject @ai15_strategy;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_strategy_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -284,7 +269,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_STRATEGY", "a8a04ca5-cdeb-4089-b99c-ce6148435584", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.");
                 return attrs;
             }
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @ai15_hi_hi_lim;
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai15_hi_hi_lim_Attrs()
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];

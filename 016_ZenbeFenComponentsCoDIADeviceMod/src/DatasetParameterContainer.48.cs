@@ -31,23 +31,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // Each call builds a new array of new attribute instances, so callers do not share
                 // or mutate one set. All entries in this container address slot 0x19.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x36), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(4)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x36), false, Convert.ToByte(4)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_out_scale_eu_at_0",
-                        GuidEnglish:"1a0e832f-3167-11e6-8b5e-70e2840a3eaa",
-                        EnglishString:"Out scale.EU_at_0",
-                        EnglishResourceDefault:"Out scale.EU_at_0"),
+                         "DeviceModelResources",
+                         "ao01_out_scale_eu_at_0",
+                        "1a0e832f-3167-11e6-8b5e-70e2840a3eaa",
+                        "Out scale.EU_at_0",
+                        "Out scale.EU_at_0"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_OUT_SCALE",
-                        GuidEnglish:"69427535-e379-43b0-bb27-449dcc0c74ec",
-                        EnglishString:"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.",
-                        EnglishResourceDefault:"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.")
+                         "DeviceModelResources",
+                         "PA_AO_OUT_SCALE",
+                        "69427535-e379-43b0-bb27-449dcc0c74ec",
+                        "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.",
+                        "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.")
                 };
             }
             
@@ -60,23 +60,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // $.Parameters.LocalUserLevel. The same rule is repeated on every writable entry
                 // in this block.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x14), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x14), false),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(Convert.ToByte(0)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_alert_key",
-                        GuidEnglish:"236912e2-3167-11e6-beca-70e2840a3eaa",
-                        EnglishString:"Alert key",
-                        EnglishResourceDefault:"Alert key"),
+                         "DeviceModelResources",
+                         "ao01_alert_key",
+                        "236912e2-3167-11e6-beca-70e2840a3eaa",
+                        "Alert key",
+                        "Alert key"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_ALERT_KEY",
-                        GuidEnglish:"1a197633-f3eb-4203-a8b4-a4aaae328866",
-                        EnglishString:"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.",
-                        EnglishResourceDefault:"ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
+                         "DeviceModelResources",
+                         "PA_ALERT_KEY",
+                        "1a197633-f3eb-4203-a8b4-a4aaae328866",
+                        "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.",
+                        "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
                 };
             }
             
@@ -89,22 +89,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The 16-bit default of 0 applies only until the device value is read, because
                 // this setting is never written back.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x25), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x25), false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_in_channel",
-                        GuidEnglish:"236912e3-3167-11e6-b48f-70e2840a3eaa",
-                        EnglishString:"In Channel",
-                        EnglishResourceDefault:"In Channel"),
+                         "DeviceModelResources",
+                         "ao01_in_channel",
+                        "236912e3-3167-11e6-b48f-70e2840a3eaa",
+                        "In Channel",
+                        "In Channel"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_IN_CHANNEL",
-                        GuidEnglish:"b828dd88-6a82-4779-b1b0-01807029241e",
-                        EnglishString:"Reference to the active Transducer Block and its parameter.",
-                        EnglishResourceDefault:"Reference to the active Transducer Block and its parameter.")
+                         "DeviceModelResources",
+                         "PA_AO_IN_CHANNEL",
+                        "b828dd88-6a82-4779-b1b0-01807029241e",
+                        "Reference to the active Transducer Block and its parameter.",
+                        "Reference to the active Transducer Block and its parameter.")
                 };
             }
             
@@ -116,23 +116,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] ao01_fsafe_time_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x27), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x27), false),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_fsafe_time",
-                        GuidEnglish:"236912e4-3167-11e6-8990-70e2840a3eaa",
-                        EnglishString:"Fail safe time/s",
-                        EnglishResourceDefault:"Fail safe time/s"),
+                         "DeviceModelResources",
+                         "ao01_fsafe_time",
+                        "236912e4-3167-11e6-8990-70e2840a3eaa",
+                        "Fail safe time/s",
+                        "Fail safe time/s"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_FSAFE_TIME",
-                        GuidEnglish:"efbc7d92-1f18-47bf-86e5-0787a46b3bb0",
-                        EnglishString:"Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.",
-                        EnglishResourceDefault:"Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.")
+                         "DeviceModelResources",
+                         "PA_AO_FSAFE_TIME",
+                        "efbc7d92-1f18-47bf-86e5-0787a46b3bb0",
+                        "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.",
+                        "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.")
                 };
             }
             
@@ -145,24 +145,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The default and list type match the output scale unit, so the two unit settings
                 // start out the same.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x1B), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(8)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x1B), false, Convert.ToByte(8)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(1997)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CommonPA.DS_36_Enumerated16.DS36_Enumerated16)),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_pv_scale_units_index",
-                        GuidEnglish:"1a1f24e0-3167-11e6-b493-70e2840a3eaa",
-                        EnglishString:"PV scale.Units_Index",
-                        EnglishResourceDefault:"PV scale.Units_Index"),
+                         "DeviceModelResources",
+                         "ao01_pv_scale_units_index",
+                        "1a1f24e0-3167-11e6-b493-70e2840a3eaa",
+                        "PV scale.Units_Index",
+                        "PV scale.Units_Index"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_PV_SCALE",
-                        GuidEnglish:"486a667a-6676-4b21-af86-d5e1840e15e3",
-                        EnglishString:"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.",
-                        EnglishResourceDefault:"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.")
+                         "DeviceModelResources",
+                         "PA_AO_PV_SCALE",
+                        "486a667a-6676-4b21-af86-d5e1840e15e3",
+                        "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.",
+                        "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.")
                 };
             }
             
@@ -176,24 +176,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The dependency path is an absolute string, so renaming the fail safe type
                 // setting or this container breaks the link without a compile error.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x29), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x29), false),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
                     new DependencyAttribute(typeof(ao01_fsafe_value_global_dep), new string[]{"$.Parameters.ao01.ao01_fsafe_type"} ),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_fsafe_value",
-                        GuidEnglish:"236912e5-3167-11e6-b20b-70e2840a3eaa",
-                        EnglishString:"Fail safe value",
-                        EnglishResourceDefault:"Fail safe value"),
+                         "DeviceModelResources",
+                         "ao01_fsafe_value",
+                        "236912e5-3167-11e6-b20b-70e2840a3eaa",
+                        "Fail safe value",
+                        "Fail safe value"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_FSAFE_VALUE",
-                        GuidEnglish:"9c1b447a-91ab-485f-af83-e230cf584958",
-                        EnglishString:"Set point used if FSAFE_TYPE = 1 and FSAFE is activated.",
-                        EnglishResourceDefault:"Set point used if FSAFE_TYPE = 1 and FSAFE is activated.")
+                         "DeviceModelResources",
+                         "PA_AO_FSAFE_VALUE",
+                        "9c1b447a-91ab-485f-af83-e230cf584958",
+                        "Set point used if FSAFE_TYPE = 1 and FSAFE is activated.",
+                        "Set point used if FSAFE_TYPE = 1 and FSAFE is activated.")
                 };
             }
             
@@ -206,21 +206,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // It has no default and no user level attribute, and it is read only, so the model
                 // never writes it and it only holds what the device reports.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x35), IsProcessValueIn:true, BitOffset:Convert.ToByte(0)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x35), true, Convert.ToByte(0)),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_out_value",
-                        GuidEnglish:"1a265135-3167-11e6-a8ec-70e2840a3eaa",
-                        EnglishString:"Out.Value",
-                        EnglishResourceDefault:"Out.Value"),
+                         "DeviceModelResources",
+                         "ao01_out_value",
+                        "1a265135-3167-11e6-a8ec-70e2840a3eaa",
+                        "Out.Value",
+                        "Out.Value"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_OUT",
-                        GuidEnglish:"919da0b8-704c-4c32-9222-300cb52ef28a",
-                        EnglishString:"This parameter is the process variable of the analog output block in engineering units.",
-                        EnglishResourceDefault:"This parameter is the process variable of the analog output block in engineering units.")
+                         "DeviceModelResources",
+                         "PA_AO_OUT",
+                        "919da0b8-704c-4c32-9222-300cb52ef28a",
+                        "This parameter is the process variable of the analog output block in engineering units.",
+                        "This parameter is the process variable of the analog output block in engineering units.")
                 };
             }
             
@@ -232,23 +232,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] ao01_simulate_simulate_value_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x33), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(1)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x33), false, Convert.ToByte(1)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_simulate_simulate_value",
-                        GuidEnglish:"1a3963cf-3167-11e6-843e-70e2840a3eaa",
-                        EnglishString:"Simulate.Simulate_Value",
-                        EnglishResourceDefault:"Simulate.Simulate_Value"),
+                         "DeviceModelResources",
+                         "ao01_simulate_simulate_value",
+                        "1a3963cf-3167-11e6-843e-70e2840a3eaa",
+                        "Simulate.Simulate_Value",
+                        "Simulate.Simulate_Value"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_SIMULATE",
-                        GuidEnglish:"4c988a36-35e0-48aa-ae8c-b0adbd52fca7",
-                        EnglishString:"For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.",
-                        EnglishResourceDefault:"For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.")
+                         "DeviceModelResources",
+                         "PA_AO_SIMULATE",
+                        "4c988a36-35e0-48aa-ae8c-b0adbd52fca7",
+                        "For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.",
+                        "For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.")
                 };
             }
             
@@ -261,23 +261,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The float default is kept exactly as written. Both PV scale entries reuse the
                 // same help resource id and GUID, so editing that help text affects both.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x1B), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(0)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x1B), false, Convert.ToByte(0)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)1.1204035E+9),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_pv_scale_eu_at_100",
-                        GuidEnglish:"1a1f24de-3167-11e6-9a45-70e2840a3eaa",
-                        EnglishString:"PV scale.EU_at_100",
-                        EnglishResourceDefault:"PV scale.EU_at_100"),
+                         "DeviceModelResources",
+                         "ao01_pv_scale_eu_at_100",
+                        "1a1f24de-3167-11e6-9a45-70e2840a3eaa",
+                        "PV scale.EU_at_100",
+                        "PV scale.EU_at_100"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_PV_SCALE",
-                        GuidEnglish:"486a667a-6676-4b21-af86-d5e1840e15e3",
-                        EnglishString:"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.",
-                        EnglishResourceDefault:"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.")
+                         "DeviceModelResources",
+                         "PA_AO_PV_SCALE",
+                        "486a667a-6676-4b21-af86-d5e1840e15e3",
+                        "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.",
+                        "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.")
                 };
             }
             
@@ -287,23 +287,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] ao01_strategy_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x13), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x13), false),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_strategy",
-                        GuidEnglish:"236912e6-3167-11e6-826b-70e2840a3eaa",
-                        EnglishString:"Strategy",
-                        EnglishResourceDefault:"Strategy"),
+                         "DeviceModelResources",
+                         "ao01_strategy",
+                        "236912e6-3167-11e6-826b-70e2840a3eaa",
+                        "Strategy",
+                        "Strategy"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_STRATEGY",
-                        GuidEnglish:"a8a04ca5-cdeb-4089-b99c-ce6148435584",
-                        EnglishString:"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.",
-                        EnglishResourceDefault:"The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
+                         "DeviceModelResources",
+                         "PA_STRATEGY",
+                        "a8a04ca5-cdeb-4089-b99c-ce6148435584",
+                        "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.",
+                        "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
                 };
             }
             
@@ -317,24 +317,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // enumerated list below. The default and the list type must stay consistent, and
                 // the same pair is repeated for the PV scale unit.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x36), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(8)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x36), false, Convert.ToByte(8)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(1997)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(CommonPA.DS_36_Enumerated16.DS36_Enumerated16)),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_out_scale_units_index",
-                        GuidEnglish:"1a0e8330-3167-11e6-bd62-70e2840a3eaa",
-                        EnglishString:"Out scale.Units_Index",
-                        EnglishResourceDefault:"Out scale.Units_Index"),
+                         "DeviceModelResources",
+                         "ao01_out_scale_units_index",
+                        "1a0e8330-3167-11e6-bd62-70e2840a3eaa",
+                        "Out scale.Units_Index",
+                        "Out scale.Units_Index"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_OUT_SCALE",
-                        GuidEnglish:"69427535-e379-43b0-bb27-449dcc0c74ec",
-                        EnglishString:"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.",
-                        EnglishResourceDefault:"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.")
+                         "DeviceModelResources",
+                         "PA_AO_OUT_SCALE",
+                        "69427535-e379-43b0-bb27-449dcc0c74ec",
+                        "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.",
+                        "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.")
                 };
             }
             
@@ -345,23 +345,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] ao01_batch_rup_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x18), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(4)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x18), false, Convert.ToByte(4)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_batch_rup",
-                        GuidEnglish:"1a3481a2-3167-11e6-b527-70e2840a3eaa",
-                        EnglishString:"Batch.Rup",
-                        EnglishResourceDefault:"Batch.Rup"),
+                         "DeviceModelResources",
+                         "ao01_batch_rup",
+                        "1a3481a2-3167-11e6-b527-70e2840a3eaa",
+                        "Batch.Rup",
+                        "Batch.Rup"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_BATCH",
-                        GuidEnglish:"55027a85-d469-4cbd-9594-d047279ac125",
-                        EnglishString:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                        EnglishResourceDefault:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                         "DeviceModelResources",
+                         "PA_AO_BATCH",
+                        "55027a85-d469-4cbd-9594-d047279ac125",
+                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
             
@@ -378,23 +378,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // is added here, and a renamed setting must be renamed here too. The revision
                 // number itself is not in the list.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x11), NeedsReversedByteOrdering:true),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x11), true),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
                     new RefreshParametersAttribute(new string[]{"ao01_alarm_sum_unreported", "ao01_sp_status", "ao01_tag_desc", "ao01_out_scale_decimal_point", "ao01_fsafe_type", "ao01_sp_value", "ao01_mode_blk_permitted", "ao01_pv_scale_decimal_point", "ao01_alarm_sum_unacknowledged", "ao01_out_scale_eu_at_100", "ao01_mode_blk_normal", "ao01_out_status", "ao01_alarm_sum_disabled", "ao01_pv_scale_eu_at_0", "ao01_out_channel", "ao01_simulate_simulate_status", "ao01_mode_blk_actual", "ao01_out_scale_eu_at_0", "ao01_alert_key", "ao01_in_channel", "ao01_fsafe_time", "ao01_pv_scale_units_index", "ao01_fsafe_value", "ao01_out_value", "ao01_simulate_simulate_value", "ao01_pv_scale_eu_at_100", "ao01_strategy", "ao01_out_scale_units_index", "ao01_batch_rup", "ao01_batch_phase", "ao01_target_mode", "ao01_simulate_simulate_enabled", "ao01_batch_operation", "ao01_alarm_sum_current", "ao01_batch_batch_id"}),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_st_rev",
-                        GuidEnglish:"236912e7-3167-11e6-980b-70e2840a3eaa",
-                        EnglishString:"Static Revision No.",
-                        EnglishResourceDefault:"Static Revision No."),
+                         "DeviceModelResources",
+                         "ao01_st_rev",
+                        "236912e7-3167-11e6-980b-70e2840a3eaa",
+                        "Static Revision No.",
+                        "Static Revision No."),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_ST_REV",
-                        GuidEnglish:"5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                        EnglishString:"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                        EnglishResourceDefault:"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                         "DeviceModelResources",
+                         "PA_ST_REV",
+                        "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                        "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                        "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
             }
             
@@ -405,23 +405,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] ao01_batch_phase_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x18), NeedsReversedByteOrdering:false, BitOffset:Convert.ToByte(8)),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x18), false, Convert.ToByte(8)),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_batch_phase",
-                        GuidEnglish:"1a3481a4-3167-11e6-9566-70e2840a3eaa",
-                        EnglishString:"Batch.Phase",
-                        EnglishResourceDefault:"Batch.Phase"),
+                         "DeviceModelResources",
+                         "ao01_batch_phase",
+                        "1a3481a4-3167-11e6-9566-70e2840a3eaa",
+                        "Batch.Phase",
+                        "Batch.Phase"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_AO_BATCH",
-                        GuidEnglish:"55027a85-d469-4cbd-9594-d047279ac125",
-                        EnglishString:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                        EnglishResourceDefault:"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                         "DeviceModelResources",
+                         "PA_AO_BATCH",
+                        "55027a85-d469-4cbd-9594-d047279ac125",
+                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                        "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
             
@@ -434,24 +434,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The enumeration comes from the Common_PA namespace, while the unit lists use
                 // CommonPA; the two prefixes differ and both are referenced as they stand.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(Slot:Convert.ToByte(0x19), Element:Convert.ToByte(0x15), NeedsReversedByteOrdering:false),
-                    new DeviceReadableWritableAttribute(Readable: true, Writeable: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x15), false),
+                    new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)8),
-                    new UserLevelHandlingAttribute(RequiredUserLevel:(CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,UserLevelVariable:"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantEDDEnumeratedListAttribute(typeof(Common_PA.ENUM8_TARGET_MODE_Enumerated8.ENUM8_TARGET_MODE_Enumerated8)),
                     new ConstantLabelAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "ao01_target_mode",
-                        GuidEnglish:"236912e8-3167-11e6-89fd-70e2840a3eaa",
-                        EnglishString:"Target mode",
-                        EnglishResourceDefault:"Target mode"),
+                         "DeviceModelResources",
+                         "ao01_target_mode",
+                        "236912e8-3167-11e6-89fd-70e2840a3eaa",
+                        "Target mode",
+                        "Target mode"),
                     new ConstantHelpAttribute(
-                        ResourceNamespaceEnglish : "DeviceModelResources",
-                        ResourceIdEnglish : "PA_TARGET_MODE",
-                        GuidEnglish:"b18742f6-234a-4684-89f7-3e03c0bb1965",
-                        EnglishString:"The TARGET_MODE parameter indicates which mode is desired for the block.",
-                        EnglishResourceDefault:"The TARGET_MODE parameter indicates which mode is desired for the block.")
+                         "DeviceModelResources",
+                         "PA_TARGET_MODE",
+                        "b18742f6-234a-4684-89f7-3e03c0bb1965",
+                        "The TARGET_MODE parameter indicates which mode is desired for the block.",
+                        "The TARGET_MODE parameter indicates which mode is desired for the block.")
                 };
             }
         }

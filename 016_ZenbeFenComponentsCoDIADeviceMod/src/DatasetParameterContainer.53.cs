@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		    new NoConstraintsAttribute(),
 		    new ConstantU16DefaultAttribute((ushort)1997),
 		    new UserLevelHandlingAttribute((ushort)1,"$.Parameters.LocalUserLevel"),
-		    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS36_Enumerated16)),
+		    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
 		    new ConstantLabelAttribute("DeviceModelResources","ao03_out_scale_units_index","1a0e833a-3167-11e6-ae77-70e2840a3eaa","Out scale.Units_Index","Out scale.Units_Index"), 
 		    new ConstantHelpAttribute("DeviceModelResources","PA_AO_OUT_SCALE","69427535-e379-43b0-bb27-449dcc0c74ec","Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.","Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block."), 
 		}; 
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		    new NoConstraintsAttribute(),
 		    new ConstantU16DefaultAttribute((ushort)1997),
 		    new UserLevelHandlingAttribute((ushort)1,"$.Parameters.LocalUserLevel"),
-		    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS36_Enumerated16)),
+		    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
 		    new ConstantLabelAttribute("DeviceModelResources","ao03_pv_scale_units_index","1a1f24ea-3167-11e6-b171-70e2840a3eaa","PV scale.Units_Index","PV scale.Units_Index"), 
 		    new ConstantHelpAttribute("DeviceModelResources","PA_AO_PV_SCALE","486a667a-6676-4b21-af86-d5e1840e15e3","Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.","Conversion of the PV in engineering units to PV in percent as the input value of the Function Block."), 
 		}; 
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		    new CommunicationConfigPROFIBUSSlotAttribute((byte)27,(byte)53,true,(byte)4),
 		    new DeviceReadableWritableAttribute(true,false),
 		    new NoConstraintsAttribute(),
-		    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS101_Enumerated8)),
+		    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS101_Enumerated8)),
 		    new ConstantLabelAttribute("DeviceModelResources","ao03_out_status","1a26513a-3167-11e6-b657-70e2840a3eaa","Out.Status","Out.Status"), 
 		    new ConstantHelpAttribute("DeviceModelResources","PA_AO_OUT","919da0b8-704c-4c32-9222-300cb52ef28a","This parameter is the process variable of the analog output block in engineering units.","This parameter is the process variable of the analog output block in engineering units."), 
 		}; 
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		    new NoConstraintsAttribute(),
 		    new ConstantU8DefaultAttribute((byte)75),
 		    new UserLevelHandlingAttribute((ushort)1,"$.Parameters.LocalUserLevel"),
-		    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS101_Enumerated8)),
+		    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS101_Enumerated8)),
 		    new ConstantLabelAttribute("DeviceModelResources","ao03_sp_status","1a15af65-3167-11e6-b644-70e2840a3eaa","Set point.Status","Set point.Status"), 
 		    new ConstantHelpAttribute("DeviceModelResources","PA_AO_SP","9bee5a24-a843-4b99-950c-f6c7a51a690e","Setpoint","Setpoint"), 
 		}; 

@@ -31,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDEnumerated8DataObject ao03_mode_blk_normal;
 
 			/// <summary>
 			/// Builds the attribute set for the normal mode field. The array length must equal the
@@ -62,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDEnumerated8DataObject ao03_target_mode;
 
 			/// <summary>
 			/// Builds the attribute set for the target mode. Eight entries, because a writable
@@ -95,7 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_out_scale_eu_at_0;
 
 			/// <summary>
 			/// Builds the attributes for the lower end of the output scale.
@@ -121,7 +118,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Local OP(8),AUTO(8),CAS(8),MAN(8)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDEnumerated8DataObject ao03_mode_blk_permitted;
 
 			/// <summary>
 			/// Builds the attribute set for the permitted modes. It mirrors the normal mode field
@@ -152,7 +148,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDU32DataObject ao03_batch_batch_id;
 
 			/// <summary>
 			/// Builds the attributes for the batch ID.
@@ -181,7 +176,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Holdlast Value(2)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDEnumerated8DataObject ao03_fsafe_type;
 
 			/// <summary>
 			/// Builds the attributes for the fail safe type.
@@ -209,7 +203,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Not Compressed(38),Bit Packed(38)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDU16DataObject ao03_out_channel;
 
 			/// <summary>
 			/// Builds the attributes for the out channel. It has six entries and no user level,
@@ -234,7 +227,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(2)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDBitEnumerated16DataObject ao03_alarm_sum_unacknowledged;
 
 			/// <summary>
 			/// Builds the attributes for the unacknowledged alarm flags. It has no help entry,
@@ -262,7 +254,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_pv_scale_eu_at_0;
 
 			/// <summary>
 			/// Builds the attributes for the lower end of the PV scale.
@@ -288,7 +279,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]Swap Upper Word16,Swap Words32,No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_out_value;
 
 			/// <summary>
 			/// Builds the attributes for the output value. It has only five entries: no default and
@@ -312,7 +302,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(6)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDU16DataObject ao03_batch_operation;
 
 			/// <summary>
 			/// Builds the attributes for the batch operation, at position 6 of index 24.
@@ -337,7 +326,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_out_scale_eu_at_100;
 
 			/// <summary>
 			/// Builds the attributes for the upper end of the output scale, at position 0 of index
@@ -364,7 +352,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDU16DataObject ao03_batch_rup;
 
 			/// <summary>
 			/// Builds the attributes for the batch Rup, at position 4 of index 24, right after the
@@ -389,7 +376,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW, S:Idx(-0.125)]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_fsafe_time;
 
 			/// <summary>
 			/// Builds the attributes for the fail safe time in seconds.
@@ -414,7 +400,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(0)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: True</para>
 			/// </summary>
-			public EDDFloatDataObject ao03_simulate_simulate_value;
 
 			/// <summary>
 			/// Builds the attributes for the simulated value.
@@ -440,7 +425,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// <br />[RW]No Swapping(4)
 			/// <br />Occurrence: mandatory; Read-only: False; Write-only: False; Read-write: False</para>
 			/// </summary>
-			public EDDBitEnumerated16DataObject ao03_alarm_sum_unreported;
 
 			/// <summary>
 			/// Builds the attributes for the unreported alarm flags. Like the unacknowledged field,

@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 @ao04_mode_blk_actual_Attribute[2] = new NoConstraintsAttribute();
                 // The byte default must stay within the U8 range of the enumeration type.
                 @ao04_mode_blk_actual_Attribute[3] = new ConstantU8DefaultAttribute((byte)8);    
-                @ao04_mode_blk_actual_Attribute[4] = new ConstantEDDEnumeratedListAttribute(typeof(EDD.Other.Dataset.Block.DS37_Enumerated8));    
+                @ao04_mode_blk_actual_Attribute[4] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS37_Enumerated8));    
                 @ao04_mode_blk_actual_Attribute[5] = new ConstantLabelAttribute("DeviceModelResources", "ao04_mode_blk_actual", "1a1a6a8f-3167-11e6-bedb-70e2840a3eaa", "Mode block.Actual", "Mode block.Actual");    
                 @ao04_mode_blk_actual_Attribute[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.");    
                 return @ao04_mode_blk_actual_Attribute;
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // exist in that list to display as a label.
                 @ao04_pv_scale_units_index_Attribute[3] = new ConstantU16DefaultAttribute(1997);    
                 @ao04_pv_scale_units_index_Attribute[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");    
-                @ao04_pv_scale_units_index_Attribute[5] = new ConstantEDDEnumeratedListAttribute(typeof(EDD.Other.Dataset.Block.DS36_Enumerated16));    
+                @ao04_pv_scale_units_index_Attribute[5] = new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16));    
                 @ao04_pv_scale_units_index_Attribute[6] = new ConstantLabelAttribute("DeviceModelResources", "ao04_pv_scale_units_index", "1a1f24ef-3167-11e6-95a2-70e2840a3eaa", "PV scale.Units_Index", "PV scale.Units_Index");    
                 @ao04_pv_scale_units_index_Attribute[7] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_PV_SCALE", "486a667a-6676-4b21-af86-d5e1840e15e3", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.");    
                 return @ao04_pv_scale_units_index_Attribute;

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjectContainerModule;

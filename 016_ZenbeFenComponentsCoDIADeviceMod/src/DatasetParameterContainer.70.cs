@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_fsafe_value_d;
 
             /// <summary>
             /// Builds the attributes for the fail safe value at slot 23, index 37. This is the only
@@ -64,7 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Defines reaction of the device, if a fault is detected.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_fsafe_type;
 
             /// <summary>
             /// Builds the attributes for the fail safe type at slot 23, index 36. The fail safe
@@ -110,7 +108,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Simulate.Simulate_Enabled
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_simulate_d_simulate_enabled;
 
             /// <summary>
             /// Builds the attributes for simulate enabled. It shares slot 23, index 40 with
@@ -153,7 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_out_d_value;
 
             /// <summary>
             /// Builds the attributes for OUT_D at slot 23, index 26, fourth argument 0. It is the
@@ -193,7 +189,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_alert_key;
 
             /// <summary>
             /// Builds the attributes for the alert key at slot 23, index 20. It is readable and
@@ -234,7 +229,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Batch.Phase
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_batch_phase;
 
             /// <summary>
             /// Builds the attributes for Batch.Phase, one of three batch members at slot 23, index
@@ -277,7 +271,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The TARGET_MODE parameter indicates which mode is desired for the block.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_target_mode;
 
             /// <summary>
             /// Builds the attributes for the target mode at slot 23, index 21. It is writable and
@@ -322,7 +315,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The normal mode is the desired operating mode of the block.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_mode_blk_normal;
 
             /// <summary>
             /// Builds the attributes for the normal mode at slot 23, index 22, fourth argument 2.
@@ -365,7 +357,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_strategy;
 
             /// <summary>
             /// Builds the attributes for the strategy at slot 23, index 19. It is a writable U16
@@ -405,7 +396,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Simulate.Simulate_Status
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_simulate_d_simulate_status;
 
             /// <summary>
             /// Builds the attributes for simulate status at slot 23, index 40, fourth argument 0.
@@ -446,7 +436,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Alarm summary.Disabled
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_disabled;
 
             /// <summary>
             /// Builds the attributes for the disabled alarm summary at slot 23, index 23, fourth
@@ -485,7 +474,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Mode block.Permitted
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_mode_blk_permitted;
 
             /// <summary>
             /// Builds the attributes for the permitted mode at slot 23, index 22, fourth argument
@@ -526,7 +514,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Alarm summary.Current
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_current;
 
             /// <summary>
             /// Builds the attributes for the current alarm summary at slot 23, index 23, fourth
@@ -564,7 +551,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Batch.Rup
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_batch_rup;
 
             /// <summary>
             /// Builds the attributes for Batch.Rup at slot 23, index 24, fourth argument 4. It sits
@@ -605,7 +591,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Batch.Batch_ID
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject di07_batch_batch_id;
 
             /// <summary>
             /// Builds the attributes for Batch.Batch_ID at slot 23, index 24, fourth argument 0. It

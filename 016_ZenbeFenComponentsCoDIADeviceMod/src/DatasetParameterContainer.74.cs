@@ -48,12 +48,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] diagnosticmodule06_st_rev_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] diagnosticmodule06_st_rev_attrs = new DataObjectDecoratorAttributeBase[6];
-                diagnosticmodule06_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(45), subindex: (byte)(71), isIndex: (bool)(true));
-                diagnosticmodule06_st_rev_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                diagnosticmodule06_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(45),  (byte)(71),  (bool)(true));
+                diagnosticmodule06_st_rev_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 diagnosticmodule06_st_rev_attrs[2] = new NoConstraintsAttribute();
                 diagnosticmodule06_st_rev_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                diagnosticmodule06_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "st_rev", objectGUID: "23397764-3167-11e6-be09-70e2840a3eaa", defaultValue: "ST_REV", comment: "ST_REV");
-                diagnosticmodule06_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_ST_REV", objectGUID: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", defaultValue: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+                diagnosticmodule06_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "st_rev",  "23397764-3167-11e6-be09-70e2840a3eaa",  "ST_REV",  "ST_REV");
+                diagnosticmodule06_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_ST_REV",  "5b396bbe-a300-47b5-b533-8f8a6a5153aa",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
                 return diagnosticmodule06_st_rev_attrs;
             }
         }
@@ -85,12 +85,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] diagnosticmodule07_st_rev_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] diagnosticmodule07_st_rev_attrs = new DataObjectDecoratorAttributeBase[6];
-                diagnosticmodule07_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(46), subindex: (byte)(71), isIndex: (bool)(true));
-                diagnosticmodule07_st_rev_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                diagnosticmodule07_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(46),  (byte)(71),  (bool)(true));
+                diagnosticmodule07_st_rev_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 diagnosticmodule07_st_rev_attrs[2] = new NoConstraintsAttribute();
                 diagnosticmodule07_st_rev_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                diagnosticmodule07_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "st_rev", objectGUID: "23397763-3167-11e6-8d6d-70e2840a3eaa", defaultValue: "ST_REV", comment: "ST_REV");
-                diagnosticmodule07_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_ST_REV", objectGUID: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", defaultValue: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+                diagnosticmodule07_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "st_rev",  "23397763-3167-11e6-8d6d-70e2840a3eaa",  "ST_REV",  "ST_REV");
+                diagnosticmodule07_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_ST_REV",  "5b396bbe-a300-47b5-b533-8f8a6a5153aa",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
                 return diagnosticmodule07_st_rev_attrs;
             }
         }
@@ -122,12 +122,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] diagnosticmodule08_st_rev_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] diagnosticmodule08_st_rev_attrs = new DataObjectDecoratorAttributeBase[6];
-                diagnosticmodule08_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(47), subindex: (byte)(71), isIndex: (bool)(true));
-                diagnosticmodule08_st_rev_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                diagnosticmodule08_st_rev_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(47),  (byte)(71),  (bool)(true));
+                diagnosticmodule08_st_rev_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 diagnosticmodule08_st_rev_attrs[2] = new NoConstraintsAttribute();
                 diagnosticmodule08_st_rev_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                diagnosticmodule08_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "st_rev", objectGUID: "23431455-3167-11e6-9248-70e2840a3eaa", defaultValue: "ST_REV", comment: "ST_REV");
-                diagnosticmodule08_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_ST_REV", objectGUID: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", defaultValue: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+                diagnosticmodule08_st_rev_attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "st_rev",  "23431455-3167-11e6-9248-70e2840a3eaa",  "ST_REV",  "ST_REV");
+                diagnosticmodule08_st_rev_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_ST_REV",  "5b396bbe-a300-47b5-b533-8f8a6a5153aa",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",  "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
                 return diagnosticmodule08_st_rev_attrs;
             }
         }
@@ -142,102 +142,82 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Alarm summary.Unreported
             /// </summary>
-            public EDDBitEnumerated16DataObject do01_alarm_sum_unreported;
             
             /// <summary>
             /// Mode block.Normal
             /// </summary>
-            public EDDEnumerated8DataObject do01_mode_blk_normal;
             
             /// <summary>
             /// Batch.Rup
             /// </summary>
-            public EDDU16DataObject do01_batch_rup;
             
             /// <summary>
             /// Alarm summary.Disabled
             /// </summary>
-            public EDDBitEnumerated16DataObject do01_alarm_sum_disabled;
             
             /// <summary>
             /// Strategy
             /// </summary>
-            public EDDU16DataObject do01_strategy;
             
             /// <summary>
             /// Alert key
             /// </summary>
-            public EDDU8DataObject do01_alert_key;
             
             /// <summary>
             /// Set point.Value
             /// </summary>
-            public EDDU8DataObject do01_sp_d_value;
             
             /// <summary>
             /// Batch.Operation
             /// </summary>
-            public EDDU16DataObject do01_batch_operation;
             
             /// <summary>
             /// Out.Status
             /// </summary>
-            public EDDEnumerated8DataObject do01_out_d_status;
             
             /// <summary>
             /// Alarm summary.Current
             /// </summary>
-            public EDDBitEnumerated16DataObject do01_alarm_sum_current;
             
             /// <summary>
             /// Simulate.Enabled Code used for simulation
             /// </summary>
-            public EDDU8DataObject do01_simulate_d_simulate_enabled;
             
             /// <summary>
             /// Set point.Status
             /// </summary>
-            public EDDEnumerated8DataObject do01_sp_d_status;
             
             /// <summary>
             /// Mode block.Actual
             /// </summary>
-            public EDDEnumerated8DataObject do01_mode_blk_actual;
             
             /// <summary>
             /// Simulate.Value The process value to use during simulation (The current value)
             /// </summary>
-            public EDDU8DataObject do01_simulate_d_simulate_value;
             
             /// <summary>
             /// Batch.Phase The phase ID which is running in the device.
             /// </summary>
-            public EDDU16DataObject do01_batch_phase;
             
             /// <summary>
             /// Mode block.Permitted
             /// </summary>
-            public EDDEnumerated8DataObject do01_mode_blk_permitted;
             
             /// <summary>
             /// Alarm summary.Unacknowledged
             /// </summary>
-            public EDDBitEnumerated16DataObject do01_alarm_sum_unacknowledged;
             
             /// <summary>
             /// Simulate.Status Status at the moment the value was simulated
             /// </summary>
-            public EDDU8DataObject do01_simulate_d_simulate_status;
             
             /// <summary>
             /// Batch.ID
             /// </summary>
-            public EDDU32DataObject do01_batch_batch_id;
             
             /// <summary>
             /// Out.Value
             /// </summary>
-            public EDDU8DataObject do01_out_d_value;
             
             /// <summary>
             /// Creates and initializes a new instance of the <see cref="do01Container"/> class.
@@ -264,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_sp_d_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_sp_d_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_sp_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_sp_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_sp_d_value",
                             "do01_sp_d_status"});
                 return do01_sp_d_record_attrs;
@@ -278,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_simulate_d_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_simulate_d_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_simulate_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_simulate_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_simulate_d_simulate_status",
                             "do01_simulate_d_simulate_value",
                             "do01_simulate_d_simulate_enabled"});
@@ -293,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_batch_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_batch_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_batch_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_batch_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_batch_batch_id",
                             "do01_batch_rup",
                             "do01_batch_operation",
@@ -309,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_alarm_sum_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_alarm_sum_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_alarm_sum_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_alarm_sum_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_alarm_sum_current",
                             "do01_alarm_sum_unacknowledged",
                             "do01_alarm_sum_unreported",
@@ -325,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_out_d_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_out_d_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_out_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_out_d_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_out_d_value",
                             "do01_out_d_status"});
                 return do01_out_d_record_attrs;
@@ -339,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_mode_blk_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_mode_blk_record_attrs = new DataObjectDecoratorAttributeBase[1];
-                do01_mode_blk_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(membersDataObjectProtectedName: new string[] {
+                do01_mode_blk_record_attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] {
                             "do01_mode_blk_actual",
                             "do01_mode_blk_permitted",
                             "do01_mode_blk_normal"});
@@ -354,12 +334,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_alarm_sum_unreported_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_alarm_sum_unreported_attrs = new DataObjectDecoratorAttributeBase[6];
-                do01_alarm_sum_unreported_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(23), isIndex: (bool)(false), bitOffset: (byte)(4));
-                do01_alarm_sum_unreported_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                do01_alarm_sum_unreported_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(23),  (bool)(false),  (byte)(4));
+                do01_alarm_sum_unreported_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 do01_alarm_sum_unreported_attrs[2] = new NoConstraintsAttribute();
                 do01_alarm_sum_unreported_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: 0);
-                do01_alarm_sum_unreported_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute(enumeratedType: typeof(DS42_BitEnumerated16));
-                do01_alarm_sum_unreported_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_alarm_sum_unreported", objectGUID: "1a2650ed-3167-11e6-b8b7-70e2840a3eaa", defaultValue: "Alarm summary.Unreported", comment: "Alarm summary.Unreported");
+                do01_alarm_sum_unreported_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute( typeof(DS42_BitEnumerated16));
+                do01_alarm_sum_unreported_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_alarm_sum_unreported",  "1a2650ed-3167-11e6-b8b7-70e2840a3eaa",  "Alarm summary.Unreported",  "Alarm summary.Unreported");
                 return do01_alarm_sum_unreported_attrs;
             }
             
@@ -371,13 +351,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_mode_blk_normal_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_mode_blk_normal_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_mode_blk_normal_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(22), isIndex: (bool)(true), bitOffset: (byte)(2));
-                do01_mode_blk_normal_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                do01_mode_blk_normal_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(22),  (bool)(true),  (byte)(2));
+                do01_mode_blk_normal_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 do01_mode_blk_normal_attrs[2] = new NoConstraintsAttribute();
                 do01_mode_blk_normal_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(value: 8);
-                do01_mode_blk_normal_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumeratedType: typeof(DS37_Enumerated8));
-                do01_mode_blk_normal_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_mode_blk_normal", objectGUID: "19f1fa99-3167-11e6-8879-70e2840a3eaa", defaultValue: "Mode block.Normal", comment: "Mode block.Normal");
-                do01_mode_blk_normal_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_MODE_BLK", objectGUID: "0d051792-adf4-497f-a24d-188289a2cfa9", defaultValue: "The normal mode is the desired operating mode of the block.", comment: "The normal mode is the desired operating mode of the block.");
+                do01_mode_blk_normal_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute( typeof(DS37_Enumerated8));
+                do01_mode_blk_normal_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_mode_blk_normal",  "19f1fa99-3167-11e6-8879-70e2840a3eaa",  "Mode block.Normal",  "Mode block.Normal");
+                do01_mode_blk_normal_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_MODE_BLK",  "0d051792-adf4-497f-a24d-188289a2cfa9",  "The normal mode is the desired operating mode of the block.",  "The normal mode is the desired operating mode of the block.");
                 return do01_mode_blk_normal_attrs;
             }
             
@@ -389,13 +369,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_batch_rup_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_batch_rup_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_batch_rup_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(24), isIndex: (bool)(false), bitOffset: (byte)(4));
-                do01_batch_rup_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                do01_batch_rup_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(24),  (bool)(false),  (byte)(4));
+                do01_batch_rup_attrs[1] = new DeviceReadableWritableAttribute( true,  true);
                 do01_batch_rup_attrs[2] = new NoConstraintsAttribute();
                 do01_batch_rup_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                do01_batch_rup_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(lockedAccessLevel: (byte)(1), wrlReachUserLevelExpression: "$.Parameters.LocalUserLevel");
-                do01_batch_rup_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_batch_rup", objectGUID: "1a3bae00-3167-11e6-90f6-70e2840a3eaa", defaultValue: "Batch.Rup", comment: "Batch.Rup");
-                do01_batch_rup_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_DO_BATCH", objectGUID: "54cb4a22-6c0a-4079-bde5-0cd380a81b80", defaultValue: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                do01_batch_rup_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( (byte)(1),  "$.Parameters.LocalUserLevel");
+                do01_batch_rup_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_batch_rup",  "1a3bae00-3167-11e6-90f6-70e2840a3eaa",  "Batch.Rup",  "Batch.Rup");
+                do01_batch_rup_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_DO_BATCH",  "54cb4a22-6c0a-4079-bde5-0cd380a81b80",  "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",  "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return do01_batch_rup_attrs;
             }
             
@@ -407,12 +387,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_alarm_sum_disabled_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_alarm_sum_disabled_attrs = new DataObjectDecoratorAttributeBase[6];
-                do01_alarm_sum_disabled_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(23), isIndex: (bool)(false), bitOffset: (byte)(6));
-                do01_alarm_sum_disabled_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                do01_alarm_sum_disabled_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(23),  (bool)(false),  (byte)(6));
+                do01_alarm_sum_disabled_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 do01_alarm_sum_disabled_attrs[2] = new NoConstraintsAttribute();
                 do01_alarm_sum_disabled_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: 0);
-                do01_alarm_sum_disabled_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute(enumeratedType: typeof(DS42_BitEnumerated16));
-                do01_alarm_sum_disabled_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_alarm_sum_disabled", objectGUID: "1a2650ee-3167-11e6-a100-70e2840a3eaa", defaultValue: "Alarm summary.Disabled", comment: "Alarm summary.Disabled");
+                do01_alarm_sum_disabled_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute( typeof(DS42_BitEnumerated16));
+                do01_alarm_sum_disabled_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_alarm_sum_disabled",  "1a2650ee-3167-11e6-a100-70e2840a3eaa",  "Alarm summary.Disabled",  "Alarm summary.Disabled");
                 return do01_alarm_sum_disabled_attrs;
             }
             
@@ -424,13 +404,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_strategy_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_strategy_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_strategy_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(19), isIndex: (bool)(false));
-                do01_strategy_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                do01_strategy_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(19),  (bool)(false));
+                do01_strategy_attrs[1] = new DeviceReadableWritableAttribute( true,  true);
                 do01_strategy_attrs[2] = new NoConstraintsAttribute();
                 do01_strategy_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                do01_strategy_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(lockedAccessLevel: (byte)(1), wrlReachUserLevelExpression: "$.Parameters.LocalUserLevel");
-                do01_strategy_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_strategy", objectGUID: "21e9ecf8-3167-11e6-a421-70e2840a3eaa", defaultValue: "Strategy", comment: "Strategy");
-                do01_strategy_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_STRATEGY", objectGUID: "a8a04ca5-cdeb-4089-b99c-ce6148435584", defaultValue: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", comment: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.");
+                do01_strategy_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( (byte)(1),  "$.Parameters.LocalUserLevel");
+                do01_strategy_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_strategy",  "21e9ecf8-3167-11e6-a421-70e2840a3eaa",  "Strategy",  "Strategy");
+                do01_strategy_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_STRATEGY",  "a8a04ca5-cdeb-4089-b99c-ce6148435584",  "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.",  "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.");
                 return do01_strategy_attrs;
             }
             
@@ -442,13 +422,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_alert_key_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_alert_key_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_alert_key_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(20), isIndex: (bool)(false));
-                do01_alert_key_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                do01_alert_key_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(20),  (bool)(false));
+                do01_alert_key_attrs[1] = new DeviceReadableWritableAttribute( true,  true);
                 do01_alert_key_attrs[2] = new NoConstraintsAttribute();
                 do01_alert_key_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(value: System.Convert.ToByte((int)(0)));
-                do01_alert_key_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(lockedAccessLevel: (byte)(1), wrlReachUserLevelExpression: "$.Parameters.LocalUserLevel");
-                do01_alert_key_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_alert_key", objectGUID: "21e9ecf9-3167-11e6-9d37-70e2840a3eaa", defaultValue: "Alert key", comment: "Alert key");
-                do01_alert_key_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_ALERT_KEY", objectGUID: "1a197633-f3eb-4203-a8b4-a4aaae328866", defaultValue: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", comment: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.");
+                do01_alert_key_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( (byte)(1),  "$.Parameters.LocalUserLevel");
+                do01_alert_key_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_alert_key",  "21e9ecf9-3167-11e6-9d37-70e2840a3eaa",  "Alert key",  "Alert key");
+                do01_alert_key_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_ALERT_KEY",  "1a197633-f3eb-4203-a8b4-a4aaae328866",  "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.",  "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.");
                 return do01_alert_key_attrs;
             }
             
@@ -460,13 +440,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_sp_d_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_sp_d_value_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_sp_d_value_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(25), isIndex: (bool)(false), bitOffset: (byte)(0));
-                do01_sp_d_value_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                do01_sp_d_value_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(25),  (bool)(false),  (byte)(0));
+                do01_sp_d_value_attrs[1] = new DeviceReadableWritableAttribute( true,  true);
                 do01_sp_d_value_attrs[2] = new NoConstraintsAttribute();
                 do01_sp_d_value_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(value: System.Convert.ToByte((int)(0)));
-                do01_sp_d_value_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(lockedAccessLevel: (byte)(1), wrlReachUserLevelExpression: "$.Parameters.LocalUserLevel");
-                do01_sp_d_value_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_sp_d_value", objectGUID: "1a133e2a-3167-11e6-b882-70e2840a3eaa", defaultValue: "Set point.Value", comment: "Set point.Value");
-                do01_sp_d_value_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_DO_SP_D", objectGUID: "7c1a25d7-877b-4a11-a43e-8247a79f2cc2", defaultValue: "Set point of Function Block used in MODE AUTO.", comment: "Set point of Function Block used in MODE AUTO.");
+                do01_sp_d_value_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( (byte)(1),  "$.Parameters.LocalUserLevel");
+                do01_sp_d_value_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_sp_d_value",  "1a133e2a-3167-11e6-b882-70e2840a3eaa",  "Set point.Value",  "Set point.Value");
+                do01_sp_d_value_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_DO_SP_D",  "7c1a25d7-877b-4a11-a43e-8247a79f2cc2",  "Set point of Function Block used in MODE AUTO.",  "Set point of Function Block used in MODE AUTO.");
                 return do01_sp_d_value_attrs;
             }
             
@@ -478,13 +458,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_batch_operation_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_batch_operation_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_batch_operation_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(24), isIndex: (bool)(false), bitOffset: (byte)(6));
-                do01_batch_operation_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                do01_batch_operation_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(24),  (bool)(false),  (byte)(6));
+                do01_batch_operation_attrs[1] = new DeviceReadableWritableAttribute( true,  true);
                 do01_batch_operation_attrs[2] = new NoConstraintsAttribute();
                 do01_batch_operation_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: System.Convert.ToUInt16((int)(0)));
-                do01_batch_operation_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(lockedAccessLevel: (byte)(1), wrlReachUserLevelExpression: "$.Parameters.LocalUserLevel");
-                do01_batch_operation_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_batch_operation", objectGUID: "1a3bae01-3167-11e6-885e-70e2840a3eaa", defaultValue: "Batch.Operation", comment: "Batch.Operation");
-                do01_batch_operation_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_DO_BATCH", objectGUID: "54cb4a22-6c0a-4079-bde5-0cd380a81b80", defaultValue: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                do01_batch_operation_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute( (byte)(1),  "$.Parameters.LocalUserLevel");
+                do01_batch_operation_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_batch_operation",  "1a3bae01-3167-11e6-885e-70e2840a3eaa",  "Batch.Operation",  "Batch.Operation");
+                do01_batch_operation_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_DO_BATCH",  "54cb4a22-6c0a-4079-bde5-0cd380a81b80",  "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",  "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
                 return do01_batch_operation_attrs;
             }
             
@@ -496,13 +476,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_out_d_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_out_d_status_attrs = new DataObjectDecoratorAttributeBase[7];
-                do01_out_d_status_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(26), isIndex: (bool)(true), bitOffset: (byte)(1));
-                do01_out_d_status_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                do01_out_d_status_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(26),  (bool)(true),  (byte)(1));
+                do01_out_d_status_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 do01_out_d_status_attrs[2] = new NoConstraintsAttribute();
                 do01_out_d_status_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(value: System.Convert.ToByte((int)(0)));
-                do01_out_d_status_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumeratedType: typeof(DS102_Enumerated8));
-                do01_out_d_status_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_out_d_status", objectGUID: "1a09c861-3167-11e6-9902-70e2840a3eaa", defaultValue: "Out.Status", comment: "Out.Status");
-                do01_out_d_status_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceName: "DeviceModelResources", identifier: "PA_DO_OUT_D", objectGUID: "7e749edb-b5d8-48ac-b1a7-67961953d8c2", defaultValue: "This parameter is the process variable of the discrete output block.", comment: "This parameter is the process variable of the discrete output block.");
+                do01_out_d_status_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute( typeof(DS102_Enumerated8));
+                do01_out_d_status_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_out_d_status",  "1a09c861-3167-11e6-9902-70e2840a3eaa",  "Out.Status",  "Out.Status");
+                do01_out_d_status_attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources",  "PA_DO_OUT_D",  "7e749edb-b5d8-48ac-b1a7-67961953d8c2",  "This parameter is the process variable of the discrete output block.",  "This parameter is the process variable of the discrete output block.");
                 return do01_out_d_status_attrs;
             }
             
@@ -514,12 +494,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             private static DataObjectDecoratorAttributeBase[] do01_alarm_sum_current_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] do01_alarm_sum_current_attrs = new DataObjectDecoratorAttributeBase[6];
-                do01_alarm_sum_current_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(slot: (byte)(29), subindex: (byte)(23), isIndex: (bool)(false), bitOffset: (byte)(0));
-                do01_alarm_sum_current_attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                do01_alarm_sum_current_attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute( (byte)(29),  (byte)(23),  (bool)(false),  (byte)(0));
+                do01_alarm_sum_current_attrs[1] = new DeviceReadableWritableAttribute( true,  false);
                 do01_alarm_sum_current_attrs[2] = new NoConstraintsAttribute();
                 do01_alarm_sum_current_attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(value: 0);
-                do01_alarm_sum_current_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute(enumeratedType: typeof(DS42_BitEnumerated16));
-                do01_alarm_sum_current_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceName: "DeviceModelResources", identifier: "do01_alarm_sum_current", objectGUID: "1a2650eb-3167-11e6-9261-70e2840a3eaa", defaultValue: "Alarm summary.Current", comment: "Alarm summary.Current");
+                do01_alarm_sum_current_attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDBitEnumeratedListAttribute( typeof(DS42_BitEnumerated16));
+                do01_alarm_sum_current_attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "do01_alarm_sum_current",  "1a2650eb-3167-11e6-9261-70e2840a3eaa",  "Alarm summary.Current",  "Alarm summary.Current");
                 return do01_alarm_sum_current_attrs;
             }
         }

@@ -227,13 +227,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// These do03 fields have no initializer here, so they stay null unless assigned
             /// elsewhere in the partial class.
             /// </summary>
-            public EDDBitEnumerated16DataObject do03_alarm_sum_current;
-            public EDDBitEnumerated16DataObject do03_alarm_sum_unacknowledged;
-            public EDDBitEnumerated16DataObject do03_alarm_sum_unreported;
-            public EDDU8DataObject do03_simulate_d_simulate_status;
-            public EDDU8DataObject do03_simulate_d_simulate_value;
-            public EDDU8DataObject do03_simulate_d_simulate_enabled;
-            public EDDBitEnumerated16DataObject do03_alarm_sum_disabled;
             private static DataObjectDecoratorAttributeBase[] do03_simulate_d_record_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[1];

@@ -65,73 +65,54 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Slot: 32, Idx: 24.
             /// </summary>
-            public EDDU16DataObject do04_batch_rup;
             
             /// <summary>
             /// Slot: 32, Idx: 23.
             /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_unacknowledged;
             
             /// <summary>
             /// Slot: 32, Idx: 40.
             /// </summary>
-            public EDDU8DataObject do04_simulate_d_simulate_value;
             
             /// <summary>
             /// Slot: 32, Idx: 23.
             /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_unreported;
             
             /// <summary>
             /// Slot: 32, Idx: 25.
             /// </summary>
-            public EDDU8DataObject do04_sp_d_value;
             
             /// <summary>
             /// Slot: 32, Idx: 34.
             /// </summary>
-            public EDDU8DataObject do04_invert;
             
             /// <summary>
             /// First member of the simulate record, one byte ahead of simulate_value at position 1.
             /// </summary>
-            public EDDU8DataObject do04_simulate_d_simulate_status;
             
-            public EDDU8DataObject do04_simulate_d_simulate_enabled;
             
-            public EDDEnumerated8DataObject do04_mode_blk_normal;
             
             /// <summary>
             /// First member of the batch record. As a U32 it fills the four bytes before batch_rup.
             /// </summary>
-            public EDDU32DataObject do04_batch_batch_id;
             
             /// <summary>
             /// First member of the alarm summary record, ahead of unacknowledged at position 2.
             /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_current;
             
             /// <summary>
             /// Listed after sp_d_value in the set point record, so it follows that one-byte value.
             /// </summary>
-            public EDDEnumerated8DataObject do04_sp_d_status;
             
-            public EDDU16DataObject do04_batch_phase;
             
-            public EDDU8DataObject do04_out_d_value;
             
-            public EDDEnumerated8DataObject do04_mode_blk_permitted;
             
-            public EDDEnumerated8DataObject do04_mode_blk_actual;
             
-            public EDDEnumerated8DataObject do04_out_d_status;
             
             /// <summary>
             /// Last member of the alarm summary record, after unreported at position 4.
             /// </summary>
-            public EDDBitEnumerated16DataObject do04_alarm_sum_disabled;
             
-            public EDDU16DataObject do04_batch_operation;
             
             /// <summary>
             /// A record carries only its member list. Slot, index and position are set on each

@@ -209,20 +209,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// These members are declared here without initializers. A record built from their
             /// names resolves them only once they have been assigned.
             /// </summary>
-            public EDDU8DataObject do05_out_d_value;
-            public EDDEnumerated8DataObject do05_out_d_status;
-            public EDDU32DataObject do05_batch_batch_id;
-            public EDDU8DataObject do05_simulate_d_simulate_enabled;
-            public EDDU8DataObject do05_simulate_d_simulate_value;
-            public EDDEnumerated8DataObject do05_mode_blk_actual;
-            public EDDU8DataObject do05_simulate_d_simulate_status;
-            public EDDEnumerated8DataObject do05_mode_blk_permitted;
-            public EDDU16DataObject do05_batch_operation;
-            public EDDU8DataObject do05_sp_d_value;
-            public EDDU16DataObject do05_batch_phase;
-            public EDDEnumerated8DataObject do05_mode_blk_normal;
-            public EDDU16DataObject do05_batch_rup;
-            public EDDEnumerated8DataObject do05_sp_d_status;
 
             /// <summary>
             /// The order of the names sets the member order of the record. It must match the byte

@@ -26,18 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// Fields are declared in an order unrelated to their slot offsets. Any lookup by
             /// position must use the slot attribute, not the field order.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do05_simulate_d_simulate_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do05_mode_blk_permitted;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do05_batch_operation;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do05_sp_d_value;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do05_batch_phase;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do05_mode_blk_normal;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do05_strategy;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject do05_batch_rup;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do05_fsafe_type;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do05_invert;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do05_target_mode;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject do05_sp_d_status;
 
             /// <summary>
             /// Each *_Attrs method pairs with the field of the same name minus the suffix. Keep
@@ -79,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte) 152),
-                new ConstantEDDEnumeratedListAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.DS37_Enumerated8 ) ),
+                new ConstantEDDEnumeratedListAttribute( typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS37_Enumerated8 ) ),
                 //Do.setLabelHelpUnitOperationCalculationBounds()
                 new ConstantLabelAttribute("DeviceModelResources", "do05_mode_blk_permitted", "19f1fac4-3167-11e6-b885-70e2840a3eaa", "Mode block.Permitted", "Mode block.Permitted" ),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block." ),
@@ -158,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte) 8),
-                new ConstantEDDEnumeratedListAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.DS37_Enumerated8 ) ),
+                new ConstantEDDEnumeratedListAttribute( typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS37_Enumerated8 ) ),
                 //Do.setLabelHelpUnitOperationCalculationBounds()
                 new ConstantLabelAttribute("DeviceModelResources", "do05_mode_blk_normal", "19f1fac5-3167-11e6-aa46-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal" ),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block." ),

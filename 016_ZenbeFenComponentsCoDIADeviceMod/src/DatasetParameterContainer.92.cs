@@ -208,7 +208,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// The fields in this container are declared without initializers. They stay null until
             /// something assigns them from the matching _Attrs provider.
             /// </summary>
-            public EDDFloatDataObject inputanalog01_input_temperature_range_begin_of_range;
             private static DataObjectDecoratorAttributeBase[] inputanalog01_input_temperature_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -224,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 
                 return attributes;
             }
-            public EDDFloatDataObject inputanalog01_input_temperature_range_end_of_range;
             private static DataObjectDecoratorAttributeBase[] inputanalog01_input_temperature_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -236,7 +234,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 
                 return attributes;
             }
-            public EDDEnumerated16DataObject inputanalog01_input_temperature_unit;
             private static DataObjectDecoratorAttributeBase[] inputanalog01_input_temperature_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
@@ -252,7 +249,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 
                 return attributes;
             }
-            public EDDFloatDataObject inputanalog01_input_temperature_pv;
             /// <summary>
             /// The temperature record is built from its members by name. The strings must match the
             /// field names exactly, so renaming a field without changing its string breaks the
@@ -267,7 +263,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
                 return attributes;
             }
-            public EDDEnumerated8DataObject inputanalog01_input_temperature_measurement_status;
             /// <summary>
             /// The range record lists begin before end, which matches their offsets 0 and 4 within
             /// index 210.

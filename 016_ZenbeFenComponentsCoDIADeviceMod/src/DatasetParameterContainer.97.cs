@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			        new CommunicationConfigPROFIBUSSlotAttribute(3, 178, true, 1),
 			        new DeviceReadableWritableAttribute(true, false),
 			        new NoConstraintsAttribute(),
-			        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS102_Enumerated8)),
+			        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8)),
 			        new ConstantLabelAttribute("DeviceModelResources", "inputbinary03_binary_value_status", "19e613b4-3167-11e6-9eff-70e2840a3eaa", "Binaryvalue.Status", "Binaryvalue.Status")
 		        };
 	        }
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			        new DeviceReadableWritableAttribute(true, false),
 			        new NoConstraintsAttribute(),
 			        new ConstantU16DefaultAttribute(1061),
-			        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+			        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 			        new ConstantLabelAttribute("DeviceModelResources", "inputbinary03_rainfall_per_time_unit", "219dc8c2-3167-11e6-9d45-70e2840a3eaa", "Rainfall per time.Unit", "Rainfall per time.Unit")
 		        };
 	        }
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			        new CommunicationConfigPROFIBUSSlotAttribute(3, 182, true, 4),
 			        new DeviceReadableWritableAttribute(true, false),
 			        new NoConstraintsAttribute(),
-			        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS60_Enumerated8)),
+			        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS60_Enumerated8)),
 			        new ConstantLabelAttribute("DeviceModelResources", "inputbinary03_rainfall_per_time_measurement_status", "1a2fc701-3167-11e6-80d8-70e2840a3eaa", "Rainfall per time.Status", "Rainfall per time.Status")
 		        };
 	        }
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			        new DeviceReadableWritableAttribute(true, false),
 			        new NoConstraintsAttribute(),
 			        new ConstantU16DefaultAttribute(1010),
-			        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+			        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 			        new ConstantLabelAttribute("DeviceModelResources", "inputbinary03_rainfall_totalized_unit", "219dc8c3-3167-11e6-9463-70e2840a3eaa", "Rainfall toatalized.Unit", "Rainfall toatalized.Unit")
 		        };
 	        }
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			        new DeviceReadableWritableAttribute(true, false),
 			        new NoConstraintsAttribute(),
 			        new ConstantU16DefaultAttribute(1034),
-			        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.ENUM16_PA_UNIT_Enumerated16)),
+			        new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
 			        new ConstantLabelAttribute("DeviceModelResources", "inputbinary03_flowrate_totalized_unit", "219dc8c4-3167-11e6-8caa-70e2840a3eaa", "Totalized Flowrate.Unit", "Totalized Flowrate.Unit")
 		        };
 	        }

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_conc_ph_compensated_range.begin_of_range' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_conc_ph_compensated_range_begin_of_range;
             /// <summary>
             /// Builds the decorators for the pH-compensated range start. This is a float at slot
             /// 20, index 136, with byte offset 0 within that index.
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_current.damped_pv' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_current_damped_pv;
             /// <summary>
             /// Builds the decorators for the damped current primary value. It shares slot 20, index
             /// 131 with the current measurement status.
@@ -72,7 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_conc_ph_compensated_unit' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor04_chlor_conc_ph_compensated_unit;
             /// <summary>
             /// Builds the decorators for the pH-compensated unit. This is a 16-bit enumerated value
             /// at slot 20, index 135.
@@ -101,7 +98,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_conc_ph_compensated_measurement_status' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor04_chlor_conc_ph_compensated_measurement_status;
             /// <summary>
             /// Builds the decorators for the pH-compensated measurement status, an 8-bit enumerated
             /// value.
@@ -128,7 +124,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_current.range.begin_of_range' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_current_damped_range_begin_of_range;
             /// <summary>
             /// Builds the decorators for the start of the current range, a float at slot 20, index
             /// 133, offset 0.
@@ -152,7 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_zero_point' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_zero_point;
             /// <summary>
             /// Builds the decorators for the zero point, a float at slot 20, index 139.
             /// </summary>
@@ -175,7 +169,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_temperature.unit' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor04_chlor_temperature_damped_unit;
             /// <summary>
             /// Builds the decorators for the temperature unit. The temperature primary value lists
             /// this parameter as one of its dependencies.
@@ -201,7 +194,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_temperature.range.end_of_range' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_temperature_damped_range_end_of_range;
             /// <summary>
             /// Builds the decorators for the end of the temperature range, a float at slot 20,
             /// index 130.
@@ -225,7 +217,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_temperature.pv' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_temperature_damped_pv;
             /// <summary>
             /// Builds the decorators for the temperature primary value, a float at slot 20, index
             /// 128, offset 0. Index 128 is the lowest index used in this container.
@@ -253,7 +244,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_current.unit' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_chlor04_chlor_current_damped_unit;
             /// <summary>
             /// Builds the decorators for the current unit. The damped current primary value depends
             /// on this parameter for its displayed unit.
@@ -278,7 +268,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_slope' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_chlor04_chlor_slope;
             /// <summary>
             /// Builds the decorators for the slope, a float at slot 20, index 138, with no offset
             /// argument given.
@@ -300,7 +289,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// The 'meas_chlor04.chlor_current.measurement_status' parameter.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_chlor04_chlor_current_damped_measurement_status;
             /// <summary>
             /// Builds the decorators for the current measurement status. It shares index 131 with
             /// the damped current primary value.

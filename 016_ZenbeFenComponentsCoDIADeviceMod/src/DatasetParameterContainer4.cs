@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// These fields are only declared here and are not initialized in this file, so they
             /// stay null until assigned somewhere else.
             /// </summary>
-            public EDDFloatDataObject mathematic01_math_difference_pv;
-            public EDDFloatDataObject mathematic01_math_rh_calculation_range_end_of_range;
-            public EDDFloatDataObject mathematic01_math_rh_calculation_range_begin_of_range;
-            public EDDEnumerated8DataObject mathematic01_math_difference_measurement_status;
-            public EDDEnumerated8DataObject mathematic01_math_degased_cond_measurement_status;
-            public EDDFloatDataObject mathematic01_math_degased_cond_pv;
             /// <summary>
             /// The difference record pairs the float PV with its status byte, PV first.
             /// </summary>

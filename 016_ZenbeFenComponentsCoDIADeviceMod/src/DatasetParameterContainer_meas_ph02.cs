@@ -37,9 +37,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 86, false, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ph_compensated_range_end_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ph_compensated_range_end_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_compensated_range_end_of_range", "1a0e8345-3167-11e6-9d8f-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range"),
                 };
             }
@@ -56,10 +56,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 97, false),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(1281),
-                    new DependencyAttribute(typeof(meas_ph02_glas_impedance_unit_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_glas_impedance_unit_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "glas_impedance_unit", "22256f54-3167-11e6-a770-70e2840a3eaa", "GLAS_IMPEDANCE_UNIT", "GLAS_IMPEDANCE_UNIT"),
                 };
@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 80, false, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ph_temperature_damped_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ph_temperature_damped_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_temperature_damped_range_begin_of_range", "1a2fc6cc-3167-11e6-a766-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
                 };
             }
@@ -97,9 +97,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 85, false),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ph_compensated_unit_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ph_compensated_unit_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_compensated_unit", "22256f55-3167-11e6-9121-70e2840a3eaa", "pH.Unit", "pH.Unit"),
                 };
@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 96, true, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_glas_impedance_measurement_status_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_glas_impedance_measurement_status_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_glas_impedance_measurement_status", "1a15af1c-3167-11e6-8d0f-70e2840a3eaa", "Glass impedance.Status", "Glass impedance.Status"),
                 };
@@ -137,9 +137,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 107, false, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ref_impedance_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ref_impedance_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_begin_of_range", "1a1cb4be-3167-11e6-b94e-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range"),
                 };
             }
@@ -154,9 +154,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 89, false, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_rh_meas_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_rh_meas_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_rh_meas_range_begin_of_range", "1a075770-3167-11e6-9d38-70e2840a3eaa", "rH.Range.Begin_of_Range", "rH.Range.Begin_of_Range"),
                 };
             }
@@ -176,9 +176,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 93, true, 0),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_orp_percent_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type","$.Parameters.meas_ph02.meas_ph02_orp_percent_unit"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_orp_percent_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type","$.Parameters.meas_ph02.meas_ph02_orp_percent_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "22256f56-3167-11e6-8a84-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_orp_percent_pv", "1a15af33-3167-11e6-9c43-70e2840a3eaa", "ORP%.PV", "ORP%.PV"),
                 };
@@ -195,9 +195,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 80, false, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ph_temperature_damped_range_end_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ph_temperature_damped_range_end_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_temperature_damped_range_end_of_range", "1a2fc6cd-3167-11e6-8574-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
                 };
             }
@@ -214,9 +214,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 84, true, 4),
-                    new DeviceReadableWritableAttribute(readable: true, writable: false),
+                    new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ph_compensated_measurement_status_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ph_compensated_measurement_status_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ph_compensated_measurement_status", "19f8ff5c-3167-11e6-9b8d-70e2840a3eaa", "pH.Status", "pH.Status"),
                 };

@@ -14,7 +14,6 @@ using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.GlobalDependencies;
 using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.LocalRules;
 using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.LocalDependencies;
 using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.Units;
-using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DataTypes;
 using ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.VariableLists;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

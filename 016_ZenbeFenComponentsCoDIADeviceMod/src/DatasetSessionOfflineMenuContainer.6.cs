@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     /// <summary>
     /// GenerateCode -- generated type
     /// </summary>
-    public partial class DatasetSessionOfflineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineSessionBase
     {
         /// <summary>
         /// GenerateCode

@@ -45,45 +45,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// Unit code for the current value; the current PV reads its dynamic unit from it.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor01_chlor_current_damped_unit;
             
-            public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_begin_of_range;
             
             /// <summary>
             /// Unit code that the pH-compensated concentration PV depends on for its displayed
             /// unit.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor01_chlor_conc_ph_compensated_unit;
             
-            public EDDFloatDataObject meas_chlor01_chlor_zero_point;
             
             /// <summary>
             /// Unit code that the temperature PV depends on for its displayed unit.
             /// </summary>
-            public EDDEnumerated16DataObject meas_chlor01_chlor_temperature_damped_unit;
             
-            public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_end_of_range;
             
-            public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range;
             
-            public EDDFloatDataObject meas_chlor01_chlor_slope;
             
-            public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_pv;
             
             /// <summary>
             /// Status byte transferred alongside the current PV in the same index.
             /// </summary>
-            public EDDEnumerated8DataObject meas_chlor01_chlor_current_damped_measurement_status;
             
-            public EDDFloatDataObject meas_chlor01_chlor_current_damped_pv;
             
-            public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_pv;
             
-            public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_end_of_range;
             
             private static DataObjectDecoratorAttributeBase[] meas_chlor01_chlor_current_damped_unit_Attrs()
             {

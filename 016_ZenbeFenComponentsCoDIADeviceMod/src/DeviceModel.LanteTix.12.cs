@@ -47,13 +47,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // the displayed value's unit.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 91,
-          measurementValueFromStd: true,
-          byteIndex: (byte)0),
+           28,
+           91,
+           true,
+           (byte)0),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_concentration_damped_2_pv_global_dep),
@@ -63,11 +63,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.meas_ise04.meas_ise04_ise_concentration_damped_unit_2"
           }),
         new DynamicUnitAttribute(
-          resourceKey:"DeviceModelResources",
-          unitId:"_unit",
-          uniqueId:"225754c6-3167-11e6-8466-70e2840a3eaa",
-          unitElementId:"unit",
-          unitValuePropertyName:"UNIT"
+          "DeviceModelResources",
+          "_unit",
+          "225754c6-3167-11e6-8466-70e2840a3eaa",
+          "unit",
+          "UNIT"
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -89,12 +89,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // enumeration will have no matching label.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 83,
-          measurementValueFromStd: false),
+           28,
+           83,
+           false),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute(1001),
         new DependencyAttribute(
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.sensor04.sensor04_active_sensor_type"
           }),
         new ConstantEDDEnumeratedListAttribute(
-          typeEnum:typeof(ENUM16_PA_UNIT_Enumerated16)
+          typeof(ENUM16_PA_UNIT_Enumerated16)
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -124,13 +124,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // type, so both are re-evaluated when that mode changes.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 99,
-          measurementValueFromStd: false,
-          byteIndex: (byte)0),
+           28,
+           99,
+           false,
+           (byte)0),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_ph_damped_range_0_begin_of_range_global_dep),
@@ -159,12 +159,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // Duplicates and order carry no meaning that this code shows.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 71,
-          measurementValueFromStd: true),
+           28,
+           71,
+           true),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
         new DependencyAttribute(
@@ -302,13 +302,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // electrode's measuring mode, unlike the damped values.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 133,
-          measurementValueFromStd: true,
-          byteIndex: (byte)0),
+           28,
+           133,
+           true,
+           (byte)0),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_voltage_raw_0_pv_global_dep),
@@ -317,11 +317,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.meas_ise04.meas_ise04_ise_voltage_raw_unit_0"
           }),
         new DynamicUnitAttribute(
-          resourceKey:"DeviceModelResources",
-          unitId:"_unit",
-          uniqueId:"225754c9-3167-11e6-a27a-70e2840a3eaa",
-          unitElementId:"unit",
-          unitValuePropertyName:"UNIT"
+          "DeviceModelResources",
+          "_unit",
+          "225754c9-3167-11e6-a27a-70e2840a3eaa",
+          "unit",
+          "UNIT"
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -342,13 +342,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // which differs from the naming used for the other damped voltages' labels.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 118,
-          measurementValueFromStd: true,
-          byteIndex: (byte)0),
+           28,
+           118,
+           true,
+           (byte)0),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_voltage_damped_3_pv_global_dep),
@@ -358,11 +358,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.meas_ise04.meas_ise04_ise_voltage_damped_unit_3"
           }),
         new DynamicUnitAttribute(
-          resourceKey:"DeviceModelResources",
-          unitId:"_unit",
-          uniqueId:"225754ca-3167-11e6-ba3f-70e2840a3eaa",
-          unitElementId:"unit",
-          unitValuePropertyName:"UNIT"
+          "DeviceModelResources",
+          "_unit",
+          "225754ca-3167-11e6-ba3f-70e2840a3eaa",
+          "unit",
+          "UNIT"
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -384,13 +384,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // either slot or offset without the other splits the pair across records.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 99,
-          measurementValueFromStd: false,
-          byteIndex: (byte)4),
+           28,
+           99,
+           false,
+           (byte)4),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_ph_damped_range_0_end_of_range_global_dep),
@@ -418,13 +418,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // then expected in slot 85 at byteIndex 0.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 85,
-          measurementValueFromStd: true,
-          byteIndex: (byte)4),
+           28,
+           85,
+           true,
+           (byte)4),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_concentration_damped_0_measurement_status_global_dep),
@@ -433,7 +433,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.sensor04.sensor04_active_sensor_type"
           }),
         new ConstantEDDEnumeratedListAttribute(
-          typeEnum:typeof(DS60_Enumerated8)
+          typeof(DS60_Enumerated8)
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -454,13 +454,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // concentration 2 value in slot 91 is the next entry in the same sequence.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 88,
-          measurementValueFromStd: true,
-          byteIndex: (byte)4),
+           28,
+           88,
+           true,
+           (byte)4),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_concentration_damped_1_measurement_status_global_dep),
@@ -469,7 +469,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.sensor04.sensor04_active_sensor_type"
           }),
         new ConstantEDDEnumeratedListAttribute(
-          typeEnum:typeof(DS60_Enumerated8)
+          typeof(DS60_Enumerated8)
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",
@@ -491,13 +491,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
               // identify the resource entries.
               return new DataObjectDecoratorAttributeBase[]{
         new CommunicationConfigPROFIBUSSlotAttribute(
-          moduleSlot: 28,
-          parameterSlot: 142,
-          measurementValueFromStd: true,
-          byteIndex: (byte)0),
+           28,
+           142,
+           true,
+           (byte)0),
         new DeviceReadableWritableAttribute(
-          deviceReadable: true,
-          deviceWriteable: false),
+           true,
+           false),
         new NoConstraintsAttribute(),
         new DependencyAttribute(
           typeof(meas_ise04_ise_voltage_raw_3_pv_global_dep),
@@ -506,11 +506,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             "$.Parameters.meas_ise04.meas_ise04_ise_voltage_raw_unit_3"
           }),
         new DynamicUnitAttribute(
-          resourceKey:"DeviceModelResources",
-          unitId:"_unit",
-          uniqueId:"225754cb-3167-11e6-952c-70e2840a3eaa",
-          unitElementId:"unit",
-          unitValuePropertyName:"UNIT"
+          "DeviceModelResources",
+          "_unit",
+          "225754cb-3167-11e6-952c-70e2840a3eaa",
+          "unit",
+          "UNIT"
         ),
         new ConstantLabelAttribute(
           "DeviceModelResources",

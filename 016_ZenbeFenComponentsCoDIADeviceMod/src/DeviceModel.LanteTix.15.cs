@@ -22,19 +22,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// [0x0380] ([EDin])  Glass impedance 
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_glas_impedance_unit;
             /// <summary>
             /// [0x0364] ([EDin])  Unit 
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_orp_mv_unit;
             /// <summary>
             /// [0x04C0] ([EDin])  Status 
             /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_ph_compensated_measurement_status;
             /// <summary>
             /// [0x047C] ([EDin])  Unit 
             /// </summary>
-            public EDDEnumerated16DataObject meas_ph06_ref_impedance_unit;
             // constant attribute specification part
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ph_compensated_measurement_status_Attrs()
             {
@@ -44,8 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // all three share the same set of codes.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:84, bit:true, bitMask:4),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 84, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ph_compensated_measurement_status_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -63,10 +59,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // 107. Moving this offset can make it overlap a neighbouring value.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:106, bit:false),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 106, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
-                        new ConstantU16DefaultAttribute(@default:1209),
+                        new ConstantU16DefaultAttribute(1209),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_unit_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "220feb87-3167-11e6-bb5f-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
@@ -75,7 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// [0x03E4] ([EDin])  PV 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_glas_impedance_pv;
             // constant attribute specification part
             private static DataObjectDecoratorAttributeBase[] meas_ph06_glas_impedance_pv_Attrs()
             {
@@ -87,8 +82,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // device.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:96, bit:true, bitMask:0),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 96, true, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_glas_impedance_pv_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type","$.Parameters.meas_ph06.meas_ph06_glas_impedance_unit"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "220feb88-3167-11e6-9b8b-70e2840a3eaa", "unit", "UNIT"),
@@ -98,31 +93,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <summary>
             /// [0x0480] ([EDin])  Reference Impedance 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_ref_impedance;
             /// <summary>
             /// [0x04BC] ([EDin])  Status 
             /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_ref_impedance_meas_measurement_status;
             /// <summary>
             /// [0x0356] ([EDin])  Slope 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_slope;
             /// <summary>
             /// [0x035A] ([EDin])  PV 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_orp_mv_pv;
             /// <summary>
             /// [0x04A8] ([EDin])  Status 
             /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_leakage_current_measurement_status;
             /// <summary>
             /// [0x04F8] ([EDin])  End_of_Range 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_ph_compensated_range_end_of_range;
             /// <summary>
             /// [0x04E8] ([EDin])  Begin_of_Range 
             /// </summary>
-            public EDDFloatDataObject meas_ph06_ref_impedance_range_begin_of_range;
             // constant attribute specification part
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_Attrs()
             {
@@ -131,8 +119,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // attached to it here.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:104, bit:false),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 104, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance", "220feb89-3167-11e6-a85e-70e2840a3eaa", "Reference Impedance", "Reference Impedance")
@@ -146,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // status values.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:105, bit:true, bitMask:4),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 105, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_meas_measurement_status_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -162,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // as a plain float.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:102, bit:false),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 102, false),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_slope_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_slope", "22125c80-3167-11e6-a768-70e2840a3eaa", "Slope", "Slope")
@@ -178,8 +166,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // entries. Only the GUID tells them apart, so each GUID must stay unique.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:90, bit:true, bitMask:0),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 90, true, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_orp_mv_pv_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type","$.Parameters.meas_ph06.meas_ph06_orp_mv_unit"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "22125c81-3167-11e6-b4cb-70e2840a3eaa", "unit", "UNIT"),
@@ -194,8 +182,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // the mask here without changing the others makes the statuses decode differently.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:99, bit:true, bitMask:4),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 99, true, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_leakage_current_measurement_status_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -210,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // changes.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:86, bit:false, bitMask:4),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 86, false, 4),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ph_compensated_range_end_of_range_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_compensated_range_end_of_range", "1a0e834d-3167-11e6-b404-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range")
@@ -225,8 +213,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // for the resource lookup to resolve.
                 return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigPROFIBUSSlotAttribute(@object:14, byteOffset:107, bit:false, bitMask:0),
-                        new DeviceReadableWritableAttribute(readable:true, write:false),
+                        new CommunicationConfigPROFIBUSSlotAttribute(14, 107, false, 0),
+                        new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_range_begin_of_range_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "1a1cb4c6-3167-11e6-bb39-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")

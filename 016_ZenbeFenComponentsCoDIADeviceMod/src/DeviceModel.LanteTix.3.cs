@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                     Framework.DataObjectDecoratorAttributeBase[5];
             // The menu constraint comes first in every builder in this file. Keeping that order
             // makes the arrays line up slot for slot across all submenus.
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // Online access means the menu is offered only during a live device session, not for
             // offline editing.
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pb_obsermeas_ise06ise_1_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise06ise_1_MenuItemList));
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obserrelay_outputpbb_obserchannel_5outputrelay05_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserrelay_outputpbb_obserchannel_5outputrelay05_MenuItemList));
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_7___ultrasonic_interface_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_7___ultrasonic_interface_MenuItemList));
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_8___ph_orp_rh_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_8___ph_orp_rh_MenuItemList));
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_6___turbidity_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_6___turbidity_MenuItemList));
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obserfunction_blockspbb_obserai_11ai11_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_11ai11_MenuItemList));
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pb_obsermeas_ise07ise_1_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise07ise_1_MenuItemList));
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pb_obsermeas_ise07ise_2_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise07ise_2_MenuItemList));
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pb_obsermeas_ise07ise_3_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise07ise_3_MenuItemList));
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsercurrent_outputpbb_obserchannel_2outputcurrent02_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsercurrent_outputpbb_obserchannel_2outputcurrent02_MenuItemList));
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_3___conductivity_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_3___conductivity_MenuItemList));
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsercurrent_outputpbb_obserchannel_6outputcurrent06_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsercurrent_outputpbb_obserchannel_6outputcurrent06_MenuItemList));
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_2___chlorine_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_2___chlorine_MenuItemList));
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_1___chlorine_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_1___chlorine_MenuItemList));
@@ -345,11 +345,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             // always follows the number of attributes listed. Entries can be added or removed here
             // without counting slots.
             return new Framework.DataObjectDecoratorAttributeBase[] {
-                    new Constraints.EDDMenuConstraintAttribute(),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online),
                     new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register),
                     new EDDAttributes.DynamicEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_8___ise_MenuItemList)), 
-                    new RulesAndDependencies.DependencyAttribute(typeof(online_pbb_obsersensor_8___ise_global_dep), new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(online_pbb_obsersensor_8___ise_global_dep), new string[] {
                                 "$.Parameters.sensor08.sensor08_active_sensor_type"}), 
                     new Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ise08sensor 8 - ise", 
                             "21114030-3167-11e6-b578-70e2840a3eaa", "Sensor 8 - ISE", @"Sensor 8 - ISE")};
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsercleaningpbb_obserchannel_3cleaning03_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsercleaningpbb_obserchannel_3cleaning03_MenuItemList));
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_1___ph_orp_rh_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_1___ph_orp_rh_MenuItemList));
@@ -395,7 +395,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
         private static Framework.DataObjectDecoratorAttributeBase[] online_pbb_obserfunction_blockspbb_obserai_07ai07_Attrs() {
             Framework.DataObjectDecoratorAttributeBase[] results =new 
                     Framework.DataObjectDecoratorAttributeBase[5];
-            results[0] = new Constraints.EDDMenuConstraintAttribute();
+            results[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             results[1] = new EDDAttributes.ConstantEDDMenuAccessAttribute(EnumMenuAccess.Online);
             results[2] = new EDDAttributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Register);
             results[3] = new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_07ai07_MenuItemList));

@@ -23,9 +23,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
     #pragma warning disable 169
     #pragma warning disable 612
     #pragma warning disable 1591
-    public partial class     DatasetParameterContainer: Framework.DataObjectContainerBase{
+    public partial class     DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase{
         
-        public partial class meas_ise01Container: Framework.DataObjectContainerBase{
+        public partial class meas_ise01Container: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase{
             
             /// <summary>
             /// Unit selector for the raw voltage of electrode 0. Both AllowedUnit and ConstantUnits
@@ -33,19 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// selector holds one choice. Re-evaluated when the active sensor type changes.
             /// Fieldbus slot 25, index 103.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_voltage_raw_unit_0_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_raw_unit_0", "1a492f2d-3167-11e6-aded-70e2840a3eaa", "Units of ISE Voltage raw", "Units of ISE Voltage raw")]
-            [AllowedUnit("1002" //mV
-            , UnitBinding.Dynamic)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_voltage_raw_unit_0_Enumerated16), "1002", Visualization.MonitorButtons)]
-            [NoConstraints]
-            [DeviceModelResources(Resources.DeviceModelResources.__DPC, Resources.DeviceModelResources.__DPV_FOR_MONITOR_EXCLUSIVE_USE, "1a5b2318-3167-11e6-8b05-70e2840a3eaa", "enumDV", "DESC")]
-            [ConstantUnits("1002" //mV
-            )]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 103, false)]
-            public EDDEnumerated16DataObject meas_ise01_ise_voltage_raw_unit_0;
             
             /// <summary>
             /// Start of the pH range for electrode 3. It depends on both electrode 3's measurement
@@ -53,213 +40,87 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// 25, index 108. By the pattern at index 138, the matching end-of-range float would
             /// sit at offset 4.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3", "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_ph_damped_range_3_begin_of_range", "1a04e627-3167-11e6-98ed-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 108, false, 0)]
-            public EDDFloatDataObject meas_ise01_ise_ph_damped_range_3_begin_of_range;
             
             /// <summary>
             /// Measurement mode for electrode 3, labelled ISE4: the field suffix counts from 0, the
             /// label from 1. Defaults to 0. The pH and concentration range fields of this electrode
             /// name it as a dependency, so renaming it breaks those dependency paths.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_mode_electrode_3_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_mode_electrode_3_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_mode_electrode_3", "22764e75-3167-11e6-af04-70e2840a3eaa", "Measurement Mode ISE4", "Measurement Mode ISE4")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 81, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_3;
             
             /// <summary>
             /// Measurement mode for electrode 2 (label ISE3), slot 25, index 80. It feeds the
             /// dependencies of electrode 2's pH range, concentration range, damped voltage unit and
             /// damped voltage PV.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_mode_electrode_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_mode_electrode_2_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_mode_electrode_2", "22764e76-3167-11e6-816f-70e2840a3eaa", "Measurement Mode ISE3", "Measurement Mode ISE3")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 80, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_2;
             
             /// <summary>
             /// Measurement mode for electrode 1 (label ISE2). Mode indices run 79, 80, 81 for
             /// electrodes 1, 2, 3, so electrode 0's mode would sit at 78 if the pattern holds.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_mode_electrode_1_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_mode_electrode_1_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_mode_electrode_1", "22764e77-3167-11e6-ae69-70e2840a3eaa", "Measurement Mode ISE2", "Measurement Mode ISE2")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 79, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_1;
             
             /// <summary>
             /// Start of the pH range for electrode 2, at offset 0 of index 105. It follows the same
             /// dependency pair as the electrode 3 counterpart: the electrode's own mode plus the
             /// sensor type.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_ph_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_ph_damped_range_2_begin_of_range", "1a029cd4-3167-11e6-80fa-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 105, false, 0)]
-            public EDDFloatDataObject meas_ise01_ise_ph_damped_range_2_begin_of_range;
             
             /// <summary>
             /// End of the raw voltage range for electrode 3, at offset 4 of index 144. It sits 4
             /// bytes after the begin value, one float's width. It depends only on the sensor type,
             /// not on the measurement mode.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_voltage_raw_range_3_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_raw_range_3_end_of_range", "1a3237f8-3167-11e6-9f72-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 144, false, 4)]
-            public EDDFloatDataObject meas_ise01_ise_voltage_raw_range_3_end_of_range;
             
             /// <summary>
             /// Electrode type for electrode 2 (label ISE3). Type indices run 129 to 132 for
             /// electrodes 0 to 3, contiguous and in suffix order. Defaults to 0.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_type_electrode_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_type_electrode_2_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_type_electrode_2", "22764e78-3167-11e6-8ef5-70e2840a3eaa", "Electrode Type ISE3", "Electrode Type ISE3")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 131, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_type_electrode_2;
             
             /// <summary>
             /// Electrode type for electrode 3 (label ISE4), index 132, the last of the 129 to 132
             /// block.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_type_electrode_3_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_type_electrode_3_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_type_electrode_3", "22764e79-3167-11e6-8f8f-70e2840a3eaa", "Electrode Type ISE4", "Electrode Type ISE4")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 132, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_type_electrode_3;
             
             /// <summary>
             /// Electrode type for electrode 0 (label ISE1), index 129, the first of the type block.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_type_electrode_0_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_type_electrode_0_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_type_electrode_0", "22764e7a-3167-11e6-9026-70e2840a3eaa", "Electrode Type ISE1", "Electrode Type ISE1")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 129, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_type_electrode_0;
             
             /// <summary>
             /// Electrode type for electrode 1 (label ISE2), index 130.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_meas_type_electrode_1_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantU8Default(0)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_meas_type_electrode_1_Enumerated8), Visualization.MonitorButtons)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_meas_type_electrode_1", "22764e7b-3167-11e6-9241-70e2840a3eaa", "Electrode Type ISE2", "Electrode Type ISE2")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 130, false)]
-            public EDDEnumerated8DataObject meas_ise01_ise_meas_type_electrode_1;
             
             /// <summary>
             /// Begin and end of electrode 1's raw voltage range share slot 25, index 138. The last
             /// argument is the byte offset: begin at 0, end at 4, two 4-byte floats packed in one
             /// record. Both offsets must stay distinct, or the two values would overlap.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_voltage_raw_range_1_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_raw_range_1_begin_of_range", "1a1f2546-3167-11e6-ba81-70e2840a3eaa", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 138, false, 0)]
-            public EDDFloatDataObject meas_ise01_ise_voltage_raw_range_1_begin_of_range;
             
             /// <summary>
             /// End of electrode 1's raw voltage range, at offset 4 of index 138, directly after the
             /// begin float at offset 0.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_voltage_raw_range_1_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_raw_range_1_end_of_range", "1a1f2547-3167-11e6-8bc4-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 138, false, 4)]
-            public EDDFloatDataObject meas_ise01_ise_voltage_raw_range_1_end_of_range;
             
             /// <summary>
             /// Start of the concentration range for electrode 2, at offset 0 of index 93. It
             /// depends on electrode 2's mode and the sensor type, the same pair as the pH range.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_concentration_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_concentration_damped_range_2_begin_of_range", "1a10cd75-3167-11e6-be88-70e2840a3eaa", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 93, false, 0)]
-            public EDDFloatDataObject meas_ise01_ise_concentration_damped_range_2_begin_of_range;
             
             /// <summary>
             /// Raw voltage PV of electrode 0. Its third slot argument is true, unlike every non-PV
             /// field here. It lists the unit selector as a dependency, so its DynamicUnit display
             /// is refreshed when that unit changes. ExternalSelector ties it to the device.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_voltage_raw_0_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_voltage_raw_unit_0"), ExternalSelector(TypeOfExternalSelector.Device)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_raw_0_pv", "19f8ff85-3167-11e6-9ad0-70e2840a3eaa", "Raw voltage.PV", "Raw voltage.PV")]
-            [DynamicUnit(Resources.DeviceModelResources.__DPC, "_unit", "22764e7c-3167-11e6-973b-70e2840a3eaa", "unit", "UNIT")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 133, true, 0)]
-            public EDDFloatDataObject meas_ise01_ise_voltage_raw_0_pv;
             
             /// <summary>
             /// Damped voltage PV of electrode 2, labelled ORPmV. It depends on electrode 2's mode,
             /// the sensor type and electrode 2's damped unit selector, and its unit is resolved
             /// dynamically from that selector.
             /// </summary>
-            [Dependency(typeof(meas_ise01_ise_voltage_damped_2_pv_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_voltage_damped_unit_2"), ExternalSelector(TypeOfExternalSelector.Device)]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_damped_2_pv", "1a3963b6-3167-11e6-a648-70e2840a3eaa", "ORPmV.PV", "ORPmV.PV")]
-            [DynamicUnit(Resources.DeviceModelResources.__DPC, "_unit", "22764e7d-3167-11e6-af13-70e2840a3eaa", "unit", "UNIT")]
-            [NoConstraints]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 115, true, 0)]
-            public EDDFloatDataObject meas_ise01_ise_voltage_damped_2_pv;
             
             /// <summary>
             /// Unit selector for electrode 2's damped voltage. Like the raw unit selector, it
             /// allows only 1002 (mV), which is also its default. It depends on both the sensor type
             /// and electrode 2's mode.
             /// </summary>
-            [ValueStyle(EDDEnumeratedViewStyle.RadioButton)]
-            [Dependency(typeof(meas_ise01_ise_voltage_damped_unit_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2")]
-            [ConstantLabel(Resources.DeviceModelResources.__DPC, "meas_ise01_ise_voltage_damped_unit_2", "stringDV546", "Units of ISE Voltage ORPmV", "Units of ISE Voltage ORPmV")]
-            [AllowedUnit("1002" //mV
-            , UnitBinding.Dynamic)]
-            [ConstantEDDEnumerated(typeof(meas_ise01_ise_voltage_damped_unit_2_Enumerated16), "1002", Visualization.MonitorButtons)]
-            [NoConstraints]
-            [DeviceModelResources(Resources.DeviceModelResources.__DPC, Resources.DeviceModelResources.__DPV_FOR_MONITOR_EXCLUSIVE_USE, "1a3e1cfc-3167-11e6-8396-70e2840a3eaa", "enumDV", "DESC")]
-            [ConstantUnits("1002" //mV
-            )]
-            [DeviceReadableWritable(true, false)]
-            [CommunicationConfigPROFIBUSSlot(25, 117, false)]
-            public EDDEnumerated16DataObject meas_ise01_ise_voltage_damped_unit_2;
             /// <summary>
             /// Builds at run time the same decorator set that the attributes on the matching field
             /// declare. The slot, index, offset, dependency paths and label ids must match that

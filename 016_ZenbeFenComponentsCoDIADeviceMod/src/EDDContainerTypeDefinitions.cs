@@ -60,22 +60,8 @@ public partial class meas_nitrate04Container: DataObjectContainerBase
 	/// In this container the fields are declared without initialisers, so they stay null until
 	/// something else assigns them. Code that reads them must not assume they are set.
 	/// </summary>
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_n_damped_range_begin_of_range;
-	public EDDEnumerated16DataObject meas_nitrate04_nitrate_no3_n_damped_unit;
-	public EDDEnumerated16DataObject meas_nitrate04_nitrate_temperature_damped_unit;
-	public EDDFloatDataObject meas_nitrate04_nitrate_temperature_damped_pv;
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_n_damped_range_end_of_range;
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_n_damped_pv;
-	public EDDFloatDataObject meas_nitrate04_nitrate_temperature_damped_range_begin_of_range;
 
-	public EDDEnumerated8DataObject meas_nitrate04_nitrate_no3_n_damped_measurement_status;
 
-	public EDDEnumerated8DataObject meas_nitrate04_nitrate_temperature_damped_measurement_status;
-	public EDDFloatDataObject meas_nitrate04_nitrate_temperature_damped_range_end_of_range;
-	public EDDEnumerated8DataObject meas_nitrate04_nitrate_no3_damped_measurement_status;
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_damped_range_end_of_range;
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_damped_pv;
-	public EDDFloatDataObject meas_nitrate04_nitrate_no3_damped_range_begin_of_range;
 
 	/// <summary>
 	/// Each record lists its members by field name as strings. Renaming a field without changing

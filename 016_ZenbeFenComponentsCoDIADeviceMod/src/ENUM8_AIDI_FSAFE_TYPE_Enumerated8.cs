@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // options 0, 1 and 2 respectively. The numbering therefore selects behaviour on the
             // device and must not be reordered.
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_0,	new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_0", resourceId: "c01638c7-3593-48fc-9260-6efd262424ac", defaultText: "Value FSAFE_VALUE is used as Output Value")),
-            	new EnumListItem(1, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_1, new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_1", resourceId: "73dd38ca-da27-4b00-ba88-9836b708ebe0", defaultText: "Last stored valid Output Value is used")),
-            	new EnumListItem(2, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_2, new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_2", resourceId: "53d383e1-6772-4604-bcb9-2ecf58d18ec9", defaultText: "The Output Value has the wrong calculated value and status"))
+                new EnumListItem(0, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_0,	new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_0",  "c01638c7-3593-48fc-9260-6efd262424ac",  "Value FSAFE_VALUE is used as Output Value")),
+            	new EnumListItem(1, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_1, new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_1",  "73dd38ca-da27-4b00-ba88-9836b708ebe0",  "Last stored valid Output Value is used")),
+            	new EnumListItem(2, (uint)ENUM8_AIDI_FSAFE_TYPE_Enumerated8_List.E_AIDI_FSAFETYPE_2, new LocalizedString("DeviceModelResources", "AIDI_Failsafetype_2",  "53d383e1-6772-4604-bcb9-2ecf58d18ec9",  "The Output Value has the wrong calculated value and status"))
             });
             return list;
         }

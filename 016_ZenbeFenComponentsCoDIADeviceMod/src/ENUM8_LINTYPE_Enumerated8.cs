@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         public EnumItemsList GetList()
         {
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)ENUM8_LINTYPE_Enumerated8_List.E_NO_LIN,	new LocalizedString("DeviceModelResources", "NoLinearisation", resourceId: "58856555-826d-4080-ba2f-0da08a66c7b8", defaultText: "No Linearisation"))
+                new EnumListItem(0, (uint)ENUM8_LINTYPE_Enumerated8_List.E_NO_LIN,	new LocalizedString("DeviceModelResources", "NoLinearisation",  "58856555-826d-4080-ba2f-0da08a66c7b8",  "No Linearisation"))
             });
             return list;
         }

@@ -269,54 +269,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             /// to fit the attributes built above: float for values and ranges, Enumerated8 for
             /// statuses and modes, Enumerated16 for units.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_0;
             
             /// <summary>
             /// meas_ise01_ise_ph_damped_unit_3 has no attribute builder in this file. It is still
             /// referenced by the pH.PV dependency, so this field must not be removed.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_ph_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_3_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_concentration_damped_0_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_1_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_raw_0_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_damped_1_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_voltage_damped_range_1_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_0_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_damped_2_measurement_status;
             
             /// <summary>
             /// The measuring-mode fields for electrodes 0 to 3 appear in the dependency paths of
             /// most parameters here. Renaming any of them breaks those string paths, and the
             /// compiler does not catch it.
             /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_3;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_1;
         }
     }
 }

@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             // default text "%0V". Only this entry differs from the other channels' lists, so
             // copying a list to another channel needs this resource name changed as well.
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_None,	new LocalizedString("DeviceModelResources", "Disabled_LowerCase", resourceId: "acaeb5af-2a69-4151-b044-cee23f04f3df", defaultText: "disabled")),
-            	new EnumListItem(1, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Nitrate, new LocalizedString("DeviceModelResources", "MeasParamNitrate", resourceId: "4763e5c7-b438-49fb-a45e-3d06b45125fb", defaultText: "Nitrate")),
-            	new EnumListItem(2, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Ammonium, new LocalizedString("DeviceModelResources", "MeasParamAmmounium", resourceId: "7b5453f1-30b3-4013-90de-6b8487542c55", defaultText: "Ammonium")),
-            	new EnumListItem(3, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Potassium, new LocalizedString("DeviceModelResources", "MeasParamPotassium", resourceId: "980e44a3-2295-4e7f-8a4c-e11d86179239", defaultText: "Potassium")),
-            	new EnumListItem(4, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Chloride, new LocalizedString("DeviceModelResources", "MeasParamChloride", resourceId: "f35f06c0-3ca8-4031-aa35-ba4763bb2d01", defaultText: "Chloride")),
-            	new EnumListItem(5, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Ph, new LocalizedString("DeviceModelResources", "Ph", resourceId: "ee499908-e752-4bb8-9103-ae5c7a3dc662", defaultText: "pH")),
-            	new EnumListItem(6, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_ORP, new LocalizedString("DeviceModelResources", "ORP", resourceId: "09da0ec7-7d81-4cfc-acf2-fb6e5dc2b425", defaultText: "ORP")),
-            	new EnumListItem(7, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_UserDefined, new LocalizedString("DeviceModelResources", "UserDefinedElectrodeNameCH3", resourceId: "bc752a74-2be6-404e-bb10-afa4c16ddf27", defaultText: "%0V"))
+                new EnumListItem(0, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_None,	new LocalizedString("DeviceModelResources", "Disabled_LowerCase",  "acaeb5af-2a69-4151-b044-cee23f04f3df",  "disabled")),
+            	new EnumListItem(1, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Nitrate, new LocalizedString("DeviceModelResources", "MeasParamNitrate",  "4763e5c7-b438-49fb-a45e-3d06b45125fb",  "Nitrate")),
+            	new EnumListItem(2, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Ammonium, new LocalizedString("DeviceModelResources", "MeasParamAmmounium",  "7b5453f1-30b3-4013-90de-6b8487542c55",  "Ammonium")),
+            	new EnumListItem(3, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Potassium, new LocalizedString("DeviceModelResources", "MeasParamPotassium",  "980e44a3-2295-4e7f-8a4c-e11d86179239",  "Potassium")),
+            	new EnumListItem(4, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Chloride, new LocalizedString("DeviceModelResources", "MeasParamChloride",  "f35f06c0-3ca8-4031-aa35-ba4763bb2d01",  "Chloride")),
+            	new EnumListItem(5, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_Ph, new LocalizedString("DeviceModelResources", "Ph",  "ee499908-e752-4bb8-9103-ae5c7a3dc662",  "pH")),
+            	new EnumListItem(6, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_ORP, new LocalizedString("DeviceModelResources", "ORP",  "09da0ec7-7d81-4cfc-acf2-fb6e5dc2b425",  "ORP")),
+            	new EnumListItem(7, (uint)meas_ise06_ise_meas_type_electrode_3_Enumerated8_List.E_IseElectrodeType_UserDefined, new LocalizedString("DeviceModelResources", "UserDefinedElectrodeNameCH3",  "bc752a74-2be6-404e-bb10-afa4c16ddf27",  "%0V"))
             });
             return list;
         }

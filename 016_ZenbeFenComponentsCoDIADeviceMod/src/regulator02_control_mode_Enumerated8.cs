@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         public EnumItemsList GetList()
         {
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)regulator02_control_mode_Enumerated8_List.E_Pid1s,	new LocalizedString("DeviceModelResources", "ControllerTypePID1s", resourceId: "41649edf-d992-420a-8548-3f86f2da29dc", defaultText: "PID 1-sided")),
-            	new EnumListItem(1, (uint)regulator02_control_mode_Enumerated8_List.E_Pid2s, new LocalizedString("DeviceModelResources", "ControllerTypePID2s", resourceId: "43371f31-6699-4082-b19d-bade8be4fee1", defaultText: "PID 2-sided"))
+                new EnumListItem(0, (uint)regulator02_control_mode_Enumerated8_List.E_Pid1s,	new LocalizedString("DeviceModelResources", "ControllerTypePID1s",  "41649edf-d992-420a-8548-3f86f2da29dc",  "PID 1-sided")),
+            	new EnumListItem(1, (uint)regulator02_control_mode_Enumerated8_List.E_Pid2s, new LocalizedString("DeviceModelResources", "ControllerTypePID2s",  "43371f31-6699-4082-b19d-bade8be4fee1",  "PID 2-sided"))
             });
             return list;
         }

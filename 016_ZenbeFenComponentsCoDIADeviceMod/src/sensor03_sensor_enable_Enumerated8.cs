@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         public EnumItemsList GetList()
         {
             var list = new EnumItemsList(new IEnumListItem[]{
-                new EnumListItem(0, (uint)sensor03_sensor_enable_Enumerated8_List.E_PortActivated,	new LocalizedString("DeviceModelResources", "On", resourceId: "7e1682a5-a861-456f-8986-02be3664aa09", defaultText: "On")),
-            	new EnumListItem(1, (uint)sensor03_sensor_enable_Enumerated8_List.E_PortDeactivated, new LocalizedString("DeviceModelResources", "Off", resourceId: "0d382d37-25b4-4215-a63c-bb7f8d0c141f", defaultText: "Off"))
+                new EnumListItem(0, (uint)sensor03_sensor_enable_Enumerated8_List.E_PortActivated,	new LocalizedString("DeviceModelResources", "On",  "7e1682a5-a861-456f-8986-02be3664aa09",  "On")),
+            	new EnumListItem(1, (uint)sensor03_sensor_enable_Enumerated8_List.E_PortDeactivated, new LocalizedString("DeviceModelResources", "Off",  "0d382d37-25b4-4215-a63c-bb7f8d0c141f",  "Off"))
             });
             return list;
         }
