@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
           new ConstantHelpLinkAttribute(
             "DOPA_FailSafeType_3_1.html"),
 
-          new ConstantU8DefaultAttribute((byte) FailSafeModeOut_ENUM8.Freeze),
+          new ConstantU8DefaultAttribute((byte) FailSafeModeOut_ENUM8.FailSafeModeOut_ENUM8_List.FailSafeModeOut_LastValue),
 
           new ConstantEDDEnumeratedListAttribute(typeof(FailSafeModeOut_ENUM8)),
           new ConstraintAttribute(
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
           new ConstantHelpLinkAttribute(
             "DOPA_NormalMode_3_1.html"),
 
-          new ConstantU8DefaultAttribute((byte) DOModeParameter_ENUM8.Auto),
+          new ConstantU8DefaultAttribute((byte) DOModeParameter_ENUM8.DOModeParameter_ENUM8_List.DOModeParameter_Auto),
 
           new ConstantEDDEnumeratedListAttribute(typeof(DOModeParameter_ENUM8)),
           new ConstraintAttribute(
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
           new ConstantHelpLinkAttribute(
             "DOPA_ActualMode_3_1.html"),
 
-          new ConstantU8DefaultAttribute((byte) DOModeParameter_ENUM8.Auto),
+          new ConstantU8DefaultAttribute((byte) DOModeParameter_ENUM8.DOModeParameter_ENUM8_List.DOModeParameter_Auto),
 
           new ConstantEDDEnumeratedListAttribute(typeof(DOModeParameter_ENUM8)),
           new ConstraintAttribute(

@@ -14,7 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public abstract class RuleDependency017 : AttributeDependency
     {
         protected const ulong Gas = 0xb8, ModeManual = 0x10, HeartbeatOption = 0x8000;
-        protected ulong Arg(int i) { object v = _arguments[i].ObjectValue; return v == null ? 0UL : Convert.ToUInt64(v); }
+        protected DataObjectBase ArgObject(int i) { return _arguments[i] as DataObjectBase; }
+        protected ulong Arg(int i) { object v = ArgObject(i)?.ObjectValue; return v == null ? 0UL : Convert.ToUInt64(v); }
         protected static bool Locked(ulong lockingState) { return (lockingState & 0x3F00) != 0; }
         /// <summary>Shown (applicable) when <paramref name="shown"/>; writable unless the device is locked or offline-only rules say otherwise.</summary>
         protected void Apply(CalcInfo calcInfo, bool shown, bool writable)
@@ -42,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            bool locked = _arguments.Length > 2 && _arguments[_arguments.Length - 1].Name.StartsWith("STD_LockingState") && Locked(Arg(_arguments.Length - 1));
+            bool locked = _arguments.Length > 2 && ArgObject(_arguments.Length - 1).Name.StartsWith("STD_LockingState") && Locked(Arg(_arguments.Length - 1));
             Apply(calcInfo, Arg(0) == Gas, !locked);
         }
     }
@@ -90,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         public override void DoCalculate(CalcInfo calcInfo)
         {
             if (!calcInfo.IsParameterOnline(DataObject) && !IsUpOrDownloadActive() && !IsRestoreActive())
-                _arguments[0].VariantValue = DataObject.VariantValue;
+                ArgObject(0).VariantValue = DataObject.VariantValue;
         }
     }
 
@@ -140,4 +141,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public class TOT_Unit_1_OfflineUnitDep : RecordedUnitDep017 { }
     public class TOT_Unit_2_OfflineUnitDep : RecordedUnitDep017 { }
     public class TOT_Unit_3_OfflineUnitDep : RecordedUnitDep017 { }
+    // The temperature unit: 032's and 036's classes of this name read other argument lists (31 and 10; the part gives 25).
+    public class SU_Temperature_1_OfflineUnitDep : RecordedUnitDep017 { }
 }

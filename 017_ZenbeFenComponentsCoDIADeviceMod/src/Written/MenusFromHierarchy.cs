@@ -248,6 +248,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
+    // Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList: from its online sibling Online_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    partial class Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList : MenuItemCollection
+  {
+  }
+
     // Offline_CarrierTemperaturePage_793993760_166425364_1_MenuItemsList: from its online sibling Online_CarrierTemperaturePage_793993760_166425364_1_MenuItemsList (src/Copied/From004_DeviceModel.CDI_11_0201.cs), its menu references named Offline_ where the part has them.
     internal class Offline_CarrierTemperaturePage_793993760_166425364_1_MenuItemsList : IEDDMenuItemsListProvider
 {
@@ -429,6 +434,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	}
 }
 
+    // Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList: from its online sibling Online_OscillationAmplitude_1528829298_882679735_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    partial class Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList : SingleSettableValueIndexMenuItemCollection
+  {
+  }
+
     // Offline_OscillationDamping_1698123121_882679735_1_MenuItemsList: from its online sibling Online_OscillationDamping_1698123121_882679735_1_MenuItemsList (src/MenuListProviders.cs), its menu references named Offline_ where the part has them.
     internal class Offline_OscillationDamping_1698123121_882679735_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -483,6 +493,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             ;
         }
     }
+
+    // Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList: from its online sibling Online_PressureCompensation_1532306277_799557774_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    partial class Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList : MenuItemCollection
+  {
+  }
 
     // Offline_RawValues_1523055270_235662438_1_MenuItemsList: from its online sibling Online_RawValues_1523055270_235662438_1_MenuItemsList (src/Copied/From004_Online_RawValues_1523055270_235662438_1_MenuItemsList.cs), its menu references named Offline_ where the part has them.
     internal class Offline_RawValues_1523055270_235662438_1_MenuItemsList : IEDDMenuItemsListProvider       
@@ -1315,72 +1330,72 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
+    // Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 2.
     internal class Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
             };
         }
     }
 
-    // Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
+    // Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 3.
     internal class Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
             };
         }
     }
@@ -1428,41 +1443,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 1.
+    // Offline_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 1.
     internal class Offline_Record_Out_1644751645_1305697244_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_1"),
-                new ParameterMenuListItem("AOPA_OutStatus_1"),
+                new ParameterMenuListItem("TOT_OutValue_1"),
+                new ParameterMenuListItem("TOT_OutStatus_1"),
             };
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
+    // Offline_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 2.
     internal class Offline_Record_Out_1644751645_1305697244_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_2"),
-                new ParameterMenuListItem("AOPA_OutStatus_2"),
+                new ParameterMenuListItem("TOT_OutValue_2"),
+                new ParameterMenuListItem("TOT_OutStatus_2"),
             };
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
+    // Offline_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 3.
     internal class Offline_Record_Out_1644751645_1305697244_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_3"),
-                new ParameterMenuListItem("AOPA_OutStatus_3"),
+                new ParameterMenuListItem("TOT_OutValue_3"),
+                new ParameterMenuListItem("TOT_OutStatus_3"),
             };
         }
     }
@@ -1540,72 +1555,72 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
+    // Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 2.
     internal class Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
-                new ParameterMenuListItem("AOPA_ActualMode_2"),
-                new ParameterMenuListItem("AOPA_PermittedMode_2"),
-                new ParameterMenuListItem("AOPA_NormalMode_2"),
-                new ParameterMenuListItem("AOPA_TagDesc_2"),
-                new ParameterMenuListItem("AOPA_StRev_2"),
-                new ParameterMenuListItem("AOPA_Strategy_2"),
-                new ParameterMenuListItem("AOPA_AlertKey_2"),
-                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("DOPA_ActualMode_2"),
+                new ParameterMenuListItem("DOPA_PermittedMode_2"),
+                new ParameterMenuListItem("DOPA_NormalMode_2"),
+                new ParameterMenuListItem("DOPA_TagDesc_2"),
+                new ParameterMenuListItem("DOPA_StRev_2"),
+                new ParameterMenuListItem("DOPA_Strategy_2"),
+                new ParameterMenuListItem("DOPA_AlertKey_2"),
+                new ParameterMenuListItem("DOPA_TargetMode_2"),
             };
         }
     }
 
-    // Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
+    // Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 3.
     internal class Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
-                new ParameterMenuListItem("AOPA_ActualMode_3"),
-                new ParameterMenuListItem("AOPA_PermittedMode_3"),
-                new ParameterMenuListItem("AOPA_NormalMode_3"),
-                new ParameterMenuListItem("AOPA_TagDesc_3"),
-                new ParameterMenuListItem("AOPA_StRev_3"),
-                new ParameterMenuListItem("AOPA_Strategy_3"),
-                new ParameterMenuListItem("AOPA_AlertKey_3"),
-                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("DOPA_ActualMode_3"),
+                new ParameterMenuListItem("DOPA_PermittedMode_3"),
+                new ParameterMenuListItem("DOPA_NormalMode_3"),
+                new ParameterMenuListItem("DOPA_TagDesc_3"),
+                new ParameterMenuListItem("DOPA_StRev_3"),
+                new ParameterMenuListItem("DOPA_Strategy_3"),
+                new ParameterMenuListItem("DOPA_AlertKey_3"),
+                new ParameterMenuListItem("DOPA_TargetMode_3"),
             };
         }
     }
@@ -1653,41 +1668,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 1.
+    // Online_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 1.
     internal class Online_Record_Out_1644751645_1305697244_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_1"),
-                new ParameterMenuListItem("AOPA_OutStatus_1"),
+                new ParameterMenuListItem("TOT_OutValue_1"),
+                new ParameterMenuListItem("TOT_OutStatus_1"),
             };
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
+    // Online_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 2.
     internal class Online_Record_Out_1644751645_1305697244_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_2"),
-                new ParameterMenuListItem("AOPA_OutStatus_2"),
+                new ParameterMenuListItem("TOT_OutValue_2"),
+                new ParameterMenuListItem("TOT_OutStatus_2"),
             };
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
+    // Online_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 3.
     internal class Online_Record_Out_1644751645_1305697244_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("AOPA_OutValue_3"),
-                new ParameterMenuListItem("AOPA_OutStatus_3"),
+                new ParameterMenuListItem("TOT_OutValue_3"),
+                new ParameterMenuListItem("TOT_OutStatus_3"),
             };
         }
     }
