@@ -54,9 +54,14 @@ namespace Host
             Type start = Part.GetTypes().First(t => t.GetCustomAttributes(typeof(DatasetAttribute), false).Any());
             var dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(start);
             Offline = dataset.Model;
-            // A part whose dataset model holds no menus shows them in its offline session (created by its offline GUI port).
+            // A part whose dataset model holds no menus (or no root menu) shows them in its offline session (created by its offline GUI port).
             Type session = Part.GetTypes().FirstOrDefault(t => t.Name == "OfflineDeviceModelDatasetSession" && typeof(DataObjectContainerBase).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null);
-            if (session != null && !Offline.Descendants().OfType<EDDMenuDataObject>().Any()) { Offline = (DataObjectContainerBase)Activator.CreateInstance(session); Offline.Initialize(); }
+            if (session != null && !Offline.Descendants().OfType<EDDMenuDataObject>().Any(m => m.IsEntryRoot))
+            {
+                var offline = (DataObjectContainerBase)Activator.CreateInstance(session);
+                offline.Initialize();
+                if (offline.Descendants().OfType<EDDMenuDataObject>().Any(m => m.IsEntryRoot) || !Offline.Descendants().OfType<EDDMenuDataObject>().Any()) Offline = offline;
+            }
             Online = null;
             Device = null;
             Console.WriteLine("loaded " + start.FullName + " (" + Offline.GetType().Name + "): "
