@@ -36,7 +36,7 @@ public class Dev_CalTimeHistoryEntriesString_1_Array : DataObjectContainerBase
             new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
             new EDDStringSizeAttribute(16),
             new DynamicLabelAttribute("DeviceModelResources","CalibrationDateTime_Array","b1b0c5df-9dc5-412a-0f39-61cd25092e27","Calibration date/time {0}","no description available",(UInt16)7),
-            new UserLevelValidityAttribute(DatasetParameterContainer._String_Parameters_LocalUserLevel,(byte)3),
+            new UserLevelValidityAttribute((byte)3, DatasetParameterContainer._String_Parameters_LocalUserLevel),
         };
     }
     

@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             // Only the AnalogInput pages get this sixth entry. It pairs the level 1 with the
             // _String_Parameters_LocalUserLevel parameter and decides which user level may see the
             // page. The Record pages have no such entry, so they carry no user-level limit.
-            attributes[5] = new UserLevelValidityAttribute((int?)1, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
 		// MenuItem Constraint: Record/Batch
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             // This copy uses the same level 1 rule as its sibling AnalogInput pages. Changing the
             // level here alone makes this page visible to a different set of users than the
             // others.
-            attributes[5] = new UserLevelValidityAttribute((int?)1, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
 		// MenuItem Constraint: Record/Batch
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_1570032789_568677807_6_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_6_2", "76cd99b1-6d98-895f-255a-5ddadc230230", "Analog input 6-2", "Tooling Page #85.2");
-            attributes[5] = new UserLevelValidityAttribute((int?)1, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
 		// MenuItem Constraint: Record/Batch
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             // The key and GUID differ from the 4-2, 5-2 and 6-2 pages, so this page has its own
             // localized string.
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_7_2", "76cd99b1-6d98-895f-265a-5ddadc230230", "Analog input 7-2", "Tooling Page #85.2");
-            attributes[5] = new UserLevelValidityAttribute((int?)1, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
 		// MenuItem Constraint: Record/Batch

@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_1"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_1", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_1"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_1")
             
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_2"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_2", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_2"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_2")
             
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_3"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_3", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_3"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_3")
             

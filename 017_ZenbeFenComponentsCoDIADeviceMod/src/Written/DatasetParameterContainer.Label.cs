@@ -10,6 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             DOPA_FailSafeType_3 = 36, DOPA_ActualMode_3 = 123, DOPA_NormalMode_3 = 125, DOPA_BatchOperation_3 = 132,
             DOPA_BatchPhase_3 = 133, DOPA_SetPointStatus_3 = 135, DOPA_ReadbackValueDigital_3 = 138,
             DOPA_RCASInValueDigital_3 = 140, DOPA_RCASInStatus_3 = 141, DOPA_RCASOutValueDigital_3 = 142,
+            DOPA_StRev_3 = 17, DOPA_AlertKey_3 = 20, DOPA_CheckBackMask_3 = 50, DOPA_OutStatus_3 = 137, DOPA_OutStatusEnumGoUnBa_3 = 147,
         }
     }
 }

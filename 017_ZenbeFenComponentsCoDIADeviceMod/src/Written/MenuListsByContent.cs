@@ -43,4 +43,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     internal class Offline_Totalizer_X_SetupPage_984728558_576144143_2_MenuItemsList : TotalizerSetupPage017 { protected override int Instance { get { return 2; } } }
 
     internal class Offline_Totalizer_X_SetupPage_984728558_576144143_3_MenuItemsList : TotalizerSetupPage017 { protected override int Instance { get { return 3; } } }
+
+    /// <summary>The event logbook page of the online menus (its twin in the master container is private there): the
+    /// logbook's state and entries, as its expert sibling Online_EventLogBookExpertPage lists the logbook's filter and clearing.</summary>
+    internal class Online_EventLogBookPage_1539895527_512968527_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { new ParameterMenuListItem("SPV_EventListStatus_1"), new ParameterMenuListItem("SPV_NumEntriesEventList_1"),
+                new ParameterMenuListItem("SPV_CurrentEventCategory_1"), new ParameterMenuListItem("SPV_PreviousEventCategory_1") };
+        }
+    }
 }

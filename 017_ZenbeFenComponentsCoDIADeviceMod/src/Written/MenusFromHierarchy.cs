@@ -1295,6 +1295,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
+    // Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList: its items are the offline menus whose parent is this menu (named with its number 1645818079).
+    internal class Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_Administration_121608337_1645818079_1"),
+                new MenuMenuListItem("Offline_AdvancedSetupPage_1519792463_1645818079_1"),
+                new MenuMenuListItem("Offline_CalculatedValuesSetup_342959069_1645818079_1"),
+                new MenuMenuListItem("Offline_Concentration_1421280085_1645818079_1"),
+                new MenuMenuListItem("Offline_HeartbeatSetup_748752687_1645818079_1"),
+                new MenuMenuListItem("Offline_SensorAdjustment_176192172_1645818079_1"),
+                new MenuMenuListItem("Offline_Totalizer_X_Setup_576144143_1645818079_1"),
+                new MenuMenuListItem("Offline_Viscosity_1400319416_1645818079_1"),
+            };
+        }
+    }
+
     // Offline_Record_ModeBlk_1733612918_975645466_1_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 1.
     internal class Offline_Record_ModeBlk_1733612918_975645466_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1330,72 +1349,72 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 2.
+    // Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
     internal class Offline_Record_ModeBlk_1733612918_975645466_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
             };
         }
     }
 
-    // Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 3.
+    // Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
     internal class Offline_Record_ModeBlk_1733612918_975645466_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
             };
         }
     }
@@ -1443,41 +1462,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 1.
+    // Offline_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 1.
     internal class Offline_Record_Out_1644751645_1305697244_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_1"),
-                new ParameterMenuListItem("TOT_OutStatus_1"),
+                new ParameterMenuListItem("AOPA_OutValue_1"),
+                new ParameterMenuListItem("AOPA_OutStatus_1"),
             };
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 2.
+    // Offline_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
     internal class Offline_Record_Out_1644751645_1305697244_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_2"),
-                new ParameterMenuListItem("TOT_OutStatus_2"),
+                new ParameterMenuListItem("AOPA_OutValue_2"),
+                new ParameterMenuListItem("AOPA_OutStatus_2"),
             };
         }
     }
 
-    // Offline_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 3.
+    // Offline_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
     internal class Offline_Record_Out_1644751645_1305697244_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_3"),
-                new ParameterMenuListItem("TOT_OutStatus_3"),
+                new ParameterMenuListItem("AOPA_OutValue_3"),
+                new ParameterMenuListItem("AOPA_OutStatus_3"),
             };
         }
     }
@@ -1555,72 +1574,72 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 2.
+    // Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
     internal class Online_Record_ModeBlk_1733612918_975645466_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
-                new ParameterMenuListItem("DOPA_ActualMode_2"),
-                new ParameterMenuListItem("DOPA_PermittedMode_2"),
-                new ParameterMenuListItem("DOPA_NormalMode_2"),
-                new ParameterMenuListItem("DOPA_TagDesc_2"),
-                new ParameterMenuListItem("DOPA_StRev_2"),
-                new ParameterMenuListItem("DOPA_Strategy_2"),
-                new ParameterMenuListItem("DOPA_AlertKey_2"),
-                new ParameterMenuListItem("DOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
+                new ParameterMenuListItem("AOPA_ActualMode_2"),
+                new ParameterMenuListItem("AOPA_PermittedMode_2"),
+                new ParameterMenuListItem("AOPA_NormalMode_2"),
+                new ParameterMenuListItem("AOPA_TagDesc_2"),
+                new ParameterMenuListItem("AOPA_StRev_2"),
+                new ParameterMenuListItem("AOPA_Strategy_2"),
+                new ParameterMenuListItem("AOPA_AlertKey_2"),
+                new ParameterMenuListItem("AOPA_TargetMode_2"),
             };
         }
     }
 
-    // Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block DOPA instance 3.
+    // Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList: from Offline_Record_ModeBlk_150632533_1691583509_1_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
     internal class Online_Record_ModeBlk_1733612918_975645466_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
-                new ParameterMenuListItem("DOPA_ActualMode_3"),
-                new ParameterMenuListItem("DOPA_PermittedMode_3"),
-                new ParameterMenuListItem("DOPA_NormalMode_3"),
-                new ParameterMenuListItem("DOPA_TagDesc_3"),
-                new ParameterMenuListItem("DOPA_StRev_3"),
-                new ParameterMenuListItem("DOPA_Strategy_3"),
-                new ParameterMenuListItem("DOPA_AlertKey_3"),
-                new ParameterMenuListItem("DOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
+                new ParameterMenuListItem("AOPA_ActualMode_3"),
+                new ParameterMenuListItem("AOPA_PermittedMode_3"),
+                new ParameterMenuListItem("AOPA_NormalMode_3"),
+                new ParameterMenuListItem("AOPA_TagDesc_3"),
+                new ParameterMenuListItem("AOPA_StRev_3"),
+                new ParameterMenuListItem("AOPA_Strategy_3"),
+                new ParameterMenuListItem("AOPA_AlertKey_3"),
+                new ParameterMenuListItem("AOPA_TargetMode_3"),
             };
         }
     }
@@ -1668,41 +1687,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 1.
+    // Online_Record_Out_1644751645_1305697244_1_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 1.
     internal class Online_Record_Out_1644751645_1305697244_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_1"),
-                new ParameterMenuListItem("TOT_OutStatus_1"),
+                new ParameterMenuListItem("AOPA_OutValue_1"),
+                new ParameterMenuListItem("AOPA_OutStatus_1"),
             };
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 2.
+    // Online_Record_Out_1644751645_1305697244_2_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 2.
     internal class Online_Record_Out_1644751645_1305697244_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_2"),
-                new ParameterMenuListItem("TOT_OutStatus_2"),
+                new ParameterMenuListItem("AOPA_OutValue_2"),
+                new ParameterMenuListItem("AOPA_OutStatus_2"),
             };
         }
     }
 
-    // Online_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block TOT instance 3.
+    // Online_Record_Out_1644751645_1305697244_3_MenuItemsList: from Online_Record_Out_690194670_1178987486_3_MenuItemsList (the same record of another block), its parameters those of block AOPA instance 3.
     internal class Online_Record_Out_1644751645_1305697244_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("TOT_OutValue_3"),
-                new ParameterMenuListItem("TOT_OutStatus_3"),
+                new ParameterMenuListItem("AOPA_OutValue_3"),
+                new ParameterMenuListItem("AOPA_OutStatus_3"),
             };
         }
     }

@@ -2,7 +2,8 @@
 // (TOT_*_1..3) that stand between the eight analog inputs (slots 1-8, module 2) and the three analog outputs
 // (slots 12-14, module 6), built like their siblings: the channel index within the totalizers, the module the slot
 // holds by default (3, the first module number after the analog input's) listed first among its allowed modules with
-// the empty module 1, the totalizer's label (the key and id the part's totalizer menus use) and the same user level.
+// the empty module 1, the totalizer's label (the key and id the part's totalizer menus use) and the same user level;
+// and the block's own GSD defaults the constructors hand to the base (its label, as part 036's block gives it).
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -12,6 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     public partial class ProfibusBMCP
     {
+        private static DataObjectDecoratorAttributeBase[] GSDDefaultProvider()
+        {
+            return new DataObjectDecoratorAttributeBase[] { new ConstantLabelAttribute("DeviceModelResources", "ChannelMenuSetup", "fef9fdf8-61fc-d46b-dd97-d616f5c4b38b", "Channel Configuration", "module configuration block") };
+        }
+
         private static DataObjectContainerAttributeBase[] TotalizerSlot(int index, string guid)
         {
             return new DataObjectContainerAttributeBase[] {
