@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AX_List));
                 // Every menu in this file is registered with View access only.
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 // The resource key "461" and its GUID are repeated unchanged in the AV container.
                 // Keep both copies identical so they resolve to the same help text.
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"461", @"eb0370b3-7661-41a2-ac59-b298e4b6a46f", @"Einstellungen für den gewählten Kanal ansehen bzw. ändern.", @"461");
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AX_AX_INTGR_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 // This help text is shared word for word with the AV integration menu under key
                 // "4394".
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"4394", @"69d08678-e0be-4aee-9901-3e9979e074e5", @"Einstellungen nur notwendig, wenn diese Analogmessstelle - z.B. für Mengenberechnung - integriert werden soll.", @"4394");
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AX_M_LIN_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 // The help text says that only current and voltage inputs can be linearised. The
                 // code here does not enforce that rule; any such limit must come from the
                 // registered visibility or list dependencies.
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AX_M_LIN_M_A_STUE_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 // The help text states that the first and last table points must match the start
                 // and end of the measuring range. It also says the table can only be viewed here,
                 // which matches the View access above.
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AV_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"461", @"eb0370b3-7661-41a2-ac59-b298e4b6a46f", @"Einstellungen für den gewählten Kanal ansehen bzw. ändern.", @"461");
                 attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AV_CalculateList));
                 // The label uses the same resource "2995" as AX, so AX and AV channels are
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AV_AV_INTGR_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"4394", @"69d08678-e0be-4aee-9901-3e9979e074e5", @"Einstellungen nur notwendig, wenn diese Analogmessstelle - z.B. für Mengenberechnung - integriert werden soll.", @"4394");
                 attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AV_AV_INTGR_CalculateList));
                 attributes[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"807", @"03a03198-0629-4aba-925b-2d51ba06275b", @"Integration", @"-");
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_DI_M_DIG_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"496", @"f9ffb4bb-3bda-465c-8c34-0938d20b72e3", @"Einstellungen nur notwendig, wenn Digitaleingänge (z.B. Ereignisse) genutzt werden sollen.", @"496");
                 attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_DI_M_DIG_CalculateList));
                 // The label is numbered from Placeholder.OrdinalNr, so ordinal 2 reads
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_AO_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"4460", @"610a9f2d-7ef4-4a72-913d-74cb0dcee6bf", @"Einstellungen für den gewählten Universalausgang (Strom- oder Impulsausgang).", @"4460");
                 attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_AO_CalculateList));
                 // The help text under key "4460" describes this output as either a current output
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
                 attributes[0] = new EDDMenuConstraintAttribute();
                 attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_List));
-                attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
+                attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.View);
                 attributes[3] = new ConstantHelpAttribute(@"DeviceModelResources", @"986", @"3af80751-e717-40b1-957d-ce14fb7e5c46", @"Einstellungen für das ausgewählte Relais", @"986");
                 attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_CalculateList));
                 // The label is numbered from Placeholder.OrdinalNr, so ordinal 1 reads "Relais 1".

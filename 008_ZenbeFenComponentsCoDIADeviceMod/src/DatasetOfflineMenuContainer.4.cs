@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Menu Container Attributes
 
         //99-100, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_EMAIL_M_EM_LMT_Attributes()
         {
             // Five slots hold the constraint, the value list, the access, the help text and the
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // an attribute means growing this size, or the write throws IndexOutOfRangeException.
             // A size bigger than the slots filled leaves a null entry.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -66,13 +66,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-100, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_EMAIL_M_EM_MSG_Attributes()
         {
             // Same five-slot layout as the limit-violation menu. No dependency is attached, so the
             // size stays 5.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -106,13 +106,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-100, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_EMAIL_M_EM_F_Attributes()
         {
             // Five slots, because no visibility dependency is attached to this error-recipient
             // menu.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -148,12 +148,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-100, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_EMAIL_M_EM_M_Attributes()
         {
             // Five slots, because no visibility dependency is attached here.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -187,13 +187,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-11, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_PRINTR_Attributes()
         {
             // Six slots, because a visibility dependency sits at index 5. Dropping that dependency
             // means shrinking the size back to 5, or a null entry is left in the array.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -232,12 +232,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-110, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_PRINTR_M_RS_PRN_Attributes()
         {
             // Six slots for the dependency at index 5.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -275,12 +275,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-10, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_SK_Attributes()
         {
             // Six slots; index 5 holds the shared device visibility dependency.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -315,12 +315,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-100, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TEXTS_Attributes()
         {
             // Six slots; index 5 holds the shared device visibility dependency.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -359,12 +359,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-8, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_ABWAS_Attributes()
         {
             // Six slots for the wastewater-specific dependency at index 5.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -398,12 +398,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-4, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_Attributes()
         {
             // Six slots for the telealarm-specific dependency at index 5.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -417,7 +417,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -438,12 +438,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-131, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_Attributes()
         {
             // Six slots; index 5 holds the shared device visibility.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -477,12 +477,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-1311, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Attributes()
         {
             // Six slots for the SMS-specific dependency at index 5.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -497,7 +497,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -518,12 +518,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-13111, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_SMS_M_TA_TNO_Attributes()
         {
             // Six slots; index 5 holds the shared device visibility.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -537,7 +537,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -562,12 +562,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-8001, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_EMA_Attributes()
         {
             // Six slots; index 5 holds the shared device visibility.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     6];
 
             //class attributes
@@ -582,7 +582,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -603,13 +603,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-800111, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_EMA_M_EM_ADR_Attributes()
         {
             // Five slots, because no dependency is attached. Visibility at this level comes only
             // from whether the parent e-mail setup menu is reachable.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -624,7 +624,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -644,13 +644,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-8001112, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_EMA_M_EM_F_Attributes()
         {
             // Five slots with no dependency. The help and label below reuse the same resources as
             // the top-level error-recipient menu.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -666,7 +666,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes
@@ -686,12 +686,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         //99-8001113, row 1, col 1
-        private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_EMA_M_EM_M_Attributes()
         {
             // Five slots with no dependency. This menu mirrors the top-level maintenance menu.
             var _ret =
-                new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
+                new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[
                     5];
 
             //class attributes
@@ -706,7 +706,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //property attributes
             _ret[2] =
                 new ConstantEDDMenuAccessAttribute(
-                    Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
+                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.METHOD_WRITE_SEND);
 
 
             #region manual resource bound attributes

@@ -44,7 +44,7 @@ public class P_DPN_SS30_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 31
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,230, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -79,7 +79,7 @@ public class P_DPN_SS31_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 32
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,231, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -109,7 +109,7 @@ public class P_DPN_SS32_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 33
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,232, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -139,7 +139,7 @@ public class P_DPN_SS33_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 34
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,233, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -169,7 +169,7 @@ public class P_DPN_SS34_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 35
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,234, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -199,7 +199,7 @@ public class P_DPN_SS35_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 36
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,235, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -229,7 +229,7 @@ public class P_DPN_SS36_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 37
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,236, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -259,7 +259,7 @@ public class P_DPN_SS37_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 38
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,237, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -289,7 +289,7 @@ public class P_DPN_SS38_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 39
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,238, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),
@@ -318,7 +318,7 @@ public partial class P_DPN_SS39_Container : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[]
         {
             //Properties		Subslot 40
-				new DeviceReadableWritableAttribute(readable: true,writable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 			    new CommunicationConfigCDIReadWriteAttribute(9,239, (Placeholder)7),
 			    new ConstantEDDVariableClassAttribute((VariableClass)4160),

@@ -371,5 +371,11 @@ namespace CoDIA.Extension.EDDDataTypes
         READIT,
         ymaFull,
         Invisible,
+        // Named by part 008.
+        Edonly,
+        EvaluateOnEnvironmentChangesRead,
+        Private,
+        eAccessIfDeviceOnline,
+        METHOD_WRITE_SEND,
     }
 }

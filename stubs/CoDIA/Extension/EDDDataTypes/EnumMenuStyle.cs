@@ -1208,5 +1208,8 @@ namespace CoDIA.Extension.EDDDataTypes
         VARIABLE_LIST,
         ymsMenu,
 
+        // Named by part 008.
+        IndicatedList,
+        Raw,
     }
 }

@@ -116,5 +116,16 @@ namespace CoDIA.Extension.EDDDataTypes
         SimpleVar,
         _Input,
         _Local_OperateScreen,
+        // Named by part 008.
+        Class6,
+        DisplayString,
+        DynamicReadWrite,
+        EDDVariableClass_SRV,
+        Enumerated,
+        InputVariablesAndProcessConstants,
+        Measurement,
+        Statistics,
+        VariableClassMisc,
+        VariableClassSpecific,
     }
 }

@@ -5,5 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public ConstantStringDefaultAttribute(string value) : base(value) { }
         public ConstantStringDefaultAttribute(byte[] value) : base(value) { }
+        /// <summary>With a second text (the parts pass null): the start text is the first.</summary>
+        public ConstantStringDefaultAttribute(string value, string other) : base(value) { }
     }
 }

@@ -86,5 +86,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         Instance7 = OneBased,
         P_7 = OneBased,
         PlaceholderNumber7 = OneBased,
+        // Named by part 008 (from 300 on).
+        CURRENTPATH = 300,
+        DevNo = 301,
+        INDEX = 302,
+        Internal_INDEX = 303,
+        Label = 304,
+        Name = 305,
+        Next = 306,
+        OrdinalNr = 307,
+        PlaceHolder1 = 308,
+        PortBase = 309,
+        Same = 310,
+        Seven = 311,
+        StringEUC = 312,
+        Two = 313,
+        WrapperhideValue = 314,
     }
 }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public EDDStringSizeAttribute(int size) { Size = size; }
         public EDDStringSizeAttribute(uint size) : this((int)size) { }
+        /// <summary>With the kind of text (kept; the stand-in checks the length only).</summary>
+        public EDDStringSizeAttribute(int size, global::CoDIA.Extension.EDDDataTypes.EDDStringKind kind) : this(size) { }
         public int Size { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Size = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize(Size); }
     }

@@ -1,0 +1,20 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Returns an empty, non-null array.
+    /// </summary>
+    internal class 
+        M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_M_DPFLOW_M_VISC_List
+            : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList() 
+        {
+            return new MenuListItem[]
+            {
+            };
+        }
+    }
+}

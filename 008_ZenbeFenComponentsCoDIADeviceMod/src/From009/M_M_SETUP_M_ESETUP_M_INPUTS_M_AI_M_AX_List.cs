@@ -1,0 +1,27 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+
+
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Returns an empty array, not null, so callers get zero entries.
+    /// </summary>
+    class M_M_SETUP_M_ESETUP_M_INPUTS_M_AI_M_AX_List
+        : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] list = new MenuListItem[0];
+            
+
+
+
+            return list;
+        }
+    }
+}
