@@ -430,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// and 0x00. These bytes differ from one parameter to the next, so an entry copied
 				// to make a new parameter needs its own values.
 				return new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute((UInt8)0x21, (UInt8)0x88, false, (UInt8)0x04),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)0x21, (byte)0x88, false, (byte)0x04),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources","io_out_15_range_end_of_range", "1a17f901-3167-11e6-915c-70e2840a3eaa", "Range.End_of_Range", "Range.End_of_Range"),//#UidAttribute
@@ -454,7 +454,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				// Both parameters therefore show one shared text, and editing that entry changes
 				// both. The label, in contrast, has a key of its own.
 				return new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigPROFIBUSSlotAttribute((UInt8)0x21, (UInt8)0x64, false, (UInt8)0x00),
+					new CommunicationConfigPROFIBUSSlotAttribute((byte)0x21, (byte)0x64, false, (byte)0x00),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute("DeviceModelResources","io_out_06_range_begin_of_range", "1a3481e7-3167-11e6-805e-70e2840a3eaa", "Range.Begin_of_Range", "Range.Begin_of_Range"),

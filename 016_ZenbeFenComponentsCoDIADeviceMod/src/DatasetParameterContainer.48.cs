@@ -439,7 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)8),
                     new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
-                    new ConstantEDDEnumeratedListAttribute(typeof(Common_PA.ENUM8_TARGET_MODE_Enumerated8.ENUM8_TARGET_MODE_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_TARGET_MODE_Enumerated8)),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_target_mode",

@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 @ao04_alarm_sum_disabled_Attribute[1] = new DeviceReadableWritableAttribute(true, false);
                 @ao04_alarm_sum_disabled_Attribute[2] = new NoConstraintsAttribute();
                 @ao04_alarm_sum_disabled_Attribute[3] = new ConstantU16DefaultAttribute(Convert.ToUInt16((ushort) 0));    
-                @ao04_alarm_sum_disabled_Attribute[4] = new ConstantEDDBitEnumeratedListAttribute(typeof(EDD.Other.Dataset.Block.DS42_BitEnumerated16));    
+                @ao04_alarm_sum_disabled_Attribute[4] = new ConstantEDDBitEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.LanteTix.DS42_BitEnumerated16));    
                 @ao04_alarm_sum_disabled_Attribute[5] = new ConstantLabelAttribute("DeviceModelResources", "ao04_alarm_sum_disabled", "19f6b59e-3167-11e6-9a68-70e2840a3eaa", "Alarm summary.Disabled", "Alarm summary.Disabled");    
                 return @ao04_alarm_sum_disabled_Attribute;
             }

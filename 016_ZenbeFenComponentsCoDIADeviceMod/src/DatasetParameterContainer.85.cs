@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute(Convert.ToByte(2)),
                 new UserLevelHandlingAttribute ( 1, "$.Parameters.LocalUserLevel"),
-                new ConstantEDDEnumeratedListAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM8_AODO_FSAFE_TYPE_Enumerated8 ) ),
+                new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_AODO_FSAFE_TYPE_Enumerated8) ),
                 //Do.setLabelHelpUnitOperationCalculationBounds()
                 new ConstantLabelAttribute("DeviceModelResources", "do05_fsafe_type", "21e2c105-3167-11e6-abab-70e2840a3eaa", "Fail safe type", "Fail safe type" ),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_TYPE", "6b8845a3-a794-4810-bed4-18bd6562a7c4", "Defines reaction of the device, if a failure of the actual used set point is still detected after FSAFE_TIME.", "Defines reaction of the device, if a failure of the actual used set point is still detected after FSAFE_TIME." ),
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte) 8),
                 new UserLevelHandlingAttribute ( 1, "$.Parameters.LocalUserLevel"),
-                new ConstantEDDEnumeratedListAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM8_TARGET_MODE_Enumerated8 ) ),
+                new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_TARGET_MODE_Enumerated8) ),
                 //Do.setLabelHelpUnitOperationCalculationBounds()
                 new ConstantLabelAttribute("DeviceModelResources", "do05_target_mode", "21e2c107-3167-11e6-b225-70e2840a3eaa", "Target mode", "Target mode" ),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block.", "The TARGET_MODE parameter indicates which mode is desired for the block." ),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte) 75),
                 new UserLevelHandlingAttribute ( 1, "$.Parameters.LocalUserLevel"),
-                new ConstantEDDEnumeratedListAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.DS102_Enumerated8 ) ),
+                new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS102_Enumerated8) ),
                 //Do.setLabelHelpUnitOperationCalculationBounds()
                 new ConstantLabelAttribute("DeviceModelResources", "do05_sp_d_status", "1a133e33-3167-11e6-9072-70e2840a3eaa", "Set point.Status", "Set point.Status" ),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_DO_SP_D", "7c1a25d7-877b-4a11-a43e-8247a79f2cc2", "Set point of Function Block used in MODE AUTO.", "Set point of Function Block used in MODE AUTO." ),

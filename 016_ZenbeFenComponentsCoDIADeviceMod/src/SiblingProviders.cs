@@ -1,8 +1,181 @@
 // Attribute providers (X_Attrs) that the containers name but that stood nowhere: each written from the same
 // provider of the nearest numbered sibling block or channel (named at each), with the block's own name and PROFIBUS slot
 // (the slot its other providers use).
+using System;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 {
+    public partial class DatasetParameterContainer
+    {
+        public partial class ai09Container
+        {
+        // ai09_alarm_sum_record_Attrs: written from ai08_alarm_sum_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_alarm_sum_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_alarm_sum_current",
+                        "ai09_alarm_sum_unacknowledged",
+                        "ai09_alarm_sum_unreported",
+                        "ai09_alarm_sum_disabled"})}; }
+
+        // ai09_batch_record_Attrs: written from ai08_batch_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_batch_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_batch_batch_id",
+                        "ai09_batch_rup",
+                        "ai09_batch_operation",
+                        "ai09_batch_phase"})}; }
+
+        // ai09_fsafe_type_Attrs: written from ai08_fsafe_type_Attrs (DatasetParameterContainer.28.cs), slot 9
+        private static DataObjectDecoratorAttributeBase[] ai09_fsafe_type_Attrs ()
+            {
+                // The entry has eight attributes, because the enumerated list comes on top of the
+                // user-level rule, and it uses slot 8, index 33 with no fourth argument.
+                DataObjectDecoratorAttributeBase[] ai09_fsafe_type_Attrs = new DataObjectDecoratorAttributeBase[8]
+                                                                           {
+                                                                           new CommunicationConfigPROFIBUSSlotAttribute(
+                                                                               9,
+                                                                               33,
+                                                                               false),
+                                                                           new DeviceReadableWritableAttribute(
+                                                                                true,
+                                                                                true),
+                                                                           new NoConstraintsAttribute(),
+                                                                           new ConstantU8DefaultAttribute(
+                                                                                1),
+                                                                           new UserLevelHandlingAttribute(
+                                                                                1,
+                                                                               
+                                                                                   @"$.Parameters.LocalUserLevel"),
+                                                                           new ConstantEDDEnumeratedListAttribute(
+                                                                                typeof (
+                                                                                            ENUM8_AIDI_FSAFE_TYPE_Enumerated8)),
+                                                                           new ConstantLabelAttribute(
+                                                                                "DeviceModelResources",
+                                                                                "ai09_fsafe_type",
+                                                                                "22a3a009-3167-11e6-83e4-70e2840a3eaa",
+                                                                                "Fail safe type",
+                                                                                "Fail safe type"),
+                                                                           new ConstantHelpAttribute(
+                                                                                "DeviceModelResources",
+                                                                                "PA_AI_FSAFE_TYPE",
+                                                                                "1dada53f-220c-4900-84ee-e212cb7735ad",
+                                                                               
+                                                                                   "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.",
+                                                                               
+                                                                                   "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
+                                                                           };
+                // The help text states that the actual mode stays in AUTO when this reaction
+                // applies.
+                return ai09_fsafe_type_Attrs;
+            }
+
+        // ai09_mode_blk_normal_Attrs: written from ai08_mode_blk_normal_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_normal_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new CommunicationConfigPROFIBUSSlotAttribute(9, 22, true, 2),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new NoConstraintsAttribute(),
+                new ConstantU8DefaultAttribute(8),
+                new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
+                new ConstantLabelAttribute("DeviceModelResources", "ai09_mode_blk_normal", "1a1cb42c-3167-11e6-a57d-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.")}; }
+
+        // ai09_mode_blk_record_Attrs: written from ai08_mode_blk_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_mode_blk_actual",
+                        "ai09_mode_blk_permitted",
+                        "ai09_mode_blk_normal"})}; }
+
+        // ai09_out_record_Attrs: written from ai08_out_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_out_value",
+                        "ai09_out_status"})}; }
+
+        // ai09_out_scale_record_Attrs: written from ai08_out_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_out_scale_eu_at_100",
+                        "ai09_out_scale_eu_at_0",
+                        "ai09_out_scale_units_index",
+                        "ai09_out_scale_decimal_point"})}; }
+
+        // ai09_out_value_Attrs: written from ai08_out_value_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_value_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new CommunicationConfigPROFIBUSSlotAttribute(9, 26, true, 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new NoConstraintsAttribute(),
+                new ConstantFloatDefaultAttribute(0F),
+                new ConstantLabelAttribute("DeviceModelResources", "ai09_out_value", "1a2d7cc6-3167-11e6-8888-70e2840a3eaa", "OUT.Value", "OUT.Value"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value.")}; }
+
+        // ai09_pv_scale_record_Attrs: written from ai08_pv_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_pv_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_pv_scale_begin_of_range",
+                        "ai09_pv_scale_end_of_range"})}; }
+
+        // ai09_simulate_record_Attrs: written from ai08_simulate_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_simulate_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new EDDRecordMembersAttribute(new string[] {
+                        "ai09_simulate_simulate_status",
+                        "ai09_simulate_simulate_value",
+                        "ai09_simulate_simulate_enabled"})}; }
+
+        // ai09_simulate_simulate_status_Attrs: written from ai08_simulate_simulate_status_Attrs (DatasetParameterContainer.28.cs), slot 9
+        private static DataObjectDecoratorAttributeBase[] ai09_simulate_simulate_status_Attrs ()
+            {
+                // The default comes from System.Convert.ToByte(79). Its fourth slot argument 0
+                // separates it from the enable entry, which uses 5 at the same index.
+                DataObjectDecoratorAttributeBase[] ai09_simulate_simulate_status_Attrs = new DataObjectDecoratorAttributeBase
+                                                                                         [7]
+                                                                                         {
+                                                                                         new CommunicationConfigPROFIBUSSlotAttribute
+                                                                                             (
+                                                                                             8,
+                                                                                             50,
+                                                                                             false,
+                                                                                             0),
+                                                                                         new DeviceReadableWritableAttribute
+                                                                                             (
+                                                                                              true,
+                                                                                              true),
+                                                                                         new NoConstraintsAttribute(),
+                                                                                         new ConstantU8DefaultAttribute(
+                                                                                             
+                                                                                                 System.Convert.ToByte(
+                                                                                                     79)),
+                                                                                         new UserLevelHandlingAttribute
+                                                                                             (
+                                                                                              1,
+                                                                                             
+                                                                                                 @"$.Parameters.LocalUserLevel"),
+                                                                                         new ConstantLabelAttribute(
+                                                                                             
+                                                                                                 "DeviceModelResources",
+                                                                                             
+                                                                                                 "ai09_simulate_simulate_status",
+                                                                                              "1a289af5-3167-11e6-a2f5-70e2840a3eaa",
+                                                                                             
+                                                                                                 "Simulate.Simulate_Status",
+                                                                                             
+                                                                                                 "Simulate.Simulate_Status"),
+                                                                                         new ConstantHelpAttribute(
+                                                                                             
+                                                                                                 "DeviceModelResources",
+                                                                                             
+                                                                                                 "PA_AI_SIMULATE",
+                                                                                              "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                                                                                             
+                                                                                                 "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                                                                                             
+                                                                                                 "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
+                                                                                         };
+                // Unlike ai09_out_status, this status entry has no enumerated list, so its value
+                // is shown without names.
+                return ai09_simulate_simulate_status_Attrs;
+            }
+        }
+    }
     public partial class DatasetParameterContainer
     {
         public partial class ai14Container
@@ -1693,174 +1866,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
         }
-    }
-    public partial class ai09Container
-    {
-        // ai09_alarm_sum_record_Attrs: written from ai08_alarm_sum_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_alarm_sum_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_alarm_sum_current",
-                        "ai09_alarm_sum_unacknowledged",
-                        "ai09_alarm_sum_unreported",
-                        "ai09_alarm_sum_disabled"})}; }
-
-        // ai09_batch_record_Attrs: written from ai08_batch_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_batch_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_batch_batch_id",
-                        "ai09_batch_rup",
-                        "ai09_batch_operation",
-                        "ai09_batch_phase"})}; }
-
-        // ai09_fsafe_type_Attrs: written from ai08_fsafe_type_Attrs (DatasetParameterContainer.28.cs), slot 9
-        private static DataObjectDecoratorAttributeBase[] ai09_fsafe_type_Attrs ()
-            {
-                // The entry has eight attributes, because the enumerated list comes on top of the
-                // user-level rule, and it uses slot 8, index 33 with no fourth argument.
-                DataObjectDecoratorAttributeBase[] ai09_fsafe_type_Attrs = new DataObjectDecoratorAttributeBase[8]
-                                                                           {
-                                                                           new CommunicationConfigPROFIBUSSlotAttribute(
-                                                                               9,
-                                                                               33,
-                                                                               false),
-                                                                           new DeviceReadableWritableAttribute(
-                                                                                true,
-                                                                                true),
-                                                                           new NoConstraintsAttribute(),
-                                                                           new ConstantU8DefaultAttribute(
-                                                                                1),
-                                                                           new UserLevelHandlingAttribute(
-                                                                                1,
-                                                                               
-                                                                                   @"$.Parameters.LocalUserLevel"),
-                                                                           new ConstantEDDEnumeratedListAttribute(
-                                                                                typeof (
-                                                                                            ENUM8_AIDI_FSAFE_TYPE_Enumerated8)),
-                                                                           new ConstantLabelAttribute(
-                                                                                "DeviceModelResources",
-                                                                                "ai09_fsafe_type",
-                                                                                "22a3a009-3167-11e6-83e4-70e2840a3eaa",
-                                                                                "Fail safe type",
-                                                                                "Fail safe type"),
-                                                                           new ConstantHelpAttribute(
-                                                                                "DeviceModelResources",
-                                                                                "PA_AI_FSAFE_TYPE",
-                                                                                "1dada53f-220c-4900-84ee-e212cb7735ad",
-                                                                               
-                                                                                   "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.",
-                                                                               
-                                                                                   "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO."),
-                                                                           };
-                // The help text states that the actual mode stays in AUTO when this reaction
-                // applies.
-                return ai09_fsafe_type_Attrs;
-            }
-
-        // ai09_mode_blk_normal_Attrs: written from ai08_mode_blk_normal_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_normal_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigPROFIBUSSlotAttribute(9, 22, true, 2),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                new NoConstraintsAttribute(),
-                new ConstantU8DefaultAttribute(8),
-                new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
-                new ConstantLabelAttribute("DeviceModelResources", "ai09_mode_blk_normal", "1a1cb42c-3167-11e6-a57d-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal"),
-                new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.")}; }
-
-        // ai09_mode_blk_record_Attrs: written from ai08_mode_blk_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_mode_blk_actual",
-                        "ai09_mode_blk_permitted",
-                        "ai09_mode_blk_normal"})}; }
-
-        // ai09_out_record_Attrs: written from ai08_out_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_out_value",
-                        "ai09_out_status"})}; }
-
-        // ai09_out_scale_record_Attrs: written from ai08_out_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_out_scale_eu_at_100",
-                        "ai09_out_scale_eu_at_0",
-                        "ai09_out_scale_units_index",
-                        "ai09_out_scale_decimal_point"})}; }
-
-        // ai09_out_value_Attrs: written from ai08_out_value_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_value_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigPROFIBUSSlotAttribute(9, 26, true, 0),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                new NoConstraintsAttribute(),
-                new ConstantFloatDefaultAttribute(0F),
-                new ConstantLabelAttribute("DeviceModelResources", "ai09_out_value", "1a2d7cc6-3167-11e6-8888-70e2840a3eaa", "OUT.Value", "OUT.Value"),
-                new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value.")}; }
-
-        // ai09_pv_scale_record_Attrs: written from ai08_pv_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_pv_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_pv_scale_begin_of_range",
-                        "ai09_pv_scale_end_of_range"})}; }
-
-        // ai09_simulate_record_Attrs: written from ai08_simulate_record_Attrs (DatasetParameterContainer.27.cs), slot 9
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_simulate_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                new EDDRecordMembersAttribute(new string[] {
-                        "ai09_simulate_simulate_status",
-                        "ai09_simulate_simulate_value",
-                        "ai09_simulate_simulate_enabled"})}; }
-
-        // ai09_simulate_simulate_status_Attrs: written from ai08_simulate_simulate_status_Attrs (DatasetParameterContainer.28.cs), slot 9
-        private static DataObjectDecoratorAttributeBase[] ai09_simulate_simulate_status_Attrs ()
-            {
-                // The default comes from System.Convert.ToByte(79). Its fourth slot argument 0
-                // separates it from the enable entry, which uses 5 at the same index.
-                DataObjectDecoratorAttributeBase[] ai09_simulate_simulate_status_Attrs = new DataObjectDecoratorAttributeBase
-                                                                                         [7]
-                                                                                         {
-                                                                                         new CommunicationConfigPROFIBUSSlotAttribute
-                                                                                             (
-                                                                                             8,
-                                                                                             50,
-                                                                                             false,
-                                                                                             0),
-                                                                                         new DeviceReadableWritableAttribute
-                                                                                             (
-                                                                                              true,
-                                                                                              true),
-                                                                                         new NoConstraintsAttribute(),
-                                                                                         new ConstantU8DefaultAttribute(
-                                                                                             
-                                                                                                 System.Convert.ToByte(
-                                                                                                     79)),
-                                                                                         new UserLevelHandlingAttribute
-                                                                                             (
-                                                                                              1,
-                                                                                             
-                                                                                                 @"$.Parameters.LocalUserLevel"),
-                                                                                         new ConstantLabelAttribute(
-                                                                                             
-                                                                                                 "DeviceModelResources",
-                                                                                             
-                                                                                                 "ai09_simulate_simulate_status",
-                                                                                              "1a289af5-3167-11e6-a2f5-70e2840a3eaa",
-                                                                                             
-                                                                                                 "Simulate.Simulate_Status",
-                                                                                             
-                                                                                                 "Simulate.Simulate_Status"),
-                                                                                         new ConstantHelpAttribute(
-                                                                                             
-                                                                                                 "DeviceModelResources",
-                                                                                             
-                                                                                                 "PA_AI_SIMULATE",
-                                                                                              "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                                                                                             
-                                                                                                 "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                                                                                             
-                                                                                                 "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable."),
-                                                                                         };
-                // Unlike ai09_out_status, this status entry has no enumerated list, so its value
-                // is shown without names.
-                return ai09_simulate_simulate_status_Attrs;
-            }
     }
 }
