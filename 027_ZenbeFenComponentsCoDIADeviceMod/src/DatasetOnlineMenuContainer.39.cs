@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
             // The menu entries come from the nested list type named by this alias. Renaming or
             // moving that class must be matched in the using alias at the top of the file.
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(ProfileDensitySettings_1614789003_454045803_1_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ProfileDensitySettings_1614789003_454045803_1_MenuItemsList)); 
 			// The first argument names the resource set and the second the key looked up in it.
 			// The English text is the value given alongside that key.
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Display-method style, used by both store-calibration menus.
             _retVal[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDDDisplayMethodMenu);
             _retVal[3] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[4] = new ConstantEDDMenuValueListAttribute(typeof(WaitForCalStoreExpert_1619260902_285262496_1_MenuItemsList)); 
+            _retVal[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_WaitForCalStoreExpert_1619260902_285262496_1_MenuItemsList)); 
 			// Same resource key and identifier as the second store-calibration menu, so both show
 			// one shared label. Editing the text in the resource changes both.
 			_retVal[5] = new ConstantLabelAttribute("DeviceModelResources",
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDDDisplayMethodMenu);
             _retVal[3] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
             // Points at the _2 entry list. This is the only difference from the menu above.
-            _retVal[4] = new ConstantEDDMenuValueListAttribute(typeof(WaitForCalStoreExpert_1619260902_285262496_2_MenuItemsList)); 
+            _retVal[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_WaitForCalStoreExpert_1619260902_285262496_2_MenuItemsList)); 
 			// Shares its resource key and identifier with the first store-calibration menu.
 			_retVal[5] = new ConstantLabelAttribute("DeviceModelResources",
 								"StoreCalibration",
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // display-method styles above.
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_1_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_1_MenuItemsList)); 
 			// All fifteen pages use the key "Page1" and the same identifier, so each one is
 			// labelled "Page 1". To give a page its own label, it needs its own key and
 			// identifier.
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
             // Each page links only to its own numbered list type. Indices _1 to _15 must stay
             // one-to-one with the aliases at the top of the file.
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_2_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_2_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_3_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_3_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_4_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_4_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_5_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_5_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_6_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_6_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_7_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_7_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_8_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_8_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_9_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_9_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_10_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_10_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_11_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_11_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_12_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_12_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_13_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_13_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[0] = new EDDMenuConstraintAttribute();
             _retVal[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu);
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_14_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_14_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             _retVal[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE);
             // The _15 alias is the highest index. A sixteenth page needs both a new alias and a
             // new method like this one.
-            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(InputOutputHARTDeviceXExpert_1624926104_1919768670_15_MenuItemsList)); 
+            _retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputOutputHARTDeviceXExpert_1624926104_1919768670_15_MenuItemsList)); 
 			_retVal[4] = new ConstantLabelAttribute("DeviceModelResources",
 								"Page1",
 								"3ce79499-b9b0-baa6-9e8d-7bb80ad1dd11",

@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // The three output selectors (level, temperature, vapor temperature) share this
             // dependency input set, the same enum list and default 1839. Edit them as a group so
             // they keep offering identical choices.
-            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_OutputSelectorLevel_3_GlobalDep), new string[] {
+            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_OutputSelectorLevel_3_GlobalDep), new string[] {
                         "HD_DeviceClass_3",
                         "LocalUserLevel",
                         "STD_LockingState_1"});
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // The dependency is recomputed from all fifteen HD_BlockEnable entries. If a block is
             // added or removed, this list must be edited by hand, or changes to that block will
             // not trigger a refresh.
-            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_EnterDeviceNumber_3_GlobalDep), new string[] {
+            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_EnterDeviceNumber_3_GlobalDep), new string[] {
                         "HD_BlockEnable_1",
                         "HD_BlockEnable_2",
                         "HD_BlockEnable_3",
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Both the unit and the decimal places come from other entries. Renaming
             // SU_Temperature_1 or SU_DecimalPlacesTemperature_1 breaks this refresh silently,
             // because they are matched by string.
-            myAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_NMTElementTemp_3_GlobalDep), new string[] {
+            myAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTElementTemp_3_GlobalDep), new string[] {
                         "SU_DecimalPlacesTemperature_1",
                         "SU_Temperature_1"});
             myAttributes[9] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "ec795c3d-7d6e-3938-3c56-74996a569573", "Element temperature", "no description available");
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F);
             // Visibility and editability are re-evaluated when the device type, the
             // configure-device entry or the locking state changes.
-            myAttributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_NMTGainAdjust_3_GlobalDep), new string[] {
+            myAttributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTGainAdjust_3_GlobalDep), new string[] {
                         "HD_DeviceType_3",
                         "HD_NMTConfigureDevice_3",
                         "STD_LockingState_1"});
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             myAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1839)));
             myAttributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.hartdeviceoutputvalue_enum16_list);
             myAttributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_OutputSelectorTemperature_3_GlobalDep), new string[] {
+            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_OutputSelectorTemperature_3_GlobalDep), new string[] {
                         "HD_DeviceClass_3",
                         "LocalUserLevel",
                         "STD_LockingState_1"});
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             myAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1839)));
             myAttributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.hartdeviceoutputvalue_enum16_list);
             myAttributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_OutputSelectorVaporTemp_3_GlobalDep), new string[] {
+            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_OutputSelectorVaporTemp_3_GlobalDep), new string[] {
                         "HD_DeviceClass_3",
                         "LocalUserLevel",
                         "STD_LockingState_1"});
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Only the unsigned 16-bit bound applies. The entry is hidden, and the dependency
             // re-evaluates it when the device type changes.
             myAttributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
-            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.DatasetParameterContainer.HD_NMTSoftwareVersion_3_GlobalDep), new string[] {
+            myAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTSoftwareVersion_3_GlobalDep), new string[] {
                         "HD_DeviceType_3"});
             myAttributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SoftwareVersion", "e2d6b4b6-26f1-c2b9-9764-63a272789e80", "Software version", "no description available");
             myAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "NMTSoftwareVersion_TT", "e9c8cdc7-fee1-c390-dab9-d9e999dc8a8f", "Shows the software version of the NMT device.", "no description available");

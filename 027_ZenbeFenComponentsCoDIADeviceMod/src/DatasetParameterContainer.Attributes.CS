@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB97, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTTempElemOpen_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Temperature_1", 
 						}))
  );
-			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Temperature_1", 
 						}), 
 					(float)-3.40282E+38f, (float)3.40282E+38f ));
-			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						}))
  );
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( HD_NMTTempElemOpen_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Temperature_1", 
 						}), 
 					"DeviceModelResources", "_unit", "6c345063-ad8f-7f27-0822-2f4c0d402137", "unit", "UNIT" ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTTempElemOpen_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_NMTTempElemOpen_9_GlobalDep), 
 					new string[] { 
 						"SU_DecimalPlacesTemperature_1", 
 						"HD_DeviceType_9", 
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xA05, (byte)8 ));
 			Atts.Add( new NotVisibleAttribute());
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTManualLevel_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"STD_LockingState_1", 
 						}))
  );
-			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new DynamicRangeAttribute( new BaseBinding( dependencyType: typeof( HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					(float)-3.40282E+38f, (float)3.40282E+38f ));
 			Atts.Add( new ConstantEDDEditDisplayFormatAttribute( format: "6.4f" ));
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( HD_NMTManualLevel_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"STD_LockingState_1", 
 						}), 
 					"DeviceModelResources", "_unit", "465a665c-a196-2c2c-2422-164434152828", "unit", "UNIT" ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTManualLevel_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_NMTManualLevel_9_GlobalDep), 
 					new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new ConstantU16DefaultAttribute( (ushort)0x7CD ));
 			Atts.Add( new DynamicEDDEnumeratedListAttribute( new ConditionalListBinding((
 								new RefInfo[] {
-									 new RefInfo((typeof( global::unitsindex_enum16_list)), "" ),
+									 new RefInfo((typeof( UnitsIndex_ENUM16.UnitsIndex_ENUM16_List)), "" ),
 								}), 
 					new ListFilterCondition(
 					"LocalUserLevel",
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 )), "unitsindex_enum16_list" ))
 ;
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueTVunit_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_ValueTVunit_9_GlobalDep), 
 					new string[] { 
 						"LocalUserLevel", 
 						}));
@@ -239,12 +239,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new NotVisibleAttribute());
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_OutputSelectorPressure_9_1.html" ));
 			Atts.Add( new ConstantU16DefaultAttribute( (ushort)0x72F ));
-			Atts.Add( new DynamicEDDEnumeratedListAttribute( new BaseBinding( dependencyType: typeof( global::hartdeviceoutputvalue_enum16_list), 
+			Atts.Add( new DynamicEDDEnumeratedListAttribute( new BaseBinding( dependencyType: typeof( HartDeviceOutputValue_ENUM16.HartDeviceOutputValue_ENUM16_List), 
 					dependencies: new string[] { 
 						}), "hartdeviceoutputvalue_enum16_list" ))
 ;
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_OutputSelectorPressure_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_OutputSelectorPressure_9_GlobalDep), 
 					new string[] { 
 						"HD_DeviceClass_9", 
 						"LocalUserLevel", 
@@ -266,14 +266,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB37, (byte)8, true ));
 			Atts.Add( new NotVisibleAttribute());
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_ValueDensity_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}))
  );
-			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new DynamicEDDEditDisplayFormatAttribute( new BaseBinding( dependencyType: typeof( HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
@@ -281,14 +281,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						}))
  );
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( HD_ValueDensity_9_GlobalDep), 
 					dependencies: new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
 						"HD_OutputSelectorDensity_9", 
 						}), 
 					"DeviceModelResources", "_unit", "82716e7a-8046-021c-3129-3333170ff428", "unit", "UNIT" ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueDensity_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_ValueDensity_9_GlobalDep), 
 					new string[] { 
 						"SU_DecimalPlacesDensity_1", 
 						"SU_Density_1", 
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_NMTAccessCode_9_1.html" ));
 			Atts.Add( new ConstantRangeAttribute( (ushort)0x0, (ushort)0xFFFF ));
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule) ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_NMTAccessCode_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_NMTAccessCode_9_GlobalDep), 
 					new string[] { 
 						"HD_NMTConfigureDevice_9", 
 						"STD_LockingState_1", 
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			Atts.Add( new CommunicationConfigHARTAttribute( (short)0xB23, (byte)8, true ));
 			Atts.Add( new NotVisibleAttribute());
 			Atts.Add( new ConstantHelpLinkAttribute( "HD_ValueTV_9_1.html" ));
-			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
+			Atts.Add( new DynamicFloatDefaultAttribute( new BaseBinding( dependencyType: typeof( HD_ValueTV_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
  );
 			Atts.Add( new ConstantEDDEditDisplayFormatAttribute( format: "6.4f" ));
 			Atts.Add( new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float?)1.0E-05f ));
-			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( global::HD_ValueTV_9_GlobalDep), 
+			Atts.Add( new DynamicUnitAttribute( new BaseBinding( dependencyType: typeof( HD_ValueTV_9_GlobalDep), 
 					dependencies: new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"HD_ValueTVunit_9", 
 						}), 
 					"DeviceModelResources", "_unit", "2d232526-8046-f1ec-02ce-09340c1930e8", "unit", "UNIT" ));
-			Atts.Add( new DependencyAttribute( typeof( global::HD_ValueTV_9_GlobalDep), 
+			Atts.Add( new DependencyAttribute( typeof( HD_ValueTV_9_GlobalDep), 
 					new string[] { 
 						"HD_DeviceClass_9", 
 						"HD_DeviceType_9", 

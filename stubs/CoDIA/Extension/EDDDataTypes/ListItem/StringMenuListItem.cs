@@ -15,6 +15,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(object place, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
         public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
         /// <summary>A text with the values of <paramref name="parameters"/> and a document it links to.</summary>
+        /// <summary>The form that gives whether values are shown as a nullable flag (none: not shown).</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool? showsValues, string[] parameters) : this(index, text, font, showsValues == true, parameters) { }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(index, text, font, showsValues, parameters) { Document = document; }
         public string Document { get; private set; }
         public enum HorizontalAlignment { Left, Center, Right }

@@ -16,7 +16,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
         /// <summary>The levels by the names some device models give them.</summary>
-        public static class UserLevel { public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_NO_USER = 0, USER_LEVEL_OPERATOR = 1; }
+        public static class UserLevel
+        {
+            public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_OPERATOR = 1;
+            /// <summary>No user level needed (not a constant, so that a 0 does not also convert to the level enumerations).</summary>
+            public static readonly int USER_LEVEL_NO_USER = 0;
+        }
         public static class UserLevelEnum { public const int OPERATE = 1, MAINTENANCE = 2, Normal = 1, Firstcommissioning = 2; }
         public static class UserLevelType { public const int Normal = 1, NormalRange = 1; }
         public long ReadLevel { get; private set; }

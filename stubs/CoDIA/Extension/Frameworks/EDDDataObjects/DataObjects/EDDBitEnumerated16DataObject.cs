@@ -3,8 +3,9 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-    public class EDDBitEnumerated16DataObject : U16DataObject, EDDBitEnumeratedDataObject
+    public class EDDBitEnumerated16DataObject : U16DataObject, EDDBitEnumeratedDataObject, global::CoDIA.Extension.Frameworks.EDDDataObjects.Custom.ExtEDDDataObject<global::CoDIA.BasicDataTypes.DataObjects.Variants.U16, global::CoDIA.Extension.Frameworks.EDDDataObjects.Custom.EDDException>
     {
+        global::CoDIA.BasicDataTypes.DataObjects.Variants.U16 global::CoDIA.Extension.Frameworks.EDDDataObjects.Custom.ExtEDDDataObject<global::CoDIA.BasicDataTypes.DataObjects.Variants.U16, global::CoDIA.Extension.Frameworks.EDDDataObjects.Custom.EDDException>.Value { get { return (global::CoDIA.BasicDataTypes.DataObjects.Variants.U16)Value; } }
         public EDDBitEnumerated16DataObject() { IsBitEnumeration = true; }
         /// <summary>A variable that starts with <paramref name="value"/>.</summary>
         public EDDBitEnumerated16DataObject(uint value) : this() { StoreValue((ushort)value); }
