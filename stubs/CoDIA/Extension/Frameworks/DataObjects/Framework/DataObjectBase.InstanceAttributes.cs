@@ -26,10 +26,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             _instanceAttributes[name] = attribute;
         }
 
-        /// <summary>The instance attribute <paramref name="name"/>; null when it was not created.</summary>
+        /// <summary>The instance attribute <paramref name="name"/>; null when it was not created. Every data object
+        /// has its "DeviceFilter": the chain of filters its device value passes through (none at first).</summary>
         public DataObjectBase GetAttributeDataObject(string name)
         {
             DataObjectBase attribute;
+            if (name == "DeviceFilter" && !_instanceAttributes.ContainsKey(name))
+            {
+                CreateInstanceAttribute(name);
+                _instanceAttributes[name].VariantValue = new global::CoDIA.BasicDataTypes.ObjectValue(new FilterChain());
+            }
             return _instanceAttributes.TryGetValue(name, out attribute) ? attribute : null;
         }
 
