@@ -34,6 +34,12 @@ def read(path):
         return fh.read().splitlines()
 
 
+def used(path, alias):
+    """Whether code of the file (outside its using lines) qualifies a name with the alias."""
+    code = "\n".join(l for l in read(path) if not l.lstrip().startswith("using"))
+    return re.search(r"(?<![\w.:])" + alias + r"\s*\.", code) is not None
+
+
 def part_namespaces(folder):
     declared, usings, types, words, aliases = set(), [], set(), set(), set()
     alias_targets = set()
@@ -66,7 +72,7 @@ def part_namespaces(folder):
                     usings.append((a.group(2), ".".join(e[0] for e in stack), a.group(1) is not None))
                     alias_targets.add(a.group(2))
                 n = re.match(r"^\s*using\s+(\w+)\s*=", seg)
-                if n and stack:
+                if n and stack and used(path, n.group(1)):   # an alias no code of its file uses clashes with nothing
                     aliases.add(".".join(e[0] for e in stack) + "." + n.group(1))
             depth += code.count("{") - code.count("}")
             for e in stack:

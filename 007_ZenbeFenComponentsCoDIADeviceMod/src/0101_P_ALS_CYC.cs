@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AO_SIGNL)
 		{
-		    FormatLabel formatLabel = new FormatLabel();
+		    FormatLabel formatLabel = new FormatLabel(calcInfo);
 		    // A signal value of 0 hides the channel; any other value shows it and leaves it
 		    // editable.
 		    if (BV_AO_SIGNL.Value != 0)
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    {
 	        base.DoCalculate(calcInfo);
 
-		    CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as DataObjectBase;
+		    global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as DataObjectBase;
 		    DataObjectBase target1 = this.DataObject as DataObjectBase;
 		    EDDEnumerated8DataObject BV_AO_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
 

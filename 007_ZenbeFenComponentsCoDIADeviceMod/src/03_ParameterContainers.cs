@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Holds the per-member parameter containers of the dataset; each nested container wraps one
     /// value together with the attributes that drive its labels, limits, checks and device address.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /*
             Structured CoDIA adapted version of DD-Item (Variable)

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_DHCP)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // Only DHCP value 1 gives a disabled result. Every other value, including 0, gives a
             // hidden result.
             if (BV_DHCP.Value == 1)
@@ -707,7 +707,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // This is a fixed result that does not depend on any device value.
             return EnVisibility.vs_Hide;
         }
@@ -762,7 +762,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // This always returns disabled, so the ID is shown but cannot be edited whenever the
             // parameter is online.
             return EnVisibility.vs_Disabled;
@@ -822,7 +822,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // The cast assumes the object is an 8-bit enumerated object. Any other type gives null
             // and throws on the next line.
             EDDEnumerated8DataObject P_EDT_LEV = target as EDDEnumerated8DataObject;
@@ -887,7 +887,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // The cast assumes the object is a password string object. Any other type gives null
             // and throws when Value is read.
             EDDStringPasswordDataObject P_EDT_PW = target as EDDStringPasswordDataObject;

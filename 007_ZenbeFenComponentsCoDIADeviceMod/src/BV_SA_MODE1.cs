@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			formatLabel.ReplaceParamLabel(target, 1);
 		}
 		#endregion

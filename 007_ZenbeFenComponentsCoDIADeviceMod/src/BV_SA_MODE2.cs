@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 
 			if (gs.IsDevice(38))
 			{
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			if (gs.IsDevice(38))
 			{
-				if (target.Value == (int)EN_AnalysisMode.Day)
+				if (target.Value == (int)EN_AnalysisMode_List.Items.anly_Day)
 				{
 					return ("");
 				}
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			formatLabel.ReplaceParamLabel(target, 2);
 		}
 		#endregion
@@ -261,9 +261,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Example: if mode 3 holds Day, Day is hidden here, while Week, Month and Year stay
 			// selectable unless another mode has taken them.
 			case EN_AnalysisMode_List.Items.anly_Day:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Day ||
-					BV_SA_MODE3.Value == (int)EN_AnalysisMode.Day ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Day)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Day ||
+					BV_SA_MODE3.Value == (int)EN_AnalysisMode_List.Items.anly_Day ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Day)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -273,9 +273,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Week:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Week ||
-					BV_SA_MODE3.Value == (int)EN_AnalysisMode.Week ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Week)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Week ||
+					BV_SA_MODE3.Value == (int)EN_AnalysisMode_List.Items.anly_Week ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Week)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -285,9 +285,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Month:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Month ||
-					BV_SA_MODE3.Value == (int)EN_AnalysisMode.Month ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Month)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Month ||
+					BV_SA_MODE3.Value == (int)EN_AnalysisMode_List.Items.anly_Month ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Month)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -297,9 +297,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Year:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Year ||
-					BV_SA_MODE3.Value == (int)EN_AnalysisMode.Year ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Year)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Year ||
+					BV_SA_MODE3.Value == (int)EN_AnalysisMode_List.Items.anly_Year ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Year)
 				{
 					return EnVisibility.vs_Hide;
 				}

@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			if (gs.IsDevice(38))
 			{
-				if (target.Value == (int)EN_AnalysisMode.Month)
+				if (target.Value == (int)EN_AnalysisMode_List.Items.anly_Month)
 				{
 					return ("");
 				}
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			formatLabel.ReplaceParamLabel(target, 3);
 		}
 		#endregion
@@ -192,9 +192,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return EnVisibility.vs_Enabled;
 
 			case EN_AnalysisMode_List.Items.anly_Day:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Day ||
-					BV_SA_MODE2.Value == (int)EN_AnalysisMode.Day ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Day)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Day ||
+					BV_SA_MODE2.Value == (int)EN_AnalysisMode_List.Items.anly_Day ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Day)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -204,9 +204,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Week:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Week ||
-					BV_SA_MODE2.Value == (int)EN_AnalysisMode.Week ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Week)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Week ||
+					BV_SA_MODE2.Value == (int)EN_AnalysisMode_List.Items.anly_Week ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Week)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -216,9 +216,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Month:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Month ||
-					BV_SA_MODE2.Value == (int)EN_AnalysisMode.Month ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Month)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Month ||
+					BV_SA_MODE2.Value == (int)EN_AnalysisMode_List.Items.anly_Month ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Month)
 				{
 					return EnVisibility.vs_Hide;
 				}
@@ -228,9 +228,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				}
 
 			case EN_AnalysisMode_List.Items.anly_Year:
-				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode.Year ||
-					BV_SA_MODE2.Value == (int)EN_AnalysisMode.Year ||
-					BV_SA_MODE4.Value == (int)EN_AnalysisMode.Year)
+				if (BV_SA_MODE1.Value == (int)EN_AnalysisMode_List.Items.anly_Year ||
+					BV_SA_MODE2.Value == (int)EN_AnalysisMode_List.Items.anly_Year ||
+					BV_SA_MODE4.Value == (int)EN_AnalysisMode_List.Items.anly_Year)
 				{
 					return EnVisibility.vs_Hide;
 				}

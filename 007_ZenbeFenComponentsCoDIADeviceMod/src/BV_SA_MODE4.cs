@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			if (gs.IsDevice(38))
 			{
-				if (target.Value == (int)EN_AnalysisMode.Year)
+				if (target.Value == (int)EN_AnalysisMode_List.Items.anly_Year)
 				{
 					return ("");
 				}
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			formatLabel.ReplaceParamLabel(target, 4);
 		}
 		#endregion

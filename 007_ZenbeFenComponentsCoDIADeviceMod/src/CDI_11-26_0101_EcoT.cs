@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_DIM_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 			
 			// This setting is always hidden, whatever the other limit settings are.
 			return EnVisibility.vs_Hide;			
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_DURA_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 			
 			// Hidden when no channel is selected (0) or no limit type is set (0). Both must be
 			// non-zero before the setting can be shown.
@@ -387,7 +387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_HYST_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 
 			// Hysteresis is only offered for the upper and lower limit types. Any other type
 			// value, including values outside the enum, falls to default and is hidden.
@@ -471,7 +471,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_LINE_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 
 			// This uses the same condition as P_LMT_HYST_Visibility, so these two settings are
 			// always shown or hidden together.
@@ -599,7 +599,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_ROFF_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 			
 			// Hidden when no channel is selected or no limit type is set.
 			if ((BV_LMT_CH.Value == 0) ||
@@ -701,7 +701,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_SCYL_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 
 			if (BV_LMT_CH.Value == 0)
 			{
@@ -786,7 +786,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		
 			#region  P_LMT_TIME_Visibility - User implementation
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 
 			// Shown only for limit type value 7 on a selected channel. This compares the raw
 			// number, not an enum name.

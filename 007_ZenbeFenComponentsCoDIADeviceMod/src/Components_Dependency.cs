@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             // Any fieldbus value other than 0 shows the menu before the slots are looked at, so
             // the slot values do not matter then.
@@ -117,12 +117,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             // On device 38 only the first twelve instances (0 to 11) can be shown, and slots 4 and
             // 5 are not consulted at all; every instance from 12 upward is hidden regardless of
             // cards.
-            if (DeviceSettings.IsDevice(38))
+            if (gs.IsDevice(38))
             {
                 if (target.LocalInstanceNumber < 12)
                 {
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return EnVisibility.vs_Enabled;
                     }
-                    else if (DeviceSettings.IsAnalogCard(target.LocalInstanceNumber) || DeviceSettings.IsHARTCard(target.LocalInstanceNumber))
+                    else if (gs.IsAnalogCard(target.LocalInstanceNumber) || gs.IsHARTCard(target.LocalInstanceNumber))
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     return EnVisibility.vs_Enabled;
                 }
-                else if (DeviceSettings.IsAnalogCard(target.LocalInstanceNumber) || DeviceSettings.IsHARTCard(target.LocalInstanceNumber))
+                else if (gs.IsAnalogCard(target.LocalInstanceNumber) || gs.IsHARTCard(target.LocalInstanceNumber))
                 {
                     return EnVisibility.vs_Enabled;
                 }
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             #endregion
 
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             // Instance numbers start at 0, so 1 is added to give the channel number; instance 0 is
             // labelled as channel 1.
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             // The raw enumerated value is cast to the signal kind list; a value outside the named
             // items falls to default and hides the menu.
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             #endregion
 
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             //No Dyn LABEL
         }
@@ -490,7 +490,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_L_LINEAR)
         {
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             if (BV_L_LINEAR.Value == 1)
             {
@@ -567,7 +567,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            var f = new FormatLabel();
+            var f = new FormatLabel(_calcInfo);
 
             switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
             {

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // PropertySet.Device
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.ReadOnlyParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0068, 0x0000),
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // PropertySet.Device
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.ReadOnlyParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x006B, 0x0000),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0000, 0x0000),
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0003, 0x0000),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0066, 0x0000),
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0069, 0x0000),
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x006C, 0x0000),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0004, 0x0000),
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0001, 0x0000),
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
             {
                 // PropertySet.ApplicationDependent
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                 // ProtocolSpecific.CDI
                 new CommunicationConfigCDIReadWriteAttribute(0x002F, 0x0002, 0x0000),
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
                 {
                     // PropertySet.ApplicationDependent
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer.IsLockedParameter)),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 
                     // ProtocolSpecific.CDI
                     new CommunicationConfigCDIReadWriteAttribute(0x0016, 0x002B, Placeholder.ArrayIndex),

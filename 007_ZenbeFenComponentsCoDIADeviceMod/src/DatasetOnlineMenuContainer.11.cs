@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[8];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				// The resource key "3884" appears as both the first and the last id, and the
 				// German text sits beside the key and GUID. Keep all three in step when changing
 				// the text.
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[7];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_M_CIRCLE_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2066", "20dfbc14-e5fb-4c26-89c3-e11f7239e998", "Einstellung für die Kreisblattdarstellung.", "2066");
 				attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_M_CIRCLE_CalculateList));
 				attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "2065", "299e430e-81fb-420c-b91c-97ffd4d75011", "Kreisblattdarstellung", "-");
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[8];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2156", "6f43217e-b984-40f6-aaca-b88d52e7d9c2", "Legen Sie die Einstellung für diese Alarmierung fest.", "2156");
 				attributes[4] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_CalculateList));
 				attributes[5] = new DynamicLabelAttribute("DeviceModelResources", "2155", "8977a46b-261f-4cfe-a263-ab2c1d85cfff", "Alarm {0}", "-", Placeholder._2);
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[8];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_DIAG_DIA_IV_F_DIA_IV_X_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "3967", "71a14165-7ece-4263-9f1d-75d38c4be884", "Anzeige eines Messwerts/berechneten Werts.", "3967");
 				attributes[4] = new DependencyAttribute(typeof(M_M_DIAG_DIA_IV_F_DIA_IV_X_CalculateList));
 				attributes[5] = new DynamicLabelAttribute("DeviceModelResources", "3848", "ebd86829-2264-4bdf-8232-2d5a7e52fff7", "Messwert {0}", "-", Placeholder._2);
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[8];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "461", "54536c3e-0aa7-4b8d-82c0-a95b4cb25713", "Einstellungen für den gewählten Kanal ansehen bzw. ändern.", "461");
 				attributes[4] = new DependencyAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_CalculateList));
 				attributes[5] = new DynamicLabelAttribute("DeviceModelResources", "2995", "e94ac5a6-8389-4f06-95aa-e452ef038b23", "Universaleingang {0}", "-", Placeholder._2);
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[8];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_M_LIN_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2077", "5b101112-554f-4f65-9eff-1594e7614cc7", "Linearisierung.Hinweis: es können nur Strom- und Spannungseingänge linearisiert werden.", "2077");
 				attributes[4] = new DependencyAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_M_LIN_CalculateList));
 				attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "1889", "2cd9abc4-1a6e-4580-a714-5395e7ac5fe0", "Linearisierung", "-");
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[7];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_M_LIN_M_A_STUE_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2018", "7117c37a-46ea-45bc-bd64-e56650286a6b", "Geben Sie hier die Stützstellen der Linearisierungstabelle ein.Hinweise:Die erste bzw. letzte Stützstelle muss immer dem Messbereichsanfang bzw. -ende entsprechen.In der PC-Software können hier nur die Stützstellen angeschaut werden.Verwenden Sie zum Ändern der Stützstellen den Schalter \"Tabelle bearbeiten\".", "2018");
 				attributes[4] = new DependencyAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_M_LIN_M_A_STUE_CalculateList));
 				attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "2474", "396692da-011a-44e0-9215-ade87a591a35", "Stützstellen", "-");
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[7];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_AX_MWK_T_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				// This shares resource key "2615" and its GUID with the _I variant. Editing the
 				// text here without the other leaves the two out of step for the same key.
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2615", "1bb1e63e-339d-478e-93f4-62166971f3c5", "Ermittlung der Korrekturwerte, um Messstrecken-Toleranzen auszugleichen.Gehen Sie wie folgt vor:1. Messen Sie am unteren Messbereich den aktuellen Messwert.2. Messen Sie am oberen Messbereich den aktuellen Messwert.3. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2615");
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				var attributes = new DataObjectDecoratorAttributeBase[7];
 				attributes[0] = new EDDMenuConstraintAttribute();
 				attributes[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_AX_MWK_I_List));
-				attributes[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
+				attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWriteLocal);
 				attributes[3] = new ConstantHelpAttribute("DeviceModelResources", "2615", "1bb1e63e-339d-478e-93f4-62166971f3c5", "Ermittlung der Korrekturwerte, um Messstrecken-Toleranzen auszugleichen.Gehen Sie wie folgt vor:1. Messen Sie am unteren Messbereich den aktuellen Messwert.2. Messen Sie am oberen Messbereich den aktuellen Messwert.3. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2615");
 				attributes[4] = new DependencyAttribute(typeof(M_M_EXPERT_M_INPUTS_M_AI_M_AX_AX_MWK_I_CalculateList));
 				attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "3843", "11e7ee4e-46fd-4ff0-80dd-aa2f6ef4e41a", "Messwertkorrektur", "-");

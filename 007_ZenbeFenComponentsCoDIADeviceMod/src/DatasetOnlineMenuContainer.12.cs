@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "2005", guid: "576b0dad-d11a-43e4-b770-2004d15c0860", originalText: "Einstellungen, die festlegen wie sich dieser Kanal im Fehlerfall verhält (z.B. wenn sich ein Eingangskanal im Leitungsbruch befindet oder es zu einer Division durch 0 kommt).", defaultText: "2005"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2005", "576b0dad-d11a-43e4-b770-2004d15c0860", "Einstellungen, die festlegen wie sich dieser Kanal im Fehlerfall verhält (z.B. wenn sich ein Eingangskanal im Leitungsbruch befindet oder es zu einer Division durch 0 kommt).", "2005"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_ERHDL_CalculateList)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "1514", guid: "6a891f15-dc03-4880-8915-c64cdd194e69", originalText: "Fehlerverhalten", defaultText: "-"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1514", "6a891f15-dc03-4880-8915-c64cdd194e69", "Fehlerverhalten", "-"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_INTGR_Visibility), Placeholder.OCIndex, "$.Parameters.P_M_FCTN[{0}].Value", "$.Parameters.P_M_RESULT[{0}].Value")
 				};
 			}
@@ -64,9 +64,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "1527", guid: "a99cee4a-7c01-4c3f-8d96-13ec9a26adea", originalText: "Einstellungen für den gewählten Grenzwert ansehen bzw. ändern.", defaultText: "1527"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1527", "a99cee4a-7c01-4c3f-8d96-13ec9a26adea", "Einstellungen für den gewählten Grenzwert ansehen bzw. ändern.", "1527"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "4152", guid: "97af641c-ad0b-44e3-9030-16ffee5c0919", originalText: "Grenzwert {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "4152", "97af641c-ad0b-44e3-9030-16ffee5c0919", "Grenzwert {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_Visibility)),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_DynamicLabel), Placeholder.OCIndex, "$.Parameters.P_LMT_CH[{0}].Value", "$.Parameters.P_LMT_NAME[{0}].Value")
 				};
@@ -88,9 +88,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BTCHNM_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "2942", guid: "441c0986-8e0c-4b0b-93e8-b87d6e86d569", originalText: "Chargenspezifische Einstellungen.", defaultText: "2942"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2942", "441c0986-8e0c-4b0b-93e8-b87d6e86d569", "Chargenspezifische Einstellungen.", "2942"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BTCHNM_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "2301", guid: "6c3b5ec9-2a5d-4911-9a6a-be216cb2085e", originalText: "Charge {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "2301", "6c3b5ec9-2a5d-4911-9a6a-be216cb2085e", "Charge {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BTCHNM_Visibility), "$.Parameters.P_BAT_CNT"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BTCHNM_DynamicLabel))
 				};
@@ -111,9 +111,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "3884", guid: "4a1aaa12-46c2-4154-8e9e-80b2218e5713", originalText: "Verschiedene allgemeine Einstellungen für die Messwertdarstellung des Geräts.", defaultText: "3884"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3884", "4a1aaa12-46c2-4154-8e9e-80b2218e5713", "Verschiedene allgemeine Einstellungen für die Messwertdarstellung des Geräts.", "3884"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "609", guid: "6f34b436-1e28-451b-b046-46de6abefeb9", originalText: "Gruppe {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "609", "6f34b436-1e28-451b-b046-46de6abefeb9", "Gruppe {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_Visibility)),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_DynamicLabel), Placeholder.OCIndex, "$.Parameters.P_GP_NAME[{0}].Value")
 				};
@@ -131,9 +131,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_M_CIRCLE_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "2066", guid: "20dfbc14-e5fb-4c26-89c3-e11f7239e998", originalText: "Einstellung für die Kreisblattdarstellung.", defaultText: "2066"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2066", "20dfbc14-e5fb-4c26-89c3-e11f7239e998", "Einstellung für die Kreisblattdarstellung.", "2066"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_M_CIRCLE_CalculateList)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "2065", guid: "299e430e-81fb-420c-b91c-97ffd4d75011", originalText: "Kreisblattdarstellung", defaultText: "-"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2065", "299e430e-81fb-420c-b91c-97ffd4d75011", "Kreisblattdarstellung", "-"),
 					new DependencyAttribute(typeof(IsDevice2_Visibility))
 				};
 			}
@@ -159,9 +159,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "2156", guid: "6f43217e-b984-40f6-aaca-b88d52e7d9c2", originalText: "Legen Sie die Einstellung für diese Alarmierung fest.", defaultText: "2156"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2156", "6f43217e-b984-40f6-aaca-b88d52e7d9c2", "Legen Sie die Einstellung für diese Alarmierung fest.", "2156"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "2155", guid: "8977a46b-261f-4cfe-a263-ab2c1d85cfff", originalText: "Alarm {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "2155", "8977a46b-261f-4cfe-a263-ab2c1d85cfff", "Alarm {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_Visibility), "$.Parameters.P_TA_AKTIV"),
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_DynamicLabel), Placeholder.OCIndex, "$.Parameters.P_TA_AUSL[{0}].Value")
 				};
@@ -183,9 +183,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_UM_UM_GEN_UM_RIGHT_UM_RUSR_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "4805", guid: "10a99926-79f1-4b4e-b751-1249084321f5", originalText: "Übersicht über die Rechte der einzelnen Benutzerrollen.", defaultText: "4805"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4805", "10a99926-79f1-4b4e-b751-1249084321f5", "Übersicht über die Rechte der einzelnen Benutzerrollen.", "4805"),
 					new DependencyAttribute(typeof(M_M_UM_UM_GEN_UM_RIGHT_UM_RUSR_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "1000471", guid: "05061e86-472f-4437-b7ba-ece1807229b6", originalText: "User % {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "1000471", "05061e86-472f-4437-b7ba-ece1807229b6", "User % {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(IsDevice2_Visibility)),
 					new DependencyAttribute(typeof(M_M_UM_UM_GEN_UM_RIGHT_UM_RUSR_DynamicLabel)),
 					new DependencyAttribute(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset")
@@ -208,9 +208,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EDDMenuConstraintAttribute(),
 					new DynamicEDDMenuValueListAttribute(typeof(M_M_UM_USER_X_List)),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
-					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(resourceFile: "DeviceModelResources", resourceKey: "2262", guid: "6b73fd78-4718-427a-9662-4e5100217345", originalText: "Bearbeiten Sie dieses Benutzerkonto.", defaultText: "2262"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2262", "6b73fd78-4718-427a-9662-4e5100217345", "Bearbeiten Sie dieses Benutzerkonto.", "2262"),
 					new DependencyAttribute(typeof(M_M_UM_USER_X_CalculateList)),
-					new DynamicLabelAttribute(resourceFile: "DeviceModelResources", resourceKey: "2261", guid: "a405c079-083e-4683-8b57-c2d93352e623", originalText: "Benutzerkonto {0}", defaultText: "-", arguments: Placeholder.OC),
+					new DynamicLabelAttribute("DeviceModelResources", "2261", "a405c079-083e-4683-8b57-c2d93352e623", "Benutzerkonto {0}", "-", Placeholder.OC),
 					new DependencyAttribute(typeof(M_M_UM_USER_X_Visibility), Placeholder.OCIndex, "$.Parameters.P_EDT_ID[{0}].Value"),
 					new DependencyAttribute(typeof(M_M_UM_USER_X_DynamicLabel), Placeholder.OCIndex, "$.Parameters.P_EDT_ID[{0}].Value", "$.Parameters.P_EDT_NAME[{0}].Value"),
 					new DependencyAttribute(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset")

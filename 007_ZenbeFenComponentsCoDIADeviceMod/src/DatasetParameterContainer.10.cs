@@ -12,41 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase {
     /// <summary>
-    /// Sized to 20 to match the P_AV_NAME[0] through P_AV_NAME[19] paths that feed the ABWRUB03
-    /// choice texts.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(20)]
-    public DatasetParameterContainer.P_AV_NAME_Container[] P_AV_NAME;
-    /// <summary>
-    /// Sized to 20 to match the P_AX_NAME paths that feed the ABWRUB03 choice texts.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(20)]
-    public DatasetParameterContainer.P_AX_NAME_Container[] P_AX_NAME;
-    /// <summary>
-    /// Sized to 20 to match the P_D_NAME paths that feed the ABWRUB03 choice texts.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(20)]
-    public DatasetParameterContainer.P_D_NAME_Container[] P_D_NAME;
-    /// <summary>
-    /// Sized to 100 because the ABWRUB03 visibility dependency names P_LMT_CH[0] through
-    /// P_LMT_CH[99]. Change both together.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(100)]
-    public DatasetParameterContainer.P_LMT_CH_Container[] P_LMT_CH;
-    /// <summary>
-    /// Sized to 100 to match the P_LMT_TYP[0] through P_LMT_TYP[99] paths in the ABWRUB03
-    /// visibility dependency.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(100)]
-    public DatasetParameterContainer.P_LMT_TYP_Container[] P_LMT_TYP;
-    /// <summary>
-    /// Sized to 12 to match P_M_NAME[0] through P_M_NAME[11] in the ABWRUB03 choice-text
-    /// dependency.
-    /// </summary>
-    [DataObjectContainerArrayAttribute(12)]
-    public DatasetParameterContainer.P_M_NAME_Container[] P_M_NAME;
-    public EDDEnumerated8DataObject P_OPT_APP;
-    /// <summary>
     /// Builds the decorator set for the ABWRUB03 parameter. This covers its lock dependency, device
     /// address, class, default, choice list and validation, help and label text, and the rules that
     /// hide choices and rename them.

@@ -5,34 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// P_BAT_CNT and P_BAT_READ are held here because the visibility rules for the readout port
-        /// and for BAT_READ read them through "$.Parameters." paths. Renaming either field means
-        /// changing those path strings to match.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_BAT_CNT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_BAT_READ;
-
-        /// <summary>
-        /// The seven U16 port fields from here down are the inputs named in the P_BAT_PORT_Check
-        /// constraint. The order of the fields and of the path list does not need to match, but
-        /// every path must name an existing parameter.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_EM_PORT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_MOD_PORT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_PORT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_PORT_OPC;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_PRN_PORT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_UM_PORT;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_WEB_PORT;
-
-        /// <summary>
         /// Attribute set for the readout port. It combines a numeric range, a visibility rule that
         /// follows two other parameters, and a cross-check against seven other port parameters. The
         /// arrays below are returned fresh on every call, so callers never share or mutate one

@@ -40,21 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>
     /// Datensatz
     /// </summary>
-    public class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-        
-        /// <summary>
-        /// The level read by UserLevelValidityAttribute in ENP_ORDR and ENP_SNO is addressed
-        /// through the path "$.Parameters.LocalUserLevel". The field name must match that path.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>Hersteller-ID</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject P_ENP_MFID;
-        
-        /// <summary>
-        /// The port-lock choice visibility refers to this field by name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_OPT_FB;
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
         /// Each *_Attributes method builds the full decorator set for one parameter. The array size

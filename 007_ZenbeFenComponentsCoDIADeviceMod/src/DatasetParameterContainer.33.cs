@@ -8,36 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// You can supply the Tag of the adapter here
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject Tag;
-        
-        /// <summary>
-        /// P_TA_AKTIV's constraint reads this value, so any change here also re-checks whether the
-        /// telealarm may be enabled.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_OPT_APP;
-        
-        /// <summary>
-        /// Die Funktion der automatischen Sommer- / Normalzeitumschaltung wird
-        ///                 eingeschaltet.  automatisch: Datum und Uhrzeit der gewählten Region
-        ///                 werden für die Umschaltung herangezogen. manuell: Die
-        ///                 Umschaltzeitpunkte können selbst in den folgenden Parameterzeilen einge
-        ///                 stellt werden.  aus: Die Zeitumschaltung wird deaktiviert.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_SZNZMODE;
-        
-        /// <summary>
-        /// This yes/no value controls the visibility of the confirmation timeout P_TA_CFRMT.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject P_TA_CNFRM;
-        
-        /// <summary>
-        /// The visibility of the call pause P_TA_PAUSE is derived from this value.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject P_TA_VERNR;
-
-        /// <summary>
         /// Attribute helper method for Parameter SZ_TIME
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SZ_TIME_Attributes() {

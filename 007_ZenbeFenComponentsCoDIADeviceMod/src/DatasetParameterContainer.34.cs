@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index:51, subIndex:1, bitIndex:0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 1, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
@@ -53,9 +53,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 14, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 14, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-                    new EDDStringSizeAttribute(maximumLength: 22),
+                    new EDDStringSizeAttribute(22),
                     new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ " + "abcdefghijklmnopqrstuvwxyz" + "0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 18, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 18, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -98,9 +98,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 30, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 30, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -124,9 +124,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 31, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 31, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -147,9 +147,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 32, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 32, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -170,9 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 33, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 33, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -193,9 +193,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 34, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 34, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -216,9 +216,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 35, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 35, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -239,9 +239,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(index: 51, subIndex: 36, bitIndex: 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 36, 0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Display),
-					new EDDStringSizeAttribute(maximumLength: 22),
+					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), // 22 characters
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),

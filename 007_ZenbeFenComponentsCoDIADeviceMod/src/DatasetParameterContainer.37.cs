@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter)),
+                    new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort) 34, (ushort) 2, (Placeholder) 7),
                     // [EDDVariable.Class]
                     new ConstantEDDVariableClassAttribute(VariableClass.Device),
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter)),
+                    new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort) 34, (ushort) 4, (Placeholder) 7),
                     // [EDDVariable.Class]
                     new ConstantEDDVariableClassAttribute(VariableClass.Device),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter)),
+                    new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort) 34, (ushort) 16, (Placeholder) 7),
                     // [EDDVariable.Class]
                     new ConstantEDDVariableClassAttribute(VariableClass.Device),

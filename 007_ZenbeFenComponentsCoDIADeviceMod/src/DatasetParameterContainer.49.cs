@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Value data object whose behaviour comes entirely from the attribute array built by its
     /// static factory method.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public class P_BAT_MV_Container : DataObjectContainerBase
         {

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// index. So one instance describes one input, and its rules only read sibling parameters of
     /// that same input.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Pulse value: the factor that turns one input pulse, or one unit of operating time, into

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // throws IndexOutOfRangeException, and a slot left unassigned stays null.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // Sub-addresses step by 2 per point: point 8 uses 0x0073, point 9 uses 0x0075, and
             // point 14 uses 0x0073 + 6 * 2 = 0x007F. The dataset index fills the placeholder, so
             // one address pair serves every dataset.
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
             // The dataset index replaces {0} in the path, so the unit text follows P_L_DIM of the
             // same dataset. DynamicUnitAttribute at index 7 displays that text.
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             // All y-value points share this help text under resource key "2022". A change here
             // must be repeated in each sibling container.
@@ -57,9 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
             // This reuses the x-value visibility rule for point 8, driven by P_L_COUNT of the same
             // dataset. As a result, the y-value is shown and hidden together with its x-value.
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX08_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX08_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
             // Supplies the value for {0} in the label "y-Wert {0}" set at index 9.
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY08_DynamicLabel));
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY08_DynamicLabel));
 
             return attributes;
          }
@@ -77,20 +77,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // 0x0073 + 2 for point 9.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x0075, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
             // The x-value rule for point 9, so x and y appear together.
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX09_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY09_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX09_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY09_DynamicLabel));
 
             return attributes;
          }
@@ -107,19 +107,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // 0x0073 + 2 * 2 for point 10.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x0077, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX10_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY10_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX10_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY10_DynamicLabel));
 
             return attributes;
          }
@@ -136,19 +136,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // 0x0073 + 3 * 2 for point 11.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x0079, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX11_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY11_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX11_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY11_DynamicLabel));
 
             return attributes;
          }
@@ -165,19 +165,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // 0x0073 + 4 * 2 for point 12.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x007B, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX12_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY12_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX12_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY12_DynamicLabel));
 
             return attributes;
          }
@@ -194,19 +194,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             // 0x0073 + 5 * 2 for point 13.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x007D, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX13_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY13_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX13_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY13_DynamicLabel));
 
             return attributes;
          }
@@ -223,20 +223,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 
-            attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
+            attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x0017, 0x007F, Placeholder.DatasetIndex);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationStaticParameter);
             attributes[3] = new ValueLengthConstraint(8);
             attributes[4] = new ConstantKFloat32DefaultAttribute(0);
             attributes[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
-            attributes[6] = new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.DatasetIndex, "$.Parameters.P_L_DIM[{0}].Value");
             attributes[7] = new DynamicUnitAttribute();
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022");
             attributes[9] = new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474");
             // The x-value rule for point 14, so both entries share the same visibility as
             // P_L_COUNT changes.
-            attributes[10] = new DependencyAttribute(typeof(P_L_VALX14_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
-            attributes[11] = new DependencyAttribute(typeof(P_L_VALY14_DynamicLabel));
+            attributes[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALX14_Visibility), Placeholder.DatasetIndex, "$.Parameters.P_L_COUNT[{0}].Value");
+            attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_L_VALY14_DynamicLabel));
 
             return attributes;
          }

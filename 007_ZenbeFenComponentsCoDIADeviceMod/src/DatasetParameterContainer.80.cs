@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Holds the parameter sub-containers of the device dataset. Each nested container declares one
     /// parameter through its attribute list.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // *****************************************************************************************************
         // *                                  sub container declarations  

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// with Placeholder.Index standing for the channel index, along with the default, the
 	/// validation, the help and label texts, and the rules for showing and checking it.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
 		/// A per-channel "copy settings" selector. The chosen channel is the copy target, and its

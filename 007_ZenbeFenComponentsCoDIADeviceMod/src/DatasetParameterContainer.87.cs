@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// low-to-high text is at (40, 11). Both allow 0 to 22 characters, and the empty
 				// default is accepted by the {0,22} pattern.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(12), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new EDDStringSizeAttribute(22),
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// differs only in the length bound. Any change to the allowed characters should be
 				// made in all of them.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(11), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new EDDStringSizeAttribute(22),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The stored value is an 8-bit index into EN_AppChannels_List, default 0.
 				// EDDEnumValidationRule rejects any index the list does not offer.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(19), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new ConstantU8DefaultAttribute(0),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// by every math channel parameter here, and the second number picks the parameter.
 				// Two parameters must never share a second number, or reads and writes collide.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(9), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new EDDStringSizeAttribute(6),
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The default 1 is an index into EN_AXStoremode_List, so it must remain a valid
 				// entry there for EDDEnumValidationRule to pass.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(15), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new ConstantU8DefaultAttribute(1),
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The parameter name P_M_NAME is the source for P_M_NAME[0..11] in the choice
 				// texts of P_M_LIMIT, so those texts depend on this value.
 				return new DataObjectDecoratorAttributeBase[]{ 
- 					new DependencyAttribute(typeof(DatasetParameterContainer.IsLockedParameter) ),
+ 					new DependencyAttribute(typeof(IsLockedParameter) ),
 					new CommunicationConfigCDIReadWriteAttribute( (ushort)(40), (ushort)(1), Placeholder.MODULE_INSTANCE_NUMBER),
 					new ConstantEDDVariableClassAttribute( VariableClass.VcDeviceSpecific_DeviceClass),
 					new EDDStringSizeAttribute(16),

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// This UserDefinedDataObjectContainer is implementing the requirements towards a DataObjectContainer.
     /// </summary>
-    public class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
 
 

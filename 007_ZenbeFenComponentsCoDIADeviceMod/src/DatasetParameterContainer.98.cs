@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    /// Holds the per-index recipient parameters. Each nested container exposes one Value whose
    /// attributes set the device address, default, choices, help, label and dependencies.
    /// </summary>
-   public class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
        /// <summary>
        /// Recipient target stored read/write at CDI 51, 207, with a default of 0 taken from

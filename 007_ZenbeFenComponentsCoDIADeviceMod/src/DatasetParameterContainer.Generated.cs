@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // This is address 5505, in the same group as the login ID and the passwords at 5500 to
             // 5502.
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(5505)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // Three characters hold the largest U8 value, 255.
             attributes[3] = new ValueLengthConstraint(3);
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(5500)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // The maximum length here must match the upper bound in the regular expression below.
             // If they differ, one limit rejects input the other allows.
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // This is address 5502. The user-management group uses 5500 for the ID, 5501 for the
             // current password, 5502 for the new password and 5505 for Execute.
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(5502)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // The new password takes the same 12-character size as the current password at address
             // 5501.
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(5501)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // The size of 12 must stay equal to the {0,12} bound in the regular expression below.
             attributes[3] = new EDDStringSizeAttribute(12);
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[0] = new DeviceReadableWritableAttribute(true, false); // Device Reandable Writable Rule
             attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter)); 
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(9)), ((byte)(0)));
-            attributes[3] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[3] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[4] = new NotPrintableAttribute();
             // The default of 38 has to be a member of EN_DeviceIDs_List, or the enum validation
             // rule rejects it.
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Address 38. This parameter has no visibility rule attached, unlike the other group-0
             // entries here.
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(38)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // Five characters hold the largest U16 value, 65535.
             attributes[3] = new ValueLengthConstraint(5);
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter)); 
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(41)), ((byte)(0)));
             // The variable class here is 4160, while the other parameters use 64.
-            attributes[3] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(4160)));
+            attributes[3] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4160)));
             attributes[4] = new NotPrintableAttribute();
             // Five digits fit the full U16 range, 0 to 65535.
             attributes[5] = new ValueLengthConstraint(5);
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[0] = new DeviceReadableWritableAttribute(true, false); // Device Reandable Writable Rule
             attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter)); 
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(45)), ((byte)(0)));
-            attributes[3] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[3] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[4] = new NotPrintableAttribute();
             // The default of 0 has to be a value in EN_YesNo_List so that it passes the enum
             // check.
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[0] = new DeviceReadableWritableAttribute(true, false); // Device Reandable Writable Rule
             attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter)); 
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(5000)), ((byte)(0)));
-            attributes[3] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[3] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[4] = new NotPrintableAttribute();
             // On the wire this value takes 6 bytes. ByteArrayToEvvavexDateTime converts those
             // bytes to the time value, so the size and the filter must stay in step.
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(54)), ((byte)(0)));
-            attributes[1] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[1] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[2] = new NotPrintableAttribute();
             // Five characters hold the full U16 range, 0 to 65535.
             attributes[3] = new ValueLengthConstraint(5);
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(15)), ((ushort)(201)), ((byte)(0)));
-            attributes[2] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[2] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(0)));
             // The allowed values come from EN_DigitalOutput_List and are checked by the enum
             // validation rule below. The default 0 has to be a member of that list.
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // This is group 15, address 200. COMREL uses the next address, 201, in the same group.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(15)), ((ushort)(200)), ((byte)(0)));
-            attributes[2] = new ConstantEDDVariableClassAttribute(((CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
+            attributes[2] = new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(64)));
             // Two characters is enough for the largest allowed value, 99. Raising the maximum to
             // 100 or more also needs this length raised.
             attributes[3] = new ValueLengthConstraint(2);

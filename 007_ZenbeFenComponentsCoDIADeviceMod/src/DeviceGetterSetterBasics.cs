@@ -863,7 +863,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return wert;
         }
 
-        public string GetValueString(string address, ushort instance)
+        public string GetValueString(string address, ushort instance = 0)
         {
             string wert = "";
             IDataObjectTreeNode subnode = FindSubnode(address, instance);
@@ -953,7 +953,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return null;
         }
 
-        public byte GetValueEnum8(string address, ushort instance)
+        public byte GetValueEnum8(string address, ushort instance = 0)
         {
             byte wert = 0;
             IDataObjectTreeNode subnode = FindSubnode(address, instance);
@@ -980,7 +980,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return wert;
         }
 
-        public ushort GetValueEnum16(string address, ushort instance)
+        public ushort GetValueEnum16(string address, ushort instance = 0)
         {
             ushort wert = 0;
             IDataObjectTreeNode subnode = FindSubnode(address, instance);

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_L_LINEAR)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Only the value 1 enables the count. Every other value, including 0, hides it.
 			if (BV_L_LINEAR.Value == 1)
 			{
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_L_MLIN)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Only the value 1 shows P_L_MCNT. Every other value hides it.
 			if (BV_L_MLIN.Value == 1)
 			{
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Point 1 is shown once BV_L_MCNT is 2 or more. Each P_L_MVLXnn visibility rule shows
 			// its point when the count is at least nn+1, so a count of 4 shows points 1 to 3.
 			if (BV_L_MCNT.Value >= 2)
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// The index given here matches the point number in the class name. Each DynamicLabel
 			// class passes its own point number.
 			labelFormater.ReplaceParamLabel(target, 1);
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			labelFormater.ReplaceParamLabel(target, 2);
 		}
 
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 3. A count of 0, 1 or 2 hides this point.
 			if (BV_L_MCNT.Value >= 3)
 			{
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 3 matches point P_L_MVLX03.
 			labelFormater.ReplaceParamLabel(target, 3);
 		}
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 4.
 			if (BV_L_MCNT.Value >= 4)
 			{
@@ -483,7 +483,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 4 matches point P_L_MVLX04.
 			labelFormater.ReplaceParamLabel(target, 4);
 		}
@@ -503,7 +503,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 5.
 			if (BV_L_MCNT.Value >= 5)
 			{
@@ -554,7 +554,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 5 matches point P_L_MVLX05.
 			labelFormater.ReplaceParamLabel(target, 5);
 		}
@@ -574,7 +574,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 6.
 			if (BV_L_MCNT.Value >= 6)
 			{
@@ -625,7 +625,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 6 matches point P_L_MVLX06.
 			labelFormater.ReplaceParamLabel(target, 6);
 		}
@@ -645,7 +645,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 7.
 			if (BV_L_MCNT.Value >= 7)
 			{
@@ -696,7 +696,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 7 matches point P_L_MVLX07.
 			labelFormater.ReplaceParamLabel(target, 7);
 		}
@@ -716,7 +716,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(calcInfo);
 			// Shown when BV_L_MCNT is at least 8. This is the highest threshold among these rules.
 			if (BV_L_MCNT.Value >= 8)
 			{
@@ -767,7 +767,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel labelFormater = new FormatLabel();
+			FormatLabel labelFormater = new FormatLabel(_calcInfo);
 			// Index 8 matches point P_L_MVLX08.
 			labelFormater.ReplaceParamLabel(target, 8);
 		}

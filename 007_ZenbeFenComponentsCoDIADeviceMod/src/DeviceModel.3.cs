@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // An entry is shown once the count reaches its own position, so a count of 18 shows
             // this entry and a count of 17 hides it. The count is an 8-bit value, so any count
             // from 18 up to 255 keeps it shown.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The position number 18 is passed, so this entry's label is filled in with 18.
             instanceFormatLabel.ReplaceParamLabel(target, 18);
         }
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 19 appears from a count of 19 upward. With a count of 18, entries 19 to 27
             // stay hidden.
             if (((U8DataObject)BV_L_COUNT).Value >= 19)
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 19 gets the position number 19.
             instanceFormatLabel.ReplaceParamLabel(target, 19);
         }
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 20 appears from a count of 20 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 20)
             {
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 20 gets the position number 20.
             instanceFormatLabel.ReplaceParamLabel(target, 20);
         }
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 21 appears from a count of 21 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 21)
             {
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 21 gets the position number 21.
             instanceFormatLabel.ReplaceParamLabel(target, 21);
         }
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 22 appears from a count of 22 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 22)
             {
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 22 gets the position number 22.
             instanceFormatLabel.ReplaceParamLabel(target, 22);
         }
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 23 appears from a count of 23 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 23)
             {
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 23 gets the position number 23.
             instanceFormatLabel.ReplaceParamLabel(target, 23);
         }
@@ -426,7 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 24 appears from a count of 24 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 24)
             {
@@ -472,7 +472,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 24 gets the position number 24.
             instanceFormatLabel.ReplaceParamLabel(target, 24);
         }
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 25 appears from a count of 25 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 25)
             {
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 25 gets the position number 25.
             instanceFormatLabel.ReplaceParamLabel(target, 25);
         }
@@ -550,7 +550,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 26 appears from a count of 26 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 26)
             {
@@ -596,7 +596,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 26 gets the position number 26.
             instanceFormatLabel.ReplaceParamLabel(target, 26);
         }
@@ -616,7 +616,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(calcInfo);
             // Entry 27 appears only from a count of 27 upward.
             if (((U8DataObject)BV_L_COUNT).Value >= 27)
             {
@@ -662,7 +662,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel instanceFormatLabel = new FormatLabel();
+            FormatLabel instanceFormatLabel = new FormatLabel(_calcInfo);
             // The label of entry 27 gets the position number 27.
             instanceFormatLabel.ReplaceParamLabel(target, 27);
         }

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// <returns>Visibility</returns>
             protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
             {
-                FormatLabel fl = new FormatLabel();
+                FormatLabel fl = new FormatLabel(calcInfo);
                 // P_PB_SL2A does not depend on any other setting, so it is always shown and
                 // editable.
                 return EnVisibility.vs_Enabled;
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// <returns>Visibility</returns>
             protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
             {
-                FormatLabel fl = new FormatLabel();
+                FormatLabel fl = new FormatLabel(calcInfo);
                 // The raw byte value is cast straight to the enum; a value with no matching item
                 // falls to the default branch and hides the setting.
                 EN_DPMasterInOut_List.Items BV_PB_INOUT_Value = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
             {
-                FormatLabel fl = new FormatLabel();
+                FormatLabel fl = new FormatLabel(_calcInfo);
                 // Same cast as the visibility rule, so both classes agree on which mode is active
                 // for a given byte.
                 EN_DPMasterInOut_List.Items BV_PB_INOUT_Value = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         protected  EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            FormatLabel frm_label = new FormatLabel();
+            FormatLabel frm_label = new FormatLabel(_calcInfo);
             // The CalSetup variant has its own rule set. Only slots 1 to 3 take part there, and
             // instances 12 and above are never shown. Every other variant checks all five slots
             // and does not limit the instance number.
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel frm_lbl = new FormatLabel();
+            FormatLabel frm_lbl = new FormatLabel(_calcInfo);
             // Channel numbers are 1-based while instance numbers start at 0. For example, instance
             // 0 is labelled as channel 1.
             var new_lbl = frm_lbl.GetMenuNameFromChannelName(target, BV_AX_NAME, target.LocalInstanceNumber + 1, _defaultText);
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         protected  EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            FormatLabel frm_label = new FormatLabel();
+            FormatLabel frm_label = new FormatLabel(_calcInfo);
             // The signal kind decides visibility. Any value not listed below, including Off or a
             // code this list does not know, falls to the default branch and hides the menu.
             switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel frm_lbl = new FormatLabel();
+            FormatLabel frm_lbl = new FormatLabel(_calcInfo);
         }
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -383,7 +383,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected  EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            FormatLabel frm_label = new FormatLabel();
+            FormatLabel frm_label = new FormatLabel(_calcInfo);
             switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
             {
                 case EN_SignalKind_List.Items.ask_HART:
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel frm_lbl = new FormatLabel();
+            FormatLabel frm_lbl = new FormatLabel(_calcInfo);
         }
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         protected  EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_L_LINEAR)
         {
-            FormatLabel frm_label = new FormatLabel();
+            FormatLabel frm_label = new FormatLabel(_calcInfo);
             // This submenu is shown only while linearisation is Off. Any other value hides it.
             if (BV_L_LINEAR.Value == (byte)On_Off.Items.OFF_Off)
             {

@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject bV_SA_MODE2 = (EDDEnumerated8DataObject)((object)_arguments[1] as EDDEnumerated8DataObject);
             EDDEnumerated8DataObject bV_SA_MODE3 = (EDDEnumerated8DataObject)((object)_arguments[2] as EDDEnumerated8DataObject);
             EDDEnumerated8DataObject bV_SA_MODE4 = (EDDEnumerated8DataObject)((object)_arguments[3] as EDDEnumerated8DataObject);
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
             EnumItemsList enumItemsList = new EnumItemsList(target.EnumList.GetCompleteList());
             // Sized to the complete list so that index i lines up with enumItemsList[i]; entries
             // where no text was produced stay null.

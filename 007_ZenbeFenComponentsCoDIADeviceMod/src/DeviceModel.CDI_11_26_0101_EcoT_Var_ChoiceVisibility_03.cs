@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_GP_VAL3)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
             if (BV_GP_VAL3.Value != 0)
             {
                 return EnVisibility.vs_Enabled;

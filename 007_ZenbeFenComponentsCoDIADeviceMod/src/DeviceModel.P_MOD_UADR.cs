@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_MODBUS)
         {
             FormatLabel Formatlabels;
-            Formatlabels = new FormatLabel();
+            Formatlabels = new FormatLabel(calcInfo);
             // Only the value 1 counts; 0 and any other item both hide the setting.
             if (BV_MODBUS.Value == 1)
             {
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Hide touches only visibility and leaves the lock flag unchanged.
             switch (newVisibility)
             {
-                case EnVisibility.vs_Unspecified:
+                case EnVisibility.vs_Undefined:
                     break;
                 case EnVisibility.vs_Enabled:
                     target.IsVisible = true;

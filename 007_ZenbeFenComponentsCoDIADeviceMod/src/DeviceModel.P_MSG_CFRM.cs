@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SC_GUARD)
         {
             FormatLabel Formatlabels;
-            Formatlabels = new FormatLabel();
+            Formatlabels = new FormatLabel(calcInfo);
             if (BV_SC_GUARD.Value == 2)
             {
                 return EnVisibility.vs_Disabled;
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // lock.
             switch (newVisibility)
             {
-                case EnVisibility.vs_Unspecified:
+                case EnVisibility.vs_Undefined:
                     break;
                 case EnVisibility.vs_Enabled:
                     target.IsVisible = true;

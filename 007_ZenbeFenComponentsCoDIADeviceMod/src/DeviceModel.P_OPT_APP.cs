@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
             FormatLabel Formatlabels;
-            Formatlabels = new FormatLabel();
+            Formatlabels = new FormatLabel(calcInfo);
             if (calcInfo.IsParameterOnline(target))
             {
                 return EnVisibility.vs_Disabled;
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EnVisibility newVisibility = GetVisibility(calcInfo, target);
             switch (newVisibility)
             {
-                case EnVisibility.vs_Unspecified:
+                case EnVisibility.vs_Undefined:
                     break;
                 case EnVisibility.vs_Enabled:
                     target.IsVisible = true;

@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			fl.ReplaceParamLabel(target, 1);
 		}
 
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			fl.ReplaceParamLabel(target, 2);
 		}
 
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			fl.ReplaceParamLabel(target, 3);
 		}
 
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			fl.ReplaceParamLabel(target, 4);
 		}
 
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_EMANLY1, EDDEnumerated8DataObject BV_EMANLY2, EDDEnumerated8DataObject BV_EMANLY3, EDDEnumerated8DataObject BV_EMANLY4 /* input */)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			// The view is hidden only when all four selections are 0. A single non-zero selection
 			// shows it enabled.
@@ -430,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			// Uses slot 1, the same as P_EMANLY1_DynamicLabel.
 			fl.ReplaceParamLabel(target, 1);
 		}
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected void SetLabel(DataObjectBase target)
 		{				
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			// Uses slot 2, the same as P_EMANLY2_DynamicLabel.
 			fl.ReplaceParamLabel(target, 2);
 		}
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU16DataObject BV_ENP_MFID /* input */)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			// The order field is shown only for the one manufacturer id 17. Every other id hides
 			// it.
@@ -545,7 +545,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			// The serial number is always shown read-only once online, so users see it but cannot
 			// edit it through user-level handling.

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel helper = new FormatLabel();
+            FormatLabel helper = new FormatLabel(calcInfo);
 
             // The slot parameter is always enabled; the hide and disable branches in DoCalculate
             // are never reached for this class.
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel helper = new FormatLabel();
+            FormatLabel helper = new FormatLabel(calcInfo);
 
             // Only the four listed module types show this slot parameter; any other value,
             // including one outside the enum, hides it.
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel helper = new FormatLabel();
+            FormatLabel helper = new FormatLabel(_calcInfo);
             
             EN_DPMasterInOut_List.Items mio = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;  
             // Eight-bit module types (mio_8DI, mio_8DO) are labelled as a bit position; every

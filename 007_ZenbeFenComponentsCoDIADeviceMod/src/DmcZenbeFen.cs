@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 8)
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // 8 is the position written into the label. It must match the threshold in
             // P_L_VALX08_Visibility and the entry this dependency is attached to.
             fl.ReplaceParamLabel( target, 8 ) ;
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 9)
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX09_Visibility.
             fl.ReplaceParamLabel( target, 9 ) ;
         }
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 10)
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX10_Visibility.
             fl.ReplaceParamLabel( target, 10 ) ;
         }
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 11)
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX11_Visibility.
             fl.ReplaceParamLabel( target, 11 ) ;
         }
@@ -474,7 +474,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 12)
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX12_Visibility.
             fl.ReplaceParamLabel( target, 12 ) ;
         }
@@ -581,7 +581,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 13)
@@ -649,7 +649,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX13_Visibility.
             fl.ReplaceParamLabel( target, 13 ) ;
         }
@@ -688,7 +688,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 14)
@@ -756,7 +756,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX14_Visibility.
             fl.ReplaceParamLabel( target, 14 ) ;
         }
@@ -795,7 +795,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 15)
@@ -863,7 +863,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX15_Visibility.
             fl.ReplaceParamLabel( target, 15 ) ;
         }
@@ -902,7 +902,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 16)
@@ -970,7 +970,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX16_Visibility.
             fl.ReplaceParamLabel( target, 16 ) ;
         }
@@ -1009,7 +1009,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             //Setzen des Parametersichtbarkeit
             if (BV_L_COUNT.Value >= 17)
@@ -1077,7 +1077,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {	
 			//Format des Parameter-Labels setzen und Platzhalter ersetzen
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Must stay equal to the threshold in P_L_VALX17_Visibility.
             fl.ReplaceParamLabel( target, 17 ) ;
         }

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
        	/// </summary>
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // The number must match the parameter in the class name, here 2. A copied class left
             // with the wrong value labels the parameter with another parameter's number.
             format.ReplaceParamLabel(target, 2);
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 3 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 3);
         }
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 4 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 4);
         }
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 5 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 5);
         }
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 6 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 6);
         }
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 7 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 7);
         }
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 8 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 8);
         }
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 9 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 9);
         }
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 10 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 10);
         }
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 11 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 11);
         }
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 12 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 12);
         }
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 13 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 13);
         }
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 14 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 14);
         }
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 15 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 15);
         }
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 16 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 16);
         }
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 17 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 17);
         }
@@ -404,7 +404,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 18 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 18);
         }
@@ -427,7 +427,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 19 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 19);
         }
@@ -450,7 +450,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 20 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 20);
         }
@@ -473,7 +473,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 21 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 21);
         }
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 22 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 22);
         }
@@ -519,7 +519,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 23 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 23);
         }
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 24 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 24);
         }
@@ -565,7 +565,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 25 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 25);
         }
@@ -588,7 +588,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 26 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 26);
         }
@@ -611,7 +611,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 27 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 27);
         }
@@ -634,7 +634,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 28 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 28);
         }
@@ -657,7 +657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 29 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 29);
         }
@@ -681,7 +681,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
        	protected void SetLabel(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // Must stay 30 to match the parameter in the class name.
             format.ReplaceParamLabel(target, 30);
         }

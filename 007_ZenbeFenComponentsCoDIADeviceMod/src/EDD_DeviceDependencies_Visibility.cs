@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_OPT_FB = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // Hide all for EcoTrans
             if (gs.IsDevice(38))
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDStringEUCDataObject BV_AV_NAME = _arguments[0] as EDDStringEUCDataObject;
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             if (gs.IsDevice(38))
             {
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_AV_HART = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // The signal type decides visibility. A Modbus slave is always shown. A Modbus master
             // is shown only while BV_AV_MWT is 0. HART also needs BV_AV_HART non-zero. Every other
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_AVI_MODE = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
         }
     }
 
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "M_M_SETUP_M_ESETUP_M_INPUTS_M_DI_M_DIG / Visibility");
 
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // Each digital input menu is shown only when the channel with its own local instance
             // number is reported available. No option argument is read here, so nothing is checked
@@ -398,7 +398,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_D_FCTN = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // Digital channels are numbered from the instance number plus 1, so instance 0 is
             // labelled as channel 1. The active marker depends on the function value being
@@ -453,7 +453,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_OPT_SLT5 = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -494,7 +494,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // Hide AO for EcoTrans
             if (gs.IsDevice(38))
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             if (calcInfo.available)
                 SetLabel(target);
@@ -544,7 +544,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // The label is the menu text with the instance number plus 1 added, so instance 0
             // reads as 1.
@@ -569,7 +569,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
 
-            ContainerDataObject container = this.DataObject as ContainerDataObject;
+            DataObjectBase container = this.DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject BV_OPT_SLT5 = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -602,7 +602,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             int uiRelay = (int)target.LocalInstanceNumber + 1;
 

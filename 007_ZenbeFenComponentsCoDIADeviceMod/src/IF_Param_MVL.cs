@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 19 is shown once the configured count reaches 19. Each sibling class uses its
             // own index as the threshold. With a count of 21, entries 19, 20 and 21 are shown and
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             // BV_L_MCNT is expected as the first dependency argument. If it has another type, the
             // cast yields null, and CheckArgument receives that null.
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The index passed here has to match the entry's position in the list. Otherwise the
             // label would show a different number than the count threshold that controls its
             // visibility.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The label rule works on a KFloat32DataObject. If the bound object is of another
             // type, the cast yields null and SetLabel receives null.
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 20 is shown once the count reaches 20, so a count of 19 still hides it.
             if (BV_L_MCNT.Value >= 20)
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             // The same availability check as entry 19 applies. An unavailable count keeps the
             // previous visibility.
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 20 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 20);
         }
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 21 is shown for counts of 21 and above.
             if (BV_L_MCNT.Value >= 21)
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 21 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 21);
         }
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 22 is shown for counts of 22 and above.
             if (BV_L_MCNT.Value >= 22)
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 22 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 22);
         }
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 23 is shown for counts of 23 and above.
             if (BV_L_MCNT.Value >= 23)
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 23 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 23);
         }
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 24 is shown for counts of 24 and above.
             if (BV_L_MCNT.Value >= 24)
@@ -404,7 +404,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 24 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 24);
         }
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 25 is shown for counts of 25 and above.
             if (BV_L_MCNT.Value >= 25)
@@ -474,7 +474,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -507,7 +507,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 25 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 25);
         }
@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 26 is shown for counts of 26 and above.
             if (BV_L_MCNT.Value >= 26)
@@ -544,7 +544,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -577,7 +577,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 26 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 26);
         }
@@ -587,7 +587,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -599,7 +599,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 27 is shown for counts of 27 and above.
             if (BV_L_MCNT.Value >= 27)
@@ -614,7 +614,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -647,7 +647,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 27 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 27);
         }
@@ -657,7 +657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }
@@ -669,7 +669,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
 
             // Entry 28 is the last entry handled here, so only a count of 28 or more shows it.
             if (BV_L_MCNT.Value >= 28)
@@ -684,7 +684,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             EDDU8DataObject BV_L_MCNT = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(BV_L_MCNT);
             if (!calcInfo.available)
@@ -717,7 +717,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The label index 28 matches this entry's visibility threshold.
             formatLabel.ReplaceParamLabel(target, 28);
         }
@@ -727,7 +727,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObjectBase edddataObjectBase = this.DataObject;
+            DataObjectBase edddataObjectBase = this.DataObject;
             SetLabel(target);
         }
     }

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // The FormatLabel instance is created and discarded; the result depends only on the
             // three arguments.
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // The signal type decides first; the Modbus data type and BV_AX_MWT only matter for
             // Modbus master.
             switch (BV_AX_SIGNL.Value)

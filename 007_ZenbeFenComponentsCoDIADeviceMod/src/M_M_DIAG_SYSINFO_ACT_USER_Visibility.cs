@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_ACT_ID)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
       
       // Any nonzero ID enables the entry; only 0 hides it.
       if (BV_ACT_ID.Value != 0)

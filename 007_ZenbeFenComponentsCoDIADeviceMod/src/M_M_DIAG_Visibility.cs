@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // An offline dataset hides the menu completely, including from printouts.
       if (target.IsOnlineDataset)

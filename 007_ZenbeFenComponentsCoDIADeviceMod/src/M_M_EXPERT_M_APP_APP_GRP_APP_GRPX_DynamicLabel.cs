@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         _isLabelSet = true;
                         _defaultText = target.Label.Value;
                     }
-                FormatLabel formatLabel = new FormatLabel();
+                FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 					// The active marker is added only when the name was built successfully.
 					if (formatLabel.GetMenuNameFromChannelName(target, BV_GP_NAME, target.LocalInstanceNumber + 1, _defaultText))

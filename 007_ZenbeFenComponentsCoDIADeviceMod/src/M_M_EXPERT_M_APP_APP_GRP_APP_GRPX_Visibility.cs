@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 
 					// Instances 0 to 3 stay visible there, and instance 4 and above are hidden.

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         _isLabelSet = true;
                         _defaultText = target.Label.Value;
                     }
-                FormatLabel formatLabel = new FormatLabel();
+                FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
                         // LocalInstanceNumber is zero-based, so instance 0 is labelled 1 and
                         // instance 3 is labelled 4.

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         _isLabelSet = true;
                         _defaultText = target.Label.Value;
                     }
-                FormatLabel formatLabel = new FormatLabel();
+                FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
                         // Zero-based instance 2 is labelled 3.
                         formatLabel.AddNumberToMenu(target, target.LocalInstanceNumber + 1);

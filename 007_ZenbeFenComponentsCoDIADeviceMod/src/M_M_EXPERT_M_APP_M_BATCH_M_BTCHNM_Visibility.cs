@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 
 					if (BV_BAT_CNT.Value != 0)

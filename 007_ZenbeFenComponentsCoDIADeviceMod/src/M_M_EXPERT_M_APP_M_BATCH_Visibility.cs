@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 
 					if (gs.IsDevice(0x26))	

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_COMM, EDDEnumerated8DataObject BV_PRN_TYP)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 
 					switch ((EN_OptComm_List.Items)BV_OPT_COMM.Value)

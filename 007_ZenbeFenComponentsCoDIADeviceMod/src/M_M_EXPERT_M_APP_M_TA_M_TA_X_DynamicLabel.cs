@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 			// LocalInstanceNumber is zero-based; instance 0 is shown as 1, instance 3 as 4.
 			formatLabel.AddNumberToMenu(target, ((uint)target.LocalInstanceNumber + 1));

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_TA_AKTIV)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(_calcInfo);
 			
 			if(BV_TA_AKTIV.Value==1)
 			{

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(_calcInfo);
 
 			// Device 38 never shows this menu, whatever application is selected.
 			if (gs.IsDevice(38))

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_MM_MODE, EDDEnumerated8DataObject BV_OPT_COMM)
     {
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
 
       // The mode value only matters when the communication option is ocom_All. Every other option
       // value hides the menu.

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB)
     {
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
 
       // Any value other than 1, including 0 or an unknown value, hides the menu entirely.
       if (BV_OPT_FB.Value == 1 /* otherwise, the parameter is not available and is therefore hidden*/)

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_SC_GUARD, EDDEnumerated8DataObject BV_WEB_ON)
     {
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
 
       // The web server switch is tested first, so a BV_SC_GUARD value only matters while the web
       // server is on.

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
       // LocalInstanceNumber is zero-based, while the label shows a one-based number, so instance 0
       // is labelled 1.
       if (formatTree.AddNumberToMenu(target, target.LocalInstanceNumber + 1))

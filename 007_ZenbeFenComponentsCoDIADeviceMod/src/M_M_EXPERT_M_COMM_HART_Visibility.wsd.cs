@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
     {
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
 
       // A single matching slot is enough. For example, slots 1 to 5 reading 0, 0, 3, 0, 0 enable
       // the menu.

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_COMM)
     {
-      FormatLabel formatTree = new FormatLabel();
+      FormatLabel formatTree = new FormatLabel(_calcInfo);
 
       // The raw byte is cast to the option list. A value with no named item falls through to the
       // default case and hides the menu.

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL)
 		{
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 		
 			switch (EN_SignalKind_List.cast(BV_AV_SIGNL))
 			{

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this._isLabelSet = true;
 				this._defaultText = target.Label.Value;
             }
-			FormatLabel fLabel = new FormatLabel();
+			FormatLabel fLabel = new FormatLabel(_calcInfo);
 			
 			if (gs.IsDevice(38U))
 			{
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			EDDStringEUCDataObject BV_AV_NAME = this._arguments[0] as EDDStringEUCDataObject;
 			EDDEnumerated8DataObject BV_AV_SIGNL = this._arguments[1] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_AV_NAME);

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
 		{
-			FormatLabel fLabel = new FormatLabel(); 
+			FormatLabel fLabel = new FormatLabel(_calcInfo); 
 			
 			// The device check comes first, so on device 38 the menu is hidden whatever the option
 			// values are.
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			EDDEnumerated8DataObject BV_OPT_FB = this._arguments[0] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_OPT_SLT1 = this._arguments[1] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_OPT_SLT2 = this._arguments[2] as EDDEnumerated8DataObject;

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			FormatLabel fLabel = new FormatLabel(); 
+			FormatLabel fLabel = new FormatLabel(_calcInfo); 
 			
 
 
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			// The argument positions are signal type, then the Modbus/HART value, then the HART
 			// value. These must stay in step with the registration.
 			EDDEnumerated8DataObject BV_AX_SIGNL = this._arguments[0] as EDDEnumerated8DataObject;

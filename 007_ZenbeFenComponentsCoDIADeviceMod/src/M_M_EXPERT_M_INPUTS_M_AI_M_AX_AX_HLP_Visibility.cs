@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target)
 		{
-			FormatLabel fLabel = new FormatLabel(); 
+			FormatLabel fLabel = new FormatLabel(_calcInfo); 
 			
 
 
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_AI_M_AX_AX_HLP / Visibility");
 			switch (GetVisibility(dataObject)) {
 				case EnVisibility.vs_Enabled:

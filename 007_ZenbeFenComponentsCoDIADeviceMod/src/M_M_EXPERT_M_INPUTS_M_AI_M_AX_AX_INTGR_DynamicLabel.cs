@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this._isLabelSet = true;
 				this._defaultText = target.Label.Value;
             }
-			FormatLabel fLabel = new FormatLabel(); 
+			FormatLabel fLabel = new FormatLabel(_calcInfo); 
 			
 
 
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			// No argument check runs here. If calcInfo is available from earlier, the label is
 			// recorded without looking at argument 0.
 			EDDEnumerated8DataObject BV_AXI_MODE = this._arguments[0] as EDDEnumerated8DataObject;

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			FormatLabel fLabel = new FormatLabel(); 
+			FormatLabel fLabel = new FormatLabel(_calcInfo); 
 			
 
 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// when this rule returns early.
 			base.DoCalculate(calcInfo);
 			EDDMenuDataObject dataObject = this.DataObject as EDDMenuDataObject;
-			IPropertyDataObject c1DataObject = this.DataObject;
+			DataObjectBase c1DataObject = this.DataObject;
 			EDDEnumerated8DataObject BV_AX_SIGNL = this._arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_AX_SIGNL);
 			// If the signal type argument is not available, the menu keeps whatever visibility it

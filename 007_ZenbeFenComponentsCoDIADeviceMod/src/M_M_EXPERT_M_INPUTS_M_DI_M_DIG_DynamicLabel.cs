@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 
 			// The 1u suffix keeps the channel argument unsigned. The active marker is added only
 			// when the name step reports success.

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target)
 		{
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 
 			// LocalInstanceNumber is passed unshifted here, while the label rule for the same menu
 			// adds 1 for display.

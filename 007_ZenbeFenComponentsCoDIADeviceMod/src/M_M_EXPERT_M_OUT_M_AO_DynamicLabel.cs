@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 
 			// Each recalculation calls AddNumberToMenu on the current label. Whether the number
 			// repeats depends on FormatLabel.

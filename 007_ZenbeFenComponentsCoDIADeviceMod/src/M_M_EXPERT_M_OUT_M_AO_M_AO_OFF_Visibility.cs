@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_AO_CH, EDDEnumerated8DataObject BV_AO_SIGNL)
 		{
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 		
 			// Only the 4-20 mA and 0-20 mA modes can show the menu. Every other mode hides it.
 			switch (EN_AOMode_List.cast(BV_AO_SIGNL))

@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_SLT5)
 		{
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 		
 			// Device 38 hides the menu regardless of which module sits in slot 5. This check must
 			// stay ahead of the IO_Module test.

@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 
 			lbl.AddNumberToMenu(target, target.LocalInstanceNumber + 1);
 		}

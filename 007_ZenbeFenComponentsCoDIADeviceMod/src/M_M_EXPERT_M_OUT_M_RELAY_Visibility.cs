@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_SLT5)
 		{
-			FormatLabel lbl = new FormatLabel();
+			FormatLabel lbl = new FormatLabel(_calcInfo);
 
 			// The instance number is shifted by 1 to match the enum. For example, instance 0 maps
 			// to the value 1, and whichever enum item has value 1 decides the case. Instances that

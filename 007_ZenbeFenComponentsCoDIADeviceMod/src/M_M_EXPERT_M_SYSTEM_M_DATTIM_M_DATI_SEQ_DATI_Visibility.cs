@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_CANCHGDT)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // Only the exact value 1 enables the menu; 0 and every other value hide it.
       if (BV_CANCHGDT.Value == 1)

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // LocalInstanceNumber is zero based, so the shown number starts at 1. For example,
             // instance 0 shows as 1 and instance 2 shows as 3.
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_WEB_ON
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // Only 0x01 shows the web server menu; every other value hides it and leaves it out of
             // print.
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_WEB_ON
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // The password menu can only appear while BV_WEB_ON is 0x01. When the web server is
             // off, BV_SC_GUARD is not consulted.
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_OPT_SLT5
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // The HART menu shows if at least one of the five option slots holds 0x03; it does not
             // matter which slot or how many. With all five slots set to anything else it is hidden
@@ -455,7 +455,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             // The active marker is added only when numbering reports success, so a menu whose
             // number could not be added never shows as active either.
@@ -526,7 +526,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_OPT_COMM
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // The raw byte is cast to the enum without a range check. Values that match no named
             // item fall into the default branch, so anything other than ocom_All hides the menu.
@@ -614,7 +614,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_OPT_FB
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // Only 0x01 shows the fieldbus menu; every other value hides it and leaves it out of
             // print.
@@ -702,7 +702,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
             // The same cast applies here. A value outside the enum reaches the default branch and
             // hides the menu without checking BV_MODBUS.
             switch ((EN_OptComm_List.Items)BV_OPT_COMM.Value)
@@ -805,7 +805,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_OPT_MM
         )
         {
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(_calcInfo);
 
             // Only 0x01 shows this menu, and only on devices that pass the check in DoCalculate.
             if (BV_OPT_MM.Value == 0x01)

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_SA_MODE1, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_SA_MODE2, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_SA_MODE3, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_SA_MODE4)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// On device 38 the analysis print menu is always hidden, before any mode is read.
 			if (gs.IsDevice(38u))
 			{

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_isLabelSet = true;
 				_defaultText = ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).Label.Value;
 			}
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The active marker is added only when the menu name is built from the group name and
             // the group instance is active. The instance number is passed one-based, with the
             // stored default label as fallback.

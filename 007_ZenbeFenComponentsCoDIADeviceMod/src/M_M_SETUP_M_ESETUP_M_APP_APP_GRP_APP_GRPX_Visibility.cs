@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// On device 38 only groups 0 to 3 are shown, four in all. Groups from instance 4 on
 			// are hidden and are not printed.
 			if (gs.IsDevice(38u) && target.LocalInstanceNumber >= 4u)

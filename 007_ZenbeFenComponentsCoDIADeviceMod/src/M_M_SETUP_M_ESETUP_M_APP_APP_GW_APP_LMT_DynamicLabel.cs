@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_isLabelSet = true;
 				_defaultText = ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).Label.Value;
 			}
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// Menu numbers are one-based: instance 0 is labelled 1 and instance 29 is labelled 30.
 			formatLabel.AddNumberToMenu(target, ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).LocalInstanceNumber + 1);
 			// The active marker depends on the live P_LMT_CH value read for this instance. The

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// On device 38 only the first 30 limit menus are shown, at instance numbers 0 to 29.
 			// From instance 30 on they are hidden and are not printed.
 			if (gs.IsDevice(38u) && target.LocalInstanceNumber >= 30u)

@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         _defaultText = target.Label.Value;
       }
 
-      FormatLabel formatLabel = new FormatLabel ();
+      FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
       // The active marker is appended only when the channel-name step reports success and the
       // function value is non-zero; for instance 0 the number passed is 1.

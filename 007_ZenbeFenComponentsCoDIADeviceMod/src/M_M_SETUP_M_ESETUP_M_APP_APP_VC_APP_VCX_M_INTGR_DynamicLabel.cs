@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         _defaultText = target.Label.Value;
       }
 
-      FormatLabel formatLabel = new FormatLabel ();
+      FormatLabel formatLabel = new FormatLabel(_calcInfo);
     }
 
 

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_RESULT)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
       if (BV_M_FCTN.Value != 0)
       {
         // The raw byte is cast without a range check; unknown values fall to default and hide the

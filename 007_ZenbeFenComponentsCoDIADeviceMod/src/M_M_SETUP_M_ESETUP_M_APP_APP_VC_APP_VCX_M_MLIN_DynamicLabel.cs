@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         _defaultText = target.Label.Value;
       }
 
-      FormatLabel formatLabel = new FormatLabel ();
+      FormatLabel formatLabel = new FormatLabel(_calcInfo);
     }
 
 

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_L_MLIN)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
       if ((BV_L_MLIN.Value) == 1)
         return EnVisibility.vs_Enabled;
       else

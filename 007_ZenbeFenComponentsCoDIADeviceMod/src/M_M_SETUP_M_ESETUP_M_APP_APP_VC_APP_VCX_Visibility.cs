@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
 
       // Only 4 cards for Econometer 2
       if (gs.IsDevice (38) && target.LocalInstanceNumber >= 4)

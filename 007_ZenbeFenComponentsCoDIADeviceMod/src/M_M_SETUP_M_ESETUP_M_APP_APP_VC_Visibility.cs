@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
       if (BV_OPT_APP.Value != 0)
         return EnVisibility.vs_Enabled;
       else

@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_BAT_CNT)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// A batch count of zero hides the request menu, and any non-zero count shows it.
 			if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_BAT_CNT).Value != 0)
 			{

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).Label.Value;
 			}
 			// Numbering is one-based: instance 0 gets label number 1.
-			new FormatLabel().AddNumberToMenu(target, ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).LocalInstanceNumber + 1);
+			new FormatLabel(_calcInfo).AddNumberToMenu(target, ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)target).LocalInstanceNumber + 1);
 		}
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{

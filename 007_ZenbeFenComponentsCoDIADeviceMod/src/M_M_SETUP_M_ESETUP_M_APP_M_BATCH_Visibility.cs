@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected ZenbeFen.Components.CoDIA.DeviceModel.EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_OPT_APP)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// Device 38 never shows the batch menu, whichever application is selected.
 			if (gs.IsDevice(38u))
 			{

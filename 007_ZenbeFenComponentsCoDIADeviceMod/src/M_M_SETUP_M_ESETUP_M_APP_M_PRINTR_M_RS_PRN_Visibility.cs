@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_COMM, EDDEnumerated8DataObject BV_PRN_TYP)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // The raw byte is cast to the option list, so a value outside that list falls through to the
       // default branch and hides the menu.

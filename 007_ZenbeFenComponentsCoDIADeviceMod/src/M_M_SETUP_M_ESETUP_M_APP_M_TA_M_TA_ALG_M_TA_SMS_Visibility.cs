@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // An active Modbus master hides the menu; otherwise the menu is always enabled.
       if (gs.IsModbusMasterActive()) 

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         this._defaultText = target.Label.Value;
       }
 
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // Instance numbers start at zero, so one is added; local instance 0 is labelled 1, and
       // instance 2 is labelled 3.

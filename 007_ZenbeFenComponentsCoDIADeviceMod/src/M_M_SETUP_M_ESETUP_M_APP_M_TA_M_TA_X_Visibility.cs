@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_TA_AKTIV)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
       
       // Only the exact value 1 enables the menu; 0 and every other value hide it.
       if (BV_TA_AKTIV.Value == 1)

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
     {
-      FormatLabel csFL = new FormatLabel();
+      FormatLabel csFL = new FormatLabel(_calcInfo);
 
       // Device 38 always hides the menu, whatever application is chosen.
       if (gs.IsDevice(38))

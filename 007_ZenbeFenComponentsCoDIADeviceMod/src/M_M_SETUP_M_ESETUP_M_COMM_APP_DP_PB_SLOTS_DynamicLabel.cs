@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         _defaultText = target.Label.Value;
       }
 
-      FormatLabel formatLabel = new FormatLabel ();
+      FormatLabel formatLabel = new FormatLabel(_calcInfo);
       // Instance numbers start at zero, so the first instance gets 1, the second 2, and so on.
       formatLabel.AddNumberToMenu(target, target.LocalInstanceNumber + 1);
     }

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
 
       if ((BV_OPT_FB.Value) == 2)
         return EnVisibility.vs_Enabled;

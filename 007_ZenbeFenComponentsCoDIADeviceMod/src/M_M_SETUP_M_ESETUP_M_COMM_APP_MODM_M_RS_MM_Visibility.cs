@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_MM_MODE, EDDEnumerated8DataObject BV_OPT_COMM)
     { 
-      new FormatLabel ();
+      new FormatLabel(_calcInfo);
 
       // The raw byte is cast to the enum without a range check, so a value that matches no item
       // lands in the default branch and hides the menu.

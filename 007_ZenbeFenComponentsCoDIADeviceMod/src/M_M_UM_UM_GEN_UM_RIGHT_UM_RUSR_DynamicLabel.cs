@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 			// Instances above 4 match no case, so their label stays unchanged.
 			switch( target.LocalInstanceNumber)

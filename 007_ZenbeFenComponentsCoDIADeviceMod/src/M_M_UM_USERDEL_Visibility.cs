@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(DataObjectBase target)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(_calcInfo);
 
 			// The user count comes from gs, not from an argument, so there is no CheckArgument
 			// gate here.

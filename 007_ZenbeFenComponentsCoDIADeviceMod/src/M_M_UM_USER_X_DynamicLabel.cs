@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				_defaultText = target.Label.Value;
 			}
 
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
 
 			// The values are read from gs by parameter name and instance, not from the argument

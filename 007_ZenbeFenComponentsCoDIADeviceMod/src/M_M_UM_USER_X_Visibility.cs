@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDStringEUCDataObject BV_EDT_ID)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(_calcInfo);
 
 			// An empty ID hides the slot, so unused user slots do not show in the menu.
 			if (BV_EDT_ID.Value.Length > 0)

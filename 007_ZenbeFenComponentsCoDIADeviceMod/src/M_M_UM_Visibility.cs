@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_SC_GUARD)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(_calcInfo);
 		
 			if(BV_SC_GUARD.Value == 2)
 			{

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			//Tag:P_BAT_DIGS_Visibility
 			
 
-			FormatLabel FormatLabelHelper = new FormatLabel();
+			FormatLabel FormatLabelHelper = new FormatLabel(calcInfo);
 
 			// Control input, at-device and any unknown value fall through to the default and hide
 			// the parameter.
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel FormatLabelHelper = new FormatLabel();
+			FormatLabel FormatLabelHelper = new FormatLabel(_calcInfo);
 			FormatLabelHelper.ReplaceParamLabel(target, 1);
 		}
 
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel FormatLabelHelper = new FormatLabel();
+			FormatLabel FormatLabelHelper = new FormatLabel(_calcInfo);
 			FormatLabelHelper.ReplaceParamLabel(target, 2);
 		}
 
@@ -382,7 +382,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel FormatLabelHelper = new FormatLabel();
+			FormatLabel FormatLabelHelper = new FormatLabel(_calcInfo);
 			FormatLabelHelper.ReplaceParamLabel(target, 3);
 		}
 

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target
 		)
 		{
-		  var formatLabel = new FormatLabel();
+		  var formatLabel = new FormatLabel(_calcInfo);
 		  // Index 1 separates this rule from the FRM02 and FRM03 variants, which pass 2 and 3.
 		  formatLabel.ReplaceParamLabel(target, 1);
 		}

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target
 		)
 		{
-		  var formatLabel = new FormatLabel();
+		  var formatLabel = new FormatLabel(_calcInfo);
 		  // Index 2 is the only thing that sets this class apart from the FRM01 and FRM03 label
 		  // rules.
 		  formatLabel.ReplaceParamLabel(target, 2);

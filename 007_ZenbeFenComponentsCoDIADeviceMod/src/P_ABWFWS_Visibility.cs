@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_ABWFRM03
 		)
 		{
-		  var formatLabel = new FormatLabel();
+		  var formatLabel = new FormatLabel(calcInfo);
 
 		  // Wenn eines 1 ist soll der Offset editiert werden
 		  if (BV_ABWFRM01.Value != 0

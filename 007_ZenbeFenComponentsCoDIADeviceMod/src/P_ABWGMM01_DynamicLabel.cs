@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target
 		)
 		{
-		  var formatLabel = new FormatLabel();
+		  var formatLabel = new FormatLabel(_calcInfo);
 		  // The same index 1 as P_ABWFRM01_DynamicLabel; only the bound target differs.
 		  formatLabel.ReplaceParamLabel(target, 1);
 		}

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
  		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel setlabel = new FormatLabel();
+			FormatLabel setlabel = new FormatLabel(_calcInfo);
 			// Template number 3 selects which of the numbered label templates applies; the sibling
 			// rules differ only in this number.
 			setlabel.ReplaceParamLabel(target,3);

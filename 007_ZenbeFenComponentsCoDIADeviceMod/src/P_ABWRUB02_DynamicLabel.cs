@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel label = new FormatLabel();
+            FormatLabel label = new FormatLabel(_calcInfo);
             label.ReplaceParamLabel(target, 2);
         }
 

@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		  base.DoCalculate(calcInfo);
 
 		  var targetObject = DataObject as EDDEnumerated8DataObject;
-		  var formatLabel = new FormatLabel();
+		  var formatLabel = new FormatLabel(calcInfo);
 
 		  // The complete list is used, not a filtered one, so array index i lines up with item i.
 		  var enumList = new EnumItemsList(targetObject.EnumList.GetCompleteList());

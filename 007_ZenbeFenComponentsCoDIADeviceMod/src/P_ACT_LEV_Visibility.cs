@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel label = new FormatLabel();
+            FormatLabel label = new FormatLabel(calcInfo);
             
             return EnVisibility.vs_Disabled;
         }

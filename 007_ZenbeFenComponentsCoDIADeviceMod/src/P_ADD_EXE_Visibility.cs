@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_ADD_FREE, EDDStringEUCDataObject BV_ADD_ID, EDDEnumerated8DataObject BV_ADD_LEV, EDDStringEUCDataObject BV_ADD_NAME, EDDStringPasswordDataObject BV_ADD_PW, EDDU8DataObject BV_ADM_PW, EDDU8DataObject BV_USR_PW)
         {
-            FormatLabel label = new FormatLabel();
+            FormatLabel label = new FormatLabel(calcInfo);
             // Add-user action needs a free slot (count above zero) and non-empty ID and name; a
             // null string value would throw here.
             if (BV_ADD_FREE.Value > 0

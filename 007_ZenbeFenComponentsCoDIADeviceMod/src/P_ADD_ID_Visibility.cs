@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_ADD_FREE)
         {
-            FormatLabel label = new FormatLabel();
+            FormatLabel label = new FormatLabel(calcInfo);
             if (BV_ADD_FREE.Value > 0) return EnVisibility.vs_Enabled;
 		else return EnVisibility.vs_Hide;
         }

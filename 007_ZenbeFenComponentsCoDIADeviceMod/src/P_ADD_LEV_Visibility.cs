@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_ADD_FREE, EDDStringEUCDataObject BV_ADD_ID, EDDStringEUCDataObject BV_ADD_NAME)
         {
-            FormatLabel Label       = new FormatLabel();
+            FormatLabel Label       = new FormatLabel(calcInfo);
 
             // All three conditions must hold; an empty ID or name, or a free count of zero, hides
             // the parameter.

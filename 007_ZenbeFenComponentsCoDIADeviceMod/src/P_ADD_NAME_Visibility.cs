@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_ADD_FREE, EDDStringEUCDataObject BV_ADD_ID)
         {
-            FormatLabel Label       = new FormatLabel();
+            FormatLabel Label       = new FormatLabel(calcInfo);
 
             // Unlike the access-level rule, the name itself is not required here, since this is
             // the name being entered.

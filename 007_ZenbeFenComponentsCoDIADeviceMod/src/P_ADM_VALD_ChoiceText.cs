@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             var         target      = DataObject as EDDEnumerated8DataObject;
-            FormatLabel Label       = new FormatLabel();
+            FormatLabel Label       = new FormatLabel(calcInfo);
 
             var         list        = new EnumItemsList(target.EnumList.GetCompleteList());
             // Indexed like the complete enum list, so entries for skipped items stay null.

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             )
         {
             // One helper instance serves every emptying path in this call.
-            FormatLabel l_fl = new FormatLabel();
+            FormatLabel l_fl = new FormatLabel(calcInfo);
 
             // A channel value of 0 skips the whole mapping. P_AO_DIM is then neither copied nor
             // emptied and keeps whatever text it last held, but the field is still hidden by the

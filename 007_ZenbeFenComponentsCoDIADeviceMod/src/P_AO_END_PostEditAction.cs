@@ -13,13 +13,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate 
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			#region [Declaration Of Variables]
 
-	  		CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	  		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			KFloat32DataObject BV_AO_END = _arguments[0] as KFloat32DataObject;
 			KFloat32DataObject BV_AO_START = _arguments[1] as KFloat32DataObject;
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_END / PostEditAction");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_END / PostEditAction");
 
 			// Reads P_AO_END back by name and instance rather than from the argument, so both
 			// setpoints get the stored value.

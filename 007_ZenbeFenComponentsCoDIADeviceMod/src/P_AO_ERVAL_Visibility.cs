@@ -11,9 +11,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*------------------------
 		Visibility function
 		----------------------------*/
-		protected EnVisibility GetVisibility(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_ERROR)
+		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_ERROR)
 		{
-			FormatLabel format = new FormatLabel();
+			FormatLabel format = new FormatLabel(calcInfo);
 
 			if (BV_AO_ERROR.Value == 1) 
 			{
@@ -26,17 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate (XML Code)
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
-			CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDEnumerated8DataObject BV_AO_ERROR = _arguments[0] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_AO_ERROR);
 			if (!calcInfo.available) { return; }
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_ERVAL / Visibility");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_ERVAL / Visibility");
 
 			// GetVisibility never returns vs_Disabled here, so that branch does not run for this
 			// rule.

@@ -10,11 +10,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*------------------------
 		Visibility function
 		----------------------------*/
-		protected EnVisibility GetVisibility(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_SIGNL)
+		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_SIGNL)
 		{
 			#region [Declaration Of Variables]
 
-			FormatLabel format = new FormatLabel();
+			FormatLabel format = new FormatLabel(calcInfo);
 
 			#endregion
 
@@ -30,13 +30,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate (XML Code)
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			#region [Declaration Of Variables]
 
-			CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDEnumerated8DataObject BV_AO_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_AO_SIGNL);
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_NAMUR / Visibility");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_NAMUR / Visibility");
 
 			// Only vs_Enabled and vs_Hide come back from GetVisibility, so the vs_Disabled branch
 			// is not reached by this rule.

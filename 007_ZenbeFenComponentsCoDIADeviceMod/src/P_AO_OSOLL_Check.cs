@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate (XML Code)
 		-----------------------*/
-		public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_OSOLL / Check");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_OSOLL / Check");
 
 			string message = Check(BV_AO_OSOLL, BV_AO_END, BV_AO_START, BV_AO_USOLL);
 

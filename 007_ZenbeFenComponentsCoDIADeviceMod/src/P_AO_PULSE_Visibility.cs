@@ -12,9 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*------------------------
 		Visibility function
 		----------------------------*/
-		protected EnVisibility GetVisibility(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_CH, EDDEnumerated8DataObject BV_AO_SIGNL)
+		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target, EDDEnumerated8DataObject BV_AO_CH, EDDEnumerated8DataObject BV_AO_SIGNL)
 		{
-			FormatLabel format = new FormatLabel();
+			FormatLabel format = new FormatLabel(calcInfo);
 
 			switch (BV_AO_SIGNL.Value)
 			{
@@ -41,13 +41,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate (XML Code)
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			#region [Declaration Of Variables]
 
-			CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDEnumerated8DataObject BV_AO_CH = _arguments[0] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_AO_SIGNL = _arguments[1] as EDDEnumerated8DataObject;
 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_PULSE / Visibility");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_PULSE / Visibility");
 
 			// vs_Disabled is never produced by GetVisibility here.
 			switch (GetVisibility(calcInfo, target, BV_AO_CH, BV_AO_SIGNL))

@@ -13,13 +13,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate 
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			#region [Declaration Of Variables]
 
-	  		CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	  		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			EDDEnumerated8DataObject BV_AO_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
 
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_SIGNL / PostEditAction");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_SIGNL / PostEditAction");
 
 			gs.SetValue("P_AO_CH", (ushort)target.LocalInstanceNumber, (byte)0);
 		}

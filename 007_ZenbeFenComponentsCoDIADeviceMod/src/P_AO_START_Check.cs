@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate (XML Code)
 		-----------------------*/
-		public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_START / Check");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_START / Check");
 
 			string message = Check(BV_AO_START, BV_AO_END);
 

@@ -12,13 +12,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/*---------------------
 		DoCalculate 
 		-----------------------*/
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			base.DoCalculate(calcInfo);
 
 			#region [Declaration Of Variables]
 
-	  		CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	  		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			KFloat32DataObject BV_AO_START = _arguments[0] as KFloat32DataObject;
 			KFloat32DataObject BV_AO_USOLL = _arguments[1] as KFloat32DataObject;
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#endregion
 
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_START / PostEditAction");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_AO_START / PostEditAction");
 			
 			// Both setpoints take the stored start value, re-read by name and instance.
 			gs.SetValue("P_AO_USOLL", (ushort)target.LocalInstanceNumber, gs.GetValueKFloat32("P_AO_START", (ushort)target.LocalInstanceNumber));

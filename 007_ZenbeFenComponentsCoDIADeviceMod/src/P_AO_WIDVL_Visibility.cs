@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AO_CH, EDDEnumerated8DataObject BV_AO_SIGNL, EDDEnumerated8DataObject BV_AO_WIDTH)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(calcInfo);
       switch((EN_AOMode_List.Items) (BV_AO_SIGNL as U8DataObject).Value)
       {
         case EN_AOMode_List.Items.aom_Off:

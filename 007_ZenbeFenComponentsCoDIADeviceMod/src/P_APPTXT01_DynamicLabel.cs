@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Business Logic
     protected void SetLabel(DataObjectBase target)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(_calcInfo);
       // The index comes from the text number in this class name, the same way the softkey label
       // classes choose theirs.
       gsl.ReplaceParamLabel(target, 1);

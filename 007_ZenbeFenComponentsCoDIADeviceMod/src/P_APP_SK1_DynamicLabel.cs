@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Business Logic
     protected void SetLabel(DataObjectBase target)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(_calcInfo);
       // Index 1 matches the softkey number in this class name; the SK2 and SK3 label classes pass
       // 2 and 3.
       gsl.ReplaceParamLabel(target, 1);

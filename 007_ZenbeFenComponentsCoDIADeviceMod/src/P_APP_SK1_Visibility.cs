@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Business Logic
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(calcInfo);
       if (gs.IsDevice(38u))
       {
         return EnVisibility.vs_Hide;

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Business Logic
     protected void SetLabel(DataObjectBase target)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(_calcInfo);
       // Index 3 matches the softkey number in this class name.
       gsl.ReplaceParamLabel(target, 3);
     }

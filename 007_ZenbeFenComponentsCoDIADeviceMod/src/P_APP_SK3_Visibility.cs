@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Business Logic
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
     {
-      FormatLabel gsl = new FormatLabel();
+      FormatLabel gsl = new FormatLabel(calcInfo);
       // The device check comes first, so device 38 hides the softkey whatever the application is.
       if (gs.IsDevice(38u))
       {

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AVI_MODE)
 		{
 
-			var fl = new FormatLabel();
+			var fl = new FormatLabel(calcInfo);
 
 			// Base is shown only for mode value 1; every other mode hides it.
 			switch(BV_AVI_MODE.Value)

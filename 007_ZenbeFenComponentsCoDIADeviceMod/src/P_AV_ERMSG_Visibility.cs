@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(calcInfo);
 			return EnVisibility.vs_Enabled;
 		}
 

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_ONERR)
 		{
-			var formatLabel = new FormatLabel();
+			var formatLabel = new FormatLabel(calcInfo);
 			// Every reaction other than use_SetValue hides the field, since no error value is used
 			// then.
 			if (BV_AV_ONERR.Value == (uint)EN_OnError_List.Items.use_SetValue)

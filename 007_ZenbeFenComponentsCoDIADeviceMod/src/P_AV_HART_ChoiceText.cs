@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			DataObjectBase target = DataObject;
 
-			FormatLabel FL = new FormatLabel();
+			FormatLabel FL = new FormatLabel(calcInfo);
 
 			EnumItemsList items = new EnumItemsList( dataObject.EnumList.GetCompleteList() );
 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility( CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_SIGNL ) 
 		{
-			FormatLabel FL = new FormatLabel();
+			FormatLabel FL = new FormatLabel(calcInfo);
 
 			switch( (EN_SignalKind_List.Items) BV_AV_SIGNL.Value )
 			{

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility( CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL, EDDEnumerated8DataObject BV_AX_MBTYP ) 
 		{
-			FormatLabel FL = new FormatLabel();
+			FormatLabel FL = new FormatLabel(calcInfo);
 
 			// Measured value type is compared with the raw value 0, not with a named list entry.
 			if ( BV_AV_SIGNL.Value == ( int ) ( EN_SignalKind_List.Items.ask_ModbusMaster ) && BV_AV_MWT.Value == 0 )

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility( CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_SIGNL, EDDEnumerated8DataObject BV_MM_MODE ) 
 		{
-			FormatLabel FL = new FormatLabel();
+			FormatLabel FL = new FormatLabel(calcInfo);
 
 			if ( BV_AV_SIGNL.Value == ( int ) ( EN_SignalKind_List.Items.ask_ModbusMaster ) &&
 				 BV_MM_MODE.Value == ( int ) ( EN_ModbusMasterMode_List.Items.mmm_Dynamic ) )

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL)
 		{
 
-			var fl = new FormatLabel();
+			var fl = new FormatLabel(calcInfo);
 
 			// Pulse has no case and falls to default, so it is hidden.
 			switch((EN_SignalKind_List.Items)BV_AV_SIGNL.Value)

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AXI_MODE)
 		{
 			FormatLabel label;
-      label = new FormatLabel();
+      label = new FormatLabel(calcInfo);
 
 			if (BV_AXI_MODE.Value == 1)
 				return EnVisibility.vs_Enabled;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
 
-			var fl = new FormatLabel();
+			var fl = new FormatLabel(calcInfo);
 
 			// Connection is shown only for signal value 3; every other value hides it.
 			switch(BV_AX_SIGNL.Value)

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected LocalizedString GetItemText(Int32 value, Int32 index, EnumListItem item, 
             DataObjectBase target)
         {
-            FormatLabel fl = new FormatLabel();            
+            FormatLabel fl = new FormatLabel(_calcInfo);            
             if (value == 0) return new LocalizedString("DeviceModelResources", "TXT_NO", "110844d9-e6de-40aa-87ac-d9257d84880e", "", "-", new Object[0]);
             if (value < 21)
             {
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject thisInstance = DataObject as EDDEnumerated8DataObject;
             var dataObject = DataObject;
 
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             
             EnumItemsList EDD_enum_items_list = new EnumItemsList(thisInstance.EnumList.GetCompleteList());
             LocalizedString[] receivedTexts = new LocalizedString[EDD_enum_items_list.GlobalCount];

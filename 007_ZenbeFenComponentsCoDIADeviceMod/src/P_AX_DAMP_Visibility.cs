@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, 
             EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             // The raw signal value is cast straight to the enum; a value with no matching case
             // falls through to hidden.
             switch((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_AX_HART, 
             EDDEnumerated8DataObject BV_AX_SIGNL)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             switch((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
             {
                 case EN_SignalKind_List.Items.ask_HART:

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             // With a fixed result only the enabled branch below can ever run.
             return EnVisibility.vs_Enabled;
         }

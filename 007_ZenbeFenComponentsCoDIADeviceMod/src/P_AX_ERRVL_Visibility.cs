@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, 
             EDDEnumerated8DataObject BV_AX_ONERR)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             // Any other on-error value, 0 or above 1, hides the field.
             if (BV_AX_ONERR.Value == 1) return EnVisibility.vs_Enabled;
             return EnVisibility.vs_Hide;

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_AX_NE43, 
             EDDEnumerated8DataObject BV_AX_SIGRG)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             switch((EN_SignalAnalog_List.Items)BV_AX_SIGRG.Value)
             {
                 case EN_SignalAnalog_List.Items.aix_4_20mA:

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
 			DataObjectBase self =  this.DataObject;
 
-			FormatLabel gs = new FormatLabel();
+			FormatLabel gs = new FormatLabel(calcInfo);
 		
 			// The complete enum list is used rather than only the currently allowed entries, so
 			// index i is the entry's position in the full list and is passed on as the format

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility( CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL )
 		{
-			FormatLabel gs = new FormatLabel();
+			FormatLabel gs = new FormatLabel(calcInfo);
 		
 			if ( BV_AX_SIGNL.Value == 5 )
 			{

@@ -24,14 +24,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Shows the P_AX_MODE setting only for signal kinds where it applies. Argument order is fixed:
 	/// HART, MWT, SIGNL.
 	/// </summary>
-	public class P_AX_MODE_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_MODE_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, 
                                              EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			// The raw byte is cast to the enum. A value with no named case falls through to
 			// default and is hidden.
 			switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)

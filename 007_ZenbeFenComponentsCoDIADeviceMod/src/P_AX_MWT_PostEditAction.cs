@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Runs after P_AX_MWT is edited by the user. It re-checks outputs and limits, and clears
 	/// P_L_LINEAR for this instance when MWT is nonzero.
 	/// </summary>
-	public class P_AX_MWT_PostEditAction : FormulaEditor.DeviceFarValueDependency
+	public class P_AX_MWT_PostEditAction : DeviceFarValueDependency
 	{
 		protected bool isSet = false;
 

@@ -24,13 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Shows P_AX_MWT only for HART (when BV_AX_HART is nonzero) and for Modbus master. Arguments
 	/// are HART, then SIGNL.
 	/// </summary>
-	public class P_AX_MWT_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_MWT_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
 			{
 				// BV_AX_HART equal to zero hides this setting even though the signal kind is HART.

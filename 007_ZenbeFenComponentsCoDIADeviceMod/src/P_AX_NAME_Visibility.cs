@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Shows P_AX_NAME for every active signal kind, including pulse. It is hidden for Off and for
 	/// unknown values.
 	/// </summary>
-	public class P_AX_NAME_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_NAME_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			switch ((EN_SignalKind_List.Items)BV_AX_SIGNL.Value)
 			{
 				// HART shows the setting only when BV_AX_HART is nonzero.

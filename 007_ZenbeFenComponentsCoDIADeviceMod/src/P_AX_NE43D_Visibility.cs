@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Shows P_AX_NE43D only when the range is live-zero and BV_AX_NE43 equals exactly 1. Arguments
 	/// are NE43, then SIGRG.
 	/// </summary>
-	public class P_AX_NE43D_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_NE43D_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_NE43, EDDEnumerated8DataObject BV_AX_SIGRG)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			switch ((EN_SignalAnalog_List.Items)BV_AX_SIGRG.Value)
 			{
 				case EN_SignalAnalog_List.Items.aix_4_20mA:

@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Swaps the label text of the target according to the signal range. The target's value and
 	/// visibility are not changed.
 	/// </summary>
-	public class P_AX_NE43_DynamicLabel : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_NE43_DynamicLabel : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGRG)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(_calcInfo) ;
 			// Both 4-20 mA ranges get the TXT_NE44 text.
 			switch ((EN_SignalAnalog_List.Items)BV_AX_SIGRG.Value)
 			{

@@ -21,13 +21,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// Shows P_AX_NE43 only for the four live-zero ranges: 4-20 mA and 1-5 V, linear or square.
 	/// </summary>
-	public class P_AX_NE43_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_NE43_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGRG)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			// BV_AX_SIGRG is read as a signal range, not as a signal kind. A value with no named
 			// case is hidden.
 			switch ((EN_SignalAnalog_List.Items)BV_AX_SIGRG.Value)

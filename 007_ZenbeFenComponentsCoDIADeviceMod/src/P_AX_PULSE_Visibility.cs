@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Shows P_AX_PULSE only when BV_AX_SIGNL is 5. The raw number is compared directly, not an
 	/// enum member.
 	/// </summary>
-	public class P_AX_PULSE_Visibility : FormulaEditor.DeviceAttributeDependency
+	public class P_AX_PULSE_Visibility : DeviceAttributeDependency
 	{
 		#region protected methods
 
 		protected EnVisibility GetVisibility(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL)
 		{
-			var formatLabel = new FormatLabel() ;
+			var formatLabel = new FormatLabel(calcInfo) ;
 			// Any value other than 5 hides the setting, including values that are not in the enum.
 			if (BV_AX_SIGNL.Value==5)
 				return EnVisibility.vs_Enabled;

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Rejects a scale high equal to scale low, which would give an empty span. High below low is
 	/// still accepted.
 	/// </summary>
-	public class P_AX_SCALH_Check : FormulaEditor.DeviceValueConstraintBase
+	public class P_AX_SCALH_Check : DeviceValueConstraintBase
 	{
 		#region protected methods
 

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Runs after P_AX_SCALH is edited. It copies the new SCALH into P_AX_SO and P_AX_IO of the
 	/// same instance.
 	/// </summary>
-	public class P_AX_SCALH_PostEditAction : FormulaEditor.DeviceFarValueDependency
+	public class P_AX_SCALH_PostEditAction : DeviceFarValueDependency
 	{
 		#region protected fields
 

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 	    protected EnVisibility GetVisibility( CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL )
 	    {
-		    FormatLabel v = new FormatLabel();
+		    FormatLabel v = new FormatLabel(calcInfo);
 			// Current, voltage, RTD and thermocouple have ranges; off, pulse, frequency, HART and
 			// the bus kinds hide the range.
 			switch ((EN_SignalKind_List.Items)((U8DataObject)BV_AX_SIGNL).Value)

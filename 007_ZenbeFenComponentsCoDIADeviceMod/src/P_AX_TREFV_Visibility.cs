@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <returns>EnVisibility- vs_ enumeration</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL, EDDEnumerated8DataObject BV_AX_TREF)
         {
-			FormatLabel gl = new FormatLabel();
+			FormatLabel gl = new FormatLabel(calcInfo);
 
 			// Both conditions must hold: signal kind 4, which is thermocouple, and temperature
 			// reference 1.

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AX_SIGNL)
         {
 			// The label object is created but never read here.
-			FormatLabel gl = new FormatLabel();
+			FormatLabel gl = new FormatLabel(calcInfo);
 
 			// The reference field is shown only for signal kind 4, the thermocouple code used in
 			// the signal-type choice rule.

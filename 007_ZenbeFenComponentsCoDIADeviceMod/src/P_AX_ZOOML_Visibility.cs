@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject BV_AX_HART, EDDEnumerated8DataObject BV_AX_MWT, 
 			EDDEnumerated8DataObject BV_AX_SIGNL, EDDEnumerated8DataObject BV_L_LINEAR)
         {
-			FormatLabel gl = new FormatLabel();
+			FormatLabel gl = new FormatLabel(calcInfo);
 
 			// The raw signal value is cast without a range check; unknown values take the default
 			// branch and are hidden.

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			EDDEnumerated8DataObject myDataObject = target as EDDEnumerated8DataObject;
 			FormatLabel label;
-			label = new FormatLabel();
+			label = new FormatLabel(calcInfo);
 
 			// The complete list is used, not just the allowed items, so the text index matches the
 			// position in the full list.

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	protected EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target, 
 		EDDEnumerated8DataObject BV_BAT_NO)
 	{
-		FormatLabel formatMap = new FormatLabel();
+		FormatLabel formatMap = new FormatLabel(calcInfo);
 		// Automatic increment hides the field, because the number is not typed in. Manual entry
 		// and any unknown value leave it visible and editable.
 		switch((EN_BatchNo_List.Items) BV_BAT_NO.Value)

@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				    // The first range starts at 1, so subtract 1. For example, value 1 gives index
 				    // 0 and value 20 gives index 19.
 				    src = (uint)(value -1 ); //index
-				    if (gs.GetValueEnum8("P_AX_SIGNL",(UInt16)src) != (UInt32) AddON_P_Enum_List.AXSIGNL.AX_SIGNL_Disabled)
+				    if (gs.GetValueEnum8("P_AX_SIGNL",(System.UInt16)src) != (System.UInt32) AddON_P_Enum_List.AXSIGNL.AX_SIGNL_Disabled)
 				    {
 					    return EnVisibility.vs_Enabled;
 				    }
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				    // The second range starts at 21. For example, value 21 gives index 0 and value
 				    // 40 gives index 19.
 				    src = (uint)(value - 21); //index
-				    if (gs.GetValueEnum8("P_AV_SIGNL",(UInt16)src) != (UInt32) AddON_P_Enum_List.AVSIGNL.AV_SIGNL_Disabled)
+				    if (gs.GetValueEnum8("P_AV_SIGNL",(System.UInt16)src) != (System.UInt32) AddON_P_Enum_List.AVSIGNL.AV_SIGNL_Disabled)
 				    {
 					    return EnVisibility.vs_Enabled;
 				    }
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			    {
 				    // The third range starts at 41. For example, value 45 gives index 4.
 				    src = (uint)(value - 41); //index
-				    if (gs.GetValueEnum8("P_D_SIGNAL",(UInt16)src) != (UInt32) AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Disabled)
+				    if (gs.GetValueEnum8("P_D_SIGNAL",(System.UInt16)src) != (System.UInt32) AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Disabled)
 				    {
 					    return EnVisibility.vs_Enabled;
 				    }
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				    // Only 12 multiplex channels exist, so this range ends at 72. For example,
 				    // value 61 gives index 0 and value 72 gives index 11.
 				    src = (uint)(value - 61); //index
-				    if (gs.GetValueEnum8("P_M_FCTN",(UInt16)src) != (UInt32) AddON_P_Enum_List.MFCTN.M_FCTN_Disabled)
+				    if (gs.GetValueEnum8("P_M_FCTN",(System.UInt16)src) != (System.UInt32) AddON_P_Enum_List.MFCTN.M_FCTN_Disabled)
 				    {
 					    return EnVisibility.vs_Enabled;
 				    }
@@ -276,11 +276,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				    src = (uint)(value - 41); //index	
 				    // In this mode the test is the reverse of the one above. A digital channel
 				    // whose function is Disabled is offered, because it is free to take this role.
-				    if (gs.GetValueEnum8("P_D_SIGNAL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Disabled)
+				    if (gs.GetValueEnum8("P_D_SIGNAL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Disabled)
 				    {
 					    return EnVisibility.vs_Enabled;
 				    }
-				    else if (gs.GetValueEnum8("P_D_SIGNAL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Control)
+				    else if (gs.GetValueEnum8("P_D_SIGNAL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DSIGNAL.D_SIGNAL_Control)
 				    {
 					    // A digital channel already set to control duty is offered only to the
 					    // instance that its control assignment names. Instances 0..3 pair with
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						    // Instance 0 is offered only channels whose control assignment is
 						    // AVsignal1.
 						    case 0:
-							    if (gs.GetValueEnum8("P_D_CTRL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal1)
+							    if (gs.GetValueEnum8("P_D_CTRL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal1)
 							    {
 								    return EnVisibility.vs_Enabled;
 							    } else 
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						    // Instance 1 is offered only channels whose control assignment is
 						    // AVsignal2.
 						    case 1:
-							    if (gs.GetValueEnum8("P_D_CTRL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal2)
+							    if (gs.GetValueEnum8("P_D_CTRL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal2)
 							    {
 								    return EnVisibility.vs_Enabled;
 							    } else 
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					    // Instance 2 is offered only channels whose control assignment is
 					    // AVsignal3.
 					    case 2:
-						    if (gs.GetValueEnum8("P_D_CTRL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal3)
+						    if (gs.GetValueEnum8("P_D_CTRL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal3)
 						    {
 							    return EnVisibility.vs_Enabled;
 						    } else {
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					    // Instance 3 is offered only channels whose control assignment is
 					    // AVsignal4.
 					    case 3:
-						    if (gs.GetValueEnum8("P_D_CTRL", (UInt16)src) == (UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal4)
+						    if (gs.GetValueEnum8("P_D_CTRL", (System.UInt16)src) == (System.UInt32)AddON_P_Enum_List.DCTRL.D_CTRL_AVsignal4)
 						    {
 							    return EnVisibility.vs_Enabled;
 						    } else {

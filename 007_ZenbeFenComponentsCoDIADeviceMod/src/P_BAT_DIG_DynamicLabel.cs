@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_BAT_SS)
         {
-            FormatLabel f = new FormatLabel();
+            FormatLabel f = new FormatLabel(_calcInfo);
             // The enumerated value is read through its U8 base and cast to the list's items; a
             // value outside the list reaches the default branch and leaves the label as it is.
             switch ((EN_BatchStartStop_List.Items)((U8DataObject)BV_BAT_SS).Value)

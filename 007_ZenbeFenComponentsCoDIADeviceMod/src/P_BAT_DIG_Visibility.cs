@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	protected EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target, 
 		EDDEnumerated8DataObject BV_BAT_SS)
 	{
-		FormatLabel formatMap = new FormatLabel();
+		FormatLabel formatMap = new FormatLabel(calcInfo);
 		// Control-input and preselection-counter modes both use digital inputs, so both show the
 		// fields. Operation at the device, and any unknown value, hides them.
 		switch((EN_BatchStartStop_List.Items) BV_BAT_SS.Value)

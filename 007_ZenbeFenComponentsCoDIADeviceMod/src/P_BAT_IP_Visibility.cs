@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // The FormatLabel is created but never read in this method, so removing it changes no
             // returned value.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // A meter number of zero hides the parameter whatever the read setting is, so both
             // inputs must be set for it to appear.

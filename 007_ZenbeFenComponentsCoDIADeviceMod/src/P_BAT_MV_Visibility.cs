@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_SS)
         {
             // The FormatLabel is unused; the result depends only on the start/stop value.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // The raw byte is cast straight to the list enum. A value with no named item falls to
             // the default branch and is hidden.

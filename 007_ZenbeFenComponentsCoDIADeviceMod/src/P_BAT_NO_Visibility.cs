@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // The FormatLabel is unused, and the target and calcInfo parameters are not read in
             // this method.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // Any nonzero meter number shows the parameter, for example 1 or 3; only 0 hides it.
             if (BV_BAT_CNT.Value != 0)

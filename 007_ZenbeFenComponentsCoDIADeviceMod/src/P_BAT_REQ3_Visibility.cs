@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
             // The FormatLabel is unused; this parameter has no controlling inputs.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // The rule always enables the parameter, so it is visible and editable in every device
             // state.

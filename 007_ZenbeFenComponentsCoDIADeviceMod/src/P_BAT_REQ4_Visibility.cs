@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
             // The FormatLabel is unused; no device setting affects this parameter.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // Enabled unconditionally, so the parameter is visible and editable regardless of
             // other settings.

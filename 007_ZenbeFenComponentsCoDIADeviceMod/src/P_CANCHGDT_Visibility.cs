@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
             // The FormatLabel is unused and no argument is read.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // GetVisibility always returns vs_Hide, so the parameter stays hidden even when
             // online.

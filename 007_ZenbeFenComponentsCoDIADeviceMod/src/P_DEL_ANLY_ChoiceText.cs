@@ -110,8 +110,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject target  = this.DataObject as EDDEnumerated8DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
-			FormatLabel voa = new FormatLabel();
+			DataObjectBase source  = this.DataObject;
+			FormatLabel voa = new FormatLabel(calcInfo);
 			EnumItemsList items  = new EnumItemsList(target.EnumList.GetCompleteList());
 			// The array covers every global item. Entries left null keep their slots, so the
 			// indexes still match the full list when it is passed to SetItemDescription.

@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject target  = this.DataObject as EDDEnumerated8DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			EDDEnumerated8DataObject BV_SA_MODE1  = _arguments[0] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_SA_MODE2  = _arguments[1] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_SA_MODE3  = _arguments[2] as EDDEnumerated8DataObject;

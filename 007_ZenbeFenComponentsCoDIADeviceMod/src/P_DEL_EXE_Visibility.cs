@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_DEL_SLCT)
 		{
-			FormatLabel voa = new FormatLabel();
+			FormatLabel voa = new FormatLabel(calcInfo);
 			// Any non-zero selection shows the parameter. Zero, meaning nothing selected, hides
 			// it.
 			if(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_DEL_SLCT).Value > 0)
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			DataObjectBase target  = this.DataObject as DataObjectBase;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			EDDEnumerated8DataObject BV_DEL_SLCT  = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_DEL_SLCT);
 			if(!calcInfo.available)

@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDStringEUCDataObject BV_EDT_NAME_49 = _arguments[99] as EDDStringEUCDataObject;
 
             // This instance is created but not used further in this method.
-            FormatLabel datFct_formatLabel = new FormatLabel();
+            FormatLabel datFct_formatLabel = new FormatLabel(calcInfo);
 
             // The complete list is used, so every item is covered by the loop, not only a filtered
             // subset. The target must be an EDDEnumerated8DataObject; otherwise the cast above

@@ -89,9 +89,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
       EDDEnumerated8DataObject BV_BAT_CNT = _arguments[0] as EDDEnumerated8DataObject;
 
-      FormatLabel formatLabel = new FormatLabel();
+      FormatLabel formatLabel = new FormatLabel(calcInfo);
 
-      CoDIA.Extension.EDDDataTypes.List.EnumItemsList itemArray = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList( EDDEnumerated8DataObject.EnumList.GetCompleteList() );
+      global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList itemArray = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList( EDDEnumerated8DataObject.EnumList.GetCompleteList() );
       LocalizedString[] itemText = new LocalizedString[ itemArray.GlobalCount ];
             
       for( int i = 0; i < itemArray.GlobalCount; i++ )

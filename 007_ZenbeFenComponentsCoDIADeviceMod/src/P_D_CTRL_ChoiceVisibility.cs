@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
       // The complete list is used so that the validity array lines up by index with every item,
       // not just those currently valid.
-      CoDIA.Extension.EDDDataTypes.List.EnumItemsList itemArray = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList( EDDEnumerated8DataObject.EnumList.GetCompleteList() );      
+      global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList itemArray = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList( EDDEnumerated8DataObject.EnumList.GetCompleteList() );      
       bool[] itemValid = new bool[ EDDEnumerated8DataObject.EnumList.GlobalCount ];
       
       for( int i = 0; i < EDDEnumerated8DataObject.EnumList.GlobalCount; i++ )

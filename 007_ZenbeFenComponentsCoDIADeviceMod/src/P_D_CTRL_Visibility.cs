@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
         {
             // The FormatLabel is unused; visibility depends only on the simulation signal.
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // Only the value 1 of the simulation signal shows the control; 0 and all other values
             // hide it.

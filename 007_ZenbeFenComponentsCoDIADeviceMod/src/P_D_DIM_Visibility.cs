@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
     {
       
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
     // Counter and time-based quantity inputs both show this setting; every other function hides
     // it.
     switch ( BV_D_SIGNAL.Value )

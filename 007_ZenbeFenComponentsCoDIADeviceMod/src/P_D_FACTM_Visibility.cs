@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
     {
       
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(calcInfo);
     // Only the time-based quantity function shows this setting; counter inputs do not, unlike the
     // P_D_DIM rule.
     switch ( BV_D_SIGNAL.Value )

@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDStringEUCDataObject BV_GP_NAME_7 = _arguments[7] as EDDStringEUCDataObject;
       EDDStringEUCDataObject BV_GP_NAME_8 = _arguments[8] as EDDStringEUCDataObject;
       EDDStringEUCDataObject BV_GP_NAME_9 = _arguments[9] as EDDStringEUCDataObject;
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       // Uses the complete list, not just the currently valid choices, so the description array
       // lines up index for index with every enum entry.
       EnumItemsList enumItems = new EnumItemsList(BV_D_GROUP.EnumList.GetCompleteList());

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                              EDDEnumerated8DataObject BV_D_CTRL, 
                                              EDDEnumerated8DataObject BV_D_SIGNAL)
 		{
-            var fmt = new FormatLabel();
+            var fmt = new FormatLabel(calcInfo);
             if (BV_D_SIGNAL.Value == (ushort)1)
             {
                 if (BV_D_CTRL.Value == (ushort)5)

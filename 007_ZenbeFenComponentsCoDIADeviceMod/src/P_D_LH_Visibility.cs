@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SHWMSG, EDDEnumerated8DataObject BV_D_SIGNAL, EDDEnumerated8DataObject BV_D_STORE)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       // D_LH is only offered for the three listed signal functions; every other function falls
       // through to hide.
       switch ((EN_DigFunction_List.Items) BV_D_SIGNAL.Value)

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_CTRL, EDDEnumerated8DataObject BV_D_SIGNAL)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       // D_LIMIT is shown only when the signal value is 1 and the control value is 7; any other
       // combination hides it.
       if (BV_D_SIGNAL.Value == 1)

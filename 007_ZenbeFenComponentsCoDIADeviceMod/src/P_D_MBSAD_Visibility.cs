@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_FCTN, EDDEnumerated8DataObject BV_MM_MODE)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       EN_DigFunction_List.Items BV_D_FCTN_value = (EN_DigFunction_List.Items) BV_D_FCTN.Value;
       // D_MBSAD needs both the Modbus master function and mode value 1; D_MBSIP uses the same test
       // with mode 2, so at most one of the two is shown at a time.

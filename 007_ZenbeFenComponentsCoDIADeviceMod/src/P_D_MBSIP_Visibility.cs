@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_FCTN, EDDEnumerated8DataObject BV_MM_MODE)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       EN_DigFunction_List.Items BV_D_FCTN_value = (EN_DigFunction_List.Items) BV_D_FCTN.Value;
       // Mode value 2 is the only one that shows D_MBSIP, and any function other than Modbus master
       // hides it whatever the mode.

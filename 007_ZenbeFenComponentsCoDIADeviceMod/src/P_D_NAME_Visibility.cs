@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_FCTN)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(calcInfo);
       // Any non-zero function shows the name field; value 0 is the only one that hides it.
       if (BV_D_FCTN.Value != 0)
       {

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_D_FACTM, EDDEnumerated8DataObject BV_D_SIGNAL)
     {
-      FormatLabel label = new FormatLabel();
+      FormatLabel label = new FormatLabel(_calcInfo);
       // The label is replaced only for the quantity-from-time function; for any other function it
       // is left as it was, not reset.
       switch ((EN_DigFunction_List.Items) BV_D_SIGNAL.Value)

@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
 		{
-			FormatLabel voa = new FormatLabel();
+			FormatLabel voa = new FormatLabel(calcInfo);
 			// The raw byte is cast to the function enum. A value with no named member falls
 			// through to default and is hidden, so a new function code stays hidden until it is
 			// added here.
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// read.
 			base.DoCalculate(calcInfo);
 			DataObjectBase target  = this.DataObject as DataObjectBase;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			// Argument 0 must be the channel function selector. If it has another type, the `as`
 			// cast yields null and CheckArgument has to catch it.
 			EDDEnumerated8DataObject BV_D_SIGNAL  = _arguments[0] as EDDEnumerated8DataObject;

@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject target  = this.DataObject as EDDEnumerated8DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			Log.Debug(this, "P_D_SIGNAL / ChoiceVisibility");
 			// The complete list is used rather than the filtered one, so that each validity index
 			// lines up with its global item position.

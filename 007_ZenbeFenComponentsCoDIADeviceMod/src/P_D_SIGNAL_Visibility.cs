@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_FCTN)
 		{
-			FormatLabel voa = new FormatLabel();
+			FormatLabel voa = new FormatLabel(calcInfo);
 			// The function cases are listed next to default only as documentation. Any value not
 			// in the first group, including unknown codes, gets Hide.
 			switch((EN_DigFunction_List.Items)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_D_FCTN).Value)
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// arguments.
 			base.DoCalculate(calcInfo);
 			DataObjectBase target  = this.DataObject as DataObjectBase;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			EDDEnumerated8DataObject BV_D_FCTN  = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_D_FCTN);
 			// An unavailable function value returns early, so the field keeps the visibility it

@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_D_SIGNAL)
 		{
-			FormatLabel voa = new FormatLabel();
+			FormatLabel voa = new FormatLabel(calcInfo);
 			switch((EN_DigFunction_List.Items)((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_D_SIGNAL).Value)
 			{
 			case EN_DigFunction_List.Items.dfct_Counter:
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			base.DoCalculate(calcInfo);
 			DataObjectBase target  = this.DataObject as DataObjectBase;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectBase source  = this.DataObject;
+			DataObjectBase source  = this.DataObject;
 			EDDEnumerated8DataObject BV_D_SIGNAL  = _arguments[0] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_D_SIGNAL);
 			if(!calcInfo.available)

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // The 7 picks the placeholder and must match the field number in the class name.
             fl.ReplaceParamLabel(target, 7);
         }

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             // Placeholder 1 goes with the A1 suffix in the class name.
             fl.ReplaceParamLabel(target, 1);
         }

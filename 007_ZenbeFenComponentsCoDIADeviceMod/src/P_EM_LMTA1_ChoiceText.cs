@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDStringEUCDataObject BV_TA_TEL19 = _arguments[38] as EDDStringEUCDataObject;
             EDDStringEUCDataObject BV_TA_TEL20 = _arguments[39] as EDDStringEUCDataObject;
             // Creates an object and discards it; nothing in this method uses the result.
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // Works on the complete list rather than the currently visible entries, so every entry
             // gets a description regardless of filtering.
             EnumItemsList constList = new EnumItemsList(thisDo.EnumList.GetCompleteList());

@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			EDDStringEUCDataObject BV_TA_TEL19 = _arguments[38] as EDDStringEUCDataObject;
 			EDDStringEUCDataObject BV_TA_TEL20 = _arguments[39] as EDDStringEUCDataObject;
 			
-			var la = new FormatLabel();
+			var la = new FormatLabel(calcInfo);
 			// Works on the complete list, not only the currently valid items. That keeps array
 			// positions aligned with list positions, so the descriptions land on the right items.
 			EnumItemsList enlist = new EnumItemsList(EN_Send_Output.EnumList.GetCompleteList());

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// ReplaceParamLabel decides which label is set.
 		/// </summary>
 		protected void SetLabel(DataObjectBase target) {
-			var la = new FormatLabel();
+			var la = new FormatLabel(_calcInfo);
 			la.ReplaceParamLabel(target, 2);
 		}
 

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             formatLabel.ReplaceParamLabel(target, 2);
         }
         /// <summary>

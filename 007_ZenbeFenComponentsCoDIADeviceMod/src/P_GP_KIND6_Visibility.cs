@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			CalcInfo calcInfo, DataObjectBase target, 
 			EDDEnumerated8DataObject BV_GP_VAL6)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			/*<P_GP_KIND6_Visibility_Set>*/
 			if (BV_GP_VAL6.Value != 0)

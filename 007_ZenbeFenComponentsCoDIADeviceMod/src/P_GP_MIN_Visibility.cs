@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			CalcInfo calcInfo, DataObjectBase target, 
 			EDDEnumerated8DataObject BV_GP_RAST)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			/*<P_GP_MIN_Visibility_Set>*/
 			if (BV_GP_RAST.Value == 0) 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_GP_BATCH, 
 			EDDEnumerated8DataObject BV_OPT_APP)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			/*<P_GP_SAVE_Visibility_Set>*/
             if (gs.IsDevice(38))

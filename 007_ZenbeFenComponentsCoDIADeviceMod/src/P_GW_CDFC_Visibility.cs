@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU16DataObject BV_RCODE, EDDEnumerated8DataObject BV_SC_GUARD)
 		{
-            var label = new FormatLabel();
+            var label = new FormatLabel(calcInfo);
 			
             // Both conditions are needed: guard 1 with code 5 gives enabled, while guard 1 with
             // code 0 or guard 2 with code 5 gives hidden.

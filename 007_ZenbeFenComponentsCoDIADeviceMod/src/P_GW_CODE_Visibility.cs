@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU16DataObject BV_RCODE, EDDEnumerated8DataObject BV_SC_GUARD)
 		{
-            var label = new FormatLabel();
+            var label = new FormatLabel(calcInfo);
 			return EnVisibility.vs_Hide;
 		}
 

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
             EDDEnumerated8DataObject thisParameter = this.DataObject as EDDEnumerated8DataObject;
             DataObjectBase target = this.DataObject;
-            FormatLabel Format = new FormatLabel();
+            FormatLabel Format = new FormatLabel(calcInfo);
 
             global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList itemList = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(thisParameter.EnumList.GetCompleteList());
             // The array covers every item. Entries that get no text stay null.

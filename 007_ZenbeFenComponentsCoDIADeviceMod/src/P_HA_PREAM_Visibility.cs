@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel Format = new FormatLabel();
+            FormatLabel Format = new FormatLabel(calcInfo);
 
             return EnVisibility.vs_Hide;
         }

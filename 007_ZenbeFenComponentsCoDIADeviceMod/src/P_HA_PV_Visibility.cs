@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_HA_CARD)
         {
-            FormatLabel Format = new FormatLabel();
+            FormatLabel Format = new FormatLabel(calcInfo);
 
             // A value of 0 means no card, so the related setting is hidden.
             if (BV_HA_CARD.Value == 0)

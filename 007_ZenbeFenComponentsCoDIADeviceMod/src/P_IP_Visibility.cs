@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_DHCP)
         {
-            FormatLabel Format = new FormatLabel();
+            FormatLabel Format = new FormatLabel(calcInfo);
 
             if (BV_DHCP.Value == 0)
                 return EnVisibility.vs_Enabled;

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			// With no arguments to test, this rule always hides the parameter whenever it is
 			// online.
 			return EnVisibility.vs_Hide; // Standardrückgabewert

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_IV_WHAT, EDDEnumerated8DataObject BV_M_RESULT_0, EDDEnumerated8DataObject BV_M_RESULT_1, EDDEnumerated8DataObject BV_M_RESULT_2, EDDEnumerated8DataObject BV_M_RESULT_3, EDDEnumerated8DataObject BV_M_RESULT_4, EDDEnumerated8DataObject BV_M_RESULT_5, EDDEnumerated8DataObject BV_M_RESULT_6, EDDEnumerated8DataObject BV_M_RESULT_7, EDDEnumerated8DataObject BV_M_RESULT_8, EDDEnumerated8DataObject BV_M_RESULT_9, EDDEnumerated8DataObject BV_M_RESULT_10, EDDEnumerated8DataObject BV_M_RESULT_11)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			// The ranges of BV_IV_WHAT are checked in rising order, so each test relies on the
 			// ones above having failed: 0 hides, 1 to 40 is read-only, 41 to 60 hides, 61 to 72
 			// depends on a math result.

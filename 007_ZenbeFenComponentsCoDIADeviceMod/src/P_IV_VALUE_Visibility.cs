@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_IV_WHAT)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			// Zero hides the value; any input type from 1 to 72 shows it read-only.
 			if (BV_IV_WHAT.Value == 0) {return EnVisibility.vs_Hide; }
 			if (BV_IV_WHAT.Value < 41) {return EnVisibility.vs_Disabled; }

@@ -1086,12 +1086,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     if (MyRuleCalculationControl.Value == 0)
                     {
                         // Deaktivierung des Limite-CH + alle direkt vor- und nachgeschalteten Funktionen
-                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)0);
                         // Switching off also clears this limit's P_LMT_DO, P_LMT_ROFF and
                         // P_LMT_SCYL entries, not just its type.
-                        SetValue("P_LMT_DO", (ushort)myDO.LocalInstanceNumber, (byte)0);
-                        SetValue("P_LMT_ROFF", (ushort)myDO.LocalInstanceNumber, (byte)0);
-                        SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                        gs.SetValue("P_LMT_DO", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                        gs.SetValue("P_LMT_ROFF", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                        gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                         // Only indices 0..99 are scanned, whatever number of P_LMT_CH arguments
                         // this rule received.
                         for (idx = 0; idx < 100; ++idx)
@@ -1099,19 +1099,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             // The loop skips this limit's own index, so it never clears the
                             // selection the user has just edited.
                             if (myDO.LocalInstanceNumber != idx
-                             && GetValueEnum8("P_LMT_CH", (ushort)idx) == (73 + myDO.LocalInstanceNumber))
+                             && gs.GetValueEnum8("P_LMT_CH", (ushort)idx) == (73 + myDO.LocalInstanceNumber))
                             {
-                                SetValue("P_LMT_CH", (ushort)idx, (byte)0);
-                                SetValue("P_LMT_TYP", (ushort)idx, (byte)0);
+                                gs.SetValue("P_LMT_CH", (ushort)idx, (byte)0);
+                                gs.SetValue("P_LMT_TYP", (ushort)idx, (byte)0);
                             }
                         }
                         // P_TA_AUSL entries use the same 73 plus instance encoding. Only indices
                         // 0..34 are scanned.
                         for (idx = 0; idx < 35; ++idx)
                         {
-                            if (GetValueEnum8("P_TA_AUSL", (ushort)idx) == (73 + myDO.LocalInstanceNumber))
+                            if (gs.GetValueEnum8("P_TA_AUSL", (ushort)idx) == (73 + myDO.LocalInstanceNumber))
                             {
-                                SetValue("P_TA_AUSL", (ushort)idx, (byte)0);
+                                gs.SetValue("P_TA_AUSL", (ushort)idx, (byte)0);
                             }
                         }
                     }
@@ -1123,7 +1123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         idx = MyRuleCalculationControl.Value - 1u;
                         // For a source that is off, or a kind not listed here, no defaults are
                         // written.
-                        switch ((EN_SignalKind_List.Items)GetValueEnum8("P_AX_SIGNL", (ushort)idx))
+                        switch ((EN_SignalKind_List.Items)gs.GetValueEnum8("P_AX_SIGNL", (ushort)idx))
                         {
                             case EN_SignalKind_List.Items.ask_Off:
                                 {
@@ -1139,12 +1139,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // visible for this instance, given P_LMT_ROFF_4. Otherwise the
                                     // current type and value stay untouched.
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
                                         // This limit value is taken from the source's P_AX_SCALH
                                         // at the same index.
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, GetValueKFloat32("P_AX_SCALH", (ushort)idx));
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, gs.GetValueKFloat32("P_AX_SCALH", (ushort)idx));
                                     }
                                     break;
                                 }
@@ -1153,14 +1153,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // Pulse sources get type 3 with value 999999, and P_LMT_SCYL
                                     // is reset to 0.
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
                                         // This overload writes the constant 999999 with an extra
                                         // byte argument of 0. Every branch below that does not
                                         // copy a scale value uses this same call.
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
-                                        SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                                     }
                                     break;
                                 }
@@ -1171,10 +1171,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // Fieldbus and HART sources get type 1 with the 999999
                                     // constant instead of a scale value.
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                                     }
                                     break;
                                 }
@@ -1184,16 +1184,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // type is 1 and the value depends on the Modbus data type. Any
                                     // other value gives the same preset as a pulse source: type 3,
                                     // value 999999, P_LMT_SCYL 0.
-                                    if (GetValueEnum8("P_AX_MWT", (ushort)idx) == (byte)0)
+                                    if (gs.GetValueEnum8("P_AX_MWT", (ushort)idx) == (byte)0)
                                     {
                                         EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                        if (LMT_choice == EnVisibility.Visible)
+                                        if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
-                                            SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                            gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
 
                                             // Integer data types copy P_AX_SCALH. Float types, and
                                             // any value not listed, fall to the 999999 constant.
-                                            switch ((EN_MM_Datatyp_List.Items)GetValueEnum8("P_AX_MBTYP", (ushort)idx))
+                                            switch ((EN_MM_Datatyp_List.Items)gs.GetValueEnum8("P_AX_MBTYP", (ushort)idx))
                                             {
                                                 case EN_MM_Datatyp_List.Items.mmdt_INT16:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT16:
@@ -1201,12 +1201,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                 case EN_MM_Datatyp_List.Items.mmdt_INT32_L:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT32_B:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT32_L:
-                                                    SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, GetValueKFloat32("P_AX_SCALH", (ushort)idx));
+                                                    gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, gs.GetValueKFloat32("P_AX_SCALH", (ushort)idx));
                                                     break;
                                                 case EN_MM_Datatyp_List.Items.mmdt_FLOAT_B:
                                                 case EN_MM_Datatyp_List.Items.mmdt_FLOAT_L:
                                                 default:
-                                                    SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                                    gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                                                     break;
                                             }
                                         }
@@ -1214,11 +1214,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     else
                                     {
                                         EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                        if (LMT_choice == EnVisibility.Visible)
+                                        if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
-                                            SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
-                                            SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
-                                            SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                                            gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
+                                            gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                            gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                                         }
                                     }
                                     break;
@@ -1232,7 +1232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         // Selections 21..40 map to P_AV index 0..19. For example, selection 21
                         // reads P_AV_SIGNL[0].
                         idx = MyRuleCalculationControl.Value - 21u;
-                        switch ((EN_SignalKind_List.Items)GetValueEnum8("P_AV_SIGNL", (ushort)idx))
+                        switch ((EN_SignalKind_List.Items)gs.GetValueEnum8("P_AV_SIGNL", (ushort)idx))
                         {
                             // For these signal kinds no defaults are written, so type and value
                             // keep their previous contents.
@@ -1274,10 +1274,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_SignalKind_List.Items.ask_ModbusSlave:
                                 {
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                                     }
                                     break;
                                 }
@@ -1285,14 +1285,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             // P_AV_MWT, P_AV_MBTYP and P_AV_SCALH tables at the P_AV index.
                             case EN_SignalKind_List.Items.ask_ModbusMaster:
                                 {
-                                    if (GetValueEnum8("P_AV_MWT", (ushort)idx) == (byte)0)
+                                    if (gs.GetValueEnum8("P_AV_MWT", (ushort)idx) == (byte)0)
                                     {
                                         EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                        if (LMT_choice == EnVisibility.Visible)
+                                        if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
-                                            SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                            gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
 
-                                            switch ((EN_MM_Datatyp_List.Items)GetValueEnum8("P_AV_MBTYP", (ushort)idx))
+                                            switch ((EN_MM_Datatyp_List.Items)gs.GetValueEnum8("P_AV_MBTYP", (ushort)idx))
                                             {
                                                 case EN_MM_Datatyp_List.Items.mmdt_INT16:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT16:
@@ -1300,12 +1300,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                 case EN_MM_Datatyp_List.Items.mmdt_INT32_L:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT32_B:
                                                 case EN_MM_Datatyp_List.Items.mmdt_UINT32_L:
-                                                    SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, GetValueKFloat32("P_AV_SCALH", (ushort)idx));
+                                                    gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, gs.GetValueKFloat32("P_AV_SCALH", (ushort)idx));
                                                     break;
                                                 case EN_MM_Datatyp_List.Items.mmdt_FLOAT_B:
                                                 case EN_MM_Datatyp_List.Items.mmdt_FLOAT_L:
                                                 default:
-                                                    SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                                    gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                                                     break;
                                             }
                                         }
@@ -1313,11 +1313,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     else
                                     {
                                         EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                        if (LMT_choice == EnVisibility.Visible)
+                                        if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
-                                            SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
-                                            SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
-                                            SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                                            gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
+                                            gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                            gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                                         }
                                     }
                                     break;
@@ -1331,7 +1331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         // Selections 41..60 map to P_D index 0..19. Only the counter-like and
                         // operating-time functions preset anything here.
                         idx = MyRuleCalculationControl.Value - 41u;
-                        switch ((EN_DigFunction_List.Items)GetValueEnum8("P_D_SIGNAL", (ushort)idx))
+                        switch ((EN_DigFunction_List.Items)gs.GetValueEnum8("P_D_SIGNAL", (ushort)idx))
                         {
                             case EN_DigFunction_List.Items.dfct_Off:
                                 {
@@ -1365,11 +1365,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_DigFunction_List.Items.dfct_QuantityFromTime:
                                 {
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
-                                        SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                                     }
                                     break;
                                 }
@@ -1381,17 +1381,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         // Selections 61..72 map to P_M index 0..11.
                         idx = MyRuleCalculationControl.Value - 61u;
-                        switch ((EN_MathResult_List.Items)GetValueEnum8("P_M_RESULT", (ushort)idx))
+                        switch ((EN_MathResult_List.Items)gs.GetValueEnum8("P_M_RESULT", (ushort)idx))
                         {
                             // Instant values get type 1 with the constant. The counter and
                             // operating-time results below get type 3.
                             case EN_MathResult_List.Items.mres_InstantValue:
                                 {
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                                     }
                                     break;
                                 }
@@ -1402,11 +1402,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_MathResult_List.Items.mres_OpTimeFromCounter:
                                 {
                                     EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                                    if (LMT_choice == EnVisibility.Visible)
+                                    if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
-                                        SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
-                                        SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
-                                        SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
+                                        gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
+                                        gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                                        gs.SetValue("P_LMT_SCYL", (ushort)myDO.LocalInstanceNumber, (byte)0);
                                     }
                                     break;
                                 }
@@ -1419,10 +1419,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         // Selections 73..172 preset type 8 without reading any source table.
                         // Values above 172 write nothing in this chain.
                         EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
-                        if (LMT_choice == EnVisibility.Visible)
+                        if (LMT_choice == EnVisibility.vs_Enabled)
                         {
-                            SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)8);
-                            SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
+                            gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)8);
+                            gs.SetValue("P_LMT_VAL", (ushort)myDO.LocalInstanceNumber, 999999, (byte)0);
                         }
                     }
 
@@ -1436,19 +1436,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         {
                             // Only index 0 of each P_ABWRUB0x is reset when its matching channel
                             // points at this limit.
-                            SetValue("P_ABWRUB01", (ushort)0, (byte)0);
+                            gs.SetValue("P_ABWRUB01", (ushort)0, (byte)0);
                         }
                         if (P_LMT_CH_2.Value == 73 + myDO.LocalInstanceNumber)
                         {
-                            SetValue("P_ABWRUB02", (ushort)0, (byte)0);
+                            gs.SetValue("P_ABWRUB02", (ushort)0, (byte)0);
                         }
                         if (P_LMT_CH_3.Value == 73 + myDO.LocalInstanceNumber)
                         {
-                            SetValue("P_ABWRUB03", (ushort)0, (byte)0);
+                            gs.SetValue("P_ABWRUB03", (ushort)0, (byte)0);
                         }
                         if (P_LMT_CH_4.Value == 73 + myDO.LocalInstanceNumber)
                         {
-                            SetValue("P_ABWRUB04", (ushort)0, (byte)0);
+                            gs.SetValue("P_ABWRUB04", (ushort)0, (byte)0);
                         }
                     }
                 }// !IsUpOrDownloadActive()

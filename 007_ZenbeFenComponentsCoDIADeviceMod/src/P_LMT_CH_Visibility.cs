@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //     </Local Variable Inputs>
 
 //     <Local Variable>
-			FormatLabel BL_LFmtLbl_0 = new FormatLabel();
+			FormatLabel BL_LFmtLbl_0 = new FormatLabel(calcInfo);
 //     </Local Variable>
 
 //     <Start>

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDEnumerated8DataObject BV_LMT_CH, EDDEnumerated8DataObject BV_LMT_QMSG, EDDEnumerated8DataObject BV_LMT_SMSG,
       EDDEnumerated8DataObject BV_LMT_TYP)
     {
-      FormatLabel function = new FormatLabel();
+      FormatLabel function = new FormatLabel(calcInfo);
 
       // A zero channel or zero limit type means the limit is unused, so the text is hidden
       // whatever the message flags say.
@@ -93,15 +93,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// Enabled clears IsUserLevelHandlingFalse so the user level decides editing again;
 				// Hide leaves that flag as it was.
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Enabled:
+				case EnVisibility.vs_Enabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = false;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Disabled:
+				case EnVisibility.vs_Disabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = true;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Hide:
+				case EnVisibility.vs_Hide:
 					target.IsVisible = false;
 					break;
 			}

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDEnumerated8DataObject BV_LMT_CH, EDDEnumerated8DataObject BV_LMT_QMSG, EDDEnumerated8DataObject BV_LMT_SMSG,
       EDDEnumerated8DataObject BV_LMT_TYP)
     {
-      FormatLabel function = new FormatLabel();
+      FormatLabel function = new FormatLabel(calcInfo);
 
       // Zero channel or zero type hides the text before the message flags are looked at.
       if (BV_LMT_CH.Value == 0 || BV_LMT_TYP.Value == 0)
@@ -85,15 +85,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// Only Hide leaves IsUserLevelHandlingFalse untouched; the other two states set it
 				// explicitly.
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Enabled:
+				case EnVisibility.vs_Enabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = false;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Disabled:
+				case EnVisibility.vs_Disabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = true;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Hide:
+				case EnVisibility.vs_Hide:
 					target.IsVisible = false;
 					break;
 			}

@@ -53,9 +53,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject DataObject = this.DataObject as EDDEnumerated8DataObject;
 			DataObjectBase target = this.DataObject;
 
-			FormatLabel function = new FormatLabel();
+			FormatLabel function = new FormatLabel(calcInfo);
 
-			CoDIA.Extension.EDDDataTypes.List.EnumItemsList allItems = new EnumItemsList(DataObject.EnumList.GetCompleteList());
+			global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList allItems = new EnumItemsList(DataObject.EnumList.GetCompleteList());
 			// Entries stay null where GetItemText gave no text, so the array keeps one slot per
 			// item in list order.
 			LocalizedString[] localizedString = new LocalizedString[allItems.GlobalCount];

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			DataObjectBase target = this.DataObject;
 
 			Log.Debug(this, "P_LMT_TYP / ChoiceVisibility");
-			CoDIA.Extension.EDDDataTypes.List.EnumItemsList allItems = new EnumItemsList(DataObject.EnumList.GetCompleteList());
+			global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList allItems = new EnumItemsList(DataObject.EnumList.GetCompleteList());
 			// The array is sized by the full item count and filled by index, so its order must
 			// match GetCompleteList.
 			bool[] validityArray = new bool[DataObject.EnumList.GlobalCount];
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// Only vs_Enabled marks an item valid; Disabled and Hide both make it
 				// unselectable.
-				validityArray[i] = (GetItemVisibility((int)allItems[i].Value, DataObject) == CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Enabled) ? true : false;
+				validityArray[i] = (GetItemVisibility((int)allItems[i].Value, DataObject) == EnVisibility.vs_Enabled) ? true : false;
 			}
 			DataObject.SetItemValidity(validityArray);
 		}

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target,
       EDDEnumerated8DataObject BV_LMT_CH)
     {
-      FormatLabel function = new FormatLabel();
+      FormatLabel function = new FormatLabel(calcInfo);
 
       // Channel value 0 means no channel is assigned, so choosing a type would be meaningless and
       // the selector is hidden.
@@ -56,15 +56,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// Enabled makes the selector visible and clears IsUserLevelHandlingFalse; Disabled
 				// keeps it visible but sets that flag.
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Enabled:
+				case EnVisibility.vs_Enabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = false;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Disabled:
+				case EnVisibility.vs_Disabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = true;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Hide:
+				case EnVisibility.vs_Hide:
 					target.IsVisible = false;
 					break;
 			}

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target,
       EDDEnumerated8DataObject BV_LMT_CH, EDDEnumerated8DataObject BV_LMT_TYP)
     {
-      FormatLabel function = new FormatLabel();
+      FormatLabel function = new FormatLabel(calcInfo);
 
       // Either value at 0 means the limit is unused, so the value field is hidden.
       if (BV_LMT_CH.Value == 0 || BV_LMT_TYP.Value == 0)
@@ -62,15 +62,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// set Visibility
 			switch (GetVisibility(calcInfo, target, BV_LMT_CH, BV_LMT_TYP))
 			{
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Enabled:
+				case EnVisibility.vs_Enabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = false;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Disabled:
+				case EnVisibility.vs_Disabled:
 					target.IsVisible = true;
 					target.IsUserLevelHandlingFalse = true;
 					break;
-				case CoDIA.Extension.Frameworks.DataObjects.Framework.EnVisibility.vs_Hide:
+				case EnVisibility.vs_Hide:
 					target.IsVisible = false;
 					break;
 			}

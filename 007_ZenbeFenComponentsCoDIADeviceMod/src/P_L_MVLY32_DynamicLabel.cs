@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			// Only the index separates this rule from its siblings. Passing 32 here ties the label
 			// to table point 32.
 			fl.ReplaceParamLabel(target, 32);

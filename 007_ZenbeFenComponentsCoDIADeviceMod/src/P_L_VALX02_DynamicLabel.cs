@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(_calcInfo);
 			fl.ReplaceParamLabel(target, 2);
 		}
 

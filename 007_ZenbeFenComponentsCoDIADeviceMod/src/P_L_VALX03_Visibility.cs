@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
 		{
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 
 			// The count is an unsigned byte, so 0 is the lowest value and hides this point.
 			if(BV_L_COUNT.Value >= 3)

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
 
             //custom expression
             if (BV_L_COUNT.Value >= 28)
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject;  
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase;  
 
             // The as cast yields null when the first argument is not an EDDU8DataObject.
             // CheckArgument and the availability test below run before Value is ever read.
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 28);
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // target is null when the data object is not a KFloat32DataObject, and it is passed on
             // to SetLabel as it is.
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
 
             //custom expression
             if (BV_L_COUNT.Value >= 29)
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject;  
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase;  
 
             EDDU8DataObject BV_L_COUNT = _arguments[0] as EDDU8DataObject;  //your variable 
          
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 29);
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
 
             //custom expression
             if (BV_L_COUNT.Value >= 30)
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject;  
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase;  
 
             EDDU8DataObject BV_L_COUNT = _arguments[0] as EDDU8DataObject;  //your variable 
          
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 30);
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
 
             //custom expression
             if (BV_L_COUNT.Value >= 31)
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject;  
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase;  
 
             EDDU8DataObject BV_L_COUNT = _arguments[0] as EDDU8DataObject;  //your variable 
          
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 31);
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -413,7 +413,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_COUNT)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
 
             //custom expression
             if (BV_L_COUNT.Value >= 32)
@@ -430,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             DataObjectBase target = this.DataObject as DataObjectBase;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject;  
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase;  
 
             EDDU8DataObject BV_L_COUNT = _arguments[0] as EDDU8DataObject;  //your variable 
          
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 32);
@@ -482,7 +482,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -503,7 +503,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 1);
@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // target is null when the data object is not a KFloat32DataObject, and it is passed on
             // to SetLabel as it is.
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 2);
@@ -546,7 +546,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -563,7 +563,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 3);
@@ -575,7 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -592,7 +592,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 4);
@@ -604,7 +604,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -621,7 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 5);
@@ -633,7 +633,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -650,7 +650,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 6);
@@ -662,7 +662,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -679,7 +679,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 7);
@@ -691,7 +691,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -708,7 +708,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 8);
@@ -720,7 +720,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -737,7 +737,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 9);
@@ -749,7 +749,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -766,7 +766,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 10);
@@ -778,7 +778,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -795,7 +795,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 11);
@@ -807,7 +807,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -824,7 +824,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 12);
@@ -836,7 +836,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -853,7 +853,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 13);
@@ -865,7 +865,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -882,7 +882,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 14);
@@ -894,7 +894,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -911,7 +911,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 15);
@@ -923,7 +923,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -940,7 +940,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 16);
@@ -952,7 +952,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -969,7 +969,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 17);
@@ -981,7 +981,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -998,7 +998,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 18);
@@ -1010,7 +1010,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -1027,7 +1027,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 19);
@@ -1039,7 +1039,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }
@@ -1056,7 +1056,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected void SetLabel(DataObjectBase target)
         {
             //custom use if need
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(_calcInfo);
 
             //custom expression
             FL.ReplaceParamLabel(target, 20);
@@ -1068,7 +1068,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
 
             KFloat32DataObject target = this.DataObject as KFloat32DataObject;
-            EDDDataObject myDataObject = this.DataObject as EDDDataObject; 
+            DataObjectBase myDataObject = this.DataObject as DataObjectBase; 
 
             SetLabel(target);
         }

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected void SetLabel(DataObjectBase target)
 		{
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             
             formatLabel.ReplaceParamLabel(target, 26);
 		}

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
 			EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject P_MEM_FMT = arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject P_MEM_FMT = _arguments[0] as EDDEnumerated8DataObject;
 
 			// Skipped while decorating, during upload or download, and during restore, so values
 			// loaded in bulk are not overwritten by this side effect.

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_MEM_FMT)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			if (((U8DataObject)BV_MEM_FMT).Value == 0)
 			{
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_MEM_FMT = arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_MEM_FMT = _arguments[0] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_MEM_FMT);
 			if (!calcInfo.available) return;

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_MEM_MODE)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			if (((U8DataObject)BV_MEM_MODE).Value == 0)
 			{
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_MEM_MODE = arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_MEM_MODE = _arguments[0] as EDDEnumerated8DataObject;
 
 			// Visibility is not updated until BV_MEM_MODE is available.
 			calcInfo.CheckArgument(BV_MEM_MODE);

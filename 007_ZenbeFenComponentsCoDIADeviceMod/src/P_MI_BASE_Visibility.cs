@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			
 						
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			
 			// Shown only when both selectors hold exactly 1; any other pair, including a zero
 			// mode, hides it.
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-			global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject container = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject;
+			DataObjectBase container = this.DataObject as DataObjectBase;
 			
 			// Argument order follows the rule's registration: index 0 is the function selector,
 			// index 1 the mode.

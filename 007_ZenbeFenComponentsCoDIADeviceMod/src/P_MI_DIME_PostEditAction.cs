@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (!calcInfo.available)
 				return;
 			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_MI_DIME / PostEditAction");
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			string sLocal_id_p_mi_dim = "";
 			
 			EN_EnergyDimIntegr_List list = new EN_EnergyDimIntegr_List();

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			
 						
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			
 			// With mode 1, function 1 shows P_MI_BASE and function 2 or more shows this one, so at
 			// most one of the two is visible.
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-			global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject container = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject;
+			DataObjectBase container = this.DataObject as DataObjectBase;
 			
 			// Index 0 is the function selector and index 1 the mode; swapping the registration
 			// order swaps the condition.

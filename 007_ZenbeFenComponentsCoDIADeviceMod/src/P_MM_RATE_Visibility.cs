@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			
 						
-			FormatLabel fl = new FormatLabel();
+			FormatLabel fl = new FormatLabel(calcInfo);
 			
 			// Any nonzero mode (RTU or TCP) shows it; mode 0 hides it.
 			if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)BV_MM_MODE).Value != 0)
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-			global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject container = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.ContainerDataObject;
+			DataObjectBase container = this.DataObject as DataObjectBase;
 			
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_MM_MODE/*System.Byte*/ = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_RESULT)
         {
-            new FormatLabel();
+            new FormatLabel(calcInfo);
             // Only formula-type modes go on to the result check; Off and any mode not listed here
             // hide the setting.
             switch ((EN_MathMode_List.Items)BV_M_FCTN.Value)

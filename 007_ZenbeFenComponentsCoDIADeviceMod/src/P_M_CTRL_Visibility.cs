@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_RESULT)
         {
 		    // The label built here is not used by the decision.
-		    FormatLabel formatRecord = new FormatLabel();
+		    FormatLabel formatRecord = new FormatLabel(calcInfo);
 			if (BV_M_FCTN.Value == 1)
 			{
 				switch ((EN_MathResult_List.Items)BV_M_RESULT.Value)

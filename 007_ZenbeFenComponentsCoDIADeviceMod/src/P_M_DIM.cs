@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_M_FCTN,
             EDDEnumerated8DataObject BV_M_RESULT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             // Any function value other than 1 hides the parameter no matter which result is
             // selected.
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_M_FCTN,
             EDDEnumerated8DataObject BV_M_FLOW)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             if ((BV_M_FCTN.Value >= 2) &&
                 (BV_M_FLOW.Value != (ushort)EN_InstantValue_List.Items.ipar_NotUsed))
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_M_FCTN,
             EDDEnumerated8DataObject BV_M_PRESS)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             if ((BV_M_FCTN.Value >= 2) &&
                 (BV_M_PRESS.Value != (ushort)EN_InstantValue_List.Items.ipar_NotUsed))
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_M_TEMP1,
             EDDEnumerated8DataObject BV_M_TEMP2)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             if ((BV_M_FCTN.Value >= 2))
             {
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "P_M_DIM_X / PostEditAction");
 
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
 
             String strUnit = "";
 

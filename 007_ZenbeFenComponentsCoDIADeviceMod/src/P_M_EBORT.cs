@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// DependedValueCalculator to calculate a specific Attribut on base of other values by implementig a provided Interface.
 	/// </summary>
 
-	public class P_M_EBORT_Visibility : global::CoDIA.Extension.Frameworks.RulesAndDependencies.DeviceAttributeDependency
+	public class P_M_EBORT_Visibility : DeviceAttributeDependency
 	{
 		/// <summary>
 		/// Shown only when the function value is 2 or higher and a flow input is chosen, and then
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_FLOW)
 		{
-			new FormatLabel();
+			new FormatLabel(calcInfo);
 			if (BV_M_FCTN.Value >= 2 && BV_M_FLOW.Value != 0)
 			{
 				switch ((EN_AppEnergy_List.Items)BV_M_ENAPP.Value)
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
 	/// DependedValueCalculator to calculate a specific Attribut on base of other values by implementig a provided Interface.
 	/// </summary>
-	public class P_M_EBORT_ChoiceText : global::CoDIA.Extension.Frameworks.RulesAndDependencies.DeviceAttributeDependency
+	public class P_M_EBORT_ChoiceText : DeviceAttributeDependency
 	{
 		/// <summary>
 		/// Returns null for every item that should keep its own text, which covers all
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected LocalizedString GetItemText(int value, int index, EnumListItem item, DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP)
 		{
-			new FormatLabel();
+			new FormatLabel(_calcInfo);
 
 			EN_AppEnergy_List.Items AppEnergy = (EN_AppEnergy_List.Items)BV_M_ENAPP.Value;
 			switch (AppEnergy)
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject BV_M_ENAPP = _arguments[0] as EDDEnumerated8DataObject;
-			new FormatLabel();
+			new FormatLabel(calcInfo);
 
 			EnumItemsList itemList = new EnumItemsList(target.EnumList.GetCompleteList());
 			// The array covers the complete list, hidden items included, so the indexes line up

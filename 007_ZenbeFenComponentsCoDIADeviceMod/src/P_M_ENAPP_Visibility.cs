@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// DependedValueCalculator to calculate a specific Attribut on base of other values by implementig a provided Interface.
 	/// </summary>
-	public class P_M_ENAPP_Visibility : global::CoDIA.Extension.Frameworks.RulesAndDependencies.DeviceAttributeDependency
+	public class P_M_ENAPP_Visibility : DeviceAttributeDependency
 	{
 		/// <summary>
 		/// Depends only on the function value: 2 or higher shows the energy application, anything
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_FCTN)
 		{
-			new FormatLabel();
+			new FormatLabel(calcInfo);
 			if (BV_M_FCTN.Value >= 2)
 			{
 				return EnVisibility.vs_Enabled;

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// DependedValueCalculator to calculate a specific Attribut on base of other values by implementig a provided Interface.
 	/// </summary>
-	public class P_M_ERRVL_Visibility : global::CoDIA.Extension.Frameworks.RulesAndDependencies.DeviceAttributeDependency
+	public class P_M_ERRVL_Visibility : DeviceAttributeDependency
 	{
 		/// <summary>
 		/// Only the error-value mode shows the error value, because only then is a value
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_ONERR)
 		{
-			new FormatLabel();
+			new FormatLabel(calcInfo);
 			switch ((EN_AIErrMode_List.Items)BV_M_ONERR.Value)
 			{
 				case EN_AIErrMode_List.Items.aierr_ErrorValue:

@@ -940,7 +940,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
               // a run that goes on to write values.
               global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_M_FCTN / PostEditAction");
               
-              FormatLabel fl = new FormatLabel();
+              FormatLabel fl = new FormatLabel(calcInfo);
               string m_str_simpleText = "";
               
               // The raw byte of the function is cast to EN_MathMode_List.Items. A value that
@@ -958,7 +958,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         // all of them must change together. Off only removes the channel. Unlike
                         // the other branches, it resets no per-instance parameters, does not call
                         // CheckGroupSetting and does not scan the limit slots.
-                        this.devDesc.RemoveChannel((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.RemoveChannel((ushort)(61 + mathFunction.LocalInstanceNumber));
                     break;
               
                 // Formula resets P_M_RESULT and P_L_MLIN and clears the inputs below. Unlike
@@ -966,8 +966,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // integrator parameters as they were.
                 case EN_MathMode_List.Items.math_Formula:
                         
-                        this.devDesc.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
                         // Each input is reset only when the value passed in as its argument is
                         // nonzero, so an input that is already 0 gets no write. The test reads the
@@ -975,32 +975,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         // parameter at this instance.
                         if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)flowInput).Value != 0)
                         {
-                            this.devDesc.SetValue("P_M_FLOW", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                            this.gs.SetValue("P_M_FLOW", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         }
                         
                         if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)pressureInput).Value != 0)
                         {
-                            this.devDesc.SetValue("P_M_PRESS", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                            this.gs.SetValue("P_M_PRESS", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         }
                         
                         if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)temperature1Input).Value != 0)
                         {
-                            this.devDesc.SetValue("P_M_TEMP1", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                            this.gs.SetValue("P_M_TEMP1", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         }
                         
                         if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)temperature2Input).Value != 0)
                         {
-                            this.devDesc.SetValue("P_M_TEMP2", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                            this.gs.SetValue("P_M_TEMP2", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         }
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
-                        this.devDesc.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
                         
                         // Resets applications to Off which are assigned to the Limit
                         for (uint index_1 = 0; index_1 < 100; index_1++)
                         {
                             // If Limit is assigned to the Math, set application and applications Type to Off
-                            if (this.devDesc.GetValueEnum8("P_LMT_CH", (ushort)index_1) == (ushort)(61 + mathFunction.LocalInstanceNumber))
+                            if (this.gs.GetValueEnum8("P_LMT_CH", (ushort)index_1) == (ushort)(61 + mathFunction.LocalInstanceNumber))
                             {
                                 // This scan runs after CheckGroupSetting, so it compares against
                                 // the P_LMT_CH values as updated there. Moved in front of that
@@ -1009,7 +1009,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                 // whose P_LMT_CH equals this channel's number, for example 62 for
                                 // instance 1. Unlike the other writes in this branch, the scan is
                                 // not limited to this instance's own index.
-                                switch ((EN_AppLimitType_List.Items)(this.devDesc.GetValueEnum8("P_LMT_TYP", (ushort)index_1)))
+                                switch ((EN_AppLimitType_List.Items)(this.gs.GetValueEnum8("P_LMT_TYP", (ushort)index_1)))
                                 {
                                     // Off, upper and lower limit applications keep pointing at
                                     // this channel.
@@ -1028,8 +1028,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                         // analysis type with no channel. Clearing only the type
                                         // would leave the slot still matched to this channel by
                                         // the test above.
-                                        this.devDesc.SetValue("P_LMT_CH", (ushort)index_1, (byte)0);
-                                        this.devDesc.SetValue("P_LMT_TYP", (ushort)index_1, (byte)0);
+                                        this.gs.SetValue("P_LMT_CH", (ushort)index_1, (byte)0);
+                                        this.gs.SetValue("P_LMT_TYP", (ushort)index_1, (byte)0);
                                         break; 
                                     // Gradient, count and duration applications also stay assigned
                                     // to this channel.
@@ -1055,44 +1055,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // enthalpy.
                 case EN_MathMode_List.Items.math_Energy:
                         
-                        this.devDesc.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
+                        this.gs.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
                         
-                        this.devDesc.SetValue("P_MI_DIME", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
+                        this.gs.SetValue("P_MI_DIME", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
                         // P_MI_FACT takes a float value plus a further byte argument, here 0. The
                         // factor returns to 1.0 on every change to energy, mass, density or
                         // enthalpy, so a factor entered earlier does not survive a function
                         // change.
-                        this.devDesc.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
                         EN_EnergyDim_List energyDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, energyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
-                        this.devDesc.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         EN_EnergyDimIntegr_List energyDimIntList = new EN_EnergyDimIntegr_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, energyDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value));
-                        this.devDesc.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
-                        this.devDesc.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
                         
                         // Resets applications to Off which are assigned to the Limit
                         for (uint index_2 = 0; index_2 < 100; index_2++)
                         {
                             // If Limit is assigned to the Math, set application and applications Type to Off
-                            if (this.devDesc.GetValueEnum8("P_LMT_CH", (ushort)index_2) == (ushort)(61 + mathFunction.LocalInstanceNumber))
+                            if (this.gs.GetValueEnum8("P_LMT_CH", (ushort)index_2) == (ushort)(61 + mathFunction.LocalInstanceNumber))
                             {
                                 // The release rule is the same as in the formula branch. The scan
                                 // runs after CheckGroupSetting, and only analysis types lose their
                                 // channel and type.
-                                switch ((EN_AppLimitType_List.Items)(this.devDesc.GetValueEnum8("P_LMT_TYP", (ushort)index_2)))
+                                switch ((EN_AppLimitType_List.Items)(this.gs.GetValueEnum8("P_LMT_TYP", (ushort)index_2)))
                                 {
                                     case EN_AppLimitType_List.Items.lmt_Off: break;
                                     case EN_AppLimitType_List.Items.lmt_UpperLimit: break;
@@ -1101,8 +1101,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                     case EN_AppLimitType_List.Items.lmt_Analysis_1:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_2:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_3:
-                                        this.devDesc.SetValue("P_LMT_CH", (ushort)index_2, (byte)0);
-                                        this.devDesc.SetValue("P_LMT_TYP", (ushort)index_2, (byte)0);
+                                        this.gs.SetValue("P_LMT_CH", (ushort)index_2, (byte)0);
+                                        this.gs.SetValue("P_LMT_TYP", (ushort)index_2, (byte)0);
                                         break; 
                                     case EN_AppLimitType_List.Items.lmt_Gradient: break;
                                     case EN_AppLimitType_List.Items.lmt_LmtCount_0: break;
@@ -1124,17 +1124,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // set it to 0.
                 case EN_MathMode_List.Items.math_Mass:
 
-                        this.devDesc.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)8);
-                        this.devDesc.SetValue("P_MI_DIME", (ushort)mathFunction.LocalInstanceNumber, (byte)7);
-                        this.devDesc.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)8);
+                        this.gs.SetValue("P_MI_DIME", (ushort)mathFunction.LocalInstanceNumber, (byte)7);
+                        this.gs.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)1);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
                         // P_M_DIM_F is reset to 0 only when the current flow unit is kg/h, t/h,
                         // ton/h or lb/h. Any other unit, including values outside those four
@@ -1145,7 +1145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                             case EN_EnergyFlow_List.Items.dimf_t_h:
                             case EN_EnergyFlow_List.Items.dimf_ton_h:
                             case EN_EnergyFlow_List.Items.dimf_lb_h:
-                                this.devDesc.SetValue("P_M_DIM_F", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                                this.gs.SetValue("P_M_DIM_F", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                             break;
                         
                             default: break;
@@ -1153,25 +1153,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         
                         EN_EnergyDim_List massDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, massDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
-                        this.devDesc.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         EN_EnergyDimIntegr_List massDimIntList = new EN_EnergyDimIntegr_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, massDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value));
-                        this.devDesc.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
-                        this.devDesc.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
                         
                         // Resets applications to Off which are assigned to the Limit
                         for (uint index_3 = 0; index_3 < 100; index_3++)
                         {
                             // If Limit is assigned to the Math, set application and applications Type to Off
-                            if (this.devDesc.GetValueEnum8("P_LMT_CH", (ushort)index_3) == (ushort)(61 + mathFunction.LocalInstanceNumber))
+                            if (this.gs.GetValueEnum8("P_LMT_CH", (ushort)index_3) == (ushort)(61 + mathFunction.LocalInstanceNumber))
                             {
                                 // The release rule is the same as in the formula branch. Only
                                 // slots matching this channel's number with an analysis type are
                                 // cleared.
-                                switch ((EN_AppLimitType_List.Items)(this.devDesc.GetValueEnum8("P_LMT_TYP", (ushort)index_3)))
+                                switch ((EN_AppLimitType_List.Items)(this.gs.GetValueEnum8("P_LMT_TYP", (ushort)index_3)))
                                 {
                                     case EN_AppLimitType_List.Items.lmt_Off: break;
                                     case EN_AppLimitType_List.Items.lmt_UpperLimit: break;
@@ -1180,8 +1180,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                     case EN_AppLimitType_List.Items.lmt_Analysis_1:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_2:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_3:
-                                        this.devDesc.SetValue("P_LMT_CH", (ushort)index_3, (byte)0);
-                                        this.devDesc.SetValue("P_LMT_TYP", (ushort)index_3, (byte)0);
+                                        this.gs.SetValue("P_LMT_CH", (ushort)index_3, (byte)0);
+                                        this.gs.SetValue("P_LMT_TYP", (ushort)index_3, (byte)0);
                                         break; 
                                     case EN_AppLimitType_List.Items.lmt_Gradient: break;
                                     case EN_AppLimitType_List.Items.lmt_LmtCount_0: break;
@@ -1203,42 +1203,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // value stays from the previous function.
                 case EN_MathMode_List.Items.math_Density:
 
-                        this.devDesc.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)12);
+                        this.gs.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)12);
                         
-                        this.devDesc.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
                         
                         EN_EnergyDim_List densityDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, densityDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
-                        this.devDesc.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Density and enthalpy do not read integratorUnit. They write P_MI_DIM as
                         // an empty string instead of looking it up in EN_EnergyDimIntegr_List.
-                        this.devDesc.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, "");
+                        this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, "");
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
-                        this.devDesc.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
                         
                         // Resets applications to Off which are assigned to the Limit
                         for (uint index_4 = 0; index_4 < 100; index_4++)
                         {
                             // If Limit is assigned to the Math, set application and applications Type to Off
-                            if (this.devDesc.GetValueEnum8("P_LMT_CH", (ushort)index_4) == (ushort)(61 + mathFunction.LocalInstanceNumber))
+                            if (this.gs.GetValueEnum8("P_LMT_CH", (ushort)index_4) == (ushort)(61 + mathFunction.LocalInstanceNumber))
                             {
                                 // The release rule is the same as in the formula branch. Only
                                 // slots matching this channel's number with an analysis type are
                                 // cleared.
-                                switch ((EN_AppLimitType_List.Items)(this.devDesc.GetValueEnum8("P_LMT_TYP", (ushort)index_4)))
+                                switch ((EN_AppLimitType_List.Items)(this.gs.GetValueEnum8("P_LMT_TYP", (ushort)index_4)))
                                 {
                                     case EN_AppLimitType_List.Items.lmt_Off: break;
                                     case EN_AppLimitType_List.Items.lmt_UpperLimit: break;
@@ -1247,8 +1247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                     case EN_AppLimitType_List.Items.lmt_Analysis_1:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_2:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_3:
-                                        this.devDesc.SetValue("P_LMT_CH", (ushort)index_4, (byte)0);
-                                        this.devDesc.SetValue("P_LMT_TYP", (ushort)index_4, (byte)0);
+                                        this.gs.SetValue("P_LMT_CH", (ushort)index_4, (byte)0);
+                                        this.gs.SetValue("P_LMT_TYP", (ushort)index_4, (byte)0);
                                         break; 
                                     case EN_AppLimitType_List.Items.lmt_Gradient: break;
                                     case EN_AppLimitType_List.Items.lmt_LmtCount_0: break;
@@ -1269,40 +1269,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // P_MI_DIME is left as it was.
             case EN_MathMode_List.Items.math_Enthalpy:
                         
-                        this.devDesc.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_RESULT", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
-                        this.devDesc.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_BASE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_M_ONERR", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)14);
+                        this.gs.SetValue("P_M_DIM_X", (ushort)mathFunction.LocalInstanceNumber, (byte)14);
                         
-                        this.devDesc.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
-                        this.devDesc.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_MI_FACT", (ushort)mathFunction.LocalInstanceNumber, 1f, (byte)0);
+                        this.gs.SetValue("P_MI_MODE", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
-                        this.devDesc.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                        this.gs.SetValue("P_L_MLIN", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
                         
                         
                         EN_EnergyDim_List enthalpyDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, enthalpyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
-                        this.devDesc.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
+                        this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
-                        this.devDesc.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, "");
+                        this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, "");
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
-                        this.devDesc.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
+                        this.gs.CheckGroupSetting((ushort)(61 + mathFunction.LocalInstanceNumber));
                         
                         // Resets applications to Off which are assigned to the Limit
                         for (uint index_5 = 0; index_5 < 100; index_5++)
                         {
                             // If Limit is assigned to the Math, set application and applications Type to Off
-                            if (this.devDesc.GetValueEnum8("P_LMT_CH", (ushort)index_5) == (ushort)(61 + mathFunction.LocalInstanceNumber))
+                            if (this.gs.GetValueEnum8("P_LMT_CH", (ushort)index_5) == (ushort)(61 + mathFunction.LocalInstanceNumber))
                             {
                                 // The release rule is the same as in the formula branch. Only
                                 // slots matching this channel's number with an analysis type are
                                 // cleared.
-                                switch ((EN_AppLimitType_List.Items)(this.devDesc.GetValueEnum8("P_LMT_TYP", (ushort)index_5)))
+                                switch ((EN_AppLimitType_List.Items)(this.gs.GetValueEnum8("P_LMT_TYP", (ushort)index_5)))
                                 {
                                     case EN_AppLimitType_List.Items.lmt_Off: break;
                                     case EN_AppLimitType_List.Items.lmt_UpperLimit: break;
@@ -1311,8 +1311,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                     case EN_AppLimitType_List.Items.lmt_Analysis_1:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_2:
                                     case EN_AppLimitType_List.Items.lmt_Analysis_3:
-                                        this.devDesc.SetValue("P_LMT_CH", (ushort)index_5, (byte)0);
-                                        this.devDesc.SetValue("P_LMT_TYP", (ushort)index_5, (byte)0);
+                                        this.gs.SetValue("P_LMT_CH", (ushort)index_5, (byte)0);
+                                        this.gs.SetValue("P_LMT_TYP", (ushort)index_5, (byte)0);
                                         break; 
                                     case EN_AppLimitType_List.Items.lmt_Gradient: break;
                                     case EN_AppLimitType_List.Items.lmt_LmtCount_0: break;
@@ -1337,15 +1337,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
               // function value of 1, the current P_M_CTRL is kept as it is.
               if (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)mathFunction).Value != 1)
               {
-                 this.devDesc.SetValue("P_M_CTRL", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
+                 this.gs.SetValue("P_M_CTRL", (ushort)mathFunction.LocalInstanceNumber, (byte)0);
               }
               
               // Outputs and limits are checked last, after every branch has written its values and
               // released its limit slots, so both checks see the final state. Every run that
               // passes the availability checks reaches these calls, including the default case and
               // Off.
-              this.devDesc.CheckAO();
-              this.devDesc.CheckLimits();
+              this.gs.CheckAO();
+              this.gs.CheckLimits();
      }
      public P_M_FCTN_PostEditAction() { }
   

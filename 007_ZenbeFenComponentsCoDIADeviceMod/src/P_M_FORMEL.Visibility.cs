@@ -19,7 +19,7 @@ public class P_M_FORMEL_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// Only the exact value 1 enables the target. Zero, 2 and anything higher all fall through
 		// to hide.

@@ -20,7 +20,7 @@ public class P_M_LIMIT_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_CTRL, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_RESULT)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// The gate on BV_M_FCTN comes first. When it fails, the result type and BV_M_CTRL are
 		// never looked at.

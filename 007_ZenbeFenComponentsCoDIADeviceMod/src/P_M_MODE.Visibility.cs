@@ -19,7 +19,7 @@ public class P_M_MODE_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_RESULT)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// BV_M_FCTN is read here as a member of EN_MathMode_List, not compared with a number. Any
 		// value that is not the formula member, including unlisted bytes, goes to default and is

@@ -19,7 +19,7 @@ public class P_M_NAME_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// Zero is the only value that hides the target. This test is the broadest of the
 		// visibility rules here: any nonzero value, including values not yet defined, makes the

@@ -20,7 +20,7 @@ public class P_M_ONERR_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_ENAPP, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// Below 2, the target is always shown, whatever the energy application is.
 		if (BV_M_FCTN.Value >= 2)

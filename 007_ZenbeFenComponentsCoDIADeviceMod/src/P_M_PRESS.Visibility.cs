@@ -20,7 +20,7 @@ public class P_M_PRESS_Visibility
 {
 	protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_ENAPP, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_M_FCTN)
 	{
-		FormatLabel formatLabel = new FormatLabel();
+		FormatLabel formatLabel = new FormatLabel(calcInfo);
 		
 		// Every BV_M_FCTN value of 2 or more passes this gate. Only lower values hide the target
 		// outright.

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                             EDDEnumerated8DataObject BV_M_FCTN,
                                                             EDDEnumerated8DataObject BV_M_RESULT)
         {
-            var formatLabel    = new FormatLabel();    // quick fix CoDIA SDK 1.5.2.66 incomplete
+            var formatLabel    = new FormatLabel(calcInfo);    // quick fix CoDIA SDK 1.5.2.66 incomplete
 
 
             EnVisibility visibility;

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 		protected bool isSet = false;
 		
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			// The base calculation runs first, and nothing in this action is returned early before
 			// it.
@@ -678,7 +678,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			// skips the switch without changes, but the control reset and the checks after the
 			// switch still run.
 			EN_MathResult_List.Items mRES = (EN_MathResult_List.Items)mCHOICE.Value;
-			CoDIA.Infrastructure.Logging.Log.Debug(this, "P_M_RESULT / PostEditAction");
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_M_RESULT / PostEditAction");
 
 			switch (mRES) {
 				// An instant value keeps plain upper, lower and gradient limits and the count and
@@ -693,8 +693,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 						// 3 it is 64. The same formula is used in every branch below and in the
 						// group check at the end, so changing it in one place alone would make the
 						// branches disagree about which limits belong to this channel.
-						if( S_D.GetValueEnum8( "P_LMT_CH", (ushort)i ) == ( 61 + mainDataObject.LocalInstanceNumber ) ) {
-							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)S_D.GetValueEnum8( "P_LMT_TYP", (ushort)i );
+						if( gs.GetValueEnum8( "P_LMT_CH", (ushort)i ) == ( 61 + mainDataObject.LocalInstanceNumber ) ) {
+							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)gs.GetValueEnum8( "P_LMT_TYP", (ushort)i );
 
 							switch(type) {
 								case EN_AppLimitType_List.Items.lmt_Off:
@@ -708,20 +708,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 									// type. Clearing only one of the two would leave a
 									// half-assigned limit that the limit check at the end would
 									// still have to deal with.
-									S_D.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
-									S_D.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_1:
-									S_D.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
-									S_D.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_2:
-									S_D.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
-									S_D.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_3:
-									S_D.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
-									S_D.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_CH", (ushort)i, (byte)0 );
+									gs.SetValue( "P_LMT_TYP", (ushort)i, (byte)0 );
 									break;
 								case EN_AppLimitType_List.Items.lmt_Gradient:
 									break;
@@ -749,48 +749,48 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				// analysis limits are released. Only the count and duration limit types stay
 				// assigned.
 				case EN_MathResult_List.Items.mres_ControlInput:
-					S_D.SetValue("P_M_CTRL", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+					gs.SetValue("P_M_CTRL", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					// The error handling is reset only while MCO_MODE reads 1, and the input mode
 					// only while MSGVL_LOOKUP reads 1. With any other value those settings stay
 					// unchanged.
 					if (argMCO_MODE.Value == 1)
-						S_D.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					if (argMSGVL_LOOKUP.Value == 1) 
-						S_D.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					for (uint i = 0; i < 100; ++i) {
-						if (S_D.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
-							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)S_D.GetValueEnum8("P_LMT_TYP", (ushort)i);
+						if (gs.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
+							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)gs.GetValueEnum8("P_LMT_TYP", (ushort)i);
 
 							switch (type) {
 								case EN_AppLimitType_List.Items.lmt_Off:
 									break;
 								case EN_AppLimitType_List.Items.lmt_UpperLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LowerLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_0:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_1:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_2:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Analysis_3:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Gradient:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LmtCount_0:
 									break;
@@ -815,7 +815,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					// P_L_MLIN for this instance is reset only when MODE_AI reads 1. This same
 					// step closes every branch except the instant value one.
 					if (argMODE_AI.Value == 1)
-						S_D.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					break;
 				// State and counter results share one branch. Analysis limit types have no case in
 				// its switch, so such slots stay assigned here, while upper, lower and gradient
@@ -823,27 +823,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				case EN_MathResult_List.Items.mres_State:
 				case EN_MathResult_List.Items.mres_Counter:
 					if (argMCO_MODE.Value == 1)
-						S_D.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					if (argMSGVL_LOOKUP.Value == 1)
-						S_D.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					for (uint i = 0; i < 100; ++i) {
-						if (S_D.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
-							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)S_D.GetValueEnum8("P_LMT_TYP", (ushort)i);
+						if (gs.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
+							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)gs.GetValueEnum8("P_LMT_TYP", (ushort)i);
 
 							switch (type) {
 								case EN_AppLimitType_List.Items.lmt_Off:
 									break;
 								case EN_AppLimitType_List.Items.lmt_UpperLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LowerLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Gradient:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LmtCount_0:
 									break;
@@ -866,36 +866,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					}
 
 					if (argMODE_AI.Value == 1)
-						S_D.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					break;
 				// An operating time taken from a state or a counter always gets the unit "s",
 				// whatever unit was set before. The limit handling that follows matches the state
 				// and counter branch.
 				case EN_MathResult_List.Items.mres_OpTimeFromState:
 				case EN_MathResult_List.Items.mres_OpTimeFromCounter:
-					S_D.SetValue("P_M_DIM", (ushort)mainDataObject.LocalInstanceNumber, "s");
+					gs.SetValue("P_M_DIM", (ushort)mainDataObject.LocalInstanceNumber, "s");
 					if (argMCO_MODE.Value == 1)
-						S_D.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					if (argMSGVL_LOOKUP.Value == 1)
-						S_D.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					for (uint i = 0; i < 100; ++i) {
-						if (S_D.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
-							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)S_D.GetValueEnum8("P_LMT_TYP", (ushort)i);
+						if (gs.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
+							EN_AppLimitType_List.Items type = (EN_AppLimitType_List.Items)gs.GetValueEnum8("P_LMT_TYP", (ushort)i);
 
 							switch (type) {
 								case EN_AppLimitType_List.Items.lmt_Off:
 									break;
 								case EN_AppLimitType_List.Items.lmt_UpperLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LowerLimit:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_Gradient:
-									S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-									S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+									gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 									break;
 								case EN_AppLimitType_List.Items.lmt_LmtCount_0:
 									break;
@@ -918,47 +918,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					}
 
 					if (argMODE_AI.Value == 1)
-						S_D.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					break;
 				case EN_MathResult_List.Items.mres_Efficiency:
 					// An efficiency result always forces error handling to 1 with an error value
 					// of 0 and the input mode to 0. These are written unconditionally, unlike the
 					// MCO_MODE and MSGVL_LOOKUP guards in the other branches.
-					S_D.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)1);
-					S_D.SetValue("P_M_ERRVL", (ushort)mainDataObject.LocalInstanceNumber,  0f, (byte)0);
-					S_D.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+					gs.SetValue("P_M_ONERR", (ushort)mainDataObject.LocalInstanceNumber, (byte)1);
+					gs.SetValue("P_M_ERRVL", (ushort)mainDataObject.LocalInstanceNumber,  0f, (byte)0);
+					gs.SetValue("P_MI_MODE", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					// The input unit is copied from the current P_M_DIM at this moment. A later
 					// change of P_M_DIM does not follow through to P_MI_DIM automatically.
-					S_D.SetValue("P_MI_DIM", (ushort)mainDataObject.LocalInstanceNumber, S_D.GetValueString("P_M_DIM", (ushort)mainDataObject.LocalInstanceNumber));
+					gs.SetValue("P_MI_DIM", (ushort)mainDataObject.LocalInstanceNumber, gs.GetValueString("P_M_DIM", (ushort)mainDataObject.LocalInstanceNumber));
 					for (uint i = 0; i < 100; ++i) {
 						// Here every limit slot on this channel is freed regardless of its type,
 						// counts and durations included.
-						if (S_D.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
-							S_D.SetValue("P_LMT_CH", (ushort)i, (byte)0);
-							S_D.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
+						if (gs.GetValueEnum8("P_LMT_CH", (ushort)i) == (61 + mainDataObject.LocalInstanceNumber)) {
+							gs.SetValue("P_LMT_CH", (ushort)i, (byte)0);
+							gs.SetValue("P_LMT_TYP", (ushort)i, (byte)0);
 						}
 					}
 
 					if (argMODE_AI.Value == 1)
-						S_D.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+						gs.SetValue("P_L_MLIN", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 					break;
 			}
 			// This runs for every result type except value 4, including types that have no case in
 			// the switch above. It therefore repeats the reset done in the control-input branch,
 			// and it runs before the checks below so that they see the final control setting.
 			if (mCHOICE.Value != 4) {
-				S_D.SetValue("P_M_CTRL", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
+				gs.SetValue("P_M_CTRL", (ushort)mainDataObject.LocalInstanceNumber, (byte)0);
 			}
 
 			// The group, analog output and limit checks come last, after all resets, so that they
 			// judge the configuration as this action leaves it. Moving them above the switch would
 			// make them validate the old assignments. The group check uses the same 61-based
 			// channel number as the limit loops.
-			S_D.CheckGroupSetting((uint)(61 + mainDataObject.LocalInstanceNumber));
+			gs.CheckGroupSetting((uint)(61 + mainDataObject.LocalInstanceNumber));
 
 
-			S_D.CheckAO();
-			S_D.CheckLimits();
+			gs.CheckAO();
+			gs.CheckLimits();
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                              DataObjectBase target, 
                                                              EDDEnumerated8DataObject BV_M_FCTN)
         {
-            var formatLabel    = new FormatLabel();    // quick fix CoDIA SDK 1.5.2.66 incomplete
+            var formatLabel    = new FormatLabel(calcInfo);    // quick fix CoDIA SDK 1.5.2.66 incomplete
 
 
             EnVisibility visibility;

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP, EDDEnumerated8DataObject BV_M_FCTN)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			// Values 0 and 1 of BV_M_FCTN always hide this input, whatever application is chosen.
 			if (((U8DataObject)BV_M_FCTN).Value >= 2)
@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_M_ENAPP = arguments[0] as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_FCTN = arguments[1] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_ENAPP = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_FCTN = _arguments[1] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_M_ENAPP);
 			// Stops without touching visibility when an argument is not available, so the previous

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(_calcInfo);
 
 			switch ((EN_AppEnergy_List.Items)((U8DataObject)BV_M_ENAPP).Value)
 			{
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			EDDEnumerated8DataObject DataObject1 = DataObject as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_ENAPP = arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_ENAPP = _arguments[0] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_M_ENAPP);
 			if (!calcInfo.available) return;

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_ENAPP, EDDEnumerated8DataObject BV_M_FCTN)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			// Uses the same BV_M_FCTN threshold as P_M_TEMP1, so the two inputs switch on and off
 			// together.
@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_M_ENAPP = arguments[0] as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_FCTN = arguments[1] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_ENAPP = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_FCTN = _arguments[1] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_M_ENAPP);
 			// An unavailable argument leaves the current visibility as it is.

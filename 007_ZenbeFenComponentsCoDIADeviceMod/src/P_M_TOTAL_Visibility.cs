@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_RESULT)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			if (((U8DataObject)BV_M_FCTN).Value != 0)
 			{
@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_M_FCTN = arguments[0] as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_RESULT = arguments[1] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_FCTN = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_RESULT = _arguments[1] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(BV_M_FCTN);
 			if (!calcInfo.available) return;

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_L_MLIN, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_RESULT)
 		{
-			FormatLabel u = new FormatLabel();
+			FormatLabel u = new FormatLabel(calcInfo);
 
 			// A BV_M_FCTN of 0 hides the parameter before the result type is looked at.
 			if (((U8DataObject)BV_M_FCTN).Value != 0)
@@ -54,9 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 
 			DataObjectBase DataObject1 = DataObject as DataObjectBase;
-			EDDEnumerated8DataObject BV_L_MLIN = arguments[0] as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_FCTN = arguments[1] as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_M_RESULT = arguments[2] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_L_MLIN = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_FCTN = _arguments[1] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_M_RESULT = _arguments[2] as EDDEnumerated8DataObject;
 
 			// All three arguments must be available; otherwise visibility is left unchanged.
 			calcInfo.CheckArgument(BV_L_MLIN);

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected void SetLabel (DataObjectBase target)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(_calcInfo);
       // Slot numbers here are one based (1 to 5), while the post-edit actions use zero-based
       // indexes (0 to 4).
       p_label.ReplaceParamLabel(target, 1);

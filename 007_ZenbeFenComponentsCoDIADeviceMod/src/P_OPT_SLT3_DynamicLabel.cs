@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected void SetLabel (DataObjectBase target)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(_calcInfo);
       // The one-based number 3 matches zero-based index 2 in the post-edit action for this slot.
       p_label.ReplaceParamLabel(target, 3);
     }

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(calcInfo);
       // The device check comes first, so on device 0x26 the setting stays hidden even while
       // online.
       if (gs.IsDevice(0x26))

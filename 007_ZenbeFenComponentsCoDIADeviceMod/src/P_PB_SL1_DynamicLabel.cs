@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected void SetLabel (DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(_calcInfo);
       EN_DPMasterInOut_List.Items p_mio = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;
       // Only the 8DI and 8DO modes use the bit label. Every other mode, including unlisted ones,
       // gets the byte label.

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(calcInfo);
       // The raw value of the argument is cast directly, so an unlisted or unknown value hides the
       // setting.
       EN_DPMasterInOut_List.Items p_mio = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             , EDDEnumerated8DataObject BV_PB_INOUT
         )
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             EN_DPMasterInOut_List.Items BV_PB_INOUTItems = (EN_DPMasterInOut_List.Items)(BV_PB_INOUT.Value);
             switch (BV_PB_INOUTItems)
             {

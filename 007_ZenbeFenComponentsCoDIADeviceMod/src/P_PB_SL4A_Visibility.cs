@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         //CalcSignature: DataObject, BV_PB_INOUT
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             // Fixed result: the Disabled and Hide branches in DoCalculate are never taken for this
             // slot.
             return EnVisibility.vs_Enabled;
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
         
             DataObjectBase target = DataObject as DataObjectBase;
-            DropDownListDataObject ctx = DataObject as DropDownListDataObject;
+            DataObjectBase ctx = DataObject as DataObjectBase;
 
             Log.Debug(this, "P_PB_SL4A / Visibility");
 

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(_calcInfo);
             var t = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;
             switch (t)
             {

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
         
             DataObjectBase target = DataObject as DataObjectBase;
-            DropDownListDataObject ctx = DataObject as DropDownListDataObject;
+            DataObjectBase ctx = DataObject as DataObjectBase;
             // Skips the hook while the object is being decorated, during an upload or download, or
             // during a restore, so values written in bulk do not count as a user edit.
             if (target.Decorating || IsUpOrDownloadActive() || IsRestoreActive())

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         //CalcSignature: DataObject, BV_PB_INOUT
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel fl = new FormatLabel();
+            FormatLabel fl = new FormatLabel(calcInfo);
             // The enumeration value is read as EN_DPMasterInOut_List.Items; a value with no named
             // item falls into the default branch and hides the slot.
             var t = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             base.DoCalculate(calcInfo);
         
             DataObjectBase target = DataObject as DataObjectBase;
-            DropDownListDataObject ctx = DataObject as DropDownListDataObject;
+            DataObjectBase ctx = DataObject as DataObjectBase;
             EDDEnumerated8DataObject BV_PB_INOUT;
         
             // The first argument must be the bus input/output mode as an EDDEnumerated8DataObject;

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			// Casts the raw enumerated value, so values outside the list still fall to the else
 			// branch.
 			EN_DPMasterInOut_List.Items matLoad = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;

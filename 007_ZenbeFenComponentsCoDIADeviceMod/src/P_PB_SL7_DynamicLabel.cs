@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
 
             EN_DPMasterInOut_List.Items mioValue = (EN_DPMasterInOut_List.Items)BV_PB_INOUT.Value;
             // Only the 8 DI and 8 DO modes map to a single bit; every other mode value, including

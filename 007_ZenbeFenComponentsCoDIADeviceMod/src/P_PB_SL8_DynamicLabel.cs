@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target, EDDEnumerated8DataObject BV_PB_INOUT)
         {
-            FormatLabel formatLabel = new FormatLabel();
+            FormatLabel formatLabel = new FormatLabel(_calcInfo);
             // The mode is read as its raw U8 value and cast to the list enum, so the enum numbers
             // must match the device's enumeration values.
             EN_DPMasterInOut_List.Items itemInOut = (EN_DPMasterInOut_List.Items)((U8DataObject)BV_PB_INOUT).Value;

@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "P_PRESET / ChoiceVisibility");
 
-            var res = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
+            var res = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
             // One flag per entry in the complete list, indexed the same way as res.
             var enableFlags = new bool[target.EnumList.GlobalCount];
 

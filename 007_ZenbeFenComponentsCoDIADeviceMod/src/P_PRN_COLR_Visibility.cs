@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PRN_TYP)
         {
-            FormatLabel myFormat = new FormatLabel();
+            FormatLabel myFormat = new FormatLabel(calcInfo);
 
             // The colour is shown for every printer type except 3, the opposite of the direction
             // rule.

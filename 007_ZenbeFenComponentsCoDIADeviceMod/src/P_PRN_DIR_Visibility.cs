@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PRN_TYP)
         {
-            FormatLabel myFormat = new FormatLabel();
+            FormatLabel myFormat = new FormatLabel(calcInfo);
 
             // The direction is shown only for printer type 3, complementing the colour rule, so
             // exactly one of the two is visible for any type.

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_PRN_TYP)
         {
-            FormatLabel myFormat = new FormatLabel();
+            FormatLabel myFormat = new FormatLabel(calcInfo);
 
             // The target IP is shown only for printer type 1; every other value hides it.
             if (BV_PRN_TYP.Value == 1)

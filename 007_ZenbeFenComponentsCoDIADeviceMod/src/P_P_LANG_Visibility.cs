@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     protected EnVisibility GetVisibility (CalcInfo calcInfo, DataObjectBase target)
     {
-      FormatLabel p_label = new FormatLabel();
+      FormatLabel p_label = new FormatLabel(calcInfo);
       return EnVisibility.vs_Enabled;
     }
 

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_RS_PARTY, EDDEnumerated8DataObject BV_RS_PROT)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 			if (BV_RS_PROT.Value == 2 || BV_RS_PROT.Value == 3)
 			{
 				if (BV_RS_PARTY.Value == 0)

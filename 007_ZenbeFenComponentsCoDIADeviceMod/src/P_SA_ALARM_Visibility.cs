@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_MODE1, EDDEnumerated8DataObject BV_SA_MODE2, EDDEnumerated8DataObject BV_SA_MODE3, EDDEnumerated8DataObject BV_SA_MODE4)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(calcInfo);
 			// Device 38 never shows this setting, whatever the application or modes are.
 			if (gs.IsDevice(38u))
 			{

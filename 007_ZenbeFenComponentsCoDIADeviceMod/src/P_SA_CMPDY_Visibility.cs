@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_ALARM, EDDEnumerated8DataObject BV_SA_MODE1, EDDEnumerated8DataObject BV_SA_MODE2, EDDEnumerated8DataObject BV_SA_MODE3, EDDEnumerated8DataObject BV_SA_MODE4)
         {
-            var      pc_P_SA_CMPDY = new FormatLabel();
+            var      pc_P_SA_CMPDY = new FormatLabel(calcInfo);
             // Device type 38 always hides the parameter, matching the rule that forbids remote
             // alarm on that device.
             if (gs.IsDevice(38u))

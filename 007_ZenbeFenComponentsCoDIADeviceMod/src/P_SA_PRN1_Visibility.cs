@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>Признак видимости</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_MODE1)
         {
-            var FLabel = new FormatLabel();
+            var FLabel = new FormatLabel(calcInfo);
             
             if (BV_SA_MODE1.Value != 0)
             {
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="target">Целевой DataObject</param>
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel FLabel = new FormatLabel();
+            FormatLabel FLabel = new FormatLabel(_calcInfo);
 
             FLabel.ReplaceParamLabel(target, 1);
         }
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>Признак видимости</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_MODE2)
         {
-            var FLabel = new FormatLabel();
+            var FLabel = new FormatLabel(calcInfo);
 
             if (BV_SA_MODE2.Value != 0)
             {
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="target">Целевой DataObject</param>
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel FLabel = new FormatLabel();
+            FormatLabel FLabel = new FormatLabel(_calcInfo);
             FLabel.ReplaceParamLabel(target, 2);
             
         }
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>Признак видимости</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_MODE3)
         {
-            var FLabel = new FormatLabel();
+            var FLabel = new FormatLabel(calcInfo);
             
             if (BV_SA_MODE3.Value != 0)
             {
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="target">Целевой DataObject</param>
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel FLabel = new FormatLabel();
+            FormatLabel FLabel = new FormatLabel(_calcInfo);
             FLabel.ReplaceParamLabel(target, 3);
            
         }
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>Признак видимости</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_OPT_APP, EDDEnumerated8DataObject BV_SA_MODE4)
         {
-            var FLabel = new FormatLabel();
+            var FLabel = new FormatLabel(calcInfo);
 
             if (BV_SA_MODE4.Value != 0)
             {
@@ -543,7 +543,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="target">Целевой DataObject</param>
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel FLabel = new FormatLabel();
+            FormatLabel FLabel = new FormatLabel(_calcInfo);
             FLabel.ReplaceParamLabel(target, 4);
 
         }
@@ -588,7 +588,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated8DataObject BV_SA_MODE1, EDDEnumerated8DataObject BV_SA_MODE2, 
             EDDEnumerated8DataObject BV_SA_MODE3, EDDEnumerated8DataObject BV_SA_MODE4)
         {
-            var FLabel = new FormatLabel();
+            var FLabel = new FormatLabel(calcInfo);
 
             if ((BV_SA_MODE1.Value > 1 )
                 || (BV_SA_MODE2.Value > 1)

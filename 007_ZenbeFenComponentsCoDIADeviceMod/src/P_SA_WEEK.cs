@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject BV_SA_MODE4)
 		{
 			// declaration block
-			FormatLabel FL_0 = new FormatLabel();
+			FormatLabel FL_0 = new FormatLabel(calcInfo);
 
 			// The week parameter is shown if any of the four mode parameters holds 18. Otherwise
 			// it is hidden, never shown locked.
@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
 		{
 			// declaration block
-			FormatLabel FL_0 = new FormatLabel();
+			FormatLabel FL_0 = new FormatLabel(calcInfo);
 
 			return EnVisibility.vs_Enabled;
 		}
@@ -620,7 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SNTP)
 		{
 			// declaration block
-			FormatLabel FL_0 = new FormatLabel();
+			FormatLabel FL_0 = new FormatLabel(calcInfo);
 
 			if (BV_SNTP.Value==1/*Enabled*/)
 			{
@@ -680,7 +680,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated8DataObject BV_SNTP)
 		{
 			// declaration block
-			FormatLabel FL_0 = new FormatLabel();
+			FormatLabel FL_0 = new FormatLabel(calcInfo);
 
 			// While SNTP and DHCP are both 1, the DHCP-provided SNTP entry is shown read-only. In
 			// every other case it is hidden, and it is never editable.

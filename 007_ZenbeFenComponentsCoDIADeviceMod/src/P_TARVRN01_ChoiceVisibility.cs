@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case (EN_SendTo_List.Items.to_Email_5):
                     // The device check comes first in the &&, so on other devices the address
                     // string is never read.
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR6.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR6.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_6):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR7.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR7.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_7):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR8.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR8.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_8):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR9.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR9.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_9):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR10.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR10.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_10):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR11.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR11.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_11):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR12.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR12.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_12):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR13.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR13.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_13):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR14.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR14.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_14):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR15.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR15.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_15):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR16.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR16.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_16):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR17.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR17.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_17):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR18.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR18.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_18):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR19.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR19.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         return EnVisibility.vs_Hide;
                     }
                 case (EN_SendTo_List.Items.to_Email_19):
-                    if (Formulas.IsDevice(47u) && BV_EM_ADR20.Value.Length > 0)
+                    if (gs.IsDevice(47u) && BV_EM_ADR20.Value.Length > 0)
                     {
                         return EnVisibility.vs_Enabled;
                     }

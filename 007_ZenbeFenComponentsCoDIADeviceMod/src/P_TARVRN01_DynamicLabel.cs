@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase target)
         {
-            FormatLabel label = new FormatLabel();
+            FormatLabel label = new FormatLabel(_calcInfo);
             label.ReplaceParamLabel(target, 1);
         }
         public override void DoCalculate(CalcInfo calcInfo)

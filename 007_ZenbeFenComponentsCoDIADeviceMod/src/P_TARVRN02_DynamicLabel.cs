@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected void SetLabel(DataObjectBase   target)
         {
-           FormatLabel l = new FormatLabel();
+           FormatLabel l = new FormatLabel(_calcInfo);
            // The number 2 is fixed here, so this rule fits only the parameter it is attached to.
            // Another parameter needs its own rule with its own number.
            l.ReplaceParamLabel(target, 2);

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase  target,EDDEnumerated8DataObject BV_TA_AUSL , EDDEnumerated8DataObject BV_TARVR02)
         {
 
-           FormatLabel l = new FormatLabel();
+           FormatLabel l = new FormatLabel(calcInfo);
            // Either argument being zero is enough to hide the target; only when both are non-zero
            // does it fall through to enabled. This method never returns vs_Disabled, so that
            // switch case is unreachable from here.

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{ 
 		protected void SetLabel(DataObjectBase target) 
 		{ 
-			var lab = new FormatLabel(); 
+			var lab = new FormatLabel(_calcInfo); 
 
 			// The 3 is passed through unchanged as the ReplaceParamLabel argument for this
 			// parameter.

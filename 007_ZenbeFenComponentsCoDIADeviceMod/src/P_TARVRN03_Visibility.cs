@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{ 
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_AUSL, EDDEnumerated8DataObject BV_TARVR03) 
 		{ 
-			var lab = new FormatLabel(); 
+			var lab = new FormatLabel(calcInfo); 
 
 			// Either setting at zero hides the parameter, so both must be non-zero to reach
 			// vs_Enabled. With the shown code vs_Disabled never comes back.

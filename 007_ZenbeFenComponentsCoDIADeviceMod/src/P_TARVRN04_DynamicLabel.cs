@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA.Builder", "4.1.15.16---(var)_timestamp_6.7.2021_(dll)_Version_4.2.57.13749")]
 		protected void SetLabel(DataObjectBase target)
 		{
-			FormatLabel formatLabel = new FormatLabel();
+			FormatLabel formatLabel = new FormatLabel(_calcInfo);
 			formatLabel.ReplaceParamLabel(target, 4);
 		}
 

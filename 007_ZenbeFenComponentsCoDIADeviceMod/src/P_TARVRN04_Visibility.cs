@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA.Builder", "4.1.15.16---(var)_timestamp_6.7.2021_(dll)_Version_4.2.57.13749")]
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_AUSL, EDDEnumerated8DataObject BV_TARVR04)
 		{
-			FormatLabel ll = new FormatLabel();
+			FormatLabel ll = new FormatLabel(calcInfo);
 			if (((U8DataObject)BV_TA_AUSL).Value == 0 || ((U8DataObject)BV_TARVR04).Value == 0)
 			{
 				return EnVisibility.vs_Hide;

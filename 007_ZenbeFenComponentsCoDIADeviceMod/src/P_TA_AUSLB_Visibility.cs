@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_AUSL)
         {
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
             if (BV_TA_AUSL.Value < (byte)41)
             {
                 return EnVisibility.vs_Hide;

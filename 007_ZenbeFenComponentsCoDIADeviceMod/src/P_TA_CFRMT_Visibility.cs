@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_CNFRM)
         {
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
             if (BV_TA_CNFRM.Value != (byte)1)
             {
                 return EnVisibility.vs_Hide;

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_TA_VERNR)
         {
-            FormatLabel FL = new FormatLabel();
+            FormatLabel FL = new FormatLabel(calcInfo);
             if (BV_TA_VERNR.Value > 1)
             {
                 return EnVisibility.vs_Enabled;

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected void SetLabel(DataObjectBase target)
         {
-            var fl = new FormatLabel();
+            var fl = new FormatLabel(_calcInfo);
             fl.ReplaceParamLabel(target, 8);
         }
 

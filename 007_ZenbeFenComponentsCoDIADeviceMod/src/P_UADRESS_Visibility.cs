@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_RS_PROT, EDDEnumerated8DataObject BV_RS_TYP)
         {
-            FormatLabel text = new FormatLabel();
+            FormatLabel text = new FormatLabel(calcInfo);
 
             if (BV_RS_TYP.Value == 1)
             {

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SC_GUARD)
         {
-            FormatLabel text = new FormatLabel();
+            FormatLabel text = new FormatLabel(calcInfo);
 
             if (BV_SC_GUARD.Value == 2)
             {

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
 
-            new FormatLabel();
+            new FormatLabel(calcInfo);
 
             // Built from the complete list rather than the filtered one, so that every array index
             // lines up with the global item index.

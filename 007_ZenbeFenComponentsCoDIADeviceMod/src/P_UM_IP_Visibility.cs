@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SC_GUARD, EDDEnumerated8DataObject BV_UM_ADMIN)
         {
-            FormatLabel text = new FormatLabel();
+            FormatLabel text = new FormatLabel(calcInfo);
 
             // Both conditions must hold. A guard of 2 with an admin value other than 1 still hides
             // the setting.

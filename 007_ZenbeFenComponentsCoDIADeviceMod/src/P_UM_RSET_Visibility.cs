@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel text = new FormatLabel();
+            FormatLabel text = new FormatLabel(calcInfo);
 
             // This always returns vs_Hide, so the Enabled and Disabled branches below are never
             // reached.

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel text = new FormatLabel();
+            FormatLabel text = new FormatLabel(calcInfo);
             // This always returns vs_Enabled, so online state alone decides visibility.
             return EnVisibility.vs_Enabled;
         }

@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		// The number passed here is the one written into the label, and it matches the number in
 		// the class name.
 		formatLabel.ReplaceParamLabel(target, 11);
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 12);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 13);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 14);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 15);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 16);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 17);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 18);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -467,7 +467,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 19);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -511,7 +511,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 20);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -568,7 +568,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		// Relay labels use the relay number, 1 to 4, not an offset value.
 		formatLabel.ReplaceParamLabel(target, 1);
 	}
@@ -617,7 +617,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 2);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -665,7 +665,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 3);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -713,7 +713,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	protected void SetLabel(DataObjectBase target)
 	{
-	 FormatLabel formatLabel = new FormatLabel();
+	 FormatLabel formatLabel = new FormatLabel(_calcInfo);
 		formatLabel.ReplaceParamLabel(target, 4);
 	}
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -739,7 +739,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_AUSL, EDDEnumerated8DataObject BV_TARVR01)
 		{
 			/* <GeneratedHint> */
-			FormatLabel formatLabel1 = new FormatLabel();
+			FormatLabel formatLabel1 = new FormatLabel(calcInfo);
 			/* </GeneratedHint> */
 		if (BV_TA_AUSL.Value == U8.Parse("0") || BV_TARVR01.Value == U8.Parse("0")) {
 				// A zero in either selection is enough to hide the setting.

@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject curr = DataObject as EDDEnumerated8DataObject;
 			DataObjectBase dobj = DataObject as DataObjectBase;
-			FormatLabel label = new FormatLabel();
+			FormatLabel label = new FormatLabel(calcInfo);
 {
 			// The text array is built over the complete list, not only the valid items, so relays
 			// 7 to 12 get their numbers even when they are hidden.

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_BAT_CNT, EDDEnumerated8DataObject BV_OPT_APP)
 		{	
-			FormatLabel label = new FormatLabel();
+			FormatLabel label = new FormatLabel(calcInfo);
 			if (gs.IsDevice(38)){
 				return EnVisibility.vs_Hide;
 			}
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject curr = DataObject as EDDEnumerated8DataObject;
 			DataObjectBase dobj = DataObject as DataObjectBase;
-			FormatLabel label = new FormatLabel();
+			FormatLabel label = new FormatLabel(calcInfo);
 {
 			EnumItemsList comList = new EnumItemsList(curr.EnumList.GetCompleteList());
 			LocalizedString[] completeList = new LocalizedString [comList.GlobalCount];

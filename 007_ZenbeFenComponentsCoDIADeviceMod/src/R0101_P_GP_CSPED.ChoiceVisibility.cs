@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			base.DoCalculate(calcInfo);
 			EDDEnumerated8DataObject curr = DataObject as EDDEnumerated8DataObject;
 			DataObjectBase dobj = DataObject as DataObjectBase;
-			FormatLabel label = new FormatLabel();
+			FormatLabel label = new FormatLabel(calcInfo);
 {
 			EnumItemsList comList = new EnumItemsList(curr.EnumList.GetCompleteList());
 			LocalizedString[] completeList = new LocalizedString [comList.GlobalCount];

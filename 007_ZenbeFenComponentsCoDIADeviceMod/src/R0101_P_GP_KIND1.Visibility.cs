@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_GP_VAL1)
 		{	
-			FormatLabel label = new FormatLabel();
+			FormatLabel label = new FormatLabel(calcInfo);
 			if(BV_GP_VAL1.Value != 0)
 			{
 					return EnVisibility.vs_Enabled;

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL)
         {
-            FormatLabel formater = new FormatLabel();
+            FormatLabel formater = new FormatLabel(calcInfo);
 
             switch ((EN_SignalKind_List.Items) BV_AV_SIGNL.Value)
             {
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_SIGNL)
         {
-            FormatLabel formater = new FormatLabel();
+            FormatLabel formater = new FormatLabel(calcInfo);
 
             switch ((EN_SignalKind_List.Items) BV_AV_SIGNL.Value)
             {
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_HART, EDDEnumerated8DataObject BV_AV_SIGNL)
         {
-            FormatLabel formater = new FormatLabel();
+            FormatLabel formater = new FormatLabel(calcInfo);
 
             switch ((EN_SignalKind_List.Items) BV_AV_SIGNL.Value)
             {
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_AV_MBTYP, EDDEnumerated8DataObject BV_AV_MWT, EDDEnumerated8DataObject BV_AV_SIGNL)
         {
-            FormatLabel formater = new FormatLabel();
+            FormatLabel formater = new FormatLabel(calcInfo);
 
             switch ((EN_SignalKind_List.Items) BV_AV_SIGNL.Value)
             {

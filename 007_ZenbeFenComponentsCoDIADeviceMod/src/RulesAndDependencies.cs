@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            var format = new FormatLabel();
+            var format = new FormatLabel(_calcInfo);
             return EnVisibility.vs_Enabled;
         }
 
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_CANCHGDT)
         {
-            var format = new FormatLabel();
+            var format = new FormatLabel(_calcInfo);
             // Only the value 1 shows this menu. Every other value, including 0, hides it
             // completely, so it is neither visible nor printed.
             return BV_CANCHGDT.Value == 1 ? EnVisibility.vs_Enabled : EnVisibility.vs_Hide;
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_CANCHGDT)
         {
-            var format = new FormatLabel();
+            var format = new FormatLabel(_calcInfo);
             // Same rule as the date and time sequence above: value 1 shows the menu, any other
             // value hides it and keeps it out of printouts.
             return BV_CANCHGDT.Value == 1 ? EnVisibility.vs_Enabled : EnVisibility.vs_Hide;
@@ -355,7 +355,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            var format = new FormatLabel();
+            var format = new FormatLabel(_calcInfo);
             return EnVisibility.vs_Enabled;
         }
 
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB, EDDEnumerated8DataObject BV_OPT_SLT1, EDDEnumerated8DataObject BV_OPT_SLT2, EDDEnumerated8DataObject BV_OPT_SLT3, EDDEnumerated8DataObject BV_OPT_SLT4, EDDEnumerated8DataObject BV_OPT_SLT5)
         {
-            var format = new FormatLabel();
+            var format = new FormatLabel(_calcInfo);
             // Any nonzero BV_OPT_FB shows the menu without looking at the slots.
             if (BV_OPT_FB.Value != 0)
                 return EnVisibility.vs_Enabled;

@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>The appropriate visibility</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SZNZMODE)
         {
-            FormatLabel formatedLabelHelper = new FormatLabel();
+            FormatLabel formatedLabelHelper = new FormatLabel(calcInfo);
 
             // Manual and Auto show the date read-only. Any other mode, or an unknown value, hides
             // it.
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>The appropriate visibility</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SZNZMODE)
         {
-            FormatLabel formatedLabelHelper = new FormatLabel();
+            FormatLabel formatedLabelHelper = new FormatLabel(calcInfo);
 
             // Manual mode makes this parameter editable, Auto shows it read-only, and other modes
             // hide it.
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>The appropriate visibility</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target)
         {
-            FormatLabel formatedLabelHelper = new FormatLabel();
+            FormatLabel formatedLabelHelper = new FormatLabel(calcInfo);
             // The mode selector itself is always visible and editable. No dependency is read.
             return EnVisibility.vs_Enabled;
         }
@@ -508,7 +508,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>The appropriate visibility</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_SZNZMODE)
         {
-            FormatLabel formatedLabelHelper = new FormatLabel();
+            FormatLabel formatedLabelHelper = new FormatLabel(calcInfo);
 
             // The region applies only in Auto mode. Manual mode and any other mode hide it.
             switch ((EN_SZNZ_Mode_List.Items)BV_SZNZMODE.Value)
@@ -637,7 +637,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <returns>The appropriate visibility</returns>
         protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDEnumerated8DataObject BV_TA_AUSL)
         {
-            FormatLabel formatedLabelHelper = new FormatLabel();
+            FormatLabel formatedLabelHelper = new FormatLabel(calcInfo);
 
             // Value 0 of BV_TA_AUSL hides the parameter. Any non-zero value makes it editable.
             if (BV_TA_AUSL.Value == 0)

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_FB)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // Only option value 2 shows the menu. Every other value, including 0, hides it and
             // leaves it out of printing.
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // LocalInstanceNumber counts from zero, so one is added to label menus from 1.
             // Instance 0 gets 1 and instance 3 gets 4.
             format.AddNumberToMenu(target, target.LocalInstanceNumber + 1);
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_OPT_APP)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // Any nonzero option value shows the menu; only 0 hides it.
             if (BV_OPT_APP.Value != 0)
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // On this variant only the first four instances (numbers 0 to 3) are shown. Instance 4
             // and every higher one are hidden and not printed. Other variants show every instance.
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
             // The active mark is added only when the channel name lookup returns true. If it
             // returns false, the menu keeps what the lookup produced and gets no mark, even when
             // the function is set.
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_M_FCTN, EDDEnumerated8DataObject BV_M_RESULT)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // If the function is zero, the result value is not read at all and the menu is hidden.
             if (BV_M_FCTN.Value != 0)
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
         }
 
         public override void DoCalculate(CalcInfo calcInfo)
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 _defaultText = target.Label.Value;
             }
 
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
         }
 
         public override void DoCalculate(CalcInfo calcInfo)
@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_L_MLIN)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // Only value 1 shows the menu. Value 0 and every value above 1 hide it.
             if (BV_L_MLIN.Value == 1)
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target, EDDEnumerated8DataObject BV_SA_MODE1, EDDEnumerated8DataObject BV_SA_MODE2, EDDEnumerated8DataObject BV_SA_MODE3, EDDEnumerated8DataObject BV_SA_MODE4)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // On this device variant the menu is always hidden and not printed, even if one of the
             // four modes is set.
@@ -565,7 +565,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected EnVisibility GetVisibility(DataObjectBase target)
         {
-            FormatLabel format = new FormatLabel();
+            FormatLabel format = new FormatLabel(_calcInfo);
 
             // On this variant instances 0 to 29 are shown and instance 30 and above are hidden, so
             // 30 menus remain. Other variants show every instance.

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x25, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x26, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x27, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x28, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x29, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x2A, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x2B, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x2C, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x2D, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33, 0x2E, 0), 
-				new ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
+				new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Communication), 
 				new EDDStringSizeAttribute(22), 
 				new ConstantStringDefaultAttribute(""), 
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"), 

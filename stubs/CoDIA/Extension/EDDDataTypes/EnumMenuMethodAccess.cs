@@ -377,5 +377,22 @@ namespace CoDIA.Extension.EDDDataTypes
         Private,
         eAccessIfDeviceOnline,
         METHOD_WRITE_SEND,
+        // Named by part 007.
+        Active,
+        AllCollections,
+        EDD_MENU_ACCESS_AUTO,
+        EnabledMethodAccess,
+        EnumMenuMethodAccess_Rd,
+        EnumMenuMethodAccess_WrIf,
+        Enum_READ,
+        M_VIEW,
+        NoAction,
+        ObtainAtAllAccess,
+        READ_TYPE,
+        ReadWriteEnabled,
+        Service,
+        Yes,
+        // Named by part 007.
+        ReadWriteLocal,
     }
 }

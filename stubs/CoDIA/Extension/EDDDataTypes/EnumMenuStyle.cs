@@ -1211,5 +1211,10 @@ namespace CoDIA.Extension.EDDDataTypes
         // Named by part 008.
         IndicatedList,
         Raw,
+        // Named by part 007.
+        Activity,
+        EDD_MENU_STYLE_STANDARD,
+        EnumMenuStyle_DataSync,
+        Enum_SUBMENU,
     }
 }

@@ -153,6 +153,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The text of the last error a rule set on the object.</summary>
         public LocalizedString ErrorHelp { get; set; }
 
+        /// <summary>The instance of an array element, as a communication address takes it (counts from 1).</summary>
+        public const Placeholder Instanced = Placeholder.Instance;
+
         /// <summary>The mark a placeholder leaves in an address or label until the object is placed in an
         /// array of containers: "{+0}" (the element's index) or "{+1}" (its number, counted from 1).</summary>
         public static string PlaceholderToken(Placeholder placeholder) { return placeholder == Placeholder.ArrayIndex ? "{+0}" : "{+1}"; }
