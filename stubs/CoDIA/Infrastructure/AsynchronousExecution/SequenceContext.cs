@@ -10,7 +10,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     {
         public enum SequenceExecutionState { NotStarted, Success, Initializing, Started, Running, Complete, Finished, TerminateRequested, ExecutingSynchronous, WaitingToActivate, End, Executing, EmbeddedInSupersequence, Done, StandBy, EXECUTION_SYNCHRONIZED, EXECUTION_FINISHED, Active, Executed,
             // Other names of the same states.
-            IsRunning = Running, IsFinished = Finished, Completed = Complete, }
+            IsRunning = Running, IsFinished = Finished, Completed = Complete, STATE_RUNNING = Running, STATE_PROCESSOK = Success, Position0 = Started, SequenceSuccessfulFinished = Success, 
+            // Named by part 018: a step done, the sequence goes on.
+            Intermediate = Running, }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;

@@ -10,6 +10,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ParameterMenuListItem(short index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(ushort index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(Placement placement, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
+        /// <summary>The form whose place is given as a qualifier value too.</summary>
+        public ParameterMenuListItem(MenuListItemAttribute place, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public override string Kind { get { return "parameter"; } }
     }
 }

@@ -98,8 +98,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });
         }
 
-        /// <summary>Sets a parameter (in an open online session the value goes to the device).</summary>
-        public void WriteParameter(object parameter, CoDIAValue value, EButtonType button = EButtonType.Next)
+        /// <summary>Sets a parameter (in an open online session the value goes to the device); whether it was written.</summary>
+        public bool WriteParameter(object parameter, CoDIAValue value, EButtonType button = EButtonType.Next)
         {
             var d = parameter as DataObjectBase;
             bool ok = false;
@@ -107,6 +107,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             catch (System.Exception e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, "write " + d?.Name + ": " + e.Message); }
             OnParameterWritten(d, button, ok);
             _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });
+            return ok;
         }
     }
 }
