@@ -1,0 +1,17 @@
+// Copied from part 017 (src/Copied/From004_Online_DisplayOperationPage_169684237_1654082446_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
+{
+    class Online_DisplayOperationPage_169684237_1654082446_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList ( )
+        {
+            var listItems = new MenuListItem[1];
+            listItems [ 0 ] = new ParameterMenuListItem ( "STD_LockingState_1" );
+            return listItems;
+        }
+    }
+}

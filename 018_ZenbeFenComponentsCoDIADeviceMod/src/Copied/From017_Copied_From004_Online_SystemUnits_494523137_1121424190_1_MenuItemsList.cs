@@ -1,0 +1,18 @@
+// Copied from part 017 (src/Copied/From004_Online_SystemUnits_494523137_1121424190_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
+{
+	internal class Online_SystemUnits_494523137_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] items = new MenuListItem[]
+			{
+				new MenuMenuListItem("Online_SystemUnitsPage_1428311663_494523137_1")
+			};
+			return items;
+		}
+	}
+}

@@ -1,0 +1,38 @@
+// Copied from part 017 (src/Copied/From004_Root_DiagnosticPageContent_Maintenance_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
+using ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B.GeneratedConstants;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.ExchangeObjects;
+using CoDIA.Extension.ExchangeObjects.BuildingBlocks;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
+{
+	internal class Root_DiagnosticPageContent_Maintenance_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// 13 = image + column break + label + 5 pairs of entries (3 + 10).
+			MenuListItem[] output = new MenuListItem[13];
+
+			output[0] = new ImageMenuListItem("FMCS_Maintenance_DiagnosticImage");
+			output[1] = new ColumnbreakMenuListItem(0);
+			output[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "4f7b4a23-2b3d-04d2-bbaa-f2edcde89ddb", "Maintenance required (M)", "Maintenance"));
+			// Entries come in pairs, item then its "_MI" companion; adding a sixth item takes two
+			// slots and a larger array.
+			output[3] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local");
+			output[4] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local_MI");
+			output[5] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local");
+			output[6] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local_MI");
+			output[7] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local");
+			output[8] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local_MI");
+			output[9] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local");
+			output[10] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local_MI");
+			output[11] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local");
+			output[12] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local_MI");
+			return output;
+		}
+	}
+}

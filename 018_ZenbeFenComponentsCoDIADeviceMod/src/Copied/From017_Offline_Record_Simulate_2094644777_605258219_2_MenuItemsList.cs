@@ -1,0 +1,18 @@
+// Copied from part 017 (src/Offline_Record_Simulate_2094644777_605258219_2_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.Constants;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Miscellaneous;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
+{
+	class Offline_Record_Simulate_2094644777_605258219_2_MenuItemsList : IEDDMenuItemsListProvider {
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIPA_SimulateValueDigital_2");
+			menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DIPA_SimulateStatus_2");
+			return menuItems;
+		}
+	}
+}

@@ -1,0 +1,73 @@
+// Copied from part 017 (src/Written/FromSiblings_017_MenuItems_2.cs): classes the model names that stand there, internal, where no reference can serve.
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
+{
+    internal class Offline_AnalogInput_X_Page4_1326931350_568677807_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+              MenuListItem[] menusItems = new MenuListItem[13];
+      
+              menusItems[0] = new ParameterMenuListItem("AIPA_AlarmHys_1");
+              menusItems[1] = new ParameterMenuListItem("AIPA_HiHiLim_1");
+              menusItems[2] = new ParameterMenuListItem("AIPA_HiLim_1");
+              menusItems[3] = new ParameterMenuListItem("AIPA_LoLim_1");
+              menusItems[4] = new ParameterMenuListItem("AIPA_LoLoLim_1");
+              menusItems[5] = new ParameterMenuListItem("AIPA_HiHiAlmValue_4");
+              menusItems[6] = new ParameterMenuListItem("AIPA_HiHiAlmState_4");
+              menusItems[7] = new ParameterMenuListItem("AIPA_HiAlmValue_4");
+              menusItems[8] = new ParameterMenuListItem("AIPA_HiAlmState_4");
+              menusItems[9] = new ParameterMenuListItem("AIPA_LoAlmValue_4");
+              menusItems[10] = new ParameterMenuListItem("AIPA_LoAlmState_4");
+              menusItems[11] = new ParameterMenuListItem("AIPA_LoLoAlmValue_4");
+              menusItems[12] = new ParameterMenuListItem("AIPA_LoLoAlmState_4");
+            return menusItems;
+        }
+    }
+
+    internal class Offline_AnalogInput_X_Page4_1326931350_568677807_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+              MenuListItem[] menusItems = new MenuListItem[13];
+      
+              menusItems[0] = new ParameterMenuListItem("AIPA_AlarmHys_2");
+              menusItems[1] = new ParameterMenuListItem("AIPA_HiHiLim_2");
+              menusItems[2] = new ParameterMenuListItem("AIPA_HiLim_2");
+              menusItems[3] = new ParameterMenuListItem("AIPA_LoLim_2");
+              menusItems[4] = new ParameterMenuListItem("AIPA_LoLoLim_2");
+              menusItems[5] = new ParameterMenuListItem("AIPA_HiHiAlmValue_4");
+              menusItems[6] = new ParameterMenuListItem("AIPA_HiHiAlmState_4");
+              menusItems[7] = new ParameterMenuListItem("AIPA_HiAlmValue_4");
+              menusItems[8] = new ParameterMenuListItem("AIPA_HiAlmState_4");
+              menusItems[9] = new ParameterMenuListItem("AIPA_LoAlmValue_4");
+              menusItems[10] = new ParameterMenuListItem("AIPA_LoAlmState_4");
+              menusItems[11] = new ParameterMenuListItem("AIPA_LoLoAlmValue_4");
+              menusItems[12] = new ParameterMenuListItem("AIPA_LoLoAlmState_4");
+            return menusItems;
+        }
+    }
+
+    internal class Offline_AnalogInput_X_Page4_1326931350_568677807_3_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+              MenuListItem[] menusItems = new MenuListItem[13];
+      
+              menusItems[0] = new ParameterMenuListItem("AIPA_AlarmHys_3");
+              menusItems[1] = new ParameterMenuListItem("AIPA_HiHiLim_3");
+              menusItems[2] = new ParameterMenuListItem("AIPA_HiLim_3");
+              menusItems[3] = new ParameterMenuListItem("AIPA_LoLim_3");
+              menusItems[4] = new ParameterMenuListItem("AIPA_LoLoLim_3");
+              menusItems[5] = new ParameterMenuListItem("AIPA_HiHiAlmValue_3");
+              menusItems[6] = new ParameterMenuListItem("AIPA_HiHiAlmState_3");
+              menusItems[7] = new ParameterMenuListItem("AIPA_HiAlmValue_3");
+              menusItems[8] = new ParameterMenuListItem("AIPA_HiAlmState_3");
+              menusItems[9] = new ParameterMenuListItem("AIPA_LoAlmValue_3");
+              menusItems[10] = new ParameterMenuListItem("AIPA_LoAlmState_3");
+              menusItems[11] = new ParameterMenuListItem("AIPA_LoLoAlmValue_3");
+              menusItems[12] = new ParameterMenuListItem("AIPA_LoLoAlmState_3");
+            return menusItems;
+        }
+    }
+}
