@@ -26,13 +26,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // leaves a null slot, an extra one throws IndexOutOfRangeException.
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[9];
                 retVal[0] = new ConstantStringDefaultAttribute(
-                    stringDefault: "DefaultTag"
+                    "DefaultTag"
                 );
                 // The pattern allows 1 to 36 characters, matching the EDD string size of 36 below;
                 // change both together or the regex and the stored length disagree. An empty tag
                 // fails the pattern.
                 retVal[1] = new ConstantStringValidationRegexAttribute(
-                    stringValidationRegex: ".{1,36}"
+                    ".{1,36}"
                 );
                 // Without this constraint the regex above is only declared, never applied;
                 // StringRegexValidationMatchRule is what evaluates it.
@@ -40,34 +40,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     typeof(StringRegexValidationMatchRule)
                 );
                 retVal[3] = new ConstantLabelAttribute(
-                    resourceAssemblyName: "DeviceModelResources",
+                    "DeviceModelResources",
                     referenceIdentifier: "Tag",
                     xmlTagValue: "d9041177-1b95-4aca-ba2d-94e028df38ee",
                     shortLabel: "Tag",
                     longLabel: "DTM Tag"
                 );
                 retVal[4] = new ConstantHelpAttribute(
-                    resourceAssemblyName: "DeviceModelResources",
+                    "DeviceModelResources",
                     referenceIdentifier: "TagHelp",
                     xmlTagValue: "a037f054-bfff-44b4-be76-dfa24215175a",
                     toolTipDescription: "This is the device tag",
                     helpText: "Tag of business object"
                 );
                 retVal[5] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
                 );
                 retVal[6] = new ConstantEDDVariableStyleAttribute(
-                    eDDVariableStyle: "userspecific style"
+                    "userspecific style"
                 );
                 // The tag is read from and written to the device at index 3, subindex 20, with
                 // encoding 0.
                 retVal[7] = new CommunicationConfigCDIReadWriteAttribute(
-                    m_Index:   3,
+                    3,
                     m_Subindex: 20,
                     m_Encoding: 0
                 );
                 retVal[8] = new EDDStringSizeAttribute(
-                    edd_string_size:   36
+                    36
                 );
             return retVal;
         }
@@ -84,14 +84,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
                 retVal[0] = new DeviceReadableWritableAttribute(
-                    isReadable:   true
+                    true
                 ,   isWritable:   true
                 );
                 retVal[1] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
                 );
                 retVal[2] = new ConstantI32DefaultAttribute(
-                    i32_Default: 32959
+                    32959
                 );
                 retVal[3] = new NoConstraintsAttribute();
             return retVal;
@@ -105,18 +105,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[5];
                 retVal[0] = new DeviceReadableWritableAttribute(
-                    isReadable:   true
+                    true
                 ,   isWritable:   true
                 );
                 retVal[1] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
                 );
                 retVal[2] = new ConstantU8DefaultAttribute(
-                    byteDefault:   0
+                    0
                 );
                 retVal[3] = new NoConstraintsAttribute();
                 retVal[4] = new DependencyAttribute(
-                    functionHandlingType: typeof(LocalPresetIsExecuted_Visibility)
+                    typeof(LocalPresetIsExecuted_Visibility)
                 );
             return retVal;
         }
@@ -129,10 +129,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[3];
                 retVal[0] = new NoConstraintsAttribute();
                 retVal[1] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
                 );
                 retVal[2] = new ConstantU16DefaultAttribute(
-                    u16_Default:   4413
+                    4413
                 );
             return retVal;
         }
@@ -145,10 +145,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[3];
                 retVal[0] = new NoConstraintsAttribute();
                 retVal[1] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
                 );
                 retVal[2] = new ConstantU16DefaultAttribute(
-                    u16_Default:   4519
+                    4519
                 );
             return retVal;
         }
@@ -161,10 +161,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[3];
                 retVal[0] = new ConstantU16DefaultAttribute(
-                    u16_Default:   33111
+                    33111
                 );
                 retVal[1] = new ConstantEDDEnumeratedListAttribute(
-                    enumeratedList:   typeof(UDL_Status_List)
+                    typeof(UDL_Status_List)
                 );
                 retVal[2] = new ConstraintAttribute(
                     typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
@@ -180,10 +180,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[3];
                 retVal[0] = new ConstantU16DefaultAttribute(
-                    u16_Default:   33114
+                    33114
                 );
                 retVal[1] = new DynamicEDDEnumeratedListAttribute(
-                    enumeratedList: typeof(UDL_OperationCode_List)
+                    typeof(UDL_OperationCode_List)
                 );
                 retVal[2] = new ConstraintAttribute(
                     typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
@@ -199,10 +199,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[3];
                 retVal[0] = new ConstantU16DefaultAttribute(
-                    u16_Default:   1
+                    1
                 );
                 retVal[1] = new DynamicEDDBitEnumeratedListAttribute(
-                    eDDBitEnumeratedList: typeof( UDLFeature_BitList )
+                    typeof( UDLFeature_BitList )
                 );
                 retVal[2] = new ConstraintAttribute(
                     typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule )
@@ -219,14 +219,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[5];
                 retVal[0] = new NoConstraintsAttribute();
                 retVal[1] = new DeviceReadableWritableAttribute(
-                    isReadable:   true
+                    true
                 ,   isWritable:   false
                 );
                 retVal[2] = new ConstantU16DefaultAttribute(
-                    u16_Default:   0
+                    0
                 );
                 retVal[3] = new ConstantEDDEnumeratedListAttribute(
-                    enumeratedList:   typeof(DownloadDataset_ENUM16)
+                    typeof(DownloadDataset_ENUM16)
                 );
                 retVal[4] = new ConstraintAttribute(
                     typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
@@ -248,23 +248,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // Two DependencyAttribute entries sit in this array, IsLockedParameter here and
                 // P_ABW_HN_ChoiceText at the end; both stay attached to the same parameter.
                 retVal[0] = new DependencyAttribute(
-                    functionHandlingType: typeof(IsLockedParameter)
+                    typeof(IsLockedParameter)
                 );
                 retVal[1] = new CommunicationConfigCDIReadWriteAttribute(
-                    m_Index:   50,
+                    50,
                     m_Subindex: 0,
                     m_Encoding: 0
                 );
                 retVal[2] = new ConstantEDDVariableClassAttribute(
-                    eDDVariableClass: global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
+                    global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
                 );
                 retVal[3] = new ConstantU8DefaultAttribute(
-                    byteDefault:   0
+                    0
                 );
                 // The enum list is dynamic, so the allowed choices are not fixed here; the default
                 // byte 0 passes EDDEnumValidationRule only while 0 is among the list's entries.
                 retVal[4] = new DynamicEDDEnumeratedListAttribute(
-                    enumeratedList:   typeof(EN_WW_HN_List)
+                    typeof(EN_WW_HN_List)
                 );
                 retVal[5] = new ConstraintAttribute(
                     typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
@@ -272,14 +272,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // The help text and short label are given inline in German; the helpText and
                 // longLabel fields hold resource identifiers instead.
                 retVal[6] = new ConstantHelpAttribute(
-                    resourceAssemblyName: "DeviceModelResources"
+                    "DeviceModelResources"
                 ,	referenceIdentifier: "2568"
                 ,	xmlTagValue: "76ba6150-21da-4336-8ee2-92a86c41360c"
                 ,	toolTipDescription: "Die Ermittlung der Höchst- und Niedrigstwerte der Analogkanäle erfolgt aus den aktuellen Momentanwerten oder aus den ¼-stündlichen Mittelwerten.Hinweis: die Höchst- und Niedrigstwerte werden für alle aktiven Analogkanäle ermittelt."
                 ,	helpText: "2568"
                 );
                 retVal[7] = new ConstantLabelAttribute(
-                    resourceAssemblyName: "DeviceModelResources"
+                    "DeviceModelResources"
                 ,	referenceIdentifier: "2565"
                 ,	xmlTagValue: "fbfa9a44-869c-4263-9ac7-4e35c19d3d64"
                 ,	shortLabel: "Höchst- und Niedrigstw."
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		            new string[]{"$.Parameters.P_OPT_APP"}
                 );
                 retVal[9] = new DependencyAttribute(
-                    functionHandlingType: typeof(P_ABW_HN_ChoiceText)
+                    typeof(P_ABW_HN_ChoiceText)
                 );
             return retVal;
         }
