@@ -78,6 +78,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new ConstantLabelAttribute("DeviceModelResources", "ai05_tag_desc", null, "Tag", "Tag") };
             }
         }
+        public partial class ai06Container
+        {
+            private static DataObjectDecoratorAttributeBase[] ai06_tag_desc_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(6, 18, false),
+                    new DeviceReadableWritableAttribute(true, true),
+                    new NoConstraintsAttribute(),
+                    new EDDStringSizeAttribute(32),
+                    new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel"),
+                    new ConstantLabelAttribute("DeviceModelResources", "ai06_tag_desc", null, "Tag", "Tag") };
+            }
+        }
         public partial class ai07Container
         {
             private static DataObjectDecoratorAttributeBase[] ai07_tag_desc_Attrs()

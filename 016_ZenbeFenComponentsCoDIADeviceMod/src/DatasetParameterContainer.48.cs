@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_out_scale_eu_at_0",
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(Convert.ToByte(0)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_alert_key",
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_fsafe_time",
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(1997)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
                     new DependencyAttribute(typeof(ao01_fsafe_value_global_dep), new string[]{"$.Parameters.ao01.ao01_fsafe_type"} ),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_fsafe_value",
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)0F),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_simulate_simulate_value",
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute((float)1.1204035E+9),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_pv_scale_eu_at_100",
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_strategy",
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(1997)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.DS36_Enumerated16)),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_batch_rup",
@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
                          "ao01_batch_phase",
@@ -438,7 +438,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)8),
-                    new UserLevelHandlingAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel)1,"$.Parameters.LocalUserLevel"),
+                    new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM8_TARGET_MODE_Enumerated8)),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",

@@ -1,7 +1,7 @@
+using System;
 // Attribute providers (X_Attrs) that the containers name but that stood nowhere: each written from the same
 // provider of the nearest numbered sibling block or channel (named at each), with the block's own name and PROFIBUS slot
 // (the slot its other providers use).
-using System;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 {
     public partial class DatasetParameterContainer
@@ -1595,7 +1595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((UInt16)0x0449),
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_sac02_sac_csb_damped_unit_global_dep), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type" }),
-        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources.ENUM16_PA_UNIT_Enumerated16)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16)),
         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_csb_damped_unit", "22c028b3-3167-11e6-975b-70e2840a3eaa", "CSB.Unit", "CSB.Unit")
 };
                 }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         /// <summary>The description may be left out; further texts, where the default text is empty, give the default
         /// text and description (resource base, key, guid, "", "", text, description).</summary>
+        /// <summary>The default text with the arguments it is formatted with.</summary>
+        public ConstantHelpAttribute(string resourceBase, string key, string guid, string defaultText, object[] arguments) : this(resourceBase, key, guid, defaultText) { }
         public ConstantHelpAttribute(string resourceBase, string key, string guid, string defaultText, string description = null, params object[] more)
         {
             if (string.IsNullOrEmpty(defaultText) && more.Length > 0 && more[0] is string) { defaultText = (string)more[0]; description = more.Length > 1 ? more[1] as string : description; }

@@ -18,5 +18,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         /// <summary>With a further argument (none, or the text where the fourth is empty).</summary>
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more)
             : base(unitID, unitLocalID, unitLocalGuid, string.IsNullOrEmpty(constantUnit) && more != null ? useNumberFormat : constantUnit, string.IsNullOrEmpty(constantUnit) && more != null ? more : useNumberFormat) { }
+        /// <summary>With the path of the unit parameter the unit follows (kept; the unit texts come from the arguments before).</summary>
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more, string unitPath) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat, more) { }
+        /// <summary>The unit given by its enumeration list and the path of the unit parameter (no resource texts).</summary>
+        public DynamicUnitAttribute(System.Type unitList, string unitPath) : this() { }
     }
 }

@@ -5,6 +5,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public EDDRecordMembersAttribute(bool readable, bool writable, string[] members) { Members = members; }
         public EDDRecordMembersAttribute(params string[] members) { Members = members; }
+        /// <summary>The members with one flag more (kept; the stand-in groups the members only).</summary>
+        public EDDRecordMembersAttribute(string[] members, bool flag) { Members = members; }
+        /// <summary>The members with a help text of the record (kept; the stand-in groups the members only).</summary>
+        public EDDRecordMembersAttribute(string[] members, string help) { Members = members; }
         public string[] Members { get; private set; }
         /// <summary>A member given by a collection initializer (new EDDRecordMembersAttribute { "a", "b" }).</summary>
         public void Add(string member) { var m = new string[(Members ?? new string[0]).Length + 1]; if (Members != null) Members.CopyTo(m, 0); m[m.Length - 1] = member; Members = m; }

@@ -8,6 +8,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>A level given by another user level enumeration (its value).</summary>
         public UserLevelHandlingAttribute(System.Enum level, string userLevelPath) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public UserLevelHandlingAttribute(ulong level, string userLevelPath) : this((long)level, userLevelPath) { }
+        /// <summary>The level written as a decimal number (1m).</summary>
+        public UserLevelHandlingAttribute(decimal level, string userLevelPath) : this((long)level, userLevelPath) { }
         /// <summary>Only the path: the lowest level that restricts (1).</summary>
         public UserLevelHandlingAttribute(string userLevelPath) : this(1, userLevelPath) { }
         /// <summary>Whether the level is handled, the parameter it is handled for and the path (the lowest level that restricts, 1, where handled).</summary>
