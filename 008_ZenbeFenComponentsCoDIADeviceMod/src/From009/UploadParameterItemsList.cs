@@ -1,0 +1,17 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.DataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    partial class UploadParameterItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Public parameterless constructor with no setup, so instances can be created without
+        /// arguments.
+        /// </summary>
+        public UploadParameterItemsList()
+        {
+        }
+    }
+}

@@ -1,0 +1,73 @@
+// Part 008 (CDI device model CDI_11_26_0202_EcoT, sessions only; its start written as part 009 has it): each job as the
+// host runs it (Host.DeviceModelCommands creates the part's [Dataset] class and takes its offline session, which holds
+// the menus; the online session runs on the device stand-in at the CDI group/id/instance addresses), on the part's own
+// parameter container with the dependencies and rules it takes from 009. Loaded once for the class (a large model).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel008
+{
+    public class Part008Loaded
+    {
+        public Part008Loaded() { DeviceModelCommands.Load("008"); }
+    }
+
+    public class DeviceModelTests : IClassFixture<Part008Loaded>
+    {
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Offline.Find("Parameters." + name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Offline.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsTheParametersWithTheirAttributesAndCdiAddresses()
+        {
+            Assert.Equal("Dataset", DeviceModelCommands.Part.GetType("ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0202_EcoT.Dataset", true).Name);
+            var start = P("P_AO_START[0].Value");
+            Assert.Equal("Startwert = 0 at CDI 34/3/0", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
+            Assert.Equal(new[] { "ausgeschaltet", "4-20 mA", "0-20 mA", "Impulsausgang" }, P("P_AO_SIGNL[0].Value").EnumItems.Select(i => i.Description.ToString()));
+        }
+
+        [Fact]
+        public void Dependencies_OfferOnlyValidChoices_AndRulesRefuse()
+        {
+            // P_AX_SIGNL_ChoiceVisibility: without an input card no signal kind but "off" is offered; the enumeration rule refuses the others.
+            var signal = P("P_AX_SIGNL[0].Value");
+            Assert.True(signal.IsItemValid(0));
+            Assert.False(signal.IsItemValid(1));
+            Assert.Throws<ConstraintViolationException>(() => signal.SetObjectValue("1"));
+            // P_AO_START_Check: the start of an analog output may not equal its end.
+            P("P_AO_END[1].Value").SetObjectValue("20");
+            Assert.Throws<ConstraintViolationException>(() => P("P_AO_START[1].Value").SetObjectValue("20"));
+            P("P_AO_START[1].Value").SetObjectValue("4");
+            Assert.Equal("4", P("P_AO_START[1].Value").ValueText);
+        }
+
+        [Fact]
+        public void Menus_FromTheRootMenuDown_UploadDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Offline.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("P_P_LANG, M_M_SETUP, M_M_DIAG, M_M_EXPERT, M_M_UM, M_FIELDCAR", string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.False(root.Parent.Find("M_M_DIAG").IsValid);   // the diagnosis menu is online only
+            Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
+            Assert.Contains("P_AO_END[1].Value", Menu("DownloadParameterItemsList").Items.Select(i => i.Reference));
+            Assert.Equal(3, Menu("OfflineIdentificationAreaMenu").Items.Length);
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheCdiAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            var device = DeviceModelCommands.Device;
+            device.Values["CDI 34/3/0"] = 12f;
+            DeviceModelCommands.Read("P_AO_START[0].Value");
+            Assert.Equal("12", DeviceModelCommands.Find("P_AO_START[0].Value").ValueText);
+            DeviceModelCommands.Write("P_AO_START[0].Value", "4");
+            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+            DeviceModelCommands.Write("P_AO_START[0].Value", "100");   // refused: equal to the end (100)
+            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+        }
+    }
+}
