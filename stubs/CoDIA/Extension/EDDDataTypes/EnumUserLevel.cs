@@ -12,5 +12,6 @@ namespace CoDIA.Extension.EDDDataTypes
         Wizzard = 4,
         Special = 2, ExtendedExpert = 4,
         OPERATOR = 1, Specialist = 3, SERVICE = 4,
+        Unknown = 0, VIEWER = 1, Character_Code_2 = 2, MAINTENANCE = 2, SPECIALIST = 3,
     }
 }

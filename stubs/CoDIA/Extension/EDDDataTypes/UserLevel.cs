@@ -50,5 +50,6 @@ namespace CoDIA.Extension.EDDDataTypes
         Installer = Maintenance,
         ul_operator = 1, ul_service = 4, Level2 = 2, Level3 = 3,
         SDS_User = 1, Diag_User = 2, SystemIntegrator = 4,
+        operatorvalidity = 1, STANDART = Standard, EXPERT = Expert, SERVICE = Service, ProcessTechnician = Technician, devicemanufacturer = 5, protocoldevicemanufacturer = 5,
     }
 }

@@ -278,5 +278,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         WithRightColumn = 390,
         WrapToRight = 391,
         alwaysVisible = 392,
+        ReadOnlyVariable = ReadOnly,
     }
 }

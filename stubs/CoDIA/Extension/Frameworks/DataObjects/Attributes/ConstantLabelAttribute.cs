@@ -25,6 +25,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Label = Text; }
         /// <summary>The form that takes the application context first (the context is not needed here).</summary>
         public static ConstantLabelAttribute Create(object context, string resourceBase, string key, string guid, string defaultText, string description) { return new ConstantLabelAttribute(resourceBase, key, guid, defaultText, description); }
+        /// <summary>The resources given by their base and assembly, the label's number before its texts.</summary>
+        public ConstantLabelAttribute(string resourceBase, System.Reflection.Assembly assembly, string key, string guid, string number, global::CoDIA.BasicDataTypes.MultiLanguageString defaultText, global::CoDIA.BasicDataTypes.MultiLanguageString description) : this(resourceBase, key, guid, (string)defaultText, (string)description) { }
         public ConstantLabelAttribute(ValueListEntry entry) : this(entry.ResourceBase, entry.Key, entry.Guid.ToString(), entry.DefaultText, entry.Description) { }
     }
 }

@@ -10,6 +10,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description) { Text = new LocalizedString(resourceBase, key, guid, defaultText, description); }
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, Placeholder placeholder)
             : this(resourceBase, key, guid, defaultText.Replace("{0}", DataObjectBase.PlaceholderToken(placeholder)), description) { }
+        /// <summary>The placeholder given by its mode or number (the array element's number fills "{0}").</summary>
+        public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, DynamicLabelMode mode) : this(resourceBase, key, guid, defaultText, description, Placeholder.OneBased) { }
+        public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, ushort placeholder) : this(resourceBase, key, guid, defaultText, description, (Placeholder)placeholder) { }
         /// <summary>The forms without text key and description (the default text stands for the key).</summary>
         public DynamicLabelAttribute(string resourceBase, string guid, string defaultText) : this(resourceBase, defaultText, guid, defaultText, null) { }
         public DynamicLabelAttribute(string resourceBase, string guid, string defaultText, Placeholder placeholder) : this(resourceBase, defaultText, guid, defaultText, null, placeholder) { }

@@ -14,7 +14,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public DataObjectDecoratorAttribute(System.Type decorator, params object[] arguments) { Decorator = decorator; Arguments = arguments; }
         public System.Type Decorator { get; private set; }
         public object[] Arguments { get; private set; }
-        /// <summary>The decorator, built by the first constructor that takes the arguments (converted, missing optional ones at their defaults).</summary>
+        /// <summary>The decorator, built by the first constructor that takes the arguments (converted, missing optional ones at their defaults; the rest into a params array).</summary>
         public DataObjectDecoratorAttributeBase Create()
         {
             foreach (var c in Decorator.GetConstructors())
@@ -27,6 +27,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         : p.ParameterType.IsInstanceOfType(Arguments[i]) ? Arguments[i]
                         : p.ParameterType.IsEnum ? System.Enum.ToObject(p.ParameterType, Arguments[i])
                         : System.Convert.ChangeType(Arguments[i], p.ParameterType)).ToArray();
+                    return (DataObjectDecoratorAttributeBase)c.Invoke(args);
+                }
+                catch (System.Exception e) when (e is System.InvalidCastException || e is System.FormatException || e is System.OverflowException || e is System.ArgumentException) { }
+            }
+            // A constructor whose last parameter is a params array takes the remaining arguments into it.
+            System.Func<object, System.Type, object> convert = (a, t) => t.IsInstanceOfType(a) ? a : t.IsEnum ? System.Enum.ToObject(t, a) : System.Convert.ChangeType(a, t);
+            foreach (var c in Decorator.GetConstructors())
+            {
+                var ps = c.GetParameters();
+                int fixedCount = ps.Length - 1;
+                if (ps.Length == 0 || !ps[fixedCount].IsDefined(typeof(System.ParamArrayAttribute), false) || Arguments.Length < fixedCount) continue;
+                try
+                {
+                    var element = ps[fixedCount].ParameterType.GetElementType();
+                    var rest = System.Array.CreateInstance(element, Arguments.Length - fixedCount);
+                    for (int i = 0; i < rest.Length; i++) rest.SetValue(convert(Arguments[fixedCount + i], element), i);
+                    var args = ps.Take(fixedCount).Select((p, i) => convert(Arguments[i], p.ParameterType)).Concat(new object[] { rest }).ToArray();
                     return (DataObjectDecoratorAttributeBase)c.Invoke(args);
                 }
                 catch (System.Exception e) when (e is System.InvalidCastException || e is System.FormatException || e is System.OverflowException || e is System.ArgumentException) { }

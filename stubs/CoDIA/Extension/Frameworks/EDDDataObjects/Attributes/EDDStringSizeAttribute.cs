@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public EDDStringSizeAttribute(int size) { Size = size; }
         public EDDStringSizeAttribute(uint size) : this((int)size) { }
+        public EDDStringSizeAttribute(ulong size) : this((int)size) { }
         /// <summary>With the kind of text (kept; the stand-in checks the length only).</summary>
         public EDDStringSizeAttribute(int size, global::CoDIA.Extension.EDDDataTypes.EDDStringKind kind) : this(size) { }
         public int Size { get; private set; }

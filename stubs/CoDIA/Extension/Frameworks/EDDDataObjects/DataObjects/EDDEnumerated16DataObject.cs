@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDEnumerated16DataObject : U16DataObject, IEDDDataObject, IEDDEnumeratedDataObject, global::CoDIA.Extension.Frameworks.DataObjects.ParameterValues.EnumerationValueObject
     {
         public EDDEnumerated16DataObject() { }
+        /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
+        public EDDEnumerated16DataObject(ushort defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
         public EDDEnumerated16DataObject(bool flag, uint value) { StoreValue((ushort)value); }
         /// <summary>An enumerated variable whose items come from <paramref name="listProvider"/>.</summary>

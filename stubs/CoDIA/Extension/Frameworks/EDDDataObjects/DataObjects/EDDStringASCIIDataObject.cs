@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDStringASCIIDataObject : EDDStringDataObject
     {
         public EDDStringASCIIDataObject() { }
+        /// <summary>Its default, the offset and length of the part of the variable it stands for (0: all of it), its PROFIBUS slot and index.</summary>
+        public EDDStringASCIIDataObject(string defaultValue, byte offset, byte length, byte slot, byte index) { if (defaultValue != null) ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index + (offset > 0 ? "+" + offset : ""); }
         public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { }
         /// <summary>The data object of the field <paramref name="name"/> (its decorators are those of the owner's name_Attrs).</summary>
         public EDDStringASCIIDataObject(string name) { Name = name; }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDU16DataObject : U16DataObject, IEDDDataObject
     {
         public EDDU16DataObject() { }
+        /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
+        public EDDU16DataObject(ushort defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         public EDDU16DataObject(AttributesProvider attributes) : base(attributes) { }
     }
 }

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDU32DataObject : U32DataObject, IEDDDataObject
     {
         public EDDU32DataObject() { }
+        /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
+        public EDDU32DataObject(uint defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         /// <summary>A variable that starts with <paramref name="value"/>.</summary>
         public EDDU32DataObject(uint value) { StoreValue(value); }
         public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { }

@@ -4,6 +4,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
     public class ConstantRangeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public ConstantRangeAttribute(object min, object max) { Min = min; Max = max; }
+        /// <summary>With the flag whether the bounds themselves belong to the range (they do here).</summary>
+        public ConstantRangeAttribute(object min, object max, bool inclusive) : this(min, max) { }
         public object Min { get; private set; }
         public object Max { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyRange(Min, Max); }

@@ -24,6 +24,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, NumberHandlingStrategyTypePROFIBUS numberHandling) : this(slot, index, readOnly) { }
         /// <summary>The byte offset in the record, by its other name.</summary>
         public int Slot_offset { get { return Offset; } set { Offset = value; } }
+        /// <summary>The access given by its kind (read only when only read), a placeholder before the read-only flag, or the offset before it.</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusParameterAccess access) : this(slot, index, access == global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusParameterAccess.Read) { }
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder placeholder, bool readOnly) : this(slot, index, readOnly) { }
+        public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, int offset, bool readOnly) : this(slot, index, readOnly, offset) { }
+        /// <summary>The subindex and list element some models give by name (not needed to address the variable here).</summary>
+        public int Subindex { get; set; }
+        public int ListElement { get; set; }
         /// <summary>An index in the physical block (slot 0) with its transfer size and byte offset.</summary>
         public static CommunicationConfigPROFIBUSSlotAttribute CreateAttribute(int aSlotIndex, bool aTransferTimeActive, int aTransferredBytes, int aRelativeByteOffset) { return new CommunicationConfigPROFIBUSSlotAttribute((byte)0, (byte)aSlotIndex, false, aRelativeByteOffset); }
         /// <summary>Slot, index and the rest given by name (SlotNumber = 2, Index = 0x8C, Offset = 4).</summary>

@@ -1,0 +1,59 @@
+// Part 017 (PROFIBUS DP device model DP_11_1561_0101_8x1B): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
+// addresses), then the part's own rules those jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel017
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("017"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var tag = P("AIPA_TagDesc_1");
+            Assert.Equal("Tag description at PROFIBUS 1/18", tag.Label + " at " + tag.ReadAddress);
+            Assert.Equal("PROFIBUS 19/36", P("DOPA_FailSafeType_3").ReadAddress);   // DatasetParameterContainer.Label's index
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            P("AnalogInput_ActInstance").SetObjectValue("4");   // four analog input blocks
+            Assert.False(P("AIPA_HiAlmValue_4").IsNotApplicable);
+            Assert.True(P("AIPA_HiAlmValue_5").IsNotApplicable);   // written from its instance-7 sibling
+            P("AnalogInput_ActInstance").SetObjectValue("8");
+            Assert.False(P("AIPA_HiAlmValue_5").IsNotApplicable);
+            Assert.Throws<ConstraintViolationException>(() => P("C4W_FluidSelection_1").SetObjectValue("5"));   // neither liquid nor gas
+        }
+
+        [Fact]
+        public void Menus_RootDownloadListAndIdentificationArea()
+        {
+            Assert.Equal("Offline_Setup_1121424190_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);
+            Assert.Equal("Offline_AdvancedSetup_1645818079_1121424190_1", Menu("Offline_Setup_1121424190_0_1").Items[5].Reference);
+            Assert.Equal("Download_Dataset_Restore", Menu("Download_Root").Items[0].Reference);
+            Assert.EndsWith("STD_ENPDeviceName_1", Menu("OfflineIdentificationAreaParameters").Items[0].Reference);
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("AIPA_TagDesc_1", "TAG17");
+            Assert.Equal("TAG17", DeviceModelCommands.Device.Values["PROFIBUS 1/18"]);
+            DeviceModelCommands.Device.Values["PROFIBUS 1/18"] = "TAG18";
+            DeviceModelCommands.Read("AIPA_TagDesc_1");
+            Assert.Equal("TAG18", P("AIPA_TagDesc_1").ObjectValue);
+        }
+    }
+}
