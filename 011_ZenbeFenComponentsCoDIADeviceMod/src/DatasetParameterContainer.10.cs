@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Marks the value as readable from the device but not writable to it. Together with
             // the ReadOnlyParameter dependency below, this keeps the name read-only in the tool.
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             // Device address of this name. The first value, 17, is shared by every parameter in
             // this file. The second value, 109, is unique to input 9.
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(109)), ((byte)(0)));
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000444", "6d21e87b-e73b-4935-b68c-489bccec3c56", "Input 9", "1000444");
             // Visibility is decided by Online_Visibility, the same rule used for all the input and
             // output names here.
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_IP_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             // Ties editing of the address to the lock state in the identification group.
-            attributes[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_Identification_general.P_use_IsLocked.IsLockedParameter));
+            attributes[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             // Same first address value, 17, as the other parameters. The IP address sits at 12,
             // well below the input and output name block.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(12)), ((byte)(0)));
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[7] = new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
             // Visibility comes from a rule specific to this address, not from the shared
             // Online_Visibility rule.
-            attributes[8] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_EIP_IP_Visibility.P_EIP_IP_Visibility));
-            attributes[9] = new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_EIP_IP_Check.P_EIP_IP_Check));
+            attributes[8] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_EIP_IP_Visibility));
+            attributes[9] = new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_EIP_IP_Check));
             return attributes;
         }
 
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_1_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             // Outputs use the second address value 150 + n, so output 1 is at 151. Example: output
             // 10 is at 160 and output 19 is at 169. A new output must keep this spacing so it
             // doesn't collide with a neighbour.
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // input and output name, while each label GUID is distinct.
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000524", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 1", "1000524");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000524", "9a621080-0159-4318-818f-19d8538b9508", "Output 1", "1000524");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_10_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(160)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000542", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 10", "1000542");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000542", "0a957f8b-6cea-4263-b779-fec5f5b86811", "Output 10", "1000542");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_11_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(161)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000544", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 11", "1000544");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000544", "bc262cda-a9a5-413b-95e8-92bf196ed7ae", "Output 11", "1000544");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_12_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(162)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000546", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 12", "1000546");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000546", "42c7f279-ca2b-4b54-910b-08d7914cacf3", "Output 12", "1000546");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_13_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(163)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000548", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 13", "1000548");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000548", "0a329b66-779c-45a7-a23e-8e466122d95f", "Output 13", "1000548");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_14_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(164)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000550", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 14", "1000550");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000550", "04209b88-2fb2-4cc1-a645-f4d4faf26f23", "Output 14", "1000550");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_15_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(165)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000552", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 15", "1000552");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000552", "a7966c7f-df83-4b87-bf3d-ef2364b35f65", "Output 15", "1000552");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_16_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(166)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000554", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 16", "1000554");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000554", "0007d2bf-7bb1-4b4c-9d35-d3622f0f4c57", "Output 16", "1000554");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_17_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(167)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000556", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 17", "1000556");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000556", "2593c2a0-85d1-4110-b79a-646c1b7b2173", "Output 17", "1000556");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_18_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(168)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000558", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 18", "1000558");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000558", "1e034d89-d9a9-4f98-88f0-5e99f09b79ef", "Output 18", "1000558");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
 
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EIP_O_19_Attributes() {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
-            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ConstantsContainer.ReadOnlyParameter));
+            attributes[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             attributes[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(17)), ((ushort)(169)), ((byte)(0)));
             attributes[3] = new ConstantEDDVariableClassAttribute(((VariableClass)(4160)));
             attributes[4] = new EDDStringSizeAttribute(40);
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "1000560", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Output 19", "1000560");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "1000560", "2cbac2b1-9df5-44dd-9293-9669cf12a811", "Output 19", "1000560");
-            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_MemoCBT2_visibility_check.Online_Visibility));
+            attributes[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return attributes;
         }
     }

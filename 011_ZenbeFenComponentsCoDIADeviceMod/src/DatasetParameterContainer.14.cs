@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The user-level attributes below find this field through the string path
-        /// "$.Parameters.P_FCACTLEV". The compiler does not check those strings, so renaming the
-        /// field leaves them stale.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
         #region Parameter Attributes
 
         /// <summary>
@@ -37,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
               	new DependencyAttribute( typeof( IsLockedParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 51, indexNumber: 143, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 51, 143, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAnalysis ),
               	new ConstantU8DefaultAttribute( 0 ),
               	new DynamicEDDEnumeratedListAttribute( typeof( EN_YesNo_List ) ),
@@ -63,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
               	new DependencyAttribute( typeof( IsLockedParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 51, indexNumber: 144, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 51, 144, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAnalysis ),
               	new ConstantU8DefaultAttribute( 0 ),
               	new DynamicEDDEnumeratedListAttribute( typeof( EN_SendTo_List ) ),
@@ -90,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
               	new DependencyAttribute( typeof( IsLockedParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 51, indexNumber: 145, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 51, 145, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAnalysis ),
               	new ConstantU8DefaultAttribute( 0 ),
               	new DynamicEDDEnumeratedListAttribute( typeof( EN_SendTo_List ) ),
@@ -116,9 +110,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The 17-character default fits within the string size of 24.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 21, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 21, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 24 ),
               	new ConstantStringDefaultAttribute( "Memograph M RSG45" ),
@@ -140,9 +134,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // size, 16 against 24.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 20, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 20, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 16 ),
               	new ConstantStringDefaultAttribute( "RSG35" ),
@@ -164,9 +158,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Uses the same help resource 546 as the other slot-0 identity parameters.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 26, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 26, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 14 ),
               	new ConstantStringDefaultAttribute( "02.04.zz" ),
@@ -189,9 +183,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // decimal digits.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 22, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 22, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new ValueLengthConstraint( 5 ),
               	new ConstantU16DefaultAttribute( 17 ),
@@ -214,9 +208,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Shown only through Online_Visibility, like the other read-only identity parameters.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 23, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 23, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 32 ),
               	new ConstantStringDefaultAttribute( "Telrobex+Dradalio" ),
@@ -240,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
               	new DependencyAttribute( typeof( IsLockedParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 29, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 29, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 20 ),
               	new ConstantStringDefaultAttribute( "" ),
@@ -265,9 +259,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // ENP_ORDR and ENP_SNO.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 9998, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 9998, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 7 ),
               	new ConstantStringDefaultAttribute( "" ),
@@ -290,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
               	new DependencyAttribute( typeof( IsLockedParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 27, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 27, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 11 ),
               	new ConstantStringDefaultAttribute( "" ),
@@ -315,9 +309,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Shown through Online_Visibility, whereas ENP_SNO uses its own visibility rule.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] 
               {
-              	new DeviceReadableWritableAttribute( readRequest: true, writeRequest: false ),
+              	new DeviceReadableWritableAttribute( true, false ),
               	new DependencyAttribute( typeof( ReadOnlyParameter ) ),
-              	new CommunicationConfigCDIReadWriteAttribute( slotNumber: 0, indexNumber: 9997, transactionItem: 0 ),
+              	new CommunicationConfigCDIReadWriteAttribute( 0, 9997, 0 ),
               	new ConstantEDDVariableClassAttribute( global::CoDIA.Extension.EDDDataTypes.VariableClass.VariableClassAuxiliary ),
               	new EDDStringSizeAttribute( 11 ),
               	new ConstantStringDefaultAttribute( "" ),

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Type, index and sub-index locate this value on the device for reading and writing.
             // MEM_FMT, MEM_MODE and MEM_WARN sit under type 14 at indexes 0, 1 and 5. Changing a
             // number moves the read and write to another device entry.
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(14)), mIndexNumber: ((ushort)(0)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(14)), ((ushort)(0)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(14)), mIndexNumber: ((ushort)(1)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(14)), ((ushort)(1)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(14)), mIndexNumber: ((ushort)(5)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(14)), ((ushort)(5)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(57)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(57)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             // The Modbus master settings sit under type 48. This file uses indexes 4, 50 and 53 to
             // 58 there, each with sub-index 0.
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(50)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(50)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(55)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(55)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(56)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(56)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(53)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(53)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(54)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(54)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(58)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(58)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             
-            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(mTypeNumber: ((ushort)(48)), mIndexNumber: ((ushort)(4)), mSubIndexNumber: ((byte)(0)));
+            _attributes[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(((ushort)(48)), ((ushort)(4)), ((byte)(0)));
             
             _attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.DiagnosisDevice);
             

@@ -10,21 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// list or format, validation, help and label resources, and the dependency types for locking,
     /// visibility, post-edit actions and checks.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The access code parameter reaches this field by text, through the path
-        /// "$.Parameters.P_CDI5000" in its EncryptionDependencyEvvavex dependency. The field name
-        /// and that string must change together.
-        /// </summary>
-        public EDDTimeDataObject P_CDI5000;
-
-        /// <summary>
-        /// The user level validity attributes of the access code, relay, baud rate and parity
-        /// parameters read this field through the path "$.Parameters.P_FCACTLEV". Renaming the
-        /// field means updating every one of those strings.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
 
         /// <summary>
         /// Access code parameter: a string of at most four characters, default "0", read and

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // that is added or removed.
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[12];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             // This is group 0x2, index 0x19D. The EXT entries use 0x19B to 0x19E and the INT
             // entries use 0x192 to 0x194, so a new parameter in this group must take an unused
             // index.
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // changes both parameters. The German string is the default text passed with the key.
             temp[9] = new ConstantHelpAttribute("DeviceModelResources", "2384", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Tage", "2384");
             temp[10] = new ConstantLabelAttribute("DeviceModelResources", "2384", "ef771a77-b6c7-4b1b-80be-1603785398ac", "Tage", "2384");
-            temp[11] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[12];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             temp[2] = new CommunicationConfigCDIReadWriteAttribute(0x2, 0x19E, 0x0);
             temp[3] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x1040));
             temp[4] = new ValueLengthConstraint(3);
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[8] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
             temp[9] = new ConstantHelpAttribute("DeviceModelResources", "1097", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Stunden", "1097");
             temp[10] = new ConstantLabelAttribute("DeviceModelResources", "1097", "d84d4777-d961-4b0a-8de1-b7244077c8aa", "Stunden", "1097");
-            temp[11] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             temp[5] = new ConstantHelpAttribute("DeviceModelResources", "2381", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Größe", "2381");
             temp[6] = new ConstantLabelAttribute("DeviceModelResources", "2381", "e8882c87-c8d7-480b-b0b7-0632176e72ed", "Größe", "2381");
-            temp[7] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[11];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             temp[2] = new CommunicationConfigCDIReadWriteAttribute(0x2, 0x19C, 0x0);
             temp[3] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x1040));
             temp[4] = new ValueLengthConstraint(8);
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[7] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             temp[8] = new ConstantHelpAttribute("DeviceModelResources", "2383", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Wochen", "2383");
             temp[9] = new ConstantLabelAttribute("DeviceModelResources", "2383", "44b98321-6038-4bbd-9134-78738a95d671", "Wochen", "2383");
-            temp[10] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[12];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             temp[2] = new CommunicationConfigCDIReadWriteAttribute(0x2, 0x193, 0x0);
             temp[3] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x20000));
             temp[4] = new ValueLengthConstraint(3);
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[8] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
             temp[9] = new ConstantHelpAttribute("DeviceModelResources", "2384", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Tage", "2384");
             temp[10] = new ConstantLabelAttribute("DeviceModelResources", "2384", "ef771a77-b6c7-4b1b-80be-1603785398ac", "Tage", "2384");
-            temp[11] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[12];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             temp[2] = new CommunicationConfigCDIReadWriteAttribute(0x2, 0x194, 0x0);
             temp[3] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x20000));
             temp[4] = new ValueLengthConstraint(3);
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[8] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
             temp[9] = new ConstantHelpAttribute("DeviceModelResources", "1097", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Stunden", "1097");
             temp[10] = new ConstantLabelAttribute("DeviceModelResources", "1097", "d84d4777-d961-4b0a-8de1-b7244077c8aa", "Stunden", "1097");
-            temp[11] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[11] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[11];
             temp[0] = new DeviceReadableWritableAttribute(true, false);
-            temp[1] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
+            temp[1] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ReadOnlyParameter));
             temp[2] = new CommunicationConfigCDIReadWriteAttribute(0x2, 0x192, 0x0);
             temp[3] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x20000));
             temp[4] = new ValueLengthConstraint(8);
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[7] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             temp[8] = new ConstantHelpAttribute("DeviceModelResources", "2383", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Wochen", "2383");
             temp[9] = new ConstantLabelAttribute("DeviceModelResources", "2383", "44b98321-6038-4bbd-9134-78738a95d671", "Wochen", "2383");
-            temp[10] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
+            temp[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Online_Visibility));
             return temp;
         }
 
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SIM_MODE_Attributes()
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[9];
-            temp[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
+            temp[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             // Group 0x1, index 0xA is the only address here outside groups 0x2, 0x38 and 0xB.
             temp[1] = new CommunicationConfigCDIReadWriteAttribute(0x1, 0xA, 0x0);
             temp[2] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x40));
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SLF_ON_Attributes()
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[10];
-            temp[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
+            temp[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             temp[1] = new CommunicationConfigCDIReadWriteAttribute(0x38, 0x1, 0x0);
             temp[2] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x40));
             temp[3] = new ConstantU8DefaultAttribute(0);
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[8] = new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV");
             // Visibility comes from IsDevice2_Visibility, added after the access-level entry.
             // SLF_SAVE carries the same dependency, so both follow the same visibility rule.
-            temp[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsDevice2_Visibility));
+            temp[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsDevice2_Visibility));
             return temp;
         }
 
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SLF_SAVE_Attributes()
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[10];
-            temp[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
+            temp[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             temp[1] = new CommunicationConfigCDIReadWriteAttribute(0x38, 0x2, 0x0);
             temp[2] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x40));
             temp[3] = new ConstantU8DefaultAttribute(0);
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[6] = new ConstantHelpAttribute("DeviceModelResources", "5554", "86797bb5-f029-410a-b4fa-0ba4c54549f1", "Gibt an wie oft eine erkannte Selbstkalibrierung gespeichert werden soll.", "5554");
             temp[7] = new DynamicLabelAttribute("DeviceModelResources", "5553", "2dc930b3-66e2-4549-a389-8d4e061525bc", "Ereignis speichern", "5553");
             temp[8] = new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV");
-            temp[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsDevice2_Visibility));
+            temp[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsDevice2_Visibility));
             return temp;
         }
 
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SNTP_Attributes()
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[9];
-            temp[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
+            temp[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             temp[1] = new CommunicationConfigCDIReadWriteAttribute(0xB, 0x14, 0x0);
             temp[2] = new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)(0x40));
             temp[3] = new ConstantU8DefaultAttribute(0);
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SNTP_CHK_Attributes()
         {
             DataObjectDecoratorAttributeBase[] temp = new DataObjectDecoratorAttributeBase[12];
-            temp[0] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
+            temp[0] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
             // This is index 0x16 in group 0xB, beside SNTP at 0x14.
             temp[1] = new CommunicationConfigCDIReadWriteAttribute(0xB, 0x16, 0x0);
             // This uses variable class 0x20000, while SNTP in the same group uses 0x40.
@@ -292,8 +292,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             temp[8] = new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV");
             // P_SNTP_CHK_PostEditAction is attached as a dependency, so it is tied to edits of
             // this parameter and not to SNTP.
-            temp[9] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SNTP_CHK_PostEditAction));
-            temp[10] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SNTP_CHK_Visibility));
+            temp[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SNTP_CHK_PostEditAction));
+            temp[10] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SNTP_CHK_Visibility));
             // P_SNTP_CHK_Check is a second ConstraintAttribute, alongside EDDEnumValidationRule in
             // slot 5. Both stay attached, so a value is subject to both rules.
             temp[11] = new ConstraintAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SNTP_CHK_Check));

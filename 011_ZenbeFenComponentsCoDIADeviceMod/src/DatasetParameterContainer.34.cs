@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_LimitStorageCycle_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ConstantU8DefaultAttribute((byte)1),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_SaveMsg_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ValueLengthConstraint(2),
                     new ConstantU16DefaultAttribute((ushort)60),
                     new ConstantU16MinAttribute((ushort)0),
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new EDDStringSizeAttribute(22),
                     new ConstantStringDefaultAttribute(""),
                     new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,22}"),
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new EDDStringSizeAttribute(22),
                     new ConstantStringDefaultAttribute(""),
                     new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,22}"),
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_AppLimitType_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ValueLengthConstraint(10),
                     new ConstantKFloat64DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat64MinMaxRule)),
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     ///<sumary>
                     ///EDD Attributes Fields
                     ///</sumary>
-                    new ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+                    new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
                     new ValueLengthConstraint(8),
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),

@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The allowed user levels are OR-ed into one bit mask and cast to uint. The mask
 				// is compared with the level held under the path "$.Parameters.P_FCACTLEV".
 				// Leaving out a flag removes write access for that level.
-				attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+				attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 				attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL3A_Visibility ), Placeholder.All );
 				attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL3A_ChoiceVisibility ) );
 				// Only the data-type entries carry their own Check constraint in addition to the
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// resource id rises by 2 per IO slot (1000174, 1000176, and so on) because the
 			// data-type labels take the odd ids in between.
 			attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "1000174", "6a0554ee-fd6f-41b9-a387-0310ce2421fb", "IO 4", "1000174" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			// SL4 is the only slot with a post-edit dependency. Changing this value can therefore
 			// trigger further work that SL5 to SL8 do not.
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL4_PostEditAction ), Placeholder.All );
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[ 6 ] = new ConstantHelpAttribute( "DeviceModelResources", "2833", "531c795f-3da5-4299-b967-1c01091b5a8a", "Datentyp des zu übertragenden Wertes", "2833" );
 			// The label key is the same as SL3A's, and only the id 1000175 differs.
 			attributes[ 7 ] = new ConstantLabelAttribute( "DeviceModelResources", "1000175", "5330e76b-0838-43f0-8ce1-db9d69927577", "-->", "1000175" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL4A_Visibility ), Placeholder.All );
 			attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL4A_ChoiceVisibility ) );
 			attributes[ 11 ] = new ConstraintAttribute( typeof( P_PB_SL4A_Check ) );
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[ 6 ] = new ConstantHelpAttribute( "DeviceModelResources", "2832", "3c614037-3df4-4e80-a4da-dfcd7cb948f4", "Bitte wählen Sie den Wert, der ab diesem Adressoffset innerhalb des Moduls verwendet werden soll.", "2832" );
 			// The label id 1000176 continues the step of 2 from SL4's 1000174.
 			attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "1000176", "e0389b93-1195-498c-a992-534a5b36d252", "IO 5", "1000176" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL5_Visibility ), Placeholder.All );
 			attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL5_ChoiceVisibility ) );
 			// The DynamicLabel and ChoiceText dependencies are registered with Placeholder.All
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The label id is 1000177, so the step of 2 stops here. From SL6 on the ids rise by 1
 			// per slot.
 			attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "1000177", "9ecb61cf-f531-45e3-9e0a-93127d5de499", "IO 6", "1000177" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL6_Visibility ), Placeholder.All );
 			attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL6_ChoiceVisibility ) );
 			attributes[ 11 ] = new DependencyAttribute( typeof( P_PB_SL6_DynamicLabel ), Placeholder.All );
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[ 5 ] = new ConstraintAttribute( typeof( EDDEnumValidationRule ) );
 			attributes[ 6 ] = new ConstantHelpAttribute( "DeviceModelResources", "2832", "3c614037-3df4-4e80-a4da-dfcd7cb948f4", "Bitte wählen Sie den Wert, der ab diesem Adressoffset innerhalb des Moduls verwendet werden soll.", "2832" );
 			attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "1000178", "bb666542-5b29-4627-b271-414a27d46093", "IO 7", "1000178" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL7_Visibility ), Placeholder.All );
 			attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL7_ChoiceVisibility ) );
 			attributes[ 11 ] = new DependencyAttribute( typeof( P_PB_SL7_DynamicLabel ), Placeholder.All );
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			attributes[ 5 ] = new ConstraintAttribute( typeof( EDDEnumValidationRule ) );
 			attributes[ 6 ] = new ConstantHelpAttribute( "DeviceModelResources", "2832", "3c614037-3df4-4e80-a4da-dfcd7cb948f4", "Bitte wählen Sie den Wert, der ab diesem Adressoffset innerhalb des Moduls verwendet werden soll.", "2832" );
 			attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "1000179", "e98fa629-a858-45af-a3f9-79bf529bc863", "IO 8", "1000179" );
-			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+			attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 			attributes[ 9 ] = new DependencyAttribute( typeof( P_PB_SL8_Visibility ), Placeholder.All );
 			attributes[ 10 ] = new DependencyAttribute( typeof( P_PB_SL8_ChoiceVisibility ) );
 			attributes[ 11 ] = new DependencyAttribute( typeof( P_PB_SL8_DynamicLabel ), Placeholder.All );
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// A DynamicLabelAttribute is used even though this container registers no label
 				// dependency of its own.
 				attributes[ 7 ] = new DynamicLabelAttribute( "DeviceModelResources", "920", "4ba3993e-5dba-400e-8774-12f95fec58dc", "Betriebsart", "920" );
-				attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (uint)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
+				attributes[ 8 ] = new EvvavexUserLevelValidityAttribute( (int)(AccessLevel.Display | AccessLevel.Commissioning | AccessLevel.Engineer | AccessLevel.RestrictedMaintainer | AccessLevel.Maintainer), "$.Parameters.P_FCACTLEV" );
 
 				return attributes;
 				}

@@ -24,8 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer :
 		DataObjectContainerBase
 	{
-		public EDDTimeDataObject P_CDI5000;
-		public EDDI32DataObject P_FCACTLEV;
 		private static DataObjectDecoratorAttributeBase[] ENP_SVN_Attributes()
 		{
 			DataObjectDecoratorAttributeBase[] result_ENP_SVN = new DataObjectDecoratorAttributeBase[10];

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Each nested container holds one Value object. Its attributes come from a static method
     /// passed in as an AttributesProvider delegate, so no attribute depends on instance state.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 /// <summary>
 /// Every setting below shares 45 as the first address argument and SubIndex7 as the placeholder.

@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // The array length must equal the number of slots filled below, otherwise the
             // framework receives a null entry.
             var attrs = new DataObjectDecoratorAttributeBase[8]; 
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
+            attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
             attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 41, 0); 
             attrs[2] = new ConstantEDDVariableClassAttribute((VariableClass)0x1040); 
             attrs[3] = new NotPrintableAttribute(); 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] ACT_ID_Attributes() { 
             var attrs = new DataObjectDecoratorAttributeBase[9]; 
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
+            attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
             attrs[1] = new CommunicationConfigCDIReadWriteAttribute(99, 100, 0); 
             attrs[2] = new ConstantEDDVariableClassAttribute((VariableClass)0x1040); 
             attrs[3] = new NotPrintableAttribute(); 
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CDI_UMID_Attributes() { 
             var attrs = new DataObjectDecoratorAttributeBase[8]; 
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, true); 
+            attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true); 
             attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 5500, 0); 
             attrs[2] = new ConstantEDDVariableClassAttribute((VariableClass)0x1040); 
             attrs[3] = new NotPrintableAttribute(); 
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] ACT_LEV_Attributes() { 
             var attrs = new DataObjectDecoratorAttributeBase[9]; 
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
+            attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
             attrs[1] = new CommunicationConfigCDIReadWriteAttribute(99, 102, 0); 
             attrs[2] = new ConstantEDDVariableClassAttribute((VariableClass)0x1040); 
             attrs[3] = new NotPrintableAttribute(); 
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] ACT_SERV_Attributes() { 
             var attrs = new DataObjectDecoratorAttributeBase[9]; 
-            attrs[0] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
+            attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
             attrs[1] = new CommunicationConfigCDIReadWriteAttribute(99, 103, 0); 
             attrs[2] = new ConstantEDDVariableClassAttribute((VariableClass)0x40); 
             attrs[3] = new NotPrintableAttribute(); 

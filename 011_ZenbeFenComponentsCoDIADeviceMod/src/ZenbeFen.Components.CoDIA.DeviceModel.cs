@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// digits.
 			/// </summary>
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_SCHW_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_SCHW_Attributes));
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(40U, 55U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)131072),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)131072),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(15U),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat64DefaultAttribute(0D, 0),
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// parameter's address, default, rules and texts.
 			/// </summary>
 			public P_MI_TOTAL_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_TOTAL_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_TOTAL_Attributes))
 				{}
 			
 			/// <summary>
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// applies to both.
 			/// </summary>
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat64DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat64DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_TOTAL_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat64DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_TOTAL_Attributes));
 		}
 
 		/// <summary>
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 110U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_DPMasterInOut_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_INOUT_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_INOUT_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_INOUT_Attributes))
 				{}
 			
 			/// <summary>
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// given.
 			/// </summary>
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_INOUT_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_INOUT_Attributes));
 		}
 
 		/// <summary>
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 111U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -150,11 +150,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_SL1_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1_Attributes))
 				{}
 			
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1_Attributes));
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 112U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_PB_Datatyp_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -186,11 +186,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_SL1A_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1A_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1A_Attributes))
 				{}
 			
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1A_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL1A_Attributes));
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 113U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -220,11 +220,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_SL2_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2_Attributes))
 				{}
 			
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2_Attributes));
 		}
 
 		/// <summary>
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 114U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_PB_Datatyp_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -252,11 +252,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_SL2A_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2A_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2A_Attributes))
 				{}
 			
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2A_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL2A_Attributes));
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48U, 115U, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Instance),
-								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((CoDIA.Extension.EDDDataTypes.VariableClass)64),
+								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)64),
 								new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(),
 								new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -286,11 +286,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			
 			public P_PB_SL3_Container():
-				base(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL3_Attributes))
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL3_Attributes))
 				{}
 			
 			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject Value = 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL3_Attributes));
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PB_SL3_Attributes));
 		}
 	}
 }

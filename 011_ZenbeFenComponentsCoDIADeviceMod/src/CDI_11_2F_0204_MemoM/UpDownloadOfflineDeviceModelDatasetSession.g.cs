@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
             _temp[4] =  new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"Download", @"50ae8095-f50d-4d12-b354-7f8ad690b1b2", @"Download", @"-");
             return _temp;
         }
-        public readonly ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM.DatasetParameterContainer Parameters = new ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM.DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
+        public readonly ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer Parameters = new ZenbeFen.Components.CoDIA.DeviceModel.DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject DownloadParameterItemsList = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DownloadParameterItemsList_Attributes));
     }
 }

@@ -394,5 +394,8 @@ namespace CoDIA.Extension.EDDDataTypes
         Yes,
         // Named by part 007.
         ReadWriteLocal,
+        // Named by part 011.
+        MethodBasicAccess,
+        OnlineVar,
     }
 }

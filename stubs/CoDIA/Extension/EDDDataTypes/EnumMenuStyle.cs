@@ -1216,5 +1216,7 @@ namespace CoDIA.Extension.EDDDataTypes
         EDD_MENU_STYLE_STANDARD,
         EnumMenuStyle_DataSync,
         Enum_SUBMENU,
+        // Named by part 011.
+        GroupBoxAsNormalGrouping,
     }
 }

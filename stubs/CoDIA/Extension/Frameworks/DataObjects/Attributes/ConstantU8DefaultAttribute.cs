@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantU8DefaultAttribute : DefaultAttributeBase
     {
         public ConstantU8DefaultAttribute(byte value) : base(value) { }
+        /// <summary>No value given: 0.</summary>
+        public ConstantU8DefaultAttribute() : this(0) { }
     }
 }

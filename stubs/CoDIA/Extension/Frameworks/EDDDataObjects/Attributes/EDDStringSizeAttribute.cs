@@ -8,6 +8,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public EDDStringSizeAttribute(ulong size) : this((int)size) { }
         /// <summary>With the kind of text (kept; the stand-in checks the length only).</summary>
         public EDDStringSizeAttribute(int size, global::CoDIA.Extension.EDDDataTypes.EDDStringKind kind) : this(size) { }
+        /// <summary>The size written as text (e.g. @"40").</summary>
+        public static EDDStringSizeAttribute Create(string size) { return new EDDStringSizeAttribute(int.Parse(size)); }
         public int Size { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Size = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize(Size); }
     }

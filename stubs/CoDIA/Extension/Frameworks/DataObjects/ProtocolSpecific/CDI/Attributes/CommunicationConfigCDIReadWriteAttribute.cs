@@ -11,6 +11,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
         /// <summary>The forms with a byte instance (g, i, (byte)0): a zero byte would also convert to a Placeholder.</summary>
         public CommunicationConfigCDIReadWriteAttribute(int group, int id, byte instance) : this(group, id, (int)instance) { }
         public CommunicationConfigCDIReadWriteAttribute(int group, int id, Placeholder instance) { Group = (ushort)group; Id = (ushort)id; _instance = DataObjectBase.PlaceholderToken(instance); }
+        public CommunicationConfigCDIReadWriteAttribute(uint group, uint id, Placeholder instance) : this((int)group, (int)id, instance) { }
         /// <summary>The instance given in an array (a Placeholder or a number); none: instance 0.</summary>
         public CommunicationConfigCDIReadWriteAttribute(int group, int id, object[] instance)
         {

@@ -1,0 +1,28 @@
+// Copied from part 009 (src/M_M_DIAG_M_D_EIP_M_O_EIP_M_EIP_O3_OnlineList.cs): the classes this part names that are internal in 009 (no reference can serve them).
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Third page of network output values, parameters P_EIP_O_21 through P_EIP_O_30. It follows
+	/// the second page without a gap or an overlap.
+	/// </summary>
+	internal class M_M_DIAG_M_D_EIP_M_O_EIP_M_EIP_O3_OnlineList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// Ten slots, one for each parameter below. Change the size whenever an entry is added
+			// or removed, or the array holds nulls or overflows.
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] listItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[10];
+			listItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_21");
+			listItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_22");
+			listItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_23");
+			listItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_24");
+			listItems[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_25");
+			listItems[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_26");
+			listItems[6] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_27");
+			listItems[7] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_28");
+			listItems[8] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_29");
+			listItems[9] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("P_EIP_O_30");
+			return listItems;
+		}
+	}
+}
