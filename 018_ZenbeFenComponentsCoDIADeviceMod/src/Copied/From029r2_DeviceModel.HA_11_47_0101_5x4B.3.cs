@@ -1,4 +1,5 @@
 // Copied from part 029r2 (src/DeviceModel.HA_11_47_0101_5x4B.3.cs): classes the model names that stand there, internal, where no reference can serve.
+using ListItem = global::CoDIA.Extension.EDDDataTypes.ListItem;
     using System;
     using System.Collections.Generic;
 
