@@ -148,6 +148,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         evEditParameterValue7 = 242,
         placeholder_2 = 243,
         placeholder_7 = 244,
+        // Named by part 017 (from 400 on).
+        _1 = 400,
+        NSYS = 401,
+        Dimension1 = 402,
+        Dimension2 = 403,
+        Dimension3 = 404,
+        Offline = 405,
+        Unit_AllParameters = 406,
         // Named by part 011 (from 500 on; Monad7 is the one-based 7).
         Object = 500,
         GlobalObjectContainerId = 501,
