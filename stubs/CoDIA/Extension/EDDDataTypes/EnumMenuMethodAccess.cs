@@ -371,12 +371,6 @@ namespace CoDIA.Extension.EDDDataTypes
         READIT,
         ymaFull,
         Invisible,
-        // Named by part 008.
-        Edonly,
-        EvaluateOnEnvironmentChangesRead,
-        Private,
-        eAccessIfDeviceOnline,
-        METHOD_WRITE_SEND,
         // Named by part 007.
         Active,
         AllCollections,
@@ -392,10 +386,18 @@ namespace CoDIA.Extension.EDDDataTypes
         ReadWriteEnabled,
         Service,
         Yes,
+        // Named by part 008.
+        Edonly,
+        EvaluateOnEnvironmentChangesRead,
+        Private,
+        eAccessIfDeviceOnline,
+        METHOD_WRITE_SEND,
         // Named by part 007.
         ReadWriteLocal,
         // Named by part 011.
         MethodBasicAccess,
         OnlineVar,
+        // Named by part 018.
+        AlwaysView, Blocked, Consistent, EDDMenuAccessRead, EDD_MENU_METHOD_ACCESS_READ_ONLY, EDD_READ, EDD_menu_lesen, Financially, MenuAccessWrite, MenuMethodAccessWrite, Method, OnlineAccessAllowed, PublicAccess, ReferenceToMethod, Tooling, ValueAndReference, ViewOnline, ViewOrLocal, eEDDMenuMethodAccessLocked, enum_Reading, methodWrite, notDefined, offline,
     }
 }

@@ -1207,16 +1207,17 @@ namespace CoDIA.Extension.EDDDataTypes
         ToolTip,
         VARIABLE_LIST,
         ymsMenu,
-
-        // Named by part 008.
-        IndicatedList,
-        Raw,
         // Named by part 007.
         Activity,
         EDD_MENU_STYLE_STANDARD,
         EnumMenuStyle_DataSync,
         Enum_SUBMENU,
+        // Named by part 008.
+        IndicatedList,
+        Raw,
         // Named by part 011.
         GroupBoxAsNormalGrouping,
+        // Named by part 018.
+        AccordionWithSubmenu, Alternative, ApplicationRecord, ApplicationTask, Applicationprocess, Calibration, Collected, ContainerVert, ContainerVertTab, CountValue, Data, DeviceConfiguration, DiagVariableList, Diograms, EDDGroup, EDDMenuStyleGrid, EDDMenuStyleGroupItem, EDDRecord, EDD_MENU_GROUPED, EDD_MENU_NEPSEE, EDD_MENU_ROWDATA, EDD_MENU_STYLE_CAT, EDD_MENU_STYLE_GRAPH, EDD_MENU_STYLE_MAIN_MENU, EDD_MENU_STYLE_RECORD, EDD_menustyle_anwenderkomponente, EDD_menustyle_fenster, EDD_menustyle_schnelleinstieg, EditGroup, ElementStyle1, Factory, Files, Forms, FrameWindow, GRID, GroupOfItems, GroupOfParameters, IMAGE, InteractiveMenu, LINE, LeafMenu, Listbox, MENUGROUP, MENU_OVERSET, MenuIntro, MenuOnlineStatusvalue, MenuStyleCheckbox, MenuStyleCommand, MethodEntry, MethodStyle2, NORMALMENU, NavigationList, PANEL, Pivot, ProcessData, ProcessVariables, Read, ReadOnlyMenu, RecordOrArray, SUBMenu, StandalonePage, StatusStyle, Stream, SymbolMenu, TOOLING_PANEL, TOOLING_RECORDS, UserInterface, VerticalTabSheet, command, dialog, eEDDMenuCommand, eEDDMenuGroup, eEDDMenuTable, enum_Menu, notStd_100, notStd_200, notStd_300, private_t,
     }
 }

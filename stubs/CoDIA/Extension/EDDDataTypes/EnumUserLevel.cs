@@ -13,5 +13,7 @@ namespace CoDIA.Extension.EDDDataTypes
         Special = 2, ExtendedExpert = 4,
         OPERATOR = 1, Specialist = 3, SERVICE = 4,
         Unknown = 0, VIEWER = 1, Character_Code_2 = 2, MAINTENANCE = 2, SPECIALIST = 3,
+        // Named by part 018.
+        level1 = 1, UL_1_Normal = 1,
     }
 }

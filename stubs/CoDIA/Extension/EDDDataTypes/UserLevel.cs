@@ -51,5 +51,8 @@ namespace CoDIA.Extension.EDDDataTypes
         ul_operator = 1, ul_service = 4, Level2 = 2, Level3 = 3,
         SDS_User = 1, Diag_User = 2, SystemIntegrator = 4,
         operatorvalidity = 1, STANDART = Standard, EXPERT = Expert, SERVICE = Service, ProcessTechnician = Technician, devicemanufacturer = 5, protocoldevicemanufacturer = 5,
+        // Named by part 018 (UL_NoAccess: a level no user reaches).
+        Default = Device, MaintenanceExpert = Maintenance, OPERATOR = Operator, Process = Operator, Recursive = Maintenance, ServiceExpert = Service,
+        UL_Engineer = Specialist, UL_NoAccess = 255, UL_Operator = Operator, USERLEVEL_ADMINISTRATOR = Development, USERLEVEL_ANYONE_INCLUDING_PROTECTED = Device, USERLEVEL_SERVICE = Service,
     }
 }

@@ -10,9 +10,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public DeviceReadableWritableAttribute() : this(true, true) { }
         /// <summary>With a third flag: the value is read again before it is shown.</summary>
         public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable, bool readBeforeShown) : this(deviceReadable, deviceWritable) { }
-        public bool Readable { get; set; }
         /// <summary>With the types the value is read and written as, and a scaling (kept; the stand-in keeps values as they are).</summary>
         public DeviceReadableWritableAttribute(global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes readType, bool deviceReadable, global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes writeType, bool deviceWritable, decimal scaling) : this(deviceReadable, deviceWritable) { }
+        public bool Readable { get; set; }
         public bool Writable { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.IsDeviceReadable = Readable; target.IsDeviceWritable = Writable; }
     }

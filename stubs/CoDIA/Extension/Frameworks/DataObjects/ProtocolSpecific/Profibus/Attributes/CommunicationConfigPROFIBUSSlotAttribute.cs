@@ -16,14 +16,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public CommunicationConfigPROFIBUSSlotAttribute(MappingType mapping, byte index, bool readOnly, int offset = 0) : this((byte)0, index, readOnly, offset) { Mapping = mapping; }
         /// <summary>Slot and index written as plain numbers (slot 0 then names the slot, not a mapping).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(int slot, byte index, bool readOnly, int offset = 0) : this((byte)slot, index, readOnly, offset) { }
+        /// <summary>Slot, index and the rest given by name (SlotNumber = 2, Index = 0x8C, Offset = 4).</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute() { }
         /// <summary>Slot, index and offset written as unsigned numbers.</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(uint slot, uint index, bool readOnly, uint offset = 0) : this((byte)slot, (byte)index, readOnly, (int)offset) { }
         /// <summary>Slot and index with no offset given (null).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, int? offset) : this(slot, index, readOnly, offset ?? 0) { }
         /// <summary>With how the device encodes the number (the stand-in keeps values as they are).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool readOnly, NumberHandlingStrategyTypePROFIBUS numberHandling) : this(slot, index, readOnly) { }
-        /// <summary>The byte offset in the record, by its other name.</summary>
-        public int Slot_offset { get { return Offset; } set { Offset = value; } }
         /// <summary>The access given by its kind (read only when only read), a placeholder before the read-only flag, or the offset before it.</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusParameterAccess access) : this(slot, index, access == global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProfibusParameterAccess.Read) { }
         public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder placeholder, bool readOnly) : this(slot, index, readOnly) { }
@@ -31,10 +31,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         /// <summary>The subindex and list element some models give by name (not needed to address the variable here).</summary>
         public int Subindex { get; set; }
         public int ListElement { get; set; }
+        /// <summary>The byte offset in the record, by its other name.</summary>
+        public int Slot_offset { get { return Offset; } set { Offset = value; } }
         /// <summary>An index in the physical block (slot 0) with its transfer size and byte offset.</summary>
         public static CommunicationConfigPROFIBUSSlotAttribute CreateAttribute(int aSlotIndex, bool aTransferTimeActive, int aTransferredBytes, int aRelativeByteOffset) { return new CommunicationConfigPROFIBUSSlotAttribute((byte)0, (byte)aSlotIndex, false, aRelativeByteOffset); }
-        /// <summary>Slot, index and the rest given by name (SlotNumber = 2, Index = 0x8C, Offset = 4).</summary>
-        public CommunicationConfigPROFIBUSSlotAttribute() { }
         public byte SlotNumber { get { return Slot; } set { Slot = value; } }
         public bool IsEnumValue { get; set; }
         public int AbsoluteBitNumber { get; set; }
