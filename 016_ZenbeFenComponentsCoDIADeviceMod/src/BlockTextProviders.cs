@@ -104,6 +104,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new ConstantLabelAttribute("DeviceModelResources", "ai07_tag_desc", null, "Tag", "Tag") };
             }
         }
+        public partial class ai08Container
+        {
+            // ai08 declares its data objects by their providers alone; its tag (named by its ST_REV refresh list and the
+            // upload/download lists) has no default to tell its type, so it is declared as ai07's is.
+            public EDDStringASCIIDataObject ai08_tag_desc = new EDDStringASCIIDataObject(ai08_tag_desc_Attrs);
+
+            private static DataObjectDecoratorAttributeBase[] ai08_tag_desc_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(8, 18, false),
+                    new DeviceReadableWritableAttribute(true, true),
+                    new NoConstraintsAttribute(),
+                    new EDDStringSizeAttribute(32),
+                    new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel"),
+                    new ConstantLabelAttribute("DeviceModelResources", "ai08_tag_desc", null, "Tag", "Tag") };
+            }
+        }
         public partial class ai09Container
         {
             private static DataObjectDecoratorAttributeBase[] ai09_tag_desc_Attrs()

@@ -14,9 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
   {
     /// <summary>
     /// Readonly, so the container instance stays fixed for the session's lifetime;
-    /// NoAttribute.Instance gives it no container attributes.
+    /// CommonContainerAttrProviders.NoAttribute gives it no container attributes.
     /// </summary>
-    public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute.Instance);
+    public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
 
     public OnlineDeviceModelDatasetSession()
     {

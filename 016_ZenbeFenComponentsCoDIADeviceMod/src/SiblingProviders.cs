@@ -533,10 +533,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     // it is used only when the fail safe type is 0.
                     result[3] = new ConstantU8DefaultAttribute(System.Convert.ToByte(0));
                     // The value of this parameter depends on the fail safe type, which is
-                    // addressed by its path "$.Parameters.do07.do08_fsafe_type". If that parameter
+                    // addressed by its path "$.Parameters.do08.do08_fsafe_type". If that parameter
                     // is renamed or moved, this path must change with it, or the dependency
                     // handler will not find its source.
-                    result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(do08_fsafe_val_d_global_dep), "$.Parameters.do07.do08_fsafe_type");
+                    result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(do08_fsafe_val_d_global_dep), "$.Parameters.do08.do08_fsafe_type");
                     result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                     result[6] = new ConstantLabelAttribute("DeviceModelResources", "do08_fsafe_val_d", "21de0611-3167-11e6-80cc-70e2840a3eaa", "Fail safe value", "Fail safe value");
                     result[7] = new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_VAL_D", "5e17c940-bc87-4df6-af0f-631a3730c75b", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.");
@@ -756,7 +756,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                       new DeviceReadableWritableAttribute(true, false) , 
                       new NoConstraintsAttribute() , 
                       new DependencyAttribute(typeof(meas_cond05_cond_concentration_measurement_status_global_dep), new string[]  { 
-                                                    "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                                    "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                                     "$.Parameters.sensor05.sensor05_active_sensor_type"   } ) , 
                       new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)) , 
                       new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_measurement_status", "1a133e4c-3167-11e6-a029-70e2840a3eaa", "Concentration.Status", "Concentration.Status") 
@@ -793,7 +793,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_resistivity_measurement_status_global_dep), new string[]{
-                                "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"
                     }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -812,7 +812,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                       new DeviceReadableWritableAttribute(true, false) , 
                       new NoConstraintsAttribute() , 
                       new DependencyAttribute(typeof(meas_cond05_cond_resistivity_range_begin_of_range_global_dep), new string[]  { 
-                                                    "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                                    "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                                     "$.Parameters.sensor05.sensor05_active_sensor_type"   } ) , 
                       new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_resistivity_range_begin_of_range", "19f444a4-3167-11e6-b7a6-70e2840a3eaa", "Resistivity.Range.Begin_of_Range", "Resistivity.Range.Begin_of_Range") 
             };
@@ -829,7 +829,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1291),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_resistivity_unit_global_dep), new string[]{
-                                "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"
                     }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -848,7 +848,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_measurement_status_global_dep), new string[]{
-                                "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"
                     }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -869,7 +869,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                       new DeviceReadableWritableAttribute(true, false) , 
                       new NoConstraintsAttribute() , 
                       new DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_range_begin_of_range_global_dep), new string[]  { 
-                                                    "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                                    "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                                     "$.Parameters.sensor05.sensor05_active_sensor_type"   } ) , 
                       new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_tc_conductivity_range_begin_of_range", "1a2d7cee-3167-11e6-bac5-70e2840a3eaa", "Conductivity(TC).Range.Begin_of_Range", "Conductivity(TC).Range.Begin_of_Range") 
             };
@@ -885,7 +885,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1299),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_unit_global_dep), new string[]{
-                                "$.Parameters.meas_cond04.meas_cond05_cond_meas_param",
+                                "$.Parameters.meas_cond05.meas_cond05_cond_meas_param",
                                 "$.Parameters.sensor05.sensor05_active_sensor_type"
                     }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -922,7 +922,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_temperature_damped_pv_global_dep), new string[]{
                                 "$.Parameters.sensor05.sensor05_active_sensor_type",
-                                "$.Parameters.meas_cond04.meas_cond05_cond_temperature_damped_unit"
+                                "$.Parameters.meas_cond05.meas_cond05_cond_temperature_damped_unit"
                     }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "21b7e06e-3167-11e6-8246-70e2840a3eaa", "unit", "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_temperature_damped_pv", "1a219602-3167-11e6-a2cf-70e2840a3eaa", "Temperature.PV", "Temperature.PV"),
@@ -1029,7 +1029,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(); 
                 // Lists meas_ise02_ise_concentration_damped_unit_0, which has to stay in step with
                 // the DynamicUnitAttribute on the next line.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise01.meas_ise02_ise_concentration_damped_unit_0"); 
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_concentration_damped_unit_0"); 
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "22740488-3167-11e6-9eb3-70e2840a3eaa", "unit", "UNIT"); 
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_concentration_damped_0_pv", "19f1fa5f-3167-11e6-9512-70e2840a3eaa", "Concentration.PV", "Concentration.PV"); 
                 return attrs;
@@ -1046,7 +1046,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new NoConstraintsAttribute();
                 // The dependency paths are plain strings, so a rename of the electrode mode,
                 // sensor type or unit field is not caught by the compiler.
-                attrs[3] = new DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_2_pv_global_dep), new string [] {"$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_2" , "$.Parameters.sensor02.sensor02_active_sensor_type" , "$.Parameters.meas_ise01.meas_ise02_ise_concentration_damped_unit_2"});
+                attrs[3] = new DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_2_pv_global_dep), new string [] {"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2" , "$.Parameters.sensor02.sensor02_active_sensor_type" , "$.Parameters.meas_ise02.meas_ise02_ise_concentration_damped_unit_2"});
                 // The unit shown comes from the unit field in the dependency list, which is why
                 // that field appears there as well.
                 attrs[4] = new DynamicUnitAttribute( "DeviceModelResources",  "_unit",  "227b095f-3167-11e6-8be6-70e2840a3eaa",  "unit",  "UNIT");
@@ -1059,7 +1059,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         new CommunicationConfigPROFIBUSSlotAttribute(26,94,true,4),
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
-        new DependencyAttribute (typeof(meas_ise02_ise_concentration_damped_3_measurement_status_global_dep),"$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_3","$.Parameters.sensor02.sensor02_active_sensor_type"),
+        new DependencyAttribute (typeof(meas_ise02_ise_concentration_damped_3_measurement_status_global_dep),"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3","$.Parameters.sensor02.sensor02_active_sensor_type"),
         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources","meas_ise02_ise_concentration_damped_3_measurement_status","1a09c81f-3167-11e6-ae44-70e2840a3eaa","Concentration.Status","Concentration.Status")
       };
@@ -1080,9 +1080,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_3_pv_global_dep), 
 	                        new string[]
 	                            {
-	                                "$.Parameters.meas_ise03.meas_ise02_ise_meas_mode_electrode_3",
+	                                "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3",
 	                                "$.Parameters.sensor02.sensor02_active_sensor_type",
-	                                "$.Parameters.meas_ise03.meas_ise02_ise_concentration_damped_unit_3"
+	                                "$.Parameters.meas_ise02.meas_ise02_ise_concentration_damped_unit_3"
 	                            }),
 	                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources",
 	                        "_unit",
@@ -1105,7 +1105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new CommunicationConfigPROFIBUSSlotAttribute(26, 0x57, false, 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
-					new DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"),
+					new DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					// "Concentration.Range.End_of_Range"
 					new ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_concentration_damped_range_0_end_of_range", "19eacebb-3167-11e6-a5ea-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range")
 				};
@@ -1125,7 +1125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(26, 90, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_range_1_end_of_range_global_dep), @"$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_1", @"$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_concentration_damped_range_1_end_of_range_global_dep), @"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", @"$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_concentration_damped_range_1_end_of_range", "1a17f90f-3167-11e6-9877-70e2840a3eaa", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range"),
                     };
             }
@@ -1144,7 +1144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // the DynamicUnitAttribute below follow meas_ise02_ise_ph_damped_unit_1 instead of
                 // a fixed unit. If that path is removed, the shown unit can go stale when the unit
                 // changes.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_1_pv_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise01.meas_ise02_ise_ph_damped_unit_1");
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_1_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_ph_damped_unit_1");
                 // Unlike the range members, this PV has no constant unit. The unit comes from the
                 // attribute at runtime, so it relies on the unit path in the dependency above.
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "22719381-3167-11e6-8445-70e2840a3eaa", "unit", "UNIT");
@@ -1159,7 +1159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         new CommunicationConfigPROFIBUSSlotAttribute(26,106,true,4),
         new DeviceReadableWritableAttribute(true, false),
         new NoConstraintsAttribute(),
-        new DependencyAttribute (typeof(meas_ise02_ise_ph_damped_3_measurement_status_global_dep),"$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_3","$.Parameters.sensor02.sensor02_active_sensor_type"),
+        new DependencyAttribute (typeof(meas_ise02_ise_ph_damped_3_measurement_status_global_dep),"$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3","$.Parameters.sensor02.sensor02_active_sensor_type"),
         new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
         new ConstantLabelAttribute("DeviceModelResources","meas_ise02_ise_ph_damped_3_measurement_status","1a23e060-3167-11e6-aad0-70e2840a3eaa","pH.Status","pH.Status")
       };
@@ -1177,7 +1177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // value's own unit changes. Each path must name a field that really exists:
                 // meas_ise01 fields are declared at the bottom of this class, and sensor01 fields
                 // live in a sibling container.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_3_pv_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise01.meas_ise02_ise_ph_damped_unit_3"); 
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_3_pv_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3", "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ise02.meas_ise02_ise_ph_damped_unit_3"); 
                 // The unit is resolved at run time, not fixed. It follows
                 // meas_ise02_ise_ph_damped_unit_3, which is why that unit parameter also appears
                 // in the dependency list above.
@@ -1195,7 +1195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(26, 99, false, 4); 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false); 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(); 
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"); 
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_0", "$.Parameters.sensor02.sensor02_active_sensor_type"); 
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_ph_damped_range_0_end_of_range", "1a09c871-3167-11e6-b4b9-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range"); 
                 return attrs;
             }
@@ -1210,7 +1210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(); 
                 // Depends on electrode 1's measuring mode and the sensor type, but on no unit
                 // parameter, because no DynamicUnitAttribute is attached.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"); 
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_ph_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_1", "$.Parameters.sensor02.sensor02_active_sensor_type"); 
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise02_ise_ph_damped_range_1_begin_of_range", "19fde18c-3167-11e6-a2dd-70e2840a3eaa", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"); 
                 return attrs;
             }
@@ -1223,7 +1223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)26, (byte)117, (bool)false, (byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true, (bool)false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise03.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise02_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2", "$.Parameters.sensor02.sensor02_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",  "meas_ise02_ise_voltage_damped_range_2_begin_of_range", "1a2d7cfc-3167-11e6-9dd2-70e2840a3eaa", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")
                 };
             }
@@ -1291,7 +1291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)10, (byte)99, true, (byte)0x00),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_leakage_current_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph01.meas_ph02_leakage_current_unit"),
+                    new DependencyAttribute(typeof(meas_ph02_leakage_current_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph02.meas_ph02_leakage_current_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit","221e435e-3167-11e6-bd5b-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_leakage_current_pv","1a23e047-3167-11e6-bc6b-70e2840a3eaa", "Leakage current.PV","Leakage current.PV"),
                 };
@@ -1320,7 +1320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(10, 90, true, 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_orp_mv_pv_global_dep), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph01.meas_ph02_orp_mv_unit" }),
+                    new DependencyAttribute(typeof(meas_ph02_orp_mv_pv_global_dep), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph02.meas_ph02_orp_mv_unit" }),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "22198877-3167-11e6-80c1-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_orp_mv_pv", "1a39639e-3167-11e6-8366-70e2840a3eaa", "ORPmV.PV", "ORPmV.PV")
                 };
@@ -1437,7 +1437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)10, (byte)105, true, (byte)0x00),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(meas_ph02_ref_impedance_meas_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph01.meas_ph02_ref_impedance_unit"),
+                    new DependencyAttribute(typeof(meas_ph02_ref_impedance_meas_pv_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_ph02.meas_ph02_ref_impedance_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit","221e4361-3167-11e6-a806-70e2840a3eaa", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_meas_pv","19fb7060-3167-11e6-82a7-70e2840a3eaa", "Reference impedance.PV","Reference impedance.PV"),
                 };
@@ -1547,7 +1547,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_pv_global_dep), new string[] {
 						"$.Parameters.sensor02.sensor02_active_sensor_type",
-						"$.Parameters.meas_sac01.meas_sac02_sac_bsb_damped_unit"
+						"$.Parameters.meas_sac02.meas_sac02_sac_bsb_damped_unit"
 					}),
 					new DynamicUnitAttribute("DeviceModelResources",
 						  "_unit",
@@ -1669,7 +1669,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_sac02_sac_khb_damped_pv_global_dep), new string[] {
 						"$.Parameters.sensor02.sensor02_active_sensor_type",
-						"$.Parameters.meas_sac01.meas_sac02_sac_khb_damped_unit"
+						"$.Parameters.meas_sac02.meas_sac02_sac_khb_damped_unit"
 					}),
 					new DynamicUnitAttribute("DeviceModelResources",
 						  "_unit",
@@ -1755,7 +1755,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // This lists the unit parameter next to the sensor type, so changing the TOC unit
                 // re-evaluates this value as well. Dropping that path would leave the shown unit
                 // out of step with the unit parameter.
-                attributes.Add(new DependencyAttribute(typeof(meas_sac02_sac_toc_damped_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_sac01.meas_sac02_sac_toc_damped_unit"));
+                attributes.Add(new DependencyAttribute(typeof(meas_sac02_sac_toc_damped_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_sac02.meas_sac02_sac_toc_damped_unit"));
                 // The unit is resolved at run time instead of being a fixed label, which is why
                 // the dependency above has to include the unit parameter.
                 attributes.Add(new DynamicUnitAttribute("DeviceModelResources", "_unit", "22bdb7b9-3167-11e6-a55c-70e2840a3eaa", "unit", "UNIT"));
@@ -1821,7 +1821,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_sac02_sac_uvt10_damped_pv_global_dep), new string[] {
 						"$.Parameters.sensor02.sensor02_active_sensor_type",
-						"$.Parameters.meas_sac01.meas_sac02_sac_uvt10_damped_unit"
+						"$.Parameters.meas_sac02.meas_sac02_sac_uvt10_damped_unit"
 					}),
 					new DynamicUnitAttribute("DeviceModelResources",
 						  "_unit",
@@ -1865,6 +1865,206 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					)
 				};
 			}
+        }
+    }
+
+    public partial class DatasetParameterContainer
+    {
+        // outputcurrent01's providers: written from outputcurrent02's (DatasetParameterContainer.383.cs) with slot 1 (014's
+        // outputcurrent01 and every outputcurrentNN of this part use slot NN, indices 131/138/139/140); labels as on the fields.
+        public partial class outputcurrent01Container
+        {
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_record_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute(new[] { "outputcurrent01_pv_pv", "outputcurrent01_pv_measurement_status" }) };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_range_record_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute(new[] { "outputcurrent01_pv_range_begin_of_range", "outputcurrent01_pv_range_end_of_range" }) };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_range_begin_of_range_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x8C, false, 0x00),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputcurrent01_pv_range_begin_of_range", "ca78a500-3275-11e6-8874-70e2840a3e91", "Process Value.Range.Begin_of_Range", "Process Value.Range.Begin_of_Range")
+                };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_range_end_of_range_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x8C, false, 0x04),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputcurrent01_pv_range_end_of_range", "ca78a501-3275-11e6-852c-70e2840a3e91", "Process Value.Range.End_of_Range", "Process Value.Range.End_of_Range")
+                };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_measurement_status_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x8A, true, 0x04),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputcurrent01_pv_measurement_status", "4907582c-80b8-11e7-9cb6-ae4ce381c67a", "Process Value.Status", "Process Value.Status")
+                };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_pv_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x8A, true, 0x00),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new DependencyAttribute(typeof(outputcurrent01_pv_pv_global_dep), new[] { "$.Parameters.outputcurrent01.outputcurrent01_pv_unit" }),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "714fc4bd-80bc-11e7-9d92-ae4ce381c67a", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputcurrent01_pv_pv", "4907582b-80b8-11e7-a246-ae4ce381c67a", "Process Value.PV", "Process Value.PV")
+                };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_st_rev_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x83, true),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
+                    new RefreshParametersAttribute(new[] { "outputcurrent01_pv_range_end_of_range", "outputcurrent01_pv_measurement_status", "outputcurrent01_pv_pv", "outputcurrent01_pv_range_begin_of_range", "outputcurrent01_pv_unit" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "st_rev", "ca78a507-3275-11e6-9f81-70e2840a3e91", "ST_REV", "ST_REV"),
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputcurrent01_pv_unit_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[]
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute(0x01, 0x8B, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantU16DefaultAttribute((UInt16)1211),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputcurrent01_pv_unit", "21a141c3-80b8-11e7-845f-ae4ce381c67a", "Process Value.Unit", "Process Value.Unit")
+                };
+            }
+        }
+    }
+
+    public partial class DatasetParameterContainer
+    {
+        // outputbinarymodule04's data objects: only its two record providers stood (DatasetParameterContainer.382.cs); the rest
+        // written from outputbinarymodule03's with slot 32 (modules 01-03 use slots 29-31, and 014's module 04 slot 32 at the
+        // same indices); labels without resource id (this part gives none for module 04).
+        public partial class outputbinarymodule04Container
+        {
+            public EDDRecordDataObject outputbinarymodule04_binary_value_record = new EDDRecordDataObject(outputbinarymodule04_binary_value_record_Attrs);
+            public EDDRecordDataObject outputbinarymodule04_pv_pfm_range_record = new EDDRecordDataObject(outputbinarymodule04_pv_pfm_range_record_Attrs);
+            public EDDRecordDataObject outputbinarymodule04_pv_pfm_record = new EDDRecordDataObject(outputbinarymodule04_pv_pfm_record_Attrs);
+            public EDDFloatDataObject outputbinarymodule04_pv_pfm_pv = new EDDFloatDataObject(outputbinarymodule04_pv_pfm_pv_Attrs);
+            public EDDEnumerated8DataObject outputbinarymodule04_pv_pfm_measurement_status = new EDDEnumerated8DataObject(outputbinarymodule04_pv_pfm_measurement_status_Attrs);
+            public EDDEnumerated8DataObject outputbinarymodule04_binary_value_status = new EDDEnumerated8DataObject(outputbinarymodule04_binary_value_status_Attrs);
+            public EDDFloatDataObject outputbinarymodule04_pv_pfm_range_end_of_range = new EDDFloatDataObject(outputbinarymodule04_pv_pfm_range_end_of_range_Attrs);
+            public EDDU8DataObject outputbinarymodule04_binary_value_value = new EDDU8DataObject(outputbinarymodule04_binary_value_value_Attrs);
+            public EDDU16DataObject outputbinarymodule04_st_rev = new EDDU16DataObject(outputbinarymodule04_st_rev_Attrs);
+            public EDDFloatDataObject outputbinarymodule04_pv_pfm_range_begin_of_range = new EDDFloatDataObject(outputbinarymodule04_pv_pfm_range_begin_of_range_Attrs);
+            public EDDEnumerated16DataObject outputbinarymodule04_pv_pfm_unit = new EDDEnumerated16DataObject(outputbinarymodule04_pv_pfm_unit_Attrs);
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_record_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] { new EDDRecordMembersAttribute(new string[] { "outputbinarymodule04_pv_pfm_pv", "outputbinarymodule04_pv_pfm_measurement_status" }) };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_pv_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 209, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new DependencyAttribute(typeof(outputbinarymodule04_pv_pfm_pv_global_dep), new string[] { "$.Parameters.outputbinarymodule04.outputbinarymodule04_pv_pfm_unit" }),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", null, "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_pv_pfm_pv", null, "Process Value.PV", "Process Value.PV") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_measurement_status_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 209, true, 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_pv_pfm_measurement_status", null, "Process Value.Status", "Process Value.Status") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_binary_value_status_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 208, true, 1),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8)),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_binary_value_status", null, "Relay State.Status", "Relay State.Status") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_range_end_of_range_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 211, false, 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_pv_pfm_range_end_of_range", null, "Process Value.Range.End_of_Range", "Process Value.Range.End_of_Range") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_binary_value_value_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 208, true, 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_binary_value_value", null, "Relay State.Value", "Relay State.Value") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_st_rev_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 201, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
+                    new RefreshParametersAttribute(new string[] { "outputbinarymodule04_pv_pfm_pv", "outputbinarymodule04_pv_pfm_measurement_status", "outputbinarymodule04_binary_value_status",
+                        "outputbinarymodule04_pv_pfm_range_end_of_range", "outputbinarymodule04_binary_value_value", "outputbinarymodule04_pv_pfm_range_begin_of_range", "outputbinarymodule04_pv_pfm_unit" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "st_rev", null, "ST_REV", "ST_REV"),
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_range_begin_of_range_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 211, false, 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_pv_pfm_range_begin_of_range", null, "Process Value.Range.Begin_of_Range", "Process Value.Range.Begin_of_Range") };
+            }
+
+            private static DataObjectDecoratorAttributeBase[] outputbinarymodule04_pv_pfm_unit_Attrs()
+            {
+                return new DataObjectDecoratorAttributeBase[] {
+                    new CommunicationConfigPROFIBUSSlotAttribute(32, 210, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new NoConstraintsAttribute(),
+                    new ConstantU16DefaultAttribute(1342),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
+                    new ConstantLabelAttribute("DeviceModelResources", "outputbinarymodule04_pv_pfm_unit", null, "Process Value.Unit", "Process Value.Unit") };
+            }
         }
     }
 }
