@@ -32,6 +32,7 @@ namespace CoDIA.Extension.Components.CoDIA.DeviceModel.RulesAndDependencies { }
 namespace CoDIA.Extension.DataObjects { }
 namespace CoDIA.Extension.DataObjects.InstantiationServices { }
 namespace CoDIA.Extension.DataObjects.ResponseData { }
+namespace CoDIA.Extension.DataTypes { }
 namespace CoDIA.Extension.EDDDataObjects { }
 namespace CoDIA.Extension.EDDDataObjects.Attributes { }
 namespace CoDIA.Extension.EDDDataTypes { }
@@ -89,6 +90,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSupport { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Units { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Base { }
+namespace CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Cloning { }
 namespace CoDIA.Extension.Frameworks.DataObjects.CommunicationConfigurationInterfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constituents { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { }
@@ -118,6 +121,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.TransientObjects { 
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.TransientObjects.WellKnownParameter.WellKnownIsExpanded { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.TransientObjects.WellKnownParameter.WellKnownVisibility { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.TwinElement { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataSource { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.FieldBusDataTypes { }
@@ -167,6 +171,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Foundation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Base { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Cloning { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Components { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Count { }
@@ -193,6 +198,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Language { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Localization { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Metadata { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Metadata.Exceptions { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Metadata.Framework { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Metadata.Utilities { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModelManagement { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ParameterInstances { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProcessData.Attributes { }
@@ -247,6 +254,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.UserInterface { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Validation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ValueConversion { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Values { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Version { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModule.Framework { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.AbstractClasses { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Base { }
@@ -484,6 +492,7 @@ namespace CoDIA.Extension.Services.SPI.MenuService { }
 namespace CoDIA.Extension.Services.Service.EDDServices { }
 namespace CoDIA.Extension.Services.ServicesManager { }
 namespace CoDIA.Extension.Services.Type { }
+namespace CoDIA.Framework { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Attributes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Framework { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure { }
@@ -504,6 +513,7 @@ namespace CoDIA.Infrastructure.DesignByContract { }
 namespace CoDIA.Infrastructure.Diagnosis { }
 namespace CoDIA.Infrastructure.DictionaryService { }
 namespace CoDIA.Infrastructure.EDDDataObjectContainer { }
+namespace CoDIA.Infrastructure.ExceptionHandling { }
 namespace CoDIA.Infrastructure.Exceptions { }
 namespace CoDIA.Infrastructure.Expressions { }
 namespace CoDIA.Infrastructure.FailureHandling { }
@@ -549,6 +559,7 @@ namespace System.Drawing.Design { }
 namespace System.Drawing.Drawing2D { }
 namespace System.Globalization { }
 namespace System.Linq { }
+namespace System.Linq.Dynamic { }
 namespace System.Linq.Expressions { }
 namespace System.Net { }
 namespace System.Reflection { }

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_Management_112686355_1578426915_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Administration", "eef2e5f9-c7d8-9dae-91aa-ceac91185a4e", "Administration", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_AmpSettingsPage_113610788_876692369_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Settings", "c4becef2-e206-cdd2-c997-e53c1a1a3c47", "Settings", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_CalibrationHistory_125366929_1121374773_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Logbook", "ccb7abd1-accc-c4c4-dad3-0bd09a7a3a32", "Logbook", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Calibrate, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Calibrate, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_MessageFormulas_135599564_707666144_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "MessageFormulas", "012ed9e6-0810-c6d8-c2a0-a9afac80a8a2", "Message formulas", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_SimulationPage3_137980465_1295814155_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "f2bbabdb-e101-c4ac-c79c-dda5aa8e80a7", "Simulation 3", "Tooling Page #103.1"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_EventClassConfiguration_160948226_1560113180_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "EventLevel", "5a08161c-323c-89a0-94a9-e6bbb8cfade8", "Diagnostic behavior", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new DynamicEDDMenuValueListAttribute(typeof( Online_DisplayExpert_163758646_1578426915_1_MenuItemsList ),new bool[] { false,false },new bool[] { false,false }),
                 new DependencyAttribute(typeof( Online_DisplayExpert_163758646_1578426915_1_MenuItemsList_GlobalDep ),new String[]{"Parameters.MDI_ModuleAvailable_4"}),
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "9feebcfa-1315-bd96-aa8a-6f3d331e304a", "Display", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_HeartbeatVerificationResultExpert_179507835_836922772_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "9a8a67ab-b9d4-a2b8-3b3b-70fb0709ec0c", "Verification results", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_Display_2_181359254_1335571331_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "f7b9d3be-d9bb-866b-332c-6a3c32473b82", "Display 2", "Tooling Page #28.2"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_ProcessValuesPage_198046020_695278998_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "15141a3f-65f3-b4d4-c6d1-13ae8377adb3", "Process variables", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_CalibrationPage_198506918_1121374773_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Calibration", "d0b7aaf9-c0f2-c5d2-bd9d-c1a89480ad35", "Calibration", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_ProcessVariablesAdjustment_200102167_1029518461_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "bdcbc5ce-a09b-5578-17e2-3e060cea1e35", "Process variable adjustment", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_Setup_210505520_0_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "SetupX", "846a6da0-a2a0-4a04-fb0a-330a06ebf4cf", "Setup", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_CommunicationSetup_222778906_210505520_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Communication", "221d20c7-ccfd-88d8-dddc-23d0998595b2", "Communication", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_MinMaxValuesPage_271632169_1257464496_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "2e10b6c7-00cd-bcd9-aec4-e08c7480b791", "Min/max values", "Tooling Page #101.1"),
-                new UserLevelValidityAttribute(EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Specialist, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_ExternalCompensation_280609223_1297705006_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", "37d41e37-432b-fe21-1e2a-915d38bfa394", "External compensation", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
 
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read_Write),
                 new ConstantEDDMenuValueListAttribute(typeof( Online_Administration_281146399_419762797_1_MenuItemsList )),
                 new ConstantLabelAttribute("DeviceModelResources", "Administration", "d0e8aa05-0409-cecc-a39d-dd9ba485a5ba", "Administration", "no description available"),
-                new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
     }

@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.OnlyDescriptive )                ,
                 new ConstantEDDMenuValueListAttribute( typeof( Online_PageDiagnosticList_9677355_1569766986_1_MenuItemsList ) )                ,
                 new ConstantLabelAttribute( "DeviceModelResources", "DiagnosticsList", "272ff942-4d44-b494-cedb-0bca9668a9a3", "Diagnostic list", "no description available" )                ,
-                new UserLevelValidityAttribute( (int) EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
+                new UserLevelValidityAttribute( (int) global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
             };
         }
         #endregion
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.OnlyDescriptive )                ,
                 new ConstantEDDMenuValueListAttribute( typeof( Online_CDIEthernetConfig_10235522_373382951_1_MenuItemsList ) )                ,
                 new ConstantLabelAttribute( "DeviceModelResources", "Configuration", "392da2d1-cfe2-cfd8-cbca-d8877f84a5a6", "Configuration", "no description available" )                ,
-                new UserLevelValidityAttribute( (int) EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
+                new UserLevelValidityAttribute( (int) global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
             };
         }
         #endregion
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.OnlyDescriptive )                ,
                 new ConstantEDDMenuValueListAttribute( typeof( Online_EmptyPipeDetection_58868182_183670138_1_MenuItemsList ) )                ,
                 new ConstantLabelAttribute( "DeviceModelResources", "EmptyPipeDetection", "3221e228-4e5e-0a54-d5df-23b59f9d7e83", "Empty pipe detection", "no description available" )                ,
-                new UserLevelValidityAttribute( (int) EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
+                new UserLevelValidityAttribute( (int) global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
             };
         }
         #endregion
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.OnlyDescriptive )                ,
                 new ConstantEDDMenuValueListAttribute( typeof( Online_DisplayPage2_67931117_163758646_1_MenuItemsList ) )                ,
                 new ConstantLabelAttribute( "DeviceModelResources", "DisplayX_2", "b9e1e202-cbf0-9c92-8e64-6c41371c2d78", "Display 2", "Tooling Page #50.2" )                ,
-                new UserLevelValidityAttribute( (int) EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
+                new UserLevelValidityAttribute( (int) global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel )
             };
         }
         #endregion

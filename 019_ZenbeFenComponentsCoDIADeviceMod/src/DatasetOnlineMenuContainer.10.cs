@@ -26,17 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // The four attribute factories differ only in the item-list type. Style Menu and
             // ReadOnly access are fixed constants, so the tool cannot change them at run time. A
             // new menu needs its own nested item-list class passed through typeof here.
-            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Supervision_Menu_Instance_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList)) };
         }
 
         private static DataObjectDecoratorAttributeBase[] Display_Menu_Instance_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Display_Menu_Instance_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Display_Menu_Instance_1_MenuItemsList)) };
         }
 
         private static DataObjectDecoratorAttributeBase[] Standard_Menu_Instance_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Standard_Menu_Instance_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Standard_Menu_Instance_1_MenuItemsList)) };
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CDIEthernet_Menu_Instance_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.CDIEthernet_Menu_Instance_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] {new NoConstraintsAttribute(), new ConstantEDDMenuStyleAttribute( EnumMenuStyle.Menu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(CDIEthernet_Menu_Instance_1_MenuItemsList)) };
         }
     }
 }

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       // The item list is referenced by its nested type, not by an instance. The type named here
       // must be the MenuItemsList that carries this page's exact numeric suffix. Pairing it with
       // another page's list would show that page's items under this label.
-      _Online_ExpertPage_1691594486_523336970_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ExpertPage_1691594486_523336970_1_MenuItemsList));
+      _Online_ExpertPage_1691594486_523336970_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ExpertPage_1691594486_523336970_1_MenuItemsList));
       // The label arguments are, in order: resource set, resource key, an id string, fallback text
       // and description. Each page in this class has its own id string, so copy a fresh one rather
       // than reusing another page's.
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_MenuItemsList));
+      _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_MenuItemsList));
       // The resource key ends in X while the fallback text does not. Lookups use the key, so
       // rename both together if either changes.
       _Online_CDIDeviceInfoPageExpert_1699282178_2101479053_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", @"4b14cb39-2b43-eb0c-f409-f326f704f4e6", "Device information", "no description available");
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SimulationExpertPage3_1699399992_2058641223_1_MenuItemsList));
+      _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1699399992_2058641223_1_MenuItemsList));
       // This is the only page whose description is not the shared placeholder text. Keep it when
       // regenerating labels.
       _Online_SimulationExpertPage3_1699399992_2058641223_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", @"33251e16-3231-bca8-a3b9-ebd3d890c2a7", "Simulation 3", "Tooling Page #103.1");
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_InventoryCounterPage_1713751608_990013273_1_MenuItemsList));
+      _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounterPage_1713751608_990013273_1_MenuItemsList));
       _Online_InventoryCounterPage_1713751608_990013273_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", @"4104eb44-434a-fe3b-b7be-14d8c9bdb2ba", "Inventory counter", "no description available");
       // This threshold is 3, so lower user levels that can open the expert pages still do not see
       // this page.
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_MenuItemsList));
+      _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_MenuItemsList));
       _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", @"c5c096e9-6233-dc11-eb07-42fdf5f9113a", "Heartbeat base settings", "no description available");
       // The threshold is 2, the same as the other heartbeat pages in this class.
       _Online_HeartbeatBaseSettingsExpert_1721781404_863922381_1_Attrs[5] = new UserLevelValidityAttribute(2, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_SimulationPage1_1731269682_1295814155_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_SimulationPage1_1731269682_1295814155_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_SimulationPage1_1731269682_1295814155_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_SimulationPage1_1731269682_1295814155_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SimulationPage1_1731269682_1295814155_1_MenuItemsList));
+      _Online_SimulationPage1_1731269682_1295814155_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage1_1731269682_1295814155_1_MenuItemsList));
       // The resource key uses the _1 suffix pattern shared with Simulation 3. Keep the numbering
       // consistent if more simulation pages are added.
       _Online_SimulationPage1_1731269682_1295814155_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", @"f0bbabdb-e101-c4aa-c79c-dda5aa8e80a7", "Simulation 1", "no description available");
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_SpecialFormulas_1734670581_707666144_1_Attrs[2] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_SpecialFormulas_1734670581_707666144_1_Attrs[3] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
       // The item list is at index 4 here, not 3, because of the extra entry above.
-      _Online_SpecialFormulas_1734670581_707666144_1_Attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SpecialFormulas_1734670581_707666144_1_MenuItemsList));
+      _Online_SpecialFormulas_1734670581_707666144_1_Attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_SpecialFormulas_1734670581_707666144_1_MenuItemsList));
       _Online_SpecialFormulas_1734670581_707666144_1_Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "Predefined", @"9fbad9e9-1502-b7dc-c1aa-dc978e1b2d3d", "Predefined", "no description available");
       // Level 4 is the highest threshold in this class. Users with only the thresholds of the
       // other pages do not see this page.
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       // and one monitoring results page. The remaining pages use 2.
       _Online_TotalInventoryCounterExpert_1762438139_946902954_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (5));
       _Online_TotalInventoryCounterExpert_1762438139_946902954_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_TotalInventoryCounterExpert_1762438139_946902954_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_TotalInventoryCounterExpert_1762438139_946902954_1_MenuItemsList));
+      _Online_TotalInventoryCounterExpert_1762438139_946902954_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1762438139_946902954_1_MenuItemsList));
       // The three totalizer ids differ in only a few characters. Check each one against its own
       // page when editing, since a swap would not be caught at compile time.
       _Online_TotalInventoryCounterExpert_1762438139_946902954_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", @"7b564a81-6556-05ef-fc10-0fb78c8e83da", "Totalizer 1", "no description available");
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (5));
       _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_TotalInventoryCounterExpert_1762438139_946902954_2_MenuItemsList));
+      _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1762438139_946902954_2_MenuItemsList));
       // The key TotalizerX_2 and the fallback "Totalizer 2" belong together. Change them as a
       // pair.
       _Online_TotalInventoryCounterExpert_1762438139_946902954_2_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", @"7b564a81-6556-05ef-fc10-10b78c8e83da", "Totalizer 2", "no description available");
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (5));
       _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_TotalInventoryCounterExpert_1762438139_946902954_3_MenuItemsList));
+      _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1762438139_946902954_3_MenuItemsList));
       // The key TotalizerX_3 and the fallback "Totalizer 3" belong together. Change them as a
       // pair.
       _Online_TotalInventoryCounterExpert_1762438139_946902954_3_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", @"7b564a81-6556-05ef-fc10-11b78c8e83da", "Totalizer 3", "no description available");
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ExternalCompensationPage_1803851400_280609223_1_MenuItemsList));
+      _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalCompensationPage_1803851400_280609223_1_MenuItemsList));
       _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", @"69280b3e-113b-fd21-f411-563a1e20493c", "External compensation", "no description available");
       _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
       return _Online_ExternalCompensationPage_1803851400_280609223_1_Attrs;
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_MenuItemsList));
+      _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_MenuItemsList));
       // The fallback text is used exactly as written whenever the resource key cannot be resolved.
       _Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", @"85a36486-ac80-9fac-a6a7-df9d6eecfa14", "Performing verification ", "no description available");
       // The threshold is 2, which matches the heartbeat base settings and monitoring pages.
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (5));
       _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_MainElectronicTemperature_1808715898_1257464496_1_MenuItemsList));
+      _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MainElectronicTemperature_1808715898_1257464496_1_MenuItemsList));
       _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MainElectronicTemperature", @"c9d180ad-a8a4-66fe-0714-3d01fbe6314c", "Main electronic temperature", "no description available");
       _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
       return _Online_MainElectronicTemperature_1808715898_1257464496_1_Attrs;
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SystemUnitsPage_1810407912_2143004050_1_MenuItemsList));
+      _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsPage_1810407912_2143004050_1_MenuItemsList));
       _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", @"c3b5acfe-d00b-ccdd-c0a9-cdaba185a629", "System units", "no description available");
       _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
       return _Online_SystemUnitsPage_1810407912_2143004050_1_Attrs;
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       // the main one between the two pages besides their item lists.
       _Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (5));
       _Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_MenuItemsList));
+      _Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_MenuItemsList));
       _Online_HeartbeatMonitoringResultExpert_1812750325_836922772_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MonitoringStatus", @"9ea76d61-7b6d-425c-3d13-3e03f5da1213", "Monitoring results", "no description available");
       // The threshold is 2, the same as the other monitoring results page. Keep the two in step if
       // one changes.
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[0] = new EDDMenuConstraintAttribute();
       _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ProcessAdjustmentPage_1820940718_200102167_1_MenuItemsList));
+      _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessAdjustmentPage_1820940718_200102167_1_MenuItemsList));
       _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", @"5b81163b-3438-0206-0b30-6d4b3220491e", "Process variable adjustment", "no description available");
       _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
       return _Online_ProcessAdjustmentPage_1820940718_200102167_1_Attrs;
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
       // The style is 2 here, where the page ending in 836922772 uses 5.
       _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[1] = new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) (2));
       _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[2] = new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) (0));
-      _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_HeartbeatMonitoringResult_1888500160_870162734_1_MenuItemsList));
+      _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatMonitoringResult_1888500160_870162734_1_MenuItemsList));
       _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MonitoringStatus", @"5c742446-3c38-fefc-1501-490828a2dae8", "Monitoring results", "no description available");
       // The threshold is 2, matching the other monitoring results page.
       _Online_HeartbeatMonitoringResult_1888500160_870162734_1_Attrs[5] = new UserLevelValidityAttribute(2, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);

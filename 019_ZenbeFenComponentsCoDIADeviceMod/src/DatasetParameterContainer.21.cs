@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new DependencyAttribute(typeof(MID_SystemFilterCIPDelimiter_1_GlobalDep), new string[] { "STD_LockingState_1", "MID_SystemFilterMode_1" }),
                 new DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "CIPFilterDelimiter", "145e5432-6641-d074-7dbb-f1efe7e7b5d7", "CIP filter delimiter", "no description available"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(3)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(3)))))
             };
         }
 
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDEnumeratedListAttribute(typeof(PowerLineCurrentSync_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "PowerLineSyncMode", "293defdd-080b-90a9-c3e7-c3f7f9bfc17d", "AC mains synchronisation", "if powerline sync mode is set to auto, this parameter shows if MID runs synchrone or asynchrone."),
-                new UserLevelValidityAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(3)))))
+                new UserLevelValidityAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(3)))))
             };
         }
 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CoatingErrorCode", "4e2d6e70-4377-cd23-2a23-440d2ba0e9c9", "CoatingErrorCode", "no description available"),
-                new UserLevelValidityAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelValidityAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new RefreshParametersAttribute(1000, new string[] { "MID_EPDAdjustControl_1", "MID_EPDAdjustState_1", "MID_EPDEmptyAdjustValue_1", "MID_EPDFullAdjustValue_1" }),
                 new DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeAdjustValue", "176c4261-11eb-aebf-a2b0-e2c5c4abb5b6", "Empty pipe adjust value", "Adjust value for the EmptyPipeDetection with empty pipe. Value if possible in Ohm"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(3)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(3)))))
             };
         }
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_IntegrationTime_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "IntegrationTime", "c400e507-05e9-a99c-b5da-ac6363677e68", "Integration time", "Integration time"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(3)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(3)))))
             };
         }
 
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MID_ConductivityAvailable_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Conductivity measurement possible", "db0f03df-ebdf-5b8c-9eb6-7f86c3bd7d8f", "Conductivity measurement possible", "describes if conductivity measurement is possible with this sensor"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(3)))), ((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(3)))), ((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new DependencyAttribute(typeof(MID_ECCPolarity_1_GlobalDep), new string[] { "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ECCPolarity", "c600fd97-a685-033a-2c51-55295850736f", "ECC Polarity", "Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)"),
                 new ConstantHelpAttribute("DeviceModelResources", "ECCPolarity_TT", "de00f8fb-d345-2d1b-4537-60486264815b", "Select the polarity of the electrode cleaning circuit", "Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
 
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-                new UserLevelValidityAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelValidityAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
 
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(126),
                 new DependencyAttribute(typeof(MID_CorrVolumeFlowAssignable_1_GlobalDep), new string[] { "STD_LockingState_1" }),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
 
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new DependencyAttribute(typeof(MID_FixedDensity_1_GlobalDep), new string[] { "SU_Density_1", "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(((byte)(3)), _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FixedDensity", "cffaf701-1b9f-310c-4654-7c77835d4b3a", "Fixed density", "fixed density is used to calculate mass flow when no external input density is used"),
-                new UserLevelAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(2)))))
+                new UserLevelAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(1)))), ((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(2)))))
             };
         }
 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Conductivity Model Type", "83a58fd6-99ce-7390-983e-5f096b4e0a06", "Conductivity Model Type", "Testpoint for conductivity analysis function"),
-                new UserLevelValidityAttribute(((global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel)(((int)(4)))))
+                new UserLevelValidityAttribute(((global::CoDIA.Extension.EDDDataTypes.UserLevel)(((int)(4)))))
             };
         }
     }

@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			attrs[5] = new ConstantFloatDefaultAttribute(1);
 			// The range starts at 0 and ends near float.MaxValue (about 3.4E+38), so only negative
 			// values are rejected.
-			attrs[6] = new DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F);
+			attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F);
 			attrs[7] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
 			attrs[8] = new ConstantUnitAttribute("DeviceModelResources","Second_s","668f907e-8582-354a-6a4f-625f8e0717d7","s");
 			attrs[9] = new ConstraintAttribute(typeof (FloatMinMaxRule),1E-05f);
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			attrs[3] = new ConstantHelpLinkAttribute(@"");
 			// The range spans the full negative and positive float range, so the range check
 			// rejects nothing finite, and only the tolerance rule and the format apply.
-			attrs[4] = new DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
+			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
 			attrs[5] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
 			attrs[6] = new ConstantUnitAttribute("DeviceModelResources","Volt_V","668d8791-5173-24d5-02f2-0ed8fb030f05","V");
 			attrs[7] = new ConstraintAttribute(typeof (FloatMinMaxRule),1E-05f);
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			attrs[2] = new ProtocolSpecific.CIP.Attributes.CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(120, 1, 201));
 			attrs[3] = new ConstantHelpLinkAttribute(@"");
 			attrs[4] = new ConstantFloatDefaultAttribute(1);
-			attrs[5] = new DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F);
+			attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F);
 			attrs[6] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
 			attrs[7] = new ConstraintAttribute(typeof (FloatMinMaxRule),1E-05f);
 			attrs[8] = new DependencyAttribute(typeof(MID_GainHighDifference_1_GlobalDep), new String[] {"STD_LockingState_1"});
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 			attrs[2] = new ProtocolSpecific.CIP.Attributes.CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(121, 1, 67));
 			attrs[3] = new ConstantHelpLinkAttribute(@"");
 			attrs[4] = new ConstantFloatDefaultAttribute(1);
-			attrs[5] = new DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
+			attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
 			attrs[6] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
 			attrs[7] = new ConstantUnitAttribute("DeviceModelResources","Meter_per_Second_m/s","6a7c879e-8f77-374a-7b52-6362821085f4","m/s");
 			attrs[8] = new ConstraintAttribute(typeof (FloatMinMaxRule),1E-05f);

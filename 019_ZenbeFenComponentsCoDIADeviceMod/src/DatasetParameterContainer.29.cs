@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ZeroPoint", "65878f82-5e85-2c40-597d-776a81716700", "Zero point", "Sensor Zeropoint in PIPO.");
             // Two user levels are given, Level_1 and Level_3. The fully qualified enum is the same
             // UserLevel type that is used unqualified elsewhere.
-            attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_1, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_3);
+            attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_1, global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_3);
             return attributes;
         }
         private static DataObjectDecoratorAttributeBase[] MID_GainLowElectrode2_1_Attrs()
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SwitchPointEPD_TT", "d4f309df-d4b7-5e89-a96b-864e5d646565", "Enter hysteresis in %, below this value the measuring tube will detected as empty", "This parameter defines the hysteresis level of the EmptyPipeDetection betweeen empty and full adjust value in percent.");
             // Only user levels Level_1 and Level_2 are listed here, which is narrower than for the
             // service-style parameters above.
-            attributes[13] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_1, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_2);
+            attributes[13] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_1, global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_2);
             return attributes;
         }
         private static DataObjectDecoratorAttributeBase[] MID_ECCRecoveryTime_1_Attrs()
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attributes[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter);
             attributes[11] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ECCRecoveryTime", "d0f2ef0c-0cec-b49c-b5da-a8382e294b46", "ECC recovery time", "recovery time after ECC Event (electrode cleaning circuitry)");
             attributes[12] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ECCRecoveryTime_TT", "d1f10e0d-e6f6-8fa4-ce8a-ce728f3c5865", "Define recovery time after electrode cleaning. During this time the current output values will be held at last valid value", "recovery time after ECC Event (electrode cleaning circuitry)");
-            attributes[13] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_1, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.UserLevel.Level_2);
+            attributes[13] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_1, global::CoDIA.Extension.EDDDataTypes.UserLevel.Level_2);
             return attributes;
         }
     }

@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attrs[4] = new ConstraintAttribute(typeof(U32MinMaxRule));
             // The dependency is evaluated against STD_LockingState_1, so that field must keep this
             // exact name for the link to resolve.
-            attrs[5] = new DependencyAttribute(typeof(STD_LicenseCode_1_GlobalDep), new string[] {
+            attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(STD_LicenseCode_1_GlobalDep), new string[] {
                     "STD_LockingState_1"});
             // After a write, the tool re-reads the code itself and the active-option overview,
             // because the device may change the overview in response to the code.
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attrs[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
             // The dependency is evaluated against STD_SWOptionActiveOverview_1 and
             // STD_UserLevel_1, so those fields must keep these exact names.
-            attrs[5] = new DependencyAttribute(typeof(STD_AccessCode_1_Refresh), new string[] {
+            attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(STD_AccessCode_1_Refresh), new string[] {
                     "STD_SWOptionActiveOverview_1",
                     "STD_UserLevel_1"});
             // After a write, the tool re-reads the user level and option overview as well as the
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             attrs[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attrs[6] = new EDDStringSizeAttribute(20);
             // The dependency is evaluated against STD_LockingState_1 by name.
-            attrs[7] = new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep), new string[] {
+            attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep), new string[] {
                     "STD_LockingState_1"});
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_3", "081d441d-705e-d5c6-8ee2-da98a98cc0ac", "Extended order code 3", "no description available");
             attrs[9] = new ConstantHelpAttribute("DeviceModelResources", "ExtendedOrderCode3_TT", "fb461f4c-5839-0e7d-d6bc-cf999eb1be9c", "Shows the 3rd part of the extended order code", "no description available");

@@ -15,5 +15,7 @@ namespace CoDIA.Extension.EDDDataTypes
         Unknown = 0, VIEWER = 1, Character_Code_2 = 2, MAINTENANCE = 2, SPECIALIST = 3,
         // Named by part 018.
         level1 = 1, UL_1_Normal = 1,
+        // Named by part 019: calibration work, on the expert step.
+        Calibrate = 3,
     }
 }

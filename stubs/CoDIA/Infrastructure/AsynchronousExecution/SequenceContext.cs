@@ -12,7 +12,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             // Other names of the same states.
             IsRunning = Running, IsFinished = Finished, Completed = Complete, STATE_RUNNING = Running, STATE_PROCESSOK = Success, Position0 = Started, SequenceSuccessfulFinished = Success, 
             // Named by part 018: a step done, the sequence goes on.
-            Intermediate = Running, }
+            Intermediate = Running,
+            // Named by part 019: a sequence under way.
+            Busy = Running, }
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;
@@ -42,6 +44,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public AsyncResult SequenceResult { get; private set; }
         internal SequenceContext Parent { get; private set; }
         internal bool Waiting { get; private set; }
+
+        /// <summary>Part 019: the sequence breaks out at its current position (its result stays as set).</summary>
+        public void BreakPosition() { BreakAfterYield = true; }
 
         public void PushObject(object value) { _savedObjects.Push(value); }
         public object PopObject() { return _savedObjects.Pop(); }

@@ -50,7 +50,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                             f.SetValue(this, d);
                         }
                         // A field without decorators of its own takes those of its static X_Attrs provider.
-                        if (d != null && d.Decorators.Count == 0) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
+                        // (part 019: a field marked only with its label takes the rest from its X_Attrs provider too).
+                        if (d != null && d.Decorators.All(x => x is global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute)) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
                         if (d != null && d.Parent == null) Adopt(d, f.Name);
                     }
                     else if (f.FieldType.IsArray && typeof(DataObjectBase).IsAssignableFrom(f.FieldType.GetElementType()))

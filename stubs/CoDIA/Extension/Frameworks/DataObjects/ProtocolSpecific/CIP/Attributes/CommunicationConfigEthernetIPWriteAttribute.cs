@@ -10,6 +10,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
         /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
         public CommunicationConfigEthernetIPWriteAttribute(byte service, CIPObjectId objectId, bool flag) : this(service, objectId) { Flag = flag; }
         public bool Flag { get; private set; }
+        /// <summary>Part 019: a mask (e.g. 0xFFFF0000) given with the address; kept, not applied.</summary>
+        public CommunicationConfigEthernetIPWriteAttribute(byte service, CIPObjectId objectId, uint mask) : this(service, objectId) { Mask = mask; }
+        public uint Mask { get; private set; }
         public byte Service { get; private set; }
         public CIPObjectId ObjectId { get; private set; }
         public override void Apply(DataObjectBase target) { target.WriteAddress = "CIP " + ObjectId; }

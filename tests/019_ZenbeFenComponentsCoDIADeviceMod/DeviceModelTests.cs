@@ -1,0 +1,78 @@
+// Part 019 (EtherNet/IP device model EIP_049E_1067_0201_5x4C): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in at CIP class/instance/attribute
+// addresses), then the part's own rules those jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel019
+{
+    public class DeviceModelTests
+    {
+        private const string CableLength = "CIP class 120 instance 1 attribute 92";
+
+        public DeviceModelTests() { DeviceModelCommands.Load("EIP_049E"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var cable = P("MID_CableLength_1");
+            Assert.Equal("Cable length at " + CableLength, cable.Label + " at " + cable.ReadAddress);
+            Assert.Equal("m", cable.Unit.ToString());
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.True(P("MID_SystemFilterCIPDepth_1").IsNotApplicable);   // standard filter, CIP off
+            P("MID_SystemFilterMode_1").SetObjectValue("940");                // standard filter, CIP on
+            Assert.False(P("MID_SystemFilterCIPDepth_1").IsNotApplicable);
+            Assert.Throws<ConstraintViolationException>(() => P("MID_SystemFilterCIPDepth_1").SetObjectValue("50"));   // 10 .. 30
+        }
+
+        [Fact]
+        public void Menus_RootDownloadListAndIdentificationArea()
+        {
+            Assert.Equal("Offline_Setup_210505520_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);
+            Assert.Equal("Offline_AdvancedSetup_419762797_210505520_1", Menu("Offline_Setup_210505520_0_1").Items[5].Reference);
+            Assert.Equal("Download_Dataset_Clone", Menu("Download_Root").Items[0].Reference);
+            Assert.EndsWith("STD_ENPDeviceName_1", Menu("OfflineIdentificationAreaParameters").Items[0].Reference);
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheCipAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("MID_CableLength_1", "12.5");
+            Assert.Equal(12.5f, DeviceModelCommands.Device.Values[CableLength]);
+            DeviceModelCommands.Device.Values[CableLength] = 20f;
+            DeviceModelCommands.Read("MID_CableLength_1");
+            Assert.Equal(20f, P("MID_CableLength_1").ObjectValue);
+        }
+
+        [Fact]
+        public void UserLevelRule_OpensTheMenus_AndLockingMakesParametersReadOnly()
+        {
+            Assert.Equal(1, P("LocalUserLevel").ObjectValue);      // set by UserLevelRule (copied from 032)
+            Assert.True(Menu("Offline_Setup_210505520_0_1").IsValid);
+            P("LocalUserLevel").SetObjectValue("2");
+            Assert.True(P("MID_CableLength_1").IsWritable);
+            P("STD_LockingState_1").SetObjectValue("256");          // hardware locked
+            Assert.False(P("MID_CableLength_1").IsWritable);
+        }
+
+        [Fact]
+        public void DiagnosticListItems_ShowForTheirSlotsCategory()
+        {
+            P("SPV_DiagItem1EventCategory_1").SetObjectValue("32");   // not categorized
+            Assert.True(P("NotCategorized_DiagListItem1Union_Local").IsVisible);
+            Assert.False(P("Failure_DiagListItem1Union_Local").IsVisible);
+        }
+    }
+}
