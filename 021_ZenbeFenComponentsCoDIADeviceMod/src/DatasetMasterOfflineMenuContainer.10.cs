@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             attrs[1] = new DynamicEDDImagePathAttribute("ImageResources", "2_2I_Int_Flooded_DCUpperMedium.gif");
             // The order of slots here is: constraints first, then the path, then its dependency,
             // then visibility. The 2IC counterpart uses the same layout.
-            attrs[2] = new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.ApplicationAdjustments2I_442489155_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(ApplicationAdjustments2I_442489155_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
                         "Parameters.SB_AntennaProbeType_1", "Parameters.SB_TankFullnessProperty_1"});
             attrs[3] = new ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.SB_UpperMediumFixDC_1"});
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             // This safety page picture depends on STD_FieldbusType_1 through its GlobalDep type,
             // so the same page can show a different picture per fieldbus.
             attrs[1] = new DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_safety.gif");
-            attrs[2] = new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.SafetySettingsExpertPage1_474968118_1141536486_1_Image_GlobalDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(SafetySettingsExpertPage1_474968118_1141536486_1_Image_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             return attrs;
         }
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             // Only SB_AntennaProbeType_1 is listed here, while the 2I version also lists
             // SB_TankFullnessProperty_1. A change in tank fullness is therefore not among the
             // triggers for this picture.
-            attrs[2] = new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.ApplicationAdjustments2IC_554375539_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(ApplicationAdjustments2IC_554375539_100385301_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
                         "Parameters.SB_AntennaProbeType_1"});
             attrs[3] = new ParameterSelectedForVisibilityAttribute(new string[] {
                         "Parameters.SB_UpperMediumFixDC_1"});

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[6] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "92649f9c-e5a3-6f5f-671b-7281717d995e", "unit", "UNIT");
 
             // Calculation
-            attrs[7] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_DistanceToMediumSurface_1_GlobalDep), "SU_DecimalPlacesLength_1", "Local_DistanceCorrect_1", "SU_Length_1", "Local_RecordMapping_1", "STD_LockingState_1", "Local_TankEmpty_1");
+            attrs[7] = new DependencyAttribute(typeof(Local_DistanceToMediumSurface_1_GlobalDep), "SU_DecimalPlacesLength_1", "Local_DistanceCorrect_1", "SU_Length_1", "Local_RecordMapping_1", "STD_LockingState_1", "Local_TankEmpty_1");
 
             // Label
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "DistanceToMediumSurface", "0d48d14a-9866-4235-03d9-dd09a4d9e1e7", "Distance to medium surface?", "present probe length [mm]");
@@ -92,10 +92,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 
             // Calculation
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_IndicatedProbeLength2_1_GlobalDep), "Local_ProbeLengthModified_1", "STD_LockingState_1");
+            attrs[5] = new DependencyAttribute(typeof(Local_IndicatedProbeLength2_1_GlobalDep), "Local_ProbeLengthModified_1", "STD_LockingState_1");
             // This is kept separate from the global dependency because it uses its own dependency
             // class and only SB_ProbeLengthSelection_1 as source.
-            attrs[6] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_IndicatedProbeLength2_1_FarValueDep), "SB_ProbeLengthSelection_1");
+            attrs[6] = new DependencyAttribute(typeof(Local_IndicatedProbeLength2_1_FarValueDep), "SB_ProbeLengthSelection_1");
 
             // Label
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "IndicatedProbeLength", "2e323847-14e8-cac0-bebb-ee008cc8a6e3", "Indicated probe length ok?", "no description available");
@@ -124,10 +124,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[3] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 
             // Calculation
-            attrs[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_TypeOfMedium_1_GlobalDep), "STD_LockingState_1");
+            attrs[4] = new DependencyAttribute(typeof(Local_TypeOfMedium_1_GlobalDep), "STD_LockingState_1");
             // No source field names are passed here, unlike the global dependency above, which
             // lists STD_LockingState_1.
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_TypeOfMedium_1_FarValueDep));
+            attrs[5] = new DependencyAttribute(typeof(Local_TypeOfMedium_1_FarValueDep));
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "TypeOfMedium", "dfeacf73-ad53-694a-707f-79734a566783", "Which medium is present?", "no description available");
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 
             // Calculation
-            attrs[6] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Local_SensorSilParameterChanged_1_GlobalDep), "STD_LockingState_1");
+            attrs[6] = new DependencyAttribute(typeof(Local_SensorSilParameterChanged_1_GlobalDep), "STD_LockingState_1");
 
             // User Level
             attrs[7] = new UserLevelAttribute(5, 4);
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(U32MinMaxRule));
 
             // Update
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleBootloaderRevision_1_GlobalDep), "MDI_ModuleAvailable_1");
+            attrs[5] = new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_1_GlobalDep), "MDI_ModuleAvailable_1");
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "472d2dae-0efe-accc-e1d9-f5dfabf6ecd2", "Bootloader revision", "no description available");
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(U32MinMaxRule));
 
             // Update
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleFirmwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1");
+            attrs[5] = new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1");
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "f8d3d4b7-e7f7-c6c1-dfea-e806a3acf47a", "Software revision", "Main *10000 + Major *100 + Minor");
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[6] = new EDDStringSizeAttribute(16);
 
             // Update
-            attrs[7] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleName_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
+            attrs[7] = new DependencyAttribute(typeof(MDI_ModuleName_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
 
             // Label
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "713d4d28-a384-6072-6c59-71914804221f", "Module name", "no description available");
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[6] = new EDDStringSizeAttribute(16);
 
             // Update
-            attrs[7] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleHardwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
+            attrs[7] = new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
 
             // Label
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "eadfc4b7-e7f7-c6c1-dfea-e806a5a4f466", "Hardware revision", "no description available");
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[6] = new EDDStringSizeAttribute(16);
 
             // Update
-            attrs[7] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleSerialNumber_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
+            attrs[7] = new DependencyAttribute(typeof(MDI_ModuleSerialNumber_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1");
 
             // Label
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "dfc6b1bd-04e7-c278-663c-6f774d7a9084", "Serial number", "no description available");
@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
 
             // Update
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleFirmwareBuildNumber_1_GlobalDep), "MDI_ModuleAvailable_1");
+            attrs[5] = new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_1_GlobalDep), "MDI_ModuleAvailable_1");
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "2f440428-4502-b8c0-e0c6-e7f6afc409ec", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(U32MinMaxRule));
 
             // Update
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleBootloaderRevision_2_GlobalDep), "MDI_ModuleAvailable_2");
+            attrs[5] = new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_2_GlobalDep), "MDI_ModuleAvailable_2");
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "472d2dae-0efe-accc-e1d9-f5dfabf6ecd3", "Bootloader revision", "no description available");
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             attrs[4] = new ConstraintAttribute(typeof(U32MinMaxRule));
 
             // Update
-            attrs[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.MDI_ModuleFirmwareRevision_2_GlobalDep), "MDI_ModuleAvailable_2");
+            attrs[5] = new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_2_GlobalDep), "MDI_ModuleAvailable_2");
 
             // Label
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "f8d3d4b7-e7f7-c6c1-dfea-e806a3adf47a", "Software revision", "Main *10000 + Major *100 + Minor");

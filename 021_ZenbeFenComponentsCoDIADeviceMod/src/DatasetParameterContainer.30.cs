@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-005 ),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_EmptyCapacity_1_GlobalDep, INDIVIDUALDEPENDENCY : {SB_MeasurementMode_1,STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_EmptyCapacity_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_EmptyCapacity_1_GlobalDep),
 											  new string[]{ "SB_MeasurementMode_1","STD_LockingState_1" }),
                 
                 //DATASET_AFFINITY=1
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ( "DeviceModelResources", "_unit", "7a6f7f6d-7025-2718-301b-3824100fec28", "unit" , "UNIT"),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_TubeDiameter_1_GlobalDep, INDIVIDUALDEPENDENCY : {SB_AntennaProbeType_1,SU_DecimalPlacesLength_1,SU_Length_1,STD_LockingState_1, SB_TankType_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_TubeDiameter_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_TubeDiameter_1_GlobalDep),
 											  new string[]{ "SB_AntennaProbeType_1","SU_DecimalPlacesLength_1","SU_Length_1","STD_LockingState_1", "SB_TankType_1" }),
                 
                 //DATASET_AFFINITY=43
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ( "DeviceModelResources", "_unit", "9367a36a-b28f-424d-8172-71a235144b60", "unit" , "UNIT"),
                 
                 //DEPENDENCY[2] {INDIVIDUALDEPENDENCY : {SU_Length_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_DynPosWindowDownView_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_DynPosWindowDownView_1_GlobalDep),
 											  new string[]{"SU_Length_1"}),
     
                 //VALIDITY=YES
@@ -217,14 +217,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(EDDEnumValidationRule) ),
 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_EopSearchMode_1_GlobalDep, INDIVIDUALDEPENDENCY : {STD_LockingState_1, SB_TbrEopOn_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_EopSearchMode_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_EopSearchMode_1_GlobalDep),
                                               new string[]{ "STD_LockingState_1", "SB_TbrEopOn_1" }),
 
 								//REFRESHPARAMETERS=SB_ResetHistoryCtrl_1
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (new string[]{ "SB_ResetHistoryCtrl_1" }),
 
                 //DEPENDENCY[2] {OFFLINEDEPENDENCY : SB_EopSearchMode_1_OfflineDep,INDIVIDUALDEPENDENCY : {SB_ResetHistoryCtrl_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_EopSearchMode_1_OfflineDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_EopSearchMode_1_OfflineDep),
 																			  new string[]{"SB_ResetHistoryCtrl_1"}),
                                               
                 //DATASET_AFFINITY=3
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(EDDEnumValidationRule)),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_ICFiducialAmplitudeTooBig_1_GlobalDep, INDIVIDUALDEPENDENCY : {SB_ICInstallationCheckResult_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_ICFiducialAmplitudeTooBig_1_GlobalDep ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof( SB_ICFiducialAmplitudeTooBig_1_GlobalDep ),
                                               new string[]{ "SB_ICInstallationCheckResult_1" }),
                 
                 //LABEL="DeviceModelResources|LaunchSignal#dec8c1b7-2de2-ad95-c9d0-f6c5d36b802c#Launch signal#too big fiducial amplitude found by installation check#dec8c1b7-2de2-ad95-c9d0-f6c5d36b802c"
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-005 ),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_ConstGpcFactor_1_GlobalDep, INDIVIDUALDEPENDENCY : {SB_CalibrationDistanceMode_1,STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_ConstGpcFactor_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_ConstGpcFactor_1_GlobalDep),
 											  new string[]{ "SB_CalibrationDistanceMode_1","STD_LockingState_1" }),
 
                 //DATASET_AFFINITY=3
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(EDDEnumValidationRule)),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_ResetDynamicPersistent_1_GlobalDep, INDIVIDUALDEPENDENCY : {STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_ResetDynamicPersistent_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_ResetDynamicPersistent_1_GlobalDep),
 											  new string[]{ "STD_LockingState_1" }),
     
                 //DATASET_AFFINITY=3
@@ -411,7 +411,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(EDDEnumValidationRule)),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_SaveHistoryValueOn_1_GlobalDep, INDIVIDUALDEPENDENCY : {STD_FieldbusType_1,STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_SaveHistoryValueOn_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_SaveHistoryValueOn_1_GlobalDep),
 											  new string[]{ "STD_FieldbusType_1","STD_LockingState_1" }),
 
                 //LABEL="DeviceModelResources|HistoryLearning#e1b9c5af-22d1-d6da-a03d-559b7c8696a5#History learning#switch on or off saving history value#e1b9c5af-22d1-d6da-a03d-559b7c8696a5"
@@ -453,14 +453,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(EDDEnumValidationRule)),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_TargetingMode_1_GlobalDep, INDIVIDUALDEPENDENCY : {SB_MeasurementMode_1,STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_TargetingMode_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_TargetingMode_1_GlobalDep),
 											  new string[]{ "SB_MeasurementMode_1","STD_LockingState_1" }),
 
                 //REFRESHPARAMETERS=SB_EchoHoldOn_1,SB_MaxAssociationCountTrack_1
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute ( new string[]{ "SB_EchoHoldOn_1", "SB_MaxAssociationCountTrack_1" }),
 
                 //DEPENDENCY[2] {OFFLINEDEPENDENCY : SB_TargetingMode_1_OfflineDep,INDIVIDUALDEPENDENCY : {SB_ProcessProperty_1,SB_MediumType_1,SB_MeasurementMode_1,SB_MaxAssociationCountTrack_1,SB_MaxAssociationCountUnknownTrack_1,SB_EchoHoldOn_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_TargetingMode_1_OfflineDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_TargetingMode_1_OfflineDep),
 											  new string[]{ "SB_ProcessProperty_1","SB_MediumType_1","SB_MeasurementMode_1","SB_MaxAssociationCountTrack_1","SB_MaxAssociationCountUnknownTrack_1","SB_EchoHoldOn_1" }),
 
                 //DATASET_AFFINITY=3
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ( "DeviceModelResources", "_unit", "69817b6d-b936-6278-7278-67452443415d", "unit" , "UNIT"),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_EchoDelayOffsetDown_1_GlobalDep, INDIVIDUALDEPENDENCY : {SU_DecimalPlacesLength_1,SB_EchoHoldOn_1,SU_Length_1,STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_EchoDelayOffsetDown_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_EchoDelayOffsetDown_1_GlobalDep),
 											  new string[]{ "SU_DecimalPlacesLength_1","SB_EchoHoldOn_1","SU_Length_1","STD_LockingState_1" }),
 
                 //DATASET_AFFINITY=3
@@ -566,7 +566,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (  typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-05 ),
                 
                 //DEPENDENCY[2] {GLOBALDEPENDENCY : SB_LostContactThreshold_1_GlobalDep, INDIVIDUALDEPENDENCY : {STD_LockingState_1}}
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.SB_LostContactThreshold_1_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof ( SB_LostContactThreshold_1_GlobalDep),
 											  new string[]{ "STD_LockingState_1" }),
 
                 //DATASET_AFFINITY=3

@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(121),
 						new ConstantHelpLinkAttribute(""),		
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(86),
 						new ConstantHelpLinkAttribute("STD_ENPVersion_1_1.html"),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(99),
 						new ConstantHelpLinkAttribute(""),
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(95, true),
 						new ConstantHelpLinkAttribute("STD_LockingState_1_1.html"),
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(123),
 						new ConstantHelpLinkAttribute(""),
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(85),
 						new ConstantHelpLinkAttribute("STD_ENPDeviceTag_1_1.html"),
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(115),
 						new ConstantHelpLinkAttribute(""),
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return new DataObjectDecoratorAttributeBase[]
 				{
 						// EDD
-						new DeviceReadableWritableAttribute(readable: true, writable: false),
+						new DeviceReadableWritableAttribute(true, false),
 						// HART
 						new CommunicationConfigHARTAttribute(92),
 						new ConstantHelpLinkAttribute("STD_UserLevel_1_1.html"),

@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "79162f27-8055-efe6-10d6-03f0fc252a32", "unit", "UNIT"),
-                new DependencyAttribute(typeof(CO_Input20mA_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_Input20mA_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "LE_CstOutputUnit_1",
                 "LE_Empty_1",
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "645d31f5-312a-16fb-07eb-052b13151bfa", "mA", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(CO_FixedValue_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_FixedValue_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "CO_OperatingMode_2",
                 "STD_LockingState_1"}),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6a4f2255-a567-fe0a-1808-0923f311283e", "mA", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(CO_MeasuredValue_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_MeasuredValue_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance"}),
                 new ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_2", "f9d6b18c-02ba-9a59-8980-88895d3c8b98", "Measured current 2", "Effective current measured at outupt of IO module (including adjustment)"),
                 new UserLevelValidityAttribute(1)
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(32962),
                 new ConstantEDDEnumeratedListAttribute(typeof(CurrentFailSafeMode_ENUM16_WithLegend)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(CO_FailsafeMode_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_FailsafeMode_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "CO_OperatingMode_2",
                 "STD_LockingState_1"}),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(33004),
                 new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(CO_SimulationMode_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_SimulationMode_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "CO_AdjustMode_2",
                 "STD_LockingState_1"}),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(33106),
                 new ConstantEDDEnumeratedListAttribute(typeof(CurrentMeasuringMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(CO_MeasuringMode_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_MeasuringMode_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "CO_OperatingMode_2",
                 "STD_LockingState_1"}),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "79162f27-8055-edea-10d6-03f0fc252a32", "unit", "UNIT"),
-                new DependencyAttribute(typeof(CO_Input04mA_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_Input04mA_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "LE_CstOutputUnit_1",
                 "CO_InputSelector_2",
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "374f5d37-3f33-0704-f8f6-103403f72528", "mA", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                new DependencyAttribute(typeof(CO_TrimValueHi_2_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_TrimValueHi_2_GlobalDep), new string[] {
                 "$.Parameters.CurrentOutput_ActInstance",
                 "CO_AdjustMode_2",
                 "CO_SimulationMode_2",
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantU16DefaultAttribute(32949),
                 new DynamicEDDEnumeratedListAttribute(typeof(DisplayInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(DISP_InputSelector01_1_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_InputSelector01_1_GlobalDep), new string[] {
                 "CurrentOutput_ActInstance",
                 "SB_MeasurementMode_1",
                 "MDI_ModuleAvailable_4",
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new ConstantHelpLinkAttribute("DISP_PrivateCode_1_1.html"),
                 new ConstantRangeAttribute(((ushort)(0)), ((ushort)(9999))),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DISP_PrivateCode_1_GlobalDep), new string[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_PrivateCode_1_GlobalDep), new string[] {
                 "STD_LockingState_1"}),
                 new RefreshParametersAttribute(new string[] {
                 "STD_UserLevel_1",

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LevelExpertPage1_1501924692_1078106133_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_LevelExpertPage1_1501924692_1078106133_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"LevelX_1",
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LevelExpertPage2_1503061235_1078106133_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_LevelExpertPage2_1503061235_1078106133_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"LevelX_2",
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Simulation_1503988129_595889447_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_Simulation_1503988129_595889447_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"SimulationX",
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LevelExpertPage3_1504197779_1078106133_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_LevelExpertPage3_1504197779_1078106133_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"LevelX_3",
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_CurrentOutput_X_ExpertPage3_1512935016_1149797773_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_CurrentOutput_X_ExpertPage3_1512935016_1149797773_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"CurrentOutputXY_1__3",
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LinearizationPage_Table_1512945401_1326623771_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_LinearizationPage_Table_1512945401_1326623771_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"Table",
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_BasicSetupPage_1518716816_1852772994_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_BasicSetupPage_1518716816_1852772994_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"BasicSetup",
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/3) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute::ValueList
 			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(
-															typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Display_1522160447_1939043483_1_MenuItemsList), 
+															typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_Display_1522160447_1939043483_1_MenuItemsList), 
 															new System.Boolean[]
 															{
 																false,
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 															});
 			// (1/3) System.Type CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute::OwningType
 			// (1/2) System.String CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute::Dependencies
-			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_Display_1522160447_1939043483_1_MenuItemsList_GlobalDep), 
+			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_Display_1522160447_1939043483_1_MenuItemsList_GlobalDep), 
 															"Parameters.MDI_ModuleAvailable_4");
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_DebugPage_1527573784_727944583_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_DebugPage_1527573784_727944583_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"Debug",
@@ -401,7 +401,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_AdvancedSetupPage_1531487891_1939043483_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_AdvancedSetupPage_1531487891_1939043483_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"AdvancedSetup",
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_SimulationPage2_1561545441_1503988129_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_SimulationPage2_1561545441_1503988129_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"SimulationX_2",
@@ -472,7 +472,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_DiagnosticList_1575125912_595889447_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_DiagnosticList_1575125912_595889447_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"DiagnosticsList",
@@ -508,7 +508,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_SimulationPage3_1585099873_1503988129_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_SimulationPage3_1585099873_1503988129_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"SimulationX_3",
@@ -544,7 +544,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_SensorPropertiesPage3_1593246327_1880348950_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_SensorPropertiesPage3_1593246327_1880348950_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"SensorPropertiesX_3",
@@ -581,7 +581,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_LinearizationPage_Linear_1599477433_1326623771_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_LinearizationPage_Linear_1599477433_1326623771_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"Linear",
@@ -619,7 +619,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_EOPPage_1600507000_821868913_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_EOPPage_1600507000_821868913_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"EopEvaluation",
@@ -653,7 +653,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
 			// (1/13) CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute::Access
 			result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
 			// (1/15) System.Type CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute::ValueList
-			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.DatasetSessionOfflineMenuContainer.Offline_MappingSetupPage_1628601089_1225973031_1_MenuItemsList));
+			result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x.Offline_MappingSetupPage_1628601089_1225973031_1_MenuItemsList));
 			// (1/11) System.String CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute::Label
 			result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
 																	"MappingX_1",

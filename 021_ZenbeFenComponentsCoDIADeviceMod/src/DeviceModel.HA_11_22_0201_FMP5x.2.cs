@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             // typeof binds the nested GlobalDep type at compile time, so renaming that type is
             // caught by the build. The parameter path is a plain string, so renaming
             // STD_FieldbusType_1 is not caught.
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.LevelExpertPage1_1501924692_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LevelExpertPage1_1501924692_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
             return result;
         }
 
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_HP_level.gif");
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.LevelExpertPage2_1503061235_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LevelExpertPage2_1503061235_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
             return result;
         }
 
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_HP_level.gif");
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.LevelExpertPage3_1504197779_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LevelExpertPage3_1504197779_1078106133_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
             return result;
         }
 
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             // The dynamic path is paired with a dependency on two parameters, so this picture
             // depends on both measurement mode and medium type through the nested GlobalDep type.
             // Dropping either path from the list removes that parameter from the dependency.
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
             // Visibility is a separate condition on top of the dependency: the picture appears
             // only while SB_HighBlockDistance_1 is the selected parameter.
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(@"Parameters.SB_HighBlockDistance_1");
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"4_3b_Liq_LevelOffset.gif");
             // Same mode and medium dependency as the HighBlockDistance entry. Visibility follows
             // LE_LevCorrOffs_1 instead.
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_LevCorrOffs_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_LevCorrOffs_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(@"Parameters.LE_LevCorrOffs_1");
             return result;
         }
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             // The level picture depends on mode and medium and shows only while
             // LE_PrimLevOut_Val_1 is selected. The two parameter paths must match those in the
             // other 3b dynamic entries for these pictures to follow the same settings.
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_PrimLevOut_Val_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_PrimLevOut_Val_Instance_1_Image_GlobalDep), @"Parameters.SB_MeasurementMode_1", @"Parameters.SB_MediumType_1");
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(@"Parameters.LE_PrimLevOut_Val_1");
             return result;
         }
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_HP_sensdiag.gif");
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.SensorPropertiesPage3_1593246327_1880348950_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SensorPropertiesPage3_1593246327_1880348950_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
             return result;
         }
 
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_HP_envelope.gif");
-            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.EOPPage_1600507000_821868913_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
+            result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(EOPPage_1600507000_821868913_1_Image_GlobalDep), @"Parameters.STD_FieldbusType_1");
             return result;
         }
 

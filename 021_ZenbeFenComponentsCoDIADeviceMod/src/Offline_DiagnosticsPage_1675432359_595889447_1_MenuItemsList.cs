@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             result[3] = new ParameterMenuListItem("SPV_PreviousTimestamp_1");
             result[4] = new ParameterMenuListItem("SPV_OperationHoursSinceReset_1");
             result[5] = new ParameterMenuListItem("SPV_OperationHours_1");
-            result[6] = new ColumnbreakMenuListItem(columns: 0);
-            result[7] = new ImageMenuListItem(columns: 0, attribute: MenuListItemAttribute.Inline, imageReference: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_1675432359_595889447_1_Image"));
+            result[6] = new ColumnbreakMenuListItem(0);
+            result[7] = new ImageMenuListItem(0, MenuListItemAttribute.Inline, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_1675432359_595889447_1_Image"));
             return result;
         }
     }

@@ -23,8 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             MenuListItem[] result = new MenuListItem[4];
             result[0] = new ParameterMenuListItem("LE_MaximumScale_1");
             result[1] = new ParameterMenuListItem("LE_Diameter_1");
-            result[2] = new ColumnbreakMenuListItem(columns: 0);
-            result[3] = new ImageMenuListItem(columns: 0, attribute: MenuListItemAttribute.Inline, imageReference: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Sphere_1657144069_1326623771_1_Image"));
+            result[2] = new ColumnbreakMenuListItem(0);
+            result[3] = new ImageMenuListItem(0, MenuListItemAttribute.Inline, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Sphere_1657144069_1326623771_1_Image"));
             return result;
         }
     }

@@ -22,8 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // Length 3 matches one parameter, one column break and one image.
             MenuListItem[] result = new MenuListItem[3];
             result[0] = new ParameterMenuListItem("STD_LicenseCode_1");
-            result[1] = new ColumnbreakMenuListItem(columns: 0);
-            result[2] = new ImageMenuListItem(columns: 0, attribute: MenuListItemAttribute.Inline, imageReference: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("ManagementPage_1639827555_246575235_1_Image"));
+            result[1] = new ColumnbreakMenuListItem(0);
+            result[2] = new ImageMenuListItem(0, MenuListItemAttribute.Inline, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("ManagementPage_1639827555_246575235_1_Image"));
             return result;
         }
     }

@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             result[4] = new ParameterMenuListItem("SB_MappingEndPointCtrl_1");
             result[5] = new ParameterMenuListItem("SB_MappingRecordingCtrl_1");
             // The break puts the image into its own second column.
-            result[6] = new ColumnbreakMenuListItem(columns: 0);
-            result[7] = new ImageMenuListItem(columns: 0, attribute: MenuListItemAttribute.Inline, imageReference: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MappingSetupPage_1628601089_1225973031_1_Image"));
+            result[6] = new ColumnbreakMenuListItem(0);
+            result[7] = new ImageMenuListItem(0, MenuListItemAttribute.Inline, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MappingSetupPage_1628601089_1225973031_1_Image"));
             return result;
         }
     }

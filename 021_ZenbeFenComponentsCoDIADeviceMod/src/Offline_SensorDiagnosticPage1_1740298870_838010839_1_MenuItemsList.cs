@@ -26,8 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             result[1] = new ParameterMenuListItem("SB_BpHighBlockDistance_1");
             result[2] = new ParameterMenuListItem("SB_BpLowBlockDistance_1");
             result[3] = new ParameterMenuListItem("SB_HFCableDetectionOn_1");
-            result[4] = new ColumnbreakMenuListItem(columns: 0);
-            result[5] = new ImageMenuListItem(columns: 0, attribute: MenuListItemAttribute.Inline, imageReference: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage1_1740298870_838010839_1_Image"));
+            result[4] = new ColumnbreakMenuListItem(0);
+            result[5] = new ImageMenuListItem(0, MenuListItemAttribute.Inline, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage1_1740298870_838010839_1_Image"));
             return result;
         }
     }

@@ -27,11 +27,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             , new ParameterMenuListItem("SB_MinSensorModuleTemperature_1") 
             , new ParameterMenuListItem("SB_MinSensorModuleTempTSString_1") 
             , new ParameterMenuListItem("SB_ResetDragIndicators_1") 
-            , new ColumnbreakMenuListItem(MenuListItem.MenuListItemAttribute.NONE) 
-            , new ImageMenuListItem((MenuListItem.MenuListItemAttribute.NONE), (MenuListItem.MenuListItemAttribute)(64) , new DataObjectReferenceValue("MinMaxValuesPage4_1070607422_891447664_1_Image"), false) 
-            , new ColumnbreakMenuListItem(MenuListItem.MenuListItemAttribute.NONE) 
-            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
-            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
+            , new ColumnbreakMenuListItem(MenuListItemAttribute.NONE) 
+            , new ImageMenuListItem((MenuListItemAttribute.NONE), (MenuListItemAttribute)(64) , new DataObjectReferenceValue("MinMaxValuesPage4_1070607422_891447664_1_Image"), false) 
+            , new ColumnbreakMenuListItem(MenuListItemAttribute.NONE) 
+            , new StringMenuListItem(MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp", "66716d38-4a13-030a-080a-f02803ef1632", "Reset min./max. temp.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
+            , new StringMenuListItem(MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxTemp_OH", "aae9bbb2-1c0b-c5bd-e7ec-c7d489958599", "Resets the drag indicator of the electronics temperature.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, (double)100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_ResetDragIndicators_1") 
             };
         }
     }

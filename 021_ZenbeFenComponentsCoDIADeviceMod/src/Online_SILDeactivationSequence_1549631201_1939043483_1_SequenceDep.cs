@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			// button Next
 			// button Next shall be visible if Next available
-			ushort toPage = CurrentPage;
+			ushort toPage = (ushort)CurrentPage;
 			switch ( toPage ) 
 			{
 				// Page 0 is the entry page, which has no Previous. Next moves forward only when no

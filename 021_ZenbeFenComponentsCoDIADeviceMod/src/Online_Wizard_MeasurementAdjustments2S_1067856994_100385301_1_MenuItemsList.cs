@@ -22,10 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         {
             return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4] 
             { 
-              new ImageMenuListItem((MenuListItem.MenuListItemAttribute.NONE), (MenuListItem.MenuListItemAttribute)(64) , new DataObjectReferenceValue("MeasurementAdjustments2S_1067856994_100385301_1_Progress_Image"), false) 
-            , new StringMenuListItem(MenuListItem.MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MeasurementAdjustments", "3f505c50-5e73-499b-9f54-9ce4a9abaecd", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, (double)200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)) 
-            , new RowbreakMenuListItem(MenuListItem.MenuListItemAttribute.NONE) 
-            , new MenuMenuListItem((MenuListItem.MenuListItemAttribute.NONE), "Online_MeasurementAdjustments2S_1067856994_100385301_1") 
+              new ImageMenuListItem((MenuListItemAttribute.NONE), (MenuListItemAttribute)(64) , new DataObjectReferenceValue("MeasurementAdjustments2S_1067856994_100385301_1_Progress_Image"), false) 
+            , new StringMenuListItem(MenuListItemAttribute.NONE, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MeasurementAdjustments", "3f505c50-5e73-499b-9f54-9ce4a9abaecd", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, (double)200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)) 
+            , new RowbreakMenuListItem(MenuListItemAttribute.NONE) 
+            , new MenuMenuListItem((MenuListItemAttribute.NONE), "Online_MeasurementAdjustments2S_1067856994_100385301_1") 
             };
         }
     }

@@ -64,15 +64,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		// The string arrays passed here name the parameter that each text belongs to, in the form
 		// "Parameters.<name>". Each one must name a parameter that actually appears on this page
 		// (LE_SimulatMode_1 for this pair), or the text is tied to the wrong field.
-		StringMenuListItem stringMenuListItem5 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8095717d6393", "Assign measurement variable (45)", "Wizard help text"), new Font (isBold: true, isItalic: false, isUnderline: true, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.LE_SimulatMode_1"});
+		StringMenuListItem stringMenuListItem5 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8095717d6393", "Assign measurement variable (45)", "Wizard help text"), new Font (true, false, true, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.LE_SimulatMode_1"});
 		itemsList[5] = stringMenuListItem5;
 		// The plain-font text follows its underlined bold heading; the Font flags alone mark
 		// heading versus body.
-		StringMenuListItem stringMenuListItem6 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-669a5d896b7c", "Defines the process variable to be simulated.", "Wizard help text"), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.LE_SimulatMode_1"});
+		StringMenuListItem stringMenuListItem6 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-669a5d896b7c", "Defines the process variable to be simulated.", "Wizard help text"), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.LE_SimulatMode_1"});
 		itemsList[6] = stringMenuListItem6;
-		StringMenuListItem stringMenuListItem7 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "ValueProcessVariable", "8562613a-b378-616f-7dfa-f33104061a2d", "Process variable value", "Wizard help text"), new Font (isBold: true, isItalic: false, isUnderline: true, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.LE_SimulatValue_1"});
+		StringMenuListItem stringMenuListItem7 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "ValueProcessVariable", "8562613a-b378-616f-7dfa-f33104061a2d", "Process variable value", "Wizard help text"), new Font (true, false, true, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.LE_SimulatValue_1"});
 		itemsList[7] = stringMenuListItem7;
-		StringMenuListItem stringMenuListItem8 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SimulatValue_OH", "dfd6965b-aa9a-6a5f-7864-8d815a908a84", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text"), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.LE_SimulatValue_1"});
+		StringMenuListItem stringMenuListItem8 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SimulatValue_OH", "dfd6965b-aa9a-6a5f-7864-8d815a908a84", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text"), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.LE_SimulatValue_1"});
 		itemsList[8] = stringMenuListItem8;
 		return itemsList;
 		}
@@ -157,9 +157,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		// This heading and the help text after it both reference
 		// Parameters.SU_DecimalPlacesLength_1, so moving or removing that parameter orphans both
 		// entries.
-		StringMenuListItem stringMenuListItem13 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DecimalPlacesMenu", "777f4d2d-b87a-03f9-0c03-052be40f161d", "Decimal places menu", "Wizard help text"), new Font (isBold: true, isItalic: false, isUnderline: true, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.SU_DecimalPlacesLength_1"});
+		StringMenuListItem stringMenuListItem13 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DecimalPlacesMenu", "777f4d2d-b87a-03f9-0c03-052be40f161d", "Decimal places menu", "Wizard help text"), new Font (true, false, true, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.SU_DecimalPlacesLength_1"});
 		itemsList[13] = stringMenuListItem13;
-		StringMenuListItem stringMenuListItem14 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DecimalPlaces_OH", "d6e19edb-05f9-d0b5-dbb0-b4705e7f7897", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty), true, new string[]{"Parameters.SU_DecimalPlacesLength_1"});
+		StringMenuListItem stringMenuListItem14 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DecimalPlaces_OH", "d6e19edb-05f9-d0b5-dbb0-b4705e7f7897", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty), true, new string[]{"Parameters.SU_DecimalPlacesLength_1"});
 		itemsList[14] = stringMenuListItem14;
 		return itemsList;
 		}
@@ -179,18 +179,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		// MethodMenuListItem takes a fully qualified "Parameters." path, unlike
 		// ParameterMenuListItem, which takes the bare name. The width and height give the button's
 		// size.
-		MethodMenuListItem methodMenuListItem0 = (MethodMenuListItem)new MethodMenuListItem ("Parameters.Local_BackupToHDD_1", width: 150, height: 20);
+		MethodMenuListItem methodMenuListItem0 = (MethodMenuListItem)new MethodMenuListItem ("Parameters.Local_BackupToHDD_1", 150, 20);
 		itemsList[0] = methodMenuListItem0;
 		// The "WizardEmptyLine" resource holds a single space and pads vertically. The four copies
 		// keep the button column's height next to the image column; dropping them changes the
 		// alignment.
-		StringMenuListItem stringMenuListItem1 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem1 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[1] = stringMenuListItem1;
-		StringMenuListItem stringMenuListItem2 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem2 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[2] = stringMenuListItem2;
-		StringMenuListItem stringMenuListItem3 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem3 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[3] = stringMenuListItem3;
-		StringMenuListItem stringMenuListItem4 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem4 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[4] = stringMenuListItem4;
 		itemsList[5] = new ColumnbreakMenuListItem();
 		ImageMenuListItem imageMenuListItem6 = (ImageMenuListItem)new ImageMenuListItem (ImageReferenceKind.Explicit, MenuListItemAttribute.PreviewImage, new DataObjectReferenceValue("AdditionalSettings5c_1035058632_100385301_1_Image"));
@@ -198,12 +198,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		itemsList[7] = new ColumnbreakMenuListItem();
 		// This help text, unlike the help texts on the simulation and display pages, has no
 		// parameter binding, so it shows as free text.
-		StringMenuListItem stringMenuListItem8 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "BackupToHDD_OH", "9e418154-b993-a74e-7403-6e6d2b355e13", "Save device settings to computer:\nSaves a backup of the device configuration to the computer. Data can be used to restore the measuring point.\n", "Wizard help text"), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem8 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "BackupToHDD_OH", "9e418154-b993-a74e-7403-6e6d2b355e13", "Save device settings to computer:\nSaves a backup of the device configuration to the computer. Data can be used to restore the measuring point.\n", "Wizard help text"), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[8] = stringMenuListItem8;
 		// This blank line uses a different resource GUID from the ones above while sharing the
 		// "WizardEmptyLine" key. Which entry the localization lookup uses depends on the
 		// LocalizedString implementation, so keep key and GUID together when copying.
-		StringMenuListItem stringMenuListItem9 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem9 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[9] = stringMenuListItem9;
 		return itemsList;
 		}
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		itemsList[0] = imageMenuListItem0;
 		// Title font: bold at 200 percent size in a fixed ARGB colour (255, 0, 89, 122); the alpha
 		// of 255 makes it fully opaque.
-		StringMenuListItem stringMenuListItem1 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DocumentMeasuringPoint", "1e554dac-f8b4-989c-898b-addcf4babafe", "Document measuring point", "Wizard help text"), new Font (isBold: true, isItalic: false, isUnderline: false, sizeInPercent: 200.000000000000, color: Color.FromArgb (alpha: 255, red: 0, green: 89, blue: 122), backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem1 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "DocumentMeasuringPoint", "1e554dac-f8b4-989c-898b-addcf4babafe", "Document measuring point", "Wizard help text"), new Font (true, false, false, 200.000000000000, Color.FromArgb (alpha: 255, red: 0, green: 89, blue: 122), Color.Empty));
 		itemsList[1] = stringMenuListItem1;
 		// RowbreakMenuListItem moves the embedded submenu below the title row, where a column
 		// break would place it beside the title instead.
@@ -355,9 +355,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 		itemsList[4] = new ColumnbreakMenuListItem();
 		// A single combined help text covers both parameters and has no parameter binding. Its
 		// quoted labels must be kept in step with the parameter display names by hand.
-		StringMenuListItem stringMenuListItem5 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SILSequenceDistSim_OH", "9ad5b9b7-2fdc-9f61-5a28-24445c3b5d74", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text"), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem5 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "SILSequenceDistSim_OH", "9ad5b9b7-2fdc-9f61-5a28-24445c3b5d74", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text"), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[5] = stringMenuListItem5;
-		StringMenuListItem stringMenuListItem6 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font (isBold: false, isItalic: false, isUnderline: false, sizeInPercent: 100.000000000000, color: Color.Black, backColor: Color.Empty));
+		StringMenuListItem stringMenuListItem6 = (StringMenuListItem)new StringMenuListItem (MenuListItemSpecial.Normal, new LocalizedString ("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9ad9a9b3b699", " ", " "), new Font (false, false, false, 100.000000000000, Color.Black, Color.Empty));
 		itemsList[6] = stringMenuListItem6;
 		return itemsList;
 		}

@@ -1,0 +1,38 @@
+// Copied from part 022 (src/MenuItemsLists.cs): the only source of this class with the menus and parameters of this device family (part 022 is not yet built).
+using System.Drawing;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.VariableDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
+{
+    class Root_DiagnosticPageContent_Failure_MenuItemsList: IEDDMenuItemsListProvider
+    {        
+        #region IEDDMenuItemsListProvider Members
+        public MenuListItem[] GetList()
+        {
+            // One status image, a column break, then five events, each a parameter followed by its
+            // _MI companion, which gives 2 + 5 × 2 = 12 slots. Adding a sixth event needs 14 slots
+            // and both of its names.
+            MenuListItem[] listItems = new MenuListItem[12];
+            listItems[0] = new ImageMenuListItem("FMCS_Failure_DiagnosticImage");
+            
+            listItems[1] = new ColumnbreakMenuListItem();
+            listItems[2] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local");        
+            listItems[3] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local_MI");        
+            listItems[4] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local");        
+            listItems[5] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local_MI");        
+            listItems[6] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local");        
+            listItems[7] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local_MI");        
+            listItems[8] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local");        
+            listItems[9] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local_MI");        
+            listItems[10] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local");        
+            listItems[11] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local_MI");        
+            return listItems;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+// Copied from part 022 (src/MenuItemsLists.cs): the only source of this class with the menus and parameters of this device family (part 022 is not yet built).
+using System.Drawing;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.VariableDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
+using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
+{
+    class Root_DiagnosticPageContent_OutOfSpec_MenuItemsList: IEDDMenuItemsListProvider
+    {        
+        #region IEDDMenuItemsListProvider Members
+        public MenuListItem[] GetList()
+        {
+            // Same twelve-slot layout as the failure page, using the Out_Of_Specification prefix
+            // on every parameter name.
+            MenuListItem[] listItems = new MenuListItem[12];
+            listItems[0] = new ImageMenuListItem("FMCS_Out_Of_Specification_DiagnosticImage");
+            listItems[1] = new ColumnbreakMenuListItem();
+            listItems[2] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local");
+            listItems[3] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local_MI");
+            listItems[4] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local");
+            listItems[5] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local_MI");
+            listItems[6] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local");
+            listItems[7] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local_MI");
+            listItems[8] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local");
+            listItems[9] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local_MI");
+            listItems[10] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local");
+            listItems[11] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local_MI");
+            return listItems;
+        }
+        #endregion
+    }
+}
