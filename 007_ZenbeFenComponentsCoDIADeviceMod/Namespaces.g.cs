@@ -1444,7 +1444,6 @@ namespace DeviceModel.CDI_11_26_0101_EcoT.DataAccess.Scheme.EDD.DataObjects.EDD 
 namespace DeviceModel.DataAccessor { }
 namespace DeviceModel.DataAttributeTypes { }
 namespace DeviceModel.DataDecoratorAttributes { }
-namespace DeviceModel.DataHelper { }
 namespace DeviceModel.DataStore { }
 namespace DeviceModel.DeviceInfo { }
 namespace DeviceModel.DeviceSpecificRules.Rules { }

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Builds the channel lists and the configuration for the formula editor from the device
     /// parameters.
     /// </summary>
-    public class FormulaParser : DeviceGetterSetter
+    public partial class FormulaParser : DeviceGetterSetter
     {
 
         public FormulaParser(DataObjectBase value)

@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // The linearisation menu exists only on the device type checked by IsDevice2; on any
             // other device it is hidden and not printed, whatever the signal type.
-            if (!DeviceSettings.IsDevice2())
+            if (!gs.IsDevice2())
             {
                 target.IsVisible = false;
                 target.IsPrintable = false;
@@ -521,7 +521,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Like the linearisation menu, this submenu is hidden on any device other than the one
             // checked by IsDevice2.
-            if (!DeviceSettings.IsDevice2())
+            if (!gs.IsDevice2())
             {
                 target.IsVisible = false;
                 target.IsPrintable = false;

@@ -41,17 +41,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 );
                 retVal[3] = new ConstantLabelAttribute(
                     "DeviceModelResources",
-                    referenceIdentifier: "Tag",
-                    xmlTagValue: "d9041177-1b95-4aca-ba2d-94e028df38ee",
-                    shortLabel: "Tag",
-                    longLabel: "DTM Tag"
+                    "Tag",
+                    "d9041177-1b95-4aca-ba2d-94e028df38ee",
+                    "Tag",
+                    "DTM Tag"
                 );
                 retVal[4] = new ConstantHelpAttribute(
                     "DeviceModelResources",
-                    referenceIdentifier: "TagHelp",
-                    xmlTagValue: "a037f054-bfff-44b4-be76-dfa24215175a",
-                    toolTipDescription: "This is the device tag",
-                    helpText: "Tag of business object"
+                    "TagHelp",
+                    "a037f054-bfff-44b4-be76-dfa24215175a",
+                    "This is the device tag",
+                    "Tag of business object"
                 );
                 retVal[5] = new ConstantEDDVariableClassAttribute(
                     global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // encoding 0.
                 retVal[7] = new CommunicationConfigCDIReadWriteAttribute(
                     3,
-                    m_Subindex: 20,
-                    m_Encoding: 0
+                    20,
+                    0
                 );
                 retVal[8] = new EDDStringSizeAttribute(
                     36
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
                 retVal[0] = new DeviceReadableWritableAttribute(
                     true
-                ,   isWritable:   true
+                ,   true
                 );
                 retVal[1] = new ConstantEDDVariableClassAttribute(
                     global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[5];
                 retVal[0] = new DeviceReadableWritableAttribute(
                     true
-                ,   isWritable:   true
+                ,   true
                 );
                 retVal[1] = new ConstantEDDVariableClassAttribute(
                     global::CoDIA.Extension.EDDDataTypes.VariableClass.LOCAL
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 retVal[0] = new NoConstraintsAttribute();
                 retVal[1] = new DeviceReadableWritableAttribute(
                     true
-                ,   isWritable:   false
+                ,   false
                 );
                 retVal[2] = new ConstantU16DefaultAttribute(
                     0
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 );
                 retVal[1] = new CommunicationConfigCDIReadWriteAttribute(
                     50,
-                    m_Subindex: 0,
-                    m_Encoding: 0
+                    0,
+                    0
                 );
                 retVal[2] = new ConstantEDDVariableClassAttribute(
                     global::CoDIA.Extension.EDDDataTypes.VariableClass.DEVICE_SPECIFIC
@@ -273,17 +273,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // longLabel fields hold resource identifiers instead.
                 retVal[6] = new ConstantHelpAttribute(
                     "DeviceModelResources"
-                ,	referenceIdentifier: "2568"
-                ,	xmlTagValue: "76ba6150-21da-4336-8ee2-92a86c41360c"
-                ,	toolTipDescription: "Die Ermittlung der Höchst- und Niedrigstwerte der Analogkanäle erfolgt aus den aktuellen Momentanwerten oder aus den ¼-stündlichen Mittelwerten.Hinweis: die Höchst- und Niedrigstwerte werden für alle aktiven Analogkanäle ermittelt."
-                ,	helpText: "2568"
+                ,	"2568"
+                ,	"76ba6150-21da-4336-8ee2-92a86c41360c"
+                ,	"Die Ermittlung der Höchst- und Niedrigstwerte der Analogkanäle erfolgt aus den aktuellen Momentanwerten oder aus den ¼-stündlichen Mittelwerten.Hinweis: die Höchst- und Niedrigstwerte werden für alle aktiven Analogkanäle ermittelt."
+                ,	"2568"
                 );
                 retVal[7] = new ConstantLabelAttribute(
                     "DeviceModelResources"
-                ,	referenceIdentifier: "2565"
-                ,	xmlTagValue: "fbfa9a44-869c-4263-9ac7-4e35c19d3d64"
-                ,	shortLabel: "Höchst- und Niedrigstw."
-                ,	longLabel: "2565"
+                ,	"2565"
+                ,	"fbfa9a44-869c-4263-9ac7-4e35c19d3d64"
+                ,	"Höchst- und Niedrigstw."
+                ,	"2565"
                 );
                 // Constrained by P_ABW_HN_Check, which also gets the path
                 // "$.Parameters.P_OPT_APP", so the check reads that other parameter as well as

@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.DevSpec),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-						typeof(EN_HartVaue_List)),
+						typeof(EN_HartValue_List)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
 					"DeviceModelResources", "4687", "6b67aada-c703-48ac-ba84-69f043d4e2a9", "Wählen Sie aus, welche Prozessgröße abgefragt werden soll.", "4687"),

@@ -11,7 +11,7 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel;
 
-public class DeviceGetterSetter : DeviceGetterSetterBasics
+public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 {
 	/// <summary>
 	/// Overlays four bytes on one uint so the octets of an IPv4 value can be assembled and then
@@ -302,7 +302,7 @@ public class DeviceGetterSetter : DeviceGetterSetterBasics
 		// The switch time is a duration data object and not an enum, so it is set through the
 		// object tree. If the object is not found, the time is skipped and only the other fields
 		// are written.
-		if (((SubscribingDependency)this)._calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_SZ_TIME") is DataObjectBase dataObjectBase)
+		if (this._calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_SZ_TIME") is DataObjectBase dataObjectBase)
 		{
 			(dataObjectBase as EDDDurationDataObject).Value = new TimeSpan(u32_hour, u32_min, 0);
 		}
@@ -310,7 +310,7 @@ public class DeviceGetterSetter : DeviceGetterSetterBasics
 		SetValue("P_SZ_DAY", 0, (byte)u32_day);
 		SetValue("P_SZ_MONTH", 0, (byte)u32_month);
 		cSummerTimeSavings.GetSZNZRule(actYear, valueEnum, ref u32_vork, ref u32_month, ref u32_day, ref u32_hour, ref u32_min);
-		if (((SubscribingDependency)this)._calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_NZ_TIME") is DataObjectBase dataObjectBase2)
+		if (this._calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_NZ_TIME") is DataObjectBase dataObjectBase2)
 		{
 			(dataObjectBase2 as EDDDurationDataObject).Value = new TimeSpan(u32_hour, u32_min, 0);
 		}

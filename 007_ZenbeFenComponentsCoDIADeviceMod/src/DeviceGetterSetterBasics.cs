@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public DeviceGetterSetterBasics(DataObjectBase value)
         {
 
-            this.DataObject = (IAttribute)value;
+            this.DataObject = value;
             this._calcInfo = new CalcInfo((IAttribute)value);
             _findCache = new Hashtable();
             _listeningDOs = new ArrayList();

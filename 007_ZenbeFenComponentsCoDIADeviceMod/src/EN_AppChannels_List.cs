@@ -238,8 +238,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       ach_Relay_8=181,
       ach_Relay_9=182,
       ach_Relay_10=183,
-      ach_Relay_11=184
+      ach_Relay_11=184,
+      // Named by the batch rules: "not used" is ach_Off; the batch channel groups they compare in this order
+      // have no entry in this list, so they take codes from 252 up that no entry has.
+      ac_NotUsed=0,
+      ac_batchDigital_1=252,
+      ac_batchAnalog_1=253,
+      ac_maxTotalAnalogUsed=254,
+      ac_batchStartOnOff=255
     }
+    /// <summary>
+    /// Ends of the channel blocks the copy rules compare (the codes after each block): the 20 analog values
+    /// end before 41 (AV1_Z - 20 = 21 is the first), the 20 digital inputs before 61, the 12 math channels
+    /// start at 61 and the 100 limits at 73. OFF is ach_Off.
+    /// </summary>
+    public const uint OFF = 0, AV1_Z = 41, IV1_Z = 61, SV1_Z = 73;
     /// <summary>
     /// Returns the default text of the entry at position i, as built by GetList, not a text looked
     /// up for the current language. All entries of a group are built with the same arguments, so

@@ -530,6 +530,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// </summary>
             app_Energy=7,
             app_Energy_TeleAlarm=8,
+            // Named by the application rules: applications this list has no entry for, so they take codes
+            // from 255 down that no entry has (the comparisons never hold for this device).
+            app_Telealarm=255,
+            app_Tele_Thermal=254,
+            app_Freq_Conductivity=253,
+            app_Aux=252,
+            app_WWTP=251,
+            app_SlaveSample=250,
+            app_Integrator_Math=249,
         }
         
         public static int Count
@@ -598,6 +607,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             ocom_Ethernet,
             ocom_All,
+            // Named by the printer menu rule: options this list has no entry for (codes no entry has).
+            ocom_None = 255,
+            ocom_IOLink = 254,
         }
         
         public static int Count

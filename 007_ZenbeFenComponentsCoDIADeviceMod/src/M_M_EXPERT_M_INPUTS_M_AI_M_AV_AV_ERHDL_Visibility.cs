@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			FormatLabel lbl = new FormatLabel(_calcInfo);
 		
-			switch (EN_SignalKind_List.cast(BV_AV_SIGNL))
+			switch ((EN_SignalKind_List.Items)BV_AV_SIGNL.Value)
 			{
 				// These signal kinds show the menu unconditionally. The multi-drop and HART flags
 				// are ignored for them.

@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// Only the three bus signal kinds can show this menu. Every other signal kind,
 			// including the analog ones, falls to the default and is hidden.
-			switch (EN_SignalKind_List.cast(BV_AV_SIGNL))
+			switch ((EN_SignalKind_List.Items)BV_AV_SIGNL.Value)
 			{
 				case EN_SignalKind_List.Items.ask_ModbusSlave:
 					return EnVisibility.vs_Enabled;

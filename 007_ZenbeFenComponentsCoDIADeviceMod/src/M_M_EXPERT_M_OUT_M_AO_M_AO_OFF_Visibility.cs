@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			FormatLabel lbl = new FormatLabel(_calcInfo);
 		
 			// Only the 4-20 mA and 0-20 mA modes can show the menu. Every other mode hides it.
-			switch (EN_AOMode_List.cast(BV_AO_SIGNL))
+			switch ((EN_AOMode_List.Items)BV_AO_SIGNL.Value)
 			{
 				case EN_AOMode_List.Items.aom_4_20mA:
 				case EN_AOMode_List.Items.aom_0_20mA:

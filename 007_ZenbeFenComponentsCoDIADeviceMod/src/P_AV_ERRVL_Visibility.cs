@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			var formatLabel = new FormatLabel(calcInfo);
 			// Every reaction other than use_SetValue hides the field, since no error value is used
 			// then.
-			if (BV_AV_ONERR.Value == (uint)EN_OnError_List.Items.use_SetValue)
+			if (BV_AV_ONERR.Value == (uint)EN_OnError_List.Items.onerr_ErrorValue)
 			{
 				return EnVisibility.vs_Enabled;
 			}

@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			var itemDescription = new LocalizedString[enumList.GlobalCount];
 			for ( var i = 0; i < enumList.GlobalCount; i++ )
 			{
-				LocalizedString _LOC_0 = GetItemText( enumList[i].Value, i, enumList[i], target );
+				LocalizedString _LOC_0 = GetItemText( (int)enumList[i].Value, i, enumList[i], target );
 				if ( _LOC_0 != null )
 				{
 					itemDescription[i] = _LOC_0;

@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// Only vs_Enabled counts as valid. Any other visibility, such as vs_Disabled,
 				// makes the entry invalid.
-				selection[i] = GetItemVisibility( _allList[i].Value, target, BV_AX_SIGNL) == EnVisibility.vs_Enabled ? true : false;
+				selection[i] = GetItemVisibility( (int)_allList[i].Value, target, BV_AX_SIGNL) == EnVisibility.vs_Enabled ? true : false;
 			}
 			// The whole validity array is replaced in one call, so every entry not enabled here is
 			// invalid afterwards.

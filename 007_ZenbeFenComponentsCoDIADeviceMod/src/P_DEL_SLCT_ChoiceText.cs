@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // P_DEL_SLCT_ChoiceText
             EDDEnumerated8DataObject targetDataObject = DataObject as EDDEnumerated8DataObject;
             // This local is assigned but not read further in this method.
-            EDDBaseDataObject valueDataObject = DataObject;
+            DataObjectBase valueDataObject = DataObject;
             // The argument list has a fixed layout. Positions 0–49 hold the ID objects for slots
             // 0–49, and positions 50–99 hold the name objects, so slot k's name is at position k +
             // 50. Inserting or reordering an entry shifts every mapping after it. Any argument

@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             for (int i = 0; i < BV_EM_LMTA1.EnumList.GlobalCount; i++)
             {
-                byte itemValue = items[i].Value;
+                byte itemValue = (byte)items[i].Value;
                     
                 // Only vs_Enabled counts as valid, and every other visibility makes the entry
                 // unselectable.

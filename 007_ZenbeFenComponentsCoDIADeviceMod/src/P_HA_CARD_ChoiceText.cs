@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // This cast goes through object because EnumItemsList items are not statically
                 // typed as EnumListItem.
-                LocalizedString tempString = GetItemText(itemList[i].Value, i, (EnumListItem)(object)itemList[i], thisParameter);
+                LocalizedString tempString = GetItemText((int)itemList[i].Value, i, (EnumListItem)(object)itemList[i], thisParameter);
                 if (tempString != null)
                 {
                     descriptions[i] = tempString;

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // The item's stored value is used here, not its position. Only a shown item counts
                 // as valid, and a hidden item is marked invalid.
-                checkList[i] = (GetItemVisibility(itemList[i].Value, thisParameter) == EnVisibility.vs_Enabled);
+                checkList[i] = (GetItemVisibility((int)itemList[i].Value, thisParameter) == EnVisibility.vs_Enabled);
             }
             thisParameter.SetItemValidity(checkList);
         }

@@ -1138,7 +1138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // Defaults are written only while the limit type choice is
                                     // visible for this instance, given P_LMT_ROFF_4. Otherwise the
                                     // current type and value stay untouched.
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1152,7 +1152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 {
                                     // Pulse sources get type 3 with value 999999, and P_LMT_SCYL
                                     // is reset to 0.
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
@@ -1170,7 +1170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 {
                                     // Fieldbus and HART sources get type 1 with the 999999
                                     // constant instead of a scale value.
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1186,7 +1186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     // value 999999, P_LMT_SCYL 0.
                                     if (gs.GetValueEnum8("P_AX_MWT", (ushort)idx) == (byte)0)
                                     {
-                                        EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                        EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                         if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
                                             gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1213,7 +1213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     }
                                     else
                                     {
-                                        EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                        EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                         if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
                                             gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
@@ -1273,7 +1273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_SignalKind_List.Items.ask_ProfibusDP:
                             case EN_SignalKind_List.Items.ask_ModbusSlave:
                                 {
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1287,7 +1287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 {
                                     if (gs.GetValueEnum8("P_AV_MWT", (ushort)idx) == (byte)0)
                                     {
-                                        EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                        EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                         if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
                                             gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1312,7 +1312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     }
                                     else
                                     {
-                                        EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                        EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                         if (LMT_choice == EnVisibility.vs_Enabled)
                                         {
                                             gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
@@ -1364,7 +1364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_DigFunction_List.Items.dfct_MsgOpTime:
                             case EN_DigFunction_List.Items.dfct_QuantityFromTime:
                                 {
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
@@ -1387,7 +1387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             // operating-time results below get type 3.
                             case EN_MathResult_List.Items.mres_InstantValue:
                                 {
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)1);
@@ -1401,7 +1401,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             case EN_MathResult_List.Items.mres_Efficiency:
                             case EN_MathResult_List.Items.mres_OpTimeFromCounter:
                                 {
-                                    EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                                    EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                                     if (LMT_choice == EnVisibility.vs_Enabled)
                                     {
                                         gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)3);
@@ -1418,7 +1418,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         // Selections 73..172 preset type 8 without reading any source table.
                         // Values above 172 write nothing in this chain.
-                        EnVisibility LMT_choice = LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
+                        EnVisibility LMT_choice = gs.LMT_TYP_ChoiceVisibility(myDO.LocalInstanceNumber, P_LMT_ROFF_4.Value);
                         if (LMT_choice == EnVisibility.vs_Enabled)
                         {
                             gs.SetValue("P_LMT_TYP", (ushort)myDO.LocalInstanceNumber, (byte)8);

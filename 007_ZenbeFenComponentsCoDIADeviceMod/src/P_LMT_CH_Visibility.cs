@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					if (BV_GLB_EDD_P_LMT_CH.Value < 21)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 1);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 1);
 //     <Decision>
 						if (gs.GetValueEnum8("P_L_LINEAR", (ushort)BL_LIndexAnLog_0) == 1)
 						{
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 41)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 21);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 21);
 //     <P>
 						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, gs.GetValueString("P_AV_DIM", (ushort)BL_LIndexAnLog_0));
 					}
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 61)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 41);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 41);
 //     <P>
 						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, gs.GetValueString("P_D_DIM", (ushort)BL_LIndexAnLog_0));
 					}
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 73)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 61);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 61);
 //     <Decision>
 						if (gs.GetValueEnum8("P_L_MLIN", (ushort)BL_LIndexAnLog_0) == 1)
 						{
@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					if (BV_GLB_EDD_P_LMT_CH.Value < 21)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 1);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 1);
 //     <Switch>
 						switch ((EN_SignalKind_List.Items)gs.GetValueEnum8("P_AX_SIGNL", (ushort)BL_LIndexAnLog_0))
 						{
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 41)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 21);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 21);
 //     <Switch>
 						switch ((EN_SignalKind_List.Items)gs.GetValueEnum8("P_AV_SIGNL", (ushort)BL_LIndexAnLog_0))
 						{
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 61)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 41);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 41);
 //     <P>
 						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, gs.GetValueString("P_D_DIM", (ushort)BL_LIndexAnLog_0));
 					}
@@ -513,7 +513,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else if (BV_GLB_EDD_P_LMT_CH.Value < 73)
 					{
 //     <P>
-						BL_LIndexAnLog_0 = (BV_GLB_EDD_P_LMT_CH.Value - 61);
+						BL_LIndexAnLog_0 = (uint)(BV_GLB_EDD_P_LMT_CH.Value - 61);
 //     <Switch>
 						switch ((EN_MathResult_List.Items)gs.GetValueEnum8("P_M_RESULT", (ushort)BL_LIndexAnLog_0))
 						{

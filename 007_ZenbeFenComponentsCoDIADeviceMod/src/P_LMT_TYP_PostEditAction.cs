@@ -84,19 +84,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// any P_ABWRUB entry holding 75 is reset to 0.
 				if (BV_ABWRUB01.Value == (115 - 42 + target.LocalInstanceNumber))
 				{
-					gs.SetValue("P_ABWRUB01", 0);
+					gs.SetValue("P_ABWRUB01", (ushort)0, (byte)0);
 				}
 				if (BV_ABWRUB02.Value == (115 - 42 + target.LocalInstanceNumber))
 				{
-					gs.SetValue("P_ABWRUB02", 0);
+					gs.SetValue("P_ABWRUB02", (ushort)0, (byte)0);
 				}
 				if (BV_ABWRUB03.Value == (115 - 42 + target.LocalInstanceNumber))
 				{
-					gs.SetValue("P_ABWRUB03", 0);
+					gs.SetValue("P_ABWRUB03", (ushort)0, (byte)0);
 				}
 				if (BV_ABWRUB04.Value == (115 - 42 + target.LocalInstanceNumber))
 				{
-					gs.SetValue("P_ABWRUB04", 0);
+					gs.SetValue("P_ABWRUB04", (ushort)0, (byte)0);
 				}
 			}
 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case EN_AppLimitType_List.Items.lmt_Gradient:
 					break;
 				default:
-					gs.SetValue("P_LMT_SCYL", (ushort)target.LocalInstanceNumber);
+					gs.SetValue("P_LMT_SCYL", (ushort)target.LocalInstanceNumber, (byte)0);
 					break;
 			}
 		}

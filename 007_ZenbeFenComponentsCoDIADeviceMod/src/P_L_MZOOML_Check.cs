@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			string result = Check(target, BV_L_MZOOMH);
 			if(result.Length > 0)
 			{
-				dataObject.SetErrorTextById(result);
+				gs.SetErrorTextById(dataObject, result);
 				return false;
 			}
 			return true;

@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			LocalizedString[] itemTexts = new LocalizedString[itemList.GlobalCount];
 			for (int i = 0; i < itemList.GlobalCount; i++)
 			{
-				LocalizedString tempLocalizedString = GetItemText(((EnumListItem)itemList[i]).Value, i, (EnumListItem)itemList[i], target, BV_M_ENAPP);
+				LocalizedString tempLocalizedString = GetItemText((int)((EnumListItem)itemList[i]).Value, i, (EnumListItem)itemList[i], target, BV_M_ENAPP);
 				if (tempLocalizedString != null)
 					itemTexts[i] = tempLocalizedString;
 			}

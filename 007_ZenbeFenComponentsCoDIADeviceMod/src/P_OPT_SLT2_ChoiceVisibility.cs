@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       for (int i = 0; i < p_dobj_VALUE.EnumList.GlobalCount; i++)
       {
         // Only vs_Enabled makes an item selectable.
-        validity[i] = (GetItemVisibility(items[i].Value, p_dobj_VALUE) == EnVisibility.vs_Enabled);
+        validity[i] = (GetItemVisibility((int)items[i].Value, p_dobj_VALUE) == EnVisibility.vs_Enabled);
       }
       p_dobj_VALUE.SetItemValidity(validity);
     }

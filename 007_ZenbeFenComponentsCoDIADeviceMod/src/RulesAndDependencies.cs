@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // id and makes the constraint fail.
             if (error.Length > 0)
             {
-                DataObjectErrors.SetErrorTextById(dataObject, error);
+                gs.SetErrorTextById(dataObject, error);
                 return false;
             }
             return true;
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // on the object and false is returned.
             if (error.Length > 0)
             {
-                DataObjectErrors.SetErrorTextById(dataObject, error);
+                gs.SetErrorTextById(dataObject, error);
                 return false;
             }
             return true;
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // clash is shown on that field.
             if (error.Length > 0)
             {
-                DataObjectErrors.SetErrorTextById(dataObject, error);
+                gs.SetErrorTextById(dataObject, error);
                 return false;
             }
             return true;
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // The error codes -1 to -6 map one to one onto error text ids. Any other return value,
             // including 0 or a positive number, falls to default and counts as a valid password.
-            var errorNo = DataObjectErrors.CheckPassword(target.Value, 1, 0, 0, 0);
+            var errorNo = gs.CheckPassword(target.Value, 1, 0, 0, 0);
             switch (errorNo)
             {
                 case -1:
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // returns false.
             if (error.Length > 0)
             {
-                DataObjectErrors.SetErrorTextById(dataObject, error);
+                gs.SetErrorTextById(dataObject, error);
                 return false;
             }
             return true;

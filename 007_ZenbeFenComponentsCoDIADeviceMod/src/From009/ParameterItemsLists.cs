@@ -7,6 +7,28 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    /// <summary>
+    /// The parameters of this device model that an upload reads and a download writes, taken from the
+    /// parameter container itself: a download writes every parameter the device takes at a CDI address
+    /// (not the read-only ones), an upload reads those and every other parameter it answers at an address.
+    /// The names are paths below Parameters, as the menus name them (e.g. "P_AO_START[0].Value").
+    /// </summary>
+    internal static class ParameterItemsLists
+    {
+        private static readonly Lazy<DataObjectBase[]> Addressed = new Lazy<DataObjectBase[]>(() =>
+            new DatasetParameterContainer().Descendants().Where(d => d.ValueType != null && d.ReadAddress != null).ToArray());
+
+        internal static MenuListItem[] Upload()
+        {
+            return Addressed.Value.Where(d => d.IsDeviceReadable).Select(d => (MenuListItem)new ParameterMenuListItem(d.FullPath)).ToArray();
+        }
+
+        internal static MenuListItem[] Download()
+        {
+            return Addressed.Value.Where(d => d.WriteAddress != null && d.IsDeviceWritable).Select(d => (MenuListItem)new ParameterMenuListItem(d.FullPath)).ToArray();
+        }
+    }
+
     partial class DownloadParameterItemsList
     {
         public MenuListItem[] GetList() { return ParameterItemsLists.Download(); }

@@ -24,6 +24,11 @@ namespace CoDIA.Extension.DataTypes
         public override string ToString() { return ToString(null, null); }
         public static bool operator ==(KFloat64 a, KFloat64 b) { return a.Value == b.Value && a.DecimalPlaces == b.DecimalPlaces; }
         public static bool operator !=(KFloat64 a, KFloat64 b) { return !(a == b); }
+        public static bool operator <(KFloat64 a, KFloat64 b) { return a.Value < b.Value; }
+        public static bool operator >(KFloat64 a, KFloat64 b) { return a.Value > b.Value; }
+        public static bool operator <=(KFloat64 a, KFloat64 b) { return a.Value <= b.Value; }
+        public static bool operator >=(KFloat64 a, KFloat64 b) { return a.Value >= b.Value; }
+        public static explicit operator double(KFloat64 k) { return k.Value; }
         public override bool Equals(object o) { return o is KFloat64 k && k == this; }
         public override int GetHashCode() { return Value.GetHashCode(); }
     }

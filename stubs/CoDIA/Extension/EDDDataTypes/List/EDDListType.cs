@@ -8,5 +8,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
         protected EDDListType() { Value = this; }
         /// <summary>The number of items (valid or not).</summary>
         public abstract int GlobalCount { get; }
+        /// <summary>All items, valid or not.</summary>
+        public abstract global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] GetCompleteList();
     }
 }

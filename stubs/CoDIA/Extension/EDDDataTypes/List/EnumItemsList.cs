@@ -7,7 +7,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
     {
         private readonly IEnumListItem[] _items;
         public EnumItemsList(params IEnumListItem[] items) { _items = items ?? new IEnumListItem[0]; }
-        public IEnumListItem[] GetCompleteList() { return _items; }
+        public override IEnumListItem[] GetCompleteList() { return _items; }
         public EnumListItem this[int index] { get { return (EnumListItem)_items[index]; } }
         public override int GlobalCount { get { return _items.Length; } }
         /// <summary>The items of the value <paramref name="value"/>.</summary>

@@ -9,6 +9,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public ConstantDeviceFilterAttribute(uint position, Type filter) { Position = (int)position; Filter = filter; }
         public ConstantDeviceFilterAttribute(int position, Type filter) : this((uint)position, filter) { }
+        public ConstantDeviceFilterAttribute(byte position, Type filter) : this((uint)position, filter) { }
         public ConstantDeviceFilterAttribute(DeviceFilterDirection direction, Type filter) : this(0u, filter) { }
         public int Position { get; private set; }
         public Type Filter { get; private set; }

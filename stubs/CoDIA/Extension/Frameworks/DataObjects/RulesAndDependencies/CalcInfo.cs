@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public readonly List<string> CheckedAttributes = new List<string>();
 
         public CalcInfo(DependencyBase dependency, bool forced = false) : this(dependency?.DataObject, forced) { _dependency = dependency; }
+        /// <summary>The calculation on a data object named by what a navigation finds (every data object is one).</summary>
+        public CalcInfo(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute target, bool forced = false) : this(target as DataObjectBase, forced) { }
         /// <summary>The calculation of a rule (ValueConstraintBase) on <paramref name="target"/>.</summary>
         public CalcInfo(DataObjectBase target, bool forced = false)
         {

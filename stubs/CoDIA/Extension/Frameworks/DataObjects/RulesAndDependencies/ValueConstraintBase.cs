@@ -16,12 +16,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public override string Check(DataObjectBase target, object value)
         {
             DataObject = target;
-            var paths = (Arguments ?? new object[0]).OfType<string>().ToArray();
+            // Paths given one by one or as one array (after a placeholder).
+            var paths = (Arguments ?? new object[0]).SelectMany(a => a as string[] ?? (a is string p ? new[] { p } : new string[0])).ToArray();
             _arguments = paths.Select(p => (object)target.Parent?.Find(DependencyAttribute.Fill(p, target))).ToArray();
             object old = target.ObjectValue;
             target.ErrorHelp = null;
             target.StoreRaw(value);
-            try { return DoCalculate(new CalcInfo(target)) ? null : (target.ErrorHelp?.ToString() is string e && e.Length > 0 ? e : GetType().Name + " refuses " + value); }
+            try { return DoCalculate(new CalcInfo(target)) ? null : (target.ErrorHelp?.ToString() is string e && e.Length > 0 ? e : GetType().Name + " refuses " + value
+                // An error text the resources hold no text for shows its id.
+                + (string.IsNullOrEmpty(target.ErrorHelp?.Key) ? "" : ": " + target.ErrorHelp.Key)); }
             finally { target.StoreRaw(old); }
         }
     }

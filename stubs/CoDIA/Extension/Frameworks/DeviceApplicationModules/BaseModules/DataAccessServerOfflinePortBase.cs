@@ -12,6 +12,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         /// <summary>The offline session the port serves (none for a port without session).</summary>
         public DataObjectContainerBase Session { get; private set; }
+        public UpDownloadPortBase.SessionTree SessionDataObjectContainer { get { return new UpDownloadPortBase.SessionTree(Session); } }
+        /// <summary>The module's offline dataset, as its dataset manager holds it (the port's session).</summary>
+        public global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CDIDeviceModelStaticMainPortBase.DatasetModule ModuleDataset { get { return new global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CDIDeviceModelStaticMainPortBase.DatasetModule(Session); } }
 
         /// <summary>Activates/deactivates the offline port (the sequences the host runs when the port opens and closes).</summary>
         protected virtual void Sequence_ActivateOfflinePort(SequenceContext context) { }

@@ -4,5 +4,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class ConstantEDDVariableClassAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass variableClass) { }
+        public ConstantEDDVariableClassAttribute(params global::CoDIA.Extension.EDDDataTypes.VariableClass[] variableClasses) { }
     }
 }
