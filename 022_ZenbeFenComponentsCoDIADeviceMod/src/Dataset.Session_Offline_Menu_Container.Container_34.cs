@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources","AD1_page4.gif"),
-				new DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_GlobalDep),new string[]
+				new DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_1_Image_GlobalDep),new string[]
 				{
 					"Parameters.DIAG_PresentInstance_1"
 				})
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources","AD1_page4.gif"),
-				new DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.AdvancedDiagnosticsPage4_1476003616_2005690180_2_Image_GlobalDep),new string[]
+				new DependencyAttribute(typeof(AdvancedDiagnosticsPage4_1476003616_2005690180_2_Image_GlobalDep),new string[]
 				{
 					"Parameters.DIAG_PresentInstance_2"
 				})

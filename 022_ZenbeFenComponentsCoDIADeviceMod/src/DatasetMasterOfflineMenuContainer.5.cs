@@ -52,7 +52,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // The label is looked up by key in the DeviceModelResources resource; text is the
             // fallback shown in the attribute. Keep key and text in line when renaming.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Configuration", id: "b6d2dbd2-1cf7-a08a-678b-70a9c55d4b6c", text: "Configuration", DeveloperDescription: "Tooling Page #79");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Configuration", "b6d2dbd2-1cf7-a08a-678b-70a9c55d4b6c", "Configuration", "Tooling Page #79");
 
             // The first argument is the minimum user level for this page; the second ties the
             // check to the local user level parameter.
@@ -76,7 +76,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MappingExpertPage_1339185713_1225973031_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "MappingX_1", id: "acabafd8-eaf3-d0c2-bd9f-89b8b9882e4f", text: "Mapping 1", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MappingX_1", "acabafd8-eaf3-d0c2-bd9f-89b8b9882e4f", "Mapping 1", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -99,7 +99,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SafetySettings_1364612372_1939043483_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "SafetySettingsX", id: "dfcfdbd2-2605-a37f-8da3-89d6d1a5c2a3", text: "Safety settings", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "dfcfdbd2-2605-a37f-8da3-89d6d1a5c2a3", "Safety settings", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -120,7 +120,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoExpert_1437236191_1744647730_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "DeviceInformationX", id: "23f15328-701a-d6a6-8f86-8bc2c1a6c4a2", text: "Device information", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "23f15328-701a-d6a6-8f86-8bc2c1a6c4a2", "Device information", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -141,7 +141,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "AdvancedDiagnosticsXY_1__4", id: "6a3b674c-903f-05e9-031d-053f496b040f", text: "Advanced diagnostics 1-4", DeveloperDescription: "Tooling Page #102.4");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__4", "6a3b674c-903f-05e9-031d-053f496b040f", "Advanced diagnostics 1-4", "Tooling Page #102.4");
 
             // Advanced diagnostics pages need user level 2, one step above the ordinary setup and
             // information pages.
@@ -167,7 +167,7 @@ DataObjectDecoratorAttributeBase[] attrs =
             // This id differs from the 1-4 page id in a single character, and the
             // DeveloperDescription is shared; the two labels stay distinct only through key, id
             // and text.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "AdvancedDiagnosticsXY_2__4", id: "6a3c674c-903f-05e9-031d-053f496b040f", text: "Advanced diagnostics 2-4", DeveloperDescription: "Tooling Page #102.4");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__4", "6a3c674c-903f-05e9-031d-053f496b040f", "Advanced diagnostics 2-4", "Tooling Page #102.4");
 
             // Level 2 is required here as well; keep it in step with the 1-4 page so the two
             // halves of advanced diagnostics appear together.
@@ -190,7 +190,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Communication_1477396857_962678328_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Communication", id: "efe9e8e8-1bd3-9276-ad9d-94db57587448", text: "Communication", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Communication", "efe9e8e8-1bd3-9276-ad9d-94db57587448", "Communication", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -211,7 +211,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Interface_1483702883_1939043483_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Interface", id: "ddaaa69b-eb61-2d1c-363c-18966686896e", text: "Interface", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Interface", "ddaaa69b-eb61-2d1c-363c-18966686896e", "Interface", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -232,7 +232,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_BasicSetupPage_1486733136_1852772994_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "BasicSetup", id: "dba5cedf-1cf3-7d7f-9eaa-905f3c555f4d", text: "Basic setup", DeveloperDescription: "Toolin Page #3");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "BasicSetup", "dba5cedf-1cf3-7d7f-9eaa-905f3c555f4d", "Basic setup", "Toolin Page #3");
 
             // Basic setup is open from user level 1.
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -256,7 +256,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // Label key and text differ in wording; the resource key stays "ConicalPyramid" while
             // the shown fallback reads "Conical/pyramid bottom".
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "ConicalPyramid", id: "4122fe26-442c-02f1-f082-bddbf9fbfecc", text: "Conical/pyramid bottom", DeveloperDescription: "no description available");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ConicalPyramid", "4122fe26-442c-02f1-f082-bddbf9fbfecc", "Conical/pyramid bottom", "no description available");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -279,7 +279,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // The three Level pages differ only in the number in their type, key, id and text;
             // change them together.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "LevelX_1", id: "b1babbb2-1a0d-8fb7-8295-4d692d5f583a", text: "Level 1", DeveloperDescription: "Tooling Page #55.1");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "LevelX_1", "b1babbb2-1a0d-8fb7-8295-4d692d5f583a", "Level 1", "Tooling Page #55.1");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -302,7 +302,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // The id shares its pattern with the Level 1 and Level 3 ids, differing in a few
             // characters; take care to edit the right one.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "LevelX_2", id: "b1babbb2-1a0d-90b7-8295-4e692d5f583a", text: "Level 2", DeveloperDescription: "Tooling Page #55.2");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "LevelX_2", "b1babbb2-1a0d-90b7-8295-4e692d5f583a", "Level 2", "Tooling Page #55.2");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -323,7 +323,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelExpertPage3_1504197779_1078106133_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "LevelX_3", id: "b1babbb2-1a0d-91b7-8295-4f692d5f583a", text: "Level 3", DeveloperDescription: "Tooling Page #55.3");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "LevelX_3", "b1babbb2-1a0d-91b7-8295-4f692d5f583a", "Level 3", "Tooling Page #55.3");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -346,7 +346,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // The key "Interface" is also used by the Method-style Interface entry; the ids
             // differ, so the two stay separate labels that share one resource text.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Interface", id: "a5e2e7cf-1fc8-8e84-9a3b-156955504868", text: "Interface", DeveloperDescription: "Tooling Page #9");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Interface", "a5e2e7cf-1fc8-8e84-9a3b-156955504868", "Interface", "Tooling Page #9");
 
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -367,7 +367,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DebugPage_1527573784_727944583_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Debug", id: "6b4a3e3c-8665-2d19-3125-54706c7a8e70", text: "Debug", DeveloperDescription: "Tooling Page #75");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Debug", "6b4a3e3c-8665-2d19-3125-54706c7a8e70", "Debug", "Tooling Page #75");
 
             // The Debug page needs user level 3, the highest threshold in this file; the two
             // advanced diagnostics pages need level 2 and every other page needs level 1.
@@ -395,7 +395,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             // The key "Debug" is shared with the Debug page, but the id differs, so both entries
             // resolve to the same resource text while staying separate labels.
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "Debug", id: "436b383e-ac7a-6af8-18fc-e62009061d19", text: "Debug", DeveloperDescription: "Record");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Debug", "436b383e-ac7a-6af8-18fc-e62009061d19", "Debug", "Record");
 
 return attrs;
         }
@@ -414,7 +414,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetupPage_1531487891_1939043483_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "AdvancedSetup", id: "16bfb4d4-def6-d6a7-c59a-7fcaa6b1be9f", text: "Advanced setup", DeveloperDescription: "Tooling Page #7");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "16bfb4d4-def6-d6a7-c59a-7fcaa6b1be9f", "Advanced setup", "Tooling Page #7");
 
             // Advanced setup still needs only user level 1, unlike advanced diagnostics at level
             // 2.
@@ -437,7 +437,7 @@ DataObjectDecoratorAttributeBase[] attrs =
 
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage1_1537991008_1115082533_1_MenuItemsList));
 
-            attrs[4] = new ConstantLabelAttribute(resource: "DeviceModelResources", key: "SimulationX_1", id: "adc2c0d5-20d7-c485-a297-99cfa8bc8146", text: "Simulation 1", DeveloperDescription: "Tooling Page #44");
+            attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "adc2c0d5-20d7-c485-a297-99cfa8bc8146", "Simulation 1", "Tooling Page #44");
 
             // Simulation is available at user level 1, the same as the setup pages.
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);

@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                     "4_3b_Liq_BlockingDistance.gif"),
                 /* 2: DependencyAttribute */ 
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.DatasetMasterOfflineMenuContainer.MeasurementAdjustments3bInt_392726643_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep), 
+                    typeof(MeasurementAdjustments3bInt_392726643_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep), 
                     new string[] {
                         "Parameters.SB_MediumType_1"}),
                 /* 3: ParameterSelectedForVisibilityAttribute */ 

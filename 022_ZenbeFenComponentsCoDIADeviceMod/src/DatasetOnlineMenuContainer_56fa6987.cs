@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                        {
                            new NoConstraintsAttribute(), // 5
                            new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_failure_gray.gif"), // 6
-                           new DependencyAttribute(typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), 
+                           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FMCS_Failure_DiagnosticImage_DiagnosisDep), 
                                @"$.Parameters.SPV_DiagItem1EventCategory_1", 
                                @"$.Parameters.SPV_DiagItem2EventCategory_1",
                                @"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                        {
                            new NoConstraintsAttribute(), // 9
                            new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_maintenance_gray.gif"), // 10
-                           new DependencyAttribute(typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), 
+                           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FMCS_Maintenance_DiagnosticImage_DiagnosisDep), 
                                @"$.Parameters.SPV_DiagItem1EventCategory_1", 
                                @"$.Parameters.SPV_DiagItem2EventCategory_1",
                                @"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                        {
                            new NoConstraintsAttribute(), // 25
                            new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_check.gif"), // 26
-                           new DependencyAttribute(typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), 
+                           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FMCS_Check_DiagnosticImage_DiagnosisDep), 
                                @"$.Parameters.SPV_DiagItem1EventCategory_1", 
                                @"$.Parameters.SPV_DiagItem2EventCategory_1",
                                @"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                        {
                            new NoConstraintsAttribute(), // 31
                            new DynamicEDDImagePathAttribute(@"ImageResources", @"FMCS_outofspec.gif"), // 32
-                           new DependencyAttribute(typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), 
+                           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), 
                                @"$.Parameters.SPV_DiagItem1EventCategory_1", 
                                @"$.Parameters.SPV_DiagItem2EventCategory_1",
                                @"$.Parameters.SPV_DiagItem3EventCategory_1",

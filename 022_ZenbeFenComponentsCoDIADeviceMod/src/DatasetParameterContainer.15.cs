@@ -37,7 +37,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                new ConstantUnitAttribute(@"DeviceModelResources", @"ToFES_LevSpeedUnit_PercPerMin_%/min", @"642a451b-6d91-7569-f803-0637e3192835", @"%/min", @"UNIT"),
                new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_ScndVmaxFill_1_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_ScndVmaxFill_1_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
                new DatasetAffinityAttribute((VariableCouplingIndex)(7), DatasetParameterContainer._String_UpDownloadDatasetParameter),
                new ConstantLabelAttribute(@"DeviceModelResources", @"InterfaceMaxFillSpeed", @"c4d48aa7-e6f2-dacf-dd52-738372367f9e", @"I max. fill speed", @"Secondary level maximum speed for filling"),
                new UserLevelAttribute(3)};
@@ -58,7 +58,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                new ConstantUnitAttribute(@"DeviceModelResources", @"ToFES_LevSpeedUnit_PercPerMin_%/min", @"642a451b-6d91-7569-f803-0637e3192835", @"%/min", @"UNIT"),
                new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.SILLockScndVmaxFill_1_Local_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILLockScndVmaxFill_1_Local_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
                new UserLevelAttribute(3)};
     }
     /// <summary>
@@ -74,7 +74,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new ConstantU16DefaultAttribute((ushort)(3029)),
                new ConstantEDDEnumeratedListAttribute(/*Typeof*/typeof(EqualNotEqual_ENUM16)),
                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.SILStatusScndVmaxFill_1_Local_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILStatusScndVmaxFill_1_Local_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
                new UserLevelAttribute(3)};
     }
         /// <summary>
@@ -95,7 +95,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new DynamicEDDEditDisplayFormatAttribute(@"6.0f"),
                new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
                new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"7a686b83-744e-3324-1619-262b030fec28", @"unit", @"UNIT"),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_MaximumScale_1_GlobalDep), new string[]{@"LE_CstLinType_1", @"LE_CustomUnit_1", @"SU_DecimalPlacesLength_1", @"STD_LockingState_1", @"SU_CustomVolumeOffset_1", @"SU_CustomVolumeScale_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_MaximumScale_1_GlobalDep), new string[]{@"LE_CstLinType_1", @"LE_CustomUnit_1", @"SU_DecimalPlacesLength_1", @"STD_LockingState_1", @"SU_CustomVolumeOffset_1", @"SU_CustomVolumeScale_1"}),
                        new RefreshParametersAttribute(new string[]{@"LE_CstFullValue_1", @"LE_PrimCstOut_Val_1", @"LE_ScndCstOut_Val_1"}),
                        new DatasetAffinityAttribute((VariableCouplingIndex)(15), DatasetParameterContainer._String_UpDownloadDatasetParameter),
                        new ConstantLabelAttribute(@"DeviceModelResources", @"23_MaximumValueX", @"e3e08393-7c41-5e5c-6d7b-83995d736c87", @"Maximum value (23)", @"Maximum content of the vessel in customer units"),
@@ -116,7 +116,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new DynamicEDDEditDisplayFormatAttribute(@"6.0f"),
                new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
                new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"6e662e27-7f5a-111a-2402-0a1ece0f3137", @"unit", @"UNIT"),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_EmptyScale_1_GlobalDep), new string[]{@"LE_CstOutputUnit_1", @"SU_DecimalPlacesLength_1", @"STD_LockingState_1", @"SU_CustomVolumeOffset_1", @"SU_CustomVolumeScale_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_EmptyScale_1_GlobalDep), new string[]{@"LE_CstOutputUnit_1", @"SU_DecimalPlacesLength_1", @"STD_LockingState_1", @"SU_CustomVolumeOffset_1", @"SU_CustomVolumeScale_1"}),
                        new RefreshParametersAttribute(new string[]{@"CO_Input04mA_1", @"CO_Input04mA_2", @"CO_Input20mA_1", @"CO_Input20mA_2"}),
                        new DatasetAffinityAttribute((VariableCouplingIndex)(31), DatasetParameterContainer._String_UpDownloadDatasetParameter),
                        new UserLevelAttribute(2)};
@@ -135,7 +135,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        new ConstantU8DefaultAttribute((byte)(1)),
                new ConstantRangeAttribute((byte)(1), (byte)(32)),
                        new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_CT_SelPoint_1_GlobalDep), new string[]{@"LE_CstLinType_1"}),
+                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_CT_SelPoint_1_GlobalDep), new string[]{@"LE_CstLinType_1"}),
                        new RefreshParametersAttribute(new string[]{@"LE_CT_ActTable_1", @"LE_CT_SelectedXpoint_1", @"LE_CT_SelectedYpoint_1"}),
                        new ConstantLabelAttribute(@"DeviceModelResources", @"24_TableNumber", @"e33d4c0e-7e63-4657-5867-765d79798593", @"Table number (24)", @"Select A specific Point for Editing"),
                new UserLevelAttribute(1, 2)};
@@ -173,7 +173,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                new ConstantRangeAttribute((float)(2E-38F), (float)(3.4E+38F)),
                new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
-               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_FullFactor_1_GlobalDep), new string[]{@"STD_LockingState_1"}),
+               new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_FullFactor_1_GlobalDep), new string[]{@"STD_LockingState_1"}),
                new DatasetAffinityAttribute((VariableCouplingIndex)(23), DatasetParameterContainer._String_UpDownloadDatasetParameter),
                new UserLevelAttribute(1, 3)};
         }
@@ -191,7 +191,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        new ConstantU16DefaultAttribute((ushort)(0x80DD)),
                        new DynamicEDDEnumeratedListAttribute(/*Typeof*/typeof(ResetDragIndProp_ENUM16)),
                        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_ResetDragInd_1_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
+                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_ResetDragInd_1_GlobalDep), new string[]{@"SB_MeasurementMode_1", @"STD_LockingState_1"}),
                        new RefreshParametersAttribute(1000, new string[]{@"LE_ResetDragInd_1"}),
                        new ConstantLabelAttribute(@"DeviceModelResources", @"ResetMinMaxX", @"766b1e3b-9c78-766f-7c57-529f436b7680", @"Reset min./max.", @"Command to reset single drag indicators or all of them"),
                new UserLevelAttribute(1, 2)};
@@ -210,7 +210,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        new ConstantU16DefaultAttribute((ushort)(0x80DD)),
                        new ConstantEDDEnumeratedListAttribute(/*Typeof*/typeof(CustomLinerizationType_ENUM16_WithLegend)),
                        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_CstLinType_1_GlobalDep), new string[]{@"STD_LockingState_1"}),
+                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.LE_CstLinType_1_GlobalDep), new string[]{@"STD_LockingState_1"}),
                        new RefreshParametersAttribute(new string[]{@"LE_CstOutputUnit_1", @"LE_ErrorMode_1"}),
                        new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.LE_CstLinType_1_OfflineDep), new string[]{@"LE_CstOutputUnit_1", @"LE_CustomUnit_1", @"SU_LevelWithConversion_1"}),
                        new DatasetAffinityAttribute((VariableCouplingIndex)(31), DatasetParameterContainer._String_UpDownloadDatasetParameter),
@@ -230,7 +230,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        new ConstantU16DefaultAttribute((ushort)(0x80DD)),
                        new DynamicEDDEnumeratedListAttribute(/*Typeof*/typeof(CustomLinerizationType_ENUM16_WithLegend)),
                        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.SILLockCstLinType_1_Local_GlobalDep), new string[]{@"STD_LockingState_1"}),
+                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILLockCstLinType_1_Local_GlobalDep), new string[]{@"STD_LockingState_1"}),
                new UserLevelAttribute(1, 2)};
         }
         /// <summary>
@@ -244,7 +244,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        new ConstantU16DefaultAttribute((ushort)(3029)),
                        new ConstantEDDEnumeratedListAttribute(/*Typeof*/typeof(EqualNotEqual_ENUM16)),
                        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.SILStatusCstLinType_1_Local_GlobalDep), new string[]{@"STD_LockingState_1"}),
+                       new DependencyAttribute(/*Typeof*/typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILStatusCstLinType_1_Local_GlobalDep), new string[]{@"STD_LockingState_1"}),
                new UserLevelAttribute(1, 2)};
         }
 }

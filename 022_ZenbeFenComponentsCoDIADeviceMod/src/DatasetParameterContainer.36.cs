@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // DependencyAttribute entries. One depends on fieldbus type, measurement mode and
           // locking state. The other depends only on Local_TypeOfMedium_1.
           return new DataObjectDecoratorAttributeBase[ 12] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1158),
+                    new CommunicationConfigHARTAttribute(1158),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute("SB_CalibrationDistanceMode_1_1.html"),
                     new ConstantU16DefaultAttribute(33004),
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // The default 33305 must be a member of ResetDragIndicators_ENUM16, because
           // EDDEnumValidationRule checks values against that list.
           return new DataObjectDecoratorAttributeBase[ 9] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1261),
+                    new CommunicationConfigHARTAttribute(1261),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(33305),
                     new ConstantEDDEnumeratedListAttribute(typeof(ResetDragIndicators_ENUM16)),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // The default is 200 mV and the range is 0 to 99999. Format "6.0f" shows whole
           // millivolts, so any fractional entry is not displayed.
           return new DataObjectDecoratorAttributeBase[ 11] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1162),
+                    new CommunicationConfigHARTAttribute(1162),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantFloatDefaultAttribute(200),
                     new ConstantRangeAttribute(0,99999),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // This is an unsigned 16-bit value limited to 1 through 50 by U16MinMaxRule, so 0 is
           // rejected. The default is 8.
           return new DataObjectDecoratorAttributeBase[ 9] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 582),
+                    new CommunicationConfigHARTAttribute(582),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(8),
                     new ConstantRangeAttribute(1,50),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // SU_Length_1 and SU_DecimalPlacesLength_1, so they follow the selected length unit.
           // SB_EchoHoldOn_1 is also a dependency.
           return new DataObjectDecoratorAttributeBase[ 12] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 573),
+                    new CommunicationConfigHARTAttribute(573),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(""),
                     new DynamicFloatDefaultAttribute(2),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // belong to NoYes_ENUM16. Only the SIL and Service roles apply.
           return new DataObjectDecoratorAttributeBase[ 9] {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(variableNumber: 1548),
+                    new CommunicationConfigHARTAttribute(1548),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(32979),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // the echo-lost window's limit, so the two ranges are not interchangeable. The default
           // is 0 and is dynamic, like the unit.
           return new DataObjectDecoratorAttributeBase[ 11] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1256),
+                    new CommunicationConfigHARTAttribute(1256),
                     new ConstantHelpLinkAttribute(""),
                     new DynamicFloatDefaultAttribute(0),
                     new DynamicRangeAttribute(0.0f,((9999*0.00328084f))),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // range still allows up to 99999.9 s with one decimal, format "6.1f". This is the only
           // parameter here with dataset group 7 instead of 3.
           return new DataObjectDecoratorAttributeBase[ 11] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1585),
+                    new CommunicationConfigHARTAttribute(1585),
                     new ConstantHelpLinkAttribute("SB_EchoHoldDelay_1_1.html"),
                     new ConstantFloatDefaultAttribute(60),
                     new ConstantRangeAttribute(0,99999.9f),
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           // This parameter is hidden. The default is 2.05 within a range of 0 to 100 with two
           // decimals. It depends on SB_MeasurementMode_1 as well as the locking state.
           return new DataObjectDecoratorAttributeBase[ 11] {
-                    new CommunicationConfigHARTAttribute(variableNumber: 1205),
+                    new CommunicationConfigHARTAttribute(1205),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantFloatDefaultAttribute(2.05f),
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
           return new DataObjectDecoratorAttributeBase[ 10] {
                     new NotPersistentAttribute(),
                     new DeviceReadableWritableAttribute(true,false),
-                    new CommunicationConfigHARTAttribute(variableNumber: 1582, isReadOnly: true),
+                    new CommunicationConfigHARTAttribute(1582, true),
                     new ConstantHelpLinkAttribute(""),
                     new DynamicFloatDefaultAttribute(0),
                     new ConstantEDDEditDisplayFormatAttribute("6.2f"),

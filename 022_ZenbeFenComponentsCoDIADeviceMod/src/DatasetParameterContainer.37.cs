@@ -25,17 +25,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1092),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 0.25f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 3.28084f),
+				new CommunicationConfigHARTAttribute(1092),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(0.25f),
+				new DynamicRangeAttribute(0f, 3.28084f),
 				new DynamicEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "99678399-e293-7a5d-176a-8ca36c70414f", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_MappingCurveLeftMargin_1_GlobalDep), publicVARs : new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 35, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "MappingCurveLeftMargin", stringID : "5a302c1c-269e-d5eb-f0cd-cdea6febc1f2", defaultString : "Mapping curve left margin", caption : "mapping curve left margin"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "99678399-e293-7a5d-176a-8ca36c70414f", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_MappingCurveLeftMargin_1_GlobalDep), new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "MappingCurveLeftMargin", "5a302c1c-269e-d5eb-f0cd-cdea6febc1f2", "Mapping curve left margin", "mapping curve left margin"),
+				new UserLevelAttribute(3),
 			};
         }
 
@@ -48,15 +48,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1963),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new ConstantU16DefaultAttribute(@default : 33020),
+				new CommunicationConfigHARTAttribute(1963),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantU16DefaultAttribute(33020),
 				new DynamicEDDEnumeratedListAttribute(typeof(RefineMaximaMode_ENUM16)),
-				new ConstraintAttribute(rule : typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependsOn : typeof(SB_RefineMaximaMode_1_GlobalDep), publicVARs : new[] { "SB_MeasurementMode_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "FineAdjustmentMode", stringID : "e6cdd0a2-1ee6-81cb-b6d2-7871377f889c", defaultString : "Fine adjustment mode", caption : "refine maxima mode"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SB_RefineMaximaMode_1_GlobalDep), new[] { "SB_MeasurementMode_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "FineAdjustmentMode", "e6cdd0a2-1ee6-81cb-b6d2-7871377f889c", "Fine adjustment mode", "refine maxima mode"),
+				new UserLevelAttribute(3),
 			};
         }
 
@@ -68,18 +68,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1203),
+				new CommunicationConfigHARTAttribute(1203),
 				new NotVisibleAttribute(),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 0.012f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 32.8084f),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(0.012f),
+				new DynamicRangeAttribute(0f, 32.8084f),
 				new DynamicEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "6472816f-c146-0220-2423-2a5303221bf9", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_ProbeDiameter_1_GlobalDep), publicVARs : new[] { "SU_DecimalPlacesLength_1", "SU_Length_1" , "SB_MeasurementMode_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "DiameterProbe", stringID : "d9e3530a-a955-7967-7260-5d8d68608c9d", defaultString : "Diameter probe", caption : "Probe diameter"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "6472816f-c146-0220-2423-2a5303221bf9", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_ProbeDiameter_1_GlobalDep), new[] { "SU_DecimalPlacesLength_1", "SU_Length_1" , "SB_MeasurementMode_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "DiameterProbe", "d9e3530a-a955-7967-7260-5d8d68608c9d", "Diameter probe", "Probe diameter"),
+				new UserLevelAttribute(3),
 			};
 		}
 
@@ -92,16 +92,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 547, isVolatile: true),
-				new ConstantHelpLinkAttribute(helpLink : "SB_MaxSensorModuleTemperature_1_1.html"),
-				new DynamicFloatDefaultAttribute(@default : -150f),
-				new DynamicRangeAttribute(minValue : -150f, maxValue : 200f),
+				new CommunicationConfigHARTAttribute(547, true),
+				new ConstantHelpLinkAttribute("SB_MaxSensorModuleTemperature_1_1.html"),
+				new DynamicFloatDefaultAttribute(-150f),
+				new DynamicRangeAttribute(-150f, 200f),
 				new ConstantEDDEditDisplayFormatAttribute(format : "6.1f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "c2d38f9f-c3b8-8d9e-a77a-578d33849d9c", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_MaxSensorModuleTemperature_1_GlobalDep), publicVARs : new[] { "STD_LockingState_1" , "SU_Temperature_1"}),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "MaxElectronicsTemperature", stringID : "fb461b10-7c2b-3a59-3454-4c16e7f0cafb", defaultString : "Max. electronics temperature", caption : "maximal sensor module temperature"),
-				new UserLevelAttribute(forDevice : 1, forLocalUI : 5),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "c2d38f9f-c3b8-8d9e-a77a-578d33849d9c", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_MaxSensorModuleTemperature_1_GlobalDep), new[] { "STD_LockingState_1" , "SU_Temperature_1"}),
+				new ConstantLabelAttribute("DeviceModelResources", "MaxElectronicsTemperature", "fb461b10-7c2b-3a59-3454-4c16e7f0cafb", "Max. electronics temperature", "maximal sensor module temperature"),
+				new UserLevelAttribute(1, 5),
 			};
         }
 
@@ -113,17 +113,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1225),
+				new CommunicationConfigHARTAttribute(1225),
 				new NotVisibleAttribute(),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new ConstantFloatDefaultAttribute(@default : 0.3f),
-				new ConstantRangeAttribute(minValue : 0f, maxValue : 9999f),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantFloatDefaultAttribute(0.3f),
+				new ConstantRangeAttribute(0f, 9999f),
 				new ConstantEDDEditDisplayFormatAttribute(format : "6.2f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DependencyAttribute(dependsOn : typeof(SB_EopReflectionFactorNear_1_GlobalDep), publicVARs : new[] { "STD_LockingState_1" , "SB_TbrEopOn_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "EopReflectionFactorNear", stringID : "605dda05-7559-e1dc-b7c9-db0c9f98ebdc", defaultString : "Reflection factor near", caption : "end-of-probe reflection factor near"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DependencyAttribute(typeof(SB_EopReflectionFactorNear_1_GlobalDep), new[] { "STD_LockingState_1" , "SB_TbrEopOn_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "EopReflectionFactorNear", "605dda05-7559-e1dc-b7c9-db0c9f98ebdc", "Reflection factor near", "end-of-probe reflection factor near"),
+				new UserLevelAttribute(3),
 			};
 		}
 
@@ -135,17 +135,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1247),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 0f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 3280.8367f),
+				new CommunicationConfigHARTAttribute(1247),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(0f),
+				new DynamicRangeAttribute(0f, 3280.8367f),
 				new DynamicEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "867d7444-b359-654e-7d6e-7c4a02394f5d", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_BpHighBlockDistance_1_GlobalDep), publicVARs : new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "UpperBlockingDistanceBrokenProbe", stringID : "da54461c-7c49-301e-1ff9-45cad2f0e0fc", defaultString : "UBD broken probe ", caption : "broken probe high blocking distance"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "867d7444-b359-654e-7d6e-7c4a02394f5d", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_BpHighBlockDistance_1_GlobalDep), new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "UpperBlockingDistanceBrokenProbe", "da54461c-7c49-301e-1ff9-45cad2f0e0fc", "UBD broken probe ", "broken probe high blocking distance"),
+				new UserLevelAttribute(3),
 			};
         }
 
@@ -160,16 +160,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigHARTAttribute(commandNumber : 536, isVolatile: true),
+				new CommunicationConfigHARTAttribute(536, true),
 				new NotVisibleAttribute(),
-				new ConstantHelpLinkAttribute(helpLink : "SB_RelativeInterfaceAmplitude_1_1.html"),
-				new ConstantFloatDefaultAttribute(@default : 0f),
+				new ConstantHelpLinkAttribute("SB_RelativeInterfaceAmplitude_1_1.html"),
+				new ConstantFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstantUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "milliVolt_mV", stringID : "d6d39a59-a267-7768-8368-8f994b838f5f", defaultString : "mV", tableName : "UNIT"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DependencyAttribute(dependsOn : typeof(SB_RelativeInterfaceAmplitude_1_GlobalDep), publicVARs : new[] { "SB_MeasurementMode_1" }),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "RelativeInterfaceAmplitude", stringID : "0a4112e0-874a-2543-5f51-257de3b5faf3", defaultString : "Relative interface amplitude", caption : "relative interface amplitude [mV]"),
-				new UserLevelValidityAttribute(validForDevice : 1),
+				new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "d6d39a59-a267-7768-8368-8f994b838f5f", "mV", "UNIT"),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DependencyAttribute(typeof(SB_RelativeInterfaceAmplitude_1_GlobalDep), new[] { "SB_MeasurementMode_1" }),
+				new ConstantLabelAttribute("DeviceModelResources", "RelativeInterfaceAmplitude", "0a4112e0-874a-2543-5f51-257de3b5faf3", "Relative interface amplitude", "relative interface amplitude [mV]"),
+				new UserLevelValidityAttribute(1),
 			};
 		}
 
@@ -182,16 +182,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1670),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 0.016f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 32.8084f),
+				new CommunicationConfigHARTAttribute(1670),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(0.016f),
+				new DynamicRangeAttribute(0f, 32.8084f),
 				new ConstantEDDEditDisplayFormatAttribute(format : "6.6f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "8683999a-dcb4-5741-6617-76a36e7e7452", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_IsolatedProbeDiameterEE_1_GlobalDep), publicVARs : new[] { "SU_Length_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8683999a-dcb4-5741-6617-76a36e7e7452", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_IsolatedProbeDiameterEE_1_GlobalDep), new[] { "SU_Length_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new UserLevelAttribute(3),
 			};
 		}
 
@@ -205,13 +205,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigHARTAttribute(commandNumber : 1198, isVolatile: true),
-				new ConstantHelpLinkAttribute(helpLink : "SB_AnalogPathTestResult_1_1.html"),
-				new ConstantU16DefaultAttribute(@default : 33117),
+				new CommunicationConfigHARTAttribute(1198, true),
+				new ConstantHelpLinkAttribute("SB_AnalogPathTestResult_1_1.html"),
+				new ConstantU16DefaultAttribute(33117),
 				new ConstantEDDEnumeratedListAttribute(typeof(Result_ENUM16)),
-				new ConstraintAttribute(rule : typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "ResultSelfCheck", stringID : "e3f3bb90-1cdb-c4cc-e8c7-a86e487c9083", defaultString : "Result self check", caption : "result of analog path test"),
-				new UserLevelValidityAttribute(validForDevice : 1),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "ResultSelfCheck", "e3f3bb90-1cdb-c4cc-e8c7-a86e487c9083", "Result self check", "result of analog path test"),
+				new UserLevelValidityAttribute(1),
 			};
 		}
 
@@ -222,17 +222,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1237),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new ConstantFloatDefaultAttribute(@default : 4f),
-				new ConstantRangeAttribute(minValue : 0f, maxValue : 100f),
+				new CommunicationConfigHARTAttribute(1237),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantFloatDefaultAttribute(4f),
+				new ConstantRangeAttribute(0f, 100f),
 				new ConstantEDDEditDisplayFormatAttribute(format : "6.1f"),
-				new ConstantUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "Percent_%", stringID : "746c4755-7074-15e3-f5da-f82710152f31", defaultString : "%", tableName : "UNIT"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DependencyAttribute(dependsOn : typeof(SB_TTRMSEThreshold_1_GlobalDep), publicVARs : new[] { "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "TT_RMSE_Threshold", stringID : "e2edc5b0-12b5-bda1-4448-3c60505a7981", defaultString : "TT RMSE threshold", caption : "maximum accepted RMSE for TT Regression "),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "746c4755-7074-15e3-f5da-f82710152f31", "%", "UNIT"),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DependencyAttribute(typeof(SB_TTRMSEThreshold_1_GlobalDep), new[] { "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "TT_RMSE_Threshold", "e2edc5b0-12b5-bda1-4448-3c60505a7981", "TT RMSE threshold", "maximum accepted RMSE for TT Regression "),
+				new UserLevelAttribute(3),
 			};
         }
 
@@ -244,16 +244,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1671),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 4f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 656.16797f),
+				new CommunicationConfigHARTAttribute(1671),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(4f),
+				new DynamicRangeAttribute(0f, 656.16797f),
 				new DynamicEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "8c919b41-a385-3d6a-6876-7d95231c4157", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_PresentProbeLengthEE_1_GlobalDep), publicVARs : new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8c919b41-a385-3d6a-6876-7d95231c4157", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_PresentProbeLengthEE_1_GlobalDep), new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new UserLevelAttribute(3),
 			};
         }
 
@@ -265,17 +265,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 	    {
 		    return new DataObjectDecoratorAttributeBase[]
 		    {
-				new CommunicationConfigHARTAttribute(commandNumber : 1264),
-				new ConstantHelpLinkAttribute(helpLink : ""),
-				new DynamicFloatDefaultAttribute(@default : 1f),
-				new DynamicRangeAttribute(minValue : 0f, maxValue : 656.16797f),
+				new CommunicationConfigHARTAttribute(1264),
+				new ConstantHelpLinkAttribute(""),
+				new DynamicFloatDefaultAttribute(1f),
+				new DynamicRangeAttribute(0f, 656.16797f),
 				new DynamicEDDEditDisplayFormatAttribute(format : "6.0f"),
-				new ConstraintAttribute(rule : typeof(FloatMinMaxRule), maximumError : 0.00001f),
-				new DynamicUnitAttribute(resourceName : "DeviceModelResources", stringTableName : "_unit", stringID : "e77c9e92-edc3-4b8e-7e5c-704262889999", defaultString : "unit", tableName : "UNIT"),
-				new DependencyAttribute(dependsOn : typeof(SB_FirstLevelRecognitionArea_1_GlobalDep), publicVARs : new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
-				new DatasetAffinityAttribute(category : 3, datasetName : _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(resourceName : "DeviceModelResources", stringTableName : "LowerLevelArea", stringID : "d6bbd2b7-1ee2-c7d7-fbdd-9ed7e2cee13d", defaultString : "Lower level area", caption : "Accepted Level from Empty"),
-				new UserLevelAttribute(forDevice : 3),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "e77c9e92-edc3-4b8e-7e5c-704262889999", "unit", "UNIT"),
+				new DependencyAttribute(typeof(SB_FirstLevelRecognitionArea_1_GlobalDep), new[] { "SU_DecimalPlacesLength_1" , "SU_Length_1" , "STD_LockingState_1"}),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "LowerLevelArea", "d6bbd2b7-1ee2-c7d7-fbdd-9ed7e2cee13d", "Lower level area", "Accepted Level from Empty"),
+				new UserLevelAttribute(3),
 			};
         }
 

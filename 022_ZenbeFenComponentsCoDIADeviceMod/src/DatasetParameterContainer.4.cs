@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new DatasetAffinityAttribute(7,_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"34_FailureMode", @"dbd01545-7d3b-5e46-7072-729a6c55718d", @"Failure mode (34)", @"Failsafe mode (min, max, actual, hold, custom value)"),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"FailureModeCurrentOutput_TT", @"d693b4aa-07da-e8ec-f8d1-ccf296cf669f", @"Select alarm condition for current output value", @"Failsafe mode (min, max, actual, hold, custom value)"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new RefreshParametersAttribute(@"CO_SimulationValue_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"46_SimulationCurrentOutputX_1", @"433fe888-f0e5-ad9f-e5c9-be16e7eef9ef", @"Current output 1 simulation (46)", @"(Off) if simulation is off, (On) if simulation is active."),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"SimulationCurrentOutputX_TT", @"dec7c18c-0cf1-c3ee-f8d3-ef11c1e3cecb", @"Switch the simulation of the current output on and off", @"(Off) if simulation is off, (On) if simulation is active."),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"SimulationCurrentOutputX_TT", @"dec7c18c-0cf1-c3ee-f8d3-ef11c1e3cecb", @"Switch the simulation of the current output on and off", @"(Off) if simulation is off, (On) if simulation is active."),
                 new DependencyAttribute(typeof(SILLockSimulationMode_1_Local_GlobalDep), "CO_AdjustMode_1", "STD_LockingState_1"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SILStatusSimulationMode_1_Local_GlobalDep), "CO_AdjustMode_1", "STD_LockingState_1"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new DatasetAffinityAttribute(7,_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"MeasuringMode", @"dad64317-a95b-6859-8980-899171714f98", @"Measuring mode", @"Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"MeasuringModeOutput_TT", @"cf9e96c9-f501-d4dc-e1ce-779b5f419d8d", @"Select measuring mode for output", @"Measuring mode (standard, symmetry, pulsating flow, inverse)"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"MeasuringModeOutput_TT", @"cf9e96c9-f501-d4dc-e1ce-779b5f419d8d", @"Select measuring mode for output", @"Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                 new DependencyAttribute(typeof(SILLockMeasuringMode_1_Local_GlobalDep), "CO_OperatingMode_1", "STD_LockingState_1"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SILStatusMeasuringMode_1_Local_GlobalDep), "CO_OperatingMode_1", "STD_LockingState_1"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"4mAValue", @"71405127-a06b-787c-7d0a-d4f202e314ea", @"4 mA value", @"Input value that yields either 0mA (4-wire only) or 4mA output current "),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"4mAValue_TT", @"395d314c-959b-8371-761a-2d2cd106ef24", @"Enter 4 mA value", @"Input value that yields either 0mA (4-wire only) or 4mA output current "),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new ConstraintAttribute(typeof(FloatMinMaxRule),(System.Single)(0.000010f)),
                 new DependencyAttribute(typeof(CO_TrimValueHi_1_GlobalDep), "CO_AdjustMode_1", "CO_SimulationMode_1", "STD_LockingState_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"TrimValueHigh", @"713d433a-bc7e-7d56-7158-7b905271648b", @"Trim value high", @"Upper trim value for adjustment (around 20mA)"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel3),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel3),
             };
         }
 
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new DependencyAttribute(typeof(CO_SimulationValue_2_GlobalDep), "$.Parameters.CurrentOutput_ActInstance", "CO_AdjustMode_2", "CO_SimulationMode_2", "STD_LockingState_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ValueCurrentOutputX_2", @"d8e6cd9a-1fba-d6cf-edc6-daca41879582", @"Value current output 2", @"Simulated current value"),
                 new ConstantHelpAttribute(@"DeviceModelResources", @"ValueCurrentOutput_TT", @"dfd9a4ca-e4f9-d6e1-dac0-d26b7587878b", @"Enter the current value for simulation", @"Simulated current value"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new RefreshParametersAttribute(@"CO_Input04mA_2", @"CO_Input20mA_2"),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"TurnDown", @"66815654-8e8a-8474-10e2-1423f902e619", @"Turn down", @" On  activates zoom ( Stromlupe )"),
-                new UserLevelAttribute((int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel1,(int)ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x.UserLevel.UserLevel2),
+                new UserLevelAttribute((int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel1,(int)global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants.UserLevels.UserLevel2),
             };
         }
 }

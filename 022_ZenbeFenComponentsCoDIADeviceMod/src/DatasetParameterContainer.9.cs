@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11]
             {
                 new DeviceReadableWritableAttribute(true),
-                new CommunicationConfigHARTAttribute(1904, 1, create_TransactionForWrite: true),
+                new CommunicationConfigHARTAttribute(1904, 1, true),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DIAG_MinValue_2_1.html"),
                 new DynamicFloatDefaultAttribute(0f),
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             // consistent with the state shown.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10]
             {
-                new CommunicationConfigHARTAttribute(209, create_TransactionForWrite: true),
+                new CommunicationConfigHARTAttribute(209, true),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("DISP_BackupStatus_1_1.html"),
                 new ConstantU16DefaultAttribute(32989),

@@ -83,7 +83,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     [UserLevel(1, 2)]
     [DataObjectContainerParameterAttribute("STD_LockingState_1", "1b01fbf2-f2dd-4f87-a2ea-a459982c4c25", "51f24f63-8cf2-d215-b3e9-d8160eb3f97a", "aa2a54fb-2024-3169-8fe9-191d0fbfc23d", "951b581b-a182-47b1-9837-7b6b0ec9ced4",false,false)]
     public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject
-        (9611, 12, 17, 0, IfValid:IfInvalid.Initialize, PossibleAttributes:STD_LockingState_1_Attrs());
+        (9611, 12, 17, 0, IfInvalid.Initialize, STD_LockingState_1_Attrs());
 	
     /// <summary>
     /// These two fields pass long literals as their first argument. They are the length unit and

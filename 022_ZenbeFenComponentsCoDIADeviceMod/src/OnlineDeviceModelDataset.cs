@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// Readonly, so the parameter container is created once per dataset and the field is never
         /// reassigned; it uses no container attributes.
         /// </summary>
-        public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
+        public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
 
         public OnlineDeviceModelDataset() : base()
         {

@@ -25,21 +25,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             items[5] = new ColumnbreakMenuListItem(0);
             // Each parameter gets a heading in one Font style followed by a help text in another;
             // both are bound to the same "Parameters." path.
-            items[6] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0a13f50ab4b9", "Device tag", "Wizard help text"), new Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[6] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DeviceTag", "120c00c7-4a05-030d-0cf8-0a13f50ab4b9", "Device tag", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.HO_LongTag_1"});
-            items[7] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DeviceTagHART_OH", "7988525f-bc85-5e4a-5a45-5e6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"), new Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[7] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DeviceTagHART_OH", "7988525f-bc85-5e4a-5a45-5e6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.HO_LongTag_1"});
-            items[8] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1928030a0229", "Operating mode", "Wizard help text"), new Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[8] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1928030a0229", "Operating mode", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.SB_MeasurementMode_1"});
             // The default text contains literal line breaks that are kept in the localized
             // fallback.
-            items[9] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8ba97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select \'interface + capacitance\' (only valid for FMP55).", "Wizard help text"), new Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[9] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8ba97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select \'interface + capacitance\' (only valid for FMP55).", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.SB_MeasurementMode_1"});
             // The "(2)" in the default text matches the 2_ prefix of the resource key; keep the
             // two together.
-            items[10] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "2_DistanceUnit", "807574c7-4af2-fcda-0c09-192003061a0f", "Distance unit (2)", "Wizard help text"), new Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[10] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "2_DistanceUnit", "807574c7-4af2-fcda-0c09-192003061a0f", "Distance unit (2)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.SU_Length_1"});
-            items[11] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DistanceUnit_OH", "87864a6a-ba96-5251-7178-6b82480f0327", "Used for the basic calibration (Empty / Full).", "Wizard help text"), new Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
+            items[11] = new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "DistanceUnit_OH", "87864a6a-ba96-5251-7178-6b82480f0327", "Used for the basic calibration (Empty / Full).", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100d, Color.Black, Color.Empty), true, new string [] {
                 "Parameters.SU_Length_1"});
             return items;
         }

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[3] = new ParameterMenuListItem("SB_InnovationAtFilterConstantMin_1");
             // Everything after this break, here only the image, goes in the second column.
             list[4] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
-            list[5] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DistancePage2_395729846_1779676113_1_Image"), readerArticleAllowed: false);
+            list[5] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DistancePage2_395729846_1779676113_1_Image"), false);
             return list;
         }
     }

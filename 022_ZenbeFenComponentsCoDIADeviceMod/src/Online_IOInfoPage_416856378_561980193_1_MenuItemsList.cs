@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[4] = new ParameterMenuListItem("MDI_ModuleSerialNumber_3");
             list[5] = new ParameterMenuListItem("MDI_ModuleBootloaderRevision_3");
             list[6] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
-            list[7] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("IOInfoPage_416856378_561980193_1_Image"), readerArticleAllowed: false);
+            list[7] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("IOInfoPage_416856378_561980193_1_Image"), false);
             return list;
         }
     }

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[1] = new ParameterMenuListItem("LE_IntMedHeight_1");
             // The break puts the image in a column to the right of the two parameters.
             list[2] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
-            list[3] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_AngledBottom_393019966_939484704_1_Image"), readerArticleAllowed: false);
+            list[3] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_AngledBottom_393019966_939484704_1_Image"), false);
             return list;
         }
     }

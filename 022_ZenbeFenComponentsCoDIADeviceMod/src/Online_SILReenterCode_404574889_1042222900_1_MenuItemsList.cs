@@ -25,34 +25,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             // This break and the one at list[3] split the page into three columns; removing either
             // merges two columns.
             list[1] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
-            list[2] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SILReenterCode_404574889_1042222900_1_Image"), readerArticleAllowed: false);
+            list[2] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SILReenterCode_404574889_1042222900_1_Image"), false);
             list[3] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
             // These strings set no setVariableIds and no interactive flag, unlike the help texts
             // on the measurement page, so they stand on their own rather than being tied to a
             // parameter.
             list[4] = new StringMenuListItem(
-                            halign: MenuListItemAttribute.None,
-                            staticLabel: new LocalizedString("DeviceModelResources", "SILReenterCode_OH", "50608d6c-bc8b-47fe-19fa-4e436360240d", "An incorrect code was entered.\n\nSelect if the code is to be entered again or if the locking procedure is to be aborted.", "Wizard help text"),
-                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
-                                        isBold: false,
-                                        isItalic: false,
-                                        isUnderline: false,
-                                        sizeInPercent: 100d,
-                                        color: Color.Black,
-                                        backgroundColor: Color.Empty));
+                            MenuListItemAttribute.None,
+                            new LocalizedString("DeviceModelResources", "SILReenterCode_OH", "50608d6c-bc8b-47fe-19fa-4e436360240d", "An incorrect code was entered.\n\nSelect if the code is to be entered again or if the locking procedure is to be aborted.", "Wizard help text"),
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                                        false,
+                                        false,
+                                        false,
+                                        100d,
+                                        Color.Black,
+                                        Color.Empty));
 
             // The "WizardEmptyLine" entry, a single space, adds blank room below the help text; it
             // shares its key and identifier with the same entry on the confirm page.
             list[5] = new StringMenuListItem(
-                            halign: MenuListItemAttribute.None,
-                            staticLabel: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
-                                        isBold: false,
-                                        isItalic: false,
-                                        isUnderline: false,
-                                        sizeInPercent: 100d,
-                                        color: Color.Black,
-                                        backgroundColor: Color.Empty));
+                            MenuListItemAttribute.None,
+                            new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                                        false,
+                                        false,
+                                        false,
+                                        100d,
+                                        Color.Black,
+                                        Color.Empty));
 
             return list;
         }

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             list[5] = new ParameterMenuListItem("HB_TrendClear_1");
             // The image sits alone in the column after this break.
             list[6] = new ColumnbreakMenuListItem(MenuListItemAttribute.None);
-            list[7] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("TrendPage_396565691_1171697588_1_Image"), readerArticleAllowed: false);
+            list[7] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("TrendPage_396565691_1171697588_1_Image"), false);
             return list;
         }
     }

@@ -22,19 +22,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             // match the highest index plus one.
             MenuListItem[] list = new MenuListItem[4];
 
-            list[0] = new ImageMenuListItem(halign: MenuListItemAttribute.None, path: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments3bInt_392726643_100385301_1_Progress_Image"), readerArticleAllowed: false);
+            list[0] = new ImageMenuListItem(MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments3bInt_392726643_100385301_1_Progress_Image"), false);
             // The title is drawn bold at 200 percent in a fixed RGB colour, which sets it apart
             // from the black 100 percent help text used on the inner pages.
             list[1] = new StringMenuListItem(
-                            halign: MenuListItemAttribute.None,
-                            staticLabel: new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "0429305c-3f6b-1455-6004-92d5c8b5c09d", "Measurement adjustments", "Wizard help text"),
-                            font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
-                                        isBold: true,
-                                        isItalic: false,
-                                        isUnderline: false,
-                                        sizeInPercent: 200d,
-                                        color: Color.FromArgb(0, 89, 122),
-                                        backgroundColor: Color.Empty));
+                            MenuListItemAttribute.None,
+                            new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "0429305c-3f6b-1455-6004-92d5c8b5c09d", "Measurement adjustments", "Wizard help text"),
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                                        true,
+                                        false,
+                                        false,
+                                        200d,
+                                        Color.FromArgb(0, 89, 122),
+                                        Color.Empty));
 
             // The row break puts the embedded page below the title instead of beside it.
             list[2] = new RowbreakMenuListItem();

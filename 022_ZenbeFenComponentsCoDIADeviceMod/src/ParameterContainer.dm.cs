@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "0f1c0114-5b3b-9f9f-8d73-a1ccb5aac5c7", "Commissioning", "no description available"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Commissioning_100385301_0_1")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Commissioning_100385301_0_1")
       };
       }
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "151bf814-5f41-0114-f6f2-e9ab9f899997", "SIL/WHG confirmation", "no description available"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILSequence_1042222900_1939043483_1")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILSequence_1042222900_1939043483_1")
       };
       }
 
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "DeactivateSILWHG", "0721f7fd-3620-f6e7-d474-97c0abb5bbca", "Deactivate SIL/WHG", "no description available"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILDeactivationSequence_2109913504_1939043483_1")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILDeactivationSequence_2109913504_1939043483_1")
       };
       }
 
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "CreateDocu", "a2fc979e-6b9a-9664-63c7-9a6a6c656dc5", "Create documentation", "Button Text"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute("OneClickPrint_GUI")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute("OneClickPrint_GUI")
       };
       }
 
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "GoToEnvelope", "d1f8caf9-9c67-6f8f-6399-9b6867656e70", "Signal view? Go to Envelope curve module", "Button Text"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute("EC_Dialog")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute("EC_Dialog")
       };
       }
 
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
          {
             new NoConstraintsAttribute(),
          new ConstantLabelAttribute("DeviceModelResources", "BackupToHDD", "a3cd98c8-6b67-6862-649b-9f9966926c95", "Save device settings to computer", "Button Text"),
-         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute("UDM_Dialog")
+         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute("UDM_Dialog")
       };
       }
 

@@ -399,5 +399,7 @@ namespace CoDIA.Extension.EDDDataTypes
         OnlineVar,
         // Named by part 018.
         AlwaysView, Blocked, Consistent, EDDMenuAccessRead, EDD_MENU_METHOD_ACCESS_READ_ONLY, EDD_READ, EDD_menu_lesen, Financially, MenuAccessWrite, MenuMethodAccessWrite, Method, OnlineAccessAllowed, PublicAccess, ReferenceToMethod, Tooling, ValueAndReference, ViewOnline, ViewOrLocal, eEDDMenuMethodAccessLocked, enum_Reading, methodWrite, notDefined, offline,
+        // Named by part 022.
+        Access_Not_Specified, Diagnostic, DisplayAndExecute, EDD_MENU_ACCESS_ALLOWED, Members, Not_Defined, Page, RDOnly, RemoteDevice, Scan, VIEW_ONLY, ViewValuesAndExecuteMethods, bdAccessFullAccess, eERead, eMenuMethodAccess_OffLine, eledMenuMethodAccessUserPresent, enumeratedAccess, eom_USER,
     }
 }

@@ -15,6 +15,8 @@ namespace CoDIA.Extension.EDDDataTypes
         Unknown = 0, VIEWER = 1, Character_Code_2 = 2, MAINTENANCE = 2, SPECIALIST = 3,
         // Named by part 018.
         level1 = 1, UL_1_Normal = 1,
+        // Named by part 022.
+        EngineerHVal1 = 1, ExpertHVal2 = 2, ExpertPassword = 2,
         // Named by part 019: calibration work, on the expert step.
         Calibrate = 3,
     }

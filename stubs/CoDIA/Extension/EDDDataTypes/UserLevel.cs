@@ -54,6 +54,8 @@ namespace CoDIA.Extension.EDDDataTypes
         // Named by part 018 (UL_NoAccess: a level no user reaches).
         Default = Device, MaintenanceExpert = Maintenance, OPERATOR = Operator, Process = Operator, Recursive = Maintenance, ServiceExpert = Service,
         UL_Engineer = Specialist, UL_NoAccess = 255, UL_Operator = Operator, USERLEVEL_ADMINISTRATOR = Development, USERLEVEL_ANYONE_INCLUDING_PROTECTED = Device, USERLEVEL_SERVICE = Service,
+        // Named by part 022.
+        ShowToOperatorSafetyRelevant = Operator, ShowToAdvancedExpert = 2, ShowToExpert = 3,
         // Named by part 019.
         Level_1 = 1, Level_2 = 2,
     }

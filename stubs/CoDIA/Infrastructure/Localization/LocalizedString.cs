@@ -28,6 +28,8 @@ namespace CoDIA.Infrastructure.Localization
         /// <summary>A text read from a resource (the text given).</summary>
         public static LocalizedString FromResource(string usage, string text) { return new LocalizedString(text); }
 
+        /// <summary>The text with its arguments filled in (it was formatted when made).</summary>
+        public LocalizedString FormatString() { return this; }
         public override string ToString() { return DefaultText; }
         /// <summary>The text (its default text).</summary>
         public static explicit operator string(LocalizedString text) { return text?.DefaultText; }

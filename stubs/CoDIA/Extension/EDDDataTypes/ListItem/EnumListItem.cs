@@ -9,6 +9,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         {
             Index = (int)index; Value = value; Description = description; Help = help as LocalizedString; Image = help as LocalizedImage;
         }
+        /// <summary>An item whose value is a member of the model's enumeration of the list (by its number).</summary>
+        public EnumListItem(ulong index, System.Enum value, LocalizedString description, object help = null, params object[] more)
+            : this(index, System.Convert.ToUInt64(value), description, help, more) { }
         public int Index { get; private set; }
         public ulong Value { get; private set; }
         public LocalizedString Description { get; private set; }

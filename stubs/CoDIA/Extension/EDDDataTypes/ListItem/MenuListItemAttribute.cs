@@ -279,5 +279,11 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         WrapToRight = 391,
         alwaysVisible = 392,
         ReadOnlyVariable = ReadOnly,
+        // Named by part 022.
+        AllDefault = 2200, AutomaticResize = 2201, CenterText = 2202, DisplayAsSeparateWizardPane = 2203, DynamicConditional = 2204, DynamicHeight = 2205, Enthalten = 2206, HideUnit = 2207, ImageAreaWidth_50Percent = 2208, ImageIsLogo = 2209, ImageOnlyMenuAccess = 2210, IsSuppressDisplayActivate = 2211, IsVisible = 2212, LabelRight = 2213, NoHeading = 2214, OfflineEditOnly = 2215, PanelSize100Percent = 2216, PivotTable = 2217, PriorityImage = 2218, READ_ONLY = ReadOnly, Readout = 2220, RelativeToDemolist = 2221, Reserved = 2222, ShowDescription = 2223, ShowItemCentered = 2224, StatusIcon = 2225, TextHideImageHide = 2226, Unchangeable = 2227, UpperLeft = 2228, ViewOnly = ReadOnly,
+        // Named by part 027.
+        UnitRelationUpdated = 2700,
+        // Named by part 018.
+        COMBOBOX = 1800,
     }
 }

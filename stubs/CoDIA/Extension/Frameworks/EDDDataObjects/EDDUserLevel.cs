@@ -7,5 +7,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public const int Setup = 2;
         public const int Operation = 1, Maintenance = 2, Service = 4, Development = 13;
         public const int OPERATE = 1, SERVICE = 4;
+        public const int Operator = 1, Experienced = 4;
     }
 }

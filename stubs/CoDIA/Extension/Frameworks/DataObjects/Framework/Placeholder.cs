@@ -167,5 +167,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         // Named by part 018 (from 600 on).
         Local = 600,
         Tag = 601,
+        // Named by part 022.
+        Placeholder_1 = 2200,
+        // Named by part 021.
+        UpdateDataset1 = 2100,
+        // Named by part 027.
+        Placeholder_2 = 2702,
+        Placeholder_8 = 2708,
     }
 }

@@ -5,11 +5,22 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public DatasetAffinityAttribute(int affinity, string selectorPath) { Affinity = affinity; SelectorPath = selectorPath; }
         public DatasetAffinityAttribute(uint affinity, string selectorPath) : this((int)affinity, selectorPath) { }
-        public DatasetAffinityAttribute(int affinity) : this(affinity, null) { }
+        public DatasetAffinityAttribute(int affinity) : this(affinity, (string)null) { }
         public int Affinity { get; private set; }
         public string SelectorPath { get; private set; }
         /// <summary>An affinity given as a member of a dataset enumeration (by its number).</summary>
         public DatasetAffinityAttribute(System.Enum affinity, string selectorPath) : this(System.Convert.ToInt32(affinity), selectorPath) { }
         public enum DATASET_READ_FLAG { DATASET_MANUAL_READ = 2 }
+        /// <summary>The datasets by name (DatasetParameter: the upload/download set).</summary>
+        public enum EnumDatasets { DatasetParameter = 3 }
+        /// <summary>The affinity written as a real number (integral).</summary>
+        public DatasetAffinityAttribute(double affinity, string selectorPath) : this((int)affinity, selectorPath) { }
+        /// <summary>The selector path first, then the affinity.</summary>
+        public DatasetAffinityAttribute(string selectorPath, int affinity) : this(affinity, selectorPath) { }
+        /// <summary>Only the selector path: the parameter belongs to the upload/download dataset (1).</summary>
+        public DatasetAffinityAttribute(string selectorPath) : this(1, selectorPath) { }
+        /// <summary>With the datasets it belongs to given as one byte per dataset (1: member) instead of a selector path.</summary>
+        public DatasetAffinityAttribute(int affinity, byte[] datasets) : this(affinity, (string)null) { Datasets = datasets; }
+        public byte[] Datasets { get; private set; }
     }
 }

@@ -8,6 +8,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
         /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
         public CommunicationConfigHARTAttribute(int hartIndex, bool flag) : this(hartIndex, 0) { Flag = flag; }
         public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance, bool flag) : this(hartIndex, commandInstance) { Flag = flag; }
+        /// <summary>With the commands the variable is read and written by (the HART index is the address here).</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, bool flag, CommandType commands) : this(hartIndex, flag) { }
         public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance) { Index = hartIndex; Instance = commandInstance.ToString(); }
         /// <summary>An instance given by a placeholder: the "{0}" of the address, filled for an element of an array.</summary>
         public CommunicationConfigHARTAttribute(int hartIndex, System.Enum placeholder, bool flag = false) { Index = hartIndex; Instance = "{0}"; Flag = flag; }
