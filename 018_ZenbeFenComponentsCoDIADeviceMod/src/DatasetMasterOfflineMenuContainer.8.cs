@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Setup_1121424190_0_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Setup_1121424190_0_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SetupX", @"718d957f-7d7e-1c44-2678-9961715b02f8", @"Setup", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"LowFlowCutoff", @"005a5929-6043-2fc8-f500-1cfc10ef009b", @"Low flow cut off", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ProcessValues_1135896965_1854475706_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValues_1135896965_1854475706_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ProcessVariables", @"f930370e-092c-fbd6-07cf-0dc0d7c7a6a4", @"Process variables", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -97,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Display_1153713834_1654082446_1_MenuItemsList),  new bool[] {false},  new bool[] {false}),
-                new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Display_1153713834_1654082446_1_MenuItemsList_GlobalDep), new string[] { @"Parameters.MDI_ModuleAvailable_4"}),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_Display_1153713834_1654082446_1_MenuItemsList),  new bool[] {false},  new bool[] {false}),
+                new DependencyAttribute(typeof(Offline_Display_1153713834_1654082446_1_MenuItemsList_GlobalDep), new string[] { @"Parameters.MDI_ModuleAvailable_4"}),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayX", @"96c7f3be-e2f3-d5b0-65c2-b220313b342d", @"Display", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_MessageNumbers_1157377631_324958438_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_MessageNumbers_1157377631_324958438_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"MessageNumbers", @"eb373b15-0c2d-f76b-a7cd-ecc4e6d7c891", @"Message numbers", @"no description available"),
                 new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
             };
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_Page_1178987486_181687929_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page_1178987486_181687929_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputX_LangNeutral_1", @"a8dfbb52-8f87-1200-d221-18e5270b0f21", @"Analog input 1", @"Tooling Page #38"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Grid),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_Out_690194670_1178987486_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_690194670_1178987486_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"OutLabel", @"8aab7390-6962-44e7-e819-1ecf0815f0ec", @"Output", @"Record")
             };
         }
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_Page_1178987486_181687929_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page_1178987486_181687929_2_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputX_LangNeutral_2", @"a8dfbb52-8f87-1300-d221-18e5270b0f21", @"Analog input 2", @"Tooling Page #38"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Grid),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_Out_690194670_1178987486_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_690194670_1178987486_2_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"OutLabel", @"8aab7390-6962-44e7-e819-1ecf0815f0ec", @"Output", @"Record")
             };
         }
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_Page_1178987486_181687929_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page_1178987486_181687929_3_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputX_LangNeutral_3", @"a8dfbb52-8f87-1400-d221-18e5270b0f21", @"Analog input 3", @"Tooling Page #38"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Grid),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_Out_690194670_1178987486_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_690194670_1178987486_3_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"OutLabel", @"8aab7390-6962-44e7-e819-1ecf0815f0ec", @"Output", @"Record")
             };
         }
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_Page_1178987486_181687929_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page_1178987486_181687929_4_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputX_LangNeutral_4", @"a8dfbb52-8f87-1500-d221-18e5270b0f21", @"Analog input 4", @"Tooling Page #38"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Grid),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_Out_690194670_1178987486_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_690194670_1178987486_4_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"OutLabel", @"8aab7390-6962-44e7-e819-1ecf0815f0ec", @"Output", @"Record")
             };
         }
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ProcessVariables", @"76a3d70e-4669-2800-d827-21e620e20c02", @"Process variables", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -327,8 +327,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DisplaySetup_1202910706_1645818079_1_MenuItemsList),  new bool[] {false, false},  new bool[] {false, false}),
-                new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DisplaySetup_1202910706_1645818079_1_MenuItemsList_GlobalDep), new string[] { @"Parameters.MDI_ModuleAvailable_4"}),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_DisplaySetup_1202910706_1645818079_1_MenuItemsList),  new bool[] {false, false},  new bool[] {false, false}),
+                new DependencyAttribute(typeof(Offline_DisplaySetup_1202910706_1645818079_1_MenuItemsList_GlobalDep), new string[] { @"Parameters.MDI_ModuleAvailable_4"}),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayX", @"97c9c5b2-a9b7-9e97-7cf0-0ecccc95b185", @"Display", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogOutputsExpert_1203118147_2144664700_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogOutputsExpert_1203118147_2144664700_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogOutputs", @"336a6345-1607-e403-ed2f-430ba478d9aa", @"Analog outputs", @"no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ValueAndReference),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_Page5_1205380631_568677807_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page5_1205380631_568677807_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"AnalogInputXY_LangNeutral_1_5", @"76cd9cb1-6d8c-4a5e-2077-60dadc230230", @"Analog input 1-5", @"Tooling Page #85.5"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

@@ -298,7 +298,7 @@ public partial class DatasetOnlineMenuContainer : ProfibusOnlineSessionBase {
         // setting any flag.
         var flagArray3 = flagArray2;
         var flagArray4 = flagArray1;
-        EDDMenuValueListAttribute menuValueListAttribute = new DynamicEDDMenuValueListAttribute(type, flagArray3, flagArray4);
+        EDDMenuValueListAttributeBase menuValueListAttribute = new DynamicEDDMenuValueListAttribute(type, flagArray3, flagArray4);
         dataObjectDecoratorAttributeBaseArray1[index] = menuValueListAttribute;
         DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray2 = dataObjectDecoratorAttributeBaseArray;
         int index1 = 4;

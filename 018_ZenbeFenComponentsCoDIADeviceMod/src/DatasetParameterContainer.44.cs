@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         private static DataObjectDecoratorAttributeBase[] MID_CurrentPipeGNDPotential_1_Attrs()
         {
             var da = new DataObjectDecoratorAttributeBase[] {
-            new EDDDeviceReadableWritableAttribute(true, false),
+            new DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute(59, 65),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("%6.4f"),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute(@"DeviceModelResources", @"CurrentElectrodeXPotential_Pipe GND", @"9ee5dfc0-9bb9-674c-3e61-794207003d3e", "Current potential electrode Pipe GND",
              " Potential of the pipe GND electrode"),
-            new EDDUserLevelValidityAttribute(3)
+            new UserLevelValidityAttribute(3)
             };
             return da;
         }
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             new ConstantEDDEnumeratedListAttribute(typeof(PowerLineSyncMode_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new DependencyAttribute(typeof(MID_PowerLineSyncMode_1_GlobalDep), "STD_LockingState_1"),
-            new EDDDatasetAffinityAttribute(DataRecordType.dsParameter, _String_UpDownloadDatasetParameter ),
+            new DatasetAffinityAttribute(DataRecordType.dsParameter, _String_UpDownloadDatasetParameter ),
             new ConstantLabelAttribute(@"DeviceModelResources", @"PowerLineSyncMode", @"314f5057-c2dd-abbf-88fb-fa967ccdc3b6", "AC mains synchronisation",
              " select if MID try to run synchrone to powerline or with fixed timing."),
             new UserLevelAttribute(3)
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         private static DataObjectDecoratorAttributeBase[] MID_ConductivityOptimizerIterations_1_Attrs()
         {
             var da = new DataObjectDecoratorAttributeBase[] {
-            new EDDDeviceReadableWritableAttribute(true, false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
             new CommunicationConfigPROFIBUSSlotAttribute(58, 89),
             new ConstantHelpLinkAttribute(""),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_Optimizer Iterations", @"212e3f63-07b8-82be-7ae0-673f9b9e9153", "Optimizer Iterations",
              "Testpoint for conductivity analysis function"),
-            new EDDUserLevelValidityAttribute(4)
+            new UserLevelValidityAttribute(4)
             };
             return da;
         }
@@ -226,14 +226,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         private static DataObjectDecoratorAttributeBase[] MID_VelocityValue_1_Attrs()
         {
             var da = new DataObjectDecoratorAttributeBase[] {
-            new EDDDeviceReadableWritableAttribute(true, false),
+            new DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute(58, 0),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("%6.4f"),
             new ConstantUnitAttribute(@"DeviceModelResources", @"Meter_per_Second_m/s", @"f4a68a98-7b7f-3b50-6481-7129085f5532", "m/s", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute(@"DeviceModelResources", @"FlowVelocity", @"e6130ee8-d5dd-c0a1-b3f9-0d333b16503a", "Flow velocity", "Measured flow velocity"),
-            new EDDUserLevelValidityAttribute(3)
+            new UserLevelValidityAttribute(3)
             };
             return da;
         }
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             var da = new DataObjectDecoratorAttributeBase[] {
             new CommunicationConfigPROFIBUSSlotAttribute(58, 144),
-            new EDDNotVisibleAttribute(),
+            new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute(@"MID_EPDFullAdjustValue_1_1.html"),
             new ConstantRangeAttribute(0.0f, 3.4e+38f),
             new ConstantEDDEditDisplayFormatAttribute("%6.0f"),
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1"),
             new RefreshParametersAttribute(1000, "MID_EPDAdjustControl_1", "MID_EPDAdjustState_1", "MID_EPDEmptyAdjustValue_1", "MID_EPDFullAdjustValue_1" ),
-            new EDDDatasetAffinityAttribute(DataRecordType.dsParameter, _String_UpDownloadDatasetParameter ),
+            new DatasetAffinityAttribute(DataRecordType.dsParameter, _String_UpDownloadDatasetParameter ),
             new ConstantLabelAttribute(@"DeviceModelResources", @"FullPipeAdjustValue", @"3e4ff465-2654-eab8-a3f7-02a773aac7cd", "Full pipe adjust value",
              "Adjust value for the EmptyPipeDetection with full pipe. Value if possible in Ohm"),
             new UserLevelAttribute(1, 3)
@@ -266,21 +266,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         private static DataObjectDecoratorAttributeBase[] MID_CurrentIntegrationTime_1_Attrs()
         {
             var da = new DataObjectDecoratorAttributeBase[] {
-            new EDDDeviceReadableWritableAttribute(true, false),
+            new DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute(58, 210),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("%6.4f"),
             new ConstantUnitAttribute(@"DeviceModelResources", @"milliSecond_ms", @"db13f903-da80-b2d0-d073-7e2b4b694481", "ms", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute(@"DeviceModelResources", @"CurrentIntegrationTime", @"67726869-4d32-c61f-1062-4c1c102dce99", "Current integration time", "no description available"),
-            new EDDUserLevelValidityAttribute(3)
+            new UserLevelValidityAttribute(3)
             };
             return da;
         }
         private static DataObjectDecoratorAttributeBase[] MID_CurrentElectrode1Potential_1_Attrs()
         {
             var da = new DataObjectDecoratorAttributeBase[] {
-            new EDDDeviceReadableWritableAttribute(true, false),
+            new DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute(58, 212),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("%6.4f"),
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute(@"DeviceModelResources", @"CurrentElectrodeXPotential_1", @"a5f5f6a8-b1b7-495b-2d4b-2805e60f38f8", "Current potential electrode 1",
              "This value is the voltage of a single measuring electrode referred to the reference electrode of the magmeter sensor. It is the value at the present moment in time."),
-            new EDDUserLevelValidityAttribute(3)
+            new UserLevelValidityAttribute(3)
             };
             return da;
         }

@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 @as[5] = new EDDStringSizeAttribute(30);
                 // Re-evaluated from $.Parameters.STD_LockingState_1, so access to this entry also
                 // depends on that locking state, not only on the user level.
-                @as[6] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_PlantFormulaName_1_GlobalDep), new string[] {
+                @as[6] = new DependencyAttribute(typeof(MID_PlantFormulaName_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[7] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PlantFormulaName_Array", "d223355c-de96-8ba2-acc1-c01a779a8762", "PlantFormulaName {0}", "no description available", ((Placeholder)(7)));
                 // This uses UserLevelAttribute with level 4, where the calibration entries use
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 // reject values that are not valid ushorts at all.
                 @as[3] = new ConstantRangeAttribute(((ushort)(0)), ushort.MaxValue);
                 @as[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
-                @as[5] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_FlexMessageNumber_1_GlobalDep), new string[] {
+                @as[5] = new DependencyAttribute(typeof(MID_FlexMessageNumber_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[6] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_FlexMessageNumber_Array", "fe0cfc26-0f09-f28b-91be-a1716e8d9387", "FlexMessageNumber {0}", "no description available", ((Placeholder)(7)));
                 @as[7] = new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel);
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 @as[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,126}$");
                 @as[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule));
                 @as[5] = new EDDStringSizeAttribute(126);
-                @as[6] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_PlantFormula_1_GlobalDep), new string[] {
+                @as[6] = new DependencyAttribute(typeof(MID_PlantFormula_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[7] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PlantFormula_Array", "99c2d6f0-9ba8-8b64-78d2-bd4465fc1e45", "PlantFormula {0}", "no description available", ((Placeholder)(7)));
                 @as[8] = new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel);
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 @as[6] = new EDDStringSizeAttribute(126);
                 // Access depends on $.Parameters.STD_LockingState_1 through
                 // MID_FlexMessageFormula_1_GlobalDep, on top of the level-4 user check.
-                @as[7] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_FlexMessageFormula_1_GlobalDep), new string[] {
+                @as[7] = new DependencyAttribute(typeof(MID_FlexMessageFormula_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_FlexMessageFormula_Array", "241411f7-e413-f4d8-0cbf-a4727471b198", "FlexMessageFormula {0}", "no description available", ((Placeholder)(7)));
                 @as[9] = new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel);
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 @as[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F);
                 // Like the other formula entries, this depends on $.Parameters.STD_LockingState_1
                 // as well as the user level.
-                @as[6] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_PlantFormulaValue_1_GlobalDep), new string[] {
+                @as[6] = new DependencyAttribute(typeof(MID_PlantFormulaValue_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[7] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PlantFormulaValue_Array", "fb08ee43-17e5-ed96-abd3-bb65438bad94", "PlantFormulaValue {0}", "no description available", ((Placeholder)(7)));
                 @as[8] = new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel);
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 @as[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
                 // Visibility or access follows $.Parameters.STD_LockingState_1 through
                 // MID_SelectTestPoint_1_GlobalDep.
-                @as[5] = new DependencyAttribute(typeof(DatasetParameterContainer.MID_SelectTestPoint_1_GlobalDep), new string[] {
+                @as[5] = new DependencyAttribute(typeof(MID_SelectTestPoint_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"});
                 @as[6] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SelectTestPoint_Array", "10294cd8-8a85-90a8-7db8-a67e99844a6c", "SelectTestPoint {0}", "Selection parameter for Testpoint Selector object.", ((Placeholder)(7)));
                 @as[7] = new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel);

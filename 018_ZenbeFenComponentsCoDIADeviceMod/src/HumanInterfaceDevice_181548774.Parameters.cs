@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             // Parameters.STD_SWOptionActiveOverview_1 changes. Renaming that parameter path
             // silently breaks the link, because it is matched as a string and not checked by the
             // compiler.
-            attributes[4] = new DependencyAttribute(typeof(Online_HeartbeatExpert_129948740_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1" });
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_HeartbeatExpert_129948740_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1" });
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "Heartbeat", "0e3bb6b4-b2b7-7f4e-c9d1-f2c1ebcd7699", "Heartbeat", "no description available");
             attributes[6] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
             return attributes;

@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_1"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_1", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_1"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_1")
             
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_2"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_2", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_2"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_2")
             
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             MenuListItem[] items = new MenuListItem[]
                                        {
-                                           /*0*/ new ParameterMenuListItem(MenuListItemAttribute.ReadOnly, "TOT_Channel_3"),
+                                           /*0*/ new ParameterMenuListItem("TOT_Channel_3", MenuListItemAttribute.ReadOnly),
                                            /*1*/ new MenuMenuListItem("Offline_Record_Total_1732062242_1769215772_3"),
 /*2*/ new ParameterMenuListItem("TOT_OutStatusEnumGoUnBa_3")
             
