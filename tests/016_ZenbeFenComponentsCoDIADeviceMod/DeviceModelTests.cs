@@ -55,6 +55,8 @@ namespace Tests.DeviceModel016
             Assert.Equal("$.Parameters.pb.pb_device_id $.Parameters.pb.pb_tag_desc",
                 string.Join(" ", Menu("OfflineIdentificationAreaParameters").Items.Select(i => i.Reference)));
             Assert.Equal("$.Parameters.ai08.ai08_tag_desc", Menu("Download_Root").Items[136].Reference);
+            Assert.Equal("ai08_batch_batch_id, ai08_batch_rup, ai08_batch_operation, ai08_batch_phase",   // ai08 has providers only
+                DeviceModelCommands.Model.Find(Menu("Download_Root").Items[140].Reference).ValueText);
             DeviceModelCommands.OpenOnline();
             Assert.Equal("$.Parameters.pb.pb_tag_desc", Menu("Upload_Root").Items[0].Reference);
             Assert.Equal("+----", Items(Menu("Root_DiagnosticPage")).Substring(1));

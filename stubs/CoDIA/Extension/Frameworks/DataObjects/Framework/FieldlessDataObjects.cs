@@ -1,6 +1,6 @@
 // Stand-in for the CoDIA framework: the value data object an X_Attrs provider without a field describes,
-// told by its decorators: the type of its default, else of its range rule; an enumerated (bit-enumerated)
-// object of that width where it names an enumeration list.
+// told by its decorators: a record where it names record members; the type of its default, else of its range
+// rule; an enumerated (bit-enumerated) object of that width where it names an enumeration list.
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -13,6 +13,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         public static DataObjectBase For(DataObjectDecoratorAttributeBase[] attrs)
         {
+            if (attrs.Any(a => a is EDDRecordMembersAttribute)) return new EDDRecordDataObject();
             object def = attrs.OfType<DefaultAttributeBase>().Select(a => a.Value).FirstOrDefault(v => v != null);
             string rule = attrs.OfType<ConstraintAttribute>().Select(c => c.RuleType.Name).FirstOrDefault(n => n.EndsWith("MinMaxRule") || n.StartsWith("String")) ?? "";
             bool list = attrs.OfType<EnumeratedListAttributeBase>().Any(), bits = attrs.Any(a => a is ConstantEDDBitEnumeratedListAttribute);
