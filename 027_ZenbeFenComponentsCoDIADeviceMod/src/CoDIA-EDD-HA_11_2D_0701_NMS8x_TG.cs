@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
                 Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 						    calcInfo.CheckArgument(SMR_DistanceCorrectionX_1_SetPoints);
-            ListItem.EnumListItem selectitem = SMR_DistanceCorrectionX_1_SetPoints.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem selectitem = SMR_DistanceCorrectionX_1_SetPoints.GetCurrentItem();
                 // If no list item is current, the Unit text keeps its previous value and only an
                 // error is logged. The range switch still runs on the raw SetPoints value.
                 if (selectitem != null)
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 				Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 				calcInfo.CheckArgument(SMR_DistanceCorrectionY_1_SetPoints);
-            ListItem.EnumListItem selectitem = SMR_DistanceCorrectionY_1_SetPoints.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem selectitem = SMR_DistanceCorrectionY_1_SetPoints.GetCurrentItem();
                 // If no list item is current, the Unit text keeps its previous value and only an
                 // error is logged. The range switch still runs on the raw SetPoints value.
                 if (selectitem != null)

@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"SU_Length_1", 
 						"STD_LockingState_1", 
 						}));
-			Atts.Add( new DatasetAffinityAttribute( (int)1, typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
+			Atts.Add( new DatasetAffinityAttribute( (int)1, _String_UpDownloadDatasetParameter));
 			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "ManualValue", "f571583d-836e-384c-5e6c-79a04c706d94", "Manual value", "no description available" ));
 			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "NMTManualLevel_TT", "e8c6b391-ecb0-3f38-5165-8d955e5f70a0", "Shows the manual set level.", "no description available" ));
 			Atts.Add( new UserLevelAttribute( (int)2 ));
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 						"LocalUserLevel", 
 						"STD_LockingState_1", 
 						}));
-			Atts.Add( new DatasetAffinityAttribute( (int)1, typeof( global::HA_11_2D_0701_NMS8x_EDD_Core_Dependencies.EDDExclusiveAPI.Framework.String_UpDownloadDatasetParameter)));
+			Atts.Add( new DatasetAffinityAttribute( (int)1, _String_UpDownloadDatasetParameter));
 			Atts.Add( new ConstantLabelAttribute( "DeviceModelResources", "OutputPressure", "03ebd3a2-0de7-ebf1-fbf2-f5d6336e6992", "Output pressure", "Selects which device value is output as 'Pressure' to the system" ));
 			Atts.Add( new ConstantHelpAttribute( "DeviceModelResources", "OutputSelectorPressure_TT", "624f121e-596a-eadf-fede-ceadcec00b21", "Defines which HART variable is the pressure.", "Selects which device value is output as 'Pressure' to the system" ));
 			Atts.Add( new UserLevelAttribute( (int)1, (int)2 ));

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeactivateSILWHG", "0f21fa01-3620-f6e7-d474-9cc0abb5bbca", "Deactivate SIL/WHG", "no description available"), 
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1223569821_0_1;Online_AdvancedSetup_955145056_1223569821_1;Online_S" +
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1223569821_0_1;Online_AdvancedSetup_955145056_1223569821_1;Online_S" +
                         "ILDeactivationSequence_1245287027_955145056_1")};
         }
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "1d1bfb17-5f41-0114-f6f2-eeab9f899997", "SIL/WHG confirmation", "no description available"), 
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1223569821_0_1;Online_AdvancedSetup_955145056_1223569821_1;Onlin" +
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute("rootMenu;Online_Setup_1223569821_0_1;Online_AdvancedSetup_955145056_1223569821_1;Onlin" +
                         "e_SILSequence_2132258767_955145056_1")};
         }
 

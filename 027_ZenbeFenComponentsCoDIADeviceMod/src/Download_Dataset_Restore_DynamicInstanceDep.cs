@@ -29,13 +29,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 // _arguments is read up to index 6, so the framework must supply at least seven
                 // arguments in this order. A shorter list makes an index read fail before any item
                 // is set.
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject RulesAndDepArgument = _arguments[0];
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject RulesAndDepArgument = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject;
 
-RulesAndDepArgument = _arguments[1];
+RulesAndDepArgument = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject;
 
-RulesAndDepArgument = _arguments[2];
+RulesAndDepArgument = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject;
 
-RulesAndDepArgument = _arguments[3];
+RulesAndDepArgument = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject;
 
 // Argument 4 must be an EDDU32DataObject. With any other type, the `as` cast gives null and the
 // first comparison that reads Value throws NullReferenceException. Every item of this run then

@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             EnumListItem dd_bottompoint_unit_item = dd_bottompoint_unit.GetCurrentItem();
 			if (dd_bottompoint_unit_item != null)
 			{
-				hd_nmt_bottompoint_11_Unit = dd_bottompoint_unit_item.Description;
+				hd_nmt_bottompoint_11_Unit = (string)dd_bottompoint_unit_item.Description;
 				//Tag attributes must be protected, as well!
 				hd_nmt_bottompoint_11.Unit = hd_nmt_bottompoint_11_Unit;
 			}

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{
 				// When no current item exists the previous unit is kept and only an error is
 				// logged.
-				hd_value_vapor_temp_11_Unit = hd_output_selector_vapor_temp_11_item.Description;
+				hd_value_vapor_temp_11_Unit = (string)hd_output_selector_vapor_temp_11_item.Description;
 				//Tag attributes must be protected, as well!
 				hd_value_vapor_temp_11.Unit = hd_value_vapor_temp_11_Unit;
 			}

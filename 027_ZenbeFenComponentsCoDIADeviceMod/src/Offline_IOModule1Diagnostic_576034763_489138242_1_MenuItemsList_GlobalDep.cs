@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			//Calculation of 'EDD_IO1_RELAY' for DynamicLabel
-			global::CoDIA.Extension.Frameworks.DataObjects.IDataObject menu = this.DataObject;
+			global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase menu = this.DataObject;
 			EDDStringASCIIDataObject item = _arguments[0] as EDDStringASCIIDataObject;
 			
 			// The same argument is checked twice. The second call follows the pattern used by the

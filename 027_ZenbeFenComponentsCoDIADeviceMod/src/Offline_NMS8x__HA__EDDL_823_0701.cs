@@ -101,9 +101,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	result[5] = new ParameterMenuListItem("TB1_ManualVaporTemp_1");
 	result[6] = new ColumnbreakMenuListItem(0);
 	// The image is looked up by this data object name, so the string must match an existing object
-	// exactly. The UnitRelationUpdated attribute is cast to a menu item attribute in the same way
-	// on every image in this file.
-	result[7] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("Temperature_329702634_1096702786_1_Image"), false);
+	// exactly. Every image in this file carries the UnitRelationUpdated menu item attribute.
+	result[7] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("Temperature_329702634_1096702786_1_Image"), false);
 			return result;
 		}
 	}
@@ -118,10 +117,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			MenuListItem[] result = new MenuListItem[4];
 	// Unlike the other pages, these two parameters are built with the DisplayValue attribute
 	// rather than the name-only constructor. Keep that form if more items are added to this page.
-	result[0] = new ParameterMenuListItem(0, (MenuListItemAttribute) ItemAttr.DisplayValue, "SMS_SetReferencePosition_1");
-	result[1] = new ParameterMenuListItem(0, (MenuListItemAttribute) ItemAttr.DisplayValue, "SMS_CalibrationStatus_1");
+	result[0] = new ParameterMenuListItem(0, MenuListItemAttribute.DisplayValue, "SMS_SetReferencePosition_1");
+	result[1] = new ParameterMenuListItem(0, MenuListItemAttribute.DisplayValue, "SMS_CalibrationStatus_1");
 	result[2] = new ColumnbreakMenuListItem(0);
-	result[3] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SetupSetReferencePosition_334298098_776107197_1_Image"), false);
+	result[3] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SetupSetReferencePosition_334298098_776107197_1_Image"), false);
 			return result;
 		}
 	}
@@ -205,8 +204,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	result[10] = new ColumnbreakMenuListItem(0);
 	// The second image is the hysteresis picture for this block and is named after the block's own
 	// instance. Both images come after the column break, so they share the second column.
-	result[11] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_1_Image"), false);
-	result[12] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_1_Hysteresis_Instance_1_Image"), false);
+	result[11] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_1_Image"), false);
+	result[12] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_1_Hysteresis_Instance_1_Image"), false);
 			return result;
 		}
 	}
@@ -232,8 +231,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	result[8] = new ParameterMenuListItem("MA_Hysteresis_2");
 	result[9] = new ParameterMenuListItem("MA_TauDamping_2");
 	result[10] = new ColumnbreakMenuListItem(0);
-	result[11] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_2_Image"), false);
-	result[12] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_2_Hysteresis_Instance_1_Image"), false);
+	result[11] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_2_Image"), false);
+	result[12] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_2_Hysteresis_Instance_1_Image"), false);
 			return result;
 		}
 	}
@@ -258,8 +257,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	result[8] = new ParameterMenuListItem("MA_Hysteresis_3");
 	result[9] = new ParameterMenuListItem("MA_TauDamping_3");
 	result[10] = new ColumnbreakMenuListItem(0);
-	result[11] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_3_Image"), false);
-	result[12] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_3_Hysteresis_Instance_1_Image"), false);
+	result[11] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_3_Image"), false);
+	result[12] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_3_Hysteresis_Instance_1_Image"), false);
 			return result;
 		}
 	}
@@ -284,8 +283,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	result[8] = new ParameterMenuListItem("MA_Hysteresis_4");
 	result[9] = new ParameterMenuListItem("MA_TauDamping_4");
 	result[10] = new ColumnbreakMenuListItem(0);
-	result[11] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_4_Image"), false);
-	result[12] = new ImageMenuListItem(0, (MenuListItemAttribute) EDDAttr.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_4_Hysteresis_Instance_1_Image"), false);
+	result[11] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_4_Image"), false);
+	result[12] = new ImageMenuListItem(0, MenuListItemAttribute.UnitRelationUpdated, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AlarmSubX_354252156_911395454_4_Hysteresis_Instance_1_Image"), false);
 			return result;
 		}
 	}

@@ -143,25 +143,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// Items 5 to 8 are valid only while CalibrationStatus is not 1587; once it equals 1587
 			// all four are marked invalid together, since each of the four blocks below tests the
 			// same condition.
-			if(CalibrationStatus.Value.Value != 1587)
+			if(CalibrationStatus.Value != 1587)
 			{ SetItemValidity(5,true);}
 			else
 			{ SetItemValidity(5,false);}
 			
 			Log.Debug(this, "Dependency:IsCalibrationStatusNotErr started to change menu item visibility from Offline_SensorCalibration2_1597196885_1853574293_1");
-			if(CalibrationStatus.Value.Value != 1587)
+			if(CalibrationStatus.Value != 1587)
 			{ SetItemValidity(6,true);}
 			else
 			{ SetItemValidity(6,false);}
 			
 			Log.Debug(this, "Dependency:IsCalibrationStatusNotErr started to change menu item visibility from Offline_SensorCalibration2_1597196885_1853574293_1");
-			if(CalibrationStatus.Value.Value != 1587)
+			if(CalibrationStatus.Value != 1587)
 			{ SetItemValidity(7,true);}
 			else
 			{ SetItemValidity(7,false);}
 			
 			Log.Debug(this, "Dependency:IsCalibrationStatusNotErr started to change menu item visibility from Offline_SensorCalibration2_1597196885_1853574293_1");
-			if(CalibrationStatus.Value.Value != 1587)
+			if(CalibrationStatus.Value != 1587)
 			{ SetItemValidity(8,true);}
 			else
 			{ SetItemValidity(8,false);}

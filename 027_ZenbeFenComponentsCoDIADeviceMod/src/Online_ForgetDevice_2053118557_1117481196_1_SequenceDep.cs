@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // From here on the user can always leave with Finish.
             Abort.Enable();
 
-            UInt16 number = CurrentPage;
+            UInt16 number = (UInt16)CurrentPage;
 
             // Only page 0 exists, so any other page number gets no button updates.
             switch (number)

@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 			#endregion
 
-			ushort tempPageCounter = CurrentPage;
+			ushort tempPageCounter = (ushort)CurrentPage;
 			switch (tempPageCounter)
 			{
 			#region PageNr:page_0_seq

@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				// Button2.
 				Abort.Enable((CurrentPage==0)?false:true);
 				Abort.Show((CurrentPage==0)?false:true);
-				ushort actualpage = CurrentPage;
+				ushort actualpage = (ushort)CurrentPage;
 				switch (actualpage)
 				{
 					//Page 0 

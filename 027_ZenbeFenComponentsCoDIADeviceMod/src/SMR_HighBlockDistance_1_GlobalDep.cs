@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					//---
 					Log.Debug( this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange" );
 calcInfo.CheckArgument(NV_SMR_Distance_Unit);
-ListItem.EnumListItem currentItem = NV_SMR_Distance_Unit.GetCurrentItem();
+global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = NV_SMR_Distance_Unit.GetCurrentItem();
          // With no current list item the unit text keeps its previous value, but the range switch
          // below still runs on the raw unit code.
          if (currentItem != null)

@@ -40,7 +40,7 @@ if (!calcInfo.IsParameterOnline(variableObject)){variableObject.IsDeviceWritable
 // The unit text and the range are both taken from NV_ProcessVariable_Unit, so a change to the
 // distance unit does not affect this setting.
 calcInfo.CheckArgument(NV_ProcessVariable_Unit);
-ListItem.EnumListItem currentItem = NV_ProcessVariable_Unit.GetCurrentItem();
+global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = NV_ProcessVariable_Unit.GetCurrentItem();
          if (currentItem != null)
          {
              variableObject.Unit = currentItem.Description;

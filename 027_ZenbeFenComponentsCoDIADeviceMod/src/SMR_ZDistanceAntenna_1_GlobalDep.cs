@@ -40,7 +40,7 @@ if (!calcInfo.IsParameterOnline(variableObject)){variableObject.IsDeviceWritable
 					//---
 					Log.Debug( this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange" );
 calcInfo.CheckArgument(NV_SMR_Distance_Unit);
-ListItem.EnumListItem currentItem = NV_SMR_Distance_Unit.GetCurrentItem();
+global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = NV_SMR_Distance_Unit.GetCurrentItem();
          // A missing current item only logs an error, so the unit text can go stale while Min and
          // Max still change.
          if (currentItem != null)

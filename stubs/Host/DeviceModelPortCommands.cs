@@ -91,10 +91,12 @@ namespace Host
         public static DataObjectContainerBase UpDownloadSession()
         {
             Type type = DeviceModelCommands.Part?.GetTypes().FirstOrDefault(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract);
-            if (type == null) return null;
-            if (_upDownloadSession?.GetType().Assembly != type.Assembly)
+            // A part without that port: the host creates the part's upload/download offline session itself.
+            Type session = type != null ? null : DeviceModelCommands.Part?.GetTypes().FirstOrDefault(t => t.Name == "UpDownloadOfflineDeviceModelDatasetSession" && typeof(DataObjectContainerBase).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null);
+            if (type == null && session == null) return null;
+            if (_upDownloadSession?.GetType().Assembly != (type ?? session).Assembly)
             {
-                _upDownloadSession = ((UpDownloadPortBase)Activator.CreateInstance(type)).OfflineSession;
+                _upDownloadSession = type != null ? ((UpDownloadPortBase)Activator.CreateInstance(type)).OfflineSession : (DataObjectContainerBase)Activator.CreateInstance(session);
                 _upDownloadSession.Initialize();
             }
             return _upDownloadSession;

@@ -13,5 +13,7 @@ namespace CoDIA.BasicDataTypes
         public string[] Value { get { return Reference == null ? new string[0] : Reference.Split('.'); } }
         public string Reference { get; private set; }
         public override string ToString() { return Reference; }
+        /// <summary>A reference to <paramref name="reference"/>.</summary>
+        public static DataObjectReferenceValue CreateValue(string reference) { return new DataObjectReferenceValue(reference); }
     }
 }

@@ -11,6 +11,8 @@ namespace CoDIA.Infrastructure.Logging
         public static void Debug(object source, string message) { Write("DEBUG", source, message); }
         public static void Error(object source, string message) { Write("ERROR", source, message); }
         public static void Error(object source, string message, object detail) { Write("ERROR", source, message + ": " + detail); }
+        /// <summary>A message with the exception that caused it.</summary>
+        public static void Error(string message, System.Exception exception) { Write("ERROR", null, message + ": " + exception.Message); }
         public static void Critical(object source, string message) { Write("CRITICAL", source, message); }
         public static void Fatal(object source, string message) { Write("FATAL", source, message); }
         public static void Warn(object source, string message) { Write("WARN", source, message); }

@@ -8,5 +8,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>A menu named by the parts of its path.</summary>
         public MenuMenuListItem(string[] path) : base(string.Join(".", path)) { }
         public override string Kind { get { return "menu"; } }
+        /// <summary>With its item id and qualifier.</summary>
+        public MenuMenuListItem(MenuListItemId id, MenuListItemAttribute qualifier, string menu) : base(menu, qualifier) { }
     }
 }

@@ -13,5 +13,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>The form whose place is given as a qualifier value too.</summary>
         public ParameterMenuListItem(MenuListItemAttribute place, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public override string Kind { get { return "parameter"; } }
+        /// <summary>With its line kind.</summary>
+        public ParameterMenuListItem(LineTypeEnum line, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
+        /// <summary>With what the item does besides showing the value.</summary>
+        public ParameterMenuListItem(ParameterSubMenu subMenu, string parameter) : base(parameter) { }
     }
 }

@@ -7,5 +7,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public ConstantStringDefaultAttribute(byte[] value) : base(value) { }
         /// <summary>With a second text (the parts pass null): the start text is the first.</summary>
         public ConstantStringDefaultAttribute(string value, string other) : base(value) { }
+        /// <summary>With a flag whose meaning is the framework's (the text is the default either way).</summary>
+        public ConstantStringDefaultAttribute(string value, bool flag) : base(value) { }
     }
 }

@@ -6,5 +6,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public ConstantU16DefaultAttribute(ushort value) : base(value) { }
         /// <summary>The value with its bytes as the device sends them (as read and as written).</summary>
         public ConstantU16DefaultAttribute(ushort value, byte[] readBytes, byte[] writeBytes) : base(value) { }
+        public ConstantU16DefaultAttribute(uint value) : base((ushort)value) { }
+        /// <summary>With a flag whose meaning is the framework's (the value is the default either way).</summary>
+        public ConstantU16DefaultAttribute(ushort value, bool flag) : base(value) { }
     }
 }

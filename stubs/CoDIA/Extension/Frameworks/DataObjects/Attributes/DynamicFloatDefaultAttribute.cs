@@ -6,5 +6,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicFloatDefaultAttribute(float value) : base(value) { }
         /// <summary>A default given as text (a number).</summary>
         public DynamicFloatDefaultAttribute(string value) : base(float.Parse(value, System.Globalization.CultureInfo.InvariantCulture)) { }
+        /// <summary>A default the bound dependency computes (none until it runs).</summary>
+        public DynamicFloatDefaultAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding) : base(0f) { }
+        /// <summary>A default with the dependency that may change it and its argument paths (the dependency is declared on its own too).</summary>
+        public DynamicFloatDefaultAttribute(float value, System.Type dependency, string[] arguments) : base(value) { }
     }
 }

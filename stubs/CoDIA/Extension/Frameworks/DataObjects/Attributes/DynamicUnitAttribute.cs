@@ -22,5 +22,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more, string unitPath) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat, more) { }
         /// <summary>The unit given by its enumeration list and the path of the unit parameter (no resource texts).</summary>
         public DynamicUnitAttribute(System.Type unitList, string unitPath) : this() { }
+        /// <summary>A unit the bound dependency computes, with its resource texts.</summary>
+        public DynamicUnitAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding, string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat) { }
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat, string more, System.Type dependency, string[] arguments) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat, more) { }
+        public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit) : this(unitID, unitLocalID, unitLocalGuid, constantUnit, null) { }
     }
 }

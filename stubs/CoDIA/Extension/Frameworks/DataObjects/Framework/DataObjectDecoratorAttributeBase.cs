@@ -20,5 +20,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The place among the decorators (lower first) and its comparison.</summary>
         public virtual int GetInstantiationOrder { get { return 0; } }
         public virtual int CompareTo(object obj) { return GetInstantiationOrder - ((obj as IInstantiationOrder)?.GetInstantiationOrder ?? 0); }
+        /// <summary>Whether code outside the framework may change decorators after they are built (off: the models clear EditAccess).</summary>
+        public static bool AccessCheckBaseModificationFromOutside { get; set; }
+        /// <summary>Whether the decorator may still be changed.</summary>
+        public bool EditAccess { get; set; } = true;
     }
 }

@@ -73,6 +73,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         /// <summary>Shows page <paramref name="page"/> (the page numbers are the wizard's own).</summary>
         public void JumpTo(int page) { SetCurrentPage(page); }
+        /// <summary>Shows page <paramref name="page"/>, with the condition under which the page was reached (kept by the framework for going back).</summary>
+        public void JumpTo(int page, object condition) { JumpTo(page); }
         /// <summary>Shows the next / the previous page.</summary>
         public void JumpToNext() { SetCurrentPage(CurrentPage + 1); }
         public void JumpToPrevious() { SetCurrentPage(CurrentPage - 1); }

@@ -5,5 +5,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public ConstantEDDBitEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
         protected override bool IsBit { get { return true; } }
+        /// <summary>The items given as a list built beforehand.</summary>
+        public ConstantEDDBitEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList items) : base(null) { Items = items; }
+        public global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList Items { get; private set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { base.Apply(target); if (Items != null) target.SetEnumItems(Items.GetCompleteList(), null); }
     }
 }

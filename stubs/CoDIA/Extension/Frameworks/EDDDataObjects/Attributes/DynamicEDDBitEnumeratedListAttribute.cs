@@ -4,5 +4,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class DynamicEDDBitEnumeratedListAttribute : ConstantEDDBitEnumeratedListAttribute
     {
         public DynamicEDDBitEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
+        public DynamicEDDBitEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList items) : base(items) { }
     }
 }

@@ -6,5 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DynamicEDDEditDisplayFormatAttribute(string format) { Format = format; }
         public string Format { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.EditFormat = target.DisplayFormat = Format; }
+        /// <summary>A format the bound dependency computes (none until it runs).</summary>
+        public DynamicEDDEditDisplayFormatAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding) { }
+        public DynamicEDDEditDisplayFormatAttribute(string format, System.Type dependency, string[] arguments) : this(format) { }
     }
 }

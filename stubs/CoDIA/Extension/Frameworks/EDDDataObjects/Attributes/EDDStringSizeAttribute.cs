@@ -12,5 +12,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public static EDDStringSizeAttribute Create(string size) { return new EDDStringSizeAttribute(int.Parse(size)); }
         public int Size { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Size = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize(Size); }
+        public EDDStringSizeAttribute(double size) : this((int)size) { }
     }
 }

@@ -28,5 +28,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.RequiredUserLevel = Level; target.UserLevelPath = Path; }
+        /// <summary>The read and write levels given as an array (read, write).</summary>
+        public UserLevelAttribute(int[] levels) : this(levels[0], levels[levels.Length - 1]) { }
     }
 }

@@ -12,5 +12,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { IsBitEnumeration = true; }
         /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/>, with the given decorators or those of the owner's name_Attrs.</summary>
         public EDDBitEnumerated16DataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { IsBitEnumeration = true; }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDBitEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { IsBitEnumeration = true; }
     }
 }

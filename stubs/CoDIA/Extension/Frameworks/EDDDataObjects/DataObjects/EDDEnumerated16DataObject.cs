@@ -15,5 +15,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
         /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/>, with the given decorators or those of the owner's name_Attrs.</summary>
         public EDDEnumerated16DataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+        /// <summary>The data object <paramref name="name"/> (its decorators come from the container's name_Attrs).</summary>
+        public EDDEnumerated16DataObject(string name) { Name = name; }
+        /// <summary>The value as an unsigned number.</summary>
+        public uint ValueAsUnsignedInt { get { return Value; } }
     }
 }

@@ -11,5 +11,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
         /// <summary>The data object of the field <paramref name="name"/> (its decorators are those of the owner's name_Attrs).</summary>
         public EDDEnumerated8DataObject(string name) { Name = name; }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDEnumerated8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 }

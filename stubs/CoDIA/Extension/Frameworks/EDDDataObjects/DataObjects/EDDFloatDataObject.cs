@@ -13,5 +13,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
         /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/>, with the given decorators or those of the owner's name_Attrs.</summary>
         public EDDFloatDataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDFloatDataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+        /// <summary>The data object <paramref name="name"/> (its decorators come from the container's name_Attrs).</summary>
+        public EDDFloatDataObject(string name) { Name = name; }
     }
 }

@@ -10,7 +10,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-    public class EDDMenuDataObject : DataObjectBase, IEDDDataObject
+    public class EDDMenuDataObject : DataObjectBase, IEDDDataObject, MenuBase
     {
         private MenuListItem[] _items;
 

@@ -11,5 +11,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>A variable that starts with <paramref name="value"/>.</summary>
         public EDDU32DataObject(uint value) { StoreValue(value); }
         public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDU32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 }

@@ -8,5 +8,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         /// until the dependencies compute it in the unit chosen.</summary>
         public DynamicRangeAttribute(string min, string max) : base(Leading(min), Leading(max)) { }
         private static object Leading(string formula) { return formula.Split(':')[0]; }
+        /// <summary>Bounds the bound dependency may change.</summary>
+        public DynamicRangeAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding, float min, float max) : base(min, max) { }
+        public DynamicRangeAttribute(float min, float max, System.Type dependency, string[] arguments) : base(min, max) { }
     }
 }

@@ -8,5 +8,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
         string Tag { get; }
         global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationSize Size { get; set; }
         global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase GetAttributeDataObject(string name);
+        /// <summary>Whether the object stands for a device parameter (has a communication address).</summary>
+        bool IsDeviceParameter { get; }
     }
 }

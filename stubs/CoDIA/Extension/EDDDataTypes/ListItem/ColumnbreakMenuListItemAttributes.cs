@@ -1,0 +1,5 @@
+// Stand-in for the CoDIA framework: the options of a column break in a menu.
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public enum ColumnbreakMenuListItemAttributes { None = 0 }
+}
