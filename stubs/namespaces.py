@@ -85,10 +85,11 @@ def part_namespaces(folder):
     types.update(t for t in stubs if t.rsplit(".", 1)[-1] in words)
     # An alias whose target the stand-in declares as a type names that type (not a namespace).
     types.update(t for t in alias_targets if t in stubs)
-    # An alias whose target lies in another part's root namespace names that part's class.
+    # An alias whose target lies in another part's root namespace names that part's class (in the part's
+    # own root namespace, its own classes are known; anything else there is a namespace).
     roots = set()
     for d in os.listdir(ROOT):
-        for f in (os.listdir(os.path.join(ROOT, d)) if re.match(r"\d{3}_", d) else []):
+        for f in (os.listdir(os.path.join(ROOT, d)) if re.match(r"\d{3}_", d) and d != os.path.basename(os.path.normpath(folder)) else []):
             if f.endswith(".csproj"):
                 roots.update(re.findall(r"<RootNamespace>([\w.]+)</RootNamespace>", open(os.path.join(ROOT, d, f)).read()))
     types.update(t for t in alias_targets if t.rsplit(".", 1)[0] in roots)

@@ -6,6 +6,7 @@ namespace CoDIA.BasicDataTypes
     public class DataObjectReferenceValue
     {
         public DataObjectReferenceValue(string reference) { Reference = reference; }
+        public DataObjectReferenceValue(string reference, DataObjectType kind) : this(reference) { }
         /// <summary>The reference <paramref name="baseReference"/> followed by the path parts.</summary>
         public DataObjectReferenceValue(DataObjectReferenceValue baseReference, string[] path)
             : this(string.Join(".", new[] { baseReference.Reference }.Concat(path).ToArray())) { }

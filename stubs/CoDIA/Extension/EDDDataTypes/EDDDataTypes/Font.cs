@@ -19,5 +19,10 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
         public double Size { get; private set; }
         public Color Foreground { get; private set; }
         public Color Background { get; private set; }
+        public double FontSizePercentage { get { return Size; } set { Size = value; } }
+        public bool HasBoldFontStyle { get { return Bold; } set { Bold = value; } }
+        public bool HasItalicFontStyle { get { return Italic; } set { Italic = value; } }
+        public bool HasUnderlinedFontStyle { get { return Underline; } set { Underline = value; } }
+        public Color ForegroundColor { get { return Foreground; } set { Foreground = value; } }
     }
 }

@@ -17,6 +17,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum ImageFrameStyle { None, Shadow }
         public ImageMenuListItem(string imagePath) : base(imagePath) { }
         public ImageMenuListItem(DataObjectReferenceValue image, MenuListItemAttribute qualifier) : base(image.Reference, qualifier) { }
+        /// <summary>An image whose reference is set by an object initializer.</summary>
+        public ImageMenuListItem() : base(null) { }
+        public DataObjectReferenceValue Image { get { return Reference == null ? null : new DataObjectReferenceValue(Reference); } set { Reference = value?.Reference; } }
         public override string Kind { get { return "image"; } }
     }
 }

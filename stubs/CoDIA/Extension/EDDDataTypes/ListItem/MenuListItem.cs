@@ -12,11 +12,13 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Reference = reference; Qualifier = qualifier; Text = text;
         }
         /// <summary>The name or path of the menu, parameter or image the item shows; null for texts and breaks.</summary>
-        public string Reference { get; private set; }
+        public string Reference { get; protected set; }
         public MenuListItemAttribute Qualifier { get; private set; }
-        public LocalizedString Text { get; private set; }
+        public LocalizedString Text { get; set; }
         /// <summary>"menu", "parameter", "image", "text", "columnbreak", "rowbreak", "method".</summary>
         public abstract string Kind { get; }
+        /// <summary>The place of an item given by an attribute (none: in order).</summary>
+        public enum Attribute { None }
         public override string ToString() { return Kind + " " + (Reference ?? Text?.ToString()); }
     }
 }

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public MenuMenuListItem(string menu) : base(menu) { }
         public MenuMenuListItem(string menu, MenuListItemAttribute qualifier) : base(menu, qualifier) { }
+        public MenuMenuListItem(MenuListItemAttribute qualifier, string menu) : base(menu, qualifier) { }
         /// <summary>A menu named by the parts of its path.</summary>
         public MenuMenuListItem(string[] path) : base(string.Join(".", path)) { }
         public override string Kind { get { return "menu"; } }

@@ -19,8 +19,14 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool? showsValues, string[] parameters) : this(index, text, font, showsValues == true, parameters) { }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(index, text, font, showsValues, parameters) { Document = document; }
         public string Document { get; private set; }
+        /// <summary>A text whose members are set by an object initializer.</summary>
+        public StringMenuListItem() : base(null) { }
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, string[] references) : this(index, text, font, false, references) { }
+        public bool Bold { get; set; }
+        /// <summary>The parameters the text belongs to, as an object initializer fills them.</summary>
+        public System.Collections.Generic.List<string> ReferenceParameterList { get; } = new System.Collections.Generic.List<string>();
         public enum HorizontalAlignment { Left, Center, Right }
-        public global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font Font { get; private set; }
+        public global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font Font { get; set; }
         /// <summary>The parameters whose values the text shows (none for a plain text).</summary>
         public string[] Parameters { get; private set; }
         public override string Kind { get { return "text"; } }

@@ -12,8 +12,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// else those of the owner's static <c>name_Attrs</c> provider (none when it has none).</summary>
         public static AttributesProvider AttributesOf(Type owner, string name, DataObjectDecoratorAttributeBase[] attributes = null)
         {
-            return () => attributes ?? owner.GetMethod(name + "_Attrs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
-                null, Type.EmptyTypes, null)?.Invoke(null, null) as DataObjectDecoratorAttributeBase[] ?? new DataObjectDecoratorAttributeBase[0];
+            return () => attributes ?? ProvidedBy(owner.GetMethod(name + "_Attrs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
+                null, Type.EmptyTypes, null));
+        }
+
+        /// <summary>The decorators a static X_Attrs provider returns; a provider that returns none gives those it is marked with.</summary>
+        public static DataObjectDecoratorAttributeBase[] ProvidedBy(MethodInfo provider)
+        {
+            if (provider == null) return new DataObjectDecoratorAttributeBase[0];
+            return provider.Invoke(null, null) as DataObjectDecoratorAttributeBase[]
+                ?? System.Linq.Enumerable.ToArray(provider.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
         }
 
         /// <summary>True when the last write of the value to the device failed.</summary>

@@ -49,7 +49,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                             foreach (var g in f.GetCustomAttributes<DataObjectDecoratorAttribute>(true)) if (g.Decorator != null) d.AddDecorators(new[] { g.Create() });
                             f.SetValue(this, d);
                         }
-                        // A field without decorators of its own takes those of its static X_Attrs provider.
+                        // A field built by its initializer without decorators takes those it is marked with;
+                        // a field without decorators of its own takes those of its static X_Attrs provider.
+                        if (d != null && d.Decorators.Count == 0) d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
                         // (part 019: a field marked only with its label takes the rest from its X_Attrs provider too).
                         if (d != null && d.Decorators.All(x => x is global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute)) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
                         if (d != null && d.Parent == null) Adopt(d, f.Name);
@@ -75,7 +77,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     if (!m.Name.EndsWith("_Attrs") || m.GetParameters().Length != 0 || m.ReturnType != typeof(DataObjectDecoratorAttributeBase[])) continue;
                     string name = m.Name.Substring(0, m.Name.Length - 6);
                     if (names.Contains(name) || _children.Any(c => c.Name == name)) continue;
-                    var attrs = (DataObjectDecoratorAttributeBase[])m.Invoke(null, null);
+                    var attrs = DataObjectBase.ProvidedBy(m);
                     DataObjectBase d = attrs.Any(a => a is EDDMenuValueListAttributeBase) ? new EDDMenuDataObject()
                         : attrs.Any(a => a is EDDImagePathAttributeBase) ? (DataObjectBase)new EDDImageDataObject() : FieldlessDataObjects.For(attrs);
                     if (d == null) continue;
@@ -132,13 +134,29 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return null;
         }
 
+        private Dictionary<string, DataObjectBase> _byName;
+        private int _indexed;
+
+        /// <summary>The child named <paramref name="name"/> (the first of that name), from an index rebuilt when children were added.</summary>
+        private DataObjectBase Child(string name)
+        {
+            if (_byName == null || _indexed != _children.Count)
+            {
+                _byName = new Dictionary<string, DataObjectBase>();
+                foreach (DataObjectBase c in _children) if (c.Name != null && !_byName.ContainsKey(c.Name)) _byName[c.Name] = c;
+                _indexed = _children.Count;
+            }
+            DataObjectBase d;
+            return _byName.TryGetValue(name, out d) ? d : null;
+        }
+
         private DataObjectBase FindHere(string path)
         {
             DataObjectBase d = this;
             foreach (string part in path.Split('.'))
             {
                 var c = d as DataObjectContainerBase;
-                d = c?._children.FirstOrDefault(x => x.Name == part);   // an array element is named X[3]
+                d = c?.Child(part);   // an array element is named X[3]
                 if (d == null) return null;
             }
             return d;
@@ -154,6 +172,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             foreach (DataObjectBase d in all)
                 foreach (DependencyAttribute spec in d.DependencySpecs)
                 {
+                    // A container handed its Value's attribute list (one provider for both) leaves those dependencies to the Value.
+                    if (d is DataObjectContainerBase c && (c.FindHere("Value")?.DependencySpecs.Any(s => s.DependencyType == spec.DependencyType) ?? false)) continue;
                     var dep = spec.Create(d, (d.Parent ?? this));
                     if (dep != null) d.Dependencies.Add(dep);
                 }

@@ -59,5 +59,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         EDIT,
         NextButton,
         PreviousButton,
+        DefaultPrevious,
     }
 }

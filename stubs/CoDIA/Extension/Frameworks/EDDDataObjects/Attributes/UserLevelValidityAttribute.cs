@@ -9,6 +9,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         /// <summary>The form that also says whether a device method takes part in the validity (not modelled: the level alone counts).</summary>
         public UserLevelValidityAttribute(long level, string userLevelPath, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode methodValidity) : this(level, userLevelPath) { }
+        /// <summary>A level given as a nullable number (none: level 0).</summary>
+        public UserLevelValidityAttribute(object level, string userLevelPath) : this(System.Convert.ToInt64(level ?? 0), userLevelPath) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }

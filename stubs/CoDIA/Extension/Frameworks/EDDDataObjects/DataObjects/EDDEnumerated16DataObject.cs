@@ -10,6 +10,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated16DataObject(ushort defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
         public EDDEnumerated16DataObject(bool flag, uint value) { StoreValue((ushort)value); }
+        /// <summary>An EDD item by its id and instance (its decorators come from the container's name_Attrs).</summary>
+        public EDDEnumerated16DataObject(ushort itemId, ushort instance) { }
         /// <summary>An enumerated variable whose items come from <paramref name="listProvider"/>.</summary>
         public EDDEnumerated16DataObject(System.Type listProvider) { ListProvider = listProvider; }
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
@@ -19,7 +21,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
         /// <summary>The data object <paramref name="name"/> (its decorators come from the container's name_Attrs).</summary>
         public EDDEnumerated16DataObject(string name) { Name = name; }
+        /// <summary>At a HART index, with the framework's sizes and handling flags (kept out of the stand-in) and, when given,
+        /// its decorators (else the field's own, as for a field the container creates).</summary>
+        public EDDEnumerated16DataObject(long hartIndex, int a, int b, int c, IfInvalid IfValid = IfInvalid.Initialize, IfLocked IfLocked = IfLocked.None, int DatasetAffinity = 0, DataObjectDecoratorAttributeBase[] PossibleAttributes = null)
+            : base(PossibleAttributes == null ? (AttributesProvider)null : () => PossibleAttributes) { }
         /// <summary>The value as an unsigned number.</summary>
         public uint ValueAsUnsignedInt { get { return Value; } }
+        /// <summary>Its range and its items given as values of an enumeration type (texts: the members' names), with its decorators.</summary>
+        public EDDEnumerated16DataObject(ushort min, ushort max, System.Array items, DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { SetEnumItems(global::CoDIA.Extension.EDDDataTypes.List.EnumTypeItems.Of(items, false), null); }
     }
 }

@@ -7,6 +7,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         /// <summary>Bounds given as formulas "value:factor:V(unit parameter)": the value, in the base unit, is the bound
         /// until the dependencies compute it in the unit chosen.</summary>
         public DynamicRangeAttribute(string min, string max) : base(Leading(min), Leading(max)) { }
+        /// <summary>Bounds and the step a value is edited by.</summary>
+        public DynamicRangeAttribute(object min, object max, object step) : this(min, max) { }
         private static object Leading(string formula) { return formula.Split(':')[0]; }
         /// <summary>Bounds the bound dependency may change.</summary>
         public DynamicRangeAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding, float min, float max) : base(min, max) { }

@@ -1,0 +1,97 @@
+// Part 021 (HART device model HA_11_22_0201_FMP5x): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the part's rules and branches
+// those jobs rest on (the written enumeration values, dependencies and menu decorators).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel021
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static DataObjectBase O(string name) { return DeviceModelCommands.Model.Descendants().First(d => d.Name == name); }
+        private static EDDMenuDataObject Menu(string name) { return (EDDMenuDataObject)O(name); }
+        private static string Items(EDDMenuDataObject m) { return string.Concat(Enumerable.Range(0, m.Items.Length).Select(i => m.IsItemValid(i) ? "+" : "-")); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var empty = P("LE_Empty_1");
+            Assert.Equal("Empty calibration (3) = 2 m [0..999.999] at HART index 455",
+                empty.Label + " = " + empty.ValueText + " " + empty.Unit + " [" + empty.RangeMin + ".." + empty.RangeMax + "] at " + empty.ReadAddress);
+            Assert.Equal("Liquid (32957)", P("SB_MediumType_1").ValueText);
+            Assert.Equal("m (1010)", P("SU_Length_1").ValueText);   // written SU_Length_1_Attrs
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.Equal("setupFST_FMP.gif", O("LevelInterfaceSetupPage_1090304753_1852772994_1_Image").ValueText);
+            P("SB_MeasurementMode_1_Local").SetObjectValue("32938");   // interface
+            Assert.Equal("Interface (32938)", P("SB_MeasurementMode_1").ValueText);
+            Assert.Equal("setupinterface.gif", O("LevelInterfaceSetupPage_1090304753_1852772994_1_Image").ValueText);
+            Assert.False(P("SIL_ConfirmSBMediumType_1").IsVisible);   // confirmed in level measurement only
+            P("SU_Length_1").SetObjectValue("1018");
+            Assert.Equal("ft", P("LE_Empty_1").Unit.ToString());
+            var e = Assert.Throws<ConstraintViolationException>(() => P("DISP_Contrast_1").SetObjectValue("90"));
+            Assert.Contains("out of range 20 .. 80", e.Message);
+        }
+
+        [Fact]
+        public void Menus_RootDown_DownloadLists_IdentificationArea()
+        {
+            var root = Menu("OfflineDeviceMenu");
+            Assert.True(root.IsEntryRoot);
+            Assert.Equal("RootOfflineConfigPageWithDeviceImage, Offline_Setup_1852772994_0_1, Offline_Diagnostics_1010250155_0_1, Offline_Expert_962678328_0_1",
+                string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Equal("+---", Items(root));   // until the offline configuration is confirmed
+            P("OfflineConfiguration_DeviceName_Local").SetObjectValue("443");
+            P("OfflineConfiguration_DeviceOutput_Local").SetObjectValue("449");
+            P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
+            Assert.Equal("++++", Items(root));
+            Assert.Equal("Setup", Menu("Offline_Setup_1852772994_0_1").Label.ToString());
+            Assert.Equal("Basic setup", Menu(Menu("Offline_Setup_1852772994_0_1").Items[0].Reference).Label.ToString());
+            Assert.Contains("LE_Empty_1", Menu("Download_Dataset_Restore").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtHartIndices()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 455"] = 5.5f;
+            DeviceModelCommands.Read("LE_Empty_1");
+            Assert.Equal(5.5f, P("LE_Empty_1").ObjectValue);
+            DeviceModelCommands.Write("DISP_Contrast_1", "40");
+            Assert.Equal(40f, System.Convert.ToSingle(DeviceModelCommands.Device.Values["HART index 210"]));
+        }
+
+        [Fact]
+        public void WrittenImageDependencies_CompareWithTheListValues()
+        {
+            var coax = O("ApplicationAdjustments2ICoax_1074385252_100385301_1_UpperMediumFixDC_Instance_1_Image");
+            P("SB_AntennaProbeType_1_Local").SetObjectValue("33302");   // the offline sensor type: EDDEnumerated16.ApplyingMode.Coax
+            Assert.Equal("2_2I_Int_Coax_Partially_DCUpperMedium.gif", coax.ValueText);   // IsAnyObstructions.PartiallyFilled
+            P("SB_TankFullnessProperty_1").SetObjectValue("32919");   // Flooded
+            Assert.Equal("2_2I_Int_Coax_Flooded_DCUpperMedium.gif", coax.ValueText);
+        }
+
+        [Fact]
+        public void WrittenDependencies_LockingStateAndStartUpValue()
+        {
+            Assert.True(P("SB_DebugMode_1").IsDeviceWritable);
+            P("STD_LockingState_1").SetObjectValue("256");   // lock bit 0x0100
+            Assert.False(P("SB_DebugMode_1").IsDeviceWritable);
+            Assert.False(P("CO_PowerOnValue_2").IsVisible);
+            P("CO_PowerOnMode_2").SetObjectValue("33287");   // defined value
+            Assert.True(P("CO_PowerOnValue_2").IsVisible);
+        }
+    }
+}
