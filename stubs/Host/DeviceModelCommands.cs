@@ -41,7 +41,8 @@ namespace Host
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             string name = part;
-            for (var d = new DirectoryInfo(dir); d != null; d = d.Parent)
+            // The part folders lie above the host's folder, or (a copy of the host run elsewhere) above its source.
+            foreach (var d in Ancestors(dir).Concat(Ancestors(SourceFolder())))
             {
                 var folder = d.GetDirectories().FirstOrDefault(f => f.Name == part || f.Name.StartsWith(part + "_"));
                 var project = folder?.GetFiles("*.csproj").FirstOrDefault();
@@ -67,6 +68,9 @@ namespace Host
             Console.WriteLine("loaded " + start.FullName + " (" + Offline.GetType().Name + "): "
                 + Parameters(Offline).Count() + " parameters, " + Offline.Descendants().OfType<EDDMenuDataObject>().Count() + " menus");
         }
+
+        private static IEnumerable<DirectoryInfo> Ancestors(string path) { for (var d = new DirectoryInfo(path); d != null; d = d.Parent) yield return d; }
+        private static string SourceFolder([System.Runtime.CompilerServices.CallerFilePath] string file = "") { return Path.GetDirectoryName(file); }
 
         /// <summary>The parameters: the data objects with a value below the model's Parameters container.</summary>
         public static IEnumerable<DataObjectBase> Parameters(DataObjectContainerBase model)

@@ -1,0 +1,20 @@
+// Copied from part 009 (src/M_M_DIAG_DIA_SIMU_DIA_TETA_List.cs): menu item lists that the offline menus copied from 009 name, internal in 009 (no reference can serve them).
+using CoDIA.Extension.EDDDataTypes.DataObjectTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+ 
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   /// <summary>
+   /// A single telegram test parameter with no status entry after it.
+   /// </summary>
+   class  M_M_DIAG_DIA_SIMU_DIA_TETA_List : IEDDMenuItemsListProvider
+   {
+      public   MenuListItem[] GetList()
+      {
+          return  new MenuListItem[] { new ParameterMenuListItem("P_TST_TELE")};
+      }
+
+   }
+}

@@ -1,0 +1,27 @@
+// Copied from part 009 (src/M_M_EXPERT_M_APP_M_TA_M_TA_ALG_M_TA_EMA_M_EM_M_List.cs): menu item lists that the offline menus copied from 009 name, internal in 009 (no reference can serve them).
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Services.Device;
+using CoDIA.Infrastructure.Context;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DSRM;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Provides the submenu for the M_EM_M entry of the e-mail menu with two parameters, P_EM_M_A1
+    /// and P_EM_M_A2.
+    /// </summary>
+    internal class M_M_EXPERT_M_APP_M_TA_M_TA_ALG_M_TA_EMA_M_EM_M_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] ret = new MenuListItem[2];
+            ret[0] = new ParameterMenuListItem("P_EM_M_A1");
+            ret[1] = new ParameterMenuListItem("P_EM_M_A2");
+            // End of default implementation.
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,86 @@
+// Part 011 (CDI device model CDI_11_2F_0204_MemoM, sessions only; its start written as part 009 has it): each job as the
+// host runs it (Host.DeviceModelCommands creates the part's [Dataset] class and takes its offline session, whose menus are
+// 009's pieces copied into the part's DatasetOfflineMenuContainer; the online session is the part's own, on the device
+// stand-in at the CDI group/id/instance addresses), then the parameter arrays the part's rules read (written from 009).
+extern alias Part011;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel011
+{
+    public class Part011Loaded
+    {
+        public Part011Loaded() { DeviceModelCommands.Load("011"); }
+    }
+
+    public class DeviceModelTests : IClassFixture<Part011Loaded>
+    {
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Offline.Find("Parameters." + name); }
+        private static EDDMenuDataObject Menu(DataObjectContainerBase model, string name) { return model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_StartsFromThePartsDataset_WithParametersAndCdiAddresses()
+        {
+            Assert.IsType<Part011::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM.OfflineDeviceModelDatasetSession>(DeviceModelCommands.Offline);
+            var end = P("P_AO_END[0].Value");
+            Assert.Equal("Endwert = 100 at CDI 34/4/1", end.Label + " = " + end.ValueText + " at " + end.ReadAddress);
+            Assert.Equal("5 [0 .. 12]", P("P_ADM_PW").ValueText + " [" + P("P_ADM_PW").RangeMin + " .. " + P("P_ADM_PW").RangeMax + "]");
+        }
+
+        [Fact]
+        public void ParameterArrays_HoldTheDevicesInstances_WhichThePresetsName()
+        {
+            // 20 analog inputs (the part's own container class), 20 signal kinds (009's class): the getter/setter finds them.
+            Assert.NotNull(P("P_AX_NAME[19].Value"));
+            Assert.Null(P("P_AX_NAME[20].Value"));
+            Assert.Equal("Channel 2", P("P_AX_NAME[1].Value").ValueText);   // preset by the dataset's first run
+            Assert.Equal(13, P("P_AX_SIGNL[19].Value").EnumItems.Length);
+        }
+
+        [Fact]
+        public void Dependencies_FollowTheSlotCard_AndRulesRefuse()
+        {
+            var signal = P("P_AX_SIGNL[4].Value");
+            Assert.False(signal.IsItemValid(1));
+            Assert.Throws<ConstraintViolationException>(() => signal.SetObjectValue("1"));   // current input without an input card
+            P("P_OPT_SLT2").SetObjectValue("1");                                              // universal inputs in slot 2
+            Assert.True(signal.IsItemValid(1));
+            Assert.Throws<ConstraintViolationException>(() => P("P_ADM_PW").SetObjectValue("13"));   // above the range
+            Assert.Throws<ConstraintViolationException>(() => P("P_AO_END[0].Value").SetObjectValue("0"));   // end equal to the start
+        }
+
+        [Fact]
+        public void Menus_FromTheRootMenuDown_UploadDownloadLists_IdentificationArea()
+        {
+            var offline = DeviceModelCommands.Offline;
+            var root = offline.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: P_P_LANG, M_M_SETUP, M_M_DIAG, M_M_EXPERT, M_M_UM, M_FIELDCAR", root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Equal("M_M_SETUP_M_ESETUP", Menu(offline, "M_M_SETUP").Items[3].Reference);
+            Assert.Contains("P_ADM_PW", Menu(offline, "UploadParameterItemsList").Items.Select(i => i.Reference));
+            Assert.Contains("P_ADM_PW", Menu(offline, "DownloadParameterItemsList").Items.Select(i => i.Reference));
+            Assert.Equal(3, Menu(offline, "OfflineIdentificationAreaMenu").Items.Length);
+        }
+
+        [Fact]
+        public void OnlineSession_HasItsMenus_AndReadsAndWritesAtTheCdiAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            var online = DeviceModelCommands.Online;
+            Assert.IsType<Part011::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM.OnlineDeviceModelDatasetSession>(online);
+            Assert.Equal("OnlineDeviceMenu", online.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot).Name);
+            Assert.Equal(3, Menu(online, "OnlineIdentificationAreaMenu").Items.Length);
+            var device = DeviceModelCommands.Device;
+            device.Values["CDI 19/10/0"] = DeviceModelCommands.Find("P_ADM_PW").ConvertValue("8");
+            DeviceModelCommands.Read("P_ADM_PW");
+            Assert.Equal("8", DeviceModelCommands.Find("P_ADM_PW").ValueText);
+            DeviceModelCommands.Write("P_AO_END[0].Value", "16");
+            Assert.Equal("16", device.Values["CDI 34/4/1"].ToString());
+            DeviceModelCommands.Write("P_AO_END[0].Value", "0");   // refused: equal to the start (0)
+            Assert.Equal("16", device.Values["CDI 34/4/1"].ToString());
+        }
+    }
+}
