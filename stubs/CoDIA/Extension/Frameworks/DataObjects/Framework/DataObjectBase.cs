@@ -106,6 +106,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             {
                 if (_enumItems == null && ListProvider != null)
                 {
+                    // A .NET enumeration type as the provider: its members are the items.
+                    if (ListProvider.IsEnum) return _enumItems = global::CoDIA.Extension.EDDDataTypes.List.EnumTypeItems.Of(System.Enum.GetValues(ListProvider), IsBitEnumeration);
                     object p = Activator.CreateInstance(ListProvider, true);
                     _enumItems = (p as IEDDEnumerationListProvider)?.GetList().GetCompleteList()
                         ?? (p as IEDDBitEnumerationListProvider)?.GetList().GetCompleteList();

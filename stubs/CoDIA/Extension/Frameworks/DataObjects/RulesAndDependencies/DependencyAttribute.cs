@@ -55,5 +55,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
         /// <summary>The form that takes the application context first (the context is not needed here).</summary>
         public static DependencyAttribute Create(object context, global::System.Type dependency, string[] paths) { return new DependencyAttribute(dependency, paths); }
+        /// <summary>With the events it runs on given as a number (not modelled: it runs on every change of an argument).</summary>
+        public DependencyAttribute(Type dependencyType, int events, params string[] paths) : this(dependencyType, paths) { }
     }
 }

@@ -9,5 +9,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ConstantEDDBitEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList items) : base(null) { Items = items; }
         public global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList Items { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { base.Apply(target); if (Items != null) target.SetEnumItems(Items.GetCompleteList(), null); }
+        /// <summary>The bits given as a .NET enumeration type and the values of its members (the items are its members).</summary>
+        public ConstantEDDBitEnumeratedListAttribute(global::System.Type enumType, ushort[] bits) : base(enumType) { }
     }
 }

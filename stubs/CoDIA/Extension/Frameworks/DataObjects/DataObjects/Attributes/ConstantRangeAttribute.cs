@@ -9,5 +9,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         public object Min { get; private set; }
         public object Max { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyRange(Min, Max); }
+        /// <summary>The range given as an array (minimum, maximum).</summary>
+        public ConstantRangeAttribute(System.Array range) : this(range.GetValue(0), range.GetValue(1)) { }
     }
 }

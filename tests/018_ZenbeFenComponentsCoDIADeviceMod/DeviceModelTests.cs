@@ -1,0 +1,78 @@
+// Part 018 (PROFIBUS DP device model DP_11_1562_0101_5x4C): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
+// addresses), then the part's own rules those jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel018
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("018"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var unit = P("SU_MassFlow_1");   // built from .NET enumeration values (DeviceModel.DP_11_1562_0101_5x4C.6.cs)
+            Assert.Equal("Mass flow unit at PROFIBUS 52/5 = kg_per_h (32773)", unit.Label + " at " + unit.ReadAddress + " = " + unit.ValueText);
+            Assert.Equal(15, unit.EnumItems.Length);
+            Assert.Equal("PROFIBUS 37/34", P("MDI_ModuleAvailable_4").ReadAddress);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.True(P("MID_SystemFilterCIPDepth_1").IsNotApplicable);
+            P("MID_SystemFilterMode_1").SetObjectValue("940");   // standard filter, CIP on
+            Assert.False(P("MID_SystemFilterCIPDepth_1").IsNotApplicable);
+            P("STD_LockingState_1").SetObjectValue("256");   // hardware locked
+            Assert.False(P("MID_FlowFilter_1").IsDeviceWritable);
+            Assert.Throws<ConstraintViolationException>(() => P("SU_MassFlow_1").SetObjectValue("5"));   // no unit of the list
+        }
+
+        [Fact]
+        public void Menus_RootUploadDownloadListsAndIdentificationArea()
+        {
+            Assert.Equal("Offline_Setup_1121424190_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);
+            Assert.Equal("Offline_AdvancedSetup_1645818079_1121424190_1", Menu("Offline_Setup_1121424190_0_1").Items[6].Reference);
+            Assert.Equal("AnalogInput_Menu_Instance_1", Menu("Upload_Root").Items[32].Reference);
+            Assert.Equal("Download_Dataset_Restore", Menu("Download_Root").Items[0].Reference);
+            Assert.EndsWith("STD_ENPDeviceName_1", Menu("OfflineIdentificationAreaParameters").Items[0].Reference);
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("SU_MassFlow_1", "32770");
+            Assert.Equal((ushort)32770, DeviceModelCommands.Device.Values["PROFIBUS 52/5"]);
+            DeviceModelCommands.Device.Values["PROFIBUS 58/139"] = (ushort)33138;
+            DeviceModelCommands.Read("MID_ConductivityAvailable_1");
+            Assert.Equal((ushort)33138, P("MID_ConductivityAvailable_1").ObjectValue);
+        }
+
+        [Fact]
+        public void MeasuringParameters_ShownBySwitches_LockedByEitherLockingBit()
+        {
+            Assert.True(P("MID_ConductivityCalFactor_1").IsNotApplicable);
+            P("MID_ConductivityAvailable_1").SetObjectValue("33138");   // yes
+            Assert.False(P("MID_ConductivityCalFactor_1").IsNotApplicable);
+            P("MID_DensityMode_1").SetObjectValue("731");   // external density
+            Assert.False(P("MID_InputDensity_1").IsNotApplicable);
+            Assert.True(P("MID_EPDActualValue_1").IsNotApplicable);   // empty pipe detection off
+            P("FLOW_MeasVarMonitoringSelector_1").SetObjectValue("33122");
+            Assert.False(P("MID_EPDActualValue_1").IsNotApplicable);
+            P("STD_LockingState_1").SetObjectValue("512");   // temporarily locked
+            Assert.False(P("MID_GainMode_1").IsDeviceWritable);
+            P("STD_LockingState_1").SetObjectValue("0");
+            Assert.True(P("MID_GainMode_1").IsDeviceWritable);
+        }
+    }
+}
