@@ -1,5 +1,6 @@
 // Host stand-in: joins a device model's ports as a frame would. dm-identify starts the part's static main port
-// (a HART one) on the open online model and runs its device identification against the device stand-in;
+// on the open online model and runs its device identification: a HART port's against the device stand-in, an
+// EtherNet/IP port's on the device that a connection opened through part 001's CIP adapter reached;
 // dm-upload / dm-download create the part's upload/download port and upload the device's values into the offline
 // dataset / download the offline dataset to the device;
 // dm-menu finds there the port's upload/download menus that a part's dataset lacks.
@@ -10,7 +11,11 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Communication;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CIP;
+using CoDIA.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -26,7 +31,7 @@ namespace Host
     {
         public static void Register(Dictionary<string, Action<string[]>> commands)
         {
-            commands["dm-identify"] = a => Console.WriteLine(Identify());
+            commands["dm-identify"] = a => Console.WriteLine(Identify(a));
             commands["dm-upload"] = a => Upload();
             commands["dm-download"] = a => Download();
         }
@@ -36,22 +41,53 @@ namespace Host
             return DeviceModelCommands.Online ?? throw new InvalidOperationException("run dm-online first");
         }
 
-        /// <summary>The outcome of the main port's device identification of the device on the online model.</summary>
-        public static string Identify()
+        /// <summary>
+        /// The outcome of the main port's device identification of the device on the online model (HART), or (EtherNet/IP) of the
+        /// device reached at CIP path cip[0] (1/5 if none); with cip[1..]: vendor id, major.minor revision, product name, such a
+        /// device is put on the CIP network there first.
+        /// </summary>
+        public static string Identify(params string[] cip)
         {
             var online = Online();
             Type type = DeviceModelCommands.Part.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any())
                 ?? throw new InvalidOperationException("the part has no static main port");
-            var port = (HARTDeviceModelStaticMainPortBase)Activator.CreateInstance(type);
+            var port = (MainPortBase)Activator.CreateInstance(type);
             port.Start(new RequiredServices());
-            port.OnlineDeviceModel = online;
-            port.Dataset = DeviceModelCommands.Offline;
-            port.ExplicitDataObjectCommunicationServer = new DeviceReader(online);
             port.MessagingServer = new ConsoleMessages();
+            var hart = port as HARTDeviceModelStaticMainPortBase;
+            var handle = new ConnectionHandle("HART", 1);
+            string device = "";
+            if (hart != null)
+            {
+                hart.OnlineDeviceModel = online;
+                hart.Dataset = DeviceModelCommands.Offline;
+                hart.ExplicitDataObjectCommunicationServer = new DeviceReader(online);
+            }
+            else
+            {
+                var eip = (EthernetIPDeviceModelStaticMainPortBase)port;
+                eip.OnlineDeviceModel = online;
+                eip.Dataset = DeviceModelCommands.Offline;
+                string path = cip.Length > 0 ? cip[0] : "1/5";
+                var adapter = new CipCommands();
+                if (cip.Length > 3)
+                    adapter.Channel.Devices[path] = new CIPDeviceIdentity { vendorID = ushort.Parse(cip[1]), majorRevision = byte.Parse(cip[2].Split('.')[0]),
+                        minorRevision = byte.Parse(cip[2].Split('.')[1]), productName = string.Join(" ", cip.Skip(3)) };
+                AsyncResult open = null;
+                adapter.Client.ResponseReceived += (id, result) => open = open ?? result;
+                adapter.Open(path);
+                CoRoutine.RunPending();
+                var opened = open?.ResponseParameters.OfType<CIPOpenResponseParameters>().FirstOrDefault();
+                if (opened?.Device == null) return "connection at CIP path " + path + ": " + CipCommands.Describe(open?.ResponseCode);
+                eip.ConnectedDevice = opened.Device;
+                handle = adapter.Handle;
+                var identity = opened.Device.CIPDeviceIdentity;
+                device = "device at CIP path " + path + " (vendor " + identity.vendorID + ", " + identity.productName + " " + identity.majorRevision + "." + identity.minorRevision + "): ";
+            }
             var context = new SequenceContext();
-            port.DeviceIdentificationManager.Sequence_DeviceIdentification(context, new ConnectionHandle("HART", 1));
+            (hart?.DeviceIdentificationManager ?? (IDeviceIdentificationManager)port).Sequence_DeviceIdentification(context, handle);
             CoRoutine.RunPending();
-            return "device identification: " + (context.SequenceResult?.ResponseCode ?? CoDIAException.Success).Message;
+            return device + "device identification: " + (context.SequenceResult?.ResponseCode ?? CoDIAException.Success).Message;
         }
 
         /// <summary>Uploads through the part's upload/download port; prints the status traffic and the offline values that changed.</summary>

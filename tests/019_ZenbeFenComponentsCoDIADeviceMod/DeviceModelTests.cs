@@ -1,6 +1,7 @@
 // Part 019 (EtherNet/IP device model EIP_049E_1067_0201_5x4C): each job as the host runs it (Host.DeviceModelCommands
 // loads the part's [Dataset] class and opens its online model on the device stand-in at CIP class/instance/attribute
-// addresses), then the part's own rules those jobs rest on.
+// addresses; its StaticMainPort identifies the device a connection through part 001's CIP adapter reached), then the part's
+// own rules those jobs rest on.
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -54,6 +55,16 @@ namespace Tests.DeviceModel019
             DeviceModelCommands.Device.Values[CableLength] = 20f;
             DeviceModelCommands.Read("MID_CableLength_1");
             Assert.Equal(20f, P("MID_CableLength_1").ObjectValue);
+        }
+
+        [Fact]
+        public void DeviceIdentification_OfTheDeviceReachedThroughTheCipAdapter()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("device at CIP path 1/7 (vendor 1182, Promag 400 2.1): device identification: Success", DeviceModelPortCommands.Identify("1/7", "1182", "2.1", "Promag", "400"));
+            Assert.EndsWith(": Success", DeviceModelPortCommands.Identify("1/7", "1182", "3.0", "Promag", "400"));   // a later major revision, whatever its minor
+            Assert.EndsWith(": Device identification failed", DeviceModelPortCommands.Identify("1/7", "1182", "2.0", "Promag", "400"));   // below 2.1
+            Assert.EndsWith(": Device identification failed", DeviceModelPortCommands.Identify());   // the adapter's memory device at 1/5: vendor 1
         }
 
         [Fact]

@@ -1,10 +1,12 @@
 // Stand-in for the CoDIA framework: runs sequences. A sequence body sends a request with its context's
 // RequestIdentifier and calls WaitForResponse; the service's client answers with ContinueSequence
 // (at once or later), which hands the response to the body or resumes it at the position it gave.
-// A finished sequence is disposed and its SequenceResult resumes its parent (NewChild).
+// A finished sequence is disposed and its SequenceResult resumes its parent (NewChild). A body that throws
+// ExecutionFinishedException has ended (it ran past its last position: resumed after its last step, or broke out).
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 
@@ -43,9 +45,15 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
         internal static void Run(SequenceContext context)
         {
+            bool ended = false;
             try
             {
                 context.ContextInformation.SequenceFunction(context);
+            }
+            catch (ExecutionFinishedException)
+            {
+                // the body ran past its last position: it has ended, with the result it set before
+                ended = true;
             }
             catch (Exception e)
             {
@@ -53,8 +61,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 Finish(context);
                 throw;
             }
-            if (context.Waiting) return;
-            if (context.ExecutionState == SequenceContext.SequenceExecutionState.Initializing)
+            if (!ended && context.Waiting) return;
+            if (!ended && context.ExecutionState == SequenceContext.SequenceExecutionState.Initializing)
             {
                 // A body that only initialized in this step runs on at the next position.
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Running;

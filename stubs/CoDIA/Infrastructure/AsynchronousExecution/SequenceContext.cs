@@ -19,6 +19,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;
         private bool _disposed;
+        private int _resumePosition;
 
         public SequenceContext()
         {
@@ -31,7 +32,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         /// <summary>A context for a sub-sequence of <paramref name="parent"/> (as NewChild).</summary>
         public SequenceContext(SequenceContext parent) : this() { Parent = parent; }
 
-        /// <summary>-1 before the start, 0 on the first run, then the position given to WaitForResponse.</summary>
+        /// <summary>-1 before the start, 0 on the first run, then the position given to WaitForResponse (from the resume on).</summary>
         public int ExecutionPosition { get; internal set; }
         public SequenceExecutionState ExecutionState { get; set; }
         public object[] SequenceParameters { get; internal set; }
@@ -45,8 +46,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         internal SequenceContext Parent { get; private set; }
         internal bool Waiting { get; private set; }
 
-        /// <summary>Part 019: the sequence breaks out at its current position (its result stays as set).</summary>
-        public void BreakPosition() { BreakAfterYield = true; }
+        /// <summary>
+        /// Part 019: the body leaves its current position for good: the steps after it in this pass skip it
+        /// (no step has a case for the position it moves to) and the body ends (ExecutionFinishedException);
+        /// its result stays as set.
+        /// </summary>
+        public void BreakPosition() { ExecutionPosition = int.MaxValue; }
 
         public void PushObject(object value) { _savedObjects.Push(value); }
         public object PopObject() { return _savedObjects.Pop(); }
@@ -57,11 +62,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         /// <summary>
         /// False when the response already arrived (it is then in ExecutionResult and the body goes on);
         /// true when the body must save its state and return: CoRoutine runs it again at
-        /// <paramref name="position"/> once the response arrives.
+        /// <paramref name="position"/> once the response arrives. The rest of this pass still runs at the
+        /// current position (part 019's later steps of the pass switch on it).
         /// </summary>
         public bool WaitForResponse(int position)
         {
-            ExecutionPosition = position;
+            _resumePosition = position;
             if (Direct)
             {
                 // A body called directly (not run by CoRoutine) cannot be resumed: it waits synchronously,
@@ -103,6 +109,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 return;
             }
             Waiting = false;
+            ExecutionPosition = _resumePosition;
             ExecutionResult.Result = result;
             CoRoutine.Run(this);
         }
