@@ -59,16 +59,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // Its only dependency is STD_LockingState_1. It belongs to dataset 35 of the
             // up/download parameter set and carries user level 3.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(599), //MappingOffset_1
-new Attributes.ConstantHelpLinkAttribute(""), //MappingOffset_1
-new Attributes.ConstantFloatDefaultAttribute(7.000000F), //MappingOffset_1
-new DataObjects.Attributes.ConstantRangeAttribute(0.000000F, 120.000000F), //MappingOffset_1
-new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"), //MappingOffset_1
-new Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "795f1655-9c64-0e07-0c04-0c0e04162f2e", @"dB", @"UNIT"), //MappingOffset_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //MappingOffset_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MappingOffset_1_GlobalDep), new string[]{"STD_LockingState_1"}), //MappingOffset_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter), //MappingOffset_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"MappingOffset", "dcf4550a-a95b-6077-8368-818d336f81a0", @"Map offset", @"mapping threshold, sensor dependent"), //MappingOffset_1
-new EDDDataObjects.Attributes.UserLevelAttribute(3), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(7.000000F), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0.000000F, 120.000000F), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "795f1655-9c64-0e07-0c04-0c0e04162f2e", @"dB", @"UNIT"), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MappingOffset_1_GlobalDep), new string[]{"STD_LockingState_1"}), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"MappingOffset", "dcf4550a-a95b-6077-8368-818d336f81a0", @"Map offset", @"mapping threshold, sensor dependent"), //MappingOffset_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3), //MappingOffset_1
 };
 
 
@@ -96,16 +96,16 @@ new EDDDataObjects.Attributes.UserLevelAttribute(3), //MappingOffset_1
             // NotVisibleAttribute yet has its own help page and uses user levels 1 and 2.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(1517), //TankType_1
 new NotVisibleAttribute(), //TankType_1
-new Attributes.ConstantHelpLinkAttribute("SB_TankType_1_1.html"), //TankType_1
-new Attributes.ConstantU16DefaultAttribute(1272), //TankType_1
-new EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(TankType_ENUM16)), //TankType_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //TankType_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TankType_1_GlobalDep), new string[]{"SB_AntennaProbeType_1", "LocalUserLevel", "SB_MediumType_1", "STD_LockingState_1"}), //TankType_1
-new DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000, new string[]{"SB_AdaptFilterConstantMax_1", "SB_AdaptFilterConstantMin_1", "SB_DrainingVelocity_1", "SB_DynFactAt0dBEchoAmpl_1", "SB_EcSmoothingMode_1", "SB_EcStatisticDown_1", "SB_EcStatisticUp_1", "SB_FillingVelocity_1", "SB_FirstEchoMode_1", "SB_InnovationAtFilterConstantMin_1", "SB_LiquidDrainingSpeedRange_1", "SB_LiquidFillingSpeedRange_1", "SB_MedianFilterDelayTime_1", "SB_TargetingMode_1", "SB_TbrThreshold_1"}), //TankType_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TankType_1_OfflineDep), new string[]{"SB_EcStatisticDown_1", "SB_EcStatisticUp_1", "SB_TbrThreshold_1", "SB_FirstEchoMode_1", "SB_EcSmoothingMode_1", "SB_DynFactAt0dBEchoAmpl_1", "SB_LiquidFillingSpeedRange_1", "SB_LiquidDrainingSpeedRange_1", "SB_StatisticWindow_1", "SB_EcStatisticDownOutOfEchoWindow_1", "SB_EcStatisticUpOutOfEchoWindow_1", "SB_FirstLevelRecognitionArea_1", "SB_EmptyDistance_1", "SU_Length_1"}), //TankType_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter), //TankType_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"TankType", "666d6444-9e8e-6f6a-0ee9-1e2ff902e519", @"Tank type", @"no description available"), //TankType_1
-new EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_TankType_1_1.html"), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1272), //TankType_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(TankType_ENUM16)), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TankType_1_GlobalDep), new string[]{"SB_AntennaProbeType_1", "LocalUserLevel", "SB_MediumType_1", "STD_LockingState_1"}), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000, new string[]{"SB_AdaptFilterConstantMax_1", "SB_AdaptFilterConstantMin_1", "SB_DrainingVelocity_1", "SB_DynFactAt0dBEchoAmpl_1", "SB_EcSmoothingMode_1", "SB_EcStatisticDown_1", "SB_EcStatisticUp_1", "SB_FillingVelocity_1", "SB_FirstEchoMode_1", "SB_InnovationAtFilterConstantMin_1", "SB_LiquidDrainingSpeedRange_1", "SB_LiquidFillingSpeedRange_1", "SB_MedianFilterDelayTime_1", "SB_TargetingMode_1", "SB_TbrThreshold_1"}), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TankType_1_OfflineDep), new string[]{"SB_EcStatisticDown_1", "SB_EcStatisticUp_1", "SB_TbrThreshold_1", "SB_FirstEchoMode_1", "SB_EcSmoothingMode_1", "SB_DynFactAt0dBEchoAmpl_1", "SB_LiquidFillingSpeedRange_1", "SB_LiquidDrainingSpeedRange_1", "SB_StatisticWindow_1", "SB_EcStatisticDownOutOfEchoWindow_1", "SB_EcStatisticUpOutOfEchoWindow_1", "SB_FirstLevelRecognitionArea_1", "SB_EmptyDistance_1", "SU_Length_1"}), //TankType_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter), //TankType_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"TankType", "666d6444-9e8e-6f6a-0ee9-1e2ff902e519", @"Tank type", @"no description available"), //TankType_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //TankType_1
 };
 
 
@@ -126,16 +126,16 @@ new EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //TankType_1
             // as Map offset. It sits in dataset 3. Its label text ends with a trailing space,
             // which is part of the resource default as written.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(1594), //EwcMaxValue_1
-new Attributes.ConstantHelpLinkAttribute(""), //EwcMaxValue_1
-new Attributes.ConstantFloatDefaultAttribute(-50.000000F), //EwcMaxValue_1
-new DataObjects.Attributes.ConstantRangeAttribute(-9999.000000F, 9999.000000F), //EwcMaxValue_1
-new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"), //EwcMaxValue_1
-new Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "365f4938-3038-01e3-040e-fa200a252128", @"dB", @"UNIT"), //EwcMaxValue_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //EwcMaxValue_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EwcMaxValue_1_GlobalDep), new string[]{"STD_LockingState_1"}), //EwcMaxValue_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //EwcMaxValue_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"EwcMaxValue", "713d551e-c169-625b-684d-7e816b742a1f", @"Max Value EWC ", @"adder of the envelope weighting curve"), //EwcMaxValue_1
-new EDDDataObjects.Attributes.UserLevelAttribute(3), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(-50.000000F), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-9999.000000F, 9999.000000F), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "365f4938-3038-01e3-040e-fa200a252128", @"dB", @"UNIT"), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EwcMaxValue_1_GlobalDep), new string[]{"STD_LockingState_1"}), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"EwcMaxValue", "713d551e-c169-625b-684d-7e816b742a1f", @"Max Value EWC ", @"adder of the envelope weighting curve"), //EwcMaxValue_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3), //EwcMaxValue_1
 };
 
 
@@ -156,14 +156,14 @@ new EDDDataObjects.Attributes.UserLevelAttribute(3), //EwcMaxValue_1
             // EDDEnumValidationRule would reject the initial value. It sits in dataset 3 with user
             // level 3 and is gated only by the locking state.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(583), //MovingTrackOn_1
-new Attributes.ConstantHelpLinkAttribute(""), //MovingTrackOn_1
-new Attributes.ConstantU16DefaultAttribute(33006), //MovingTrackOn_1
-new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), //MovingTrackOn_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //MovingTrackOn_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MovingTrackOn_1_GlobalDep), new string[]{"STD_LockingState_1"}), //MovingTrackOn_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //MovingTrackOn_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"MovingTrackRecognition", "b3dfb879-11c9-e5f7-dee1-e16779657b90", @"Moving track recognition", @"moving track recognition on/off"), //MovingTrackOn_1
-new EDDDataObjects.Attributes.UserLevelAttribute(3), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33006), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MovingTrackOn_1_GlobalDep), new string[]{"STD_LockingState_1"}), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"MovingTrackRecognition", "b3dfb879-11c9-e5f7-dee1-e16779657b90", @"Moving track recognition", @"moving track recognition on/off"), //MovingTrackOn_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3), //MovingTrackOn_1
 };
 
 
@@ -188,15 +188,15 @@ new EDDDataObjects.Attributes.UserLevelAttribute(3), //MovingTrackOn_1
             return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), //UpperMediumDCValueDrag_1
 new CommunicationConfigHARTAttribute(535, true), //UpperMediumDCValueDrag_1
 new NotVisibleAttribute(), //UpperMediumDCValueDrag_1
-new Attributes.ConstantHelpLinkAttribute("SB_UpperMediumDCValueDrag_1_1.html"), //UpperMediumDCValueDrag_1
-new Attributes.ConstantFloatDefaultAttribute(2.000000F), //UpperMediumDCValueDrag_1
-new DataObjects.Attributes.ConstantRangeAttribute(1.000000F, 100.000000F), //UpperMediumDCValueDrag_1
-new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"), //UpperMediumDCValueDrag_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //UpperMediumDCValueDrag_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UpperMediumDCValueDrag_1_GlobalDep), new string[]{"STD_LockingState_1", "SB_TbrEopOn_1"}), //UpperMediumDCValueDrag_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"CalculatedDCValue", "c2b2c1a6-1800-d8af-beac-afe496e0d288", @"Calculated DC value", @"upper medium dielectric constant value"), //UpperMediumDCValueDrag_1
-new Attributes.ConstantHelpAttribute("DeviceModelResources", @"DC_TT", "9caa4662-b596-526e-764a-695459606f68", @"DC: Dielectric constant", @"upper medium dielectric constant value"), //UpperMediumDCValueDrag_1
-new EDDDataObjects.Attributes.UserLevelAttribute(1, 4), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_UpperMediumDCValueDrag_1_1.html"), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(2.000000F), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(1.000000F, 100.000000F), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UpperMediumDCValueDrag_1_GlobalDep), new string[]{"STD_LockingState_1", "SB_TbrEopOn_1"}), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"CalculatedDCValue", "c2b2c1a6-1800-d8af-beac-afe496e0d288", @"Calculated DC value", @"upper medium dielectric constant value"), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", @"DC_TT", "9caa4662-b596-526e-764a-695459606f68", @"DC: Dielectric constant", @"upper medium dielectric constant value"), //UpperMediumDCValueDrag_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 4), //UpperMediumDCValueDrag_1
 };
 
 
@@ -219,14 +219,14 @@ new EDDDataObjects.Attributes.UserLevelAttribute(1, 4), //UpperMediumDCValueDrag
             // UserLevelAttribute, only UserLevelValidityAttribute(1).
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false), //MultipleEchoPosition_1
 new CommunicationConfigHARTAttribute(1885, true), //MultipleEchoPosition_1
-new Attributes.ConstantHelpLinkAttribute(""), //MultipleEchoPosition_1
-new Attributes.DynamicFloatDefaultAttribute(0.000000F), //MultipleEchoPosition_1
-new EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //MultipleEchoPosition_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //MultipleEchoPosition_1
-new Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "8e8ea172-cd89-3f62-7d49-719b2d204b5c", @"unit", @"UNIT"), //MultipleEchoPosition_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MultipleEchoPosition_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1"}), //MultipleEchoPosition_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"MultipleEchoPosition", "eaccd1b1-f8e5-e4e1-d5cd-b9f3bbc6f305", @"Multiple echo position", @"multiple echo position[mm]"), //MultipleEchoPosition_1
-new EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.000000F), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "8e8ea172-cd89-3f62-7d49-719b2d204b5c", @"unit", @"UNIT"), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MultipleEchoPosition_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1"}), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"MultipleEchoPosition", "eaccd1b1-f8e5-e4e1-d5cd-b9f3bbc6f305", @"Multiple echo position", @"multiple echo position[mm]"), //MultipleEchoPosition_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //MultipleEchoPosition_1
 };
 
 
@@ -248,13 +248,13 @@ new EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //MultipleEchoPosit
             return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), //AcknowledgeAlarm_1
 new CommunicationConfigHARTAttribute(559), //AcknowledgeAlarm_1
 new NotVisibleAttribute(), //AcknowledgeAlarm_1
-new Attributes.ConstantHelpLinkAttribute("SB_AcknowledgeAlarm_1_1.html"), //AcknowledgeAlarm_1
-new Attributes.ConstantU16DefaultAttribute(32979), //AcknowledgeAlarm_1
-new EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)), //AcknowledgeAlarm_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //AcknowledgeAlarm_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AcknowledgeAlarm_1_GlobalDep), new string[]{"SB_InSafetyDistance_1", "STD_LockingState_1"}), //AcknowledgeAlarm_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"AcknowledgeAlarm", "b7dfbc8c-24c2-a4ce-5268-8799697e8884", @"Acknowledge alarm", @"acknowledge of safety distance self holding alarm"), //AcknowledgeAlarm_1
-new EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_AcknowledgeAlarm_1_1.html"), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32979), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AcknowledgeAlarm_1_GlobalDep), new string[]{"SB_InSafetyDistance_1", "STD_LockingState_1"}), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AcknowledgeAlarm", "b7dfbc8c-24c2-a4ce-5268-8799697e8884", @"Acknowledge alarm", @"acknowledge of safety distance self holding alarm"), //AcknowledgeAlarm_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //AcknowledgeAlarm_1
 };
 
 
@@ -277,13 +277,13 @@ new EDDDataObjects.Attributes.UserLevelAttribute(1, 2), //AcknowledgeAlarm_1
             return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), //DebugShortName_1
 new DeviceReadableWritableAttribute(true, false), //DebugShortName_1
 new CommunicationConfigHARTAttribute(1226, true), //DebugShortName_1
-new Attributes.ConstantHelpLinkAttribute(""), //DebugShortName_1
-new Attributes.ConstantStringDefaultAttribute("                "), //DebugShortName_1
-new Attributes.ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"), //DebugShortName_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), //DebugShortName_1
-new EDDDataObjects.Attributes.EDDStringSizeAttribute(16), //DebugShortName_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"DebugShortName", "c1dac89d-7b64-475e-7a72-5f7a6c849b7c", @"Debug short name", @"debug short name"), //DebugShortName_1
-new EDDDataObjects.Attributes.UserLevelValidityAttribute(3), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("                "), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DebugShortName", "c1dac89d-7b64-475e-7a72-5f7a6c849b7c", @"Debug short name", @"debug short name"), //DebugShortName_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3), //DebugShortName_1
 };
 
 
@@ -306,13 +306,13 @@ new EDDDataObjects.Attributes.UserLevelValidityAttribute(3), //DebugShortName_1
             return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), //AbsoluteEchoAmplitude_1
 new DeviceReadableWritableAttribute(true, false), //AbsoluteEchoAmplitude_1
 new CommunicationConfigHARTAttribute(528, true), //AbsoluteEchoAmplitude_1
-new Attributes.ConstantHelpLinkAttribute("SB_AbsoluteEchoAmplitude_1_1.html"), //AbsoluteEchoAmplitude_1
-new Attributes.ConstantFloatDefaultAttribute(0.000000F), //AbsoluteEchoAmplitude_1
-new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"), //AbsoluteEchoAmplitude_1
-new Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "466d5562-9597-866a-746a-4a8347552438", @"dB", @"UNIT"), //AbsoluteEchoAmplitude_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //AbsoluteEchoAmplitude_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"AbsoluteEchoAmplitude", "551fd8bd-1cb0-d7e7-e5a8-e6d4c592ee0b", @"Absolute echo amplitude", @"absolute echo amplitude [mVdB]"), //AbsoluteEchoAmplitude_1
-new EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_AbsoluteEchoAmplitude_1_1.html"), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.000000F), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", "466d5562-9597-866a-746a-4a8347552438", @"dB", @"UNIT"), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AbsoluteEchoAmplitude", "551fd8bd-1cb0-d7e7-e5a8-e6d4c592ee0b", @"Absolute echo amplitude", @"absolute echo amplitude [mVdB]"), //AbsoluteEchoAmplitude_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //AbsoluteEchoAmplitude_1
 };
 
 
@@ -334,16 +334,16 @@ new EDDDataObjects.Attributes.UserLevelValidityAttribute(1), //AbsoluteEchoAmpli
             // in dataset 3 at user level 3.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(1196), //EcAsymDelayDistFarUp_1
 new NotVisibleAttribute(), //EcAsymDelayDistFarUp_1
-new Attributes.ConstantHelpLinkAttribute(""), //EcAsymDelayDistFarUp_1
-new Attributes.DynamicFloatDefaultAttribute(0.000000F), //EcAsymDelayDistFarUp_1
-new DataObjects.Attributes.DynamicRangeAttribute(0.000000F, 32.805119F), //EcAsymDelayDistFarUp_1
-new EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //EcAsymDelayDistFarUp_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //EcAsymDelayDistFarUp_1
-new Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "6b73982d-ce99-3c3a-7d70-6fac02394f5d", @"unit", @"UNIT"), //EcAsymDelayDistFarUp_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcAsymDelayDistFarUp_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}), //EcAsymDelayDistFarUp_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //EcAsymDelayDistFarUp_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"AsymmetricEnvelopeSmoothingFarUp", "334a5228-6339-20e1-5e46-0542abe7e20e", @"Asymmetric envelope smoothing far up", @"smoothing length of increasing curve in far field"), //EcAsymDelayDistFarUp_1
-new EDDDataObjects.Attributes.UserLevelAttribute(3), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.000000F), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.000000F, 32.805119F), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "6b73982d-ce99-3c3a-7d70-6fac02394f5d", @"unit", @"UNIT"), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcAsymDelayDistFarUp_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"AsymmetricEnvelopeSmoothingFarUp", "334a5228-6339-20e1-5e46-0542abe7e20e", @"Asymmetric envelope smoothing far up", @"smoothing length of increasing curve in far field"), //EcAsymDelayDistFarUp_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3), //EcAsymDelayDistFarUp_1
 };
 
 
@@ -364,16 +364,16 @@ new EDDDataObjects.Attributes.UserLevelAttribute(3), //EcAsymDelayDistFarUp_1
             // format changes. Range, default, format and unit all follow SU_Length_1 and
             // SU_DecimalPlacesLength_1. It is in dataset 1.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(1231), //ZeroDistanceCable_1
-new Attributes.ConstantHelpLinkAttribute(""), //ZeroDistanceCable_1
-new Attributes.DynamicFloatDefaultAttribute(0.172000F), //ZeroDistanceCable_1
-new DataObjects.Attributes.DynamicRangeAttribute(0.000000F, 328.080719F), //ZeroDistanceCable_1
-new EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //ZeroDistanceCable_1
-new RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //ZeroDistanceCable_1
-new Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "716c673a-b97a-7573-8b17-334223133d4b", @"unit", @"UNIT"), //ZeroDistanceCable_1
-new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ZeroDistanceCable_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}), //ZeroDistanceCable_1
-new EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), //ZeroDistanceCable_1
-new Attributes.ConstantLabelAttribute("DeviceModelResources", @"CableZeroDistance", "e9be9ba4-2af4-c3a8-d482-6f9475697d82", @"Cable zero distance", @"zero distance from cable"), //ZeroDistanceCable_1
-new EDDDataObjects.Attributes.UserLevelAttribute(3), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.172000F), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.000000F, 328.080719F), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010F), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit", "716c673a-b97a-7573-8b17-334223133d4b", @"unit", @"UNIT"), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ZeroDistanceCable_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"CableZeroDistance", "e9be9ba4-2af4-c3a8-d482-6f9475697d82", @"Cable zero distance", @"zero distance from cable"), //ZeroDistanceCable_1
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3), //ZeroDistanceCable_1
 };
 
 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // that list.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(32888),
                 new DynamicEDDEnumeratedListAttribute(typeof(LanguageSelector_ENUM16)),
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // is shown as active. STD_LicenseCode_1 refreshes this parameter after a write.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(121),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU32DefaultAttribute(0x00000000),
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 // Defines DataObject readability: Readable(true) Writable(false)
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 // Specifies the command, member and offset for a parameter in a HART appliactin
                 new CommunicationConfigHARTAttribute(86),
                 new ConstantHelpLinkAttribute("STD_ENPVersion_1_1.html"),
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // read-only and valid only from user level 3.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(99),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -260,8 +260,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // too. The default 0 means no bit of LockingStates_BIT_ENUM16 is set.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
-                new CommunicationConfigHARTAttribute(communicationMapping: 95, isTransient: true),
+                new DeviceReadableWritableAttribute(true, false),
+                new CommunicationConfigHARTAttribute(95, true),
                 new ConstantHelpLinkAttribute("STD_LockingState_1_1.html"),
                 // Defines the default value for the variable. (Static, to be evaluated at compile time)
                 new ConstantU16DefaultAttribute(0),
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // user level 3.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(123),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // set. It is refreshed after STD_LicenseCode_1 is written.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(118),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU32DefaultAttribute(0x00000000),

@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Simulation level value above",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Enter a level slightly above the switching point.\nThe output current will assume a value corresponding to this level.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Setpoint",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Shows the expected value of the output current.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Read output current",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Measure the output current in the signal line and enter the value into this parameter.\n\nNote:\nThe minimum accuracy of the multimeter should be ±0.1 mA.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Max. tolerated deviation < +/- 2% ",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Checks whether the calculated and measured current coincide within the required accuracy.\nThe result is indicated as 'Passed' or 'Failed'.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Is the output current plausible?",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Confirm if the measured current is plausible.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Function is triggered?",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Confirm that the output current triggers the required safety function.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Distance (9)",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Distance between lower edge of flange or thread and medium surface.",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							false,
 							false,

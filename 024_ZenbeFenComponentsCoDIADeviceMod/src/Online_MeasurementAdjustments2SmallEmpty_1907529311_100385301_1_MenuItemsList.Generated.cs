@@ -31,15 +31,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             {
                 /* 0 */ new ParameterMenuListItem("Local_DummyInvisibleParam_1"),
                 /* 1 */ new ColumnbreakMenuListItem(),
-                /* 2 */ new ImageMenuListItem(attributes: global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, image: new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments2SmallEmpty_1907529311_100385301_1_Image")),
+                /* 2 */ new ImageMenuListItem(global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments2SmallEmpty_1907529311_100385301_1_Image")),
                 /* 3 */ new ColumnbreakMenuListItem(),
                 /* 4 */ new StringMenuListItem(0, 
-                                                       textLabel: new LocalizedString("DeviceModelResources", "FactoryMapForSmallTanks_OH", "10671d46-9788-731a-17ca-94d2d79dbec8", "For vessels smaller than 1m (3.3ft) the factory map stored in the device will be used. Therefore it is not necessary to record a map in the tank or silo.", "Wizard help text"),
-                                                       font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+                                                       new LocalizedString("DeviceModelResources", "FactoryMapForSmallTanks_OH", "10671d46-9788-731a-17ca-94d2d79dbec8", "For vessels smaller than 1m (3.3ft) the factory map stored in the device will be used. Therefore it is not necessary to record a map in the tank or silo.", "Wizard help text"),
+                                                       new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
                 
                 /* 5 */ new StringMenuListItem(0, 
-                                                       textLabel: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
-                                                       font: new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
+                                                       new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699", " ", " "),
+                                                       new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
                 
             };
         }

@@ -25,26 +25,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 {
                     new ParameterMenuListItem("SIL_ReadBackLEFull_1"),
                     new ColumnbreakMenuListItem(),
-                    new ImageMenuListItem(item: "SILFullConfirm_174684624_1042222900_1_Image", relative: false, attributes: MenuListItemAttribute.NoSave),
+                    new ImageMenuListItem("SILFullConfirm_174684624_1042222900_1_Image", false, MenuListItemAttribute.NoSave),
                     new ColumnbreakMenuListItem(),
                     new StringMenuListItem(
-                        layoutIndex: 0,
-                        value: new LocalizedString("DeviceModelResources",
+                        0,
+                        new LocalizedString("DeviceModelResources",
                                                    "SILConfirm_OH",
                                                    "3d8d9272-b998-3f22-f8df-ddf31910ed17",
                                                    "Check the value of the parameter." + "\n\n" +
                                                                        "Click 'Confirm' if the displayed value is correct.\n" + "\n" +
                                                                        "Click 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case." + "\n",
                                                    "Wizard help text"),
-                        fontStyle: new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                        new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
                     new StringMenuListItem(
-                        layoutIndex: 0,
-                        value: new LocalizedString("DeviceModelResources",
+                        0,
+                        new LocalizedString("DeviceModelResources",
                                                    "WizardEmptyLine",
                                                    "131d1e18-3f2a-11fa-8d87-9bd9a9b3b699",
                                                    " ",
                                                    " "),
-                        fontStyle: new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                        new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
                 };
         }
 

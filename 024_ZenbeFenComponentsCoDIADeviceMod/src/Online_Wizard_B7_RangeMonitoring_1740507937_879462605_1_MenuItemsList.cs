@@ -60,9 +60,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                      0,
                      new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"TestProcedureXRangeMonitoring_B", @"45101220-5743-fe09-e3b0-cc00fce2c4b2", @"Test procedure B - Range monitoring", "Wizard help text"),
                      new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
-                         isBold: true, isUnderline: false, isItalic: false, widthInPercentage: 200d,
-                         textColor: Color.FromArgb(0,89,122),
-                         bgColor: Color.Empty)
+                         true, false, false, 200d,
+                         Color.FromArgb(0,89,122),
+                         Color.Empty)
                  ),
                  new global::CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(
                      0

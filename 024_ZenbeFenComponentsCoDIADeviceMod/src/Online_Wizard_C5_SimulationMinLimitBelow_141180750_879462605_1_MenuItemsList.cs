@@ -24,15 +24,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // exactly.
             return new MenuListItem[]
                 {
-                    new ImageMenuListItem(item: "C5_SimulationMinLimitBelow_141180750_879462605_1_Progress_Image", relative: false, attributes: MenuListItemAttribute.NoSave),
+                    new ImageMenuListItem("C5_SimulationMinLimitBelow_141180750_879462605_1_Progress_Image", false, MenuListItemAttribute.NoSave),
                     new StringMenuListItem(
-                        layoutIndex: 0,
-                        value: new LocalizedString("DeviceModelResources",
+                        0,
+                        new LocalizedString("DeviceModelResources",
                                                    "TestProcedureXMINMonitoring_C",
                                                    "faeb28f5-7284-523c-3d04-13232e22e5d1",
                                                    "Test procedure C - MIN monitoring",
                                                    "Wizard help text"),
-                        fontStyle: new Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+                        new Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
                     new RowbreakMenuListItem(),
                     new MenuMenuListItem("Online_C5_SimulationMinLimitBelow_141180750_879462605_1"),
                 };

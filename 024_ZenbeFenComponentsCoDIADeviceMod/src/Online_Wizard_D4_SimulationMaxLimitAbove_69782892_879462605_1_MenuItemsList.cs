@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							"Test procedure D - MAX monitoring",
 							"Wizard help text"
 						),
-						new EDDDataTypes.Font
+						new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
 						(
 							true,
 							false,
