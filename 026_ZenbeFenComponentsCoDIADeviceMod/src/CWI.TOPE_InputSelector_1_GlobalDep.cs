@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// earlier run left behind. Items this method never names keep whatever validity they already
     /// had: 8 to 39, 65 to 71, 287 to 290, and everything above 323.
     /// </summary>
-    public class TOPE_InputSelector_1_GlobalDep : AttributeDependency
+    public partial class TOPE_InputSelector_1_GlobalDep : AttributeDependency
     {
         /// <summary>
         /// Runs in one pass. It sets writability and then checks the Handling attribute. Next it

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	/// Holds no state, so the result depends only on the two arguments and one instance can be
 	/// reused for any number of calls.
 	/// </summary>
-	public class ConvertUnits
+	public partial class ConvertUnits
 	{
 		/// <summary>
 		/// Converts param from the unit given by UnitsIndex to its base unit as param × multiplier

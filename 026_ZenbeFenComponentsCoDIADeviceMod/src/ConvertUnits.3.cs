@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	/// <summary>
 	///	UnitConversionClass
 	///</summary>
-	public class ConvertUnits
+	public partial class ConvertUnits
 	{
 		/// <summary>
 		/// Convert Units Length to Si default

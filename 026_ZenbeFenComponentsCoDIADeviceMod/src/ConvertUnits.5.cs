@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// param / factor + offset. Because the measured value is divided by the factor, a factor below
     /// 1 enlarges the value and a factor above 1 shrinks it.
     /// </summary>
-    public class ConvertUnits
+    public partial class ConvertUnits
     {
 
         #region ConvertUnitsToActual_UnitsIndexGP

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 /// the size of one target unit expressed in the base unit, so a factor of 0.3048 turns metres into
 /// feet.
 /// </summary>
-public class ConvertUnits
+public partial class ConvertUnits
 {
     /// <summary>
     /// Length is taken in metres. For example, 3.048 m with code 1018 gives 3.048 / 0.3048 = 10.

@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	/// zero reading. Arithmetic is in float: very large inputs overflow to Infinity without an
 	/// exception, and NaN passes through only for listed codes.
 	/// </summary>
-	public class ConvertUnits
+	public partial class ConvertUnits
 	{
 		public float ConvertUnitsToBase_Acceleration(float param, ushort Acceleration)
 		{

@@ -14,13 +14,13 @@ using CoDIA.Frameworks.DeviceApplicationModules.EDD.DeviceModelBuilder;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
-	public partial class DatasetMasterOnlineMenuContainer: Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
+	public partial class DatasetMasterOnlineMenuContainer: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
 	{
 		///<summary>                                        
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_9_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_9_Attrs()
 		{
 			// Slot 9 of the 'NMT device config' container family; slots 10 through 15 below differ
 			// only in the numeric suffix. The dynamic item list must be re-evaluated whenever
@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// this method (_9). Copying a slot without updating every suffix would make this menu
 			// react to another slot's parameters. The two flag arrays each hold exactly two
 			// entries, true then false.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -47,12 +47,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_10_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_10_Attrs()
 		{
 			// Same layout as slot 9, bound to slot 10. The item-list type, the dependency type and
 			// both dependency paths must all end in _10. The label key and its resource id are
 			// shared across slots 9 to 15, so every slot shows the same text.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -71,11 +71,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_11_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_11_Attrs()
 		{
 			// Slot 11 of the same family. Its item list, dependency type and dependency paths all
 			// use the _11 suffix.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -94,11 +94,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_12_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_12_Attrs()
 		{
 			// Slot 12 of the same family. Its item list, dependency type and dependency paths all
 			// use the _12 suffix.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -117,11 +117,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_13_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_13_Attrs()
 		{
 			// Slot 13 of the same family. Its item list, dependency type and dependency paths all
 			// use the _13 suffix.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -140,11 +140,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_14_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_14_Attrs()
 		{
 			// Slot 14 of the same family. Its item list, dependency type and dependency paths all
 			// use the _14 suffix.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -163,11 +163,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'NMT device config' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_15_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_582606267_1919768670_15_Attrs()
 		{
 			// Slot 15 of the same family. Its item list, dependency type and dependency paths all
 			// use the _15 suffix.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Sensor module' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorModuleDiagnostic_583281020_1967273462_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorModuleDiagnostic_583281020_1967273462_1_Attrs()
 		{
 			// The sensor-module container is the only one here gated at user level 3 instead of 1,
 			// against the same local user-level parameter. Its item list is dynamic and rebuilt
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// three entries that are all false by C# default, unlike the explicit { true, false }
 			// pairs on the NMT containers. If the item list changes length, these arrays may need
 			// resizing to match.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -213,12 +213,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Page 1' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_DigitalA34_583701733_1964550233_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_DigitalA34_583701733_1964550233_1_Attrs()
 		{
 			// This 'Page 1' panel has a constant item list and no dependency. Its label id differs
 			// from the CICommon pages, even though the resource key "Page1" and the fallback text
 			// are the same.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -236,13 +236,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'SIL/WHG confirmation' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILReenterCode_587439812_2132258767_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILReenterCode_587439812_2132258767_1_Attrs()
 		{
 			// This is the only menu here that is a Dialog and carries NotPrintableAttribute, which
 			// leaves it out of printed output. Its item list is constant, so no
 			// DependencyAttribute is needed. The style, access and label values still follow the
 			// same order as the other menus.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -261,12 +261,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Page 1' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CICommon_589087942_290119959_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CICommon_589087942_290119959_1_Attrs()
 		{
 			// Panel page whose label resource id is the same as the one in the next method. The
 			// two CICommon pages therefore resolve to one shared "Page 1" text entry. Changing the
 			// id in only one of them would split that entry.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -284,11 +284,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Page 1' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CICommon_589087942_290119959_2_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CICommon_589087942_290119959_2_Attrs()
 		{
 			// Second CICommon panel, the partner of the one above. It has the same label id but
 			// its own item-list type (_2).
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -306,11 +306,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Page 1' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTElementTempExpert_591373409_938653975_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTElementTempExpert_591373409_938653975_1_Attrs()
 		{
 			// This panel reuses the "Page1" key with yet another resource id. Its item list is
 			// constant, so the page contents never change at runtime.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),
@@ -328,11 +328,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		///'Element temperature' container creation
 		///</summary><remarks/>                                                                                              
 
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTElementTempOperation_593748825_1281763461_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NMTElementTempOperation_593748825_1281763461_1_Attrs()
 		{
 			// Unlike the NMT device-config containers, this container's item list is constant, so
 			// it has no DependencyAttribute. It is visible from user level 1.
-			return new Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
 				// Constraints
 				new EDDMenuConstraintAttribute(),

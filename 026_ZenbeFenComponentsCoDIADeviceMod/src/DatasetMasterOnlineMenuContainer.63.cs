@@ -307,12 +307,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			};
 		}
-
-		/// <summary>
-		/// This is a dotted parameter path kept as one shared literal, so every use spells it the
-		/// same way. It is static readonly, not const, so the value is not copied into other
-		/// assemblies at compile time.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 	}
 }

@@ -71,15 +71,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	
 	{ 
-		private static readonly string _String_UpDownloadDatasetParameter;
-		public EDDI32DataObject LocalUserLevel;
 			private static DataObjectDecoratorAttributeBase[] HD_NMTElementInterval_15_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[12] { new CommunicationConfigHARTAttribute(3140, 14), new NotVisibleAttribute(), new ConstantHelpLinkAttribute("HD_NMTElementInterval_15_1.html"), new DynamicFloatDefaultAttribute(0f), new DynamicRangeAttribute(-3.0E+38f, 3.0E+38f), new DynamicEDDEditDisplayFormatAttribute(@"6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f), new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", "a37c5d4d-6162-6279-766d-8e282c44415b", @"unit", @"UNIT"),
 	new DependencyAttribute(typeof(HD_NMTElementInterval_15_GlobalDep), new string[] { "SU_DecimalPlacesLength_1","HD_DeviceType_15","SU_Length_1","HD_NMTConfigureDevice_15","HD_NMTIntervalKind_15","STD_LockingState_1"}), new ConstantLabelAttribute(@"DeviceModelResources", "NMTElementInterval", "ededb6be-35b9-c5be-7ea9-e0dbb3656e6f", @"Element interval", "no description available"), new ConstantHelpAttribute(@"DeviceModelResources", @"NMTElementInterval_TT", "eebfc8e3-e3e8-c572-b6d0-c2ddb2b4c898", @"Shows the distance between the temperature elements used if kind of interval parameter is set to even.", "no description available"), new UserLevelAttribute(1, 2)
 				};
 			}
-		public EDDStringASCIIDataObject HD_ValueQVName_1;
 			private static DataObjectDecoratorAttributeBase[] HD_ValueSVunit_15_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[10] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute(2856, 14, true), new ConstantHelpLinkAttribute(""), new ConstantU16DefaultAttribute(1997), new DynamicEDDEnumeratedListAttribute(typeof(UnitsIndex_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(HD_ValueSVunit_15_GlobalDep), new string[] { "LocalUserLevel"}), new RefreshParametersAttribute(new string[] { "HD_ValueSV_15"})
@@ -92,21 +89,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				return new DataObjectDecoratorAttributeBase[10] { new CommunicationConfigHARTAttribute(3141, 14), new NotVisibleAttribute(), new ConstantHelpLinkAttribute("HD_NMTIntervalKind_15_1.html"), new ConstantU16DefaultAttribute(2748), new ConstantEDDEnumeratedListAttribute(typeof(NMTIntervalKind_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(HD_NMTIntervalKind_15_GlobalDep), new string[] { "HD_DeviceType_15","HD_NMTConfigureDevice_15","STD_LockingState_1"}), new ConstantLabelAttribute(@"DeviceModelResources", "NMTIntervalKind", "dbd6c68d-13ae-844a-3a51-6e6d758d7b98", @"Kind of interval", "no description available"), new ConstantHelpAttribute(@"DeviceModelResources", "NMTIntervalKind_TT", "d7cf97c1-d8a7-b082-b25e-549f7b6d9d86", @"Even: first position bottom point + element interval for every next element.Not even: position of elements can be set manually.", "no description available"), new UserLevelAttribute(1, 2)
 				};
 			}
-		public EDDEnumerated16DataObject HD_DeviceClass_15;
 		public EDDEnumerated16DataObject HD_ValueQVunit_15;
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_15;
-		public EDDFloatDataObject HD_ValueSV_15;
 		public EDDStringASCIIDataObject HD_ValueQVName_15;
 			private static DataObjectDecoratorAttributeBase[] HD_NMTOutputAtError_15_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[10] { new CommunicationConfigHARTAttribute(2968, 14), new NotVisibleAttribute(), new ConstantHelpLinkAttribute("HD_NMTOutputAtError_15_1.html"), new ConstantU16DefaultAttribute(33004), new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(HD_NMTOutputAtError_15_GlobalDep), new string[] { "HD_NMTConfigureDevice_15","STD_LockingState_1"}), new ConstantLabelAttribute(@"DeviceModelResources", "NMTOutputAtError", "d4f29fc1-02e0-8e8f-c359-6783598c6a9e", @"Output at error", "no description available"), new ConstantHelpAttribute(@"DeviceModelResources", "NMTOutputAtError_TT", "f3a8cbb0-0bb1-96b7-c5ab-be837a5ca37f", @"Off -> Defective element will not be used in average calculation.On -> Defective element generate error at output value.", "no description available"), new UserLevelAttribute(1, 2)
 				};
 			}
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 			private static DataObjectDecoratorAttributeBase[] HD_NMTLastDiagnostic_15_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[7] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute(3139, 14), new ConstantHelpLinkAttribute("HD_NMTLastDiagnostic_15_1.html"), new ConstraintAttribute(typeof(U8MinMaxRule)), new ConstantLabelAttribute(@"DeviceModelResources", "LastDiagnostic", "e9e2cdc1-27e6-b37f-2456-65944c805a8a", @"Last diagnostic", "no description available"), new ConstantHelpAttribute(@"DeviceModelResources", @"NMTLastDiagnostic_TT", "c0d1bdc9-0bdc-968c-ccba-c6ab9a6999a7", @"Shows the previous diagnostic code of NMT. Check NMT manual for details.", "no description available"), new UserLevelValidityAttribute(1)
@@ -117,8 +106,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				return new DataObjectDecoratorAttributeBase[8] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute(3194, 14), new ConstantHelpLinkAttribute(""), new ConstantU16DefaultAttribute(742), new ConstantEDDEnumeratedListAttribute(typeof(HartDeviceClass_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute(@"DeviceModelResources", "DeviceClass", "793d213d-8e6a-7976-6f5e-4e6e62779b2d", @"Device class", "Internal  DeviceClass  parameter is used for the visibility of the parameters and menu items of the device."), new UserLevelValidityAttribute(1)
 				};
 			}
-		public EDDU16DataObject HD_DeviceType_15;
-		public EDDEnumerated16DataObject HD_OperatingMode_15;
 			private static DataObjectDecoratorAttributeBase[] HD_NMTReference0_15_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[13] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute(3137, 14), new NotVisibleAttribute(), new ConstantHelpLinkAttribute("HD_NMTReference0_15_1.html"), new DynamicFloatDefaultAttribute(0f), new DynamicEDDEditDisplayFormatAttribute(@"6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05f), new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", "425a665c-a69a-241c-351b-344223df1bf9", @"unit", @"UNIT"), new DependencyAttribute(typeof(HD_NMTReference0_15_GlobalDep), new string[] { "SU_DecimalPlacesTemperature_1","HD_DeviceType_15","SU_Temperature_1"}), new ConstantLabelAttribute(@"DeviceModelResources", "Reference0", "7f3c4b0f-7f6e-3d50-5b60-7e89756b884d", @"Reference 0", "no description available"), new ConstantHelpAttribute(@"DeviceModelResources", @"NMTReference0_TT", "a2847882-ec5c-3f3d-5a61-7196687a908d", @"Shows the temperature of internal reference element 0.", "no description available"), new UserLevelValidityAttribute(1)

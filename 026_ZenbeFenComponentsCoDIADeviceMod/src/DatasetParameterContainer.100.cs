@@ -29,43 +29,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	{
 		#region DataObject Definition
 
-		/// <summary>
-		/// Name source for the SV dependency list. The SV label itself comes from HD_ValueSVName_8.
-		/// </summary>
-		public EDDStringASCIIDataObject HD_ValueSVName_1;
-
 		public EDDEnumerated16DataObject HD_ValueSVunit_8;
-
-		public EDDEnumerated16DataObject HD_DeviceClass_8;
 
 		public EDDU16DataObject HD_NMTSoftwareVersion_8;
 
 		public EDDStringASCIIDataObject HD_ValueSVName_8;
-
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_8;
-
-		public EDDU16DataObject HD_DeviceType_8;
-
-		public EDDEnumerated16DataObject HD_OperatingMode_8;
-
-		/// <summary>
-		/// Bit-enumerated locking state. Almost every writable parameter here lists it as a
-		/// dependency, so changing it re-evaluates their access.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// Decimal-place and unit selectors, listed by name in the dependency arrays. Renaming a
-		/// field breaks the string references silently, because they are not checked at compile
-		/// time.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 
         /// <summary>

@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         
         /// <summary>
-        /// Read by the dependency rules of HD_ValuePVunit_9, HD_OutputSelectorDensity_9 and other
-        /// parameters here that list "LocalUserLevel" by name, so renaming this field breaks those
-        /// string references.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// Named as a dependency of HD_ValueLevel_8, whose unit and format follow which value this
         /// selector routes to the level output.
         /// </summary>
@@ -66,26 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDFloatDataObject HD_ValuePV_13;
         
         public EDDFloatDataObject HD_ValuePV_14;
-        
-        public EDDFloatDataObject HD_ValuePV_15;
-        
-        /// <summary>
-        /// Listed as a dependency of the writable parameters HD_OutputSelectorDensity_9 and
-        /// HD_NMTZeroAdjust_9, and not of the read-only ones.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// The decimal-place and unit selectors below are referenced by name as strings in
-        /// DependencyAttribute lists, so their field names must stay in step with those strings.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Read-only (readable, not writable) and hidden, with its unit and format left to

@@ -15,10 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// ID of the local user level.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Property for the Block enable 1 data object.
@@ -64,11 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// Property for the HD_BlockEnable_8 data object.
         /// </summary>
         public EDDEnumerated16DataObject HD_BlockEnable_8;
-
-        /// <summary>
-        /// Property for the HD_DeviceClass_9 data object.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_9;
 
         /// <summary>
         /// Property for the HD_BlockEnable_9 data object.
@@ -129,31 +120,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// Property for the HD_BlockEnable_15 data object.
         /// </summary>
         public EDDEnumerated16DataObject HD_BlockEnable_15;
-
-        /// <summary>
-        /// Property for the STD_LockingState_1 data object.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Property for the SU_DecimalPlacesTemperature_1 data object.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        /// <summary>
-        /// Property for the SU_Temperature_1 data object.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
-        /// Property for the SU_DecimalPlacesLength_1 data object.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
-        /// Property for the SU_Length_1 data object.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Helper function for the HD_NMTReference0_9_1 data object container attributes.

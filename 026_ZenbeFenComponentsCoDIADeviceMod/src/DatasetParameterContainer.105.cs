@@ -24,7 +24,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes; 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.TypeDefinitions.HARTBasicDataObjects; 
-using Component = CoDIA.Extension.Frameworks.DataObjects.Catalog.Component;
+using Component = global::CoDIA.Extension.Frameworks.DataObjects.Catalog.Component;
 using CoDIA.Extension.Frameworks.EDDObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Cos;

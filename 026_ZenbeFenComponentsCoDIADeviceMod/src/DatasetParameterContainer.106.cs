@@ -22,26 +22,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Container Parameter Definitions
-        public EDDI32DataObject LocalUserLevel;
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
         public EDDEnumerated16DataObject HD_ValueSVunit_9;
-        public EDDEnumerated16DataObject HD_DeviceClass_9;
-        public EDDU16DataObject HD_NMTSoftwareVersion_9;
         public EDDStringASCIIDataObject HD_ValueSVName_9;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_9;
-        public EDDU16DataObject HD_DeviceType_9;
         public EDDFloatDataObject HD_ValueTV_9;
-        public EDDEnumerated16DataObject HD_OperatingMode_9;
-        public EDDFloatDataObject HD_ValueTV_10;
-        public EDDFloatDataObject HD_ValueTV_11;
-        public EDDFloatDataObject HD_ValueTV_12;
-        public EDDFloatDataObject HD_ValueTV_13;
-        public EDDFloatDataObject HD_ValueTV_14;
-        public EDDFloatDataObject HD_ValueTV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion Container Parameter Definitions
 
         #region Container dataobject Attribute definitions

@@ -13,20 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	#region Dataset definition part
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDI32DataObject						LocalUserLevel;
 		public EDDEnumerated16DataObject			HD_OutputSelectorVaporTemp_9;
-		public EDDU16DataObject						HD_DeviceType_9;
-		public EDDFloatDataObject					HD_ValuePV_10;
-		public EDDEnumerated16DataObject			HD_DeviceClass_10;
 		public EDDEnumerated16DataObject			HD_NMTZeroAdjustUnit_10;
-		public EDDFloatDataObject					HD_ValuePV_11;
-		public EDDFloatDataObject					HD_ValuePV_12;
-		public EDDFloatDataObject					HD_ValuePV_13;
-		public EDDFloatDataObject					HD_ValuePV_14;
-		public EDDFloatDataObject					HD_ValuePV_15;
-		public EDDBitEnumerated16DataObject			STD_LockingState_1;
-		public EDDEnumerated16DataObject			SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject			SU_Temperature_1;
 		
 		/// <summary>
 		/// Entries in each attribute array are filled by fixed index, so the array length must

@@ -4,18 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         
         /// <summary>
-        /// Read as an input by the HART unit rule of HD_ValueSVunit_10, so changes to the local
-        /// user level reach that rule.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        /// Listed as a dependency of HD_ValuePV_10. The label of HD_ValuePV_10 is read from
-        /// HD_ValuePVName_10.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValuePVName_1;
-        
-        /// <summary>
         /// Input to the rule of HD_ValuePV_10 together with HD_DeviceType_10 and HD_ValuePVName_1.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_ValuePVunit_10;
@@ -33,49 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OutputSelectorTemperature_10;
         
         /// <summary>
-        /// Listed as a dependency by every NMT element parameter below, except the last-diagnostic
-        /// value.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_10;
-        
-        /// <summary>
         /// HD_ValueSV_10 to HD_ValueSV_15 are refreshed when HD_ValueSVunit_10 changes. A new SV
         /// field must be added to that refresh list, or it keeps showing values in the old unit.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_10;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_10;
-        
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_11;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_12;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_13;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_14;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueSV_15;
-        
-        /// <summary>
-        /// Locking state input for the NMT parameters: total element count, element short, element
-        /// interval, interval kind and output at error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Temperature decimal places. Only parameters with a dynamic display format list it, so
-        /// their shown precision can follow it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        
-        /// <summary>
-        /// Length counterpart of the temperature decimal places. Only the element interval uses it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share or alter

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         
         #region DataObjects LocalUserLevel
 		
-		/// <summary>
-		/// Local user level. AIO_Calibration_1 and AIO_InputExtCalibration_1 name it in their
-		/// dependency lists, so renaming this field also requires updating those strings.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		
         #endregion
         
         #region DataObjects AIO_Calibration_1
@@ -169,11 +163,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         #endregion
         
         #region DataObjects AIO_CurrentMode_1
-		
-		///<summary>
-        /// Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc.
-        /// </summary>
-		public EDDEnumerated16DataObject AIO_CurrentMode_1;
 		
 		#region Attributes AIO_CurrentMode_1
 		/// <summary>
@@ -339,31 +328,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         
         #region DataObjects AIO_OperatingMode_1
 		
-		///<summary>
-        /// Mode of operation for current output 1.
-        /// </summary>
-		public EDDEnumerated16DataObject AIO_OperatingMode_1;
-		
         #endregion
         
         #region DataObjects STD_SWOptionActiveOverview_1
 		
-		///<summary>
-        /// The selected options Active state is not identical with the code inside the Solid-state relays, because missing options have to be controlled. If all options which are in active state are deleted, the software changes into its "basic state". In that case the software controls only the basic state options and throws away all other. (Basic state options have no option code.)
-        /// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		
         #endregion
         
         #region DataObjects STD_LockingState_1
-		
-		///<summary>
-        /// If this parameter is set to 'Locked', the device cannot accept configuration data. To unlock, an qualified user has to set this parameter to '(1)Unlocked'.
-        ///          A summary of the locks set in the bit enumerated status.
-        ///          Locked by 'HandHeldOperational HART address'means the device is locked by a HHT configurator.
-        ///          Locked by 'AnyOperational HART address' means the device is locked by a HART Master.
-        /// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
         #endregion
         
@@ -391,11 +362,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         #endregion
         
         #region DataObjects SU_Current_1
-		
-		///<summary>
-        /// Uncorrected output current. Applies if no fault or simulation is present.
-        /// </summary>
-		public EDDEnumerated16DataObject SU_Current_1;
 		
         #endregion
         

@@ -18,15 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// DatasetParameterName LocalUserLevel
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Gets HD_ValueSVName_1
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
 
         /// <summary>
         /// Gets HD_ValueSVunit_10
@@ -72,46 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// Gets HD_ValueTV_11
         /// </summary>
         public EDDFloatDataObject HD_ValueTV_11;
-
-        /// <summary>
-        /// Gets HD_ValueTV_12
-        /// </summary>
-        public EDDFloatDataObject HD_ValueTV_12;
-
-        /// <summary>
-        /// Gets HD_ValueTV_13
-        /// </summary>
-        public EDDFloatDataObject HD_ValueTV_13;
-
-        /// <summary>
-        /// Gets HD_ValueTV_14
-        /// </summary>
-        public EDDFloatDataObject HD_ValueTV_14;
-
-        /// <summary>
-        /// Gets HD_ValueTV_15
-        /// </summary>
-        public EDDFloatDataObject HD_ValueTV_15;
-
-        /// <summary>
-        /// DatasetParameterName STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// DatasetParameterName SU_DecimalPlacesTemperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        /// <summary>
-        /// DatasetParameterName SU_Temperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
-        /// DatasetParameterName SU_Length_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region Attributes
 #pragma warning disable S103

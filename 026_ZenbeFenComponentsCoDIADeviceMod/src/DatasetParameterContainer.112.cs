@@ -19,50 +19,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     // Defines the EDD parameters
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The user level is held locally. The pressure selector depends on it to decide access.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDStringASCIIDataObject HD_ValueTVName_1;
 
         public EDDEnumerated16DataObject HD_OutputSelectorDensity_10;
 
-        public EDDEnumerated16DataObject HD_DeviceClass_10;
-
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_10;
-
-        public EDDU16DataObject HD_NMTSoftwareVersion_10;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_10;
-
-        public EDDU16DataObject HD_DeviceType_10;
 
         public EDDEnumerated16DataObject HD_ValueTVunit_10;
 
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_10;
 
-        public EDDEnumerated16DataObject HD_OperatingMode_10;
-
         public EDDStringASCIIDataObject HD_ValueTVName_10;
-
-        /// <summary>
-        /// Bit-enumerated locking state. The pressure selector, the operating mode and the access
-        /// code all list it as a dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_Density_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Returns all attributes of  variable HD_OutputSelectorPressure_10 in one container.

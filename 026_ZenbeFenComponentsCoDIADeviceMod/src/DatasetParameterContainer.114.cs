@@ -14,35 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
 		// declarations of the data objects -------------------------------------------------------
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDEnumerated16DataObject HD_NMTIntervalKind_11;
 		
 		public EDDEnumerated16DataObject HD_OutputSelectorTemperature_11;
-		
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_11;
-		
-		public EDDFloatDataObject HD_ValueSV_11;
-		
-		public EDDU16DataObject HD_DeviceType_11;
-		
-		public EDDFloatDataObject HD_ValueSV_12;
-		
-		public EDDFloatDataObject HD_ValueSV_13;
-		
-		public EDDFloatDataObject HD_ValueSV_14;
-		
-		public EDDFloatDataObject HD_ValueSV_15;
-		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// Each *_Attrs method builds the decorator set for one parameter; the array size must

@@ -17,89 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     /// <para xml:lang="de">DatasetParameterContainer</para>
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// <para>LocalUserLevel</para>
-        /// <para xml:lang="de">LocalUserLevel</para>
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_1</para>
-        /// <para xml:lang="de">HD_BlockEnable_1</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_1;
-        
-        /// <summary>
-        /// <para>HD_ValueQVName_1</para>
-        /// <para xml:lang="de">HD_ValueQVName_1</para>
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueQVName_1;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_2</para>
-        /// <para xml:lang="de">HD_BlockEnable_2</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_2;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_3</para>
-        /// <para xml:lang="de">HD_BlockEnable_3</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_3;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_4</para>
-        /// <para xml:lang="de">HD_BlockEnable_4</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_4;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_5</para>
-        /// <para xml:lang="de">HD_BlockEnable_5</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_5;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_6</para>
-        /// <para xml:lang="de">HD_BlockEnable_6</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_6;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_7</para>
-        /// <para xml:lang="de">HD_BlockEnable_7</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_7;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_8</para>
-        /// <para xml:lang="de">HD_BlockEnable_8</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_8;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_9</para>
-        /// <para xml:lang="de">HD_BlockEnable_9</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_9;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_10</para>
-        /// <para xml:lang="de">HD_BlockEnable_10</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_10;
-        
-        /// <summary>
-        /// <para>HD_DeviceClass_11</para>
-        /// <para xml:lang="de">HD_DeviceClass_11</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_11;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_11</para>
-        /// <para xml:lang="de">HD_BlockEnable_11</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_11;
         
         /// <summary>
         /// <para>HD_ValueQVunit_11</para>
@@ -108,82 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         public EDDEnumerated16DataObject HD_ValueQVunit_11;
         
         /// <summary>
-        /// <para>HD_NMTConfigureDevice_11</para>
-        /// <para xml:lang="de">HD_NMTConfigureDevice_11</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_11;
-        
-        /// <summary>
         /// <para>HD_ValueQVName_11</para>
         /// <para xml:lang="de">HD_ValueQVName_11</para>
         /// </summary>
         public EDDStringASCIIDataObject HD_ValueQVName_11;
-        
-        /// <summary>
-        /// <para>HD_DeviceType_11</para>
-        /// <para xml:lang="de">HD_DeviceType_11</para>
-        /// </summary>
-        public EDDU16DataObject HD_DeviceType_11;
-        
-        /// <summary>
-        /// <para>HD_OperatingMode_11</para>
-        /// <para xml:lang="de">HD_OperatingMode_11</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_OperatingMode_11;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_12</para>
-        /// <para xml:lang="de">HD_BlockEnable_12</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_12;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_13</para>
-        /// <para xml:lang="de">HD_BlockEnable_13</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_13;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_14</para>
-        /// <para xml:lang="de">HD_BlockEnable_14</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_14;
-        
-        /// <summary>
-        /// <para>HD_BlockEnable_15</para>
-        /// <para xml:lang="de">HD_BlockEnable_15</para>
-        /// </summary>
-        public EDDEnumerated16DataObject HD_BlockEnable_15;
-        
-        /// <summary>
-        /// <para>STD_LockingState_1</para>
-        /// <para xml:lang="de">STD_LockingState_1</para>
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// <para>SU_DecimalPlacesTemperature_1</para>
-        /// <para xml:lang="de">SU_DecimalPlacesTemperature_1</para>
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// <para>SU_Temperature_1</para>
-        /// <para xml:lang="de">SU_Temperature_1</para>
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        
-        /// <summary>
-        /// <para>SU_DecimalPlacesLength_1</para>
-        /// <para xml:lang="de">SU_DecimalPlacesLength_1</para>
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// <para>SU_Length_1</para>
-        /// <para xml:lang="de">SU_Length_1</para>
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Builds the decorators for the fourth HART variable (QV); the framework reads them back

@@ -16,33 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		/// <summary>
-		/// Each public field below is referred to by its exact name in the string lists of the
-		/// DependencyAttribute and RefreshParametersAttribute entries further down, so renaming a
-		/// field means updating every string that names it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDStringASCIIDataObject HD_ValueSVName_1;
 		public EDDEnumerated16DataObject HD_ValueSVunit_11;
 		public EDDEnumerated16DataObject HD_DeviceClass_11;
 		public EDDU16DataObject HD_NMTSoftwareVersion_11;
 		public EDDStringASCIIDataObject HD_ValueSVName_11;
 		public EDDEnumerated16DataObject HD_NMTConfigureDevice_11;
 		public EDDU16DataObject HD_DeviceType_11;
-		public EDDFloatDataObject HD_ValueTV_11;
 		public EDDEnumerated16DataObject HD_OperatingMode_11;
-		public EDDFloatDataObject HD_ValueTV_12;
-		public EDDFloatDataObject HD_ValueTV_13;
-		public EDDFloatDataObject HD_ValueTV_14;
-		public EDDFloatDataObject HD_ValueTV_15;
-		/// <summary>
-		/// STD_LockingState_1 appears in the dependency list of every writable, hidden parameter
-		/// here, so changing its name or type affects many rules at once.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		#region Encapsulation of public member data
 

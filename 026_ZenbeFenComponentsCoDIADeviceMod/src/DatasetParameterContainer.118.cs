@@ -18,37 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         
         #region Parameters
         
-        public EDDI32DataObject LocalUserLevel;
-        
-        public EDDStringASCIIDataObject HD_ValuePVName_1;
-        
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_11;
-        
-        public EDDU16DataObject HD_DeviceType_11;
         
         public EDDEnumerated16DataObject HD_ValuePVunit_12;
         
-        public EDDFloatDataObject HD_ValuePV_12;
-        
         public EDDStringASCIIDataObject HD_ValuePVName_12;
         
-        public EDDEnumerated16DataObject HD_DeviceClass_12;
-        
         public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_12;
-        
-        public EDDU16DataObject HD_DeviceType_12;
-        
-        public EDDFloatDataObject HD_ValuePV_13;
-
-        public EDDFloatDataObject HD_ValuePV_14;
-
-        public EDDFloatDataObject HD_ValuePV_15;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
         

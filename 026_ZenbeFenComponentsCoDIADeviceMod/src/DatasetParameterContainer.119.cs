@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// parameter's behaviour comes from the decorator array built by its matching _Attrs method, so
     /// the field name and method prefix must stay in step.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
         /// <summary>
@@ -128,12 +128,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         }
 
         /// <summary>
-        /// Only HD_ValueSVunit_12 depends on this field by name, as "LocalUserLevel", so renaming
-        /// it breaks that dependency string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
         /// The unit selector carries a RefreshParametersAttribute for the four SV values, so
         /// changing the unit re-reads HD_ValueSV_12 through HD_ValueSV_15; a new SV value shown in
         /// this unit has to be added to that list or it keeps showing a value in the old unit.
@@ -239,13 +233,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new UserLevelValidityAttribute(1)
                 };
         }
-
-        public EDDStringASCIIDataObject HD_ValueQVName_1;
         public EDDEnumerated16DataObject HD_NMTIntervalKind_12;
-        public EDDEnumerated16DataObject HD_DeviceClass_12;
         public EDDEnumerated16DataObject HD_OutputSelectorTemperature_12;
         public EDDEnumerated16DataObject HD_ValueQVunit_12;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
 
         /// <summary>
         /// Marked NotPersistent, so this reading is only read from the device and is not kept with
@@ -275,8 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         public EDDFloatDataObject HD_ValueSV_12;
         public EDDStringASCIIDataObject HD_ValueQVName_12;
-        public EDDU16DataObject HD_DeviceType_12;
-        public EDDEnumerated16DataObject HD_OperatingMode_12;
         public EDDFloatDataObject HD_ValueSV_13;
         public EDDFloatDataObject HD_ValueSV_14;
         public EDDFloatDataObject HD_ValueSV_15;
@@ -310,15 +298,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new UserLevelValidityAttribute(1)
                 };
         }
-
-        /// <summary>
-        /// Bit-enumerated, so several locking flags can be set at once; many editable NMT
-        /// parameters list it as a dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
     }
 }

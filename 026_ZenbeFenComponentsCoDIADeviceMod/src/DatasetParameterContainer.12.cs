@@ -52,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		// <summary>
 		// The actual Level of the User.
 		// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		// <summary>
 		// calibration mode
@@ -100,40 +99,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// Analog input 0%
 		/// </summary>
 		public EDDFloatDataObject AIO_AI_Value0Percent_2;
-
-		/// <summary>
-		/// Software Option: Yes/No
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-		/// <summary>
-		/// Locking status
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_Volume_1;
-
-		public EDDEnumerated16DataObject SU_Acceleration_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-		public EDDEnumerated16DataObject SU_Time_1;
-
-		public EDDEnumerated16DataObject SU_LevelVelocity_1;
-
-		public EDDEnumerated16DataObject SU_Current_1;
-
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		public EDDEnumerated16DataObject SU_Mass_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		// <summary>
 		// Attribute section for the AIO_AI_ValueUnitGroup_1 data object

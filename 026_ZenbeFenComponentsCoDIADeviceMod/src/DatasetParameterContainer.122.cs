@@ -15,37 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         public EDDStringASCIIDataObject HD_ValueTVName_1;
 
-        public EDDEnumerated16DataObject HD_DeviceClass_12;
-
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_12;
-
-        public EDDU16DataObject HD_NMTSoftwareVersion_12;
-
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
-
-        public EDDU16DataObject HD_DeviceType_12;
 
         public EDDEnumerated16DataObject HD_ValueTVunit_12;
 
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_12;
 
-        public EDDEnumerated16DataObject HD_OperatingMode_12;
-
         public EDDStringASCIIDataObject HD_ValueTVName_12;
-
-        /// <summary>
-        /// STD_LockingState_1 is a bit-enumerated value, so several flags can be set at once. It
-        /// appears among the dependencies of both the access code and the operating mode.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 

@@ -15,26 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// The dependency and refresh lists below name these fields by string, so renaming a field
-		/// means updating every string that mentions it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDStringASCIIDataObject HD_ValuePVName_1;
 		public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_12;
-		public EDDU16DataObject HD_DeviceType_12;
 		public EDDEnumerated16DataObject HD_ValuePVunit_13;
-		public EDDFloatDataObject HD_ValuePV_13;
 		public EDDStringASCIIDataObject HD_ValuePVName_13;
-		public EDDEnumerated16DataObject HD_DeviceClass_13;
 		public EDDEnumerated16DataObject HD_OutputSelectorTemperature_13;
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_13;
-		public EDDU16DataObject HD_DeviceType_13;
-		public EDDFloatDataObject HD_ValuePV_14;
-		public EDDFloatDataObject HD_ValuePV_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Builds the attributes for a temperature value that is only read from the device. A new

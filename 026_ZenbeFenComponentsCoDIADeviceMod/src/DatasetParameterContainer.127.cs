@@ -13,34 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-    /// <summary>
-    /// Fields in this group are named in the DependencyAttribute lists below. The names are matched
-    /// as strings, so renaming a field without updating those lists breaks the dependency.
-    /// </summary>
-    public EDDStringASCIIDataObject HD_ValueTVName_1;
-    public EDDEnumerated16DataObject HD_DeviceClass_13;
     public EDDEnumerated16DataObject HD_OutputSelectorLevel_13;
     public EDDU16DataObject HD_NMTSoftwareVersion_13;
-    public EDDU16DataObject HD_DeviceType_13;
     public EDDEnumerated16DataObject HD_ValueTVunit_13;
     public EDDEnumerated16DataObject HD_OutputSelectorPressure_13;
-    public EDDEnumerated16DataObject HD_OperatingMode_13;
     public EDDStringASCIIDataObject HD_ValueTVName_13;
-    /// <summary>
-    /// The operating mode lists this locking state as a dependency. Its rule can therefore react to
-    /// the lock as well as to the device class.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
-    /// These SU_ settings supply the decimal places and the unit for the level, pressure and
-    /// reference values. Those values use dynamic formats and units that depend on the settings.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
-    public EDDEnumerated16DataObject SU_Pressure_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-    public EDDEnumerated16DataObject SU_Length_1;
 
     /// <summary>Parameter - HD_ValueTV_13</summary>
     private static DataObjectDecoratorAttributeBase[] HD_ValueTV_13_Attrs() 

@@ -49,23 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Parameters
-
-        public EDDI32DataObject LocalUserLevel;
-        public EDDStringASCIIDataObject HD_ValueQVName_1;
         public EDDEnumerated16DataObject HD_NMTIntervalKind_14;
-        public EDDEnumerated16DataObject HD_DeviceClass_14;
         public EDDEnumerated16DataObject HD_ValueQVunit_14;
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-        public EDDFloatDataObject HD_ValueSV_14;
         public EDDStringASCIIDataObject HD_ValueQVName_14;
-        public EDDU16DataObject HD_DeviceType_14;
-        public EDDEnumerated16DataObject HD_OperatingMode_14;
-        public EDDFloatDataObject HD_ValueSV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #endregion
 

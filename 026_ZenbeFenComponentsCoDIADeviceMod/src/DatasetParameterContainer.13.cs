@@ -9,8 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         #region DataObjectDefinition::AIO_SimulationValue_1 (EDDFloatDataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject AIO_SimulationValue_1;
-
         #endregion DataObjectDefinition::AIO_SimulationValue_1
 
         #region DataObjectDefinition::AIO_InputSelector_1 (EDDEnumerated16DataObject)
@@ -21,19 +19,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         #region DataObjectDefinition::AIO_CurrentMode_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_CurrentMode_1;
-
         #endregion DataObjectDefinition::AIO_CurrentMode_1
 
         #region DataObjectDefinition::AIO_AI_ValueUnitGroup_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_AI_ValueUnitGroup_1;
-
         #endregion DataObjectDefinition::AIO_AI_ValueUnitGroup_1
 
         #region DataObjectDefinition::AIO_OperatingMode_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_OperatingMode_1;
 
         #endregion DataObjectDefinition::AIO_OperatingMode_1
 
@@ -57,79 +49,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         #region DataObjectDefinition::STD_LockingState_1 (EDDBitEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
         #endregion DataObjectDefinition::STD_LockingState_1
 
         #region DataObjectDefinition::SU_Volume_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Volume_1;
 
         #endregion DataObjectDefinition::SU_Volume_1
 
         #region DataObjectDefinition::SU_Acceleration_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Acceleration_1;
-
         #endregion DataObjectDefinition::SU_Acceleration_1
 
         #region DataObjectDefinition::SU_Temperature_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion DataObjectDefinition::SU_Temperature_1
 
         #region DataObjectDefinition::SU_TemperatureDiff_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
         #endregion DataObjectDefinition::SU_TemperatureDiff_1
 
         #region DataObjectDefinition::SU_VolumeFlow_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         #endregion DataObjectDefinition::SU_VolumeFlow_1
 
         #region DataObjectDefinition::SU_Time_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Time_1;
-
         #endregion DataObjectDefinition::SU_Time_1
 
         #region DataObjectDefinition::SU_LevelVelocity_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_LevelVelocity_1;
 
         #endregion DataObjectDefinition::SU_LevelVelocity_1
 
         #region DataObjectDefinition::SU_Current_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Current_1;
-
         #endregion DataObjectDefinition::SU_Current_1
 
         #region DataObjectDefinition::SU_Pressure_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
 
         #endregion DataObjectDefinition::SU_Pressure_1
 
         #region DataObjectDefinition::SU_Density_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
-
         #endregion DataObjectDefinition::SU_Density_1
 
         #region DataObjectDefinition::SU_Mass_1 (EDDEnumerated16DataObject)
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Mass_1;
-
         #endregion DataObjectDefinition::SU_Mass_1
 
         #region DataObjectDefinition::SU_Length_1 (EDDEnumerated16DataObject)
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         #endregion DataObjectDefinition::SU_Length_1
 

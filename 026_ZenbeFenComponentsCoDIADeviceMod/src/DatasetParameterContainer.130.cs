@@ -45,22 +45,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
   public partial class DatasetParameterContainer: DataObjectContainerBase 
   {
     #region Object Declarations
-    public EDDI32DataObject LocalUserLevel; // Local user level of device and resource objects
-    public EDDStringASCIIDataObject HD_ValueSVName_1; // Display name of secondary variable of this device type
-    public EDDFloatDataObject HD_NMTZeroAdjust_14; // TT: Sets the zero adjustment for the Swiss made TH. ZeroAdjust_15 is for elements manufactured in China/Russia
     public EDDEnumerated16DataObject HD_ValueSVunit_14; // Unit of secondary variable
-    public EDDEnumerated16DataObject HD_DeviceClass_14; // TT: Device class of NMT
-    public EDDFloatDataObject HD_ValueQV_14; // TT: Shows the fourth HART variable (QV)-> LH
     public EDDU16DataObject HD_NMTSoftwareVersion_14; // TT: Shows the software version of NMT. It is configurable in service mode if the NMT temp. probe with version id 1 is connected.
     public EDDStringASCIIDataObject HD_ValueSVName_14; // TT: Shows the name of second HART variable (SV) according to device class
     public EDDEnumerated16DataObject HD_NMTConfigureDevice_14; // TT: Enables NMT device configuration. Please set back after finishing configuration.No -> not configurableYes -> configurable
-    public EDDU16DataObject HD_DeviceType_14; // HART Device type code
     public EDDEnumerated16DataObject HD_OperatingMode_14;
-    public EDDFloatDataObject HD_NMTZeroAdjust_15; // TT: Sets the zero adjustment for the NMT according Level Trans. serie
-    public EDDFloatDataObject HD_ValueQV_15; // Fourth HART variable (QV)
-    public EDDBitEnumerated16DataObject STD_LockingState_1; // Shows the current locking state of HART device
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1; // Decimal places of length unit
-    public EDDEnumerated16DataObject SU_Length_1; // Length
     #endregion
 
     #region DataObject Attributes

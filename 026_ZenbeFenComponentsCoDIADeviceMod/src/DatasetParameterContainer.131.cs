@@ -463,23 +463,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDU16DataObject HD_DeviceType_14;
 
         public EDDEnumerated16DataObject HD_OutputSelectorPressure_14;
-
-        /// <summary>
-        /// The locking state is a bit-enumerated value, so several lock flags can be set at once,
-        /// unlike the single-choice enumerations around it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
     }
 }

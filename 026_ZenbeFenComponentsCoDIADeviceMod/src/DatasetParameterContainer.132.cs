@@ -242,11 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				,new UserLevelAttribute(1,2)
 			};
         }
-        /// <summary>
-        /// These fields are filled in by the container. Dependency and refresh attributes refer to
-        /// them by name, so a rename must be made in those strings as well.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel = null;
         public EDDStringASCIIDataObject HD_ValuePVName_1 = null;
 
         public EDDEnumerated16DataObject HD_ValuePVunit_15 = null;
@@ -264,15 +259,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDEnumerated16DataObject HD_NMTConfigureDevice_15 = null;
 
         public EDDU16DataObject HD_DeviceType_15 = null;
-
-        /// <summary>
-        /// This is a bit-enumerated value, so it can hold several flags at once. The zero adjust,
-        /// the output selector and the element parameters depend on it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1 = null;
-
-        public EDDEnumerated16DataObject SU_Temperature_1 = null;
     }
 }

@@ -20,32 +20,10 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// Dependency and refresh lists refer to these fields by string name, so renaming a field
-        /// silently drops the links that use it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
         public EDDEnumerated16DataObject HD_ValueSVunit_15;
-        public EDDEnumerated16DataObject HD_DeviceClass_15;
-        public EDDFloatDataObject HD_ValueQV_15;
         public EDDU16DataObject HD_NMTSoftwareVersion_15;
         public EDDStringASCIIDataObject HD_ValueSVName_15;
-        /// <summary>
-        /// HD_NMTBottomPoint_15 and HD_NMTSelectElement_15 depend on this field through its string
-        /// name.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_NMTConfigureDevice_15;
-        public EDDU16DataObject HD_DeviceType_15;
         public EDDEnumerated16DataObject HD_OperatingMode_15;
-        /// <summary>
-        /// Most editable settings in this file list this locking state as a dependency, so a change
-        /// here re-evaluates whether they can be written.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// The setting is read-only, and no default or range is given. U8MinMaxRule therefore

@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Declarations
-
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_DeviceClass_15;
             /// --------------------------------------
             /// <summary>
             /// Type EDDEnumerated16DataObject
@@ -42,42 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             /// </summary>
             /// --------------------------------------
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_15;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDU16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_15;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDBitEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-            /// --------------------------------------
-            /// <summary>
-            /// Type EDDEnumerated16DataObject
-            /// </summary>
-            /// --------------------------------------
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         #endregion
 
 

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// compile error.
 		/// </summary>
 		public EDDStringASCIIDataObject Tag;
-		public EDDEnumerated16DataObject HAIF_PV_Source_1;
 		public EDDFloatDataObject HAIF_PV_100Percent_1;
 		public EDDEnumerated16DataObject HAIF_PV_Unit_1;
 		public EDDFloatDataObject HAIF_PV_0Percent_1;
@@ -29,23 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public EDDU8DataObject HO_QvAssign_1;
 		public EDDEnumerated16DataObject HO_QVSelector_1;
 		public EDDU8DataObject HO_PVassign_1;
-		/// <summary>
-		/// The locking state is a dependency of every writable HART field here, so a change to it
-		/// re-evaluates whether those fields can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject TB1_GP2Unit_1;
-		public EDDEnumerated16DataObject TB1_GP4Unit_1;
-		public EDDEnumerated16DataObject TB1_GP1Unit_1;
-		public EDDEnumerated16DataObject TB1_GP3Unit_1;
-		/// <summary>
-		/// The tank reference height is one of the inputs that QV depends on.
-		/// </summary>
-		public EDDFloatDataObject TB1L_TankRefHeight_1;
 
 		/// <summary>
 		/// The operating mode is read only, with values restricted to the HartMode_ENUM16 list by

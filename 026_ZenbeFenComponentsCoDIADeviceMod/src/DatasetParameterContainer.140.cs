@@ -15,35 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are the data objects referenced by name in the dependency and refresh lists
-    /// below. The names must match those strings exactly.
-    /// </summary>
-    public EDDEnumerated16DataObject HO_PVSelector_1;
-    public EDDU8DataObject HO_QvAssign_1;
-    public EDDEnumerated16DataObject HO_QVSelector_1;
-    public EDDU8DataObject HO_TvAssign_1;
-    public EDDEnumerated16DataObject HO_SVSelector_1;
-    public EDDEnumerated16DataObject HO_TVSelector_1;
-    public EDDU8DataObject HO_SvAssign_1;
-    /// <summary>
-    /// The selector, assign and string parameters in this file all use this locking state as a
-    /// dependency input.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
-    public EDDEnumerated16DataObject SU_Pressure_1;
-    public EDDEnumerated16DataObject SU_Density_1;
-    public EDDEnumerated16DataObject SU_Length_1;
-    public EDDEnumerated16DataObject TB1_GP2Unit_1;
-    public EDDEnumerated16DataObject TB1_GP4Unit_1;
-    public EDDEnumerated16DataObject TB1_GP1Unit_1;
-    public EDDEnumerated16DataObject TB1_GP3Unit_1;
-    /// <summary>
-    /// The PV and TV values depend on the tank reference height, so a change here re-evaluates
-    /// them.
-    /// </summary>
-    public EDDFloatDataObject TB1L_TankRefHeight_1;
 
     /// <summary>
     /// Changing the QV selection refreshes HO_QvAssign_1 as well as itself, because both describe

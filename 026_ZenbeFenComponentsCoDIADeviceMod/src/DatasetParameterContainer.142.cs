@@ -18,15 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : vfa.Framework.DataObjectContainerBase
     {
-		/// <summary>
-		/// This field is named in the dependency list of IOM_TGDeviceIOMType_1_Attrs.
-		/// </summary>
-		public vfe.DataObjects.EDDI32DataObject LocalUserLevel;
-
-		/// <summary>
-		/// This field is named in the dependency list of IOM_TGDeviceIOMType_1_Attrs.
-		/// </summary>
-		public vfe.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         /// <summary>

@@ -18,18 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// the attributes for one parameter and is otherwise independent, so the order of the methods
     /// carries no meaning.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Named as a parameter dependency by the two module type parameters; renaming this field
-        /// breaks those string references without a compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Also listed by name in the module type dependencies, so it must keep this exact
-        /// identifier.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // Stack % used
         private static DataObjectDecoratorAttributeBase[] IOM_IOMStackPercentageUsed_1_Attrs()

@@ -7,18 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// <summary><c>DatasetParameterContainer</c> contains grouping of the <see cref="global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject" /> <see cref="LocalUserLevel" /> and <see cref="global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject" /> <see cref="STD_LockingState_1" /></summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Its name is listed as a string in the dependency attributes of the module type entries.
-        /// Renaming this field without updating those strings breaks the link, and the compiler
-        /// will not report it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Listed by name, next to LocalUserLevel, in the dependency attributes of the module type
-        /// entries. Keep the field name and those strings identical.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attribute set for the software build type string. Each call returns a new

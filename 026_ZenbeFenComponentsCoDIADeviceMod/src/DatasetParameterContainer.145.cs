@@ -28,15 +28,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.MenuLogic;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The dependency attributes below refer to this field by name as a string.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		/// <summary>
-		/// The dependency attributes below refer to this field by name as a string.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static DataObjectDecoratorAttributeBase[] IOM_IOMPMCRC_3_Attrs () {
     var retVal = new DataObjectDecoratorAttributeBase[8];

@@ -18,10 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		public EDDI32DataObject LocalUserLevel;
-		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
 		private static DataObjectDecoratorAttributeBase[] IOM_ModuleType_5_Attrs() {
 			// Builds the decorator set for the module-type parameter. The array size must equal
 			// the number of entries filled below; a larger size leaves null slots and a smaller

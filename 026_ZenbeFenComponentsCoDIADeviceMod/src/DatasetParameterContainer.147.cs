@@ -11,10 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
         public EDDU8DataObject MDI_ModuleAvailable_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_2;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         private static DataObjectDecoratorAttributeBase[] IOM_IOMStackSize_5_Attrs()
         {
             // The array size must match the number of slots filled below; an extra attribute

@@ -169,13 +169,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         }
 
         /// <summary>
-        /// Only the string items (name, hardware revision, serial number) list this locking state
-        /// as a dependency. The numeric revision and build items depend on module availability
-        /// alone.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// module bootloader revision
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_3_Attrs()

@@ -13,26 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependencies refer to this field through the path "$.Parameters.ModuleInfo_ActInstance",
-        /// and only the module-5 parameters list it.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
-        /// <summary>
-        /// This is the availability flag for module 4. The _4 dependency classes refer to it by
-        /// this field name as a string, so renaming it requires updating those strings as well.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// This is the availability flag for module 5 and is referenced by name in the _5
-        /// dependency lists.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_5;
-        /// <summary>
-        /// The locking state is listed as a dependency source for the module string parameters,
-        /// such as the serial number, name and hardware revision.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // ##### "MDI_ModuleSerialNumber_4" #####
 

@@ -21,30 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public  partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The fields below are matched by name in the string arrays given to DependencyAttribute,
-		/// for example "LocalUserLevel" and "STD_LockingState_1". Renaming a field without updating
-		/// those strings breaks the dependency link, and the compiler gives no warning.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		/// <summary>
-		/// This value is refreshed together with AIO_SimulationMode_2 whenever the simulation mode
-		/// changes.
-		/// </summary>
-		public EDDFloatDataObject AIO_SimulationValue_2;
-
-		public EDDEnumerated16DataObject AIO_CurrentMode_2;
 
 		public EDDEnumerated16DataObject AIO_SimulationMode_2;
-
-		public EDDEnumerated16DataObject AIO_OperatingMode_2;
-
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_Current_1;
 
 		/// <summary>
 		/// This action parameter allows user levels 1 to 5, wider than the 1 to 2 used elsewhere in

@@ -1,30 +1,30 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
-	using CommunicationConfigHART = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute;
-	using ConstantHelpLink = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute;
-	using ConstantHelp = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute;
-	using NotPersistent = CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute;
-	using U8MinMaxRule = CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule;
-	using Dependency = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
-	using ConstantLabel = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute;
-	using Constraint = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
-	using U32MinMaxRule = CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule;
-	using ConstantU8Default = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute;
-	using ConstantStringDefault = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute;
-	using NotVisible = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute;
-	using UserLevel = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute;
-	using EDDStringSize = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute;
-	using UserLevelValidity = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute;
-	using ConstantStringValidationRegex = CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute;
-	using StringRegexValidationMatchRule = CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule;
-	using U16MinMaxRule = CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule;
-	using DeviceReadableWritable = CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute;
-	using DataObjectContainerBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
-	using EDDBitEnumerated16DataObject = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-	using EDDU32DataObject = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-	using EDDU8DataObject = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-	using DataObjectDecoratorAttributeBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
+	using CommunicationConfigHART = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute;
+	using ConstantHelpLink = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute;
+	using ConstantHelp = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute;
+	using NotPersistent = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute;
+	using U8MinMaxRule = global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule;
+	using Dependency = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
+	using ConstantLabel = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute;
+	using Constraint = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
+	using U32MinMaxRule = global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule;
+	using ConstantU8Default = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute;
+	using ConstantStringDefault = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute;
+	using NotVisible = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute;
+	using UserLevel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute;
+	using EDDStringSize = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute;
+	using UserLevelValidity = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute;
+	using ConstantStringValidationRegex = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute;
+	using StringRegexValidationMatchRule = global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule;
+	using U16MinMaxRule = global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule;
+	using DeviceReadableWritable = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute;
+	using DataObjectContainerBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
+	using EDDBitEnumerated16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+	using EDDU32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+	using EDDU8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+	using DataObjectDecoratorAttributeBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
@@ -303,13 +303,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return _MDI_ModuleSerialNumber_8DecoratorAttributes;
 		}
 		#endregion MDI_ModuleSerialNumber_8
-
-		/// <summary>
-		/// Locking state. The name, module name, hardware revision and serial number dependencies
-		/// list it by this member name, so renaming it means changing the strings
-		/// "STD_LockingState_1" as well.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(new NotPersistent());
 		#region MDI_ModuleAvailable_8
 		/// <summary>
 		/// Decorator list for the slot-7 availability flag. It mirrors slot 6 exactly except for

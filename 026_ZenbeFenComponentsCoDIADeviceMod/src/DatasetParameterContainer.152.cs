@@ -20,25 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         #region Data Objects
 
-        /// <summary>
-        /// Every per-slot parameter refers to this instance selector through the absolute path
-        /// "$.Parameters.ModuleInfo_ActInstance". That path resolves only while this field keeps
-        /// its name and stays in the Parameters dataset.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
-
-        public EDDU8DataObject MDI_ModuleAvailable_8;
-
         public EDDU8DataObject MDI_ModuleAvailable_9;
-
-        public EDDU8DataObject MDI_ModuleAvailable_10;
-
-        /// <summary>
-        /// The name, serial number and hardware revision parameters take this locking state as a
-        /// dependency. The bootloader, firmware and build number parameters list only the instance
-        /// selector and their slot flag.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
         #region Data Object Attributes

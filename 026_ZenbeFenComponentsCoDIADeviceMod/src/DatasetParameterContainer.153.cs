@@ -20,15 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Module index consulted by every module parameter below; each lists
-        /// "$.Parameters.ModuleInfo_ActInstance" first in its DependencyAttribute, so a change to
-        /// it re-evaluates all of them.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
         public EDDU8DataObject MDI_ModuleAvailable_10;
-        public EDDU8DataObject MDI_ModuleAvailable_11;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each _Attrs method returns the decorator set for one module parameter. The _10 and _11

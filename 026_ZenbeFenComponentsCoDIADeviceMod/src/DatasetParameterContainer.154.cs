@@ -17,31 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        
-        /// <summary>
-        /// Instance selector for the radar sensor module; the radar parameters below name it as
-        /// "$.Parameters.SensorModuleRadar_ActInstance" in their global dependency, so renaming
-        /// this field means changing those path strings as well.
-        /// </summary>
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
-        
-        /// <summary>
-        /// Instance selector for module info, referenced by path from the hardware revision
-        /// dependency; a rename has to be carried into that path string.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
         /// <summary>
         /// Availability flag for module 11, used as a dependency input by the module hardware
         /// revision parameter.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_11;
-
-        /// <summary>
-        /// Smoothing mode; the asymmetric envelope smoothing parameters list it as a dependency
-        /// input, so a change to it re-evaluates them.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_SmoothingMode_1;
 
         /// <summary>
         /// Sensor module type, a dependency input of the simulation distance switch only among the
@@ -54,29 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// from this field alone, separate from their global dependency.
         /// </summary>
         public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-
-        /// <summary>
-        /// Locking state bit set, listed as an input in every dependency shown, so every parameter
-        /// here is re-evaluated when the lock changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Device type; every SMR parameter shown lists it in its global dependency.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Decimal places for length values, feeding the dynamic display format of the length
-        /// parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
-        /// Length unit selection, feeding the dynamic unit and range of the length parameters,
-        /// which is why those use Dynamic attributes instead of Constant ones.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Hardware revision is read-only information: not persisted, hidden, and read through HART

@@ -25,13 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region variables
-
-		/// <summary>
-		/// These fields are named by string in the DependencyAttribute lists of the decorator
-		/// methods below, as "LocalUserLevel", "SU_Length_1" and so on. The compiler does not check
-		/// those strings, so renaming a field means updating every list that names it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel; 
 		/// <summary>
 		/// Every dependency list below refers to this field through the path
 		/// "$.Parameters.SensorModuleRadar_ActInstance", not by its bare name like the others. That
@@ -42,10 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public EDDFloatDataObject SMR_EmptyDistance_1;
 		public EDDEnumerated16DataObject SMR_DistanceSelectionCtrl_1;
 		public EDDEnumerated16DataObject SMR_FirstEchoMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1; 
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1; 
 		#endregion
 
 

@@ -18,31 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency attributes below refer to these fields by name in strings. This one is
-		/// addressed through the "$.Parameters." path, the others by their bare field name.
-		/// </summary>
-		public EDDU32DataObject SensorModuleRadar_ActInstance;
 		public EDDU16DataObject SMR_MaxCountTarget_1;
 		public EDDU16DataObject SMR_MaxCountUnknownTrack_1;
-		public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-		/// <summary>
-		/// Every setting here except PhaseN and the draining speed lists the locking state as a
-		/// dependency.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// The device type is a dependency of most settings but not of the evaluation mode or the
-		/// draining speed.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		/// <summary>
-		/// Only the tank-bottom sample distance depends on the decimal places. Draining speed
-		/// depends on SU_Length_1 but keeps a constant "6.1f" format.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// Evaluation mode setting. It has two dependency rules. The first watches the active

@@ -13,21 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Every dependency list in this file names "$.Parameters.SensorModuleRadar_ActInstance" by
-        /// path. Renaming this field breaks those links without any compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SensorModuleRadar_ActInstance;
 
         /// <summary>
         /// This field is an input only to the empty distance far-value dependency.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_FirstLevelRecognitionArea_1;
-
-        /// <summary>
-        /// SMR_EcSmoothingWindowSizeLP_1 depends on this mode.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_SmoothingMode_1;
 
         /// <summary>
         /// This field is an input only to the empty distance far-value dependency.
@@ -38,40 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// SMR_EcStatisticDown_1 depends on this switch.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_EcStatisticOn_1;
-
-        /// <summary>
-        /// SMR_ResetHistoryCtrl_1 is the input to the far-value dependencies of both blocking
-        /// distance and empty distance.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-
-        /// <summary>
-        /// This field is an input only to the empty distance far-value dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_TankType_1;
-
-        /// <summary>
-        /// Locking state appears in every dependency list here, so a change to it re-evaluates all
-        /// of these parameters.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Device type appears in most dependency lists here. The envelope smoothing parameter is
-        /// the exception.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Decimal places drive the dynamic display format of the length-based float parameters.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
-        /// The length unit drives the dynamic unit, range and default of the length-based float
-        /// parameters. It is also an input to the empty distance far-value dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Output echo lost has no DatasetAffinity, so it stays out of the dataset up/download set,

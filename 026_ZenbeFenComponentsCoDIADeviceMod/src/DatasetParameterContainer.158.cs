@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDU32DataObject
-			SensorModuleRadar_ActInstance;
-
-		public EDDEnumerated16DataObject
-			SMR_SmoothingMode_1;
 
 		public EDDEnumerated16DataObject
 			SMR_TargetingMode_1;
@@ -32,21 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 		public EDDEnumerated16DataObject
 			SMR_WeightingMode_1;
-
-		public EDDEnumerated16DataObject
-			SMR_FirstEchoMode_1;
-
-		public EDDBitEnumerated16DataObject
-			STD_LockingState_1;
-
-		public EDDEnumerated8DataObject
-			STDEXT_TGDeviceType_1;
-
-		public EDDEnumerated16DataObject
-			SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject
-			SU_Length_1;
 
 		#region Static members
 

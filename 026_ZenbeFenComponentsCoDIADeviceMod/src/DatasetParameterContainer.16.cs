@@ -56,11 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_2 = null;
 
 		/// <summary>
-		/// Realizes an EDDBitEnumerated16DataObject data object.													
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-
-		/// <summary>
 		/// Realizes an EDDEnumerated16DataObject data object.													
 		/// </summary>
 		public EDDEnumerated16DataObject SU_Volume_1 = null;
@@ -69,11 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// Realizes an EDDEnumerated16DataObject data object.													
 		/// </summary>
 		public EDDEnumerated16DataObject SU_Acceleration_1 = null;
-
-		/// <summary>
-		/// Realizes an EDDEnumerated16DataObject data object.													
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1 = null;
 
 		/// <summary>
 		/// Realizes an EDDEnumerated16DataObject data object.													
@@ -108,17 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// <summary>
 		/// Realizes an EDDEnumerated16DataObject data object.													
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1 = null;
-
-		/// <summary>
-		/// Realizes an EDDEnumerated16DataObject data object.													
-		/// </summary>
 		public EDDEnumerated16DataObject SU_Mass_1 = null;
-
-		/// <summary>
-		/// Realizes an EDDEnumerated16DataObject data object.													
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1 = null;
 		                                                                 
                                                                            
 		#region Attribute creator methods

@@ -8,36 +8,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// This instance selector is referenced in every dependency list below as
-		/// "$.Parameters.SensorModuleRadar_ActInstance", so renaming the field or moving it out of
-		/// Parameters breaks all those path lookups.
-		/// </summary>
-		public EDDU32DataObject SensorModuleRadar_ActInstance;
-
-		/// <summary>
-		/// The names of the fields from here to SU_Length_1 appear as plain strings in the
-		/// DependencyAttribute lists, and nothing checks them at compile time. Renaming a field
-		/// therefore also means updating every list that names it.
-		/// </summary>
-		public EDDEnumerated16DataObject SMR_EcStatisticOn_1;
 
 		public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-
-		public EDDEnumerated16DataObject SMR_FirstEchoMode_1;
-
-		/// <summary>
-		/// This is a bit-enumerated locking state, and almost every entry lists it as a dependency.
-		/// SMR_MappingRecordedCtrl_1 and SMR_NotFilteredDistance_1 do not, so locking changes do
-		/// not re-evaluate those two.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// U16MinMaxRule enforces the range 0..30, and the default of 2 lies inside it.

@@ -13,16 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Instance selector for the radar sensor module; the radar parameters list it as their
-        /// first dependency path, with the "$.Parameters." prefix.
-        /// </summary>
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
-        /// <summary>
-        /// Instance selector for the servo sensor module; every SMS_ parameter names it as the
-        /// first path of its global dependency.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        /// <summary>
         /// Target of the far-value dependency declared on SMS_DisplacerType_1, so it is
         /// re-evaluated when the displacer type changes.
         /// </summary>
@@ -32,25 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// SMS_DisplacerDiameter_1.
         /// </summary>
         public EDDFloatDataObject SMS_MotorAcceleratingTime_1;
-        /// <summary>
-        /// Listed as a dependency only by the writable parameters that belong to dataset 1; the
-        /// read-only values leave it out.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Every parameter in this file names this field in its global dependency list.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        /// <summary>
-        /// Feeds the dynamic unit of SMS_MspOffsetTemp_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
-        /// Together with SU_Length_1, drives the dynamic display format and unit of
-        /// SMS_DisplacerPosition_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Hidden radar parameter at HART address 0x0981 with a default of 1, limited to

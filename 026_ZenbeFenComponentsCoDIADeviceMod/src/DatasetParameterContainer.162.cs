@@ -13,29 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This instance field is the one every dependency here names as
-        /// "$.Parameters.SensorModuleServo_ActInstance". The other fields are named without a path.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        /// <summary>
-        /// Only the parameters that can be written list this field as a dependency. The read-only
-        /// status and distance values leave it out.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        /// <summary>
-        /// SU_DecimalPlacesDensity_1 and SU_Density_1 drive the dynamic format and unit of the
-        /// density parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        /// <summary>
-        /// SU_DecimalPlacesLength_1 and SU_Length_1 drive the dynamic format and unit of
-        /// SMS_NetDistance_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         private static DataObjectDecoratorAttributeBase[] SMS_DensitySamplingTime_1_Attrs()
         {
             // The FloatMinMaxRule tolerance 9.999999747378752E-06f is the nearest float to 1e-5. A

@@ -10,57 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         
         
-        /// <summary>
-        /// Instance selector shared by every setting below: each dependency list starts with
-        /// "$.Parameters.SensorModuleServo_ActInstance", so changing this value re-evaluates all of
-        /// them. Renaming the field breaks those path strings, which the compiler does not check.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SensorModuleServo_ActInstance;
-        
-        /// <summary>
-        /// Middle density target, refreshed together with SMS_LowerDensity_1 and SMS_UpperDensity_1
-        /// whenever "Use measured densities" changes. The refresh list names it by string, so a
-        /// rename must be mirrored there.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMS_MiddleDensity_1;
-        
-        /// <summary>
-        /// Upper density target, one of the three names in the refresh list of
-        /// SMS_UseMeasuredDensities_1_Attrs. It is matched by string, so keep the names in step.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMS_UpperDensity_1;
-        
-        /// <summary>
-        /// Lower density target, one of the three names in the refresh list of
-        /// SMS_UseMeasuredDensities_1_Attrs. It is matched by string, so keep the names in step.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMS_LowerDensity_1;
-        
-        /// <summary>
-        /// Locking state, listed as a dependency only by writable settings (motor decelerating
-        /// time, use measured densities, drum circumference). The read-only and calibration
-        /// settings do not list it, so a change here does not re-evaluate them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Device type, listed as a dependency by every setting in this container. Any new setting
-        /// that should follow the device type must name it in its dependency list too.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        
-        /// <summary>
-        /// Decimal places for temperature, a dependency only of the detector temperature. That
-        /// setting's display format is dynamic and can follow it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        
-        /// <summary>
-        /// Temperature unit selector, a dependency only of the detector temperature. That setting's
-        /// unit is dynamic and can follow it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        
         /// <exclude />
         /// <summary>
         /// DataObject: Motor decelerating time

@@ -12,22 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        public EDDEnumerated16DataObject DIO_OperatingMode_1;
-        public EDDEnumerated16DataObject DIO_OperatingMode_2;
-        public EDDEnumerated16DataObject DIO_OperatingMode_3;
-        public EDDEnumerated16DataObject DIO_OperatingMode_4;
-        public EDDEnumerated16DataObject DIO_OperatingMode_5;
-        public EDDEnumerated16DataObject DIO_OperatingMode_6;
-        public EDDEnumerated16DataObject DIO_OperatingMode_7;
-        public EDDEnumerated16DataObject DIO_OperatingMode_8;
-        public EDDEnumerated16DataObject HD_DeviceClass_1;
         public EDDEnumerated16DataObject SMS_DISelector2_1;
         public EDDFloatDataObject SMS_SimulationDistance_1;
         public EDDEnumerated16DataObject SMS_DISelector1_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
         /// <summary>
         /// Builds the attribute set for the gauge command tied to digital input combination 2,
         /// where DI2 is 1 and DI1 is 0. The array length must match the number of slots filled

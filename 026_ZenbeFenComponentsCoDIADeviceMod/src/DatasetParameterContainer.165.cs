@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Held as a field so the dependency lists and refresh lists below can name it. The
-        /// attribute builders refer to the active instance through the "$.Parameters" path instead
-        /// of nameof.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
 
         /// <summary>
         /// Named by the GaugeRefHeight and MoveDisplacerConfirm refresh lists. Renaming any of
@@ -38,35 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         public EDDFloatDataObject SMS_HighStopDistance_1;
 
-        public EDDFloatDataObject SMS_LowStopLevel_1;
-
-        public EDDFloatDataObject SMS_HighStopLevel_1;
-
         public EDDFloatDataObject SMS_LevelStandbyLevel_1;
-
-        /// <summary>
-        /// The locking state appears in the dependencies of every writable parameter here.
-        /// Read-only ones leave it out, so a lock change re-evaluates only the writable ones.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// The device type is a dependency of every parameter in this file.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Drives the dynamic unit of the calibration temperature.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
-        /// Together with SU_Length_1, drives the dynamic range, format and unit of the length
-        /// values.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Read-only angle: it is readable from the device but not writable. It has no default and

@@ -14,25 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// The instance value is referenced as "$.Parameters.SensorModuleServo_ActInstance" in
-        /// every dependency below. That path string has to keep matching this field name.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-        public EDDFloatDataObject SMS_ManualProfileDistance_1;
-        /// <summary>
-        /// Named as a dependency input by most of the writable settings below. A change to its type
-        /// or name affects all of them together.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Every attribute set below lists this device-type field as a dependency input except
-        /// SMS_OMCompensationDistance_1, which depends on SMS_AutomaticTest_1 instead.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the attribute set for the manual profile level setting, which is hidden and bound

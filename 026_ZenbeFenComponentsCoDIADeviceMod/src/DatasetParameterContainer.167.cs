@@ -18,22 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the inputs named in the dependency lists below. The dependencies refer
-        /// to them by their exact field names, so a field cannot be renamed unless every string
-        /// that mentions it is changed too. The instance selector is the one input named with the
-        /// "$.Parameters." prefix, and it appears in every dependency in this file.
-        /// </summary>
-        public EDDU32DataObject SensorModuleServo_ActInstance;
         public EDDFloatDataObject SMS_MiddleDensity_1;
         public EDDFloatDataObject SMS_UpperDensity_1;
         public EDDFloatDataObject SMS_LowerDensity_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// The offset weight is limited to a fixed 0 to 150 g and shown with one decimal, so 150

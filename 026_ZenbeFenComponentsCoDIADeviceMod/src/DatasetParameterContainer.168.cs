@@ -38,13 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// This field is referenced by absolute path, as
-		/// "$.Parameters.SensorModuleServo_ActInstance", in every dependency list below. The other
-		/// dependencies are named as siblings in this container. Renaming this field or moving it
-		/// breaks those paths, which are plain strings and are not checked by the compiler.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SensorModuleServo_ActInstance;
 		
 		/// <summary>
 		/// This is listed as a dependency only of SMS_SimulationDistance_1.
@@ -56,28 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// string must match this field exactly.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMS_LowStopLevel_1;
-		
-		/// <summary>
-		/// This appears in the dependency lists of the writable setup entries: over-tension weight,
-		/// filter value, low stop distance and fine tune delay time.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
-		/// Every dependency list except SMS_SimulationDistance_1's includes this field.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-		
-		/// <summary>
-		/// SMS_LiquidLevel_1 and SMS_SimulationDistance_1 depend on this field together with
-		/// SU_Length_1. These are the two entries whose format and unit are Dynamic.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		/// <summary>
-		/// This field is paired with SU_DecimalPlacesLength_1 in the same two dependency lists.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// The default of 350 lies inside the range 100 to 999.9. Changing either value must keep

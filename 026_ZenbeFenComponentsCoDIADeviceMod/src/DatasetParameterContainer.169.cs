@@ -15,19 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// Besides locking, LocalUserLevel feeds the dependency of the gauge command, so any change to
-    /// it re-evaluates SMS_DIGaugeCmd1_1.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SensorModuleServo_ActInstance;
-
-    /// <summary>
-    /// This value acts as a switch for SMS_TablePeakTolerance_1 through that parameter's dependency
-    /// list.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SMS_DrumTableCheckDisable_1;
 
     /// <summary>
     /// Position entries pair index for index with SMS_ProfileDensity_1. Both hold 50 entries, and
@@ -35,8 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     [DataObjectContainerArray(50)]
     public DatasetParameterContainer.SMS_ProfileDensityPosition_1_Array[] SMS_ProfileDensityPosition_1;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DISelector1_1;
 
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMS_ProfileAverageDensity_1;
 
@@ -46,10 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     [DataObjectContainerArray(50)]
     public DatasetParameterContainer.SMS_ProfileDensity_1_Array[] SMS_ProfileDensity_1;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
     /// <summary>
     /// Each *_Attrs method builds a fixed-size array in which every slot has to be filled. If an

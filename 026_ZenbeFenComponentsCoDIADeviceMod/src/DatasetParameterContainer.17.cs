@@ -14,16 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		public EDDI32DataObject  LocalUserLevel;
-		public EDDEnumerated16DataObject  AIO_InputSelector_2;
-		public EDDEnumerated16DataObject  AIO_CurrentMode_2;
-		public EDDFloatDataObject  AIO_AO_Value100Percent_2;
-		public EDDEnumerated16DataObject  AIO_OperatingMode_2;
-		public EDDEnumerated16DataObject  AIO_AO_ValueUnitGroup_2;
-		public EDDFloatDataObject  AIO_InputPortValue_2;
-		public EDDFloatDataObject  AIO_AO_Value0Percent_2;
-		public EDDBitEnumerated16DataObject  STD_LockingState_1;
-		public EDDEnumerated16DataObject  SU_Current_1;
 
         /// <summary>
         /// Damping time constant in seconds, limited to 0.0 to 999.9. The "6.1f" format shows

@@ -16,31 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-       /// <summary>
-       /// Input to the SMS_DISelector1_1 dependency; a user-level change refreshes that selector.
-       /// </summary>
-       public EDDI32DataObject LocalUserLevel; 
-       public EDDU32DataObject SensorModuleServo_ActInstance; 
-       /// <summary>
-       /// DIO_OperatingMode_1 to _8 are all inputs to the digital input selector's dependency,
-       /// which refers to them by these exact field names.
-       /// </summary>
-       public EDDEnumerated16DataObject DIO_OperatingMode_1; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_2; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_3; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_4; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_5; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_6; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_7; 
-       public EDDEnumerated16DataObject DIO_OperatingMode_8; 
        public EDDFloatDataObject SMS_CalMoveDistance_1; 
-       public EDDFloatDataObject SMS_LevelStandbyLevel_1; 
-       /// <summary>
-       /// This locking state is a dependency input for the calibration, linearity and standby
-       /// parameters.
-       /// </summary>
-       public EDDBitEnumerated16DataObject STD_LockingState_1; 
-       public EDDEnumerated8DataObject STDEXT_TGDeviceType_1; 
         /// <summary>
         /// Each *_Attrs method builds the decorator set for one parameter; the framework reads
         /// these to drive bus access, UI, validation and rights, so adding, dropping or reordering

@@ -33,19 +33,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDFloatDataObject SMS_HighStopLevel_1 = new EDDFloatDataObject();
 
         /// <summary>
-        /// This field is named as a plain string in several dependency lists below. A rename has to
-        /// be made in those strings too, because the compiler does not check them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
-
-        /// <summary>
         /// Every dependency below lists this field by name, so all of those parameters rely on it.
         /// </summary>
         public EDDEnumerated8DataObject STDEXT_TGDeviceType_1 = new EDDEnumerated8DataObject();
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1 = new EDDEnumerated16DataObject();
-
-        public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject();
 
         /// <summary>
         /// Each *_Attrs method fills an array whose length is fixed at creation. When adding or

@@ -26,19 +26,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	 public partial class DatasetParameterContainer : DataObjectContainerBase
 	 {
 		/// <summary>
-		/// The fields below are the inputs named in the DependencyAttribute lists. The names given
-		/// there must match these field names exactly.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;		
-		public EDDU32DataObject SensorModuleServo_ActInstance;		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;		
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;		
-		public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;		
-		/// <summary>
 		/// Each *_Attrs method returns the decorator set for one parameter. The order of the
 		/// entries does not change their meaning; each attribute is looked up by its type.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;		private static DataObjectDecoratorAttributeBase[] SMS_CalMoveDistance_1_Attrs()
+		private static DataObjectDecoratorAttributeBase[] SMS_CalMoveDistance_1_Attrs()
 		{
 			// Move distance has a range of 0 to 999999.9 mm. The edit format "6.1f" shows one
 			// decimal place, so 12.34 is displayed as "  12.3". FloatMinMaxRule gets 0.00001,

@@ -57,24 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       #region Fields
 
       /// <summary>
-      /// Identifier of the device member SensorModuleServo_ActInstance.
-      /// </summary> 
-      public EDDU32DataObject SensorModuleServo_ActInstance;
-
-      /// <summary>
       /// Identifier of the device member SMS_AutomaticTest_1.
       /// </summary> 
       public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-
-      /// <summary>
-      /// Identifier of the device member STD_LockingState_1.
-      /// </summary> 
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-      /// <summary>
-      /// Identifier of the device member STDEXT_TGDeviceType_1.
-      /// </summary> 
-      public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
       #endregion
 
       #region Methods

@@ -49,18 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region embedded datatypes
-		/// <summary>
-		/// Defines the named components used in Type UnsignedInteger32
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
-		/// <summary>
-		/// Defines the named components used in Type BitEnumerated16
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Defines the named components used in Type Enumerated8
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 		#endregion
 
 		#region Attributes

@@ -17,34 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
   /// The container class contains all the parameters of the group.
   /// </summary>
   public partial class DatasetParameterContainer : DataObjectContainerBase {
-    
-    public EDDI32DataObject LocalUserLevel;
-    
-    public EDDU32DataObject SensorModuleServo_ActInstance;
-    
-    public EDDFloatDataObject SMS_MiddleDensity_1;
-    
-    public EDDFloatDataObject SMS_UpperDensity_1;
-    
-    public EDDFloatDataObject SMS_LowStopDistance_1;
-    
-    public EDDEnumerated16DataObject SMS_DISelector1_1;
-    
-    public EDDFloatDataObject SMS_LowerDensity_1;
-    
-    public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-    
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    
-    public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-    
-    public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-    
-    public EDDEnumerated16DataObject SU_Density_1;
-    
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    
-    public EDDEnumerated16DataObject SU_Length_1;
 
     /// <summary>
     /// The attribute array is the whole definition of this parameter: the HART address, the

@@ -14,18 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are named as dependency sources by the attribute methods below, as plain
-    /// strings. They must keep these exact names.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDU32DataObject SensorModuleServo_ActInstance;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-    public EDDEnumerated16DataObject SU_Density_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_Length_1;
 
     static DataObjectDecoratorAttributeBase[] SMS_SEDEUSoftwareVersionMain_1_Attrs()
     {

@@ -23,28 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        
-        public EDDI32DataObject LocalUserLevel;
-        
-        public EDDU32DataObject SensorModuleServo_ActInstance;
-        
-        public EDDEnumerated16DataObject SMS_DISelector2_1;
-        
-        public EDDU16DataObject SMS_DrumTableCheckDisable_1;
-        
-        public EDDEnumerated16DataObject SMS_DISelector1_1;
-        
-        public EDDFloatDataObject SMS_HighStopDistance_1;
-        
-        public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh array whose length must equal the number of slots

@@ -24,53 +24,15 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
   public partial class DatasetParameterContainer : DataObjectContainerBase {
-    /// <summary>
-    /// This active instance is named in every dependency list below by the path
-    /// "$.Parameters.SensorModuleServo_ActInstance", so changing the name of this field breaks
-    /// those string lookups.
-    /// </summary>
-    public EDDU32DataObject
-      SensorModuleServo_ActInstance;
-
-    public EDDFloatDataObject
-      SMS_MiddleDensity_1;
-
-    public EDDFloatDataObject
-      SMS_UpperDensity_1;
 
     public EDDFloatDataObject
       SMS_OMCompensationDistance_1;
-
-    public EDDFloatDataObject
-      SMS_LowerDensity_1;
 
     public EDDFloatDataObject
       SMS_OMFluctuationVolume_1;
 
     public EDDU32DataObject
       SMS_OMVerifyCount_1;
-
-    /// <summary>
-    /// Only the writable settings, that is both weight settings and the gear ratio, list this
-    /// locking state as a dependency.
-    /// </summary>
-    public EDDBitEnumerated16DataObject
-      STD_LockingState_1;
-
-    public EDDEnumerated8DataObject
-      STDEXT_TGDeviceType_1;
-
-    public EDDEnumerated16DataObject
-      SU_DecimalPlacesDensity_1;
-
-    public EDDEnumerated16DataObject
-      SU_Density_1;
-
-    public EDDEnumerated16DataObject
-      SU_DecimalPlacesLength_1;
-
-    public EDDEnumerated16DataObject
-      SU_Length_1;
 
     // ReSharper disable RedundantNameQualifier
 

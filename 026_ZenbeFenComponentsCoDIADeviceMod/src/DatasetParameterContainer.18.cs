@@ -16,28 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Referenced by name in the dependency list of AIP_OperatingMode_1, so renaming this field
-        /// means editing that string too.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// This and the following fields are named in the string arrays of the dependency and
-        /// refresh attributes below. Those strings are not checked by the compiler, so they must
-        /// keep matching these field names exactly.
-        /// </summary>
-        public EDDEnumerated16DataObject AIO_InputSelector_2;
-
-        public EDDEnumerated16DataObject AIO_CurrentMode_2;
-
-        public EDDEnumerated16DataObject AIO_OperatingMode_2;
 
         public EDDEnumerated16DataObject AIO_ErrorMode_2;
-
-        public EDDEnumerated16DataObject AIO_AO_ValueUnitGroup_2;
-
-        public EDDEnumerated16DataObject AIP_OperatingMode_1;
 
         /// <summary>
         /// One of the five parameters listed in the refresh attribute of AIP_OperatingMode_1,
@@ -45,19 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         public EDDFloatDataObject AIP_InputValue_1;
 
-        public EDDEnumerated16DataObject AIP_MeasuredValueUnit_1;
-
-        public EDDFloatDataObject AIP_MeasuredValue_1;
-
         public EDDEnumerated16DataObject AIP_ValueUnitGroup_1;
 
         public EDDEnumerated16DataObject AIP_InputValueUnit_1;
-
-        /// <summary>
-        /// Appears in most dependency lists in this container (0 % value, error value, AI operating
-        /// mode and damping), so these parameters are re-evaluated when it changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decorators for the 0 % scaling point of the analog output. The label text describes the

@@ -14,24 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
   /// </summary>
   public partial class DatasetParameterContainer : DataObjectContainerBase {
     
-    /// <summary>
-    /// SensorModuleServo_ActInstance
-    /// </summary>
-    public EDDU32DataObject SensorModuleServo_ActInstance;
-    
-    public EDDFloatDataObject SMS_ManualProfileLevel_1;
-    
     public EDDStringASCIIDataObject SMS_MonitoringCountTimestampStr_1;
-    
-    public EDDEnumerated16DataObject SMS_AutomaticTest_1;
-    
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    
-    public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-    
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    
-    public EDDEnumerated16DataObject SU_Length_1;
     
     private static DataObjectDecoratorAttributeBase[] SMS_SEDEUDebug2_1_Attrs() {
       // The array length must equal the number of slots filled below. A larger size leaves null

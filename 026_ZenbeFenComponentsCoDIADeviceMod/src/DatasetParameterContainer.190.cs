@@ -13,16 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The analogue range values below are refreshed whenever the acceleration unit changes.
-		/// </summary>
-		public EDDFloatDataObject AIO_AI_Value100Percent_1;
-
-		public EDDFloatDataObject AIO_AI_Value0Percent_1;
-
-		public EDDFloatDataObject AIO_AI_Value100Percent_2;
-
-		public EDDFloatDataObject AIO_AI_Value0Percent_2;
 
 		public EDDFloatDataObject AIP_Value100Percent_1;
 
@@ -32,59 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 		public EDDFloatDataObject AIP_Value0Percent_2;
 
-		public EDDFloatDataObject HAIF_PV_100Percent_1;
-
-		public EDDFloatDataObject HAIF_PV_0Percent_1;
-
-		/// <summary>
-		/// Selection of locking state.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// Selection of an unit for volume.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Volume_1;
-
 		/// <summary>
 		/// Selection of an frequently used unit.
 		/// </summary>
 		public EDDEnumerated16DataObject SU_UnitType_1;
-
-		/// <summary>
-		/// Selection of an unit for temperature.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		/// <summary>
-		/// Selection of an unit for temperature difference.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-
-		/// <summary>
-		/// Selection of an unit for volume flow.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-		/// <summary>
-		/// Selection of an unit for level velocity.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_LevelVelocity_1;
-
-		/// <summary>
-		/// Selection of an unit for pressure.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Pressure_1;
-
-		/// <summary>
-		/// Selection of an unit for density.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;
-
-		/// <summary>
-		/// Selection of an unit for length.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 
 		/// <summary>

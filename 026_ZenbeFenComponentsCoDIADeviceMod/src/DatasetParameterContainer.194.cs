@@ -24,10 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         // Instance variables that represent all DataObjects of this DataObjectContainer.
         // DataObjects of DataSet DatasetParameter:
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // Constant definitions for dataset names
-        private static readonly string _String_UpDownloadDatasetParameter = "UP & Download Dataset Parameter ";
 
         // Instance variables that represent all DataObjectRelations (member of DataObjectRelationSets) of this DataObjectContainer.
         // DataSetAffinities of SU_Mass_1_Local

@@ -14,10 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// up- and download dataset from Local to HW or opposite
-		/// </summary>
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 		/// <summary>
 		/// the operational mode of the actuator instance
@@ -28,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// operational unit of actuator instance
 		/// </summary>
 		public EDDEnumerated16DataObject MA_ValueUnit_1;
-
-		/// <summary>
-		/// Write lock
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Current setup Level (Revitalize)

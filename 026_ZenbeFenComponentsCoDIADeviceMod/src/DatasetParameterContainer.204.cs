@@ -16,20 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are referenced by name in the DependencyAttribute strings below. Renaming
-		/// any of them without updating those strings breaks the dependency wiring, and the
-		/// compiler will not report it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Measured level is read from the device and never written. Its unit and displayed

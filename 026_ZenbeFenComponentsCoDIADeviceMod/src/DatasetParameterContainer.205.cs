@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The _2 and _3 attribute sets bind their dependencies to this field through the path
-        /// "$.Parameters.TestIP_Digital_ActInstance". Renaming it means updating those path strings
-        /// too.
-        /// </summary>
-        public EDDU32DataObject TestIP_Digital_ActInstance;
 
         /// <summary>
         /// Attribute sets for the first port instance. Unlike the _2 and _3 sets, these pass no

@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         #region Parameters
 
-        /// <summary>
-        /// Every setting below declares a dependency on this field through the path
-        /// "$.Parameters.TestIP_Digital_ActInstance". Renaming it breaks all of those dependencies,
-        /// because the path is matched by string and not checked when compiling.
-        /// </summary>
-        public EDDU32DataObject TestIP_Digital_ActInstance;
-
         #endregion
 #pragma warning disable 162
 #pragma warning disable 429

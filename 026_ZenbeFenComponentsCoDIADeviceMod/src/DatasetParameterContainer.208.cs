@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
   public partial class DatasetParameterContainer: DataObjectContainerBase
   {
     /// <summary>
-    ///   data object with the variable type of 'EDD_U32'.
-    /// </summary>
-    public EDDU32DataObject TestIP_Digital_ActInstance;
-    /// <summary>
     ///   data object with the variable type of 'EDD_ENUMERATED16'.
     /// </summary>
     public EDDEnumerated16DataObject TIPE_Unit_1;

@@ -43,12 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 	{
 		/// <summary>
-		/// These fields are named by the string lists in the DependencyAttribute and
-		/// RefreshParametersAttribute entries below. Renaming a field without changing those
-		/// strings leaves the dependency or refresh pointing at a name that no longer exists.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
 		/// Almost every dependency in this file lists the operating mode. Each of them is evaluated
 		/// again when it changes, so its name has to stay exactly "AIP_OperatingMode_1".
 		/// </summary>
@@ -60,16 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// from the device again after the calibration type is written.
 		/// </summary>
 		public EDDEnumerated16DataObject AIP_ActiveCalibration_1;
-		/// <summary>
-		/// The calibration type, unit group, error hysteresis, thermocouple type and RTD offset
-		/// settings depend on this locking state. The read-only values do not depend on it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// This is refreshed together with the measured value and its unit whenever the unit group
-		/// changes, so the displayed decimal places follow the new unit.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
 
 
 		/// <summary>

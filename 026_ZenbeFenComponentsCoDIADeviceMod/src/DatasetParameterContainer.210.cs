@@ -19,13 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         : DataObjectContainerBase
     {       
         /// <summary>
-        /// Fields are shared references set up by the framework; a field left null here would be
-        /// seen as null by every dependency that names it, so renaming one means renaming every
-        /// string that refers to it, such as "LocalUserLevel" in the unit dependency list.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject TestIP_Ext_ActInstance;
-        /// <summary>
         /// Value and ValueInv fields come in pairs numbered 2 to 8; the unit parameter lists all
         /// fourteen by name in its refresh and offline dependency arrays, so adding or removing a
         /// pair means editing both lists.
@@ -40,12 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_4;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_5;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_5;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_6;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_6;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_7;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_7;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_8;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_8;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh attribute array on every call, so the framework never

@@ -15,37 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-    /// <summary>
-    /// The unit dependency reads this level, so the unit parameter's behaviour can change with the
-    /// local user level.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-
-    /// <summary>
-    /// Every test parameter's dependency reads this instance, so all of them are re-evaluated when
-    /// it changes.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject TestIP_Ext_ActInstance;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_5;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_5;
 
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIPE_Unit_5;
 
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIPE_Unit_5_Local;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_6;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_6;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_7;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_7;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_8;
-
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_8;
 
     /// <summary>
     /// The inverted timestamp is addressed in the 850-range block, while the normal timestamp uses

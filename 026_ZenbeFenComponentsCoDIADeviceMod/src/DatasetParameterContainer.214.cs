@@ -17,18 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// level and dependencies. Every device parameter here is marked NotPrintable and needs user
     /// level 4.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// TIPE_Unit_6 names this field as a dependency source, so renaming it breaks that
-        /// dependency string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Every device parameter in this container registers a dependency on
-        /// "$.Parameters.TestIP_Ext_ActInstance".
-        /// </summary>
-        public EDDU32DataObject TestIP_Ext_ActInstance;
         /// <summary>
         /// Dependency and refresh entries refer to this field by its name string, so a rename must
         /// also update those strings.

@@ -10,26 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         
         /// <summary>
-        ///LocalUserLevel
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        ///TestIP_Ext_ActInstance
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject TestIP_Ext_ActInstance;
-        
-        /// <summary>
-        ///TIPE_Value_7
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_7;
-        
-        /// <summary>
-        ///TIPE_ValueInv_7
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_7;
-        
-        /// <summary>
         ///TIPE_Unit_7
         ///</summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIPE_Unit_7;
@@ -38,16 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         ///TIPE_Unit_7_Local
         ///</summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIPE_Unit_7_Local;
-        
-        /// <summary>
-        ///TIPE_Value_8
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_Value_8;
-        
-        /// <summary>
-        ///TIPE_ValueInv_8
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIPE_ValueInv_8;
         
         /// <summary>
         ///TIPE_AutomaticInv_6 Attribute defininition

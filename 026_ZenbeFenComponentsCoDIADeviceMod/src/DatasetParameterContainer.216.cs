@@ -17,8 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         : DataObjectContainerBase
 
         {          
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject TestIP_Ext_ActInstance;
         /// <summary>
         /// Every setting here names "$.Parameters.TestIP_Ext_ActInstance" as a dependency input.
         /// Its global dependency can therefore react when the active test output instance changes,
@@ -38,8 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new UserLevelAttribute(4)
             };
         }
-        
-        public EDDFloatDataObject TIPE_Value_8;
         private static DataObjectDecoratorAttributeBase[] TIPE_AutomaticInv_7_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
@@ -54,8 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new UserLevelAttribute(4)
             };
         }
-        
-        public EDDFloatDataObject TIPE_ValueInv_8;
         private static DataObjectDecoratorAttributeBase[] TIPE_HoldUpdate_7_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {

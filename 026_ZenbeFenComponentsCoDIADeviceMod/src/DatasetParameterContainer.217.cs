@@ -15,13 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// <summary>
     /// Data object container as to contain parameters (DD) and variables (non DD)
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This field is named in the dependency list of TOPD_InputSelector_1, so renaming it
-        /// requires updating that string too.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         // BEGIN NPN8 Container Member TestOP_Digital_ActInstance [user] section
         // END NPN8 Container Member TestOP_Digital_ActInstance [user] section
@@ -111,13 +106,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         
         // BEGIN NPN8 Container Member STD_LockingState_1 [user] section
         // END NPN8 Container Member STD_LockingState_1 [user] section
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         // BEGIN NPN8 Container Member STDEXT_TGDeviceType_1 [user] section
         // END NPN8 Container Member STDEXT_TGDeviceType_1 [user] section
-
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
         
         /// <summary>
         /// Builds the attribute set for TIPE_RealTimestamp_8. Like every TIPE_*_8 member, it

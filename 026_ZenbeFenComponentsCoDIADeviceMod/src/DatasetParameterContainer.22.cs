@@ -12,19 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are referenced by name in the dependency and refresh string arrays below,
-		/// so renaming one means updating those strings too.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject AIP_OperatingMode_1;
 		public EDDEnumerated16DataObject AIP_Calibration_1;
-		public EDDFloatDataObject AIP_InputValue_2;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// The input unit is read-only here, but changing it causes AIP_InputValue_2 to be re-read

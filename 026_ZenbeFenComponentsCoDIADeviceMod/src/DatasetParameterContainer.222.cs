@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		#region Variables
 
 		/// <summary>
-		/// User level of the current session. TOPE_Unit_2 depends on it, while every parameter here
-		/// is also marked valid for the Service level.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel = null;
-
-		/// <summary>
 		/// Active instance of the test output. Most instance-2 parameters list it as a dependency,
 		/// so they are re-evaluated whenever it changes.
 		/// </summary>

@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
       /// <remarks>
-      /// Data reference $.Parameters.UpDownloadDatasetParameter
-      /// </remarks>
-      static readonly string  _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter" ;
-
-      /// <remarks>
       /// Data reference $.Parameters.LocalUserLevel
       /// </remarks>
       static readonly string  _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel" ;
@@ -448,11 +443,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       /// EDD: "UpDownloadDatasetParameter"
       /// </summary>
       public EDDEnumerated16DataObject  UpDownloadDatasetParameter ;
-
-      /// <summary>
-      /// EDD: "LocalUserLevel"
-      /// </summary>
-      public EDDI32DataObject  LocalUserLevel ;
 
 
       /// <summary>

@@ -13,17 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below name fields by string, so renaming any of these fields
-        /// means updating every matching string, or the link is lost.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Changing this field triggers the refresh list in AIP_OperatingMode_2_Attrs, so the
-        /// dependent input, unit and measured-value fields must stay declared here.
-        /// </summary>
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
 
         public EDDFloatDataObject AIP_InputValue_2;
 
@@ -38,10 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDEnumerated16DataObject AIP_ValueUnitGroup_2;
 
         public EDDEnumerated16DataObject AIP_InputValueUnit_2;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
 		
 		/// <summary>
 		/// Each attribute builder allocates an exact-size array. Adding an entry without raising

@@ -13,25 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below refer to these fields by name as strings. Renaming a
-        /// field means changing every string that names it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Only the wire coefficient and the HTG parameters depend on the device type.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        /// <summary>
-        /// The decimal-places and unit fields come in pairs per quantity. A parameter with a
-        /// dynamic unit lists the pair for the quantity it shows.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the attributes for the calibration temperature. It is the only parameter here

@@ -41,34 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The field names from here to SU_Length_1 are named as plain strings in the
-        /// DependencyAttribute entries below. Renaming a field without updating those strings
-        /// breaks the link between the two, and the compiler will not catch it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Only HTG hysteresis depends on this device-type object. It is the only parameter here
-        /// that lists it.
-        /// </summary>
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-        /// <summary>
-        /// Density values take their decimal places from this object. Both density parameters list
-        /// it next to SU_Density_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesDensity_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        /// <summary>
-        /// Every length-based parameter lists this object together with SU_Length_1. A new length
-        /// parameter should list both the same way.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
-        /// Only the minimum pressure parameter depends on the pressure unit and its decimal places.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region Component private 
         /* special 'String' constants */

@@ -27,46 +27,15 @@ using CoDIA.Infrastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		///<summary>
-		/// Local user Level
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		
-		/// <summary>
-		/// The fields below are looked up by name from dependency, refresh and label strings.
-		/// Renaming a field requires updating every string that names it.
-		/// </summary>
-		public EDDStringASCIIDataObject HD_ValuePVName_1;
-		
 		public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_13;
 		
 		public EDDEnumerated16DataObject HD_ValuePVunit_14;
 		
-		public EDDFloatDataObject HD_ValuePV_14;
-		
 		public EDDStringASCIIDataObject HD_ValuePVName_14;
-		
-		public EDDEnumerated16DataObject HD_DeviceClass_14;
 		
 		public EDDEnumerated16DataObject HD_OutputSelectorTemperature_14;
 		
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_14;
-		
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_14;
-		
-		public EDDU16DataObject HD_DeviceType_14;
-		
-		public EDDFloatDataObject HD_ValuePV_15;
-		
-		/// <summary>
-		/// Several write-capable parameters list STD_LockingState_1 as a dependency, so the locking
-		/// state is re-evaluated across them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		/// <summary>
 		/// Vapor temperature

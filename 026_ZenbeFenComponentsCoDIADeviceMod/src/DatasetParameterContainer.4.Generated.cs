@@ -31,20 +31,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Several global dependencies refer to this field with the path
-        /// "$.Parameters.SensorModuleRadar_ActInstance" rather than its bare name. The renaming of
-        /// this field and its path need to be kept in step.
-        /// </summary>
-        public EDDU32DataObject SensorModuleRadar_ActInstance;
 
         public EDDEnumerated16DataObject SMR_DistanceConfirmedDrag_1;
 
         public EDDFloatDataObject SMR_MappingEndPointCtrl_1;
-
-        public EDDEnumerated16DataObject SMR_TargetingMode_1;
-
-        public EDDFloatDataObject SMR_PhaseN_1;
 
         public EDDEnumerated16DataObject SMR_EndMappingSelector_1;
 
@@ -52,31 +42,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         public EDDEnumerated16DataObject SMR_ICInstallationCheckResultDrag_1;
 
-        public EDDEnumerated16DataObject SMR_ResetDistFilterCtrl_1;
-
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-
         public EDDEnumerated16DataObject SMR_MappingRecordingCtrl_1;
 
         public EDDEnumerated16DataObject SMR_TankType_1;
 
         public EDDEnumerated16DataObject SMR_InitMappingOn_1;
 
-        public EDDEnumerated16DataObject SMR_WeightingMode_1;
-
-        public EDDEnumerated16DataObject SMR_DistanceSelectionCtrl_1;
-
         public EDDEnumerated16DataObject SMR_MappingRecordedCtrl_1;
 
         public EDDFloatDataObject SMR_NotFilteredDistance_1;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the decorators for SMR_PosGate_1, the hidden float shown as "Window size

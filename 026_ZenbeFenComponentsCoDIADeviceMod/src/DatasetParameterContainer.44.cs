@@ -13,60 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The user level is held as a 32-bit value, while the operating modes are 16-bit enums and
-        /// the MA modes are 8-bit enums. Dependency rules receive these fields by name and so
-        /// depend on their types.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDEnumerated8DataObject MA_Mode_1;
-
-        public EDDEnumerated8DataObject MA_Mode_2;
-
-        public EDDEnumerated8DataObject MA_Mode_3;
-
-        public EDDEnumerated8DataObject MA_Mode_4;
-
-        public EDDEnumerated16DataObject CIF_Protocol_1;
-
-        public EDDEnumerated16DataObject CIF_TGDeviceCIFSlot_1;
-
-        public EDDEnumerated16DataObject CIF_TGDeviceCIFSlot_2;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_1;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_2;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_3;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_4;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_5;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_6;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_7;
-
-        public EDDEnumerated16DataObject DIO_OperatingMode_8;
-
-        public EDDEnumerated16DataObject IOM_TGDeviceIOMType_2;
-
-        public EDDEnumerated16DataObject IOM_TGDeviceIOMType_3;
-
-        public EDDEnumerated16DataObject IOM_TGDeviceIOMType_4;
-
-        public EDDEnumerated16DataObject IOM_TGDeviceIOMType_5;
-
-        /// <summary>
-        /// The SW option overview and the locking state are bit enumerations. Several bits can be
-        /// set at once, unlike the plain enumerations above.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share one

@@ -25,9 +25,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
     #region DataObject Members
     
-    [DataObject()]
-    public EDDI32DataObject LocalUserLevel;
-    
 [DataObject()]
 public EDDEnumerated16DataObject DIO_OperatingMode_2;
 [DataObject()]
@@ -60,8 +57,6 @@ return attrs;
 }
 [DataObject()]
 public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-[DataObject()]
-public EDDBitEnumerated16DataObject STD_LockingState_1;
     #endregion
     #region DataObjects 
 

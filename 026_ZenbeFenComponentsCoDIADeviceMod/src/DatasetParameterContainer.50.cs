@@ -18,15 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
-        
         public EDDEnumerated16DataObject DIO_OperatingMode_5;
-        
-        public EDDEnumerated16DataObject DIO_OperatingMode_6;
-        
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute set for the relay 1 feedback current, a read-only value in mA. Its visibility

@@ -11,13 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         
         /// <summary>
-        /// Dependency attributes below refer to this field by the string "LocalUserLevel". Renaming
-        /// the field without updating those strings breaks the link, and the compiler will not
-        /// catch it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// Named as a string in the dependencies of every _6 entry. Keep the field name and those
         /// strings identical.
         /// </summary>
@@ -28,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// DIO_OperatingMode_7 itself. A rename must be mirrored there.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIO_OperatingMode_7;
-        
-        /// <summary>
-        /// Each editable entry that lists "STD_LockingState_1" among its dependencies is
-        /// re-evaluated when this bit set changes. Readings never list it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Filter hysteresis for channel 6. It is a one-byte percentage limited to 10..90, with a

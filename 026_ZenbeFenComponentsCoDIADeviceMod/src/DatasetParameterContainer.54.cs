@@ -13,16 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The field names below are referenced as strings in DependencyAttribute, so renaming a
-		/// field breaks those dependencies without a compile error.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject DIO_OperatingMode_8;
 		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Simulated output value for the DIO. NotPersistentAttribute keeps it from being stored

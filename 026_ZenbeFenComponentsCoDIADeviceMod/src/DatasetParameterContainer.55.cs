@@ -16,30 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below name these fields by string, so renaming a field means
-        /// updating every matching string, or the dependency no longer resolves to it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Only the two input selectors depend on the operating modes, user level and device type;
-        /// the other display settings depend only on module availability and locking state, or on
-        /// locking state alone.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_OperatingMode_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIO_OperatingMode_2;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_OperatingMode_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AIP_OperatingMode_2;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
-
-        /// <summary>
-        /// Every parameter in this file passes this name with dataset index 1, so they all belong
-        /// to the same upload/download dataset. A parameter given a different string or index falls
-        /// out of that group.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
         /// <summary>
         /// Each of these methods builds a new attribute array on every call, so callers never share
         /// one instance. The HART address (327 here) must stay unique among the parameters so that

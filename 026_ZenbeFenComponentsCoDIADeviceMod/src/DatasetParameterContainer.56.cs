@@ -21,21 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Member Declaration
-
-		/// <summary>
-		/// These fields are named as strings in the DependencyAttribute lists below, so renaming
-		/// one means updating every string that names it. A mismatched string does not cause a
-		/// compile error.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject AIO_OperatingMode_1;
-		public EDDEnumerated16DataObject AIO_OperatingMode_2;
-		public EDDEnumerated16DataObject AIP_OperatingMode_1;
-		public EDDEnumerated16DataObject AIP_OperatingMode_2;
 		public EDDEnumerated16DataObject DISP_UserLevel_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 
 		#endregion //Member Declaration
 

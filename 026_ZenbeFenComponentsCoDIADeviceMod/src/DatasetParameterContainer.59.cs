@@ -17,27 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	/// This class represents the dataset container
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		/// <summary>
-		/// LocalUserLevel is a local value with no HART address here. Parameters such as the output
-		/// level selector use it as a dependency input.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The device class is read-only, with default 742. Its label text says it controls which
-		/// parameters and menu items are visible, so the dependencies of QV, tank level and the
-		/// output level selector all include it.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_DeviceClass_1;
 		public EDDEnumerated16DataObject HD_ValueQVunit_1;
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_1;
-		public EDDStringASCIIDataObject HD_ValueQVName_1;
-		public EDDU16DataObject HD_DeviceType_1;
-		public EDDEnumerated16DataObject HD_OperatingMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		#region Static Attribute Declaration Methods for Data Items - HD_NMTIntervalKind_1, HD_NMTOutputAtError_1, HD_NMTLastDiagnostic_1, HD_DeviceClass_1, HD_NMTReference0_1, HD_ValueQV_1, HD_NMTElementPos_1, HD_NMTTankLevel_1, HD_DeviceInfo_1, HD_HartBus_1, HD_OutputSelectorLevel_1
 		/// <summary>

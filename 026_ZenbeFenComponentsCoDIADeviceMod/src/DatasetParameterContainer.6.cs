@@ -13,28 +13,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The numeric suffix groups the parameters by channel. The _2 attributes refer to
-        /// MA_Mode_2 and MA_ValueUnit_2 by name, so renaming these fields breaks the dependency
-        /// strings.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_2;
-        /// <summary>
         /// The limit values of channel 2 name this field as a dependency for their unit.
         /// </summary>
         public EDDEnumerated16DataObject MA_ValueUnit_2;
         /// <summary>
-        /// All _3 entries name this field in their dependency lists.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_3;
-        /// <summary>
         /// The _3 limit values and the input value name this field as a dependency for their unit.
         /// </summary>
         public EDDEnumerated16DataObject MA_ValueUnit_3;
-        /// <summary>
-        /// The limit values, the damping time and the L alarm event name this field as a
-        /// dependency. The alarm state entries and the input value do not.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// The attribute sets for the limit values keep the same shape. The float default is 0, the
         /// dynamic range is -3E+38 to 3E+38, the format is "6.4f" and FloatMinMaxRule gets a

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 
 	   #region parameter declarations
-		/// <summary>
-		/// User level read by the zero-adjust unit dependency to decide whether that parameter is
-		/// available.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		public EDDFloatDataObject HD_NMTZeroAdjust_1;
 
@@ -41,8 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 		public EDDU16DataObject HD_NMTSoftwareVersion_1;
 
-		public EDDStringASCIIDataObject HD_ValueSVName_1;
-
 		public EDDEnumerated16DataObject HD_NMTConfigureDevice_1;
 
 		public EDDU16DataObject HD_DeviceType_1;
@@ -52,40 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public EDDFloatDataObject HD_NMTZeroAdjust_2;
 
 		public EDDFloatDataObject HD_NMTZeroAdjust_3;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_4;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_5;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_6;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_7;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_8;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_9;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_10;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_11;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_12;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_13;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_14;
-
-		public EDDFloatDataObject HD_NMTZeroAdjust_15;
-
-		/// <summary>
-		/// Locking state is an input to the dependencies of the configure switch, bottom point,
-		/// level source, select element and water level update.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
 		#endregion
 
 		/// <summary>

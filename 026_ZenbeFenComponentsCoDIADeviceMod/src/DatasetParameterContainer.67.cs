@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         #region  DataObjectContainer DataObjects
         #region  DataObject HD_ValueSVName_1
-        public EDDStringASCIIDataObject HD_ValueSVName_1;    //HD_ValueSVName_1 
         #endregion
         #region  DataObject HD_ValueSVunit_2
         public EDDEnumerated16DataObject HD_ValueSVunit_2;    //HD_ValueSVunit_2 
@@ -41,19 +40,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDEnumerated16DataObject HD_OperatingMode_2;    //HD_OperatingMode_2 
         #endregion
         #region  DataObject STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;    //STD_LockingState_1 
         #endregion
         #region  DataObject SU_DecimalPlacesTemperature_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;    //SU_DecimalPlacesTemperature_1 
         #endregion
         #region  DataObject SU_Temperature_1
-        public EDDEnumerated16DataObject SU_Temperature_1;    //SU_Temperature_1 
         #endregion
         #region  DataObject SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;    //SU_DecimalPlacesLength_1 
         #endregion
         #region  DataObject SU_Length_1
-        public EDDEnumerated16DataObject SU_Length_1;    //SU_Length_1 
         #endregion
         #endregion //DataObjects
         #region  DataObjectContainer MethodDefinitions

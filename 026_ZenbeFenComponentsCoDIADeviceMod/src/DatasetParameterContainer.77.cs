@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		UserLevel(1, global::CoDIA.Extension.EDD.DataTypes.Enumerations.EAccess.readOnly),
 		Dependency(typeof(LocalUserLevelGlobalDep))
   		]
-		public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
 		/// </summary>
@@ -364,7 +363,6 @@ HD_DeviceType_4_1.html
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
 		Dependency(typeof(HD_NMTZeroAdjust_13_GlobalDep))
 		]
-		public EDDFloatDataObject HD_NMTZeroAdjust_13;
 		/// <summary>
 		/// '-Value[QV]' ( EDDFLOAT )
 		/// </summary>
@@ -380,7 +378,6 @@ HD_DeviceType_4_1.html
 		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
 		UserLevelValidity(1)
 		]
-		public EDDFloatDataObject HD_ValueQV_13;
 
 		/// <summary>
 		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
@@ -396,7 +393,6 @@ HD_DeviceType_4_1.html
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
 		Dependency(typeof(HD_NMTZeroAdjust_14_GlobalDep))
 		]
-		public EDDFloatDataObject HD_NMTZeroAdjust_14;
 		/// <summary>
 		/// '-Value[QV]' ( EDDFLOAT )
 		/// </summary>
@@ -412,7 +408,6 @@ HD_DeviceType_4_1.html
 		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
 		UserLevelValidity(1)
 		]
-		public EDDFloatDataObject HD_ValueQV_14;
 
 		/// <summary>
 		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
@@ -428,7 +423,6 @@ HD_DeviceType_4_1.html
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
 		Dependency(typeof(HD_NMTZeroAdjust_15_GlobalDep))
 		]
-		public EDDFloatDataObject HD_NMTZeroAdjust_15;
 		/// <summary>
 		/// '-Value[QV]' ( EDDFLOAT )
 		/// </summary>
@@ -444,7 +438,6 @@ HD_DeviceType_4_1.html
 		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
 		UserLevelValidity(1)
 		]
-		public EDDFloatDataObject HD_ValueQV_15;
 
 		/// <summary>
 		/// '-Locking(ENUM)' ( EDDBitEnumerated16 )
@@ -459,7 +452,6 @@ HD_DeviceType_4_1.html
   		DynamicEDDBitEnumeratedList(typeof(Locking_ENUM16)),
 		Constraint(typeof(EDDBitEnumeratedValidationRule))
   		 ]
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		#region Attribute definitions
 

@@ -20,20 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Declares the dataset parameter HD_ValueSVName_1 which represents the variable name of the HART second variable (SV).
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
 
         /// <summary>
         /// Declares the dataset parameter HD_ValueSVunit_4 which represents the current SV unit.
         /// </summary>
         public EDDEnumerated16DataObject HD_ValueSVunit_4;
-
-        /// <summary>
-        /// Declares the dataset parameter HD_DeviceClass_4.
-        /// </summary>
-        public EDDEnumerated16DataObject HD_DeviceClass_4;
 
         /// <summary>
         /// Declares the dataset parameter HD_NMTSoftwareVersion_4
@@ -51,39 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDEnumerated16DataObject HD_NMTConfigureDevice_4;
 
         /// <summary>
-        /// Declares the dataset parameter HD_DeviceType_4
-        /// </summary>
-        public EDDU16DataObject HD_DeviceType_4;
-
-        /// <summary>
         /// Declares the dataset parameter HD_OperatingMode_4.
         /// </summary>
         public EDDEnumerated16DataObject HD_OperatingMode_4;
-
-        /// <summary>
-        /// Declares the dataset parameter STD_LockingState_1 (Class = Local Parameter)
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Declares the dataset parameter SU_DecimalPlacesTemperature_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        /// <summary>
-        /// Declares the dataset parameter SU_Temperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
-        /// Declares the dataset parameter SU_DecimalPlacesLength_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        /// <summary>
-        /// Declares the dataset parameter SU_Length_1 which represents the current engineering unit to be used for the variable length.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Declaration and definition of dataset parameter attributes, dependencies and constraints of the bottom point.

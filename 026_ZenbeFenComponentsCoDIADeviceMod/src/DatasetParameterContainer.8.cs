@@ -18,31 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
 
         /// <summary>
-        /// Mode field listed by name in the dependency attributes of the channel 3 alarm
-        /// parameters; the string "MA_Mode_3" there must match this field name exactly.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_3;
-
-        /// <summary>
-        /// Named in the dependency list of MA_ValueLL_3, so the displayed limit value reacts to a
-        /// change of this unit selection.
-        /// </summary>
-        public EDDEnumerated16DataObject MA_ValueUnit_3;
-
-        /// <summary>
-        /// Mode field listed by name in the dependency attributes of MA_TauDamping_4,
-        /// MA_AlarmHorHHValue_4 and MA_AlarmAnyValue_4.
-        /// </summary>
-        public EDDEnumerated8DataObject MA_Mode_4;
-
-        /// <summary>
-        /// Locking state referenced by name in the dependency lists of MA_AlarmLLEvent_3,
-        /// MA_AlarmLEvent_3, MA_ValueLL_3 and MA_TauDamping_4; renaming this field means updating
-        /// those strings too, since the link is by name rather than by reference.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// Write-only command-style parameter: it has no DeviceReadableWritableAttribute and no
         /// DatasetAffinityAttribute, so it is not part of the up/download dataset. Default 22 must
         /// be a value of ClearAlarm_ENUM8, because EDDEnumValidationRule checks against that list.

@@ -16,55 +16,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This field, the HD_*, STD_* and SU_* fields below and the HD_ValuePV_5 to HD_ValuePV_15
-        /// fields are referenced by name as strings in DependencyAttribute and
-        /// RefreshParametersAttribute lists. Renaming any of them means updating those strings too,
-        /// because the compiler will not catch a mismatch.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDEnumerated16DataObject HD_OutputSelectorLevel_4;
 
         public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_4;
 
-        public EDDU16DataObject HD_DeviceType_4;
-
         public EDDFloatDataObject HD_ValuePV_5;
 
-        public EDDEnumerated16DataObject HD_DeviceClass_5;
-
         public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_5;
-
-        public EDDFloatDataObject HD_ValuePV_6;
-
-        public EDDFloatDataObject HD_ValuePV_7;
-
-        public EDDFloatDataObject HD_ValuePV_8;
-
-        public EDDFloatDataObject HD_ValuePV_9;
-
-        public EDDFloatDataObject HD_ValuePV_10;
-
-        public EDDFloatDataObject HD_ValuePV_11;
-
-        public EDDFloatDataObject HD_ValuePV_12;
-
-        public EDDFloatDataObject HD_ValuePV_13;
-
-        public EDDFloatDataObject HD_ValuePV_14;
-
-        public EDDFloatDataObject HD_ValuePV_15;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// The edit/display format "6.0f" is the dynamic default. SU_DecimalPlacesLength_1 and

@@ -16,87 +16,61 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 
 		// ## Parameterdesign EDDI32DataObject
-		public EDDI32DataObject LocalUserLevel;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_1)
-		public EDDEnumerated16DataObject HD_BlockEnable_1;
 
 		// ## Parameterdesign EDDStringASCIIDataObject(HD_ValueQVName_1)
-		public EDDStringASCIIDataObject HD_ValueQVName_1;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_2)
-		public EDDEnumerated16DataObject HD_BlockEnable_2;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_3)
-		public EDDEnumerated16DataObject HD_BlockEnable_3;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_4)
-		public EDDEnumerated16DataObject HD_BlockEnable_4;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_DeviceClass_5)
-		public EDDEnumerated16DataObject HD_DeviceClass_5;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_5)
-		public EDDEnumerated16DataObject HD_BlockEnable_5;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_ValueQVunit_5)
 		public EDDEnumerated16DataObject HD_ValueQVunit_5;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_NMTConfigureDevice_5)
-		public EDDEnumerated16DataObject HD_NMTConfigureDevice_5;
 
 		// ## Parameterdesign EDDStringASCIIDataObject(HD_ValueQVName_5)
 		public EDDStringASCIIDataObject HD_ValueQVName_5;
 
 		// ## Parameterdesign EDDU16DataObject(HD_DeviceType_5)
-		public EDDU16DataObject HD_DeviceType_5;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_OperatingMode_5)
-		public EDDEnumerated16DataObject HD_OperatingMode_5;
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_6)
-		public EDDEnumerated16DataObject HD_BlockEnable_6;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_7)
-		public EDDEnumerated16DataObject HD_BlockEnable_7;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_8)
-		public EDDEnumerated16DataObject HD_BlockEnable_8;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_9)
-		public EDDEnumerated16DataObject HD_BlockEnable_9;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_10)
-		public EDDEnumerated16DataObject HD_BlockEnable_10;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_11)
-		public EDDEnumerated16DataObject HD_BlockEnable_11;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_12)
-		public EDDEnumerated16DataObject HD_BlockEnable_12;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_13)
-		public EDDEnumerated16DataObject HD_BlockEnable_13;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_14)
-		public EDDEnumerated16DataObject HD_BlockEnable_14;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (HD_BlockEnable_15)
-		public EDDEnumerated16DataObject HD_BlockEnable_15;
 
 		// ## Parameterdesign EDDBitEnumerated16DataObject (STD_LockingState_1)
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (SU_DecimalPlacesTemperature_1)
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (SU_Temperature_1)
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (SU_DecimalPlacesLength_1)
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		// ## Parameterdesign EDDEnumerated16DataObject (SU_Length_1)
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		//# BoundParameter ->HD_NMTReference0_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_NMTReference0_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 

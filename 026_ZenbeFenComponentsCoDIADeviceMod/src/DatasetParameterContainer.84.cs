@@ -14,10 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Name der 2.PV
-		/// </summary>
-		public EDDStringASCIIDataObject             HD_ValueSVName_1;
 
 		/// <summary>
 		/// Einheit der 1.SV
@@ -42,39 +38,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public EDDEnumerated16DataObject            HD_NMTConfigureDevice_5;
 
 		/// <summary>
-		/// Device type code for this HART device
-		/// </summary>
-		public EDDU16DataObject                     HD_DeviceType_5;
-
-		/// <summary>
 		/// Displays the operating mode of the equipment.
 		/// </summary>
 		public EDDEnumerated16DataObject            HD_OperatingMode_5;
-
-		/// <summary>
-		/// Shows locked and unlocked state of the device.
-		/// </summary>
-		public EDDBitEnumerated16DataObject         STD_LockingState_1;
-
-		/// <summary>
-		/// Defines the decimal places for Temperatur
-		/// </summary>
-		public EDDEnumerated16DataObject            SU_DecimalPlacesTemperature_1;
-
-		/// <summary>
-		/// Defines the  unit of the temperature displayed/configured in the Level OptD
-		/// </summary>
-		public EDDEnumerated16DataObject            SU_Temperature_1;
-
-		/// <summary>
-		/// Defines the decimal places
-		/// </summary>
-		public EDDEnumerated16DataObject            SU_DecimalPlacesLength_1;
-
-		/// <summary>
-		/// Defines the length unit
-		/// </summary>
-		public EDDEnumerated16DataObject            SU_Length_1;
 
 		/// <summary>
 		/// Bottom point of the NMT: hidden, float over the whole range -3E38 to 3E38 with default

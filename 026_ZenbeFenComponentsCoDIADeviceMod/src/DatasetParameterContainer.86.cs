@@ -31,23 +31,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	using CoDIA.Infrastructure;
 	using WellKnownNumbers = ZenbeFen.Components.CoDIA.BasicDataTypes.WellKnownNumbers;
 	using ReferencedFileOffsets = ZenbeFen.Components.CoDIA.BasicDataTypes.ReferencedFileOffsets;
-	using DataObject = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
-	using DataObjectConstraint = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectConstraint;
-	using DataObjectActionEventHandler = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectActionEventHandler;
-	using DataObjectCollection = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectCollection;
-	using CommandInfo = CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Commands.CommandInfo;
-	using ErrorInfo = CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Errors.ErrorInfo;
-	using Container = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
+	using DataObject = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
+	using DataObjectConstraint = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectConstraint;
+	using DataObjectActionEventHandler = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectActionEventHandler;
+	using DataObjectCollection = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectCollection;
+	using CommandInfo = global::CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Commands.CommandInfo;
+	using ErrorInfo = global::CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Errors.ErrorInfo;
+	using Container = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
 	
 	#region DataObjectContainer Implementation
 	public partial class DatasetParameterContainer : Container
 		{
-		/// <summary>
-		/// The fields below are looked up by name from the DependencyAttribute and
-		/// RefreshParametersAttribute strings in this class. Renaming a field without changing
-		/// every string that names it detaches those dependencies.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// Named as a dependency of HD_ValueLevel_5, together with SU_DecimalPlacesLength_1 and
 		/// SU_Length_1.
@@ -77,22 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_6;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_7;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_8;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_9;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_10;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_11;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_12;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_13;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_14;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValuePV_15;
-		/// <summary>
-		/// Named as a dependency of HD_OutputSelectorDensity_6 and HD_NMTZeroAdjust_6, the two
-		/// writable-looking entries that carry a UserLevelAttribute.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
 				/// <summary>
 				/// Builds the attribute set for the water level value. It is hidden, defaults to 0

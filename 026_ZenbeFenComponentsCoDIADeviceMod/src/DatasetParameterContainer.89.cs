@@ -12,23 +12,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
     public partial class DatasetParameterContainer:DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependencies further down name these fields by string, so renaming one here also means
-        /// changing every string that refers to it.
-        /// </summary>
-        public EDDStringASCIIDataObject HD_ValueSVName_1;
         public EDDEnumerated16DataObject HD_ValueSVunit_6;
-        public EDDEnumerated16DataObject HD_DeviceClass_6;
         public EDDU16DataObject HD_NMTSoftwareVersion_6;
         public EDDStringASCIIDataObject HD_ValueSVName_6;
         public EDDEnumerated16DataObject HD_NMTConfigureDevice_6;
         public EDDU16DataObject HD_DeviceType_6;
         public EDDEnumerated16DataObject HD_OperatingMode_6;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Attributes for the bottom clearance value. A new array is built on every call, so

@@ -17,49 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		/// <summary>
-		/// Several dependency lists below refer to this field by its name, "LocalUserLevel", so
-		/// renaming it breaks those links.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		
 		public EDDEnumerated16DataObject HD_OutputSelectorLevel_6;
 		
 		public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_6;
 		
-		public EDDU16DataObject HD_DeviceType_6;
-		
-		public EDDFloatDataObject HD_ValuePV_7;
-		
-		public EDDEnumerated16DataObject HD_DeviceClass_7;
-		
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_7;
-		
-		public EDDFloatDataObject HD_ValuePV_8;
-		
-		public EDDFloatDataObject HD_ValuePV_9;
-		
-		public EDDFloatDataObject HD_ValuePV_10;
-		
-		public EDDFloatDataObject HD_ValuePV_11;
-		
-		public EDDFloatDataObject HD_ValuePV_12;
-		
-		public EDDFloatDataObject HD_ValuePV_13;
-		
-		public EDDFloatDataObject HD_ValuePV_14;
-		
-		public EDDFloatDataObject HD_ValuePV_15;
-		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// Builds the attributes for the water level value of the connected HART device. The

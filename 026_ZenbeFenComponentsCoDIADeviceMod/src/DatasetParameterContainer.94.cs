@@ -28,33 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region member data objects
-        /// <summary>
-        /// LocalUserLevel and STD_LockingState_1 are named as string dependencies by several
-        /// attribute sets below. Renaming either field breaks those dependencies, because they are
-        /// matched by name and not by reference.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDFloatDataObject HD_NMTZeroAdjust_7;
-        public EDDEnumerated16DataObject HD_DeviceClass_7;
-        public EDDFloatDataObject HD_ValueQV_7;
-        public EDDU16DataObject HD_DeviceType_7;
-        public EDDFloatDataObject HD_NMTZeroAdjust_8;
-        public EDDFloatDataObject HD_ValueQV_8;
-        public EDDFloatDataObject HD_NMTZeroAdjust_9;
-        public EDDFloatDataObject HD_ValueQV_9;
-        public EDDFloatDataObject HD_NMTZeroAdjust_10;
-        public EDDFloatDataObject HD_ValueQV_10;
-        public EDDFloatDataObject HD_NMTZeroAdjust_11;
-        public EDDFloatDataObject HD_ValueQV_11;
-        public EDDFloatDataObject HD_NMTZeroAdjust_12;
-        public EDDFloatDataObject HD_ValueQV_12;
-        public EDDFloatDataObject HD_NMTZeroAdjust_13;
-        public EDDFloatDataObject HD_ValueQV_13;
-        public EDDFloatDataObject HD_NMTZeroAdjust_14;
-        public EDDFloatDataObject HD_ValueQV_14;
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
-        public EDDFloatDataObject HD_ValueQV_15;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region DO Attribute Arrays

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {                                
       //Used  variables                
-      public EDDStringASCIIDataObject HD_ValueSVName_1;        
       /// <summary>
       /// Dependency lists refer to these fields by their exact names as strings, for example
       /// "HD_DeviceType_7". The compiler does not check those strings, so renaming a field without
@@ -50,22 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       /// Only ValueSV depends on the operating mode.
       /// </summary>
       public EDDEnumerated16DataObject HD_OperatingMode_7;        
-      /// <summary>
-      /// This is bit-enumerated, not a plain enumeration. Several bits can be set at once, so it
-      /// must be read as a set of flags. Every writable parameter below lists it as a dependency.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;        
-      /// <summary>
-      /// This field supplies the decimal places for temperature values such as the element-open
-      /// setting.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;        
-      public EDDEnumerated16DataObject SU_Temperature_1;        
-      /// <summary>
-      /// This field supplies the decimal places for length values such as the bottom point.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;        
-      public EDDEnumerated16DataObject SU_Length_1;        
 		
     /// <summary>
     /// The range of -3E+38 to 3E+38 stays just inside the float limit of about 3.4E+38, so in

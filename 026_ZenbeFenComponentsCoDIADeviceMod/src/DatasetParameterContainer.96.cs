@@ -21,26 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{
 		#region Parameters
-		
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject HD_OutputSelectorLevel_7;
 		public EDDEnumerated16DataObject HD_OutputSelectorVaporTemp_7;
-		public EDDU16DataObject HD_DeviceType_7;
-		public EDDFloatDataObject HD_ValuePV_8;
-		public EDDEnumerated16DataObject HD_DeviceClass_8;
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_8;
-		public EDDFloatDataObject HD_ValuePV_9;
-		public EDDFloatDataObject HD_ValuePV_10;
-		public EDDFloatDataObject HD_ValuePV_11;
-		public EDDFloatDataObject HD_ValuePV_12;
-		public EDDFloatDataObject HD_ValuePV_13;
-		public EDDFloatDataObject HD_ValuePV_14;
-		public EDDFloatDataObject HD_ValuePV_15;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		#endregion
 		

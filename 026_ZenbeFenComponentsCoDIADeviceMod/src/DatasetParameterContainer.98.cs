@@ -20,30 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-        /// <summary>
-        /// User level of this tool session; HD_OutputSelectorLevel_8 lists it as a dependency, so
-        /// the offered output choices can change with the user level and not only with device
-        /// values.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
 #region Methods and Parameters of Block: Device parameters
-
-		public EDDEnumerated16DataObject HD_BlockEnable_1;
-
-		public EDDStringASCIIDataObject HD_ValueQVName_1;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_2;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_3;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_4;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_5;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_6;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_7;
 
 
 #region --- HD_NMTReference0_8: Reference 0
@@ -73,13 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		}
 #endregion --- HD_NMTReference0_8: Reference 0
 
-
-		/// <summary>
-		/// HD_EnterDeviceNumber_8 depends on all fifteen HD_BlockEnable_n fields; renaming or
-		/// removing any of them breaks that dependency list, which refers to them by name as
-		/// strings.
-		/// </summary>
-		public EDDEnumerated16DataObject HD_BlockEnable_8;
 
 		public EDDEnumerated16DataObject HD_ValueQVunit_8;
 
@@ -117,20 +87,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 #endregion --- HD_ValueQV_8: outputvalue
 
 		public EDDEnumerated16DataObject HD_OperatingMode_8;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_9;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_10;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_11;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_12;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_13;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_14;
-
-		public EDDEnumerated16DataObject HD_BlockEnable_15;
 
 
 #region --- HD_NMTElementPos_8: Element position
@@ -210,8 +166,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		}
 #endregion --- HD_DeviceInfo_8: Information 8
 
-
-		public EDDU16DataObject HD_DeviceType_8;
 
 
 #region --- HD_HartBus_8: HART bus
@@ -343,34 +297,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 
 #region Methods and Parameters of Block: Display Setup
-
-		/// <summary>
-		/// Bit-enumerated locking state. Element position, device info, output selector and gain
-		/// adjust all depend on it, so it controls whether those can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// Decimal places for temperature readings; HD_NMTReference0_8 and HD_NMTElementTemp_8
-		/// depend on it for their dynamic display format.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-		/// <summary>
-		/// Temperature unit; the dynamic units of the reference and element temperature readings
-		/// depend on it.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		/// <summary>
-		/// Decimal places for length values; HD_NMTElementPos_8 depends on it.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		/// <summary>
-		/// Length unit shared by element position and tank level.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 #endregion --- Methods and Parameters of Block: Display Setup
 	}

@@ -18,46 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_8;
-
-        public EDDEnumerated16DataObject HD_DeviceClass_8;
-
-        public EDDFloatDataObject HD_ValueQV_8;
-
-        public EDDU16DataObject HD_DeviceType_8;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_9;
-
-        public EDDFloatDataObject HD_ValueQV_9;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_10;
-
-        public EDDFloatDataObject HD_ValueQV_10;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_11;
-
-        public EDDFloatDataObject HD_ValueQV_11;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_12;
-
-        public EDDFloatDataObject HD_ValueQV_12;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_13;
-
-        public EDDFloatDataObject HD_ValueQV_13;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_14;
-
-        public EDDFloatDataObject HD_ValueQV_14;
-
-        public EDDFloatDataObject HD_NMTZeroAdjust_15;
-
-        public EDDFloatDataObject HD_ValueQV_15;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
         private static DataObjectDecoratorAttributeBase[] HD_OutputSelectorTemperature_8_Attrs()
         {
             // The array length must equal the number of slots filled below. A smaller size throws

@@ -26,27 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency attributes below name this field by the string "LocalUserLevel", so
-        /// renaming it without updating those strings breaks the link.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// IOM-A type for AIP implementing a RTD, TC or resistance input.
-        /// </summary>
-        public EDDEnumerated16DataObject AIP_OperatingMode_2;
-        /// <summary>
-        /// Indicates the current value measured at the AnalogIP in mA, V, Ohm, mV
-        /// </summary>
-        public EDDFloatDataObject AIP_InputValue_2;
-        /// <summary>
-        /// Indicates the measurement unit of the value measured at the AnalogIP
-        /// </summary>
-        public EDDEnumerated16DataObject AIP_MeasuredValueUnit_2;
-        /// <summary>
-        /// Request for locking or unlocking the device
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Builds a new attribute array on every call, so no caller shares or changes another
         /// caller's decorations. Visibility, labels and edit rights are re-evaluated through
         /// AIP_Calibration_2_GlobalDep whenever LocalUserLevel, AIP_OperatingMode_2 or

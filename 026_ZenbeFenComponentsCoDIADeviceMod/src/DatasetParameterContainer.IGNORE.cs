@@ -8,29 +8,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		// AttributeProcessor: Class Fields Begin
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Instance selector for the sensor module parameters below; every dependency in this file
-		/// names it by the absolute path $.Parameters.SensorModuleServo_ActInstance, so renaming
-		/// this field or moving it out of the Parameters root silently breaks those lookups.
-		/// </summary>
-		public EDDU32DataObject SensorModuleServo_ActInstance;
 		/// <summary>
 		/// Named as a dependency input only by SMS_TableMaxTolerance_1, so the tolerance
 		/// parameter's state is re-evaluated when this value changes.
 		/// </summary>
 		public EDDU16DataObject SMS_DrumTableCheckDisable_1;
-		/// <summary>
-		/// Dependency input for the writable parameters (linearity factor, monitoring cycle time,
-		/// bottom weight, table tolerance, output out of range); read-only status values never list
-		/// it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Dependency input for most parameters in this file; SMS_TableMaxTolerance_1 is the one
-		/// parameter here that does not name it.
-		/// </summary>
-		public EDDEnumerated8DataObject STDEXT_TGDeviceType_1;
 		// AttributeProcessor: Class Fields End
 
 		// AttributeProcessor: Attribute Helpers Begin

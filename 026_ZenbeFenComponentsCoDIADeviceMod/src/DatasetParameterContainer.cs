@@ -18,17 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         
         /// <summary>
         /// These are the decorators for the About button. The button has no constraints, and its

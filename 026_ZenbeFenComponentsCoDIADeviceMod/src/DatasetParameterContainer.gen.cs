@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 { 
     public partial class DatasetParameterContainer :DataObjectContainerBase
     {
-        /// <summary>
-        /// The device tag, a single ASCII string object. Its rules are set in Tag_Attrs.
-        /// </summary>
-        public EDD.DataObjects.EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// The newest diagnostic slot. Its value list, labels and dependency depend on the event
@@ -30,16 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         public EDD.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-        /// <summary>
-        /// Item-4 slot. Only the not-categorized variants are built for it in this file.
-        /// </summary>
-        public EDD.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-
         public EDD.DataObjects.EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
         public EDD.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-
-        public EDD.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         public EDD.DataObjects.EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         /// <summary>

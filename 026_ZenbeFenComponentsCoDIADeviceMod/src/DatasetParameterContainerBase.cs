@@ -19,22 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{
-		/// <summary>
-		/// Sibling parameters that the dependency attributes below refer to by field name in
-		/// strings. Renaming a field breaks those string references, and the compiler will not warn
-		/// about it.
-		/// </summary>
-		public  EDDEnumerated16DataObject AIP_OperatingMode_2 ;
 		public  EDDEnumerated16DataObject AIP_Calibration_2 ;
-		/// <summary>
-		/// The locking state is bit-enumerated, so the dependencies that use it may react to
-		/// individual lock bits and not to a single value.
-		/// </summary>
-		public  EDDBitEnumerated16DataObject STD_LockingState_1 ;
-		public  EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1 ;
-		public  EDDEnumerated16DataObject SU_Temperature_1 ;
-		public  EDDEnumerated16DataObject SU_DecimalPlacesLength_1 ;
-		public  EDDEnumerated16DataObject SU_Length_1 ;
 		/// <summary>
 		/// Hidden hysteresis around the probe position. The range is 0.1 to 100 and the default is
 		/// 100, which is the upper bound. The range is dynamic and the unit comes from SU_Length_1,

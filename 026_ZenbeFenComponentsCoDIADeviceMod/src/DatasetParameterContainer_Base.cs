@@ -13,17 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Left null here; it appears in dependency lists by name and has to be assigned before
-        /// those rules are evaluated.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-    
-        /// <summary>
-        /// This field is built at declaration from a static builder, so the attribute set is fixed
-        /// per type and shared by every container instance.
-        /// </summary>
-        public EDDEnumerated16DataObject DIO_OperatingMode_3 = new EDDEnumerated16DataObject(DIO_OperatingMode_3_Attrs());
     
         private static DataObjectDecoratorAttributeBase[] DIO_InputValue_3_Attrs()
         {
@@ -78,14 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attributeList[10] = new UserLevelAttribute(1, 2);
             return attributeList;
         }
-        
-        /// <summary>
-        /// Feeds the dependency of DIO_ExpectedSILChain_4; it is looked up by name, so the field
-        /// name must not change.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] DIO_InputDutyCycle_3_Attrs()
         {

@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 // Namespaces
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
-    public partial class DatasetSessionOfflineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {
         /// <summary>
         /// Builds the attribute set for one "Page 1" menu of the NMTDeviceConfig group. The array

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                 /// move together when a page is added or renumbered, or a page would show one
                 /// page's items under another page's name.
                 /// </summary>
-                private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_4_Attrs()
+                private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_4_Attrs()
     {
         // The label is not constant here. The same parameter path goes to both the dependency and
         // the dynamic label, so the title follows that parameter. If only one of the two paths is
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 5. Its layout matches page 4. The dependency type, the items list
                         /// type and the path "Parameters.HD_MenuName_5" must all use index 5.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_5_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_5_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 6. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_6" must share index 6.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_6_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_6_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 7. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_7" must share index 7.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_7_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_7_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 8. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_8" must share index 8.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_8_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_8_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 9. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_9" must share index 9.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_9_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_9_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 10. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_10" must share index 10.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_10_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_10_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 11. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_11" must share index 11.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_11_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_11_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 12. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_12" must share index 12.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_12_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_12_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 13. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_13" must share index 13.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_13_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_13_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 14. The layout is the same, and the dependency type, the items list
                         /// type and "Parameters.HD_MenuName_14" must share index 14.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_14_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_14_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// Page 15 is the last of the input/output pages here. The dependency type,
                         /// the items list type and "Parameters.HD_MenuName_15" must share index 15.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_15_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_InputOutputHARTDeviceX_440460300_1007469071_15_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// It uses user level 1, read from the same parameter as the input selector
                         /// pages.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CommissioningCheck_PStart_440577205_1668907923_1_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CommissioningCheck_PStart_440577205_1668907923_1_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// one resource entry. Changing that entry retitles both pages. To give
                         /// them different titles, each needs its own key and identifier.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CIV1InputSelector_440736719_1012770225_1_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CIV1InputSelector_440736719_1012770225_1_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// list type, which carries index 2. The style, access, label entry and
                         /// user level 1 are the same.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CIV1InputSelector_440736719_1012770225_2_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CIV1InputSelector_440736719_1012770225_2_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x{
                         /// named by _String_Parameters_LocalUserLevel, so that field's value
                         /// applies to every one of these pages at once.
                         /// </summary>
-                        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceNetMBDiagnostics_441677139_383001418_1_Attrs()
+                        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceNetMBDiagnostics_441677139_383001418_1_Attrs()
     {
         return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
         {

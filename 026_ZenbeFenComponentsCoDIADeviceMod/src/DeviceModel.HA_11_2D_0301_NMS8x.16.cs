@@ -18,62 +18,10 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        
-        public  EDDI32DataObject LocalUserLevel;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_1;
-        
-        public  EDDStringASCIIDataObject HD_ValueQVName_1;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_2;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_3;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_4;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_5;
-        
-        public  EDDEnumerated16DataObject HD_DeviceClass_6;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_6;
 
         public  EDDEnumerated16DataObject HD_ValueQVunit_6;
 
-        public  EDDEnumerated16DataObject HD_NMTConfigureDevice_6;
-
         public  EDDStringASCIIDataObject HD_ValueQVName_6;
-
-        public  EDDU16DataObject HD_DeviceType_6;
-
-        public  EDDEnumerated16DataObject HD_OperatingMode_6;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_7;
-        
-        public  EDDEnumerated16DataObject HD_BlockEnable_8;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_9;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_10;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_11;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_12;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_13;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_14;
-
-        public  EDDEnumerated16DataObject HD_BlockEnable_15;
-
-        public  EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public  EDDEnumerated16DataObject SU_DecimalPlacesTemperature_1;
-
-        public  EDDEnumerated16DataObject SU_Temperature_1;
-
-        public  EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public  EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Builds the decorators for the reference element 0 temperature. It is not persisted, so a

@@ -28,10 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
         /// <summary>
         /// Attributes for the licence code. It is marked not persistent, so an entered code is sent
         /// to the device and never kept in a saved dataset. A code can be any unsigned 32-bit value

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDFloatDataObject MA_ValueL_4;
 
@@ -29,8 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         public EDDEnumerated16DataObject MA_ValueUnit_4;
 
         public EDDFloatDataObject MA_ValueLL_4;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MA_MenuName_4_Attrs()
         {

@@ -21,21 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    public EDDI32DataObject LocalUserLevel;
-    public EDDFloatDataObject HD_NMTZeroAdjust_12;
-    public EDDEnumerated16DataObject HD_DeviceClass_12;
-    public EDDFloatDataObject HD_ValueQV_12;
-    public EDDEnumerated16DataObject HD_NMTConfigureDevice_12;
-    public EDDU16DataObject HD_DeviceType_12;
-    public EDDFloatDataObject HD_NMTZeroAdjust_13;
-    public EDDFloatDataObject HD_ValueQV_13;
-    public EDDFloatDataObject HD_NMTZeroAdjust_14;
-    public EDDFloatDataObject HD_ValueQV_14;
-    public EDDFloatDataObject HD_NMTZeroAdjust_15;
-    public EDDFloatDataObject HD_ValueQV_15;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    public EDDEnumerated16DataObject SU_Length_1;
 
     /// <summary>
     /// Attribute set for the read-only software version parameter.

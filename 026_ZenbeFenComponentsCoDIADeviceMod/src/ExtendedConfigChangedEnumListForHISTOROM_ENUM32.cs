@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// HISTOROM_ENUM32 enumeration with a label from the DeviceModelResources resource set, so a
     /// recorded code can be shown by name.
     /// </summary>
-    public class ExtendedConfigChangedEnumListForHISTOROM_ENUM32 : IEDDEnumerationListProvider
+    public partial class ExtendedConfigChangedEnumListForHISTOROM_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Builds and returns the whole table. It takes no input and has no branches, so the result

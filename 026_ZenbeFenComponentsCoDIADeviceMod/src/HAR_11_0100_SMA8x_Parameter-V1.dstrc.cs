@@ -15,39 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
 
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.parameter</summary>
-		public EDDEnumerated16DataObject AIP_OperatingMode_2;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.parameter</summary>
-		public EDDEnumerated16DataObject AIP_MeasuredValueUnit_2;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.parameter</summary>
-		public EDDEnumerated16DataObject AIP_ValueUnitGroup_2;
-		/// <summary>Gets or sets the <see cref="EDDBitEnumerated16DataObject" />.constant</summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Volume_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Acceleration_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_TemperatureDiff_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Time_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_LevelVelocity_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Current_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Density_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Mass_1;
-		/// <summary>Gets or sets the <see cref="EDDEnumerated16DataObject" />.constant</summary>
-		public EDDEnumerated16DataObject SU_Length_1;
-
 		private static DataObjectDecoratorAttributeBase[] AIP_MeasuredValue_2_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]

@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// NoAttribute.Value gives the container no attribute set of its own; the parameters it
         /// holds are the only content it carries.
         /// </summary>
-        public readonly CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.
+        public readonly global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.
                 DatasetParameterContainer Parameters = new
                 DatasetParameterContainer(NoAttribute.Value);
 

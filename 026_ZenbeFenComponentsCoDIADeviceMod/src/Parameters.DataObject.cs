@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     // Handling of <EDDDataObject 3256>
     //             mapped to 
     // Generator Class LocalUserLevelDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject();
 
     #endregion
 
@@ -33,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueSVName is DDString; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueSVNameDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValueSVName_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject();
 
     #endregion
 
@@ -42,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for NMTZeroAdjust is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class NMTZeroAdjustDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -51,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueSVunit is DDEnumerated16; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueSVunitDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_ValueSVunit_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_ValueSVunit_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 
@@ -60,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for DeviceClass is DDEnumerated16; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class DeviceClassDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_DeviceClass_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_DeviceClass_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 
@@ -69,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueQV is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueQVDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -78,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueSVName is DDString; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueSVNameDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValueSVName_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HD_ValueSVName_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject();
 
     #endregion
 
@@ -87,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for NMTConfigureDevice is DDEnumerated16; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class NMTConfigureDeviceDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_NMTConfigureDevice_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 
@@ -96,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for DeviceType is DDU16; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class DeviceTypeDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HD_DeviceType_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject();
 
     #endregion
 
@@ -105,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for OperatingMode is DDEnum8; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class OperatingModeDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OperatingMode_13 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HD_OperatingMode_13 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 
@@ -114,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for NMTZeroAdjust is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class NMTZeroAdjustDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_14 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_14 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -123,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueQV is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueQVDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_14 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_14 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -132,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for NMTZeroAdjust is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class NMTZeroAdjustDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_15 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_NMTZeroAdjust_15 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -141,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for ValueQV is DDFloat; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class ValueQVDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_15 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HD_ValueQV_15 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject();
 
     #endregion
 
@@ -150,7 +148,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for LockingState is DDBitEnum16; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class LockingStateDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject();
 
     #endregion
 
@@ -159,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for DecimalPlacesLength is DDEnum8; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class DecimalPlacesLengthDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
+    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 
@@ -168,7 +165,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// Type for Length is DDEnum8; IsDynamic=False; IsConstant=False
     ///            mapped to 
     // Generator Class LengthDataObject
-    public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject();
 
     #endregion
 

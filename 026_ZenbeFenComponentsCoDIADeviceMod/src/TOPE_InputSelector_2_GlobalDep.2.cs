@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	/// <summary>
 	/// Declares nothing of its own, so every rule it applies comes from AttributeDependency.
 	/// </summary>
-	public class TOPE_InputSelector_2_GlobalDep : AttributeDependency
+	public partial class TOPE_InputSelector_2_GlobalDep : AttributeDependency
 	{
 	}
 	#endregion

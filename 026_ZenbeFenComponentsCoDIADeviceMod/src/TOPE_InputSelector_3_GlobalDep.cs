@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// argument values, so no state carries over between calls apart from what the else branch
     /// leaves alone.
     /// </summary>
-    public class TOPE_InputSelector_3_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public partial class TOPE_InputSelector_3_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
 
     /// <summary>

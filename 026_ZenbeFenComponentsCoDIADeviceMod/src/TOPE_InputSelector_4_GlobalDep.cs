@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// offered, based on device type, sensor element count, connected devices, analog
     /// inputs/outputs and Modbus slot setup.
     /// </summary>
-    public class TOPE_InputSelector_4_GlobalDep : AttributeDependency
+    public partial class TOPE_InputSelector_4_GlobalDep : AttributeDependency
     {
         /// <summary>
         /// Runs in two stages. The permission value first gates the whole rule. Only when it passes

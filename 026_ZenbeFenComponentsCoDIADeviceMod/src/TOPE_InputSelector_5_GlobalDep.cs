@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// all, whether it can be written, and which enumeration items are offered. All three decisions
     /// come from the current values of 110 positional arguments.
     /// </summary>
-    public class TOPE_InputSelector_5_GlobalDep : AttributeDependency
+    public partial class TOPE_InputSelector_5_GlobalDep : AttributeDependency
     {
         /// <summary>
         /// Every item this method touches is written on each run, either to true or to false. The

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     // Global dependency for 
     //                         parameter: TOPE_InputSelector_8 
     // -------------------------------------------------------------------------------------------
-    public class TOPE_InputSelector_8_GlobalDep : AttributeDependency
+    public partial class TOPE_InputSelector_8_GlobalDep : AttributeDependency
     {
         /// <summary>
         /// Recomputes three things for TOPE_InputSelector_8 from the 110 arguments bound below:

@@ -37,8 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         
         public EDDEnumerated32DataObject NotCategorized_DiagListItem3Union_Local_MI;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
