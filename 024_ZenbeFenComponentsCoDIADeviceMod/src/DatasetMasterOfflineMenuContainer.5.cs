@@ -10,7 +10,7 @@ using CoDIA.Extension.EDDDataTypes.Parameterization.DeviceModel.Measurement;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services;
 using CoDIA.Services.Localizations;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObject;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[] {
                     new NoConstraintsAttribute(),
                     new DynamicEDDImagePathAttribute(@"ImageResources", @"1_2_LevelLimitMaxAboveSim.gif"),
-                    new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.C3_SimulationMaxLimitAbove_809700684_879462605_1_Image_GlobalDep), new string[] { "Parameters.SILProof_SimulationLevelValueAbove_1" })
+                    new DependencyAttribute(typeof(C3_SimulationMaxLimitAbove_809700684_879462605_1_Image_GlobalDep), new string[] { "Parameters.SILProof_SimulationLevelValueAbove_1" })
                 };
                 return decoratorAttributes;
             }
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[] {
                     new NoConstraintsAttribute(),
                     new DynamicEDDImagePathAttribute(@"ImageResources", @"1_2_LockingSIL.gif"),
-                    new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.B1_ReferenceMediumMethod_844196428_879462605_1_ResetWriteProtection_Instance_1_Image_GlobalDep), new string[] { "Parameters.STD_LockingState_1" }),
+                    new DependencyAttribute(typeof(B1_ReferenceMediumMethod_844196428_879462605_1_ResetWriteProtection_Instance_1_Image_GlobalDep), new string[] { "Parameters.STD_LockingState_1" }),
                     new ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.Local_ResetWriteProtection_1" })
                 };
                 return decoratorAttributes;

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_MappingExpertPage_1339185713_1225973031_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MappingExpertPage_1339185713_1225973031_1_MenuItemsList));
 			// The arguments are the resource set, the resource key, a fixed identifier, the
 			// fallback text shown beside the key, and a description. The identifier appears
 			// nowhere else in this file.
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)7);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Wizard_BuildUpDetectionPage3_1314598277_1187090508_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_BuildUpDetectionPage3_1314598277_1187090508_1_MenuItemsList));
 			attrs[4] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "BuildUpDetectionSwitchOutput", "89922312-5a29-0b54-32f5-142df2f7273d", "Build-up detection - switch output", "no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
 			// Unlike the pages carrying a user level attribute, this page sets no level of its
 			// own.
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList));
 			return attrs;
 		}
 		
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)7);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Wizard_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList));
 			attrs[4] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "TestProcedureXMAXMonitoring_C", "98916571-cf5c-19eb-ccfb-f35b79544772", "Test procedure C - MAX monitoring", "no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SafetySettings_1364612372_1939043483_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettings_1364612372_1939043483_1_MenuItemsList));
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "e1e3e8dc-eea8-98aa-978f-b2bccea0757f", "Safety settings", "no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			return attrs;
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[1] = new NotPrintableAttribute();
 			attrs[2] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)3);
 			attrs[3] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList));
+			attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList));
 			return attrs;
 		}
 		
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)7);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Wizard_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList));
 			attrs[4] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "DocumentMeasuringPoint", "202d1f40-5e31-490f-342b-a0e1a99aa7be", "Document measuring point", "no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_MappingExpertPage2_1372555035_1225973031_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MappingExpertPage2_1372555035_1225973031_1_MenuItemsList));
 			// Unlike the other labels, this one carries a reference text in place of the default
 			// description. The page needs user level 3, where Mapping 1 needs level 1.
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "MappingX_2", "b7bbbfb7-0deb-a2cf-9d80-90c96e504558", "Mapping 2", "Tooling Page #66.2");
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)7);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Wizard_SILEmptyConfirm_1405571044_879462605_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILEmptyConfirm_1405571044_879462605_1_MenuItemsList));
 			attrs[4] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "e7ede8df-16c1-8090-7090-a8c0cc7ad474", "Confirmation", "no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ModuleMainboard_1407379264_1744647730_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleMainboard_1407379264_1744647730_1_MenuItemsList));
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "cee6e6e2-10ac-9290-a08e-93c1b7afa484", "Mainboard module", "no description available");
 			// Level 3, matching the second mapping page. All other pages in this file need only
 			// level 1.
@@ -184,12 +184,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// sequence dependency below name the same 36 parameters in the same order. A parameter
 			// added to or removed from only one list leaves printing and step order reacting to
 			// different inputs.
-			attrs[4] = new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_FoamDetection_1408545542_1130629081_1_PrintableDep), "Parameters.Local_DeactivateFoamDetection_1", "Parameters.DIAG_MaxThresholdValue_1", "Parameters.DIAG_Unit_1", "Parameters.Local_FoamDetectionWizardDefaultVal_1", "Parameters.DIAG_Hysteresis_1", "Parameters.DIAG_InputSelectorDigitalInput_1", "Parameters.DIAG_ScanCycle_1", "Parameters.DIAG_AlarmDelay_1", "Parameters.DIAG_CheckMode_1", "Parameters.DIAG_MinThresholdValue_1", "Parameters.DIAG_InputSelectorAnalogInput_1", "Parameters.DIAG_CalculationMode_1", "Parameters.DIAG_ExtDiagAlarmEventClass_1", "Parameters.DIAG_EventCategory_1", "Parameters.STD_LockingState_1", "Parameters.DIAG_Unit_2", "Parameters.DIAG_Hysteresis_2", "Parameters.DIAG_InputSelectorDigitalInput_2", "Parameters.DIAG_ScanCycle_2", "Parameters.DIAG_LogicalBlock_2", "Parameters.DIAG_CheckMode_2", "Parameters.DIAG_MinThresholdValue_2", "Parameters.DIAG_InputSelectorAnalogInput_2", "Parameters.DIAG_CalculationMode_2", "Parameters.DIAG_ResetDragValue_1", "Parameters.Local_FoamWizardConfigurePFS_1", "Parameters.DIAG_ResetDragValue_2", "Parameters.DIAG_AlarmDelay_2", "Parameters.DIAG_ExtDiagAlarmEventClass_2", "Parameters.DIAG_EventCategory_2", "Parameters.PFS_StateMode_1", "Parameters.PFS_StateFailsafeMode_1", "Parameters.PFS_OutSignalInvert_1", "Parameters.PFS_StateValueSelector_1", "Parameters.PulseFrequencyState_ActInstance", "Parameters.Local_FoamOutSignalInvert_1");
+			attrs[4] = new DependencyAttribute(typeof(Online_FoamDetection_1408545542_1130629081_1_PrintableDep), "Parameters.Local_DeactivateFoamDetection_1", "Parameters.DIAG_MaxThresholdValue_1", "Parameters.DIAG_Unit_1", "Parameters.Local_FoamDetectionWizardDefaultVal_1", "Parameters.DIAG_Hysteresis_1", "Parameters.DIAG_InputSelectorDigitalInput_1", "Parameters.DIAG_ScanCycle_1", "Parameters.DIAG_AlarmDelay_1", "Parameters.DIAG_CheckMode_1", "Parameters.DIAG_MinThresholdValue_1", "Parameters.DIAG_InputSelectorAnalogInput_1", "Parameters.DIAG_CalculationMode_1", "Parameters.DIAG_ExtDiagAlarmEventClass_1", "Parameters.DIAG_EventCategory_1", "Parameters.STD_LockingState_1", "Parameters.DIAG_Unit_2", "Parameters.DIAG_Hysteresis_2", "Parameters.DIAG_InputSelectorDigitalInput_2", "Parameters.DIAG_ScanCycle_2", "Parameters.DIAG_LogicalBlock_2", "Parameters.DIAG_CheckMode_2", "Parameters.DIAG_MinThresholdValue_2", "Parameters.DIAG_InputSelectorAnalogInput_2", "Parameters.DIAG_CalculationMode_2", "Parameters.DIAG_ResetDragValue_1", "Parameters.Local_FoamWizardConfigurePFS_1", "Parameters.DIAG_ResetDragValue_2", "Parameters.DIAG_AlarmDelay_2", "Parameters.DIAG_ExtDiagAlarmEventClass_2", "Parameters.DIAG_EventCategory_2", "Parameters.PFS_StateMode_1", "Parameters.PFS_StateFailsafeMode_1", "Parameters.PFS_OutSignalInvert_1", "Parameters.PFS_StateValueSelector_1", "Parameters.PulseFrequencyState_ActInstance", "Parameters.Local_FoamOutSignalInvert_1");
 			// The sequence dependency and the dynamic value list on the next line are tied
 			// together by the same container name string. If you rename it in one place and not
 			// the other, the menu items lose their link to the sequence that orders them.
 			attrs[3] = new SequenceDependencyAttribute("Sequence_FoamDetection_1408545542_1130629081_1_Container", typeof(DatasetOnlineMenuContainer.Online_FoamDetection_1408545542_1130629081_1_SequenceDep), "Parameters.Local_DeactivateFoamDetection_1", "Parameters.DIAG_MaxThresholdValue_1", "Parameters.DIAG_Unit_1", "Parameters.Local_FoamDetectionWizardDefaultVal_1", "Parameters.DIAG_Hysteresis_1", "Parameters.DIAG_InputSelectorDigitalInput_1", "Parameters.DIAG_ScanCycle_1", "Parameters.DIAG_AlarmDelay_1", "Parameters.DIAG_CheckMode_1", "Parameters.DIAG_MinThresholdValue_1", "Parameters.DIAG_InputSelectorAnalogInput_1", "Parameters.DIAG_CalculationMode_1", "Parameters.DIAG_ExtDiagAlarmEventClass_1", "Parameters.DIAG_EventCategory_1", "Parameters.STD_LockingState_1", "Parameters.DIAG_Unit_2", "Parameters.DIAG_Hysteresis_2", "Parameters.DIAG_InputSelectorDigitalInput_2", "Parameters.DIAG_ScanCycle_2", "Parameters.DIAG_LogicalBlock_2", "Parameters.DIAG_CheckMode_2", "Parameters.DIAG_MinThresholdValue_2", "Parameters.DIAG_InputSelectorAnalogInput_2", "Parameters.DIAG_CalculationMode_2", "Parameters.DIAG_ResetDragValue_1", "Parameters.Local_FoamWizardConfigurePFS_1", "Parameters.DIAG_ResetDragValue_2", "Parameters.DIAG_AlarmDelay_2", "Parameters.DIAG_ExtDiagAlarmEventClass_2", "Parameters.DIAG_EventCategory_2", "Parameters.PFS_StateMode_1", "Parameters.PFS_StateFailsafeMode_1", "Parameters.PFS_OutSignalInvert_1", "Parameters.PFS_StateValueSelector_1", "Parameters.PulseFrequencyState_ActInstance", "Parameters.Local_FoamOutSignalInvert_1");
-			attrs[5] = new DynamicEDDMenuValueListAttribute("Sequence_FoamDetection_1408545542_1130629081_1_Container", typeof(DatasetOnlineMenuContainer.Online_FoamDetection_1408545542_1130629081_1_MenuItemsList));
+			attrs[5] = new DynamicEDDMenuValueListAttribute("Sequence_FoamDetection_1408545542_1130629081_1_Container", typeof(Online_FoamDetection_1408545542_1130629081_1_MenuItemsList));
 			attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "FoamDetection", "e2f1b39f-e9a7-a1a2-966a-9b7a54635c9b", "Foam detection", "no description available");
 			attrs[7] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			return attrs;
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_TrendExpertPage_1418685122_1588579056_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TrendExpertPage_1418685122_1588579056_1_MenuItemsList));
 			// The description field names two reference pages where the other labels hold the
 			// default text.
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "a6d8ebcf-efbd-ad9b-9d85-7b7f5e3b4a96", "Data logging", "Tooling Page #43 + #100");
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)7);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Wizard_B6_LevelLimitMinBelow_1421988112_879462605_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_B6_LevelLimitMinBelow_1421988112_879462605_1_MenuItemsList));
 			attrs[4] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "TestProcedureXMINMonitoring_B", "7f68e5f4-5bef-ec45-2c14-544a37f41243", "Test procedure B - MIN monitoring", "no description available");
 			attrs[6] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			attrs[0] = new EDDMenuConstraintAttribute();
 			attrs[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5);
 			attrs[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0);
-			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_DeviceInfoExpert_1437236191_1744647730_1_MenuItemsList));
+			attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoExpert_1437236191_1744647730_1_MenuItemsList));
 			attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "593933f1-22cf-9a8d-997b-a2bdd09fb8a1", "Device information", "no description available");
 			attrs[5] = new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel);
 			return attrs;

@@ -6,7 +6,7 @@ using CoDIA.Extension.Services;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObject;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 

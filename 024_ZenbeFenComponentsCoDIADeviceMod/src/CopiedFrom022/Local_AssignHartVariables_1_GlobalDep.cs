@@ -1,0 +1,15 @@
+// Copied from part 022 (src/Written/Dependencies.cs): the class stands in this part only there.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    public class Local_AssignHartVariables_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            if (!calcInfo.IsParameterOnline(DataObject)) DataObject.IsDeviceWritable = false;
+        }
+    }
+}
